@@ -23,12 +23,12 @@ namespace VallaRel
                     // The lambda adapts the menu's own event signature to the host's handler type
                     // by casting the event args. The cast is checked at run time and throws if the
                     // args are not of the expected type.
-                    this._ContextMenu.PreviewMouseWheel += (sender, e) =>
+                    this._ContextMenu.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", this._ContextMenu, Event, (sender, e) =>
                     {
                         // The original sender is passed through unchanged, so the host sees the
                         // menu itself as the source.
                         Event(sender, (Windows.Input.MouseWheelEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -41,10 +41,10 @@ namespace VallaRel
                 // A null handler is a no-op here too, matching the add method.
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewMouseWheel -= (sender, e) =>
+                    this._ContextMenu.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseWheelEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -100,10 +100,10 @@ namespace VallaRel
                 // A null handler is skipped.
                 if (Event != null)
                 {
-                    this._ContextMenu.MouseWheel += (sender, e) =>
+                    this._ContextMenu.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseWheelEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -112,10 +112,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.MouseWheel -= (sender, e) =>
+                    this._ContextMenu.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseWheelEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -156,10 +156,10 @@ namespace VallaRel
                 // A null handler is skipped.
                 if (Event != null)
                 {
-                    this._ContextMenu.MouseEnter += (sender, e) =>
+                    this._ContextMenu.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseEventArgs_Input)e);
-                    };
+                    });
                 }
             }
 
@@ -168,10 +168,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.MouseEnter -= (sender, e) =>
+                    this._ContextMenu.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseEventArgs_Input)e);
-                    };
+                    });
                 }
             }
 
@@ -210,10 +210,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.MouseLeave += (sender, e) =>
+                    this._ContextMenu.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseEventArgs_Input)e);
-                    };
+                    });
                 }
             }
 
@@ -222,10 +222,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.MouseLeave -= (sender, e) =>
+                    this._ContextMenu.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseEventArgs_Input)e);
-                    };
+                    });
                 }
             }
 
@@ -264,10 +264,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.GotMouseCapture += (sender, e) =>
+                    this._ContextMenu.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseEventArgs_Input)e);
-                    };
+                    });
                 }
             }
 
@@ -276,10 +276,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.GotMouseCapture -= (sender, e) =>
+                    this._ContextMenu.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseEventArgs_Input)e);
-                    };
+                    });
                 }
             }
 
@@ -318,10 +318,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.LostMouseCapture += (sender, e) =>
+                    this._ContextMenu.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseEventArgs_Input)e);
-                    };
+                    });
                 }
             }
 
@@ -330,10 +330,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.LostMouseCapture -= (sender, e) =>
+                    this._ContextMenu.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.MouseEventArgs_Input)e);
-                    };
+                    });
                 }
             }
 
@@ -373,10 +373,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.QueryCursor += (sender, e) =>
+                    this._ContextMenu.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.QueryCursorEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -385,10 +385,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.QueryCursor -= (sender, e) =>
+                    this._ContextMenu.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.QueryCursorEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -428,10 +428,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewStylusDown += (sender, e) =>
+                    this._ContextMenu.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusDownEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -440,10 +440,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewStylusDown -= (sender, e) =>
+                    this._ContextMenu.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusDownEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -482,10 +482,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.StylusDown += (sender, e) =>
+                    this._ContextMenu.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusDownEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -494,10 +494,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.StylusDown -= (sender, e) =>
+                    this._ContextMenu.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusDownEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -536,10 +536,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewStylusUp += (sender, e) =>
+                    this._ContextMenu.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -548,10 +548,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewStylusUp -= (sender, e) =>
+                    this._ContextMenu.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -587,10 +587,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.StylusUp += (sender, e) =>
+                    this._ContextMenu.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -599,10 +599,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.StylusUp -= (sender, e) =>
+                    this._ContextMenu.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -641,10 +641,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewStylusMove += (sender, e) =>
+                    this._ContextMenu.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -653,10 +653,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewStylusMove -= (sender, e) =>
+                    this._ContextMenu.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -692,10 +692,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.StylusMove += (sender, e) =>
+                    this._ContextMenu.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -704,10 +704,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.StylusMove -= (sender, e) =>
+                    this._ContextMenu.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -746,10 +746,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewStylusInAirMove += (sender, e) =>
+                    this._ContextMenu.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -758,10 +758,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.PreviewStylusInAirMove -= (sender, e) =>
+                    this._ContextMenu.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -797,10 +797,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.StylusInAirMove += (sender, e) =>
+                    this._ContextMenu.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 
@@ -809,10 +809,10 @@ namespace VallaRel
             {
                 if (Event != null)
                 {
-                    this._ContextMenu.StylusInAirMove -= (sender, e) =>
+                    this._ContextMenu.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", this._ContextMenu, Event, (sender, e) =>
                     {
                         Event(sender, (Windows.Input.StylusEventArgs)e);
-                    };
+                    });
                 }
             }
 

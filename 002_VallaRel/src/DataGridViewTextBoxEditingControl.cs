@@ -77,7 +77,7 @@ namespace VallaRel
                 // attached anyway and would throw a NullReferenceException every time the event is
                 // raised.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.ClientSizeChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -91,7 +91,7 @@ namespace VallaRel
                 // The null check mirrors the one in Add_ClientSizeChanged, so a null argument does
                 // nothing here either.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.ClientSizeChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -158,7 +158,7 @@ namespace VallaRel
                 // A null handler is skipped so that no wrapper is attached that would throw when
                 // ContextMenuChanged is raised.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.ContextMenuChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -171,7 +171,7 @@ namespace VallaRel
             {
                 // A null argument is ignored, matching the add method.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.ContextMenuChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -235,7 +235,7 @@ namespace VallaRel
                 // The null check prevents attaching a wrapper that would throw on every
                 // ContextMenuStripChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.ContextMenuStripChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -248,7 +248,7 @@ namespace VallaRel
             {
                 // A null argument does nothing, mirroring Add_ContextMenuStripChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.ContextMenuStripChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -311,7 +311,7 @@ namespace VallaRel
                 // A null handler is ignored so that the wrapper never calls a null delegate when
                 // CursorChanged fires.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.CursorChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -324,7 +324,7 @@ namespace VallaRel
             {
                 // Null input is a no-op, as in the add method.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.CursorChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -388,7 +388,7 @@ namespace VallaRel
                 // The null check avoids a wrapper that would throw each time DockChanged is
                 // raised.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.DockChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -401,7 +401,7 @@ namespace VallaRel
             {
                 // A null argument is ignored, mirroring Add_DockChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.DockChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -462,7 +462,7 @@ namespace VallaRel
                 // A null handler is skipped so that no wrapper is attached that would throw on
                 // EnabledChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.EnabledChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -475,7 +475,7 @@ namespace VallaRel
             {
                 // Null input is a no-op, as in the add method.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.EnabledChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -537,7 +537,7 @@ namespace VallaRel
             {
                 // The null check keeps a throwing wrapper from being attached to FontChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.FontChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -550,7 +550,7 @@ namespace VallaRel
             {
                 // A null argument does nothing, mirroring Add_FontChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.FontChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -611,7 +611,7 @@ namespace VallaRel
                 // A null handler is ignored so that raising ForeColorChanged never calls a null
                 // delegate.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.ForeColorChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -624,7 +624,7 @@ namespace VallaRel
             {
                 // Null input is a no-op, as in the add method.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.ForeColorChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -686,7 +686,7 @@ namespace VallaRel
                 // The null check prevents a wrapper that would throw whenever LocationChanged is
                 // raised.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.LocationChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -699,7 +699,7 @@ namespace VallaRel
             {
                 // A null argument is ignored, mirroring Add_LocationChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.LocationChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -760,7 +760,7 @@ namespace VallaRel
                 // A null handler is skipped so that no throwing wrapper is attached to
                 // MarginChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.MarginChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -773,7 +773,7 @@ namespace VallaRel
             {
                 // Null input is a no-op, as in the add method.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.MarginChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -834,7 +834,7 @@ namespace VallaRel
                 // The null check keeps RegionChanged from invoking a null delegate through the
                 // wrapper.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.RegionChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -847,7 +847,7 @@ namespace VallaRel
             {
                 // A null argument does nothing, mirroring Add_RegionChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.RegionChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -908,7 +908,7 @@ namespace VallaRel
                 // A null handler is ignored so that RightToLeftChanged never calls a null
                 // delegate.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.RightToLeftChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -921,7 +921,7 @@ namespace VallaRel
             {
                 // Null input is a no-op, as in the add method.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.RightToLeftChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -981,7 +981,7 @@ namespace VallaRel
             {
                 // The null check prevents attaching a wrapper that would throw on SizeChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.SizeChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -994,7 +994,7 @@ namespace VallaRel
             {
                 // A null argument is ignored, mirroring Add_SizeChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.SizeChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -1054,7 +1054,7 @@ namespace VallaRel
             {
                 // A null handler is skipped so that TabIndexChanged never reaches a null delegate.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.TabIndexChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -1067,7 +1067,7 @@ namespace VallaRel
             {
                 // Null input is a no-op, as in the add method.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.TabIndexChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -1127,7 +1127,7 @@ namespace VallaRel
             {
                 // The null check keeps a throwing wrapper off TabStopChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.TabStopChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -1140,7 +1140,7 @@ namespace VallaRel
             {
                 // A null argument does nothing, mirroring Add_TabStopChanged.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.TabStopChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -1201,7 +1201,7 @@ namespace VallaRel
                 // A null handler is ignored so that TextChanged, which fires on every edit of the
                 // cell text, never invokes a null delegate.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.TextChanged += (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 
@@ -1214,7 +1214,7 @@ namespace VallaRel
             {
                 // Null input is a no-op, as in the add method.
                 if (Event != null)
-                    _DataGridViewTextBoxEditingControl.TextChanged -= (sender, e) => { Event(sender, e); };
+                    _DataGridViewTextBoxEditingControl.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, e); });
             }
             #endregion
 

@@ -31,13 +31,13 @@ namespace VallaRel
 					// A null handler is ignored without any exception, so a host that passes
 					// nothing gets no subscription and no error.
 					if (Event != null)
-						_FixedDocumentSequence.LostStylusCapture += (object sender, System.Windows.Input.StylusEventArgs e)=>{Event(sender, (Windows.Input.StylusEventArgs)e);};
+						_FixedDocumentSequence.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e)=>{Event(sender, (Windows.Input.StylusEventArgs)e);});
 				}
 				[DispId(363)]
 				public void Remove_LostStylusCapture(Windows.Input.StylusEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.LostStylusCapture -= (object sender, System.Windows.Input.StylusEventArgs e)=>{Event(sender, (Windows.Input.StylusEventArgs)e);};
+						_FixedDocumentSequence.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e)=>{Event(sender, (Windows.Input.StylusEventArgs)e);});
 				}
 				/// <summary>
 				/// Overload for native hosts. DelphiObject is the host-side instance and
@@ -90,13 +90,13 @@ namespace VallaRel
 					// The lambda captures Event and forwards sender unchanged, casting the WPF
 					// arguments to the type the handler declares.
 					if (Event != null)
-						_FixedDocumentSequence.StylusButtonDown += (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);};
+						_FixedDocumentSequence.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);});
 				}
 				[DispId(369)]
 				public void Remove_StylusButtonDown(Windows.Input.StylusButtonEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.StylusButtonDown -= (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);};
+						_FixedDocumentSequence.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);});
 				}
 				[DispId(370)]
 				public void Add_StylusButtonDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -123,13 +123,13 @@ namespace VallaRel
 				public void Add_StylusButtonUp(Windows.Input.StylusButtonEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.StylusButtonUp += (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);};
+						_FixedDocumentSequence.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);});
 				}
 				[DispId(375)]
 				public void Remove_StylusButtonUp(Windows.Input.StylusButtonEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.StylusButtonUp -= (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);};
+						_FixedDocumentSequence.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);});
 				}
 				[DispId(376)]
 				public void Add_StylusButtonUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -161,13 +161,13 @@ namespace VallaRel
 				public void Add_PreviewStylusButtonDown(Windows.Input.StylusButtonEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewStylusButtonDown += (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);};
+						_FixedDocumentSequence.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);});
 				}
 				[DispId(381)]
 				public void Remove_PreviewStylusButtonDown(Windows.Input.StylusButtonEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewStylusButtonDown -= (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);};
+						_FixedDocumentSequence.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);});
 				}
 				[DispId(382)]
 				public void Add_PreviewStylusButtonDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -194,13 +194,13 @@ namespace VallaRel
 				public void Add_PreviewStylusButtonUp(Windows.Input.StylusButtonEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewStylusButtonUp += (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);};
+						_FixedDocumentSequence.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);});
 				}
 				[DispId(387)]
 				public void Remove_PreviewStylusButtonUp(Windows.Input.StylusButtonEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewStylusButtonUp -= (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);};
+						_FixedDocumentSequence.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e)=>{Event(sender, (Windows.Input.StylusButtonEventArgs)e);});
 				}
 				[DispId(388)]
 				public void Add_PreviewStylusButtonUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -234,13 +234,13 @@ namespace VallaRel
 					// The null check here keeps a null handler from being captured and then
 					// invoked when a key event is raised.
 					if (Event != null)
-						_FixedDocumentSequence.PreviewKeyDown += (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);};
+						_FixedDocumentSequence.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);});
 				}
 				[DispId(393)]
 				public void Remove_PreviewKeyDown(Windows.Input.KeyEventHandler_Input Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewKeyDown -= (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);};
+						_FixedDocumentSequence.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);});
 				}
 				[DispId(394)]
 				public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -267,13 +267,13 @@ namespace VallaRel
 				public void Add_KeyDown(Windows.Input.KeyEventHandler_Input Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.KeyDown += (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);};
+						_FixedDocumentSequence.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);});
 				}
 				[DispId(399)]
 				public void Remove_KeyDown(Windows.Input.KeyEventHandler_Input Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.KeyDown -= (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);};
+						_FixedDocumentSequence.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);});
 				}
 				/// <summary>
 				/// The native form takes no key arguments type. Marshalling the event data to the
@@ -304,13 +304,13 @@ namespace VallaRel
 				public void Add_PreviewKeyUp(Windows.Input.KeyEventHandler_Input Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewKeyUp += (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);};
+						_FixedDocumentSequence.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);});
 				}
 				[DispId(405)]
 				public void Remove_PreviewKeyUp(Windows.Input.KeyEventHandler_Input Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewKeyUp -= (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);};
+						_FixedDocumentSequence.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);});
 				}
 				[DispId(406)]
 				public void Add_PreviewKeyUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -337,13 +337,13 @@ namespace VallaRel
 				public void Add_KeyUp(Windows.Input.KeyEventHandler_Input Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.KeyUp += (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);};
+						_FixedDocumentSequence.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);});
 				}
 				[DispId(411)]
 				public void Remove_KeyUp(Windows.Input.KeyEventHandler_Input Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.KeyUp -= (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);};
+						_FixedDocumentSequence.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyEventArgs e)=>{Event(sender, (Windows.Input.KeyEventArgs_Input)e);});
 				}
 				[DispId(412)]
 				public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -374,13 +374,13 @@ namespace VallaRel
 				public void Add_PreviewGotKeyboardFocus(Windows.Input.KeyboardFocusChangedEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewGotKeyboardFocus += (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);};
+						_FixedDocumentSequence.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);});
 				}
 				[DispId(417)]
 				public void Remove_PreviewGotKeyboardFocus(Windows.Input.KeyboardFocusChangedEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewGotKeyboardFocus -= (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);};
+						_FixedDocumentSequence.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);});
 				}
 				/// <summary>
 				/// The string "PreviewGotKeyboardFocus" has to stay in step with the event attached
@@ -412,13 +412,13 @@ namespace VallaRel
 				public void Add_GotKeyboardFocus(Windows.Input.KeyboardFocusChangedEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.GotKeyboardFocus += (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);};
+						_FixedDocumentSequence.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);});
 				}
 				[DispId(423)]
 				public void Remove_GotKeyboardFocus(Windows.Input.KeyboardFocusChangedEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.GotKeyboardFocus -= (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);};
+						_FixedDocumentSequence.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);});
 				}
 				[DispId(424)]
 				public void Add_GotKeyboardFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -445,13 +445,13 @@ namespace VallaRel
 				public void Add_PreviewLostKeyboardFocus(Windows.Input.KeyboardFocusChangedEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewLostKeyboardFocus += (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);};
+						_FixedDocumentSequence.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);});
 				}
 				[DispId(429)]
 				public void Remove_PreviewLostKeyboardFocus(Windows.Input.KeyboardFocusChangedEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewLostKeyboardFocus -= (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);};
+						_FixedDocumentSequence.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);});
 				}
 				[DispId(430)]
 				public void Add_PreviewLostKeyboardFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -478,13 +478,13 @@ namespace VallaRel
 				public void Add_LostKeyboardFocus(Windows.Input.KeyboardFocusChangedEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.LostKeyboardFocus += (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);};
+						_FixedDocumentSequence.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);});
 				}
 				[DispId(435)]
 				public void Remove_LostKeyboardFocus(Windows.Input.KeyboardFocusChangedEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.LostKeyboardFocus -= (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);};
+						_FixedDocumentSequence.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)=>{Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);});
 				}
 				[DispId(436)]
 				public void Add_LostKeyboardFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -516,13 +516,13 @@ namespace VallaRel
 				public void Add_PreviewTextInput(Windows.Input.TextCompositionEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewTextInput += (object sender, System.Windows.Input.TextCompositionEventArgs e)=>{Event(sender, (Windows.Input.TextCompositionEventArgs)e);};
+						_FixedDocumentSequence.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.TextCompositionEventArgs e)=>{Event(sender, (Windows.Input.TextCompositionEventArgs)e);});
 				}
 				[DispId(441)]
 				public void Remove_PreviewTextInput(Windows.Input.TextCompositionEventHandler Event)
 				{
 					if (Event != null)
-						_FixedDocumentSequence.PreviewTextInput -= (object sender, System.Windows.Input.TextCompositionEventArgs e)=>{Event(sender, (Windows.Input.TextCompositionEventArgs)e);};
+						_FixedDocumentSequence.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.TextCompositionEventArgs e)=>{Event(sender, (Windows.Input.TextCompositionEventArgs)e);});
 				}
 				/// <summary>
 				/// As with the other events, the host object and function pointer are handed to the

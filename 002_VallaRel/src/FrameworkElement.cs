@@ -35,14 +35,14 @@ namespace VallaRel
                 // subscribes it twice and it runs twice per event. A null Event is ignored without
                 // error. The cast to MouseButtonEventArgs throws InvalidCastException if the
                 // raised arguments are not of that type.
-                if (Event != null) _FrameworkElement.MouseRightButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                if (Event != null) _FrameworkElement.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
             }
             [DispId(206)]
             public void Remove_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
             {
                 // The lambda built here is a new delegate instance, separate from the one built
                 // when adding. A null Event is a no-op.
-                if (Event != null) _FrameworkElement.MouseRightButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                if (Event != null) _FrameworkElement.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
             }
             /// <summary>
             /// Registers a native callback: DelphiObject is passed alongside the function pointer
@@ -93,12 +93,12 @@ namespace VallaRel
             {
                 // Same wrapping rules as the other managed Add methods: null is skipped, and each
                 // call adds one more wrapper.
-                if (Event != null) _FrameworkElement.PreviewMouseRightButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                if (Event != null) _FrameworkElement.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
             }
             [DispId(212)]
             public void Remove_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.PreviewMouseRightButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                if (Event != null) _FrameworkElement.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
             }
             /// <summary>
             /// DispIds are the COM dispatch numbers that late-bound host code calls by. Renumbering
@@ -135,12 +135,12 @@ namespace VallaRel
             [DispId(217)]
             public void Add_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.MouseRightButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                if (Event != null) _FrameworkElement.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
             }
             [DispId(218)]
             public void Remove_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.MouseRightButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                if (Event != null) _FrameworkElement.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
             }
             [DispId(219)]
             public void Add_MouseRightButtonUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -175,12 +175,12 @@ namespace VallaRel
             {
                 // PreviewMouseMove fires very often, so every wrapper added here runs on each
                 // pointer movement.
-                if (Event != null) _FrameworkElement.PreviewMouseMove += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(224)]
             public void Remove_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.PreviewMouseMove -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             /// <summary>
             /// The host must keep FunctionPointer valid until it unregisters it, because the event
@@ -216,12 +216,12 @@ namespace VallaRel
             [DispId(229)]
             public void Add_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.MouseMove += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(230)]
             public void Remove_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.MouseMove -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(231)]
             public void Add_MouseMove(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -253,12 +253,12 @@ namespace VallaRel
             [DispId(235)]
             public void Add_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.PreviewMouseWheel += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e); };
+                if (Event != null) _FrameworkElement.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e); });
             }
             [DispId(236)]
             public void Remove_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.PreviewMouseWheel -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e); };
+                if (Event != null) _FrameworkElement.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e); });
             }
             [DispId(237)]
             public void Add_PreviewMouseWheel(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -290,12 +290,12 @@ namespace VallaRel
             [DispId(241)]
             public void Add_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.MouseWheel += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e); };
+                if (Event != null) _FrameworkElement.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e); });
             }
             [DispId(242)]
             public void Remove_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.MouseWheel -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e); };
+                if (Event != null) _FrameworkElement.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e); });
             }
             [DispId(243)]
             public void Add_MouseWheel(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -328,12 +328,12 @@ namespace VallaRel
             [DispId(247)]
             public void Add_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.MouseEnter += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(248)]
             public void Remove_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.MouseEnter -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(249)]
             public void Add_MouseEnter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -366,12 +366,12 @@ namespace VallaRel
             [DispId(253)]
             public void Add_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.MouseLeave += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(254)]
             public void Remove_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.MouseLeave -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(255)]
             public void Add_MouseLeave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -403,12 +403,12 @@ namespace VallaRel
             [DispId(259)]
             public void Add_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.GotMouseCapture += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(260)]
             public void Remove_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.GotMouseCapture -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(261)]
             public void Add_GotMouseCapture(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -440,12 +440,12 @@ namespace VallaRel
             [DispId(265)]
             public void Add_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.LostMouseCapture += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(266)]
             public void Remove_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
             {
-                if (Event != null) _FrameworkElement.LostMouseCapture -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+                if (Event != null) _FrameworkElement.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
             }
             [DispId(267)]
             public void Add_LostMouseCapture(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -478,12 +478,12 @@ namespace VallaRel
             [DispId(271)]
             public void Add_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.QueryCursor += (sender, e) => { Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e); };
+                if (Event != null) _FrameworkElement.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e); });
             }
             [DispId(272)]
             public void Remove_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.QueryCursor -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e); };
+                if (Event != null) _FrameworkElement.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e); });
             }
             /// <summary>
             /// The event name passed here is "QueryCursor". A mismatch with the UnRegister call
@@ -522,12 +522,12 @@ namespace VallaRel
             {
                 // A null Event is skipped. Repeated adds of the same handler stack up, one wrapper
                 // per call.
-                if (Event != null) _FrameworkElement.PreviewStylusDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e); };
+                if (Event != null) _FrameworkElement.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e); });
             }
             [DispId(278)]
             public void Remove_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.PreviewStylusDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e); };
+                if (Event != null) _FrameworkElement.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e); });
             }
             [DispId(279)]
             public void Add_PreviewStylusDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -559,12 +559,12 @@ namespace VallaRel
             [DispId(283)]
             public void Add_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.StylusDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e); };
+                if (Event != null) _FrameworkElement.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e); });
             }
             [DispId(284)]
             public void Remove_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.StylusDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e); };
+                if (Event != null) _FrameworkElement.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e); });
             }
             [DispId(285)]
             public void Add_StylusDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -597,12 +597,12 @@ namespace VallaRel
             [DispId(289)]
             public void Add_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.PreviewStylusUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                if (Event != null) _FrameworkElement.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
             [DispId(290)]
             public void Remove_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
             {
-                if (Event != null) _FrameworkElement.PreviewStylusUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                if (Event != null) _FrameworkElement.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
     }

@@ -400,7 +400,7 @@ namespace Management
             {
                 // Each call subscribes a new lambda that forwards to Event, so adding the same
                 // handler twice makes it run twice on disposal.
-                _ManagementObject.Disposed += (sender, e) => { Event(sender, (EventArgs) e); };
+                _ManagementObject.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ManagementObject, Event, (sender, e) => { Event(sender, (EventArgs) e); });
             }
         }
 
@@ -412,7 +412,7 @@ namespace Management
             {
                 // This builds a new lambda instance, separate from any lambda subscribed by
                 // Add_Disposed.
-                _ManagementObject.Disposed -= (sender, e) => { Event(sender, (EventArgs) e); };
+                _ManagementObject.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ManagementObject, Event, (sender, e) => { Event(sender, (EventArgs) e); });
             }
         }
 

@@ -238,7 +238,7 @@ namespace VallaRel
                     // A null handler is ignored rather than subscribed; each call adds another
                     // adapter, so adding twice raises the handler twice.
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closed += delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Closed
 
@@ -250,7 +250,7 @@ namespace VallaRel
                     // The lambda below is a new delegate instance, separate from the one created
                     // in Add_Closed, so its identity differs from the subscribed handler.
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closed -= delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Closed
 
@@ -300,7 +300,7 @@ namespace VallaRel
                     // A null handler is ignored; the adapter casts the event args to the VallaRel
                     // type before invoking the handler.
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closing += delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closing += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Closing
 
@@ -310,7 +310,7 @@ namespace VallaRel
                 public void Remove_Closing(EventHandler Event)
                 {
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closing -= delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closing -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Closing
 
@@ -358,7 +358,7 @@ namespace VallaRel
                 {
                     // A null handler is ignored; every call subscribes a new adapter.
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Faulted += delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Faulted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Faulted
 
@@ -368,7 +368,7 @@ namespace VallaRel
                 public void Remove_Faulted(EventHandler Event)
                 {
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Faulted -= delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Faulted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Faulted
 
@@ -416,7 +416,7 @@ namespace VallaRel
                 {
                     // A null handler is ignored; every call subscribes a new adapter.
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Opened += delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Opened += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Opened
 
@@ -426,7 +426,7 @@ namespace VallaRel
                 public void Remove_Opened(EventHandler Event)
                 {
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Opened -= delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Opened -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Opened
 
@@ -474,7 +474,7 @@ namespace VallaRel
                 {
                     // A null handler is ignored; every call subscribes a new adapter.
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Opening += delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Opening += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Opening
 
@@ -484,7 +484,7 @@ namespace VallaRel
                 public void Remove_Opening(EventHandler Event)
                 {
                     if (Event != null)
-                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Opening -= delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); };
+                        ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Opening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }
                 #endregion // Event Opening
 

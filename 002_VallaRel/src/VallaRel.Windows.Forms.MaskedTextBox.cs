@@ -60,10 +60,10 @@ namespace VallaRel
 				{
 				// The closure holds the caller's handler, which stays reachable for as long as the
 				// text box keeps this subscription.
-				_MaskedTextBox.TextChanged+=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.TextChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -75,10 +75,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.TextChanged-=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.TextChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -127,10 +127,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.VisibleChanged+=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.VisibleChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -142,10 +142,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.VisibleChanged-=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.VisibleChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -185,10 +185,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.ControlAdded+=delegate(object sender,System.Windows.Forms.ControlEventArgs e)
+				_MaskedTextBox.ControlAdded+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.ControlEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -200,10 +200,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.ControlAdded-=delegate(object sender,System.Windows.Forms.ControlEventArgs e)
+				_MaskedTextBox.ControlAdded-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.ControlEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -243,10 +243,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.ControlRemoved+=delegate(object sender,System.Windows.Forms.ControlEventArgs e)
+				_MaskedTextBox.ControlRemoved+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.ControlEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -255,10 +255,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.ControlRemoved-=delegate(object sender,System.Windows.Forms.ControlEventArgs e)
+				_MaskedTextBox.ControlRemoved-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.ControlEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -298,10 +298,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragDrop+=delegate(object sender,System.Windows.Forms.DragEventArgs e)
+				_MaskedTextBox.DragDrop+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.DragEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -313,10 +313,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragDrop-=delegate(object sender,System.Windows.Forms.DragEventArgs e)
+				_MaskedTextBox.DragDrop-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.DragEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -356,10 +356,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragEnter+=delegate(object sender,System.Windows.Forms.DragEventArgs e)
+				_MaskedTextBox.DragEnter+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.DragEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -368,10 +368,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragEnter-=delegate(object sender,System.Windows.Forms.DragEventArgs e)
+				_MaskedTextBox.DragEnter-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.DragEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -410,10 +410,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragOver+=delegate(object sender,System.Windows.Forms.DragEventArgs e)
+				_MaskedTextBox.DragOver+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.DragEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -422,10 +422,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragOver-=delegate(object sender,System.Windows.Forms.DragEventArgs e)
+				_MaskedTextBox.DragOver-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.DragEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -464,10 +464,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragLeave+=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.DragLeave+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -476,10 +476,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragLeave-=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.DragLeave-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -518,10 +518,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.GiveFeedback+=delegate(object sender,System.Windows.Forms.GiveFeedbackEventArgs e)
+				_MaskedTextBox.GiveFeedback+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.GiveFeedbackEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -530,10 +530,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.GiveFeedback-=delegate(object sender,System.Windows.Forms.GiveFeedbackEventArgs e)
+				_MaskedTextBox.GiveFeedback-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.GiveFeedbackEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -573,10 +573,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HandleCreated+=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.HandleCreated+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -585,10 +585,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HandleCreated-=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.HandleCreated-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -627,10 +627,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HandleDestroyed+=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.HandleDestroyed+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -639,10 +639,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HandleDestroyed-=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.HandleDestroyed-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -681,10 +681,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HelpRequested+=delegate(object sender,System.Windows.Forms.HelpEventArgs hlpevent)
+				_MaskedTextBox.HelpRequested+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.HelpEventArgs hlpevent)
 				{
 				Event(sender, hlpevent);
-				};
+				});
 				}
 			}
 
@@ -693,10 +693,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HelpRequested-=delegate(object sender,System.Windows.Forms.HelpEventArgs hlpevent)
+				_MaskedTextBox.HelpRequested-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.HelpEventArgs hlpevent)
 				{
 				Event(sender, hlpevent);
-				};
+				});
 				}
 			}
 
@@ -736,10 +736,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.Invalidated+=delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
+				_MaskedTextBox.Invalidated+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _MaskedTextBox, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -748,10 +748,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.Invalidated-=delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
+				_MaskedTextBox.Invalidated-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _MaskedTextBox, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -790,10 +790,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.QueryContinueDrag+=delegate(object sender,System.Windows.Forms.QueryContinueDragEventArgs e)
+				_MaskedTextBox.QueryContinueDrag+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.QueryContinueDragEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -802,10 +802,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.QueryContinueDrag-=delegate(object sender,System.Windows.Forms.QueryContinueDragEventArgs e)
+				_MaskedTextBox.QueryContinueDrag-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.QueryContinueDragEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -844,10 +844,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.QueryAccessibilityHelp+=delegate(object sender,System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+				_MaskedTextBox.QueryAccessibilityHelp+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -856,10 +856,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.QueryAccessibilityHelp-=delegate(object sender,System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+				_MaskedTextBox.QueryAccessibilityHelp-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _MaskedTextBox, Event, delegate(object sender,System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -898,10 +898,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DoubleClick+=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.DoubleClick+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 
@@ -910,10 +910,10 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DoubleClick-=delegate(object sender, System.EventArgs e)
+				_MaskedTextBox.DoubleClick-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _MaskedTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
-				};
+				});
 				}
 			}
 

@@ -97,10 +97,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.DomainUnload += (sender, e) =>
+                __AppDomain.DomainUnload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DomainUnload", __AppDomain, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -109,10 +109,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.DomainUnload -= (sender, e) =>
+                __AppDomain.DomainUnload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DomainUnload", __AppDomain, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -163,10 +163,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.AssemblyLoad += (sender, args) =>
+                __AppDomain.AssemblyLoad += ClrEventCallbacks.Instance.KeepHandler<System.AssemblyLoadEventHandler>("AssemblyLoad", __AppDomain, Event, (sender, args) =>
                 {
                     Event(sender, args);
-                };
+                });
             }
         }
 
@@ -175,10 +175,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.AssemblyLoad -= (sender, args) =>
+                __AppDomain.AssemblyLoad -= ClrEventCallbacks.Instance.TakeHandler<System.AssemblyLoadEventHandler>("AssemblyLoad", __AppDomain, Event, (sender, args) =>
                 {
                     Event(sender, args);
-                };
+                });
             }
         }
 
@@ -211,10 +211,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.ProcessExit += (sender, e) =>
+                __AppDomain.ProcessExit += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ProcessExit", __AppDomain, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -223,10 +223,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.ProcessExit -= (sender, e) =>
+                __AppDomain.ProcessExit -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ProcessExit", __AppDomain, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -263,10 +263,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.TypeResolve += (sender, args) =>
+                __AppDomain.TypeResolve += ClrEventCallbacks.Instance.KeepHandler<System.ResolveEventHandler>("TypeResolve", __AppDomain, Event, (sender, args) =>
                 {
                     return Event(sender, args);
-                };
+                });
             }
         }
 
@@ -275,10 +275,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.TypeResolve -= (sender, args) =>
+                __AppDomain.TypeResolve -= ClrEventCallbacks.Instance.TakeHandler<System.ResolveEventHandler>("TypeResolve", __AppDomain, Event, (sender, args) =>
                 {
                     return Event(sender, args);
-                };
+                });
             }
         }
 
@@ -317,10 +317,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.ResourceResolve += (sender, args) =>
+                __AppDomain.ResourceResolve += ClrEventCallbacks.Instance.KeepHandler<System.ResolveEventHandler>("ResourceResolve", __AppDomain, Event, (sender, args) =>
                 {
                     return Event(sender, args);
-                };
+                });
             }
         }
 
@@ -329,10 +329,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.ResourceResolve -= (sender, args) =>
+                __AppDomain.ResourceResolve -= ClrEventCallbacks.Instance.TakeHandler<System.ResolveEventHandler>("ResourceResolve", __AppDomain, Event, (sender, args) =>
                 {
                     return Event(sender, args);
-                };
+                });
             }
         }
 
@@ -368,10 +368,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.AssemblyResolve += (sender, args) =>
+                __AppDomain.AssemblyResolve += ClrEventCallbacks.Instance.KeepHandler<System.ResolveEventHandler>("AssemblyResolve", __AppDomain, Event, (sender, args) =>
                 {
                     return Event(sender, args);
-                };
+                });
             }
         }
 
@@ -380,10 +380,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.AssemblyResolve -= (sender, args) =>
+                __AppDomain.AssemblyResolve -= ClrEventCallbacks.Instance.TakeHandler<System.ResolveEventHandler>("AssemblyResolve", __AppDomain, Event, (sender, args) =>
                 {
                     return Event(sender, args);
-                };
+                });
             }
         }
 
@@ -420,10 +420,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.UnhandledException += (sender, e) =>
+                __AppDomain.UnhandledException += ClrEventCallbacks.Instance.KeepHandler<System.UnhandledExceptionEventHandler>("UnhandledException", __AppDomain, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -432,10 +432,10 @@ namespace VallaRel
         {
             if (Event != null)
             {
-                __AppDomain.UnhandledException -= (sender, e) =>
+                __AppDomain.UnhandledException -= ClrEventCallbacks.Instance.TakeHandler<System.UnhandledExceptionEventHandler>("UnhandledException", __AppDomain, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 

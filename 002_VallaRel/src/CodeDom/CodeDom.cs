@@ -134,13 +134,13 @@ namespace VallaRel.CodeDom
 		[DispId(17)]
         public void Add_PopulateBaseTypes(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration).PopulateBaseTypes += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration).PopulateBaseTypes += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PopulateBaseTypes", ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		[DispId(18)]
         public void Remove_PopulateBaseTypes(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration).PopulateBaseTypes -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration).PopulateBaseTypes -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PopulateBaseTypes", ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		/// <summary>
@@ -180,13 +180,13 @@ namespace VallaRel.CodeDom
 		[DispId(23)]
         public void Add_PopulateMembers(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration).PopulateMembers += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration).PopulateMembers += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PopulateMembers", ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		[DispId(24)]
         public void Remove_PopulateMembers(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration).PopulateMembers -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration).PopulateMembers -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PopulateMembers", ((System.CodeDom.CodeTypeDeclaration) _CodeTypeDeclaration), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		/// <summary>
@@ -345,13 +345,13 @@ namespace VallaRel.CodeDom
 		[DispId(15)]
         public void Add_PopulateParameters(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateParameters += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateParameters += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PopulateParameters", ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		[DispId(16)]
         public void Remove_PopulateParameters(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateParameters -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateParameters -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PopulateParameters", ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		/// <summary>
@@ -380,13 +380,13 @@ namespace VallaRel.CodeDom
 		[DispId(21)]
         public void Add_PopulateStatements(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateStatements += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateStatements += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PopulateStatements", ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		[DispId(22)]
         public void Remove_PopulateStatements(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateStatements -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateStatements -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PopulateStatements", ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		/// <summary>
@@ -415,13 +415,13 @@ namespace VallaRel.CodeDom
 		[DispId(27)]
         public void Add_PopulateImplementationTypes(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateImplementationTypes += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateImplementationTypes += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PopulateImplementationTypes", ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		[DispId(28)]
         public void Remove_PopulateImplementationTypes(EventHandler Event) {  
 			if (Event != null)
-                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateImplementationTypes -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod).PopulateImplementationTypes -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PopulateImplementationTypes", ((System.CodeDom.CodeMemberMethod) _CodeMemberMethod), Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
 		/// <summary>

@@ -276,20 +276,20 @@ namespace VallaRel.CodeDom
       // The handler is wrapped in a lambda that forwards sender and e unchanged. A null handler is
       // ignored instead of being subscribed.
       if(Event != null)
-        _CodeTypeConstructor.PopulateParameters += (sender, e) =>
+        _CodeTypeConstructor.PopulateParameters += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PopulateParameters", _CodeTypeConstructor, Event, (sender, e) =>
         {
           Event(sender, e);
-        };
+        });
     }
 
     [System.Runtime.InteropServices.DispId(16)]
     public void Remove_PopulateParameters(EventHandler Event)
     {
       if(Event != null)
-        _CodeTypeConstructor.PopulateParameters -= (sender, e) =>
+        _CodeTypeConstructor.PopulateParameters -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PopulateParameters", _CodeTypeConstructor, Event, (sender, e) =>
         {
           Event(sender, e);
-        };
+        });
     }
     
 
@@ -328,20 +328,20 @@ namespace VallaRel.CodeDom
     public void Add_PopulateStatements(EventHandler Event)
     {
       if(Event != null)
-        _CodeTypeConstructor.PopulateStatements += (sender, e) =>
+        _CodeTypeConstructor.PopulateStatements += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PopulateStatements", _CodeTypeConstructor, Event, (sender, e) =>
         {
           Event(sender, e);
-        };
+        });
     }
 
     [System.Runtime.InteropServices.DispId(22)]
     public void Remove_PopulateStatements(EventHandler Event)
     {
       if(Event != null)
-        _CodeTypeConstructor.PopulateStatements -= (sender, e) =>
+        _CodeTypeConstructor.PopulateStatements -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PopulateStatements", _CodeTypeConstructor, Event, (sender, e) =>
         {
           Event(sender, e);
-        };
+        });
     }
     
 
@@ -375,20 +375,20 @@ namespace VallaRel.CodeDom
     public void Add_PopulateImplementationTypes(EventHandler Event)
     {
       if(Event != null)
-        _CodeTypeConstructor.PopulateImplementationTypes += (sender, e) =>
+        _CodeTypeConstructor.PopulateImplementationTypes += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PopulateImplementationTypes", _CodeTypeConstructor, Event, (sender, e) =>
         {
           Event(sender, e);
-        };
+        });
     }
 
     [System.Runtime.InteropServices.DispId(28)]
     public void Remove_PopulateImplementationTypes(EventHandler Event)
     {
       if(Event != null)
-        _CodeTypeConstructor.PopulateImplementationTypes -= (sender, e) =>
+        _CodeTypeConstructor.PopulateImplementationTypes -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PopulateImplementationTypes", _CodeTypeConstructor, Event, (sender, e) =>
         {
           Event(sender, e);
-        };
+        });
     }
     
 

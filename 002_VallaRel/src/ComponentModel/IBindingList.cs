@@ -163,7 +163,7 @@ namespace VallaRel.ComponentModel
             // A null handler is ignored. The forwarding lambda passes on the sender raised by the
             // list, so the handler sees the .NET list and not this wrapper.
             if (Event != null)
-                _IBindingList.ListChanged += (sender, e) => Event(sender, e);
+                _IBindingList.ListChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _IBindingList, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -174,7 +174,7 @@ namespace VallaRel.ComponentModel
         public void Remove_ListChanged(ListChangedEventHandler Event)
         {
             if (Event != null)
-                _IBindingList.ListChanged -= (sender, e) => Event(sender, e);
+                _IBindingList.ListChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _IBindingList, Event, (sender, e) => Event(sender, e));
         }
 
 

@@ -171,7 +171,7 @@ namespace VallaRel.ComponentModel
             {
 			_ICollectionView.CurrentChanging
 									 +=
-			(sender, e) => Event(sender, e); 
+			ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CurrentChangingEventHandler>("CurrentChanging", _ICollectionView, Event, (sender, e) => Event(sender, e)); 
             }
         }
 
@@ -182,7 +182,7 @@ namespace VallaRel.ComponentModel
             {
 			_ICollectionView.CurrentChanging
 									 -=
-			(sender, e) => Event(sender, e); 
+			ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CurrentChangingEventHandler>("CurrentChanging", _ICollectionView, Event, (sender, e) => Event(sender, e)); 
             }
         }         
 
@@ -232,7 +232,7 @@ namespace VallaRel.ComponentModel
             {
 			_ICollectionView.CurrentChanged
 									 +=
-			(sender, e) => Event(sender, e); 
+			ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentChanged", _ICollectionView, Event, (sender, e) => Event(sender, e)); 
             }
         }
 
@@ -243,7 +243,7 @@ namespace VallaRel.ComponentModel
             {
 			_ICollectionView.CurrentChanged
 									 -=
-			(sender, e) => Event(sender, e); 
+			ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentChanged", _ICollectionView, Event, (sender, e) => Event(sender, e)); 
             }
         }         
 

@@ -64,10 +64,10 @@ namespace VallaRel.ComponentModel
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _IComponent.Disposed += (sender, e) =>
+                _IComponent.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _IComponent, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
 
         [System.Runtime.InteropServices.DispId(2)]
@@ -76,10 +76,10 @@ namespace VallaRel.ComponentModel
             // This lambda is a new delegate instance and never equals the one added by
             // Add_Disposed, so the -= leaves earlier subscriptions in place.
             if (Event != null)
-                _IComponent.Disposed -= (sender, e) =>
+                _IComponent.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _IComponent, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
 
         /// <summary>

@@ -58,10 +58,10 @@ namespace VallaRel.ComponentModel
             {
                 // Each call adds a new lambda, so adding the same handler twice makes it fire
                 // twice per change.
-                _INotifyPropertyChanging.PropertyChanging += new System.ComponentModel.PropertyChangingEventHandler((sender, e) =>
+                _INotifyPropertyChanging.PropertyChanging += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.PropertyChangingEventHandler>("PropertyChanging", _INotifyPropertyChanging, Event, new System.ComponentModel.PropertyChangingEventHandler((sender, e) =>
                 {
                     Event(sender, (PropertyChangingEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -72,10 +72,10 @@ namespace VallaRel.ComponentModel
             {
                 // This builds a new lambda, which is never equal to the one added earlier, so the
                 // subscription stays in place.
-                _INotifyPropertyChanging.PropertyChanging -= new System.ComponentModel.PropertyChangingEventHandler((sender, e) =>
+                _INotifyPropertyChanging.PropertyChanging -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.PropertyChangingEventHandler>("PropertyChanging", _INotifyPropertyChanging, Event, new System.ComponentModel.PropertyChangingEventHandler((sender, e) =>
                 {
                     Event(sender, (PropertyChangingEventArgs)e);
-                });
+                }));
             }
         }
 

@@ -60,7 +60,7 @@ namespace VallaRel.ComponentModel
 		{
 			if (Event != null)
 			{
-				_ISupportInitializeNotification.Initialized += new System.EventHandler((sender , e) => {Event( sender , e);});
+				_ISupportInitializeNotification.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _ISupportInitializeNotification, Event, new System.EventHandler((sender , e) => {Event( sender , e);}));
 			}
 		}
 
@@ -75,7 +75,7 @@ namespace VallaRel.ComponentModel
 		{
 			if (Event != null)
 			{
-				_ISupportInitializeNotification.Initialized -= new System.EventHandler((sender , e) => {Event( sender , e);});
+				_ISupportInitializeNotification.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _ISupportInitializeNotification, Event, new System.EventHandler((sender , e) => {Event( sender , e);}));
 			}
 		}
 

@@ -74,7 +74,7 @@ namespace VallaRel.ComponentModel
             // A null handler is ignored rather than subscribed.
             if (Event != null)
             {
-                this._MarshalByValueComponent.Disposed += ((sender, e) => { Event(sender, e); });
+                this._MarshalByValueComponent.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._MarshalByValueComponent, Event, ((sender, e) => { Event(sender, e); }));
             }
         }
         [DispId(4)]
@@ -82,7 +82,7 @@ namespace VallaRel.ComponentModel
         {
             if (Event != null)
             {
-                this._MarshalByValueComponent.Disposed -= ((sender, e) => { Event(sender, e); });
+                this._MarshalByValueComponent.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._MarshalByValueComponent, Event, ((sender, e) => { Event(sender, e); }));
             }
         }
 

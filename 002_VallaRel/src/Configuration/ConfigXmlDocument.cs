@@ -540,8 +540,8 @@ namespace VallaRel.Configuration
         {
          if (Event != null )
                 _ConfigXmlDocument.NodeInserting +=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e ) =>
-                { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeInserting", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e ) =>
+                { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(33)]
@@ -550,8 +550,8 @@ namespace VallaRel.Configuration
         {
          if (Event != null )
                 _ConfigXmlDocument.NodeInserting -=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeInserting", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         /// <summary>
@@ -613,8 +613,8 @@ namespace VallaRel.Configuration
                   VallaRel.Xml.XmlNodeChangedEventHandler Event)
         { if (Event != null )
                 _ConfigXmlDocument.NodeInserted +=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeInserted", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(39)]
@@ -622,8 +622,8 @@ namespace VallaRel.Configuration
                   VallaRel.Xml.XmlNodeChangedEventHandler Event)
         { if (Event != null )
                 _ConfigXmlDocument.NodeInserted -=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeInserted", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(40)]
@@ -667,8 +667,8 @@ namespace VallaRel.Configuration
         {
          if (Event != null )
                 _ConfigXmlDocument.NodeRemoving +=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeRemoving", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(45)]
@@ -677,8 +677,8 @@ namespace VallaRel.Configuration
         {
          if (Event != null )
                 _ConfigXmlDocument.NodeRemoving -=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeRemoving", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(46)]
@@ -721,8 +721,8 @@ namespace VallaRel.Configuration
                      VallaRel.Xml.XmlNodeChangedEventHandler Event)
         { if (Event != null )
                 _ConfigXmlDocument.NodeRemoved +=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeRemoved", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(51)]
@@ -730,8 +730,8 @@ namespace VallaRel.Configuration
                      VallaRel.Xml.XmlNodeChangedEventHandler Event)
         { if (Event != null )
                 _ConfigXmlDocument.NodeRemoved -=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeRemoved", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(52)]
@@ -774,8 +774,8 @@ namespace VallaRel.Configuration
                       VallaRel.Xml.XmlNodeChangedEventHandler Event)
         { if (Event != null )
                 _ConfigXmlDocument.NodeChanging +=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeChanging", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(57)]
@@ -783,8 +783,8 @@ namespace VallaRel.Configuration
                       VallaRel.Xml.XmlNodeChangedEventHandler Event)
         { if (Event != null )
                 _ConfigXmlDocument.NodeChanging -=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeChanging", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(58)]
@@ -827,8 +827,8 @@ namespace VallaRel.Configuration
                     VallaRel.Xml.XmlNodeChangedEventHandler Event)
         { if (Event != null )
                 _ConfigXmlDocument.NodeChanged +=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeChanged", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(63)]
@@ -836,8 +836,8 @@ namespace VallaRel.Configuration
                     VallaRel.Xml.XmlNodeChangedEventHandler Event)
         { if (Event != null )
                 _ConfigXmlDocument.NodeChanged -=
-                      (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
-                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);};
+                      ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeChanged", _ConfigXmlDocument, Event, (  System.Object  sender ,  System.Xml.XmlNodeChangedEventArgs  e )
+                => { Event(sender, (VallaRel.Xml.XmlNodeChangedEventArgs) e);});
         }
 
         [DispId(64)]

@@ -162,7 +162,7 @@ namespace VallaRel.Data
                 // Each call builds a new lambda that forwards to Event, so the handler attached
                 // here is a distinct delegate instance every time; calling this twice with the
                 // same Event delivers each change twice.
-                _ConstraintCollection.CollectionChanged += (sender, e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); };
+                _ConstraintCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _ConstraintCollection, Event, (sender, e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); });
             }
         }
 
@@ -174,7 +174,7 @@ namespace VallaRel.Data
                 // This lambda is a new delegate instance, not the one attached by
                 // Add_CollectionChanged, so the -= finds no match and the earlier handler stays
                 // attached to the collection.
-                _ConstraintCollection.CollectionChanged -= (sender, e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); };
+                _ConstraintCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _ConstraintCollection, Event, (sender, e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); });
             }
         }
 

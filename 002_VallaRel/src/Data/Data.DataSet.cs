@@ -227,9 +227,9 @@ namespace VallaRel.Data
       {
         // The host handler is wrapped in a new anonymous delegate, so it receives a wrapper
         // MergeFailedEventArgs instead of the framework type.
-        _DataSet.MergeFailed += delegate(object sender, System.Data.MergeFailedEventArgs e) {
+        _DataSet.MergeFailed += ClrEventCallbacks.Instance.KeepHandler<System.Data.MergeFailedEventHandler>("MergeFailed", _DataSet, Event, delegate(object sender, System.Data.MergeFailedEventArgs e) {
           Event((object)sender, (MergeFailedEventArgs)e);
-        };
+        });
       }
     }
 
@@ -238,9 +238,9 @@ namespace VallaRel.Data
     {
       if (Event != null)
       {
-        _DataSet.MergeFailed -= delegate(object sender, System.Data.MergeFailedEventArgs e) {
+        _DataSet.MergeFailed -= ClrEventCallbacks.Instance.TakeHandler<System.Data.MergeFailedEventHandler>("MergeFailed", _DataSet, Event, delegate(object sender, System.Data.MergeFailedEventArgs e) {
           Event((object)sender, (MergeFailedEventArgs)e);
-        };
+        });
       }
     }
 
@@ -288,9 +288,9 @@ namespace VallaRel.Data
     {
       if (Event != null)
       {
-        _DataSet.Initialized += delegate(object sender, System.EventArgs e) {
+        _DataSet.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _DataSet, Event, delegate(object sender, System.EventArgs e) {
           Event((object)sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -299,9 +299,9 @@ namespace VallaRel.Data
     {
       if (Event != null)
       {
-        _DataSet.Initialized -= delegate(object sender, System.EventArgs e) {
+        _DataSet.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _DataSet, Event, delegate(object sender, System.EventArgs e) {
           Event((object)sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -341,9 +341,9 @@ namespace VallaRel.Data
     {
       if (Event != null)
       {
-        ((System.ComponentModel.MarshalByValueComponent)_DataSet).Disposed += delegate(object sender, System.EventArgs e) {
+        ((System.ComponentModel.MarshalByValueComponent)_DataSet).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.MarshalByValueComponent)_DataSet), Event, delegate(object sender, System.EventArgs e) {
           Event((object)sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -352,9 +352,9 @@ namespace VallaRel.Data
     {
       if (Event != null)
       {
-        ((System.ComponentModel.MarshalByValueComponent)_DataSet).Disposed -= delegate(object sender, System.EventArgs e) {
+        ((System.ComponentModel.MarshalByValueComponent)_DataSet).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.MarshalByValueComponent)_DataSet), Event, delegate(object sender, System.EventArgs e) {
           Event((object)sender, (EventArgs)e);
-        };
+        });
       }
     }
 

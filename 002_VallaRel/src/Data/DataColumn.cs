@@ -711,11 +711,11 @@ namespace VallaRel.Data
 			// it fits the System.EventHandler signature the column event expects.
 			if (Event != null)
 				_DataColumn.Disposed +=
-					new System.EventHandler(
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataColumn, Event, new System.EventHandler(
 						(object sender,  System.EventArgs e) =>
 						{
 							Event(sender, e);
-						});
+						}));
 		}
 
 		/// <summary>
@@ -729,11 +729,11 @@ namespace VallaRel.Data
 			// A null handler is ignored, the same as in Add_Disposed.
 			if (Event != null)
 				_DataColumn.Disposed -=
-					new System.EventHandler(
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataColumn, Event, new System.EventHandler(
 						(object sender, System.EventArgs e) =>
 						{
 							Event(sender, e);
-						});
+						}));
 		}
 
 		/// <summary>

@@ -73,13 +73,13 @@ namespace VallaRel.Data {
       public void Add_CollectionChanged(CollectionChangeEventHandler Event) {
          // A null handler is ignored, so subscribing with null does nothing rather than throwing.
          if (Event != null)
-            _DataColumnCollection.CollectionChanged += (sender, e) => Event(sender, e);
+            _DataColumnCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataColumnCollection, Event, (sender, e) => Event(sender, e));
       }
 
       [DispId(8)]
       public void Remove_CollectionChanged(CollectionChangeEventHandler Event) {
          if (Event != null)
-            _DataColumnCollection.CollectionChanged -= (sender, e) => Event(sender, e);
+            _DataColumnCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataColumnCollection, Event, (sender, e) => Event(sender, e));
       }
 
       /// <summary>

@@ -165,7 +165,7 @@ namespace VallaRel.Data
         public void Add_CollectionChanged(CollectionChangeEventHandler Event)
         {
             if (Event != null)
-                this._DataRelationCollection.CollectionChanged += new System.ComponentModel.CollectionChangeEventHandler((object sender, System.ComponentModel.CollectionChangeEventArgs e) => { Event(sender, (CollectionChangeEventArgs)e); });
+                this._DataRelationCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", this._DataRelationCollection, Event, new System.ComponentModel.CollectionChangeEventHandler((object sender, System.ComponentModel.CollectionChangeEventArgs e) => { Event(sender, (CollectionChangeEventArgs)e); }));
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace VallaRel.Data
         public void Remove_CollectionChanged(CollectionChangeEventHandler Event)
         {
             if (Event != null)
-                this._DataRelationCollection.CollectionChanged -= new System.ComponentModel.CollectionChangeEventHandler((object sender, System.ComponentModel.CollectionChangeEventArgs e) => { Event(sender, (CollectionChangeEventArgs)e); });
+                this._DataRelationCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", this._DataRelationCollection, Event, new System.ComponentModel.CollectionChangeEventHandler((object sender, System.ComponentModel.CollectionChangeEventArgs e) => { Event(sender, (CollectionChangeEventArgs)e); }));
         }
 
         /// <summary>

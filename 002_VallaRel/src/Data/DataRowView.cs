@@ -149,14 +149,14 @@ namespace VallaRel.Data
 		public void Add_PropertyChanged(ComponentModel.PropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_DataRowView.PropertyChanged += (sender, e) => { Event(sender, e); };
+				_DataRowView.PropertyChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.PropertyChangedEventHandler>("PropertyChanged", _DataRowView, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[DispId(8)]
 		public void Remove_PropertyChanged(ComponentModel.PropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_DataRowView.PropertyChanged -= (sender, e) => { Event(sender, e); };
+				_DataRowView.PropertyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.PropertyChangedEventHandler>("PropertyChanged", _DataRowView, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[DispId(9)]

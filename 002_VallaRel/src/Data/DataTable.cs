@@ -265,14 +265,14 @@ namespace VallaRel.Data
             // Sender and arguments are passed through unchanged, so the handler sees the wrapped
             // System.Data.DataTable as sender, not this wrapper.
             if (Event != null)
-                _DataTable.ColumnChanging += (sender, e) => { Event(sender, e); };
+                _DataTable.ColumnChanging += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataColumnChangeEventHandler>("ColumnChanging", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(23)]
         public void Remove_ColumnChanging(DataColumnChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.ColumnChanging -= (sender, e) => { Event(sender, e); };
+                _DataTable.ColumnChanging -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataColumnChangeEventHandler>("ColumnChanging", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         /// <summary>
@@ -316,14 +316,14 @@ namespace VallaRel.Data
         public void Add_ColumnChanged(DataColumnChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.ColumnChanged += (sender, e) => { Event(sender, e); };
+                _DataTable.ColumnChanged += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataColumnChangeEventHandler>("ColumnChanged", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(29)]
         public void Remove_ColumnChanged(DataColumnChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.ColumnChanged -= (sender, e) => { Event(sender, e); };
+                _DataTable.ColumnChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataColumnChangeEventHandler>("ColumnChanged", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(30)]
@@ -354,14 +354,14 @@ namespace VallaRel.Data
         public void Add_Initialized(EventHandler Event)
         {
             if (Event != null)
-                _DataTable.Initialized += (sender, e) => { Event(sender, e); };
+                _DataTable.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(35)]
         public void Remove_Initialized(EventHandler Event)
         {
             if (Event != null)
-                _DataTable.Initialized -= (sender, e) => { Event(sender, e); };
+                _DataTable.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(36)]
@@ -392,14 +392,14 @@ namespace VallaRel.Data
         public void Add_RowChanged(DataRowChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.RowChanged += (sender, e) => { Event(sender, e); };
+                _DataTable.RowChanged += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataRowChangeEventHandler>("RowChanged", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(41)]
         public void Remove_RowChanged(DataRowChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.RowChanged -= (sender, e) => { Event(sender, e); };
+                _DataTable.RowChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataRowChangeEventHandler>("RowChanged", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(42)]
@@ -430,14 +430,14 @@ namespace VallaRel.Data
         public void Add_RowChanging(DataRowChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.RowChanging += (sender, e) => { Event(sender, e); };
+                _DataTable.RowChanging += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataRowChangeEventHandler>("RowChanging", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(47)]
         public void Remove_RowChanging(DataRowChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.RowChanging -= (sender, e) => { Event(sender, e); };
+                _DataTable.RowChanging -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataRowChangeEventHandler>("RowChanging", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(48)]
@@ -468,14 +468,14 @@ namespace VallaRel.Data
         public void Add_RowDeleting(DataRowChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.RowDeleting += (sender, e) => { Event(sender, e); };
+                _DataTable.RowDeleting += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataRowChangeEventHandler>("RowDeleting", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(53)]
         public void Remove_RowDeleting(DataRowChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.RowDeleting -= (sender, e) => { Event(sender, e); };
+                _DataTable.RowDeleting -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataRowChangeEventHandler>("RowDeleting", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(54)]
@@ -506,14 +506,14 @@ namespace VallaRel.Data
         public void Add_RowDeleted(DataRowChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.RowDeleted += (sender, e) => { Event(sender, e); };
+                _DataTable.RowDeleted += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataRowChangeEventHandler>("RowDeleted", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(59)]
         public void Remove_RowDeleted(DataRowChangeEventHandler Event)
         {
             if (Event != null)
-                _DataTable.RowDeleted -= (sender, e) => { Event(sender, e); };
+                _DataTable.RowDeleted -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataRowChangeEventHandler>("RowDeleted", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(60)]
@@ -544,14 +544,14 @@ namespace VallaRel.Data
         public void Add_TableClearing(DataTableClearEventHandler Event)
         {
             if (Event != null)
-                _DataTable.TableClearing += (sender, e) => { Event(sender, e); };
+                _DataTable.TableClearing += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataTableClearEventHandler>("TableClearing", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(65)]
         public void Remove_TableClearing(DataTableClearEventHandler Event)
         {
             if (Event != null)
-                _DataTable.TableClearing -= (sender, e) => { Event(sender, e); };
+                _DataTable.TableClearing -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataTableClearEventHandler>("TableClearing", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(66)]
@@ -582,14 +582,14 @@ namespace VallaRel.Data
         public void Add_TableCleared(DataTableClearEventHandler Event)
         {
             if (Event != null)
-                _DataTable.TableCleared += (sender, e) => { Event(sender, e); };
+                _DataTable.TableCleared += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataTableClearEventHandler>("TableCleared", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(71)]
         public void Remove_TableCleared(DataTableClearEventHandler Event)
         {
             if (Event != null)
-                _DataTable.TableCleared -= (sender, e) => { Event(sender, e); };
+                _DataTable.TableCleared -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataTableClearEventHandler>("TableCleared", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(72)]
@@ -620,14 +620,14 @@ namespace VallaRel.Data
         public void Add_TableNewRow(DataTableNewRowEventHandler Event)
         {
             if (Event != null)
-                _DataTable.TableNewRow += (sender, e) => { Event(sender, e); };
+                _DataTable.TableNewRow += ClrEventCallbacks.Instance.KeepHandler<System.Data.DataTableNewRowEventHandler>("TableNewRow", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(77)]
         public void Remove_TableNewRow(DataTableNewRowEventHandler Event)
         {
             if (Event != null)
-                _DataTable.TableNewRow -= (sender, e) => { Event(sender, e); };
+                _DataTable.TableNewRow -= ClrEventCallbacks.Instance.TakeHandler<System.Data.DataTableNewRowEventHandler>("TableNewRow", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(78)]
@@ -658,14 +658,14 @@ namespace VallaRel.Data
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _DataTable.Disposed += (sender, e) => { Event(sender, e); };
+                _DataTable.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(83)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _DataTable.Disposed -= (sender, e) => { Event(sender, e); };
+                _DataTable.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataTable, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(84)]

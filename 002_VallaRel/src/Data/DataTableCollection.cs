@@ -139,7 +139,7 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                _DataTableCollection.CollectionChanged += (sender, e) => { Event(sender, e); };
+                _DataTableCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataTableCollection, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(9)]
@@ -147,7 +147,7 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                _DataTableCollection.CollectionChanged -= (sender, e) => { Event(sender, e); };
+                _DataTableCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataTableCollection, Event, (sender, e) => { Event(sender, e); });
             }
         }
         /// <summary>
@@ -187,7 +187,7 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                _DataTableCollection.CollectionChanging += (sender, e) => { Event(sender, e); };
+                _DataTableCollection.CollectionChanging += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanging", _DataTableCollection, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(15)]
@@ -195,7 +195,7 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                _DataTableCollection.CollectionChanging -= (sender, e) => { Event(sender, e); };
+                _DataTableCollection.CollectionChanging -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanging", _DataTableCollection, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(16)]

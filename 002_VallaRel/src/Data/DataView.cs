@@ -244,14 +244,14 @@ namespace VallaRel.Data
 		public void Add_ListChanged(ComponentModel.ListChangedEventHandler Event)
 		{
 			if (Event != null)
-				_DataView.ListChanged += (sender, e) => { Event(sender, e); };
+				_DataView.ListChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _DataView, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[DispId(16)]
 		public void Remove_ListChanged(ComponentModel.ListChangedEventHandler Event)
 		{
 			if (Event != null)
-				_DataView.ListChanged -= (sender, e) => { Event(sender, e); };
+				_DataView.ListChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _DataView, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[DispId(17)]
@@ -288,14 +288,14 @@ namespace VallaRel.Data
 		public void Add_Initialized(EventHandler Event)
 		{
 			if (Event != null)
-				_DataView.Initialized += (sender, e) => { Event(sender, e); };
+				_DataView.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _DataView, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[DispId(22)]
 		public void Remove_Initialized(EventHandler Event)
 		{
 			if (Event != null)
-				_DataView.Initialized -= (sender, e) => { Event(sender, e); };
+				_DataView.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _DataView, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[DispId(23)]
@@ -329,14 +329,14 @@ namespace VallaRel.Data
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_DataView.Disposed += (sender, e) => { Event(sender, e); };
+				_DataView.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataView, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[DispId(28)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_DataView.Disposed -= (sender, e) => { Event(sender, e); };
+				_DataView.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataView, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[DispId(29)]

@@ -136,7 +136,7 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                _DataViewManager.ListChanged += (sender, e) => { Event(sender, e); };
+                _DataViewManager.ListChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _DataViewManager, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(7)]
@@ -144,7 +144,7 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                _DataViewManager.ListChanged -= (sender, e) => { Event(sender, e); };
+                _DataViewManager.ListChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _DataViewManager, Event, (sender, e) => { Event(sender, e); });
             }
         }
         /// <summary>
@@ -184,7 +184,7 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                _DataViewManager.Disposed += (sender, e) => { Event(sender, e); };
+                _DataViewManager.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataViewManager, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(13)]
@@ -192,7 +192,7 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                _DataViewManager.Disposed -= (sender, e) => { Event(sender, e); };
+                _DataViewManager.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataViewManager, Event, (sender, e) => { Event(sender, e); });
             }
         }
         /// <summary>

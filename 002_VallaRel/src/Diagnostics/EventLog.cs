@@ -234,7 +234,7 @@ namespace VallaRel.Diagnostics
         {
             if (Event != null)
             {
-                _EventLog.EntryWritten += (sender,e)=>Event.Invoke(sender, e);
+                _EventLog.EntryWritten += ClrEventCallbacks.Instance.KeepHandler<System.Diagnostics.EntryWrittenEventHandler>("EntryWritten", _EventLog, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }
 
@@ -245,7 +245,7 @@ namespace VallaRel.Diagnostics
             {
                 // This lambda is a new delegate instance, distinct from the one attached in
                 // Add_EntryWritten.
-                _EventLog.EntryWritten -= (sender,e)=>Event.Invoke(sender, e);
+                _EventLog.EntryWritten -= ClrEventCallbacks.Instance.TakeHandler<System.Diagnostics.EntryWrittenEventHandler>("EntryWritten", _EventLog, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }
 
@@ -285,7 +285,7 @@ namespace VallaRel.Diagnostics
             if (Event != null)
             {
                 // Same pattern as EntryWritten: each call attaches its own forwarding lambda.
-                _EventLog.Disposed += (sender,e)=>Event.Invoke(sender, e);
+                _EventLog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _EventLog, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }
 
@@ -296,7 +296,7 @@ namespace VallaRel.Diagnostics
             {
                 // This lambda is a new delegate instance, distinct from the one attached in
                 // Add_Disposed.
-                _EventLog.Disposed -= (sender,e)=>Event.Invoke(sender, e);
+                _EventLog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _EventLog, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }
 

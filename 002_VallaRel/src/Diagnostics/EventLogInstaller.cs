@@ -303,7 +303,7 @@ namespace VallaRel.Diagnostics
 		    // A null handler is ignored without an exception. The inner event gets a new lambda
 		    // that forwards the sender unchanged and converts the event arguments to the wrapper
 		    // InstallEventArgs type.
-		    if (Event != null) _EventLogInstaller.Committed += new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(14)]
@@ -312,7 +312,7 @@ namespace VallaRel.Diagnostics
 		    // The removal builds a fresh lambda around the handler before unsubscribing, in the
 		    // same way as the matching Add. This applies to every Remove overload that takes a
 		    // managed handler.
-		    if (Event != null) _EventLogInstaller.Committed -= new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(15)]
@@ -352,13 +352,13 @@ namespace VallaRel.Diagnostics
 	    [System.Runtime.InteropServices.DispId(19)]
         public void Add_AfterInstall(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.AfterInstall += new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(20)]
         public void Remove_AfterInstall(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.AfterInstall -= new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(21)]
@@ -389,13 +389,13 @@ namespace VallaRel.Diagnostics
 	    [System.Runtime.InteropServices.DispId(25)]
         public void Add_AfterRollback(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.AfterRollback += new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(26)]
         public void Remove_AfterRollback(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.AfterRollback -= new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(27)]
@@ -426,13 +426,13 @@ namespace VallaRel.Diagnostics
 	    [System.Runtime.InteropServices.DispId(31)]
         public void Add_AfterUninstall(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.AfterUninstall += new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(32)]
         public void Remove_AfterUninstall(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.AfterUninstall -= new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(33)]
@@ -463,13 +463,13 @@ namespace VallaRel.Diagnostics
 	    [System.Runtime.InteropServices.DispId(37)]
         public void Add_Committing(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.Committing += new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(38)]
         public void Remove_Committing(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.Committing -= new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(39)]
@@ -500,13 +500,13 @@ namespace VallaRel.Diagnostics
 	    [System.Runtime.InteropServices.DispId(43)]
         public void Add_BeforeInstall(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.BeforeInstall += new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(44)]
         public void Remove_BeforeInstall(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.BeforeInstall -= new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(45)]
@@ -537,13 +537,13 @@ namespace VallaRel.Diagnostics
 	    [System.Runtime.InteropServices.DispId(49)]
         public void Add_BeforeRollback(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.BeforeRollback += new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(50)]
         public void Remove_BeforeRollback(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.BeforeRollback -= new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(51)]
@@ -574,13 +574,13 @@ namespace VallaRel.Diagnostics
 	    [System.Runtime.InteropServices.DispId(55)]
         public void Add_BeforeUninstall(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.BeforeUninstall += new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(56)]
         public void Remove_BeforeUninstall(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.BeforeUninstall -= new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e));
+		    if (Event != null) _EventLogInstaller.BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(57)]
@@ -613,13 +613,13 @@ namespace VallaRel.Diagnostics
 	    {	
 		    // Disposed uses the plain EventHandler signature rather than InstallEventHandler. The
 		    // arguments are passed through as System.EventArgs.
-		    if (Event != null) _EventLogInstaller.Disposed += new System.EventHandler((object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
+		    if (Event != null) _EventLogInstaller.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _EventLogInstaller, Event, new System.EventHandler((object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(62)]
         public void Remove_Disposed(EventHandler Event)
 	    {	
-		    if (Event != null) _EventLogInstaller.Disposed -= new System.EventHandler((object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
+		    if (Event != null) _EventLogInstaller.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _EventLogInstaller, Event, new System.EventHandler((object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e)));
 	    }
 
 	    [System.Runtime.InteropServices.DispId(63)]

@@ -270,11 +270,11 @@ namespace VallaRel.Diagnostics
         {
             if (Event != null)
             {
-                _PerformanceCounter.Disposed += new System.EventHandler(
+                _PerformanceCounter.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _PerformanceCounter, Event, new System.EventHandler(
                     delegate(object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -283,11 +283,11 @@ namespace VallaRel.Diagnostics
         {
             if (Event != null)
             {
-                _PerformanceCounter.Disposed -= new System.EventHandler(
+                _PerformanceCounter.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _PerformanceCounter, Event, new System.EventHandler(
                     delegate(object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    });
+                    }));
             }
         }
 

@@ -259,10 +259,10 @@ namespace VallaRel.Diagnostics
             {
                 // The lambda converts the framework event args into the host's args type before it
                 // calls the host handler.
-                this._PerformanceCounterInstaller.Committed += (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -271,10 +271,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.Committed -= (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -321,10 +321,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.AfterInstall += (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -333,10 +333,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.AfterInstall -= (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -372,10 +372,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.AfterRollback += (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -384,10 +384,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.AfterRollback -= (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -423,10 +423,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.AfterUninstall += (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -435,10 +435,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.AfterUninstall -= (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -475,10 +475,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.Committing += (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -487,10 +487,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.Committing -= (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -526,10 +526,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.BeforeInstall += (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -538,10 +538,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.BeforeInstall -= (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -577,10 +577,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.BeforeRollback += (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -589,10 +589,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.BeforeRollback -= (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -628,10 +628,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.BeforeUninstall += (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -640,10 +640,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.BeforeUninstall -= (object sender, System.Configuration.Install.InstallEventArgs e) =>
+                this._PerformanceCounterInstaller.BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", this._PerformanceCounterInstaller, Event, (object sender, System.Configuration.Install.InstallEventArgs e) =>
                 {
                     Event(sender, (InstallEventArgs) e);
-                };
+                });
             }
         }
 
@@ -679,10 +679,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.Disposed += (object sender, System.EventArgs e) =>
+                this._PerformanceCounterInstaller.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._PerformanceCounterInstaller, Event, (object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -691,10 +691,10 @@ namespace VallaRel.Diagnostics
         {
             if(Event != null)
             {
-                this._PerformanceCounterInstaller.Disposed -= (object sender, System.EventArgs e) =>
+                this._PerformanceCounterInstaller.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._PerformanceCounterInstaller, Event, (object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs) e);
-                };
+                });
             }
         }
 

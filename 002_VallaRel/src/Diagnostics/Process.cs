@@ -530,7 +530,7 @@ namespace VallaRel.Diagnostics
       {
          // A null handler is ignored, so subscribing it has no effect.
          if (Event != null)
-            _Process.OutputDataReceived += (sender, e) => Event(sender, (DataReceivedEventArgs)e);
+            _Process.OutputDataReceived += ClrEventCallbacks.Instance.KeepHandler<System.Diagnostics.DataReceivedEventHandler>("OutputDataReceived", _Process, Event, (sender, e) => Event(sender, (DataReceivedEventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(43)]
@@ -539,7 +539,7 @@ namespace VallaRel.Diagnostics
          // Removal builds a new lambda, which never equals the one added in
          // Add_OutputDataReceived, so this call leaves that handler attached.
          if (Event != null)
-            _Process.OutputDataReceived -= (sender, e) => Event(sender, (DataReceivedEventArgs)e);
+            _Process.OutputDataReceived -= ClrEventCallbacks.Instance.TakeHandler<System.Diagnostics.DataReceivedEventHandler>("OutputDataReceived", _Process, Event, (sender, e) => Event(sender, (DataReceivedEventArgs)e));
       }
 
       /// <summary>
@@ -581,7 +581,7 @@ namespace VallaRel.Diagnostics
       public void Add_ErrorDataReceived(DataReceivedEventHandler Event)
       {
          if (Event != null)
-            _Process.ErrorDataReceived += (sender, e) => Event(sender, (DataReceivedEventArgs)e);
+            _Process.ErrorDataReceived += ClrEventCallbacks.Instance.KeepHandler<System.Diagnostics.DataReceivedEventHandler>("ErrorDataReceived", _Process, Event, (sender, e) => Event(sender, (DataReceivedEventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(49)]
@@ -590,7 +590,7 @@ namespace VallaRel.Diagnostics
          // Same as Remove_OutputDataReceived: the lambda is new, so it never matches the one
          // added.
          if (Event != null)
-            _Process.ErrorDataReceived -= (sender, e) => Event(sender, (DataReceivedEventArgs)e);
+            _Process.ErrorDataReceived -= ClrEventCallbacks.Instance.TakeHandler<System.Diagnostics.DataReceivedEventHandler>("ErrorDataReceived", _Process, Event, (sender, e) => Event(sender, (DataReceivedEventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(50)]
@@ -624,7 +624,7 @@ namespace VallaRel.Diagnostics
       public void Add_Exited(EventHandler Event)
       {
          if (Event != null)
-            _Process.Exited += (sender, e) => Event(sender, (EventArgs)e);
+            _Process.Exited += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Exited", _Process, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(55)]
@@ -632,7 +632,7 @@ namespace VallaRel.Diagnostics
       {
          // Builds a new lambda, so the handler added in Add_Exited stays attached.
          if (Event != null)
-            _Process.Exited -= (sender, e) => Event(sender, (EventArgs)e);
+            _Process.Exited -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Exited", _Process, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(56)]
@@ -663,7 +663,7 @@ namespace VallaRel.Diagnostics
       public void Add_Disposed(EventHandler Event)
       {
          if (Event != null)
-            _Process.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+            _Process.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Process, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(61)]
@@ -671,7 +671,7 @@ namespace VallaRel.Diagnostics
       {
          // Builds a new lambda, so the handler added in Add_Disposed stays attached.
          if (Event != null)
-            _Process.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+            _Process.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Process, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(62)]

@@ -150,7 +150,7 @@ namespace VallaRel.Diagnostics
       {
          // A null handler is ignored.
          if (Event != null)
-            _ProcessModule.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+            _ProcessModule.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ProcessModule, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(9)]
@@ -158,7 +158,7 @@ namespace VallaRel.Diagnostics
       {
          // The new lambda never equals the one added, so the added handler stays attached.
          if (Event != null)
-            _ProcessModule.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+            _ProcessModule.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ProcessModule, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
 
       [System.Runtime.InteropServices.DispId(10)]

@@ -90,13 +90,13 @@ namespace VallaRel.Diagnostics
 		{
 			// Each call adds a new lambda. Adding the same host handler twice makes it fire twice.
 			if(Event != null) _ProcessThread.Disposed +=
-		    	new System.EventHandler((sender,e)=>Event.Invoke(sender,(VallaRel.EventArgs)e));			
+		    	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ProcessThread, Event, new System.EventHandler((sender,e)=>Event.Invoke(sender,(VallaRel.EventArgs)e)));			
 		}
 		[DispId(17)]
 		public void Remove_Disposed(VallaRel.EventHandler Event)
 		{
 		    if(Event != null) _ProcessThread.Disposed -= 
-		    	new System.EventHandler((sender,e)=>Event.Invoke(sender,(VallaRel.EventArgs)e));
+		    	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ProcessThread, Event, new System.EventHandler((sender,e)=>Event.Invoke(sender,(VallaRel.EventArgs)e)));
 		}
 		[DispId(18)]
 		public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)

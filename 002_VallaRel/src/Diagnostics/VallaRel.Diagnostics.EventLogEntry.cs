@@ -162,7 +162,7 @@ namespace VallaRel.Diagnostics
     {
       // Each call adds a new lambda; null handlers are ignored.
       if (Event != null)
-        _EventLogEntry.Disposed += (sender, e) => { Event(sender, (VallaRel.EventArgs)e); };
+        _EventLogEntry.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _EventLogEntry, Event, (sender, e) => { Event(sender, (VallaRel.EventArgs)e); });
     }
     [DispId(16)]
     public new void Remove_Disposed(VallaRel.EventHandler Event)
@@ -170,7 +170,7 @@ namespace VallaRel.Diagnostics
       // Builds a fresh lambda that is a different delegate from the one added, so this removal
       // never detaches a handler attached by Add_Disposed.
       if (Event != null)
-        _EventLogEntry.Disposed -= (sender, e) => { Event(sender, (VallaRel.EventArgs)e); };
+        _EventLogEntry.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _EventLogEntry, Event, (sender, e) => { Event(sender, (VallaRel.EventArgs)e); });
     }
 
     [DispId(17)]

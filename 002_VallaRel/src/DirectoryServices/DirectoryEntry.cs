@@ -238,11 +238,11 @@ namespace VallaRel.DirectoryServices
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _DirectoryEntry.Disposed += delegate(System.Object sender, System.EventArgs e)
+                _DirectoryEntry.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DirectoryEntry, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (EventArgs)e);
                     return;
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(20)]
         public void Remove_Disposed(EventHandler Event)
@@ -250,11 +250,11 @@ namespace VallaRel.DirectoryServices
             // This unsubscribes a newly created anonymous delegate, which is never equal to the
             // one added by Add_Disposed. The handler therefore stays attached after this call.
             if (Event != null)
-                _DirectoryEntry.Disposed -= delegate(System.Object sender, System.EventArgs e)
+                _DirectoryEntry.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DirectoryEntry, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (EventArgs)e);
                     return;
-                };
+                });
         }
         /// <summary>
         /// Registers a native callback for the Disposed event with ClrEventCallbacks. Removal is

@@ -450,7 +450,7 @@ namespace VallaRel.DirectoryServices
             {
                 // The handler is wrapped in a new lambda, so the subscribed delegate is not the
                 // one passed in.
-                _DirectorySearcher.Disposed += ((sender, e) => Event.Invoke(sender, e));
+                _DirectorySearcher.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DirectorySearcher, Event, ((sender, e) => Event.Invoke(sender, e)));
             }
         }
         
@@ -459,7 +459,7 @@ namespace VallaRel.DirectoryServices
         {
             if ((Event != null))
             {
-                _DirectorySearcher.Disposed -= ((sender, e) => Event.Invoke(sender, e));
+                _DirectorySearcher.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DirectorySearcher, Event, ((sender, e) => Event.Invoke(sender, e)));
             }
         }
         

@@ -140,7 +140,7 @@ namespace VallaRel.IO
 			{
 				// The lambda adapts the runtime event signature to the wrapper handler type,
 				// forwarding sender and the runtime args unchanged.
-				_FileSystemWatcher.Changed += (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Changed += ClrEventCallbacks.Instance.KeepHandler<System.IO.FileSystemEventHandler>("Changed", _FileSystemWatcher, Event, (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -149,7 +149,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Changed -= (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.IO.FileSystemEventHandler>("Changed", _FileSystemWatcher, Event, (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -187,7 +187,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Created += (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Created += ClrEventCallbacks.Instance.KeepHandler<System.IO.FileSystemEventHandler>("Created", _FileSystemWatcher, Event, (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -196,7 +196,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Created -= (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Created -= ClrEventCallbacks.Instance.TakeHandler<System.IO.FileSystemEventHandler>("Created", _FileSystemWatcher, Event, (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -229,7 +229,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Deleted += (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Deleted += ClrEventCallbacks.Instance.KeepHandler<System.IO.FileSystemEventHandler>("Deleted", _FileSystemWatcher, Event, (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -238,7 +238,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Deleted -= (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Deleted -= ClrEventCallbacks.Instance.TakeHandler<System.IO.FileSystemEventHandler>("Deleted", _FileSystemWatcher, Event, (global::System.IO.FileSystemEventHandler)( (global::System.Object sender, global::System.IO.FileSystemEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -272,7 +272,7 @@ namespace VallaRel.IO
 			// A null handler is ignored, as with the other events.
 			if (Event != null)
 			{
-				_FileSystemWatcher.Error += (global::System.IO.ErrorEventHandler)( (global::System.Object sender, global::System.IO.ErrorEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Error += ClrEventCallbacks.Instance.KeepHandler<System.IO.ErrorEventHandler>("Error", _FileSystemWatcher, Event, (global::System.IO.ErrorEventHandler)( (global::System.Object sender, global::System.IO.ErrorEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -281,7 +281,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Error -= (global::System.IO.ErrorEventHandler)( (global::System.Object sender, global::System.IO.ErrorEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Error -= ClrEventCallbacks.Instance.TakeHandler<System.IO.ErrorEventHandler>("Error", _FileSystemWatcher, Event, (global::System.IO.ErrorEventHandler)( (global::System.Object sender, global::System.IO.ErrorEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -316,7 +316,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Renamed += (global::System.IO.RenamedEventHandler)( (global::System.Object sender, global::System.IO.RenamedEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Renamed += ClrEventCallbacks.Instance.KeepHandler<System.IO.RenamedEventHandler>("Renamed", _FileSystemWatcher, Event, (global::System.IO.RenamedEventHandler)( (global::System.Object sender, global::System.IO.RenamedEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -325,7 +325,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Renamed -= (global::System.IO.RenamedEventHandler)( (global::System.Object sender, global::System.IO.RenamedEventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Renamed -= ClrEventCallbacks.Instance.TakeHandler<System.IO.RenamedEventHandler>("Renamed", _FileSystemWatcher, Event, (global::System.IO.RenamedEventHandler)( (global::System.Object sender, global::System.IO.RenamedEventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -360,7 +360,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Disposed += (global::System.EventHandler)( (global::System.Object sender, global::System.EventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _FileSystemWatcher, Event, (global::System.EventHandler)( (global::System.Object sender, global::System.EventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		
@@ -369,7 +369,7 @@ namespace VallaRel.IO
 		{
 			if (Event != null)
 			{
-				_FileSystemWatcher.Disposed -= (global::System.EventHandler)( (global::System.Object sender, global::System.EventArgs e) => { Event.Invoke(sender, e); });
+				_FileSystemWatcher.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _FileSystemWatcher, Event, (global::System.EventHandler)( (global::System.Object sender, global::System.EventArgs e) => { Event.Invoke(sender, e); }));
 			}
 		}
 		

@@ -67,10 +67,10 @@ namespace VallaRel.Management
 		/// so removing this way never matches a handler added here.
 		/// </summary>
 		[DispId(7)]
-        public void Add_Disposed(EventHandler Event) { if (Event != null) { _ManagementBaseObject.Disposed += delegate(object sender, System.EventArgs e) { Event.Invoke(sender,e); }; } }
+        public void Add_Disposed(EventHandler Event) { if (Event != null) { _ManagementBaseObject.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ManagementBaseObject, Event, delegate(object sender, System.EventArgs e) { Event.Invoke(sender,e); }); } }
 		
 		[DispId(8)]
-        public void Remove_Disposed(EventHandler Event) { if (Event != null) { _ManagementBaseObject.Disposed -= delegate(object sender, System.EventArgs e) { Event.Invoke(sender,e); }; } }
+        public void Remove_Disposed(EventHandler Event) { if (Event != null) { _ManagementBaseObject.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ManagementBaseObject, Event, delegate(object sender, System.EventArgs e) { Event.Invoke(sender,e); }); } }
 
         /// <summary>
         /// The native-host overloads register through ClrEventCallbacks under the event name

@@ -151,11 +151,11 @@ namespace VallaRel.Management
         {
             // A null handler is ignored and nothing is subscribed.
             if (Event != null)
-                _ManagementClass.Disposed += (sender, e) => {
+                _ManagementClass.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ManagementClass, Event, (sender, e) => {
                     // The library's EventArgs is converted to the VallaRel type before the host
                     // handler sees it. The sender passes through unconverted.
                     Event(sender, (VallaRel.EventArgs) e);
-                };
+                });
         }
 
 
@@ -163,9 +163,9 @@ namespace VallaRel.Management
         public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ManagementClass.Disposed -= (sender, e) => {
+                _ManagementClass.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ManagementClass, Event, (sender, e) => {
                     Event(sender, (VallaRel.EventArgs) e);
-                };
+                });
         }
 
 

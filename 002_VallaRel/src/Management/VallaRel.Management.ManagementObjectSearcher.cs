@@ -140,12 +140,12 @@ namespace VallaRel.Management {
     [DispIdAttribute(5)]
     public void Add_Disposed(EventHandler Event) {
       if (Event != null)
-        _ManagementObjectSearcher.Disposed += (sender, e) => Event(sender, e);
+        _ManagementObjectSearcher.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ManagementObjectSearcher, Event, (sender, e) => Event(sender, e));
     }
     [DispIdAttribute(6)]
     public void Remove_Disposed(EventHandler Event) {
       if (Event != null)
-        _ManagementObjectSearcher.Disposed -= (sender, e) => Event(sender, e);
+        _ManagementObjectSearcher.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ManagementObjectSearcher, Event, (sender, e) => Event(sender, e));
     }
     [DispIdAttribute(7)]
     public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer) {

@@ -196,10 +196,10 @@ namespace VallaRel.Media
         {
             if (Event != null)
             {
-                _SoundPlayer.LoadCompleted += (sender, e) =>
+                _SoundPlayer.LoadCompleted += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.AsyncCompletedEventHandler>("LoadCompleted", _SoundPlayer, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.ComponentModel.AsyncCompletedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -208,10 +208,10 @@ namespace VallaRel.Media
         {
             if (Event != null)
             {
-                _SoundPlayer.LoadCompleted -= (sender, e) =>
+                _SoundPlayer.LoadCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.AsyncCompletedEventHandler>("LoadCompleted", _SoundPlayer, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.ComponentModel.AsyncCompletedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -260,10 +260,10 @@ namespace VallaRel.Media
         {
             if (Event != null)
             {
-                _SoundPlayer.SoundLocationChanged += (sender, e) =>
+                _SoundPlayer.SoundLocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SoundLocationChanged", _SoundPlayer, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -272,10 +272,10 @@ namespace VallaRel.Media
         {
             if (Event != null)
             {
-                _SoundPlayer.SoundLocationChanged -= (sender, e) =>
+                _SoundPlayer.SoundLocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SoundLocationChanged", _SoundPlayer, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -311,10 +311,10 @@ namespace VallaRel.Media
         {
             if (Event != null)
             {
-                _SoundPlayer.StreamChanged += (sender, e) =>
+                _SoundPlayer.StreamChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StreamChanged", _SoundPlayer, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -323,10 +323,10 @@ namespace VallaRel.Media
         {
             if (Event != null)
             {
-                _SoundPlayer.StreamChanged -= (sender, e) =>
+                _SoundPlayer.StreamChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StreamChanged", _SoundPlayer, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -363,10 +363,10 @@ namespace VallaRel.Media
         {
             if (Event != null)
             {
-                _SoundPlayer.Disposed += (sender, e) =>
+                _SoundPlayer.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _SoundPlayer, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -375,10 +375,10 @@ namespace VallaRel.Media
         {
             if (Event != null)
             {
-                _SoundPlayer.Disposed -= (sender, e) =>
+                _SoundPlayer.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _SoundPlayer, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
 

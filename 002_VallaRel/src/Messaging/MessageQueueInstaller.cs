@@ -364,14 +364,14 @@ namespace VallaRel.Messaging
         public void Add_Committed(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).Committed += (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x14)]
         public void Remove_Committed(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).Committed -= (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         /// <summary>
@@ -417,14 +417,14 @@ namespace VallaRel.Messaging
         public void Add_AfterInstall(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterInstall += (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x1a)]
         public void Remove_AfterInstall(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterInstall -= (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x1b)]
@@ -455,14 +455,14 @@ namespace VallaRel.Messaging
         public void Add_AfterRollback(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterRollback += (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x20)]
         public void Remove_AfterRollback(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterRollback -= (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x21)]
@@ -493,14 +493,14 @@ namespace VallaRel.Messaging
         public void Add_AfterUninstall(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterUninstall += (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x26)]
         public void Remove_AfterUninstall(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterUninstall -= (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x27)]
@@ -531,14 +531,14 @@ namespace VallaRel.Messaging
         public void Add_Committing(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).Committing += (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x2c)]
         public void Remove_Committing(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).Committing -= (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x2d)]
@@ -569,14 +569,14 @@ namespace VallaRel.Messaging
         public void Add_BeforeInstall(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeInstall += (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x32)]
         public void Remove_BeforeInstall(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeInstall -= (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x33)]
@@ -607,14 +607,14 @@ namespace VallaRel.Messaging
         public void Add_BeforeRollback(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeRollback += (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x38)]
         public void Remove_BeforeRollback(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeRollback -= (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x39)]
@@ -645,14 +645,14 @@ namespace VallaRel.Messaging
         public void Add_BeforeUninstall(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeUninstall += (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x3e)]
         public void Remove_BeforeUninstall(Configuration.Install.InstallEventHandler Event)
         {
             if (Event != null)
-                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeUninstall -= (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); };
+                ((System.Configuration.Install.Installer)_MessageQueueInstaller).BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", ((System.Configuration.Install.Installer)_MessageQueueInstaller), Event, (object sender, System.Configuration.Install.InstallEventArgs e) => { Event(sender, (Configuration.Install.InstallEventArgs)e); });
         }
 
         [DispId(0x3f)]
@@ -685,14 +685,14 @@ namespace VallaRel.Messaging
             // Disposed comes from Component rather than Installer, so it uses plain EventHandler
             // arguments.
             if (Event != null)
-                ((System.ComponentModel.Component)_MessageQueueInstaller).Disposed += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                ((System.ComponentModel.Component)_MessageQueueInstaller).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_MessageQueueInstaller), Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(0x44)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                ((System.ComponentModel.Component)_MessageQueueInstaller).Disposed -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                ((System.ComponentModel.Component)_MessageQueueInstaller).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_MessageQueueInstaller), Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(0x45)]

@@ -289,10 +289,10 @@ namespace VallaRel.Net
             {
                 // The event args are converted to the bridge's own args type before the caller's
                 // handler sees them, so the handler receives wrapper args, not System.Net args.
-                this._WebClient.OpenReadCompleted += new System.Net.OpenReadCompletedEventHandler((object sender, System.Net.OpenReadCompletedEventArgs e) =>
+                this._WebClient.OpenReadCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.OpenReadCompletedEventHandler>("OpenReadCompleted", this._WebClient, Event, new System.Net.OpenReadCompletedEventHandler((object sender, System.Net.OpenReadCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.OpenReadCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(13)]
@@ -300,10 +300,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.OpenReadCompleted -= new System.Net.OpenReadCompletedEventHandler((object sender, System.Net.OpenReadCompletedEventArgs e) =>
+                this._WebClient.OpenReadCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.OpenReadCompletedEventHandler>("OpenReadCompleted", this._WebClient, Event, new System.Net.OpenReadCompletedEventHandler((object sender, System.Net.OpenReadCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.OpenReadCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         /// <summary>
@@ -349,10 +349,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.OpenWriteCompleted += new System.Net.OpenWriteCompletedEventHandler((object sender, System.Net.OpenWriteCompletedEventArgs e) =>
+                this._WebClient.OpenWriteCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.OpenWriteCompletedEventHandler>("OpenWriteCompleted", this._WebClient, Event, new System.Net.OpenWriteCompletedEventHandler((object sender, System.Net.OpenWriteCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.OpenWriteCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(19)]
@@ -360,10 +360,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.OpenWriteCompleted -= new System.Net.OpenWriteCompletedEventHandler((object sender, System.Net.OpenWriteCompletedEventArgs e) =>
+                this._WebClient.OpenWriteCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.OpenWriteCompletedEventHandler>("OpenWriteCompleted", this._WebClient, Event, new System.Net.OpenWriteCompletedEventHandler((object sender, System.Net.OpenWriteCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.OpenWriteCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(20)]
@@ -395,10 +395,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.DownloadStringCompleted += new System.Net.DownloadStringCompletedEventHandler((object sender, System.Net.DownloadStringCompletedEventArgs e) =>
+                this._WebClient.DownloadStringCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.DownloadStringCompletedEventHandler>("DownloadStringCompleted", this._WebClient, Event, new System.Net.DownloadStringCompletedEventHandler((object sender, System.Net.DownloadStringCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.DownloadStringCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(25)]
@@ -406,10 +406,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.DownloadStringCompleted -= new System.Net.DownloadStringCompletedEventHandler((object sender, System.Net.DownloadStringCompletedEventArgs e) =>
+                this._WebClient.DownloadStringCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.DownloadStringCompletedEventHandler>("DownloadStringCompleted", this._WebClient, Event, new System.Net.DownloadStringCompletedEventHandler((object sender, System.Net.DownloadStringCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.DownloadStringCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(26)]
@@ -437,10 +437,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.DownloadDataCompleted += new System.Net.DownloadDataCompletedEventHandler((object sender, System.Net.DownloadDataCompletedEventArgs e) =>
+                this._WebClient.DownloadDataCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.DownloadDataCompletedEventHandler>("DownloadDataCompleted", this._WebClient, Event, new System.Net.DownloadDataCompletedEventHandler((object sender, System.Net.DownloadDataCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.DownloadDataCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(31)]
@@ -448,10 +448,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.DownloadDataCompleted -= new System.Net.DownloadDataCompletedEventHandler((object sender, System.Net.DownloadDataCompletedEventArgs e) =>
+                this._WebClient.DownloadDataCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.DownloadDataCompletedEventHandler>("DownloadDataCompleted", this._WebClient, Event, new System.Net.DownloadDataCompletedEventHandler((object sender, System.Net.DownloadDataCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.DownloadDataCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(32)]
@@ -483,10 +483,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler((object sender, System.ComponentModel.AsyncCompletedEventArgs e) =>
+                this._WebClient.DownloadFileCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.AsyncCompletedEventHandler>("DownloadFileCompleted", this._WebClient, Event, new System.ComponentModel.AsyncCompletedEventHandler((object sender, System.ComponentModel.AsyncCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.ComponentModel.AsyncCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(37)]
@@ -494,10 +494,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.DownloadFileCompleted -= new System.ComponentModel.AsyncCompletedEventHandler((object sender, System.ComponentModel.AsyncCompletedEventArgs e) =>
+                this._WebClient.DownloadFileCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.AsyncCompletedEventHandler>("DownloadFileCompleted", this._WebClient, Event, new System.ComponentModel.AsyncCompletedEventHandler((object sender, System.ComponentModel.AsyncCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.ComponentModel.AsyncCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(38)]
@@ -525,10 +525,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadStringCompleted += new System.Net.UploadStringCompletedEventHandler((object sender, System.Net.UploadStringCompletedEventArgs e) =>
+                this._WebClient.UploadStringCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.UploadStringCompletedEventHandler>("UploadStringCompleted", this._WebClient, Event, new System.Net.UploadStringCompletedEventHandler((object sender, System.Net.UploadStringCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadStringCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(43)]
@@ -536,10 +536,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadStringCompleted -= new System.Net.UploadStringCompletedEventHandler((object sender, System.Net.UploadStringCompletedEventArgs e) =>
+                this._WebClient.UploadStringCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.UploadStringCompletedEventHandler>("UploadStringCompleted", this._WebClient, Event, new System.Net.UploadStringCompletedEventHandler((object sender, System.Net.UploadStringCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadStringCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(44)]
@@ -567,10 +567,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadDataCompleted += new System.Net.UploadDataCompletedEventHandler((object sender, System.Net.UploadDataCompletedEventArgs e) =>
+                this._WebClient.UploadDataCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.UploadDataCompletedEventHandler>("UploadDataCompleted", this._WebClient, Event, new System.Net.UploadDataCompletedEventHandler((object sender, System.Net.UploadDataCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadDataCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(49)]
@@ -578,10 +578,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadDataCompleted -= new System.Net.UploadDataCompletedEventHandler((object sender, System.Net.UploadDataCompletedEventArgs e) =>
+                this._WebClient.UploadDataCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.UploadDataCompletedEventHandler>("UploadDataCompleted", this._WebClient, Event, new System.Net.UploadDataCompletedEventHandler((object sender, System.Net.UploadDataCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadDataCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(50)]
@@ -609,10 +609,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadFileCompleted += new System.Net.UploadFileCompletedEventHandler((object sender, System.Net.UploadFileCompletedEventArgs e) =>
+                this._WebClient.UploadFileCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.UploadFileCompletedEventHandler>("UploadFileCompleted", this._WebClient, Event, new System.Net.UploadFileCompletedEventHandler((object sender, System.Net.UploadFileCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadFileCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(55)]
@@ -620,10 +620,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadFileCompleted -= new System.Net.UploadFileCompletedEventHandler((object sender, System.Net.UploadFileCompletedEventArgs e) =>
+                this._WebClient.UploadFileCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.UploadFileCompletedEventHandler>("UploadFileCompleted", this._WebClient, Event, new System.Net.UploadFileCompletedEventHandler((object sender, System.Net.UploadFileCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadFileCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(56)]
@@ -651,10 +651,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadValuesCompleted += new System.Net.UploadValuesCompletedEventHandler((object sender, System.Net.UploadValuesCompletedEventArgs e) =>
+                this._WebClient.UploadValuesCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.UploadValuesCompletedEventHandler>("UploadValuesCompleted", this._WebClient, Event, new System.Net.UploadValuesCompletedEventHandler((object sender, System.Net.UploadValuesCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadValuesCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(61)]
@@ -662,10 +662,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadValuesCompleted -= new System.Net.UploadValuesCompletedEventHandler((object sender, System.Net.UploadValuesCompletedEventArgs e) =>
+                this._WebClient.UploadValuesCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.UploadValuesCompletedEventHandler>("UploadValuesCompleted", this._WebClient, Event, new System.Net.UploadValuesCompletedEventHandler((object sender, System.Net.UploadValuesCompletedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadValuesCompletedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(62)]
@@ -697,10 +697,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.DownloadProgressChanged += new System.Net.DownloadProgressChangedEventHandler((object sender, System.Net.DownloadProgressChangedEventArgs e) =>
+                this._WebClient.DownloadProgressChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.DownloadProgressChangedEventHandler>("DownloadProgressChanged", this._WebClient, Event, new System.Net.DownloadProgressChangedEventHandler((object sender, System.Net.DownloadProgressChangedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.DownloadProgressChangedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(67)]
@@ -708,10 +708,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.DownloadProgressChanged -= new System.Net.DownloadProgressChangedEventHandler((object sender, System.Net.DownloadProgressChangedEventArgs e) =>
+                this._WebClient.DownloadProgressChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.DownloadProgressChangedEventHandler>("DownloadProgressChanged", this._WebClient, Event, new System.Net.DownloadProgressChangedEventHandler((object sender, System.Net.DownloadProgressChangedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.DownloadProgressChangedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(68)]
@@ -739,10 +739,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadProgressChanged += new System.Net.UploadProgressChangedEventHandler((object sender, System.Net.UploadProgressChangedEventArgs e) =>
+                this._WebClient.UploadProgressChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Net.UploadProgressChangedEventHandler>("UploadProgressChanged", this._WebClient, Event, new System.Net.UploadProgressChangedEventHandler((object sender, System.Net.UploadProgressChangedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadProgressChangedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(73)]
@@ -750,10 +750,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.UploadProgressChanged -= new System.Net.UploadProgressChangedEventHandler((object sender, System.Net.UploadProgressChangedEventArgs e) =>
+                this._WebClient.UploadProgressChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Net.UploadProgressChangedEventHandler>("UploadProgressChanged", this._WebClient, Event, new System.Net.UploadProgressChangedEventHandler((object sender, System.Net.UploadProgressChangedEventArgs e) =>
                         {
                             Event.Invoke(sender, (VallaRel.Net.UploadProgressChangedEventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(74)]
@@ -785,10 +785,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.Disposed += new System.EventHandler((object sender, System.EventArgs e) =>
+                this._WebClient.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._WebClient, Event, new System.EventHandler((object sender, System.EventArgs e) =>
                         {
                             Event.Invoke(sender, (EventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(79)]
@@ -796,10 +796,10 @@ namespace VallaRel.Net
         {
             if ((Event != null))
             {
-                this._WebClient.Disposed -= new System.EventHandler((object sender, System.EventArgs e) =>
+                this._WebClient.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._WebClient, Event, new System.EventHandler((object sender, System.EventArgs e) =>
                         {
                             Event.Invoke(sender, (EventArgs)(e));
-                        });
+                        }));
             }
         }
         [System.Runtime.InteropServices.DispId(80)]

@@ -154,12 +154,12 @@ namespace VallaRel.Reflection {
         public void Add_ModuleResolve(ModuleResolveEventHandler Event) {
           // The host handler gets the runtime ResolveEventArgs converted to its wrapper, and its
           // wrapper Module result is converted back. A null handler is ignored.
-          if (Event != null) _Assembly.ModuleResolve += (sender, e) => (System.Reflection.Module)(Event(sender, (VallaRel.ResolveEventArgs)e));
+          if (Event != null) _Assembly.ModuleResolve += ClrEventCallbacks.Instance.KeepHandler<System.Reflection.ModuleResolveEventHandler>("ModuleResolve", _Assembly, Event, (sender, e) => (System.Reflection.Module)(Event(sender, (VallaRel.ResolveEventArgs)e)));
         }
 
         [DispId(20)]
         public void Remove_ModuleResolve(ModuleResolveEventHandler Event) {
-          if (Event != null) _Assembly.ModuleResolve -= (sender, e) => (System.Reflection.Module)(Event(sender, (VallaRel.ResolveEventArgs)e));
+          if (Event != null) _Assembly.ModuleResolve -= ClrEventCallbacks.Instance.TakeHandler<System.Reflection.ModuleResolveEventHandler>("ModuleResolve", _Assembly, Event, (sender, e) => (System.Reflection.Module)(Event(sender, (VallaRel.ResolveEventArgs)e)));
         }
 
 

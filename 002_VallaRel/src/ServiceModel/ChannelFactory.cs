@@ -135,10 +135,10 @@ namespace VallaRel.ServiceModel
 				// The caller's handler is wrapped in a forwarding delegate that passes the sender
 				// and arguments through unchanged. The sender is the underlying factory, not this
 				// wrapper.
-				_ChannelFactory.Closed += delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -151,10 +151,10 @@ namespace VallaRel.ServiceModel
 		{                                                                                                                                                                  
 			if(Event != null)
 			{                                                                                                                                                             
-				_ChannelFactory.Closed -= delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -218,10 +218,10 @@ namespace VallaRel.ServiceModel
 			{                                                                                                                                                             
 				// The Closing handler is forwarded the same way as Closed; a null handler is
 				// skipped.
-				_ChannelFactory.Closing += delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -234,10 +234,10 @@ namespace VallaRel.ServiceModel
 		{                                                                                                                                                                  
 			if(Event != null)
 			{                                                                                                                                                             
-				_ChannelFactory.Closing -= delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -293,10 +293,10 @@ namespace VallaRel.ServiceModel
 			{                                                                                                                                                             
 				// The Faulted handler is forwarded the same way; the factory raises this event
 				// when it enters the faulted state.
-				_ChannelFactory.Faulted += delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -309,10 +309,10 @@ namespace VallaRel.ServiceModel
 		{                                                                                                                                                                  
 			if(Event != null)
 			{                                                                                                                                                             
-				_ChannelFactory.Faulted -= delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -367,10 +367,10 @@ namespace VallaRel.ServiceModel
 			if(Event != null)
 			{                                                                                                                                                             
 				// The Opened handler is forwarded the same way as the other lifecycle events.
-				_ChannelFactory.Opened += delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -383,10 +383,10 @@ namespace VallaRel.ServiceModel
 		{                                                                                                                                                                  
 			if(Event != null)
 			{                                                                                                                                                             
-				_ChannelFactory.Opened -= delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -441,10 +441,10 @@ namespace VallaRel.ServiceModel
 			if(Event != null)
 			{                                                                                                                                                             
 				// The Opening handler is forwarded the same way as the other lifecycle events.
-				_ChannelFactory.Opening += delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		
@@ -457,10 +457,10 @@ namespace VallaRel.ServiceModel
 		{                                                                                                                                                                  
 			if(Event != null)
 			{                                                                                                                                                             
-				_ChannelFactory.Opening -= delegate(System.Object sender, System.EventArgs e)
+				_ChannelFactory.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _ChannelFactory, Event, delegate(System.Object sender, System.EventArgs e)
 				{ 
 					Event(sender, e);
-				};                                                                                                                                                         
+				});                                                                                                                                                         
 			}                                                                                                                                                              
 		}
 		

@@ -78,11 +78,11 @@ namespace VallaRel.ServiceModel
             // Skipping null keeps a later raise of the event from invoking a null delegate.
             if (Event != null)
             {
-                _ICommunicationObject.Closed += (
+                _ICommunicationObject.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -91,11 +91,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Closed -= (
+                _ICommunicationObject.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -145,11 +145,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Closing += (
+                _ICommunicationObject.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -158,11 +158,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Closing -= (
+                _ICommunicationObject.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -195,11 +195,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Faulted += (
+                _ICommunicationObject.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -208,11 +208,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Faulted -= (
+                _ICommunicationObject.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -245,11 +245,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Opened += (
+                _ICommunicationObject.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -258,11 +258,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Opened -= (
+                _ICommunicationObject.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -295,11 +295,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Opening += (
+                _ICommunicationObject.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 
@@ -308,11 +308,11 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                _ICommunicationObject.Opening -= (
+                _ICommunicationObject.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _ICommunicationObject, Event, (
                     (object sender, global::System.EventArgs e) =>
                     {
                         Event((object)sender, (VallaRel.EventArgs)(global::System.EventArgs)e);
-                    });
+                    }));
             }
         }
 

@@ -64,9 +64,9 @@ namespace VallaRel.ServiceModel {
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]
         public void Add_Offline(EventHandler Event) {
-            if (Event!=null) this._IOnlineStatus.Offline += (System.EventHandler)delegate(object sender,System.EventArgs e){
+            if (Event!=null) this._IOnlineStatus.Offline += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Offline", this._IOnlineStatus, Event, (System.EventHandler)delegate(object sender,System.EventArgs e){
 				Event((object)sender,(EventArgs)e);
-			};
+			});
         }
 
         /// <summary>
@@ -74,9 +74,9 @@ namespace VallaRel.ServiceModel {
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
         public void Remove_Offline(EventHandler Event) {
-            if (Event!=null) this._IOnlineStatus.Offline -= (System.EventHandler)delegate(object sender,System.EventArgs e){
+            if (Event!=null) this._IOnlineStatus.Offline -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Offline", this._IOnlineStatus, Event, (System.EventHandler)delegate(object sender,System.EventArgs e){
 				Event((object)sender,(EventArgs)e);
-			};
+			});
         }
 
         /// <summary>
@@ -116,16 +116,16 @@ namespace VallaRel.ServiceModel {
         /// </summary>
         [System.Runtime.InteropServices.DispId(7)]
         public void Add_Online(EventHandler Event) {
-            if (Event!=null) this._IOnlineStatus.Online += (System.EventHandler)delegate(object sender,System.EventArgs e){
+            if (Event!=null) this._IOnlineStatus.Online += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Online", this._IOnlineStatus, Event, (System.EventHandler)delegate(object sender,System.EventArgs e){
 				Event((object)sender,(EventArgs)e);
-			};
+			});
         }
 
         [System.Runtime.InteropServices.DispId(8)]
         public void Remove_Online(EventHandler Event) {
-            if (Event!=null) this._IOnlineStatus.Online -= (System.EventHandler)delegate(object sender,System.EventArgs e){
+            if (Event!=null) this._IOnlineStatus.Online -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Online", this._IOnlineStatus, Event, (System.EventHandler)delegate(object sender,System.EventArgs e){
 				Event((object)sender,(EventArgs)e);
-			};
+			});
         }
 
         [System.Runtime.InteropServices.DispId(9)]

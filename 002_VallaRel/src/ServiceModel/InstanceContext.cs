@@ -191,14 +191,14 @@ namespace VallaRel.ServiceModel
             // Null handlers are ignored. A non-null handler is wrapped in an adapter lambda that
             // forwards the sender and event arguments unchanged.
             if (Event != null)
-               ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Closed += new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+               ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Remove::Closed
         [System.Runtime.InteropServices.DispId(8)]
         public void Remove_Closed(EventHandler Event) {
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Closed -= new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Add::Closed
@@ -239,14 +239,14 @@ namespace VallaRel.ServiceModel
             // This follows the Closed pattern: null is ignored and the handler is adapted to
             // System.EventHandler.
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Closing += new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Remove::Closing
         [System.Runtime.InteropServices.DispId(14)]
         public void Remove_Closing(EventHandler Event) {
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Closing -= new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Add::Closing
@@ -280,14 +280,14 @@ namespace VallaRel.ServiceModel
         public void Add_Faulted(EventHandler Event) {
             // The Faulted subscription uses the same adapter pattern as Closed and Closing.
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Faulted += new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Remove::Faulted
         [System.Runtime.InteropServices.DispId(20)]
         public void Remove_Faulted(EventHandler Event) {
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Faulted -= new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Add::Faulted
@@ -320,14 +320,14 @@ namespace VallaRel.ServiceModel
         public void Add_Opened(EventHandler Event) {
             // The Opened subscription uses the same adapter pattern.
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Opened += new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Remove::Opened
         [System.Runtime.InteropServices.DispId(26)]
         public void Remove_Opened(EventHandler Event) {
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Opened -= new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Add::Opened
@@ -360,14 +360,14 @@ namespace VallaRel.ServiceModel
         public void Add_Opening(EventHandler Event) {
             // The Opening subscription uses the same adapter pattern.
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Opening += new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Remove::Opening
         [System.Runtime.InteropServices.DispId(32)]
         public void Remove_Opening(EventHandler Event) {
             if (Event != null)
-                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Opening -= new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; });
+                ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)).Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", ((System.ServiceModel.Channels.CommunicationObject)(_InstanceContext)), Event, new System.EventHandler((sender,e) => { Event(sender, (EventArgs)e); return; }));
         }
 
         //go: binding Add::Opening

@@ -171,12 +171,12 @@ namespace VallaRel.ServiceModel
         [DispId(17)]
         public void Add_OperationCompleted(EventHandler Event)
         {
-            if (Event != null) _OperationContext.OperationCompleted += (System.EventHandler)((sender, e) => { Event.Invoke(sender, (EventArgs)e); });
+            if (Event != null) _OperationContext.OperationCompleted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OperationCompleted", _OperationContext, Event, (System.EventHandler)((sender, e) => { Event.Invoke(sender, (EventArgs)e); }));
         }
         [DispId(18)]
         public void Remove_OperationCompleted(EventHandler Event)
         {
-            if (Event != null) _OperationContext.OperationCompleted -= (System.EventHandler)((sender, e) => { Event.Invoke(sender, (EventArgs)e); });
+            if (Event != null) _OperationContext.OperationCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OperationCompleted", _OperationContext, Event, (System.EventHandler)((sender, e) => { Event.Invoke(sender, (EventArgs)e); }));
         }
         [DispId(19)]
         public void Add_OperationCompleted(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -246,10 +246,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Closed += delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -261,10 +261,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Closed -= delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -305,10 +305,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Closing += delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -317,10 +317,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Closing -= delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -357,10 +357,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Faulted += delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -369,10 +369,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Faulted -= delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -409,10 +409,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Opened += delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -421,10 +421,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Opened -= delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -461,10 +461,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Opening += delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 
@@ -473,10 +473,10 @@ namespace VallaRel.ServiceModel
         {
             if (Event != null)
             {
-                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Opening -= delegate (object sender, global::System.EventArgs e)
+                ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", ((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase), Event, delegate (object sender, global::System.EventArgs e)
                 {
                     Event(sender, (global::System.EventArgs)e);
-                };
+                });
             }
         }
 

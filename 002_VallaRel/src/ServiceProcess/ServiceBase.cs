@@ -215,7 +215,7 @@ namespace VallaRel.ServiceProcess
         {
             if(Event != null)
             {
-                _ServiceBase.Disposed += (sender,e)=>Event.Invoke(sender, e);
+                _ServiceBase.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ServiceBase, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }
 
@@ -226,7 +226,7 @@ namespace VallaRel.ServiceProcess
             {
                 // This lambda is a new delegate instance, distinct from the one added in
                 // Add_Disposed.
-                _ServiceBase.Disposed -= (sender,e)=>Event.Invoke(sender, e);
+                _ServiceBase.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ServiceBase, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }
 

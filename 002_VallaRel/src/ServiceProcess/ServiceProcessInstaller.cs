@@ -167,13 +167,13 @@ namespace VallaRel.ServiceProcess
 		{
 			// A null handler is ignored, so no subscription is added for it.
 			if (Event != null)
-			_ServiceProcessInstaller.Committed += (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 		[DispId (10)]
 		public void Remove_Committed(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.Committed -= (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 
 
@@ -206,13 +206,13 @@ namespace VallaRel.ServiceProcess
 		public void Add_AfterInstall(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.AfterInstall += (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 		[DispId (16)]
 		public void Remove_AfterInstall(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.AfterInstall -= (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 
 
@@ -238,13 +238,13 @@ namespace VallaRel.ServiceProcess
 		public void Add_AfterRollback(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.AfterRollback += (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 		[DispId (22)]
 		public void Remove_AfterRollback(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.AfterRollback -= (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 
 
@@ -270,13 +270,13 @@ namespace VallaRel.ServiceProcess
 		public void Add_AfterUninstall(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.AfterUninstall += (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 		[DispId (28)]
 		public void Remove_AfterUninstall(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.AfterUninstall -= (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 
 
@@ -302,13 +302,13 @@ namespace VallaRel.ServiceProcess
 		public void Add_Committing(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.Committing += (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 		[DispId (34)]
 		public void Remove_Committing(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.Committing -= (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 
 
@@ -334,13 +334,13 @@ namespace VallaRel.ServiceProcess
 		public void Add_BeforeInstall(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.BeforeInstall += (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 		[DispId (40)]
 		public void Remove_BeforeInstall(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.BeforeInstall -= (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 
 
@@ -366,13 +366,13 @@ namespace VallaRel.ServiceProcess
 		public void Add_BeforeRollback(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.BeforeRollback += (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 		[DispId (46)]
 		public void Remove_BeforeRollback(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.BeforeRollback -= (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 
 
@@ -398,13 +398,13 @@ namespace VallaRel.ServiceProcess
 		public void Add_BeforeUninstall(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.BeforeUninstall += (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 		[DispId (52)]
 		public void Remove_BeforeUninstall(Configuration.Install.InstallEventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.BeforeUninstall -= (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e);
+			_ServiceProcessInstaller.BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (Configuration.Install.InstallEventArgs)e));
 		}
 
 
@@ -434,13 +434,13 @@ namespace VallaRel.ServiceProcess
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+			_ServiceProcessInstaller.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 		[DispId (58)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-			_ServiceProcessInstaller.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+			_ServiceProcessInstaller.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ServiceProcessInstaller, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 

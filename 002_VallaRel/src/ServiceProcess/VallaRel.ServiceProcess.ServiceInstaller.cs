@@ -267,7 +267,7 @@ namespace VallaRel.ServiceProcess
 		        // Each call subscribes a fresh lambda that casts the framework InstallEventArgs to
 		        // the wrapper type before invoking the handler. A null handler is ignored rather
 		        // than subscribed.
-		        _ServiceInstaller.Committed += (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }
 		}
 
@@ -276,7 +276,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.Committed -= (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }			
 		}
 
@@ -313,7 +313,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.AfterInstall += (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }
 		}
 
@@ -322,7 +322,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.AfterInstall -= (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }			
 		}
 
@@ -352,7 +352,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.AfterRollback += (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }
 		}
 
@@ -361,7 +361,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.AfterRollback -= (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }			
 		}
 
@@ -391,7 +391,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.AfterUninstall += (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }
 		}
 
@@ -400,7 +400,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.AfterUninstall -= (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }			
 		}
 
@@ -430,7 +430,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.Committing += (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }
 		}
 
@@ -439,7 +439,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.Committing -= (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }			
 		}
 
@@ -469,7 +469,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.BeforeInstall += (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }
 		}
 
@@ -478,7 +478,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.BeforeInstall -= (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }			
 		}
 
@@ -508,7 +508,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.BeforeRollback += (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }
 		}
 
@@ -517,7 +517,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.BeforeRollback -= (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }			
 		}
 
@@ -547,7 +547,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.BeforeUninstall += (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }
 		}
 
@@ -556,7 +556,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.BeforeUninstall -= (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e);
+		        _ServiceInstaller.BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _ServiceInstaller, Event, (sender, e) => Event(sender, (VallaRel.Configuration.Install.InstallEventArgs) e));
 		    }			
 		}
 
@@ -588,7 +588,7 @@ namespace VallaRel.ServiceProcess
 		    {
 		        // Disposed uses the plain EventHandler signature, so the arguments pass through
 		        // without any conversion.
-		        _ServiceInstaller.Disposed += (sender, e) => Event(sender, e);
+		        _ServiceInstaller.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ServiceInstaller, Event, (sender, e) => Event(sender, e));
 		    }
 		}
 
@@ -597,7 +597,7 @@ namespace VallaRel.ServiceProcess
 		{			
 		    if (Event != null)
 		    {
-		        _ServiceInstaller.Disposed -= (sender, e) => Event(sender, e);
+		        _ServiceInstaller.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ServiceInstaller, Event, (sender, e) => Event(sender, e));
 		    }			
 		}
 

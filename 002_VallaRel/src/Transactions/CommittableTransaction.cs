@@ -110,7 +110,7 @@ namespace VallaRel.Transactions
 		{
 			if (Event != null)
 			{
-				_CommittableTransaction.TransactionCompleted += (sender, e) => { Event.Invoke(sender, e); };
+				_CommittableTransaction.TransactionCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Transactions.TransactionCompletedEventHandler>("TransactionCompleted", _CommittableTransaction, Event, (sender, e) => { Event.Invoke(sender, e); });
 			}
 		}
 
@@ -119,7 +119,7 @@ namespace VallaRel.Transactions
 		{
 			if (Event != null)
 			{
-				_CommittableTransaction.TransactionCompleted -= (sender, e) => { Event.Invoke(sender, e); };
+				_CommittableTransaction.TransactionCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Transactions.TransactionCompletedEventHandler>("TransactionCompleted", _CommittableTransaction, Event, (sender, e) => { Event.Invoke(sender, e); });
 			}
 		}
 

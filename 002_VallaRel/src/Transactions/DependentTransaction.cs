@@ -94,10 +94,10 @@ namespace VallaRel.Transactions
 		public void Add_TransactionCompleted(TransactionCompletedEventHandler Event)
 		{
 			if (Event != null)
-				_DependentTransaction.TransactionCompleted += (object sender, System.Transactions.TransactionEventArgs e) => 
+				_DependentTransaction.TransactionCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Transactions.TransactionCompletedEventHandler>("TransactionCompleted", _DependentTransaction, Event, (object sender, System.Transactions.TransactionEventArgs e) => 
 				{
 					Event((object)sender, (TransactionEventArgs)e);
-				};
+				});
 		}
 		/// <summary>
 		///Event Base Method Remove_TransactionCompleted (Deregistration Delegate)
@@ -107,10 +107,10 @@ namespace VallaRel.Transactions
 		public void Remove_TransactionCompleted(TransactionCompletedEventHandler Event)
 		{
 			if (Event != null)
-				_DependentTransaction.TransactionCompleted -= (object sender, System.Transactions.TransactionEventArgs e) => 
+				_DependentTransaction.TransactionCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Transactions.TransactionCompletedEventHandler>("TransactionCompleted", _DependentTransaction, Event, (object sender, System.Transactions.TransactionEventArgs e) => 
 				{
 					Event((object)sender, (TransactionEventArgs)e);
-				};
+				});
 		}
 		/// <summary>
 		///Event Method Add_TransactionCompleted (Register Method)

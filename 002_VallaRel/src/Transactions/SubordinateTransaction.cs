@@ -105,12 +105,12 @@ namespace VallaRel.Transactions
         public void Add_TransactionCompleted(TransactionCompletedEventHandler Event)
         {
             if (Event != null)
-                _SubordinateTransaction.TransactionCompleted += delegate (object sender, System.Transactions.TransactionEventArgs e)
+                _SubordinateTransaction.TransactionCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Transactions.TransactionCompletedEventHandler>("TransactionCompleted", _SubordinateTransaction, Event, delegate (object sender, System.Transactions.TransactionEventArgs e)
                 {
                     // Passes the framework sender and arguments on, converting the arguments into
                     // the wrapper event-args type.
                     Event((object)sender, (TransactionEventArgs)e);
-                }
+                })
               ;
         }
 
@@ -118,10 +118,10 @@ namespace VallaRel.Transactions
         public void Remove_TransactionCompleted(TransactionCompletedEventHandler Event)
         {
             if (Event != null)
-                _SubordinateTransaction.TransactionCompleted -= delegate (object sender, System.Transactions.TransactionEventArgs e)
+                _SubordinateTransaction.TransactionCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Transactions.TransactionCompletedEventHandler>("TransactionCompleted", _SubordinateTransaction, Event, delegate (object sender, System.Transactions.TransactionEventArgs e)
                 {
                     Event((object)sender, (TransactionEventArgs)e);
-                }
+                })
               ;
         }
 

@@ -79,7 +79,7 @@ namespace VallaRel.Transactions
 		{
 			if (Event != null)
 			{
-				_Transaction.TransactionCompleted += (sender, e) => { Event.Invoke(sender, e); };
+				_Transaction.TransactionCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Transactions.TransactionCompletedEventHandler>("TransactionCompleted", _Transaction, Event, (sender, e) => { Event.Invoke(sender, e); });
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace VallaRel.Transactions
 		{
 			if (Event != null)
 			{
-				_Transaction.TransactionCompleted -= (sender, e) => { Event.Invoke(sender, e); };
+				_Transaction.TransactionCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Transactions.TransactionCompletedEventHandler>("TransactionCompleted", _Transaction, Event, (sender, e) => { Event.Invoke(sender, e); });
 			}
 		}
 

@@ -177,7 +177,7 @@ namespace VallaRel.Web
                 // The adapter forwards sender and arguments unchanged to the caller's handler.
                 // Every other managed Add_ method in this class follows the same pattern for its
                 // own event.
-                _HttpApplication.Disposed += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -186,7 +186,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.Disposed -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -239,7 +239,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.BeginRequest += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.BeginRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BeginRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -248,7 +248,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.BeginRequest -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.BeginRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BeginRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -281,7 +281,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.AuthenticateRequest += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.AuthenticateRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AuthenticateRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -290,7 +290,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.AuthenticateRequest -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.AuthenticateRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AuthenticateRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -323,7 +323,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostAuthenticateRequest += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostAuthenticateRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostAuthenticateRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -332,7 +332,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostAuthenticateRequest -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostAuthenticateRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostAuthenticateRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -365,7 +365,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.AuthorizeRequest += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.AuthorizeRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AuthorizeRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -374,7 +374,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.AuthorizeRequest -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.AuthorizeRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AuthorizeRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -407,7 +407,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostAuthorizeRequest += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostAuthorizeRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostAuthorizeRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -416,7 +416,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostAuthorizeRequest -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostAuthorizeRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostAuthorizeRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -449,7 +449,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.ResolveRequestCache += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.ResolveRequestCache += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResolveRequestCache", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -458,7 +458,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.ResolveRequestCache -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.ResolveRequestCache -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResolveRequestCache", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -491,7 +491,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostResolveRequestCache += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostResolveRequestCache += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostResolveRequestCache", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -500,7 +500,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostResolveRequestCache -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostResolveRequestCache -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostResolveRequestCache", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -533,7 +533,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.MapRequestHandler += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.MapRequestHandler += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MapRequestHandler", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -542,7 +542,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.MapRequestHandler -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.MapRequestHandler -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MapRequestHandler", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -575,7 +575,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostMapRequestHandler += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostMapRequestHandler += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostMapRequestHandler", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -584,7 +584,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostMapRequestHandler -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostMapRequestHandler -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostMapRequestHandler", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -617,7 +617,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.AcquireRequestState += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.AcquireRequestState += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AcquireRequestState", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -626,7 +626,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.AcquireRequestState -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.AcquireRequestState -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AcquireRequestState", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -659,7 +659,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostAcquireRequestState += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostAcquireRequestState += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostAcquireRequestState", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -668,7 +668,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostAcquireRequestState -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostAcquireRequestState -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostAcquireRequestState", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -701,7 +701,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PreRequestHandlerExecute += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PreRequestHandlerExecute += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRequestHandlerExecute", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -710,7 +710,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PreRequestHandlerExecute -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PreRequestHandlerExecute -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRequestHandlerExecute", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -743,7 +743,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostRequestHandlerExecute += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostRequestHandlerExecute += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostRequestHandlerExecute", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -752,7 +752,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostRequestHandlerExecute -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostRequestHandlerExecute -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostRequestHandlerExecute", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -785,7 +785,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.ReleaseRequestState += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.ReleaseRequestState += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReleaseRequestState", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -794,7 +794,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.ReleaseRequestState -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.ReleaseRequestState -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReleaseRequestState", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -827,7 +827,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostReleaseRequestState += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostReleaseRequestState += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostReleaseRequestState", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -836,7 +836,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostReleaseRequestState -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostReleaseRequestState -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostReleaseRequestState", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -869,7 +869,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.UpdateRequestCache += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.UpdateRequestCache += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("UpdateRequestCache", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -878,7 +878,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.UpdateRequestCache -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.UpdateRequestCache -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("UpdateRequestCache", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -911,7 +911,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostUpdateRequestCache += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostUpdateRequestCache += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostUpdateRequestCache", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -920,7 +920,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostUpdateRequestCache -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostUpdateRequestCache -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostUpdateRequestCache", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -953,7 +953,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.LogRequest += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.LogRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LogRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -962,7 +962,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.LogRequest -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.LogRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LogRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -995,7 +995,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostLogRequest += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostLogRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PostLogRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1004,7 +1004,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PostLogRequest -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PostLogRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PostLogRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1037,7 +1037,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.EndRequest += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.EndRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1046,7 +1046,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.EndRequest -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.EndRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndRequest", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1083,7 +1083,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.Error += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.Error += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Error", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1092,7 +1092,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.Error -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.Error -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Error", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1125,7 +1125,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.RequestCompleted += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.RequestCompleted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RequestCompleted", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1134,7 +1134,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.RequestCompleted -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.RequestCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RequestCompleted", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1167,7 +1167,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PreSendRequestHeaders += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PreSendRequestHeaders += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreSendRequestHeaders", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1176,7 +1176,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PreSendRequestHeaders -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PreSendRequestHeaders -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreSendRequestHeaders", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1209,7 +1209,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PreSendRequestContent += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PreSendRequestContent += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreSendRequestContent", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 
@@ -1218,7 +1218,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _HttpApplication.PreSendRequestContent -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+                _HttpApplication.PreSendRequestContent -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreSendRequestContent", _HttpApplication, Event, (sender, e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
 

@@ -18,13 +18,13 @@ namespace VallaRel.Web
     [System.Runtime.InteropServices.DispId(4)]
     public SiteMapNode RootNode {get {return System.Web.SiteMap.RootNode;}}
     [System.Runtime.InteropServices.DispId(5)]
-    public void Add_SiteMapResolve(SiteMapResolveEventHandler Event) {if (Event != null) System.Web.SiteMap.SiteMapResolve += delegate(object sender, System.Web.SiteMapResolveEventArgs e) {return Event.Invoke(sender, e);};}
+    public void Add_SiteMapResolve(SiteMapResolveEventHandler Event) {if (Event != null) System.Web.SiteMap.SiteMapResolve += ClrEventCallbacks.Instance.KeepHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", typeof(System.Web.SiteMap), Event, delegate(object sender, System.Web.SiteMapResolveEventArgs e) {return Event.Invoke(sender, e);});}
     /// <summary>
     /// Each call builds a new anonymous delegate that was never added, so this removal detaches
     /// nothing registered by the Add overload.
     /// </summary>
     [System.Runtime.InteropServices.DispId(6)]
-    public void Remove_SiteMapResolve(SiteMapResolveEventHandler Event) {if (Event != null) System.Web.SiteMap.SiteMapResolve -= delegate(object sender, System.Web.SiteMapResolveEventArgs e) {return Event.Invoke(sender, e);};}
+    public void Remove_SiteMapResolve(SiteMapResolveEventHandler Event) {if (Event != null) System.Web.SiteMap.SiteMapResolve -= ClrEventCallbacks.Instance.TakeHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", typeof(System.Web.SiteMap), Event, delegate(object sender, System.Web.SiteMapResolveEventArgs e) {return Event.Invoke(sender, e);});}
     /// <summary>
     /// Registers a native callback for the static SiteMapResolve event under the event name and
     /// owning type.

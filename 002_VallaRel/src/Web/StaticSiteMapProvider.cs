@@ -256,12 +256,12 @@ namespace VallaRel.Web
         {
             // A null handler is ignored rather than subscribed, so nothing throws for it.
             if (Event != null)
-                _StaticSiteMapProvider.SiteMapResolve += new System.Web.SiteMapResolveEventHandler((sender, e) =>
+                _StaticSiteMapProvider.SiteMapResolve += ClrEventCallbacks.Instance.KeepHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", _StaticSiteMapProvider, Event, new System.Web.SiteMapResolveEventHandler((sender, e) =>
                 {
                     // The lambda adapts the framework's arguments to the wrapper type and unwraps
                     // the node the handler returns back to System.Web.SiteMapNode.
                     return (System.Web.SiteMapNode) Event.Invoke(sender, (SiteMapResolveEventArgs)e);
-                });
+                }));
         }
             
         /// <summary>
@@ -277,10 +277,10 @@ namespace VallaRel.Web
             // Add_SiteMapResolve attached, so the -= finds no match and the earlier handler stays
             // subscribed.
             if (Event != null)
-                _StaticSiteMapProvider.SiteMapResolve -= new System.Web.SiteMapResolveEventHandler((sender, e) =>
+                _StaticSiteMapProvider.SiteMapResolve -= ClrEventCallbacks.Instance.TakeHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", _StaticSiteMapProvider, Event, new System.Web.SiteMapResolveEventHandler((sender, e) =>
                 {
                     return (System.Web.SiteMapNode)Event.Invoke(sender, (SiteMapResolveEventArgs)e);
-                });
+                }));
         }
         
         /// <summary>

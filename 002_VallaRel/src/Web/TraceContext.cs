@@ -81,7 +81,7 @@ namespace VallaRel.Web
             {
                 // A new anonymous delegate forwards sender and arguments to the host handler
                 // unchanged.
-                _TraceContext.TraceFinished += new System.Web.TraceContextEventHandler(delegate(object sender, System.Web.TraceContextEventArgs e) { Event(sender, e); });
+                _TraceContext.TraceFinished += ClrEventCallbacks.Instance.KeepHandler<System.Web.TraceContextEventHandler>("TraceFinished", _TraceContext, Event, new System.Web.TraceContextEventHandler(delegate(object sender, System.Web.TraceContextEventArgs e) { Event(sender, e); }));
             }
         }
 
@@ -90,7 +90,7 @@ namespace VallaRel.Web
         {
             if (Event != null)
             {
-                _TraceContext.TraceFinished -= new System.Web.TraceContextEventHandler(delegate(object sender, System.Web.TraceContextEventArgs e) { Event(sender, e); });
+                _TraceContext.TraceFinished -= ClrEventCallbacks.Instance.TakeHandler<System.Web.TraceContextEventHandler>("TraceFinished", _TraceContext, Event, new System.Web.TraceContextEventHandler(delegate(object sender, System.Web.TraceContextEventArgs e) { Event(sender, e); }));
             }
         }
 

@@ -141,7 +141,7 @@ public string Description {
 		public void Add_SiteMapResolve(SiteMapResolveEventHandler Event) {
 			// A null handler is ignored instead of throwing.
 			if (Event != null) {
-				((System.Web.SiteMapProvider)_XmlSiteMapProvider).SiteMapResolve += new System.Web.SiteMapResolveEventHandler((System.Object sender, System.Web.SiteMapResolveEventArgs e) => { return (System.Web.SiteMapNode)Event(sender, (SiteMapResolveEventArgs)e); });
+				((System.Web.SiteMapProvider)_XmlSiteMapProvider).SiteMapResolve += ClrEventCallbacks.Instance.KeepHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", ((System.Web.SiteMapProvider)_XmlSiteMapProvider), Event, new System.Web.SiteMapResolveEventHandler((System.Object sender, System.Web.SiteMapResolveEventArgs e) => { return (System.Web.SiteMapNode)Event(sender, (SiteMapResolveEventArgs)e); }));
 			}
 		}
 
@@ -151,7 +151,7 @@ public string Description {
 		[System.Runtime.InteropServices.DispId(10)]
 		public void Remove_SiteMapResolve(SiteMapResolveEventHandler Event) {
 			if (Event != null) {
-				((System.Web.SiteMapProvider)_XmlSiteMapProvider).SiteMapResolve -= new System.Web.SiteMapResolveEventHandler((System.Object sender, System.Web.SiteMapResolveEventArgs e) => { return (System.Web.SiteMapNode)Event(sender, (SiteMapResolveEventArgs)e); });
+				((System.Web.SiteMapProvider)_XmlSiteMapProvider).SiteMapResolve -= ClrEventCallbacks.Instance.TakeHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", ((System.Web.SiteMapProvider)_XmlSiteMapProvider), Event, new System.Web.SiteMapResolveEventHandler((System.Object sender, System.Web.SiteMapResolveEventArgs e) => { return (System.Web.SiteMapNode)Event(sender, (SiteMapResolveEventArgs)e); }));
 			}
 		}
 

@@ -27,7 +27,7 @@ public class SystemEvents
         {
             // The static event holds the lambda, and the lambda holds Event. So Event and its
             // target stay reachable for the life of the process unless they are detached.
-            Microsoft.Win32.SystemEvents.DisplaySettingsChanging += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.DisplaySettingsChanging += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplaySettingsChanging", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -39,7 +39,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.DisplaySettingsChanging -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.DisplaySettingsChanging -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplaySettingsChanging", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -90,7 +90,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.DisplaySettingsChanged += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.DisplaySettingsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplaySettingsChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -99,7 +99,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.DisplaySettingsChanged -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.DisplaySettingsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplaySettingsChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -136,7 +136,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.EventsThreadShutdown += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.EventsThreadShutdown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EventsThreadShutdown", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -145,7 +145,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.EventsThreadShutdown -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.EventsThreadShutdown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EventsThreadShutdown", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -178,7 +178,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.InstalledFontsChanged += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.InstalledFontsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("InstalledFontsChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -187,7 +187,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.InstalledFontsChanged -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.InstalledFontsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("InstalledFontsChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -220,7 +220,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.PaletteChanged += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.PaletteChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaletteChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -229,7 +229,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.PaletteChanged -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.PaletteChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaletteChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -266,7 +266,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.PowerModeChanged += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.PowerModeChanged += ClrEventCallbacks.Instance.KeepHandler<Microsoft.Win32.PowerModeChangedEventHandler>("PowerModeChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -275,7 +275,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.PowerModeChanged -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.PowerModeChanged -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.Win32.PowerModeChangedEventHandler>("PowerModeChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -313,7 +313,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.SessionEnded += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.SessionEnded += ClrEventCallbacks.Instance.KeepHandler<Microsoft.Win32.SessionEndedEventHandler>("SessionEnded", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -322,7 +322,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.SessionEnded -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.SessionEnded -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.Win32.SessionEndedEventHandler>("SessionEnded", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -355,7 +355,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.SessionEnding += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.SessionEnding += ClrEventCallbacks.Instance.KeepHandler<Microsoft.Win32.SessionEndingEventHandler>("SessionEnding", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -364,7 +364,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.SessionEnding -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.SessionEnding -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.Win32.SessionEndingEventHandler>("SessionEnding", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -397,7 +397,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.SessionSwitch += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.SessionSwitch += ClrEventCallbacks.Instance.KeepHandler<Microsoft.Win32.SessionSwitchEventHandler>("SessionSwitch", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -406,7 +406,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.SessionSwitch -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.SessionSwitch -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.Win32.SessionSwitchEventHandler>("SessionSwitch", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -439,7 +439,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.TimeChanged += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.TimeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TimeChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -448,7 +448,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.TimeChanged -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.TimeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TimeChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -485,7 +485,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.TimerElapsed += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.TimerElapsed += ClrEventCallbacks.Instance.KeepHandler<Microsoft.Win32.TimerElapsedEventHandler>("TimerElapsed", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -494,7 +494,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.TimerElapsed -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.TimerElapsed -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.Win32.TimerElapsedEventHandler>("TimerElapsed", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -527,7 +527,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.UserPreferenceChanged += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.UserPreferenceChanged += ClrEventCallbacks.Instance.KeepHandler<Microsoft.Win32.UserPreferenceChangedEventHandler>("UserPreferenceChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -536,7 +536,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.UserPreferenceChanged -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.UserPreferenceChanged -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.Win32.UserPreferenceChangedEventHandler>("UserPreferenceChanged", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -573,7 +573,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.UserPreferenceChanging += (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.UserPreferenceChanging += ClrEventCallbacks.Instance.KeepHandler<Microsoft.Win32.UserPreferenceChangingEventHandler>("UserPreferenceChanging", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 
@@ -582,7 +582,7 @@ public class SystemEvents
     {
         if (Event != null)
         {
-            Microsoft.Win32.SystemEvents.UserPreferenceChanging -= (sender, e) => { Event(sender, e); };
+            Microsoft.Win32.SystemEvents.UserPreferenceChanging -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.Win32.UserPreferenceChangingEventHandler>("UserPreferenceChanging", typeof(Microsoft.Win32.SystemEvents), Event, (sender, e) => { Event(sender, e); });
         }
     }
 

@@ -50,7 +50,7 @@ namespace VallaRel.Windows
             {
                 // The lambda captures Event, so the handler stays reachable for as long as the
                 // element holds this subscription.
-                _UIElement.IsMouseDirectlyOverChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -60,7 +60,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsMouseDirectlyOverChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -118,7 +118,7 @@ namespace VallaRel.Windows
             // The null guard keeps a wrapper from being attached whose every call would fail.
             if (Event != null)
             {
-                _UIElement.IsKeyboardFocusWithinChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -128,7 +128,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsKeyboardFocusWithinChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -171,7 +171,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsMouseCapturedChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -181,7 +181,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsMouseCapturedChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -220,7 +220,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsMouseCaptureWithinChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -230,7 +230,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsMouseCaptureWithinChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -268,7 +268,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsStylusDirectlyOverChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -278,7 +278,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsStylusDirectlyOverChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -313,7 +313,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsStylusCapturedChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -323,7 +323,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsStylusCapturedChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -358,7 +358,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsStylusCaptureWithinChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -368,7 +368,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsStylusCaptureWithinChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -407,7 +407,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsKeyboardFocusedChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -417,7 +417,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsKeyboardFocusedChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -459,7 +459,7 @@ namespace VallaRel.Windows
             // from being attached that would throw when the event fires.
             if (Event != null)
             {
-                _UIElement.LayoutUpdated += (sender, e) => {Event(sender, e);};
+                _UIElement.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -469,7 +469,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.LayoutUpdated -= (sender, e) => {Event(sender, e);};
+                _UIElement.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -508,7 +508,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.GotFocus += (sender, e) => {Event(sender, e);};
+                _UIElement.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -518,7 +518,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.GotFocus -= (sender, e) => {Event(sender, e);};
+                _UIElement.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -556,7 +556,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.LostFocus += (sender, e) => {Event(sender, e);};
+                _UIElement.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -566,7 +566,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.LostFocus -= (sender, e) => {Event(sender, e);};
+                _UIElement.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -609,7 +609,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsEnabledChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -619,7 +619,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsEnabledChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -654,7 +654,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsHitTestVisibleChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -664,7 +664,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsHitTestVisibleChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -703,7 +703,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsVisibleChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -713,7 +713,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.IsVisibleChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 
@@ -753,7 +753,7 @@ namespace VallaRel.Windows
             // The null guard keeps a wrapper from being attached whose every call would fail.
             if (Event != null)
             {
-                _UIElement.FocusableChanged += (sender, e) => {Event(sender, e);};
+                _UIElement.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
         
@@ -763,7 +763,7 @@ namespace VallaRel.Windows
 
             if (Event != null)
             {
-                _UIElement.FocusableChanged -= (sender, e) => {Event(sender, e);};
+                _UIElement.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _UIElement, Event, (sender, e) => {Event(sender, e);});
             }
         }
 

@@ -68,11 +68,11 @@ namespace VallaRel.Windows
             if (Event == null) return;
             // Each call wraps the handler in a new lambda and attaches it, so adding the same
             // handler twice makes it run twice per event.
-            _ContentElement.PreviewMouseRightButtonDown += (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
+            _ContentElement.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
                 // The WPF arguments are cast to the VallaRel argument type before the handler
                 // runs, so the handler receives the VallaRel type and not the WPF one.
                 Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -85,9 +85,9 @@ namespace VallaRel.Windows
       		if (Event == null) return;
       		// This builds a new lambda that is a different delegate instance from the one attached
       		// in Add_PreviewMouseRightButtonDown.
-      		_ContentElement.PreviewMouseRightButtonDown -= (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
+      		_ContentElement.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -140,9 +140,9 @@ namespace VallaRel.Windows
             if (Event == null) return;
             // This is the same wrapping pattern as the other managed Add overloads: one new
             // subscription per call.
-            _ContentElement.MouseRightButtonDown += (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
+            _ContentElement.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -152,9 +152,9 @@ namespace VallaRel.Windows
       	public void Remove_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.MouseRightButtonDown -= (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
+      		_ContentElement.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -202,9 +202,9 @@ namespace VallaRel.Windows
         public void Add_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event == null) return;
-            _ContentElement.PreviewMouseRightButtonUp += (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
+            _ContentElement.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -214,9 +214,9 @@ namespace VallaRel.Windows
       	public void Remove_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.PreviewMouseRightButtonUp -= (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
+      		_ContentElement.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -264,9 +264,9 @@ namespace VallaRel.Windows
         public void Add_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event == null) return;
-            _ContentElement.MouseRightButtonUp += (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
+            _ContentElement.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -276,9 +276,9 @@ namespace VallaRel.Windows
       	public void Remove_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.MouseRightButtonUp -= (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
+      		_ContentElement.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -326,9 +326,9 @@ namespace VallaRel.Windows
             if (Event == null) return;
             // MouseEventArgs is cast to MouseEventArgs_Input, the VallaRel name that carries the
             // _Input suffix.
-            _ContentElement.PreviewMouseMove += (object sender, System.Windows.Input.MouseEventArgs e) => {
+            _ContentElement.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -338,9 +338,9 @@ namespace VallaRel.Windows
       	public void Remove_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.PreviewMouseMove -= (object sender, System.Windows.Input.MouseEventArgs e) => {
+      		_ContentElement.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -388,9 +388,9 @@ namespace VallaRel.Windows
         public void Add_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
         {
             if (Event == null) return;
-            _ContentElement.MouseMove += (object sender, System.Windows.Input.MouseEventArgs e) => {
+            _ContentElement.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -400,9 +400,9 @@ namespace VallaRel.Windows
       	public void Remove_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.MouseMove -= (object sender, System.Windows.Input.MouseEventArgs e) => {
+      		_ContentElement.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -450,9 +450,9 @@ namespace VallaRel.Windows
             if (Event == null) return;
             // Wheel handlers receive MouseWheelEventArgs, cast to the VallaRel type with the same
             // name.
-            _ContentElement.PreviewMouseWheel += (object sender, System.Windows.Input.MouseWheelEventArgs e) => {
+            _ContentElement.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _ContentElement, Event, (object sender, System.Windows.Input.MouseWheelEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -462,9 +462,9 @@ namespace VallaRel.Windows
       	public void Remove_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.PreviewMouseWheel -= (object sender, System.Windows.Input.MouseWheelEventArgs e) => {
+      		_ContentElement.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _ContentElement, Event, (object sender, System.Windows.Input.MouseWheelEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -510,9 +510,9 @@ namespace VallaRel.Windows
         public void Add_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
         {
             if (Event == null) return;
-            _ContentElement.MouseWheel += (object sender, System.Windows.Input.MouseWheelEventArgs e) => {
+            _ContentElement.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _ContentElement, Event, (object sender, System.Windows.Input.MouseWheelEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -522,9 +522,9 @@ namespace VallaRel.Windows
       	public void Remove_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.MouseWheel -= (object sender, System.Windows.Input.MouseWheelEventArgs e) => {
+      		_ContentElement.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _ContentElement, Event, (object sender, System.Windows.Input.MouseWheelEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -571,9 +571,9 @@ namespace VallaRel.Windows
         {
             if (Event == null) return;
             // MouseEnter and MouseLeave use the plain mouse argument type, the same as MouseMove.
-            _ContentElement.MouseEnter += (object sender, System.Windows.Input.MouseEventArgs e) => {
+            _ContentElement.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -583,9 +583,9 @@ namespace VallaRel.Windows
       	public void Remove_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.MouseEnter -= (object sender, System.Windows.Input.MouseEventArgs e) => {
+      		_ContentElement.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -633,9 +633,9 @@ namespace VallaRel.Windows
         public void Add_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event)
         {
             if (Event == null) return;
-            _ContentElement.MouseLeave += (object sender, System.Windows.Input.MouseEventArgs e) => {
+            _ContentElement.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -645,9 +645,9 @@ namespace VallaRel.Windows
       	public void Remove_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.MouseLeave -= (object sender, System.Windows.Input.MouseEventArgs e) => {
+      		_ContentElement.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -694,9 +694,9 @@ namespace VallaRel.Windows
         {
             if (Event == null) return;
             // Capture events use the plain mouse argument type.
-            _ContentElement.GotMouseCapture += (object sender, System.Windows.Input.MouseEventArgs e) => {
+            _ContentElement.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -706,9 +706,9 @@ namespace VallaRel.Windows
       	public void Remove_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.GotMouseCapture -= (object sender, System.Windows.Input.MouseEventArgs e) => {
+      		_ContentElement.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -755,9 +755,9 @@ namespace VallaRel.Windows
         public void Add_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
         {
             if (Event == null) return;
-            _ContentElement.LostMouseCapture += (object sender, System.Windows.Input.MouseEventArgs e) => {
+            _ContentElement.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -767,9 +767,9 @@ namespace VallaRel.Windows
       	public void Remove_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.LostMouseCapture -= (object sender, System.Windows.Input.MouseEventArgs e) => {
+      		_ContentElement.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _ContentElement, Event, (object sender, System.Windows.Input.MouseEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -818,9 +818,9 @@ namespace VallaRel.Windows
             if (Event == null) return;
             // QueryCursor arguments are cast to the VallaRel QueryCursorEventArgs before the
             // handler runs.
-            _ContentElement.QueryCursor += (object sender, System.Windows.Input.QueryCursorEventArgs e) => {
+            _ContentElement.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _ContentElement, Event, (object sender, System.Windows.Input.QueryCursorEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -830,9 +830,9 @@ namespace VallaRel.Windows
       	public void Remove_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.QueryCursor -= (object sender, System.Windows.Input.QueryCursorEventArgs e) => {
+      		_ContentElement.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _ContentElement, Event, (object sender, System.Windows.Input.QueryCursorEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);
-      		};
+      		});
       	}
 
         /// <summary>
@@ -881,9 +881,9 @@ namespace VallaRel.Windows
             if (Event == null) return;
             // Stylus arguments are cast to the VallaRel StylusDownEventArgs before the handler
             // runs.
-            _ContentElement.PreviewStylusDown += (object sender, System.Windows.Input.StylusDownEventArgs e) => {
+            _ContentElement.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _ContentElement, Event, (object sender, System.Windows.Input.StylusDownEventArgs e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-            };
+            });
         }
 
       	/// <summary>
@@ -893,9 +893,9 @@ namespace VallaRel.Windows
       	public void Remove_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
       	{
       		if (Event == null) return;
-      		_ContentElement.PreviewStylusDown -= (object sender, System.Windows.Input.StylusDownEventArgs e) => {
+      		_ContentElement.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _ContentElement, Event, (object sender, System.Windows.Input.StylusDownEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-      		};
+      		});
       	}
 
         /// <summary>

@@ -30,14 +30,14 @@ public void Add_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
 // to the host's delegate type: sender is passed on as object, and the arguments are converted with
 // an explicit cast to the VallaRel StylusDownEventArgs type.
 if ((Object)Event != (Object)null)
-_ContentElement.StylusDown   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusDownEventArgs)e); };
+_ContentElement.StylusDown   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusDownEventArgs)e); });
 }
 
 [DispIdAttribute(186)]
 public void Remove_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusDown   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusDownEventArgs)e); };
+_ContentElement.StylusDown   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusDownEventArgs)e); });
 }
 
 /// <summary>
@@ -93,14 +93,14 @@ public void Add_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 // A null handler is ignored. The arguments are cast to the VallaRel StylusEventArgs type.
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusUp   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusUp   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(192)]
 public void Remove_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusUp   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusUp   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(193)]
@@ -134,14 +134,14 @@ public void Remove_PreviewStylusUp(Delegate ADelegate)
 public void Add_StylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusUp   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusUp   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(198)]
 public void Remove_StylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusUp   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusUp   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(199)]
@@ -175,14 +175,14 @@ public void Remove_StylusUp(Delegate ADelegate)
 public void Add_PreviewStylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusMove   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusMove   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(204)]
 public void Remove_PreviewStylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusMove   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusMove   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(205)]
@@ -216,14 +216,14 @@ public void Remove_PreviewStylusMove(Delegate ADelegate)
 public void Add_StylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusMove   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusMove   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(210)]
 public void Remove_StylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusMove   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusMove   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(211)]
@@ -258,14 +258,14 @@ public void Remove_StylusMove(Delegate ADelegate)
 public void Add_PreviewStylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusInAirMove   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusInAirMove   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(216)]
 public void Remove_PreviewStylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusInAirMove   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusInAirMove   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(217)]
@@ -299,14 +299,14 @@ public void Remove_PreviewStylusInAirMove(Delegate ADelegate)
 public void Add_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusInAirMove   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusInAirMove   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(222)]
 public void Remove_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusInAirMove   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusInAirMove   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(223)]
@@ -340,14 +340,14 @@ public void Remove_StylusInAirMove(Delegate ADelegate)
 public void Add_StylusEnter(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusEnter   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusEnter   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(228)]
 public void Remove_StylusEnter(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusEnter   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusEnter   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(229)]
@@ -381,14 +381,14 @@ public void Remove_StylusEnter(Delegate ADelegate)
 public void Add_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusLeave   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusLeave   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(234)]
 public void Remove_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusLeave   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusLeave   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(235)]
@@ -422,14 +422,14 @@ public void Remove_StylusLeave(Delegate ADelegate)
 public void Add_PreviewStylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusInRange   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusInRange   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(240)]
 public void Remove_PreviewStylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusInRange   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusInRange   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(241)]
@@ -463,14 +463,14 @@ public void Remove_PreviewStylusInRange(Delegate ADelegate)
 public void Add_StylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusInRange   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusInRange   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(246)]
 public void Remove_StylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusInRange   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusInRange   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(247)]
@@ -504,14 +504,14 @@ public void Remove_StylusInRange(Delegate ADelegate)
 public void Add_PreviewStylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusOutOfRange   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusOutOfRange   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(252)]
 public void Remove_PreviewStylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusOutOfRange   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.PreviewStylusOutOfRange   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(253)]
@@ -545,14 +545,14 @@ public void Remove_PreviewStylusOutOfRange(Delegate ADelegate)
 public void Add_StylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusOutOfRange   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusOutOfRange   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(258)]
 public void Remove_StylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusOutOfRange   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); };
+_ContentElement.StylusOutOfRange   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusEventArgs)e); });
 }
 
 [DispIdAttribute(259)]
@@ -589,14 +589,14 @@ public void Add_PreviewStylusSystemGesture(VallaRel.Windows.Input.StylusSystemGe
 // A null handler is ignored. The arguments are cast to the VallaRel StylusSystemGestureEventArgs
 // type, so the host's handler must accept that type rather than plain StylusEventArgs.
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusSystemGesture   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+_ContentElement.PreviewStylusSystemGesture   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
 }
 
 [DispIdAttribute(264)]
 public void Remove_PreviewStylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.PreviewStylusSystemGesture   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+_ContentElement.PreviewStylusSystemGesture   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
 }
 
 [DispIdAttribute(265)]
@@ -633,14 +633,14 @@ public void Add_StylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEv
 // A null handler is ignored. The arguments are cast to the VallaRel StylusSystemGestureEventArgs
 // type.
 if ((Object)Event != (Object)null)
-_ContentElement.StylusSystemGesture   += (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+_ContentElement.StylusSystemGesture   += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
 }
 
 [DispIdAttribute(270)]
 public void Remove_StylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
 {
 if ((Object)Event != (Object)null)
-_ContentElement.StylusSystemGesture   -= (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+_ContentElement.StylusSystemGesture   -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _ContentElement, Event, (sender,e) => {Event((System.Object)sender,( VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
 }
 
 [DispIdAttribute(271)]

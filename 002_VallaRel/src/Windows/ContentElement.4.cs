@@ -29,8 +29,8 @@ namespace VallaRel.Windows
                 // Every call attaches a new wrapper closing over the given handler. Adding the
                 // same handler twice makes it run twice per event. The argument cast compiles only
                 // because a conversion exists from the WPF event args to the VallaRel type.
-                _ContentElement.GotStylusCapture += (System.Windows.Input.StylusEventHandler)delegate (object sender, System.Windows.Input.StylusEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ContentElement.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _ContentElement, Event, (System.Windows.Input.StylusEventHandler)delegate (object sender, System.Windows.Input.StylusEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -39,8 +39,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.GotStylusCapture -= (System.Windows.Input.StylusEventHandler)delegate (object sender, System.Windows.Input.StylusEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ContentElement.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _ContentElement, Event, (System.Windows.Input.StylusEventHandler)delegate (object sender, System.Windows.Input.StylusEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -99,8 +99,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.LostStylusCapture += (System.Windows.Input.StylusEventHandler)delegate (object sender, System.Windows.Input.StylusEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ContentElement.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _ContentElement, Event, (System.Windows.Input.StylusEventHandler)delegate (object sender, System.Windows.Input.StylusEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -109,8 +109,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.LostStylusCapture -= (System.Windows.Input.StylusEventHandler)delegate (object sender, System.Windows.Input.StylusEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ContentElement.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _ContentElement, Event, (System.Windows.Input.StylusEventHandler)delegate (object sender, System.Windows.Input.StylusEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -149,8 +149,8 @@ namespace VallaRel.Windows
             {
                 // The WPF args are converted to the VallaRel StylusButtonEventArgs before the host
                 // handler sees them. The sender is forwarded unchanged.
-                _ContentElement.StylusButtonDown += (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ContentElement.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _ContentElement, Event, (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -159,8 +159,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.StylusButtonDown -= (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ContentElement.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _ContentElement, Event, (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -193,8 +193,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.StylusButtonUp += (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ContentElement.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _ContentElement, Event, (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -203,8 +203,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.StylusButtonUp -= (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ContentElement.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _ContentElement, Event, (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -241,8 +241,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewStylusButtonDown += (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ContentElement.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _ContentElement, Event, (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -251,8 +251,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewStylusButtonDown -= (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ContentElement.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _ContentElement, Event, (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -285,8 +285,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewStylusButtonUp += (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ContentElement.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _ContentElement, Event, (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -295,8 +295,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewStylusButtonUp -= (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ContentElement.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _ContentElement, Event, (System.Windows.Input.StylusButtonEventHandler)delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -335,8 +335,8 @@ namespace VallaRel.Windows
             {
                 // The event is attached as System.Windows.Input.KeyEventHandler. The args are
                 // converted to KeyEventArgs_Input for the host handler.
-                _ContentElement.PreviewKeyDown += (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); };
+                _ContentElement.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _ContentElement, Event, (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); });
             }
         }
 
@@ -345,8 +345,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewKeyDown -= (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); };
+                _ContentElement.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _ContentElement, Event, (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); });
             }
         }
 
@@ -383,8 +383,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.KeyDown += (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); };
+                _ContentElement.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _ContentElement, Event, (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); });
             }
         }
 
@@ -393,8 +393,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.KeyDown -= (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); };
+                _ContentElement.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _ContentElement, Event, (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); });
             }
         }
 
@@ -427,8 +427,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewKeyUp += (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); };
+                _ContentElement.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _ContentElement, Event, (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); });
             }
         }
 
@@ -437,8 +437,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewKeyUp -= (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); };
+                _ContentElement.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _ContentElement, Event, (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); });
             }
         }
 
@@ -471,8 +471,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.KeyUp += (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); };
+                _ContentElement.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _ContentElement, Event, (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); });
             }
         }
 
@@ -481,8 +481,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.KeyUp -= (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); };
+                _ContentElement.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _ContentElement, Event, (System.Windows.Input.KeyEventHandler)delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e); });
             }
         }
 
@@ -521,8 +521,8 @@ namespace VallaRel.Windows
             {
                 // The focus-change args are converted to the VallaRel
                 // KeyboardFocusChangedEventArgs for each call.
-                _ContentElement.PreviewGotKeyboardFocus += (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); };
+                _ContentElement.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _ContentElement, Event, (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); });
             }
         }
 
@@ -531,8 +531,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewGotKeyboardFocus -= (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); };
+                _ContentElement.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _ContentElement, Event, (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); });
             }
         }
 
@@ -565,8 +565,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.GotKeyboardFocus += (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); };
+                _ContentElement.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _ContentElement, Event, (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); });
             }
         }
 
@@ -575,8 +575,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.GotKeyboardFocus -= (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); };
+                _ContentElement.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _ContentElement, Event, (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); });
             }
         }
 
@@ -609,8 +609,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewLostKeyboardFocus += (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); };
+                _ContentElement.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _ContentElement, Event, (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); });
             }
         }
 
@@ -619,8 +619,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewLostKeyboardFocus -= (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); };
+                _ContentElement.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _ContentElement, Event, (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); });
             }
         }
 
@@ -653,8 +653,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.LostKeyboardFocus += (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); };
+                _ContentElement.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _ContentElement, Event, (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); });
             }
         }
 
@@ -663,8 +663,8 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.LostKeyboardFocus -= (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); };
+                _ContentElement.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _ContentElement, Event, (System.Windows.Input.KeyboardFocusChangedEventHandler)delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e); });
             }
         }
 
@@ -703,8 +703,8 @@ namespace VallaRel.Windows
             {
                 // The WPF TextCompositionEventArgs are converted to the VallaRel type before the
                 // host handler is invoked. A null handler attaches nothing.
-                _ContentElement.PreviewTextInput += (System.Windows.Input.TextCompositionEventHandler)delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
-                { Event.Invoke(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e); };
+                _ContentElement.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _ContentElement, Event, (System.Windows.Input.TextCompositionEventHandler)delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
+                { Event.Invoke(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e); });
             }
         }
     }

@@ -171,7 +171,7 @@ namespace VallaRel.Windows
             {
                 // The handler is wrapped in a lambda, so the delegate attached to the element is a
                 // new instance and not the caller's own handler.
-                _ContentElement.IsMouseDirectlyOverChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -180,7 +180,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsMouseDirectlyOverChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -220,7 +220,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsKeyboardFocusWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -229,7 +229,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsKeyboardFocusWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -266,7 +266,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsMouseCapturedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -275,7 +275,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsMouseCapturedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -312,7 +312,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsMouseCaptureWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -321,7 +321,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsMouseCaptureWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -357,7 +357,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsStylusDirectlyOverChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -366,7 +366,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsStylusDirectlyOverChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -399,7 +399,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsStylusCapturedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -408,7 +408,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsStylusCapturedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -441,7 +441,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsStylusCaptureWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -450,7 +450,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsStylusCaptureWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -487,7 +487,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsKeyboardFocusedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 
@@ -496,7 +496,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsKeyboardFocusedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ContentElement.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _ContentElement, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
 

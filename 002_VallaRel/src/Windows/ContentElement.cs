@@ -380,13 +380,13 @@ namespace VallaRel.Windows
             {
                 // The lambda captures the host's handler. The element therefore keeps that handler
                 // alive for as long as the subscription stands.
-                _ContentElement.GotFocus += new System.Windows.RoutedEventHandler((sender, e) =>
+                _ContentElement.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _ContentElement, Event, new System.Windows.RoutedEventHandler((sender, e) =>
                 {
                     // The WPF arguments are converted to this library's RoutedEventArgs before
                     // they reach the host. The sender passes through unconverted as the raw WPF
                     // object.
                     Event.Invoke(sender, (RoutedEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -398,10 +398,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.GotFocus -= new System.Windows.RoutedEventHandler((sender, e) =>
+                _ContentElement.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _ContentElement, Event, new System.Windows.RoutedEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (RoutedEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -458,10 +458,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.LostFocus += new System.Windows.RoutedEventHandler((sender, e) =>
+                _ContentElement.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _ContentElement, Event, new System.Windows.RoutedEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (RoutedEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -473,10 +473,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.LostFocus -= new System.Windows.RoutedEventHandler((sender, e) =>
+                _ContentElement.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _ContentElement, Event, new System.Windows.RoutedEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (RoutedEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -531,12 +531,12 @@ namespace VallaRel.Windows
                 // WPF raises this for changes in the effective enabled value, including those
                 // inherited from a parent. It can fire without IsEnabled ever being set on this
                 // element.
-                _ContentElement.IsEnabledChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) =>
+                _ContentElement.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _ContentElement, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) =>
                 {
                     // The WPF DependencyPropertyChangedEventArgs is a struct. It is converted into
                     // this library's wrapper type before the host sees it.
                     Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -548,10 +548,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.IsEnabledChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) =>
+                _ContentElement.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _ContentElement, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -602,10 +602,10 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Fires synchronously when the Focusable setter above changes the value.
-                _ContentElement.FocusableChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) =>
+                _ContentElement.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _ContentElement, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -617,10 +617,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.FocusableChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) =>
+                _ContentElement.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _ContentElement, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -673,13 +673,13 @@ namespace VallaRel.Windows
                 // Preview events tunnel from the root down before the bubbling MouseDown. A host
                 // that marks the event handled here stops MouseDown from being raised to handlers
                 // that do not ask for handled events.
-                _ContentElement.PreviewMouseDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     // The WPF MouseButtonEventArgs is converted into this library's wrapper.
                     // Setting Handled through the wrapper matters only if the wrapper writes it
                     // back to the WPF arguments.
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -691,10 +691,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewMouseDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -746,10 +746,10 @@ namespace VallaRel.Windows
                 // MouseDown bubbles up from the element under the pointer. It arrives here for
                 // presses on child content as well, unless something lower already marked it
                 // handled.
-                _ContentElement.MouseDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -761,10 +761,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.MouseDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -815,10 +815,10 @@ namespace VallaRel.Windows
             {
                 // Tunnels before MouseUp, in the same way that PreviewMouseDown does before
                 // MouseDown.
-                _ContentElement.PreviewMouseUp += new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -830,10 +830,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewMouseUp -= new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -883,10 +883,10 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Bubbles like MouseDown, so releases over child content also reach this handler.
-                _ContentElement.MouseUp += new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -898,10 +898,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.MouseUp -= new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -953,10 +953,10 @@ namespace VallaRel.Windows
                 // WPF raises the left-button events from the general mouse-button events on the
                 // same element. Marking the general preview event handled earlier can keep this
                 // one from being seen.
-                _ContentElement.PreviewMouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -968,10 +968,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewMouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -1023,10 +1023,10 @@ namespace VallaRel.Windows
                 // Raised from MouseDown on this element itself. It is not a bubbling route of its
                 // own, so a press over a child reaches this only through the child's MouseDown
                 // route.
-                _ContentElement.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -1038,10 +1038,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.MouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -1092,10 +1092,10 @@ namespace VallaRel.Windows
             {
                 // Raised from PreviewMouseUp on this element when the left button is the one
                 // released.
-                _ContentElement.PreviewMouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -1107,10 +1107,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewMouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -1160,10 +1160,10 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Raised from MouseUp on this element when the left button is the one released.
-                _ContentElement.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -1175,10 +1175,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
+                _ContentElement.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _ContentElement, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) =>
                 {
                     Event.Invoke(sender, (MouseButtonEventArgs)e);
-                });
+                }));
             }
         }
     }

@@ -22,7 +22,7 @@ namespace VallaRel.Windows
             {
                 // The lambda adapts the framework's (sender, args) signature to the handler type
                 // this class exposes.
-                _ContentElement.PreviewTextInput -= (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event((object)sender, (TextCompositionEventArgs)e);};
+                _ContentElement.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _ContentElement, Event, (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event((object)sender, (TextCompositionEventArgs)e);});
             }
         }
 
@@ -83,7 +83,7 @@ namespace VallaRel.Windows
             {
                 // The sender is passed on as a plain object, and the event args are cast to the
                 // type the handler declares.
-                _ContentElement.TextInput += (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event((object)sender, (TextCompositionEventArgs)e); };
+                _ContentElement.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _ContentElement, Event, (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event((object)sender, (TextCompositionEventArgs)e); });
             }
         }
 
@@ -92,7 +92,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.TextInput -= (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event((object)sender, (TextCompositionEventArgs)e); };
+                _ContentElement.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _ContentElement, Event, (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event((object)sender, (TextCompositionEventArgs)e); });
             }
         }
 
@@ -135,7 +135,7 @@ namespace VallaRel.Windows
             {
                 // The framework args are cast to the QueryContinueDragEventArgs type this class
                 // exposes before the host handler is called.
-                _ContentElement.PreviewQueryContinueDrag += (System.Object sender, System.Windows.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs)e); };
+                _ContentElement.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _ContentElement, Event, (System.Object sender, System.Windows.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs)e); });
             }
         }
 
@@ -144,7 +144,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewQueryContinueDrag -= (System.Object sender, System.Windows.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs)e); };
+                _ContentElement.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _ContentElement, Event, (System.Object sender, System.Windows.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs)e); });
             }
         }
 
@@ -181,7 +181,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.QueryContinueDrag += (System.Object sender, System.Windows.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs)e); };
+                _ContentElement.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _ContentElement, Event, (System.Object sender, System.Windows.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs)e); });
             }
         }
 
@@ -190,7 +190,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.QueryContinueDrag -= (System.Object sender, System.Windows.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs)e); };
+                _ContentElement.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _ContentElement, Event, (System.Object sender, System.Windows.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs)e); });
             }
         }
 
@@ -229,7 +229,7 @@ namespace VallaRel.Windows
             {
                 // The framework args are cast to the GiveFeedbackEventArgs type this class exposes
                 // before the host handler is called.
-                _ContentElement.PreviewGiveFeedback += (System.Object sender, System.Windows.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs)e); };
+                _ContentElement.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _ContentElement, Event, (System.Object sender, System.Windows.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs)e); });
             }
         }
 
@@ -238,7 +238,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewGiveFeedback -= (System.Object sender, System.Windows.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs)e); };
+                _ContentElement.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _ContentElement, Event, (System.Object sender, System.Windows.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs)e); });
             }
         }
 
@@ -271,7 +271,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.GiveFeedback += (System.Object sender, System.Windows.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs)e); };
+                _ContentElement.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _ContentElement, Event, (System.Object sender, System.Windows.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs)e); });
             }
         }
 
@@ -280,7 +280,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.GiveFeedback -= (System.Object sender, System.Windows.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs)e); };
+                _ContentElement.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _ContentElement, Event, (System.Object sender, System.Windows.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs)e); });
             }
         }
 
@@ -319,7 +319,7 @@ namespace VallaRel.Windows
             {
                 // The framework DragEventArgs are cast to the exposed DragEventArgs type before
                 // the host handler is called.
-                _ContentElement.PreviewDragEnter += (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -328,7 +328,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewDragEnter -= (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -361,7 +361,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.DragEnter += (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -370,7 +370,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.DragEnter -= (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -403,7 +403,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewDragOver += (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -412,7 +412,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewDragOver -= (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -445,7 +445,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.DragOver += (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -454,7 +454,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.DragOver -= (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -487,7 +487,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewDragLeave += (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -496,7 +496,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewDragLeave -= (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -529,7 +529,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.DragLeave += (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -538,7 +538,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.DragLeave -= (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -571,7 +571,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewDrop += (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -580,7 +580,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.PreviewDrop -= (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -616,7 +616,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.Drop += (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 
@@ -625,7 +625,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _ContentElement.Drop -= (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); };
+                _ContentElement.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _ContentElement, Event, (System.Object sender, System.Windows.DragEventArgs e) => { Event((object)sender, (DragEventArgs)e); });
             }
         }
 

@@ -54,7 +54,7 @@ namespace VallaRel.Windows
 			// A null handler is ignored, so nothing is attached. Without this check, the wrapping
 			// lambda would throw a NullReferenceException when the event is raised.
 			if (Event != null) 
-				this._FrameworkContentElement.GotFocus += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		/// <summary>
@@ -66,7 +66,7 @@ namespace VallaRel.Windows
         {
 			// A null handler returns without touching the element.
 			if (Event != null) 
-				this._FrameworkContentElement.GotFocus -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace VallaRel.Windows
         {
 			// Skips null handlers so that no lambda holding a null reference is attached.
 			if (Event != null) 
-				this._FrameworkContentElement.LostFocus += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(113)]
@@ -130,7 +130,7 @@ namespace VallaRel.Windows
         {
 			// A null handler returns without touching the element.
 			if (Event != null) 
-				this._FrameworkContentElement.LostFocus -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(114)]
@@ -172,7 +172,7 @@ namespace VallaRel.Windows
         {
 			// A null handler is skipped before any lambda is created.
 			if (Event != null) 
-				this._FrameworkContentElement.IsEnabledChanged += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(119)]
@@ -180,7 +180,7 @@ namespace VallaRel.Windows
         {
 			// A null handler returns without touching the element.
 			if (Event != null) 
-				this._FrameworkContentElement.IsEnabledChanged -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(120)]
@@ -219,7 +219,7 @@ namespace VallaRel.Windows
         {
 			// A null handler is ignored.
 			if (Event != null) 
-				this._FrameworkContentElement.FocusableChanged += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(125)]
@@ -227,7 +227,7 @@ namespace VallaRel.Windows
         {
 			// A null handler returns without touching the element.
 			if (Event != null) 
-				this._FrameworkContentElement.FocusableChanged -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(126)]
@@ -265,7 +265,7 @@ namespace VallaRel.Windows
         {
 			// A null handler is skipped, so the forwarding lambda never invokes null.
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseDown += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(131)]
@@ -273,7 +273,7 @@ namespace VallaRel.Windows
         {
 			// A null handler returns without touching the element.
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseDown -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(132)]
@@ -312,14 +312,14 @@ namespace VallaRel.Windows
         {
 			// A null handler is ignored.
 			if (Event != null) 
-				this._FrameworkContentElement.MouseDown += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(137)]
         public void Remove_MouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.MouseDown -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(138)]
@@ -356,14 +356,14 @@ namespace VallaRel.Windows
         {
 			// A null handler is ignored.
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseUp += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(143)]
         public void Remove_PreviewMouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseUp -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(144)]
@@ -399,14 +399,14 @@ namespace VallaRel.Windows
         {
 			// A null handler is ignored.
 			if (Event != null) 
-				this._FrameworkContentElement.MouseUp += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(149)]
         public void Remove_MouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.MouseUp -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(150)]
@@ -442,14 +442,14 @@ namespace VallaRel.Windows
         {
 			// A null handler is ignored.
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseLeftButtonDown += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(155)]
         public void Remove_PreviewMouseLeftButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseLeftButtonDown -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(156)]
@@ -486,14 +486,14 @@ namespace VallaRel.Windows
         {
 			// A null handler is ignored.
 			if (Event != null) 
-				this._FrameworkContentElement.MouseLeftButtonDown += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(161)]
         public void Remove_MouseLeftButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.MouseLeftButtonDown -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(162)]
@@ -527,14 +527,14 @@ namespace VallaRel.Windows
         public void Add_PreviewMouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseLeftButtonUp += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(167)]
         public void Remove_PreviewMouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseLeftButtonUp -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(168)]
@@ -568,14 +568,14 @@ namespace VallaRel.Windows
         public void Add_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.MouseLeftButtonUp += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(173)]
         public void Remove_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.MouseLeftButtonUp -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(174)]
@@ -610,14 +610,14 @@ namespace VallaRel.Windows
         {
 			// A null handler is ignored.
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseRightButtonDown += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(179)]
         public void Remove_PreviewMouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.PreviewMouseRightButtonDown -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(180)]
@@ -653,14 +653,14 @@ namespace VallaRel.Windows
         {
 			// A null handler is ignored.
 			if (Event != null) 
-				this._FrameworkContentElement.MouseRightButtonDown += (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 		
 		[System.Runtime.InteropServices.DispId(185)]
         public void Remove_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
 			if (Event != null) 
-				this._FrameworkContentElement.MouseRightButtonDown -= (sender, e)=> Event.Invoke(sender, e);
+				this._FrameworkContentElement.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._FrameworkContentElement, Event, (sender, e)=> Event.Invoke(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(186)]

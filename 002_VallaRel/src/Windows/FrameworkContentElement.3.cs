@@ -23,13 +23,13 @@ namespace VallaRel.Windows
 		      // A null handler is ignored rather than subscribed, so the host may pass nil without
 		      // an exception being raised here.
 		      if(Event != null)
-                _FrameworkContentElement.PreviewMouseRightButtonUp += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+                _FrameworkContentElement.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(191)]
         public void Remove_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.PreviewMouseRightButtonUp -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+                _FrameworkContentElement.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(192)]
         public void Add_PreviewMouseRightButtonUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -58,13 +58,13 @@ namespace VallaRel.Windows
         public void Add_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.MouseRightButtonUp += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+                _FrameworkContentElement.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(197)]
         public void Remove_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.MouseRightButtonUp -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+                _FrameworkContentElement.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(198)]
         public void Add_MouseRightButtonUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -90,13 +90,13 @@ namespace VallaRel.Windows
         public void Add_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.PreviewMouseMove += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(203)]
         public void Remove_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.PreviewMouseMove -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(204)]
         public void Add_PreviewMouseMove(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -124,13 +124,13 @@ namespace VallaRel.Windows
         public void Add_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.MouseMove += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(209)]
         public void Remove_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.MouseMove -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(210)]
         public void Add_MouseMove(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -156,13 +156,13 @@ namespace VallaRel.Windows
         public void Add_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.PreviewMouseWheel += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);};
+                _FrameworkContentElement.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(215)]
         public void Remove_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.PreviewMouseWheel -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);};
+                _FrameworkContentElement.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(216)]
         public void Add_PreviewMouseWheel(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -188,13 +188,13 @@ namespace VallaRel.Windows
         public void Add_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.MouseWheel += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);};
+                _FrameworkContentElement.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(221)]
         public void Remove_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.MouseWheel -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);};
+                _FrameworkContentElement.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(222)]
         public void Add_MouseWheel(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -220,13 +220,13 @@ namespace VallaRel.Windows
         public void Add_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.MouseEnter += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(227)]
         public void Remove_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.MouseEnter -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(228)]
         public void Add_MouseEnter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -252,13 +252,13 @@ namespace VallaRel.Windows
         public void Add_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.MouseLeave += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(233)]
         public void Remove_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.MouseLeave -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(234)]
         public void Add_MouseLeave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -284,13 +284,13 @@ namespace VallaRel.Windows
         public void Add_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.GotMouseCapture += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(239)]
         public void Remove_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.GotMouseCapture -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(240)]
         public void Add_GotMouseCapture(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -316,13 +316,13 @@ namespace VallaRel.Windows
         public void Add_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.LostMouseCapture += (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(245)]
         public void Remove_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.LostMouseCapture -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _FrameworkContentElement.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
         }
         [System.Runtime.InteropServices.DispId(246)]
         public void Add_LostMouseCapture(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -348,13 +348,13 @@ namespace VallaRel.Windows
         public void Add_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.QueryCursor += (sender, e) => {Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);};
+                _FrameworkContentElement.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(251)]
         public void Remove_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.QueryCursor -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);};
+                _FrameworkContentElement.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(252)]
         public void Add_QueryCursor(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -382,13 +382,13 @@ namespace VallaRel.Windows
         public void Add_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.PreviewStylusDown += (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);};
+                _FrameworkContentElement.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(257)]
         public void Remove_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.PreviewStylusDown -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);};
+                _FrameworkContentElement.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(258)]
         public void Add_PreviewStylusDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -414,13 +414,13 @@ namespace VallaRel.Windows
         public void Add_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.StylusDown += (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);};
+                _FrameworkContentElement.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(263)]
         public void Remove_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.StylusDown -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);};
+                _FrameworkContentElement.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(264)]
         public void Add_StylusDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -446,13 +446,13 @@ namespace VallaRel.Windows
         public void Add_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.PreviewStylusUp += (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _FrameworkContentElement.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(269)]
         public void Remove_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.PreviewStylusUp -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _FrameworkContentElement.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(270)]
         public void Add_PreviewStylusUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -478,13 +478,13 @@ namespace VallaRel.Windows
         public void Add_StylusUp(VallaRel.Windows.Input.StylusEventHandler Event)        
         {
 		      if(Event != null)
-                _FrameworkContentElement.StylusUp += (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _FrameworkContentElement.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
         }
         [System.Runtime.InteropServices.DispId(275)]
         public void Remove_StylusUp(VallaRel.Windows.Input.StylusEventHandler Event)      
         {
               if(Event != null)
-                _FrameworkContentElement.StylusUp -= (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _FrameworkContentElement.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FrameworkContentElement, Event, (sender, e) => {Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
         }
 	#endregion
     }

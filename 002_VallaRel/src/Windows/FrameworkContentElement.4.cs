@@ -61,13 +61,13 @@ namespace VallaRel.Windows
    // A null handler is ignored silently, so nothing is subscribed and no exception reaches the COM
    // caller.
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusMove +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusMove +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(281)]
   public void Remove_PreviewStylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusMove -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusMove -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -109,13 +109,13 @@ namespace VallaRel.Windows
   {
    // A null check guards the subscription, so a null handler never subscribes anything.
    if (Event != null)
-    _FrameworkContentElement.StylusMove +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusMove +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(287)]
   public void Remove_StylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusMove -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusMove -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -156,13 +156,13 @@ namespace VallaRel.Windows
   public void Add_PreviewStylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusInAirMove +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusInAirMove +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(293)]
   public void Remove_PreviewStylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusInAirMove -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusInAirMove -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -203,13 +203,13 @@ namespace VallaRel.Windows
   public void Add_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusInAirMove +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusInAirMove +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(299)]
   public void Remove_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusInAirMove -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusInAirMove -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -248,13 +248,13 @@ namespace VallaRel.Windows
   public void Add_StylusEnter(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusEnter +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusEnter +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(305)]
   public void Remove_StylusEnter(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusEnter -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusEnter -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -294,13 +294,13 @@ namespace VallaRel.Windows
   public void Add_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusLeave +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusLeave +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(311)]
   public void Remove_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusLeave -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusLeave -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -339,13 +339,13 @@ namespace VallaRel.Windows
   public void Add_PreviewStylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusInRange +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusInRange +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(317)]
   public void Remove_PreviewStylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusInRange -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusInRange -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -384,13 +384,13 @@ namespace VallaRel.Windows
   public void Add_StylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusInRange +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusInRange +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(323)]
   public void Remove_StylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusInRange -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusInRange -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -429,13 +429,13 @@ namespace VallaRel.Windows
   public void Add_PreviewStylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusOutOfRange +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusOutOfRange +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(329)]
   public void Remove_PreviewStylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusOutOfRange -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusOutOfRange -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -475,13 +475,13 @@ namespace VallaRel.Windows
   public void Add_StylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusOutOfRange +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusOutOfRange +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(335)]
   public void Remove_StylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusOutOfRange -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusOutOfRange -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -521,13 +521,13 @@ namespace VallaRel.Windows
   public void Add_PreviewStylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusSystemGesture +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusSystemGesture +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(341)]
   public void Remove_PreviewStylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.PreviewStylusSystemGesture -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.PreviewStylusSystemGesture -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -568,13 +568,13 @@ namespace VallaRel.Windows
   public void Add_StylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusSystemGesture +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusSystemGesture +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(347)]
   public void Remove_StylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.StylusSystemGesture -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.StylusSystemGesture -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -614,13 +614,13 @@ namespace VallaRel.Windows
   public void Add_GotStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.GotStylusCapture +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.GotStylusCapture +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(353)]
   public void Remove_GotStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.GotStylusCapture -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.GotStylusCapture -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>
@@ -659,13 +659,13 @@ namespace VallaRel.Windows
   public void Add_LostStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.LostStylusCapture +=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.LostStylusCapture +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
   [System.Runtime.InteropServices.DispId(359)]
   public void Remove_LostStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
   {
    if (Event != null)
-    _FrameworkContentElement.LostStylusCapture -=(_, __) => { Event(_, __); }; 
+    _FrameworkContentElement.LostStylusCapture -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FrameworkContentElement, Event, (_, __) => { Event(_, __); }); 
   }
 
   /// <summary>

@@ -21,13 +21,13 @@ namespace VallaRel.Windows
                 // The host's handler type differs from the WPF delegate type, so it cannot be
                 // attached directly. An anonymous delegate of the WPF type is attached instead,
                 // and it captures the host's handler.
-                _FrameworkContentElement.StylusButtonDown += new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                _FrameworkContentElement.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     // The cast turns the WPF event arguments into the wrapper argument type
                     // through a conversion that belongs to that wrapper type. The sender is passed
                     // on unchanged as the WPF sender.
                     Event(sender, (StylusButtonEventArgs)e);
-                });
+                }));
             }
         }
         /// <summary>
@@ -41,10 +41,10 @@ namespace VallaRel.Windows
             {
                 // The removal builds a new wrapping delegate of the same shape as the one built on
                 // Add.
-                _FrameworkContentElement.StylusButtonDown -= new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                _FrameworkContentElement.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     Event(sender, (StylusButtonEventArgs)e);
-                });
+                }));
             }
         }
         /// <summary>
@@ -101,12 +101,12 @@ namespace VallaRel.Windows
             {
                 // Wraps the host handler in a WPF StylusButtonEventHandler so it can be attached
                 // to the element.
-                _FrameworkContentElement.StylusButtonUp += new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                _FrameworkContentElement.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     // The cast converts WPF stylus button arguments into the wrapper argument
                     // type.
                     Event(sender, (StylusButtonEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(371)]
@@ -115,10 +115,10 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.StylusButtonUp -= new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                _FrameworkContentElement.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     Event(sender, (StylusButtonEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(372)]
@@ -153,12 +153,12 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler so it fits the WPF delegate type.
-                _FrameworkContentElement.PreviewStylusButtonDown += new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                _FrameworkContentElement.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     // Converts the WPF arguments into the wrapper argument type before calling the
                     // host.
                     Event(sender, (StylusButtonEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(377)]
@@ -167,10 +167,10 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.PreviewStylusButtonDown -= new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                _FrameworkContentElement.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     Event(sender, (StylusButtonEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(378)]
@@ -204,10 +204,10 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler so it fits the WPF delegate type.
-                _FrameworkContentElement.PreviewStylusButtonUp += new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                _FrameworkContentElement.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     Event(sender, (StylusButtonEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(383)]
@@ -216,10 +216,10 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.PreviewStylusButtonUp -= new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
+                _FrameworkContentElement.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     Event(sender, (StylusButtonEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(384)]
@@ -255,12 +255,12 @@ namespace VallaRel.Windows
             {
                 // Wraps the host handler in a WPF KeyEventHandler so it can be attached to the
                 // element.
-                _FrameworkContentElement.PreviewKeyDown += new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                _FrameworkContentElement.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _FrameworkContentElement, Event, new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
                 {
                     // The cast converts WPF KeyEventArgs into KeyEventArgs_Input.
                     Event(sender,
                           (KeyEventArgs_Input)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(389)]
@@ -269,11 +269,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.PreviewKeyDown -= new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                _FrameworkContentElement.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _FrameworkContentElement, Event, new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
                 {
                     Event(sender,
                           (KeyEventArgs_Input)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(390)]
@@ -308,12 +308,12 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF KeyEventHandler.
-                _FrameworkContentElement.KeyDown += new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                _FrameworkContentElement.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _FrameworkContentElement, Event, new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
                 {
                     // Converts the WPF KeyEventArgs into KeyEventArgs_Input.
                     Event(sender,
                           (KeyEventArgs_Input)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(395)]
@@ -322,11 +322,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.KeyDown -= new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                _FrameworkContentElement.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _FrameworkContentElement, Event, new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
                 {
                     Event(sender,
                           (KeyEventArgs_Input)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(396)]
@@ -360,11 +360,11 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF KeyEventHandler.
-                _FrameworkContentElement.PreviewKeyUp += new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                _FrameworkContentElement.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _FrameworkContentElement, Event, new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
                 {
                     Event(sender,
                           (KeyEventArgs_Input)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(401)]
@@ -373,11 +373,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.PreviewKeyUp -= new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                _FrameworkContentElement.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _FrameworkContentElement, Event, new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
                 {
                     Event(sender,
                           (KeyEventArgs_Input)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(402)]
@@ -411,11 +411,11 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF KeyEventHandler.
-                _FrameworkContentElement.KeyUp += new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                _FrameworkContentElement.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _FrameworkContentElement, Event, new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
                 {
                     Event(sender,
                           (KeyEventArgs_Input)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(407)]
@@ -424,11 +424,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.KeyUp -= new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
+                _FrameworkContentElement.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _FrameworkContentElement, Event, new System.Windows.Input.KeyEventHandler(delegate (object sender, System.Windows.Input.KeyEventArgs e)
                 {
                     Event(sender,
                           (KeyEventArgs_Input)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(408)]
@@ -463,12 +463,12 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF KeyboardFocusChangedEventHandler.
-                _FrameworkContentElement.PreviewGotKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                _FrameworkContentElement.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _FrameworkContentElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
                 {
                     // Converts the WPF focus-change arguments into the wrapper argument type.
                     Event(sender,
                           (KeyboardFocusChangedEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(413)]
@@ -477,11 +477,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.PreviewGotKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                _FrameworkContentElement.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _FrameworkContentElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
                 {
                     Event(sender,
                           (KeyboardFocusChangedEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(414)]
@@ -515,11 +515,11 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF KeyboardFocusChangedEventHandler.
-                _FrameworkContentElement.GotKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                _FrameworkContentElement.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _FrameworkContentElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
                 {
                     Event(sender,
                           (KeyboardFocusChangedEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(419)]
@@ -528,11 +528,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.GotKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                _FrameworkContentElement.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _FrameworkContentElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
                 {
                     Event(sender,
                           (KeyboardFocusChangedEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(420)]
@@ -566,11 +566,11 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF KeyboardFocusChangedEventHandler.
-                _FrameworkContentElement.PreviewLostKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                _FrameworkContentElement.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _FrameworkContentElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
                 {
                     Event(sender,
                           (KeyboardFocusChangedEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(425)]
@@ -579,11 +579,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.PreviewLostKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                _FrameworkContentElement.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _FrameworkContentElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
                 {
                     Event(sender,
                           (KeyboardFocusChangedEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(426)]
@@ -617,11 +617,11 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF KeyboardFocusChangedEventHandler.
-                _FrameworkContentElement.LostKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                _FrameworkContentElement.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _FrameworkContentElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
                 {
                     Event(sender,
                           (KeyboardFocusChangedEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(431)]
@@ -630,11 +630,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.LostKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+                _FrameworkContentElement.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _FrameworkContentElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
                 {
                     Event(sender,
                           (KeyboardFocusChangedEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(432)]
@@ -669,12 +669,12 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF TextCompositionEventHandler.
-                _FrameworkContentElement.PreviewTextInput += new System.Windows.Input.TextCompositionEventHandler(delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
+                _FrameworkContentElement.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _FrameworkContentElement, Event, new System.Windows.Input.TextCompositionEventHandler(delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
                 {
                     // Converts the WPF text composition arguments into the wrapper argument type.
                     Event(sender,
                           (TextCompositionEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(437)]
@@ -683,11 +683,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.PreviewTextInput -= new System.Windows.Input.TextCompositionEventHandler(delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
+                _FrameworkContentElement.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _FrameworkContentElement, Event, new System.Windows.Input.TextCompositionEventHandler(delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
                 {
                     Event(sender,
                           (TextCompositionEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(438)]
@@ -722,11 +722,11 @@ namespace VallaRel.Windows
             if (Event != null)
             {
                 // Wraps the host handler in a WPF TextCompositionEventHandler.
-                _FrameworkContentElement.TextInput += new System.Windows.Input.TextCompositionEventHandler(delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
+                _FrameworkContentElement.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _FrameworkContentElement, Event, new System.Windows.Input.TextCompositionEventHandler(delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
                 {
                     Event(sender,
                           (TextCompositionEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(443)]
@@ -735,11 +735,11 @@ namespace VallaRel.Windows
             // A null handler is ignored.
             if (Event != null)
             {
-                _FrameworkContentElement.TextInput -= new System.Windows.Input.TextCompositionEventHandler(delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
+                _FrameworkContentElement.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _FrameworkContentElement, Event, new System.Windows.Input.TextCompositionEventHandler(delegate (object sender, System.Windows.Input.TextCompositionEventArgs e)
                 {
                     Event(sender,
                           (TextCompositionEventArgs)e);
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(444)]

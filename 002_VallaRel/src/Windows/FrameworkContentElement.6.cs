@@ -111,10 +111,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsMouseDirectlyOverChanged += (sender, e) =>
+            	_FrameworkContentElement.IsMouseDirectlyOverChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FrameworkContentElement, Event, (sender, e) =>
                 	{
                     	Event(sender, e);
-                	};
+                	});
                 }
         }
         
@@ -123,10 +123,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsMouseDirectlyOverChanged -= (sender, e) =>
+            	_FrameworkContentElement.IsMouseDirectlyOverChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FrameworkContentElement, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         
@@ -163,10 +163,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsKeyboardFocusWithinChanged += (sender, e) =>
+            	_FrameworkContentElement.IsKeyboardFocusWithinChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FrameworkContentElement, Event, (sender, e) =>
                 	{
                     	Event(sender, e);
-                	};
+                	});
                 }
         }
         
@@ -175,10 +175,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsKeyboardFocusWithinChanged -= (sender, e) =>
+            	_FrameworkContentElement.IsKeyboardFocusWithinChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FrameworkContentElement, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         
@@ -215,10 +215,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsMouseCapturedChanged += (sender, e) =>
+            	_FrameworkContentElement.IsMouseCapturedChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FrameworkContentElement, Event, (sender, e) =>
                 	{
                     	Event(sender, e);
-                	};
+                	});
                 }
         }
         
@@ -227,10 +227,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsMouseCapturedChanged -= (sender, e) =>
+            	_FrameworkContentElement.IsMouseCapturedChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FrameworkContentElement, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         
@@ -267,10 +267,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsMouseCaptureWithinChanged += (sender, e) =>
+            	_FrameworkContentElement.IsMouseCaptureWithinChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FrameworkContentElement, Event, (sender, e) =>
                 	{
                     	Event(sender, e);
-                	};
+                	});
                 }
         }
         
@@ -279,10 +279,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsMouseCaptureWithinChanged -= (sender, e) =>
+            	_FrameworkContentElement.IsMouseCaptureWithinChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FrameworkContentElement, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         
@@ -319,10 +319,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsStylusDirectlyOverChanged += (sender, e) =>
+            	_FrameworkContentElement.IsStylusDirectlyOverChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FrameworkContentElement, Event, (sender, e) =>
                 	{
                     	Event(sender, e);
-                	};
+                	});
                 }
         }
         
@@ -331,10 +331,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsStylusDirectlyOverChanged -= (sender, e) =>
+            	_FrameworkContentElement.IsStylusDirectlyOverChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FrameworkContentElement, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         
@@ -371,10 +371,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsStylusCapturedChanged += (sender, e) =>
+            	_FrameworkContentElement.IsStylusCapturedChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FrameworkContentElement, Event, (sender, e) =>
                 	{
                     	Event(sender, e);
-                	};
+                	});
                 }
         }
         
@@ -383,10 +383,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsStylusCapturedChanged -= (sender, e) =>
+            	_FrameworkContentElement.IsStylusCapturedChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FrameworkContentElement, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         
@@ -423,10 +423,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsStylusCaptureWithinChanged += (sender, e) =>
+            	_FrameworkContentElement.IsStylusCaptureWithinChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FrameworkContentElement, Event, (sender, e) =>
                 	{
                     	Event(sender, e);
-                	};
+                	});
                 }
         }
         
@@ -435,10 +435,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsStylusCaptureWithinChanged -= (sender, e) =>
+            	_FrameworkContentElement.IsStylusCaptureWithinChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FrameworkContentElement, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         
@@ -475,10 +475,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsKeyboardFocusedChanged += (sender, e) =>
+            	_FrameworkContentElement.IsKeyboardFocusedChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FrameworkContentElement, Event, (sender, e) =>
                 	{
                     	Event(sender, e);
-                	};
+                	});
                 }
         }
         
@@ -487,10 +487,10 @@ namespace VallaRel.Windows
         {
         	if (Event != null)
 			{
-            	_FrameworkContentElement.IsKeyboardFocusedChanged -= (sender, e) =>
+            	_FrameworkContentElement.IsKeyboardFocusedChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FrameworkContentElement, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         

@@ -754,7 +754,7 @@ namespace VallaRel.Windows
                 return;
             // The lambda captures Event, which keeps the caller's handler alive for as long as the
             // element lives.
-            _FrameworkContentElement.DataContextChanged += (System.Windows.DependencyPropertyChangedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e));
+            _FrameworkContentElement.DataContextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _FrameworkContentElement, Event, (System.Windows.DependencyPropertyChangedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e)));
         }
 
         [DispId(59)]
@@ -762,7 +762,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.DataContextChanged -= (System.Windows.DependencyPropertyChangedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e));
+            _FrameworkContentElement.DataContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _FrameworkContentElement, Event, (System.Windows.DependencyPropertyChangedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e)));
         }
 
         /// <summary>
@@ -804,7 +804,7 @@ namespace VallaRel.Windows
                 return;
             // The plain EventArgs is converted to the wrapper EventArgs type before the handler is
             // called.
-            _FrameworkContentElement.Initialized += (System.EventHandler)((sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
+            _FrameworkContentElement.Initialized += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _FrameworkContentElement, Event, (System.EventHandler)((sender, e) => Event((object)sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(65)]
@@ -812,7 +812,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.Initialized -= (System.EventHandler)((sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
+            _FrameworkContentElement.Initialized -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _FrameworkContentElement, Event, (System.EventHandler)((sender, e) => Event((object)sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(66)]
@@ -848,7 +848,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.Loaded += (System.Windows.RoutedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e));
+            _FrameworkContentElement.Loaded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _FrameworkContentElement, Event, (System.Windows.RoutedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e)));
         }
 
         [DispId(71)]
@@ -856,7 +856,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.Loaded -= (System.Windows.RoutedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e));
+            _FrameworkContentElement.Loaded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _FrameworkContentElement, Event, (System.Windows.RoutedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e)));
         }
 
         [DispId(72)]
@@ -892,7 +892,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.Unloaded += (System.Windows.RoutedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e));
+            _FrameworkContentElement.Unloaded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _FrameworkContentElement, Event, (System.Windows.RoutedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e)));
         }
 
         [DispId(77)]
@@ -900,7 +900,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.Unloaded -= (System.Windows.RoutedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e));
+            _FrameworkContentElement.Unloaded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _FrameworkContentElement, Event, (System.Windows.RoutedEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e)));
         }
 
         [DispId(78)]
@@ -936,7 +936,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.ToolTipOpening += (System.Windows.Controls.ToolTipEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e));
+            _FrameworkContentElement.ToolTipOpening += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FrameworkContentElement, Event, (System.Windows.Controls.ToolTipEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e)));
         }
 
         [DispId(83)]
@@ -944,7 +944,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.ToolTipOpening -= (System.Windows.Controls.ToolTipEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e));
+            _FrameworkContentElement.ToolTipOpening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FrameworkContentElement, Event, (System.Windows.Controls.ToolTipEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e)));
         }
 
         [DispId(84)]
@@ -979,7 +979,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.ToolTipClosing += (System.Windows.Controls.ToolTipEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e));
+            _FrameworkContentElement.ToolTipClosing += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FrameworkContentElement, Event, (System.Windows.Controls.ToolTipEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e)));
         }
 
         [DispId(89)]
@@ -987,7 +987,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.ToolTipClosing -= (System.Windows.Controls.ToolTipEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e));
+            _FrameworkContentElement.ToolTipClosing -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FrameworkContentElement, Event, (System.Windows.Controls.ToolTipEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e)));
         }
 
         [DispId(90)]
@@ -1023,7 +1023,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.ContextMenuOpening += (System.Windows.Controls.ContextMenuEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e));
+            _FrameworkContentElement.ContextMenuOpening += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FrameworkContentElement, Event, (System.Windows.Controls.ContextMenuEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e)));
         }
 
         [DispId(95)]
@@ -1031,7 +1031,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.ContextMenuOpening -= (System.Windows.Controls.ContextMenuEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e));
+            _FrameworkContentElement.ContextMenuOpening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FrameworkContentElement, Event, (System.Windows.Controls.ContextMenuEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e)));
         }
 
         [DispId(96)]
@@ -1067,7 +1067,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.ContextMenuClosing += (System.Windows.Controls.ContextMenuEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e));
+            _FrameworkContentElement.ContextMenuClosing += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FrameworkContentElement, Event, (System.Windows.Controls.ContextMenuEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e)));
         }
 
         [DispId(101)]
@@ -1075,7 +1075,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.ContextMenuClosing -= (System.Windows.Controls.ContextMenuEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e));
+            _FrameworkContentElement.ContextMenuClosing -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FrameworkContentElement, Event, (System.Windows.Controls.ContextMenuEventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e)));
         }
 
         /// <summary>

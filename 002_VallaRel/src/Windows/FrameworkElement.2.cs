@@ -65,12 +65,12 @@ namespace VallaRel.Windows
             {
                 // WPF raises its own StylusEventArgs, and the host handler expects the VallaRel
                 // type. The lambda sits between the two and converts the arguments on every event.
-                _FrameworkElement.StylusUp += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     // This explicit cast relies on a conversion from the WPF argument type to the
                     // VallaRel wrapper type. The sender is passed through unchanged.
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -82,10 +82,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusUp -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -129,10 +129,10 @@ namespace VallaRel.Windows
                 // Preview events tunnel from the root down to this element, before the matching
                 // bubbling event. A host that subscribes to both should expect the preview
                 // callback to run first.
-                _FrameworkElement.PreviewStylusMove += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -141,10 +141,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.PreviewStylusMove -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -179,10 +179,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusMove += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -191,10 +191,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusMove -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -229,10 +229,10 @@ namespace VallaRel.Windows
             {
                 // In-air move is raised while the pen hovers without touching, so it needs a
                 // separate subscription from StylusMove.
-                _FrameworkElement.PreviewStylusInAirMove += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -241,10 +241,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.PreviewStylusInAirMove -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -277,10 +277,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusInAirMove += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -289,10 +289,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusInAirMove -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -327,10 +327,10 @@ namespace VallaRel.Windows
             {
                 // StylusEnter and StylusLeave are direct events and do not route, so only this
                 // element's own boundary crossings reach the host.
-                _FrameworkElement.StylusEnter += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -339,10 +339,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusEnter -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -375,10 +375,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusLeave += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -387,10 +387,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusLeave -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -426,10 +426,10 @@ namespace VallaRel.Windows
                 // Range events mark the pen entering or leaving detection range of the digitizer.
                 // They are distinct from Enter and Leave, which track crossing the element's
                 // bounds.
-                _FrameworkElement.PreviewStylusInRange += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -438,10 +438,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.PreviewStylusInRange -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -474,10 +474,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusInRange += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -486,10 +486,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusInRange -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -522,10 +522,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.PreviewStylusOutOfRange += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -534,10 +534,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.PreviewStylusOutOfRange -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -570,10 +570,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusOutOfRange += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -582,10 +582,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusOutOfRange -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -623,12 +623,12 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.PreviewStylusSystemGesture += new System.Windows.Input.StylusSystemGestureEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FrameworkElement, Event, new System.Windows.Input.StylusSystemGestureEventHandler((sender, e) =>
                 {
                     // This cast needs a conversion defined for the gesture argument type, which is
                     // separate from the one used for plain stylus arguments.
                     Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -637,10 +637,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.PreviewStylusSystemGesture -= new System.Windows.Input.StylusSystemGestureEventHandler((sender, e) =>
+                _FrameworkElement.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FrameworkElement, Event, new System.Windows.Input.StylusSystemGestureEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -675,10 +675,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusSystemGesture += new System.Windows.Input.StylusSystemGestureEventHandler((sender, e) =>
+                _FrameworkElement.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FrameworkElement, Event, new System.Windows.Input.StylusSystemGestureEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -687,10 +687,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.StylusSystemGesture -= new System.Windows.Input.StylusSystemGestureEventHandler((sender, e) =>
+                _FrameworkElement.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FrameworkElement, Event, new System.Windows.Input.StylusSystemGestureEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -727,10 +727,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.GotStylusCapture += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -739,10 +739,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.GotStylusCapture -= new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -780,10 +780,10 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _FrameworkElement.LostStylusCapture += new System.Windows.Input.StylusEventHandler((sender, e) =>
+                _FrameworkElement.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                });
+                }));
             }
         }
     }

@@ -15,7 +15,7 @@ namespace VallaRel.Windows {
             // A null handler is ignored, so no event wrapper is attached or detached for it.
             if (Event != null)
                 _FrameworkElement.LostStylusCapture -=
-                    new System.Windows.Input.StylusEventHandler((sender, e) => Event(sender, (Input.StylusEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FrameworkElement, Event, new System.Windows.Input.StylusEventHandler((sender, e) => Event(sender, (Input.StylusEventArgs)e)));
         }
         /// <summary>
         /// Function-pointer overload. The pointer is stored with DelphiObject under the event name
@@ -60,13 +60,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing to StylusButtonDown.
             if (Event != null)
                 _FrameworkElement.StylusButtonDown +=
-                    new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FrameworkElement, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e)));
         }
         [DispId(386)]
         public void Remove_StylusButtonDown(Input.StylusButtonEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.StylusButtonDown -=
-                    new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FrameworkElement, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e)));
         }
         /// <summary>
         /// The string "StylusButtonDown" must match the one used in
@@ -105,13 +105,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.StylusButtonUp +=
-                    new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _FrameworkElement, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e)));
         }
         [DispId(392)]
         public void Remove_StylusButtonUp(Input.StylusButtonEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.StylusButtonUp -=
-                    new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _FrameworkElement, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e)));
         }
         /// <summary>
         /// The key "StylusButtonUp" pairs this call with Remove_StylusButtonUp(IntPtr).
@@ -147,13 +147,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.PreviewStylusButtonDown +=
-                    new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _FrameworkElement, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e)));
         }
         [DispId(398)]
         public void Remove_PreviewStylusButtonDown(Input.StylusButtonEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.PreviewStylusButtonDown -=
-                    new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _FrameworkElement, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e)));
         }
         /// <summary>
         /// The key "PreviewStylusButtonDown" must match the string in the pointer and delegate
@@ -186,13 +186,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.PreviewStylusButtonUp +=
-                    new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _FrameworkElement, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e)));
         }
         [DispId(404)]
         public void Remove_PreviewStylusButtonUp(Input.StylusButtonEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.PreviewStylusButtonUp -=
-                    new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _FrameworkElement, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (Input.StylusButtonEventArgs)e)));
         }
         /// <summary>
         /// The key "PreviewStylusButtonUp" pairs this call with its removal.
@@ -221,13 +221,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing to PreviewKeyDown.
             if (Event != null)
                 _FrameworkElement.PreviewKeyDown +=
-                    new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _FrameworkElement, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e)));
         }
         [DispId(410)]
         public void Remove_PreviewKeyDown(Input.KeyEventHandler_Input Event) {
             if (Event != null)
                 _FrameworkElement.PreviewKeyDown -=
-                    new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _FrameworkElement, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e)));
         }
         /// <summary>
         /// The key "PreviewKeyDown" pairs this call with Remove_PreviewKeyDown(IntPtr).
@@ -260,13 +260,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.KeyDown +=
-                    new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _FrameworkElement, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e)));
         }
         [DispId(416)]
         public void Remove_KeyDown(Input.KeyEventHandler_Input Event) {
             if (Event != null)
                 _FrameworkElement.KeyDown -=
-                    new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _FrameworkElement, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e)));
         }
         /// <summary>
         /// The key "KeyDown" pairs this call with Remove_KeyDown(IntPtr).
@@ -295,13 +295,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.PreviewKeyUp +=
-                    new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _FrameworkElement, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e)));
         }
         [DispId(422)]
         public void Remove_PreviewKeyUp(Input.KeyEventHandler_Input Event) {
             if (Event != null)
                 _FrameworkElement.PreviewKeyUp -=
-                    new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _FrameworkElement, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e)));
         }
         /// <summary>
         /// The key "PreviewKeyUp" pairs this call with its removal.
@@ -330,13 +330,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.KeyUp +=
-                    new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _FrameworkElement, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e)));
         }
         [DispId(428)]
         public void Remove_KeyUp(Input.KeyEventHandler_Input Event) {
             if (Event != null)
                 _FrameworkElement.KeyUp -=
-                    new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _FrameworkElement, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (Input.KeyEventArgs_Input)e)));
         }
         /// <summary>
         /// The key "KeyUp" pairs this call with Remove_KeyUp(IntPtr).
@@ -366,13 +366,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.PreviewGotKeyboardFocus +=
-                    new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _FrameworkElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e)));
         }
         [DispId(434)]
         public void Remove_PreviewGotKeyboardFocus(Input.KeyboardFocusChangedEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.PreviewGotKeyboardFocus -=
-                    new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _FrameworkElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e)));
         }
         /// <summary>
         /// The key "PreviewGotKeyboardFocus" pairs this call with its removal.
@@ -401,13 +401,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.GotKeyboardFocus +=
-                    new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _FrameworkElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e)));
         }
         [DispId(440)]
         public void Remove_GotKeyboardFocus(Input.KeyboardFocusChangedEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.GotKeyboardFocus -=
-                    new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _FrameworkElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e)));
         }
         /// <summary>
         /// The key "GotKeyboardFocus" pairs this call with its removal.
@@ -437,13 +437,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.PreviewLostKeyboardFocus +=
-                    new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _FrameworkElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e)));
         }
         [DispId(446)]
         public void Remove_PreviewLostKeyboardFocus(Input.KeyboardFocusChangedEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.PreviewLostKeyboardFocus -=
-                    new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _FrameworkElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e)));
         }
         /// <summary>
         /// The key "PreviewLostKeyboardFocus" pairs this call with its removal.
@@ -472,13 +472,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.LostKeyboardFocus +=
-                    new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _FrameworkElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e)));
         }
         [DispId(452)]
         public void Remove_LostKeyboardFocus(Input.KeyboardFocusChangedEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.LostKeyboardFocus -=
-                    new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _FrameworkElement, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (Input.KeyboardFocusChangedEventArgs)e)));
         }
         /// <summary>
         /// The key "LostKeyboardFocus" pairs this call with its removal.
@@ -507,13 +507,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.PreviewTextInput +=
-                    new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (Input.TextCompositionEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _FrameworkElement, Event, new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (Input.TextCompositionEventArgs)e)));
         }
         [DispId(458)]
         public void Remove_PreviewTextInput(Input.TextCompositionEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.PreviewTextInput -=
-                    new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (Input.TextCompositionEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _FrameworkElement, Event, new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (Input.TextCompositionEventArgs)e)));
         }
         /// <summary>
         /// The key "PreviewTextInput" pairs this call with its removal.
@@ -542,13 +542,13 @@ namespace VallaRel.Windows {
             // A null handler adds nothing.
             if (Event != null)
                 _FrameworkElement.TextInput +=
-                    new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (Input.TextCompositionEventArgs)e));
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _FrameworkElement, Event, new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (Input.TextCompositionEventArgs)e)));
         }
         [DispId(464)]
         public void Remove_TextInput(Input.TextCompositionEventHandler Event) {
             if (Event != null)
                 _FrameworkElement.TextInput -=
-                    new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (Input.TextCompositionEventArgs)e));
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _FrameworkElement, Event, new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (Input.TextCompositionEventArgs)e)));
         }
     }
 }

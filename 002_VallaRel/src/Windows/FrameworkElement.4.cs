@@ -109,7 +109,7 @@ namespace VallaRel.Windows
 				{
 					// The lambda hands the WPF arguments on as the wrapper the handler takes. It is
 					// a new delegate, not the handler itself.
-					_FrameworkElement.IsMouseDirectlyOverChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(582)]
@@ -120,7 +120,7 @@ namespace VallaRel.Windows
 				{
 					// The -= removes only a delegate equal to one added; this lambda is a new
 					// delegate, so a handler added through the typed overload stays attached.
-					_FrameworkElement.IsMouseDirectlyOverChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(583)]
@@ -149,14 +149,14 @@ namespace VallaRel.Windows
     		public  void Add_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsKeyboardFocusWithinChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(588)]
     		public  void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsKeyboardFocusWithinChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(589)]
@@ -183,14 +183,14 @@ namespace VallaRel.Windows
     		public  void Add_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsMouseCapturedChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(594)]
     		public  void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsMouseCapturedChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(595)]
@@ -217,14 +217,14 @@ namespace VallaRel.Windows
     		public  void Add_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsMouseCaptureWithinChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(600)]
     		public  void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsMouseCaptureWithinChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(601)]
@@ -251,14 +251,14 @@ namespace VallaRel.Windows
     		public  void Add_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusDirectlyOverChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(606)]
     		public  void Remove_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusDirectlyOverChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(607)]
@@ -285,14 +285,14 @@ namespace VallaRel.Windows
     		public  void Add_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusCapturedChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(612)]
     		public  void Remove_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusCapturedChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(613)]
@@ -319,14 +319,14 @@ namespace VallaRel.Windows
     		public  void Add_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusCaptureWithinChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(618)]
     		public  void Remove_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusCaptureWithinChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(619)]
@@ -353,14 +353,14 @@ namespace VallaRel.Windows
     		public  void Add_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsKeyboardFocusedChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(624)]
     		public  void Remove_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsKeyboardFocusedChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(625)]
@@ -387,14 +387,14 @@ namespace VallaRel.Windows
     		public  void Add_LayoutUpdated(EventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.LayoutUpdated += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(630)]
     		public  void Remove_LayoutUpdated(EventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.LayoutUpdated -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(631)]
@@ -421,14 +421,14 @@ namespace VallaRel.Windows
     		public  void Add_GotFocus(RoutedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.GotFocus += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(636)]
     		public  void Remove_GotFocus(RoutedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.GotFocus -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(637)]
@@ -455,14 +455,14 @@ namespace VallaRel.Windows
     		public  void Add_LostFocus(RoutedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.LostFocus += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(642)]
     		public  void Remove_LostFocus(RoutedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.LostFocus -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(643)]
@@ -489,14 +489,14 @@ namespace VallaRel.Windows
     		public  void Add_IsEnabledChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsEnabledChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(648)]
     		public  void Remove_IsEnabledChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsEnabledChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(649)]
@@ -523,14 +523,14 @@ namespace VallaRel.Windows
     		public  void Add_IsHitTestVisibleChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsHitTestVisibleChanged += (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(654)]
     		public  void Remove_IsHitTestVisibleChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsHitTestVisibleChanged -= (sender, e) => Event.Invoke(sender, e);
+					_FrameworkElement.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}
     		[DispId(655)]

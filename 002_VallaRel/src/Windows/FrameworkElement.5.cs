@@ -48,10 +48,10 @@ namespace VallaRel.Windows
 			{
 				// WPF raises the event with System.Windows event args. The wrapper converts them
 				// to this library's args type before calling the caller's handler.
-				_FrameworkElement.IsVisibleChanged += delegate(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
+				_FrameworkElement.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _FrameworkElement, Event, delegate(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
 				{
 					Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -60,10 +60,10 @@ namespace VallaRel.Windows
 		{
 			if (Event != null)
 			{
-				_FrameworkElement.IsVisibleChanged -= delegate(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
+				_FrameworkElement.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _FrameworkElement, Event, delegate(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
 				{
 					Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -106,10 +106,10 @@ namespace VallaRel.Windows
 		{
 			if (Event != null)
 			{
-				_FrameworkElement.FocusableChanged += delegate(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
+				_FrameworkElement.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _FrameworkElement, Event, delegate(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
 				{
 					Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -118,10 +118,10 @@ namespace VallaRel.Windows
 		{
 			if (Event != null)
 			{
-				_FrameworkElement.FocusableChanged -= delegate(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
+				_FrameworkElement.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _FrameworkElement, Event, delegate(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
 				{
 					Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-				};
+				});
 			}
 		}
 

@@ -78,14 +78,14 @@ namespace VallaRel.Windows
       {
         // Each call attaches a new wrapper, so adding the same handler twice makes it run twice
         // for each Unloaded event.
-        _FrameworkElement.Unloaded += new System.Windows.RoutedEventHandler(
+        _FrameworkElement.Unloaded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _FrameworkElement, Event, new System.Windows.RoutedEventHandler(
           delegate(Object sender, System.Windows.RoutedEventArgs e)
           {
             // The sender is passed on as the WPF element itself, not a wrapper. The event
             // arguments go through the explicit conversion to the VallaRel type, which must exist
             // for this line to compile.
             Event(sender, (VallaRel.Windows.RoutedEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -99,13 +99,13 @@ namespace VallaRel.Windows
       if (Event != null)
       {
         // The handler is wrapped in the same shape as in Add_Unloaded before it is detached.
-        _FrameworkElement.Unloaded -= new System.Windows.RoutedEventHandler(
+        _FrameworkElement.Unloaded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _FrameworkElement, Event, new System.Windows.RoutedEventHandler(
           delegate(Object sender, System.Windows.RoutedEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_Unloaded.
             Event(sender, (VallaRel.Windows.RoutedEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -168,13 +168,13 @@ namespace VallaRel.Windows
       {
         // Each call attaches a new wrapper, so a handler added twice runs twice when the tooltip
         // opens.
-        _FrameworkElement.ToolTipOpening += new System.Windows.Controls.ToolTipEventHandler(
+        _FrameworkElement.ToolTipOpening += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FrameworkElement, Event, new System.Windows.Controls.ToolTipEventHandler(
           delegate(Object sender, System.Windows.Controls.ToolTipEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel ToolTipEventArgs type.
             Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -188,13 +188,13 @@ namespace VallaRel.Windows
       if (Event != null)
       {
         // The handler is wrapped in the same shape as in Add_ToolTipOpening before it is detached.
-        _FrameworkElement.ToolTipOpening -= new System.Windows.Controls.ToolTipEventHandler(
+        _FrameworkElement.ToolTipOpening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FrameworkElement, Event, new System.Windows.Controls.ToolTipEventHandler(
           delegate(Object sender, System.Windows.Controls.ToolTipEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_ToolTipOpening.
             Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -257,13 +257,13 @@ namespace VallaRel.Windows
       {
         // Each call attaches a new wrapper, so a handler added twice runs twice when a tooltip
         // closes.
-        _FrameworkElement.ToolTipClosing += new System.Windows.Controls.ToolTipEventHandler(
+        _FrameworkElement.ToolTipClosing += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FrameworkElement, Event, new System.Windows.Controls.ToolTipEventHandler(
           delegate(Object sender, System.Windows.Controls.ToolTipEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel ToolTipEventArgs type.
             Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -277,13 +277,13 @@ namespace VallaRel.Windows
       if (Event != null)
       {
         // The handler is wrapped in the same shape as in Add_ToolTipClosing before it is detached.
-        _FrameworkElement.ToolTipClosing -= new System.Windows.Controls.ToolTipEventHandler(
+        _FrameworkElement.ToolTipClosing -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FrameworkElement, Event, new System.Windows.Controls.ToolTipEventHandler(
           delegate(Object sender, System.Windows.Controls.ToolTipEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_ToolTipClosing.
             Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -346,13 +346,13 @@ namespace VallaRel.Windows
       {
         // Each call attaches a new wrapper, so a handler added twice runs twice when the context
         // menu opens.
-        _FrameworkElement.ContextMenuOpening += new System.Windows.Controls.ContextMenuEventHandler(
+        _FrameworkElement.ContextMenuOpening += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FrameworkElement, Event, new System.Windows.Controls.ContextMenuEventHandler(
           delegate(Object sender, System.Windows.Controls.ContextMenuEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel ContextMenuEventArgs type.
             Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -367,13 +367,13 @@ namespace VallaRel.Windows
       {
         // The handler is wrapped in the same shape as in Add_ContextMenuOpening before it is
         // detached.
-        _FrameworkElement.ContextMenuOpening -= new System.Windows.Controls.ContextMenuEventHandler(
+        _FrameworkElement.ContextMenuOpening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FrameworkElement, Event, new System.Windows.Controls.ContextMenuEventHandler(
           delegate(Object sender, System.Windows.Controls.ContextMenuEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_ContextMenuOpening.
             Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -436,13 +436,13 @@ namespace VallaRel.Windows
       {
         // Each call attaches a new wrapper, so a handler added twice runs twice before the context
         // menu closes.
-        _FrameworkElement.ContextMenuClosing += new System.Windows.Controls.ContextMenuEventHandler(
+        _FrameworkElement.ContextMenuClosing += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FrameworkElement, Event, new System.Windows.Controls.ContextMenuEventHandler(
           delegate(Object sender, System.Windows.Controls.ContextMenuEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel ContextMenuEventArgs type.
             Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -457,13 +457,13 @@ namespace VallaRel.Windows
       {
         // The handler is wrapped in the same shape as in Add_ContextMenuClosing before it is
         // detached.
-        _FrameworkElement.ContextMenuClosing -= new System.Windows.Controls.ContextMenuEventHandler(
+        _FrameworkElement.ContextMenuClosing -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FrameworkElement, Event, new System.Windows.Controls.ContextMenuEventHandler(
           delegate(Object sender, System.Windows.Controls.ContextMenuEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_ContextMenuClosing.
             Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -526,13 +526,13 @@ namespace VallaRel.Windows
       {
         // PreviewMouseDown is the tunnelling event and is raised before MouseDown. Each call
         // attaches a new wrapper, so a handler added twice runs twice.
-        _FrameworkElement.PreviewMouseDown += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -547,13 +547,13 @@ namespace VallaRel.Windows
       {
         // The handler is wrapped in the same shape as in Add_PreviewMouseDown before it is
         // detached.
-        _FrameworkElement.PreviewMouseDown -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_PreviewMouseDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -616,13 +616,13 @@ namespace VallaRel.Windows
       {
         // MouseDown is the bubbling event, raised after PreviewMouseDown. Each call attaches a new
         // wrapper, so a handler added twice runs twice.
-        _FrameworkElement.MouseDown += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.MouseDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -636,13 +636,13 @@ namespace VallaRel.Windows
       if (Event != null)
       {
         // The handler is wrapped in the same shape as in Add_MouseDown before it is detached.
-        _FrameworkElement.MouseDown -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.MouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_MouseDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -705,13 +705,13 @@ namespace VallaRel.Windows
       {
         // PreviewMouseUp tunnels and is raised before MouseUp. Each call attaches a new wrapper,
         // so a handler added twice runs twice.
-        _FrameworkElement.PreviewMouseUp += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -725,13 +725,13 @@ namespace VallaRel.Windows
       if (Event != null)
       {
         // The handler is wrapped in the same shape as in Add_PreviewMouseUp before it is detached.
-        _FrameworkElement.PreviewMouseUp -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_PreviewMouseUp.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -794,13 +794,13 @@ namespace VallaRel.Windows
       {
         // MouseUp bubbles, after PreviewMouseUp. Each call attaches a new wrapper, so a handler
         // added twice runs twice.
-        _FrameworkElement.MouseUp += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.MouseUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -814,13 +814,13 @@ namespace VallaRel.Windows
       if (Event != null)
       {
         // The handler is wrapped in the same shape as in Add_MouseUp before it is detached.
-        _FrameworkElement.MouseUp -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.MouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_MouseUp.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -883,13 +883,13 @@ namespace VallaRel.Windows
       {
         // This event is raised only for the left button, and before MouseLeftButtonDown. Each call
         // attaches a new wrapper, so a handler added twice runs twice.
-        _FrameworkElement.PreviewMouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseLeftButtonDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -904,13 +904,13 @@ namespace VallaRel.Windows
       {
         // The handler is wrapped in the same shape as in Add_PreviewMouseLeftButtonDown before it
         // is detached.
-        _FrameworkElement.PreviewMouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseLeftButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_PreviewMouseLeftButtonDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -973,13 +973,13 @@ namespace VallaRel.Windows
       {
         // Each call attaches a new wrapper, so a handler added twice runs twice for each left
         // button press.
-        _FrameworkElement.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.MouseLeftButtonDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -994,13 +994,13 @@ namespace VallaRel.Windows
       {
         // The handler is wrapped in the same shape as in Add_MouseLeftButtonDown before it is
         // detached.
-        _FrameworkElement.MouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.MouseLeftButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_MouseLeftButtonDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -1063,13 +1063,13 @@ namespace VallaRel.Windows
       {
         // This event is raised only for the left button, and before MouseLeftButtonUp. Each call
         // attaches a new wrapper, so a handler added twice runs twice.
-        _FrameworkElement.PreviewMouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseLeftButtonUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -1084,13 +1084,13 @@ namespace VallaRel.Windows
       {
         // The handler is wrapped in the same shape as in Add_PreviewMouseLeftButtonUp before it is
         // detached.
-        _FrameworkElement.PreviewMouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseLeftButtonUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_PreviewMouseLeftButtonUp.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -1153,13 +1153,13 @@ namespace VallaRel.Windows
       {
         // Each call attaches a new wrapper, so a handler added twice runs twice for each left
         // button release.
-        _FrameworkElement.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.MouseLeftButtonUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -1174,13 +1174,13 @@ namespace VallaRel.Windows
       {
         // The handler is wrapped in the same shape as in Add_MouseLeftButtonUp before it is
         // detached.
-        _FrameworkElement.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.MouseLeftButtonUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_MouseLeftButtonUp.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -1243,13 +1243,13 @@ namespace VallaRel.Windows
       {
         // This event is raised only for the right button, and before MouseRightButtonDown. Each
         // call attaches a new wrapper, so a handler added twice runs twice.
-        _FrameworkElement.PreviewMouseRightButtonDown += new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseRightButtonDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender stays the WPF object. The arguments are converted explicitly to the
             // VallaRel MouseButtonEventArgs type.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>
@@ -1264,13 +1264,13 @@ namespace VallaRel.Windows
       {
         // The handler is wrapped in the same shape as in Add_PreviewMouseRightButtonDown before it
         // is detached.
-        _FrameworkElement.PreviewMouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler(
+        _FrameworkElement.PreviewMouseRightButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
             // The sender and the converted arguments are passed in the same form as in
             // Add_PreviewMouseRightButtonDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-          });
+          }));
       }
     }
     /// <summary>

@@ -49,13 +49,13 @@ namespace VallaRel.Windows
                 // twice per event. PreviewQueryContinueDrag tunnels from the root down to this
                 // element and is raised on the drag source, over and over, while a drag it started
                 // is in progress.
-                this._FrameworkElement.PreviewQueryContinueDrag += new  System.Windows.QueryContinueDragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", this._FrameworkElement, Event, new  System.Windows.QueryContinueDragEventHandler((sender, e) =>  
                 {  
                     // The handler gets the same event-args object WPF passes along the route.
                     // Setting e.Action or e.Handled here is seen by handlers further along the
                     // route and by the drag loop.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听PreviewQueryContinueDrag事件  
@@ -65,10 +65,10 @@ namespace VallaRel.Windows
            // A null handler is ignored, so removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.PreviewQueryContinueDrag -= new  System.Windows.QueryContinueDragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", this._FrameworkElement, Event, new  System.Windows.QueryContinueDragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听PreviewQueryContinueDrag事件  
@@ -111,12 +111,12 @@ namespace VallaRel.Windows
                 // QueryContinueDrag bubbles up from this element and comes after its Preview
                 // counterpart. It is raised on the drag source, which decides here whether the
                 // drag goes on, drops or is cancelled.
-                this._FrameworkElement.QueryContinueDrag += new  System.Windows.QueryContinueDragEventHandler((sender, e) =>  
+                this._FrameworkElement.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", this._FrameworkElement, Event, new  System.Windows.QueryContinueDragEventHandler((sender, e) =>  
                 {  
                     // The args object is shared with later handlers, so a change to e.Action takes
                     // effect for the drag.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听QueryContinueDrag事件  
@@ -126,10 +126,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.QueryContinueDrag -= new  System.Windows.QueryContinueDragEventHandler((sender, e) =>  
+                this._FrameworkElement.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", this._FrameworkElement, Event, new  System.Windows.QueryContinueDragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听QueryContinueDrag事件  
@@ -170,12 +170,12 @@ namespace VallaRel.Windows
             {  
                 // Every call adds a new wrapper. PreviewGiveFeedback tunnels down to the drag
                 // source and is raised repeatedly during a drag so the cursor can be updated.
-                this._FrameworkElement.PreviewGiveFeedback += new  System.Windows.GiveFeedbackEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", this._FrameworkElement, Event, new  System.Windows.GiveFeedbackEventHandler((sender, e) =>  
                 {  
                     // e.UseDefaultCursors and e.Handled set here are seen by handlers that run
                     // after this one.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听PreviewGiveFeedback事件  
@@ -185,10 +185,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.PreviewGiveFeedback -= new  System.Windows.GiveFeedbackEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", this._FrameworkElement, Event, new  System.Windows.GiveFeedbackEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听PreviewGiveFeedback事件  
@@ -229,12 +229,12 @@ namespace VallaRel.Windows
             {  
                 // Every call adds a new wrapper. GiveFeedback bubbles from the drag source after
                 // PreviewGiveFeedback, unless an earlier handler marked the event handled.
-                this._FrameworkElement.GiveFeedback += new  System.Windows.GiveFeedbackEventHandler((sender, e) =>  
+                this._FrameworkElement.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", this._FrameworkElement, Event, new  System.Windows.GiveFeedbackEventHandler((sender, e) =>  
                 {  
                     // The args object is shared along the route, so feedback choices made here are
                     // seen by later handlers.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听GiveFeedback事件  
@@ -244,10 +244,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.GiveFeedback -= new  System.Windows.GiveFeedbackEventHandler((sender, e) =>  
+                this._FrameworkElement.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", this._FrameworkElement, Event, new  System.Windows.GiveFeedbackEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听GiveFeedback事件  
@@ -289,12 +289,12 @@ namespace VallaRel.Windows
                 // Every call adds a new wrapper. PreviewDragEnter tunnels to this element when a
                 // drag first enters its bounds, and it is raised on the drop target, not the
                 // source.
-                this._FrameworkElement.PreviewDragEnter += new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     // e.Effects and e.Handled set here are seen by the bubbling DragEnter handlers
                     // that follow.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听PreviewDragEnter事件  
@@ -304,10 +304,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.PreviewDragEnter -= new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听PreviewDragEnter事件  
@@ -348,12 +348,12 @@ namespace VallaRel.Windows
             {  
                 // Every call adds a new wrapper. DragEnter bubbles from the drop target after
                 // PreviewDragEnter.
-                this._FrameworkElement.DragEnter += new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     // The shared e.Effects tells the drag source which drop operations this target
                     // accepts.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听DragEnter事件  
@@ -363,10 +363,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.DragEnter -= new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听DragEnter事件  
@@ -408,11 +408,11 @@ namespace VallaRel.Windows
                 // Every call adds a new wrapper. PreviewDragOver is raised repeatedly while the
                 // pointer moves over this element during a drag, so handlers should return
                 // quickly.
-                this._FrameworkElement.PreviewDragOver += new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     // The args object is shared with the DragOver handlers that follow.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听PreviewDragOver事件  
@@ -422,10 +422,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.PreviewDragOver -= new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听PreviewDragOver事件  
@@ -466,11 +466,11 @@ namespace VallaRel.Windows
             {  
                 // Every call adds a new wrapper. DragOver fires often during a drag, so slow
                 // handlers make the drag lag.
-                this._FrameworkElement.DragOver += new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     // e.Effects set here updates the operation the source sees on each move.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听DragOver事件  
@@ -480,10 +480,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.DragOver -= new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听DragOver事件  
@@ -524,11 +524,11 @@ namespace VallaRel.Windows
             {  
                 // Every call adds a new wrapper. PreviewDragLeave tunnels when a drag leaves this
                 // element's bounds, including when it leaves into a child element.
-                this._FrameworkElement.PreviewDragLeave += new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     // The args object is shared with the DragLeave handlers that follow.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听PreviewDragLeave事件  
@@ -538,10 +538,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.PreviewDragLeave -= new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听PreviewDragLeave事件  
@@ -581,12 +581,12 @@ namespace VallaRel.Windows
            if (Event!= null)  
             {  
                 // Every call adds a new wrapper. DragLeave bubbles after PreviewDragLeave.
-                this._FrameworkElement.DragLeave += new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     // The handler receives the same args instance as the other handlers on the
                     // route.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听DragLeave事件  
@@ -596,10 +596,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.DragLeave -= new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听DragLeave事件  
@@ -640,12 +640,12 @@ namespace VallaRel.Windows
             {  
                 // Every call adds a new wrapper. PreviewDrop tunnels to the drop target once, when
                 // the drop happens.
-                this._FrameworkElement.PreviewDrop += new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     // Marking e.Handled here keeps the bubbling Drop handlers from running unless
                     // they were registered to receive handled events.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听PreviewDrop事件  
@@ -655,10 +655,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.PreviewDrop -= new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听PreviewDrop事件  
@@ -699,12 +699,12 @@ namespace VallaRel.Windows
             {  
                 // Every call adds a new wrapper. Drop bubbles after PreviewDrop, and this is where
                 // the dropped data is usually read from e.Data.
-                this._FrameworkElement.Drop += new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     // e.Effects set here is passed back to the drag source as the result of the
                     // drop.
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
        //取消监听Drop事件  
@@ -714,10 +714,10 @@ namespace VallaRel.Windows
            // Removing with null does nothing.
            if (Event!= null)  
             {  
-                this._FrameworkElement.Drop -= new  System.Windows.DragEventHandler((sender, e) =>  
+                this._FrameworkElement.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", this._FrameworkElement, Event, new  System.Windows.DragEventHandler((sender, e) =>  
                 {  
                     Event(sender, e);  
-                });  
+                }));  
             }  
         }  
         //监听Drop事件  

@@ -185,7 +185,7 @@ namespace VallaRel.Windows
                 // library's args type before the call. The conversion comes from a cast operator
                 // defined on that type. Each call subscribes another lambda, so adding the same
                 // handler twice invokes it twice per event.
-                _IInputElement.PreviewMouseLeftButtonDown += (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -194,7 +194,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseLeftButtonDown -= (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -247,7 +247,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseLeftButtonDown += (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -256,7 +256,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseLeftButtonDown -= (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -297,7 +297,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseLeftButtonUp += (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -306,7 +306,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseLeftButtonUp -= (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -339,7 +339,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseLeftButtonUp += (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -348,7 +348,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseLeftButtonUp -= (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -385,7 +385,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseRightButtonDown += (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -394,7 +394,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseRightButtonDown -= (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -427,7 +427,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseRightButtonDown += (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -436,7 +436,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseRightButtonDown -= (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -469,7 +469,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseRightButtonUp += (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -478,7 +478,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseRightButtonUp -= (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -511,7 +511,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseRightButtonUp += (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -520,7 +520,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseRightButtonUp -= (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e);
+                _IInputElement.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseButtonEventArgs)e));
             }
         }
 
@@ -557,7 +557,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseMove += (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -566,7 +566,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseMove -= (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -599,7 +599,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseMove += (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -608,7 +608,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseMove -= (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -644,7 +644,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseWheel += (sender, e) => Event(sender, (Windows.Input.MouseWheelEventArgs)e);
+                _IInputElement.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseWheelEventArgs)e));
             }
         }
 
@@ -653,7 +653,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewMouseWheel -= (sender, e) => Event(sender, (Windows.Input.MouseWheelEventArgs)e);
+                _IInputElement.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseWheelEventArgs)e));
             }
         }
 
@@ -686,7 +686,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseWheel += (sender, e) => Event(sender, (Windows.Input.MouseWheelEventArgs)e);
+                _IInputElement.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseWheelEventArgs)e));
             }
         }
 
@@ -695,7 +695,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseWheel -= (sender, e) => Event(sender, (Windows.Input.MouseWheelEventArgs)e);
+                _IInputElement.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseWheelEventArgs)e));
             }
         }
 
@@ -731,7 +731,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseEnter += (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -740,7 +740,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseEnter -= (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -773,7 +773,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseLeave += (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -782,7 +782,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.MouseLeave -= (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -819,7 +819,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.GotMouseCapture += (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -828,7 +828,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.GotMouseCapture -= (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -861,7 +861,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.LostMouseCapture += (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -870,7 +870,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.LostMouseCapture -= (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e);
+                _IInputElement.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.MouseEventArgs_Input)e));
             }
         }
 
@@ -908,7 +908,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusDown += (sender, e) => Event(sender, (Windows.Input.StylusDownEventArgs)e);
+                _IInputElement.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusDownEventArgs)e));
             }
         }
 
@@ -917,7 +917,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusDown -= (sender, e) => Event(sender, (Windows.Input.StylusDownEventArgs)e);
+                _IInputElement.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusDownEventArgs)e));
             }
         }
 
@@ -950,7 +950,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusDown += (sender, e) => Event(sender, (Windows.Input.StylusDownEventArgs)e);
+                _IInputElement.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusDownEventArgs)e));
             }
         }
 
@@ -959,7 +959,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusDown -= (sender, e) => Event(sender, (Windows.Input.StylusDownEventArgs)e);
+                _IInputElement.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusDownEventArgs)e));
             }
         }
 
@@ -992,7 +992,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusUp += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1001,7 +1001,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusUp -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1034,7 +1034,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusUp += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1043,7 +1043,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusUp -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1076,7 +1076,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusMove += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1085,7 +1085,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusMove -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1118,7 +1118,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusMove += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1127,7 +1127,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusMove -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1164,7 +1164,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusInAirMove += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1173,7 +1173,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusInAirMove -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1206,7 +1206,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusInAirMove += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1215,7 +1215,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusInAirMove -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1248,7 +1248,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusEnter += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1257,7 +1257,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusEnter -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1290,7 +1290,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusLeave += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1299,7 +1299,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusLeave -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1332,7 +1332,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusInRange += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1341,7 +1341,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusInRange -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1374,7 +1374,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusInRange += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1383,7 +1383,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusInRange -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1416,7 +1416,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusOutOfRange += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1425,7 +1425,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusOutOfRange -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1458,7 +1458,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusOutOfRange += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1467,7 +1467,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusOutOfRange -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1504,7 +1504,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusSystemGesture += (sender, e) => Event(sender, (Windows.Input.StylusSystemGestureEventArgs)e);
+                _IInputElement.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusSystemGestureEventArgs)e));
             }
         }
 
@@ -1513,7 +1513,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusSystemGesture -= (sender, e) => Event(sender, (Windows.Input.StylusSystemGestureEventArgs)e);
+                _IInputElement.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusSystemGestureEventArgs)e));
             }
         }
 
@@ -1546,7 +1546,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusSystemGesture += (sender, e) => Event(sender, (Windows.Input.StylusSystemGestureEventArgs)e);
+                _IInputElement.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusSystemGestureEventArgs)e));
             }
         }
 
@@ -1555,7 +1555,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusSystemGesture -= (sender, e) => Event(sender, (Windows.Input.StylusSystemGestureEventArgs)e);
+                _IInputElement.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusSystemGestureEventArgs)e));
             }
         }
 
@@ -1592,7 +1592,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusButtonDown += (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e);
+                _IInputElement.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e));
             }
         }
 
@@ -1601,7 +1601,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusButtonDown -= (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e);
+                _IInputElement.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e));
             }
         }
 
@@ -1634,7 +1634,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusButtonDown += (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e);
+                _IInputElement.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e));
             }
         }
 
@@ -1643,7 +1643,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusButtonDown -= (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e);
+                _IInputElement.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e));
             }
         }
 
@@ -1676,7 +1676,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusButtonUp += (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e);
+                _IInputElement.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e));
             }
         }
 
@@ -1685,7 +1685,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewStylusButtonUp -= (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e);
+                _IInputElement.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e));
             }
         }
 
@@ -1718,7 +1718,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusButtonUp += (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e);
+                _IInputElement.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e));
             }
         }
 
@@ -1727,7 +1727,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.StylusButtonUp -= (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e);
+                _IInputElement.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusButtonEventArgs)e));
             }
         }
 
@@ -1763,7 +1763,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.GotStylusCapture += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1772,7 +1772,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.GotStylusCapture -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1805,7 +1805,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.LostStylusCapture += (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1814,7 +1814,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.LostStylusCapture -= (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e);
+                _IInputElement.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.StylusEventArgs)e));
             }
         }
 
@@ -1851,7 +1851,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewKeyDown += (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e);
+                _IInputElement.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e));
             }
         }
 
@@ -1860,7 +1860,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewKeyDown -= (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e);
+                _IInputElement.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e));
             }
         }
 
@@ -1893,7 +1893,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.KeyDown += (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e);
+                _IInputElement.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e));
             }
         }
 
@@ -1902,7 +1902,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.KeyDown -= (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e);
+                _IInputElement.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e));
             }
         }
 
@@ -1935,7 +1935,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewKeyUp += (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e);
+                _IInputElement.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e));
             }
         }
 
@@ -1944,7 +1944,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewKeyUp -= (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e);
+                _IInputElement.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e));
             }
         }
 
@@ -1977,7 +1977,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.KeyUp += (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e);
+                _IInputElement.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e));
             }
         }
 
@@ -1986,7 +1986,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.KeyUp -= (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e);
+                _IInputElement.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyEventArgs_Input)e));
             }
         }
 
@@ -2023,7 +2023,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewGotKeyboardFocus += (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);
+                _IInputElement.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e));
             }
         }
 
@@ -2032,7 +2032,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewGotKeyboardFocus -= (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);
+                _IInputElement.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e));
             }
         }
 
@@ -2065,7 +2065,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.GotKeyboardFocus += (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);
+                _IInputElement.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e));
             }
         }
 
@@ -2074,7 +2074,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.GotKeyboardFocus -= (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);
+                _IInputElement.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e));
             }
         }
 
@@ -2107,7 +2107,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewLostKeyboardFocus += (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);
+                _IInputElement.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e));
             }
         }
 
@@ -2116,7 +2116,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewLostKeyboardFocus -= (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);
+                _IInputElement.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e));
             }
         }
 
@@ -2149,7 +2149,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.LostKeyboardFocus += (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);
+                _IInputElement.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e));
             }
         }
 
@@ -2158,7 +2158,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.LostKeyboardFocus -= (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e);
+                _IInputElement.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.KeyboardFocusChangedEventArgs)e));
             }
         }
 
@@ -2194,7 +2194,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewTextInput += (sender, e) => Event(sender, (Windows.Input.TextCompositionEventArgs)e);
+                _IInputElement.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.TextCompositionEventArgs)e));
             }
         }
 
@@ -2203,7 +2203,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.PreviewTextInput -= (sender, e) => Event(sender, (Windows.Input.TextCompositionEventArgs)e);
+                _IInputElement.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.TextCompositionEventArgs)e));
             }
         }
 
@@ -2236,7 +2236,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.TextInput += (sender, e) => Event(sender, (Windows.Input.TextCompositionEventArgs)e);
+                _IInputElement.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.TextCompositionEventArgs)e));
             }
         }
 
@@ -2245,7 +2245,7 @@ namespace VallaRel.Windows
         {
             if (Event != null)
             {
-                _IInputElement.TextInput -= (sender, e) => Event(sender, (Windows.Input.TextCompositionEventArgs)e);
+                _IInputElement.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _IInputElement, Event, (sender, e) => Event(sender, (Windows.Input.TextCompositionEventArgs)e));
             }
         }
 

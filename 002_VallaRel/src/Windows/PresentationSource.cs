@@ -47,7 +47,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _PresentationSource.ContentRendered += (sender, e) => { Event.Invoke(sender, e); };
+            _PresentationSource.ContentRendered += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContentRendered", _PresentationSource, Event, (sender, e) => { Event.Invoke(sender, e); });
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace VallaRel.Windows
         {
             if (Event == null)
                 return;
-            _PresentationSource.ContentRendered -= (sender, e) => { Event.Invoke(sender, e); };
+            _PresentationSource.ContentRendered -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContentRendered", _PresentationSource, Event, (sender, e) => { Event.Invoke(sender, e); });
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace VallaRel.Windows
 			    // the VallaRel type before forwarding. The sender passes through unchanged. If
 			    // that conversion fails at runtime, the exception surfaces when the event is
 			    // raised, not here.
-			    _FrameworkContentElement.PreviewQueryContinueDrag += (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs) e);
+			    _FrameworkContentElement.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs) e));
 				}
 				}
 				
@@ -33,7 +33,7 @@ namespace VallaRel.Windows
 				// As in the add path, a null handler returns without touching the event.
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewQueryContinueDrag -= (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs) e);
+			    _FrameworkContentElement.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs) e));
 				}
 				}
 				
@@ -91,7 +91,7 @@ namespace VallaRel.Windows
 				{
 			    // The args are converted to the VallaRel QueryContinueDragEventArgs before the
 			    // caller's handler sees them.
-			    _FrameworkContentElement.QueryContinueDrag += (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs) e);
+			    _FrameworkContentElement.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs) e));
 				}
 				}
 				
@@ -101,7 +101,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.QueryContinueDrag -= (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs) e);
+			    _FrameworkContentElement.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs) e));
 				}
 				}
 				
@@ -145,7 +145,7 @@ namespace VallaRel.Windows
 				if (Event != null) 
 				{
 			    // The sender is forwarded unchanged, and only the args are converted.
-			    _FrameworkContentElement.PreviewGiveFeedback += (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs) e);
+			    _FrameworkContentElement.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs) e));
 				}
 				}
 				
@@ -155,7 +155,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewGiveFeedback -= (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs) e);
+			    _FrameworkContentElement.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs) e));
 				}
 				}
 				
@@ -197,7 +197,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.GiveFeedback += (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs) e);
+			    _FrameworkContentElement.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs) e));
 				}
 				}
 				
@@ -207,7 +207,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.GiveFeedback -= (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs) e);
+			    _FrameworkContentElement.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs) e));
 				}
 				}
 				
@@ -250,7 +250,7 @@ namespace VallaRel.Windows
 				if (Event != null) 
 				{
 			    // The handler receives the converted DragEventArgs, and the sender is unchanged.
-			    _FrameworkContentElement.PreviewDragEnter += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -260,7 +260,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewDragEnter -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -300,7 +300,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.DragEnter += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -310,7 +310,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.DragEnter -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -350,7 +350,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewDragOver += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -360,7 +360,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewDragOver -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -400,7 +400,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.DragOver += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -410,7 +410,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.DragOver -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -450,7 +450,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewDragLeave += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -460,7 +460,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewDragLeave -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -500,7 +500,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.DragLeave += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -510,7 +510,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.DragLeave -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -550,7 +550,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewDrop += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -560,7 +560,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.PreviewDrop -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -600,7 +600,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.Drop += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				
@@ -610,7 +610,7 @@ namespace VallaRel.Windows
 				{
 				if (Event != null) 
 				{
-			    _FrameworkContentElement.Drop -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e);
+			    _FrameworkContentElement.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _FrameworkContentElement, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs) e));
 				}
 				}
 				

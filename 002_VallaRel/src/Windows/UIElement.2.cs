@@ -25,8 +25,8 @@ namespace VallaRel.Windows {
             // A null handler is ignored without error, so a host may pass nil freely.
             if (Event != null)
                 _UIElement.MouseRightButtonDown -=
-                new MouseButtonEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _UIElement, Event, new MouseButtonEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e)));
         }
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace VallaRel.Windows {
             // two types must exist. The sender is passed through unchanged as object.
             if (Event != null)
                 _UIElement.PreviewMouseRightButtonUp +=
-                new MouseButtonEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _UIElement, Event, new MouseButtonEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e)));
         }
 
         /// <summary>
@@ -94,8 +94,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.PreviewMouseRightButtonUp -=
-                new MouseButtonEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _UIElement, Event, new MouseButtonEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e)));
         }
 
         /// <summary>
@@ -132,8 +132,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseRightButtonUp +=
-                new MouseButtonEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _UIElement, Event, new MouseButtonEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e)));
         }
 
         [DispId(114)]
@@ -142,8 +142,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseRightButtonUp -=
-                new MouseButtonEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _UIElement, Event, new MouseButtonEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e)));
         }
 
         /// <summary>
@@ -181,8 +181,8 @@ namespace VallaRel.Windows {
             // often and should return quickly.
             if (Event != null)
                 _UIElement.PreviewMouseMove +=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(120)]
@@ -191,8 +191,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.PreviewMouseMove -=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         /// <summary>
@@ -228,8 +228,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseMove +=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(126)]
@@ -238,8 +238,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseMove -=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(127)]
@@ -271,8 +271,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.PreviewMouseWheel +=
-                new MouseWheelEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _UIElement, Event, new MouseWheelEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e)));
         }
 
         [DispId(132)]
@@ -281,8 +281,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.PreviewMouseWheel -=
-                new MouseWheelEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _UIElement, Event, new MouseWheelEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e)));
         }
 
         /// <summary>
@@ -318,8 +318,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseWheel +=
-                new MouseWheelEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _UIElement, Event, new MouseWheelEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e)));
         }
 
         [DispId(138)]
@@ -328,8 +328,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseWheel -=
-                new MouseWheelEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _UIElement, Event, new MouseWheelEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e)));
         }
 
         [DispId(139)]
@@ -363,8 +363,8 @@ namespace VallaRel.Windows {
             // same wrapper pattern as the routed events.
             if (Event != null)
                 _UIElement.MouseEnter +=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(144)]
@@ -373,8 +373,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseEnter -=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(145)]
@@ -405,8 +405,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseLeave +=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(150)]
@@ -415,8 +415,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.MouseLeave -=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(151)]
@@ -448,8 +448,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.GotMouseCapture +=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(156)]
@@ -458,8 +458,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.GotMouseCapture -=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         /// <summary>
@@ -493,8 +493,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.LostMouseCapture +=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(162)]
@@ -503,8 +503,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.LostMouseCapture -=
-                new MouseEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _UIElement, Event, new MouseEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e)));
         }
 
         [DispId(163)]
@@ -539,8 +539,8 @@ namespace VallaRel.Windows {
             // in.
             if (Event != null)
                 _UIElement.QueryCursor +=
-                new QueryCursorEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _UIElement, Event, new QueryCursorEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e)));
         }
 
         [DispId(168)]
@@ -549,8 +549,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.QueryCursor -=
-                new QueryCursorEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _UIElement, Event, new QueryCursorEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e)));
         }
 
         /// <summary>
@@ -586,8 +586,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.PreviewStylusDown +=
-                new StylusDownEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _UIElement, Event, new StylusDownEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e)));
         }
 
         [DispId(174)]
@@ -596,8 +596,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.PreviewStylusDown -=
-                new StylusDownEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _UIElement, Event, new StylusDownEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e)));
         }
 
         /// <summary>
@@ -633,8 +633,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.StylusDown +=
-                new StylusDownEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _UIElement, Event, new StylusDownEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e)));
         }
 
         [DispId(180)]
@@ -643,8 +643,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.StylusDown -=
-                new StylusDownEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _UIElement, Event, new StylusDownEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e)));
         }
 
         [DispId(181)]
@@ -676,8 +676,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.PreviewStylusUp +=
-                new StylusEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _UIElement, Event, new StylusEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e)));
         }
 
         [DispId(186)]
@@ -686,8 +686,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.PreviewStylusUp -=
-                new StylusEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e));
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _UIElement, Event, new StylusEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e)));
         }
 
         /// <summary>
@@ -721,8 +721,8 @@ namespace VallaRel.Windows {
 
             if (Event != null)
                 _UIElement.StylusUp +=
-                new StylusEventHandler((sender, e) =>
-                Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e));
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _UIElement, Event, new StylusEventHandler((sender, e) =>
+                Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e)));
         }
     }
 }

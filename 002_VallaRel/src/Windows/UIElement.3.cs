@@ -27,8 +27,8 @@ namespace VallaRel.Windows
          {
             // The handler is wrapped in a lambda with the element's own signature, and the event
             // arguments are cast to the library's type before the host handler runs.
-            _UIElement.StylusUp -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -87,8 +87,8 @@ namespace VallaRel.Windows
          {
             // The host handler is called through a wrapper that casts the event arguments from the
             // element's type to the library's type.
-            _UIElement.PreviewStylusMove += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -97,8 +97,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.PreviewStylusMove -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -138,8 +138,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusMove += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -148,8 +148,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusMove -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -185,8 +185,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.PreviewStylusInAirMove += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -195,8 +195,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.PreviewStylusInAirMove -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -232,8 +232,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusInAirMove += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -242,8 +242,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusInAirMove -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -279,8 +279,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusEnter += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -289,8 +289,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusEnter -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -326,8 +326,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusLeave += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -336,8 +336,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusLeave -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -373,8 +373,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.PreviewStylusInRange += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -383,8 +383,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.PreviewStylusInRange -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -420,8 +420,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusInRange += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -430,8 +430,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusInRange -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -467,8 +467,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.PreviewStylusOutOfRange += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -477,8 +477,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.PreviewStylusOutOfRange -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -515,8 +515,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusOutOfRange += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -525,8 +525,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusOutOfRange -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -565,8 +565,8 @@ namespace VallaRel.Windows
          {
             // The wrapper casts to the library's gesture argument type, not the plain stylus
             // argument type. The cast must match the handler type that is passed in.
-            _UIElement.PreviewStylusSystemGesture += new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs) e); });
+            _UIElement.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _UIElement, Event, new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs) e); }));
          }
       }
       
@@ -575,8 +575,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.PreviewStylusSystemGesture -= new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs) e); });
+            _UIElement.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _UIElement, Event, new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs) e); }));
          }
       }
       
@@ -614,8 +614,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusSystemGesture += new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs) e); });
+            _UIElement.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _UIElement, Event, new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs) e); }));
          }
       }
       
@@ -624,8 +624,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.StylusSystemGesture -= new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs) e); });
+            _UIElement.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _UIElement, Event, new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs) e); }));
          }
       }
       
@@ -661,8 +661,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.GotStylusCapture += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -671,8 +671,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.GotStylusCapture -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -710,8 +710,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.LostStylusCapture += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -720,8 +720,8 @@ namespace VallaRel.Windows
       {
          if (Event != null)
          {
-            _UIElement.LostStylusCapture -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); });
+            _UIElement.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _UIElement, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusEventArgs) e); }));
          }
       }
       
@@ -762,8 +762,8 @@ namespace VallaRel.Windows
          {
             // The wrapper casts to the library's button argument type before calling the host
             // handler.
-            _UIElement.StylusButtonDown += new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
-               { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); });
+            _UIElement.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _UIElement, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+               { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); }));
          }
       }
       #endregion

@@ -24,7 +24,7 @@ namespace VallaRel.Windows
 			// that throws a NullReferenceException each time the event fires, instead of failing
 			// once here.
 			if (Event != null)
-				_UIElement.StylusButtonDown -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		/// <summary>
@@ -90,14 +90,14 @@ namespace VallaRel.Windows
 			// A null handler is ignored. The wrapper lambda captures Event, so the element holds a
 			// reference to the caller's handler for as long as the lambda stays subscribed.
 			if (Event != null)
-				_UIElement.StylusButtonUp += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(288)]
 		public void Remove_StylusButtonUp(StylusButtonEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.StylusButtonUp -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		/// <summary>
@@ -137,14 +137,14 @@ namespace VallaRel.Windows
 		public void Add_PreviewStylusButtonDown(StylusButtonEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewStylusButtonDown += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(294)]
 		public void Remove_PreviewStylusButtonDown(StylusButtonEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewStylusButtonDown -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(295)]
@@ -175,14 +175,14 @@ namespace VallaRel.Windows
 		public void Add_PreviewStylusButtonUp(StylusButtonEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewStylusButtonUp += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(300)]
 		public void Remove_PreviewStylusButtonUp(StylusButtonEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewStylusButtonUp -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(301)]
@@ -217,14 +217,14 @@ namespace VallaRel.Windows
 		public void Add_PreviewKeyDown(KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewKeyDown += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(306)]
 		public void Remove_PreviewKeyDown(KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewKeyDown -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		/// <summary>
@@ -259,14 +259,14 @@ namespace VallaRel.Windows
 		public void Add_KeyDown(KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-				_UIElement.KeyDown += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(312)]
 		public void Remove_KeyDown(KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-				_UIElement.KeyDown -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(313)]
@@ -297,14 +297,14 @@ namespace VallaRel.Windows
 		public void Add_PreviewKeyUp(KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewKeyUp += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(318)]
 		public void Remove_PreviewKeyUp(KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewKeyUp -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(319)]
@@ -335,14 +335,14 @@ namespace VallaRel.Windows
 		public void Add_KeyUp(KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-				_UIElement.KeyUp += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(324)]
 		public void Remove_KeyUp(KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-				_UIElement.KeyUp -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(325)]
@@ -378,14 +378,14 @@ namespace VallaRel.Windows
 		public void Add_PreviewGotKeyboardFocus(KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewGotKeyboardFocus += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(330)]
 		public void Remove_PreviewGotKeyboardFocus(KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewGotKeyboardFocus -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(331)]
@@ -416,14 +416,14 @@ namespace VallaRel.Windows
 		public void Add_GotKeyboardFocus(KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.GotKeyboardFocus += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(336)]
 		public void Remove_GotKeyboardFocus(KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.GotKeyboardFocus -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(337)]
@@ -454,14 +454,14 @@ namespace VallaRel.Windows
 		public void Add_PreviewLostKeyboardFocus(KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewLostKeyboardFocus += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(342)]
 		public void Remove_PreviewLostKeyboardFocus(KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewLostKeyboardFocus -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(343)]
@@ -492,14 +492,14 @@ namespace VallaRel.Windows
 		public void Add_LostKeyboardFocus(KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.LostKeyboardFocus += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(348)]
 		public void Remove_LostKeyboardFocus(KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.LostKeyboardFocus -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(349)]
@@ -534,14 +534,14 @@ namespace VallaRel.Windows
 		public void Add_PreviewTextInput(TextCompositionEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewTextInput += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(354)]
 		public void Remove_PreviewTextInput(TextCompositionEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewTextInput -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(355)]
@@ -572,14 +572,14 @@ namespace VallaRel.Windows
 		public void Add_TextInput(TextCompositionEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.TextInput += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(360)]
 		public void Remove_TextInput(TextCompositionEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.TextInput -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(361)]
@@ -614,14 +614,14 @@ namespace VallaRel.Windows
 		public void Add_PreviewQueryContinueDrag(QueryContinueDragEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewQueryContinueDrag += (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		[DispId(366)]
 		public void Remove_PreviewQueryContinueDrag(QueryContinueDragEventHandler Event)
 		{
 			if (Event != null)
-				_UIElement.PreviewQueryContinueDrag -= (sender, e) => Event(sender, e); //C# Compiler fix
+				_UIElement.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _UIElement, Event, (sender, e) => Event(sender, e)); //C# Compiler fix
 		}
 
 		/// <summary>

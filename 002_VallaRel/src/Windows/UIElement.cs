@@ -624,14 +624,14 @@ namespace VallaRel.Windows
             // through an anonymous delegate that casts the WPF event args to the VallaRel type
             // before calling it.
             if (Event != null)
-                _UIElement.PreviewMouseDown += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(48)]
         public void Remove_PreviewMouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.PreviewMouseDown -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(49)]
@@ -674,14 +674,14 @@ namespace VallaRel.Windows
             // A null handler is ignored here. Every call attaches a further adapter, so adding the
             // same handler twice makes it run twice per event.
             if (Event != null)
-                _UIElement.MouseDown += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(54)]
         public void Remove_MouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.MouseDown -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(55)]
@@ -714,14 +714,14 @@ namespace VallaRel.Windows
         public void Add_PreviewMouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.PreviewMouseUp += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(60)]
         public void Remove_PreviewMouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.PreviewMouseUp -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(61)]
@@ -752,14 +752,14 @@ namespace VallaRel.Windows
         public void Add_MouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.MouseUp += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(66)]
         public void Remove_MouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.MouseUp -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(67)]
@@ -793,14 +793,14 @@ namespace VallaRel.Windows
             // MouseDown and MouseUp events, so a host that subscribes to both sees one press
             // twice.
             if (Event != null)
-                _UIElement.PreviewMouseLeftButtonDown += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(72)]
         public void Remove_PreviewMouseLeftButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.PreviewMouseLeftButtonDown -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(73)]
@@ -833,14 +833,14 @@ namespace VallaRel.Windows
         public void Add_MouseLeftButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.MouseLeftButtonDown += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(78)]
         public void Remove_MouseLeftButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.MouseLeftButtonDown -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(79)]
@@ -871,14 +871,14 @@ namespace VallaRel.Windows
         public void Add_PreviewMouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.PreviewMouseLeftButtonUp += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(84)]
         public void Remove_PreviewMouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.PreviewMouseLeftButtonUp -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(85)]
@@ -909,14 +909,14 @@ namespace VallaRel.Windows
         public void Add_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.MouseLeftButtonUp += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(90)]
         public void Remove_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.MouseLeftButtonUp -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(91)]
@@ -947,14 +947,14 @@ namespace VallaRel.Windows
         public void Add_PreviewMouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.PreviewMouseRightButtonDown += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(96)]
         public void Remove_PreviewMouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.PreviewMouseRightButtonDown -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
 
         [DispId(97)]
@@ -985,7 +985,7 @@ namespace VallaRel.Windows
         public void Add_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _UIElement.MouseRightButtonDown += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+                _UIElement.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _UIElement, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e) { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
         }
     }
 }

@@ -1210,7 +1210,7 @@ namespace VallaRel.Windows
       {
           // The wrapper calls Event with the original sender and arguments, so the handler sees
           // the WPF element as the sender.
-          _FrameworkElement.DataContextChanged += (sender, e) => { Event(sender, e); };
+          _FrameworkElement.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1219,7 +1219,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.DataContextChanged -= (sender, e) => { Event(sender, e); };
+          _FrameworkElement.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1260,7 +1260,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.RequestBringIntoView += (sender, e) => { Event(sender, e); };
+          _FrameworkElement.RequestBringIntoView += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1269,7 +1269,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.RequestBringIntoView -= (sender, e) => { Event(sender, e); };
+          _FrameworkElement.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1306,7 +1306,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.SizeChanged += (sender, e) => { Event(sender, e); };
+          _FrameworkElement.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1315,7 +1315,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.SizeChanged -= (sender, e) => { Event(sender, e); };
+          _FrameworkElement.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1352,7 +1352,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.Initialized += (sender, e) => { Event(sender, e); };
+          _FrameworkElement.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1361,7 +1361,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.Initialized -= (sender, e) => { Event(sender, e); };
+          _FrameworkElement.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1398,7 +1398,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.Loaded += (sender, e) => { Event(sender, e); };
+          _FrameworkElement.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1407,7 +1407,7 @@ namespace VallaRel.Windows
     {
       if (Event != null)
       {
-          _FrameworkElement.Loaded -= (sender, e) => { Event(sender, e); };
+          _FrameworkElement.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _FrameworkElement, Event, (sender, e) => { Event(sender, e); });
       }
     }
   }

@@ -42,10 +42,10 @@ namespace VallaRel.Windows
                 // The handler is wrapped in a new lambda that forwards the sender and event
                 // arguments unchanged. The element sees the wrapper as the subscriber, not the
                 // handler passed in.
-                this._UIElement.QueryContinueDrag += ((sender, e) => 
+                this._UIElement.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -55,10 +55,10 @@ namespace VallaRel.Windows
             // A null handler returns without touching the element's event.
             if ((Event != null))
             {
-                this._UIElement.QueryContinueDrag -= ((sender, e) => 
+                this._UIElement.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -109,10 +109,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewGiveFeedback += ((sender, e) => 
+                this._UIElement.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -121,10 +121,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewGiveFeedback -= ((sender, e) => 
+                this._UIElement.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -161,10 +161,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.GiveFeedback += ((sender, e) => 
+                this._UIElement.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -173,10 +173,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.GiveFeedback -= ((sender, e) => 
+                this._UIElement.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -213,10 +213,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewDragEnter += ((sender, e) => 
+                this._UIElement.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -225,10 +225,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewDragEnter -= ((sender, e) => 
+                this._UIElement.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -261,10 +261,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.DragEnter += ((sender, e) => 
+                this._UIElement.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -273,10 +273,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.DragEnter -= ((sender, e) => 
+                this._UIElement.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -309,10 +309,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewDragOver += ((sender, e) => 
+                this._UIElement.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -321,10 +321,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewDragOver -= ((sender, e) => 
+                this._UIElement.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -357,10 +357,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.DragOver += ((sender, e) => 
+                this._UIElement.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -369,10 +369,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.DragOver -= ((sender, e) => 
+                this._UIElement.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -405,10 +405,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewDragLeave += ((sender, e) => 
+                this._UIElement.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -417,10 +417,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewDragLeave -= ((sender, e) => 
+                this._UIElement.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -453,10 +453,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.DragLeave += ((sender, e) => 
+                this._UIElement.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -465,10 +465,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.DragLeave -= ((sender, e) => 
+                this._UIElement.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -501,10 +501,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewDrop += ((sender, e) => 
+                this._UIElement.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -513,10 +513,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.PreviewDrop -= ((sender, e) => 
+                this._UIElement.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -552,10 +552,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.Drop += ((sender, e) => 
+                this._UIElement.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         
@@ -564,10 +564,10 @@ namespace VallaRel.Windows
         {
             if ((Event != null))
             {
-                this._UIElement.Drop -= ((sender, e) => 
+                this._UIElement.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", this._UIElement, Event, ((sender, e) => 
                 {
                     Event(sender, e);
-                        });
+                        }));
             }
         }
         

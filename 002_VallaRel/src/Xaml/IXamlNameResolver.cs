@@ -43,10 +43,10 @@ namespace VallaRel.Xaml
         {
             if (Event != null)
             {
-                _IXamlNameResolver.OnNameScopeInitializationComplete += delegate(object sender, System.EventArgs e)
+                _IXamlNameResolver.OnNameScopeInitializationComplete += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OnNameScopeInitializationComplete", _IXamlNameResolver, Event, delegate(object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -55,10 +55,10 @@ namespace VallaRel.Xaml
         {
             if (Event != null)
             {
-                _IXamlNameResolver.OnNameScopeInitializationComplete -= delegate(object sender, System.EventArgs e)
+                _IXamlNameResolver.OnNameScopeInitializationComplete -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OnNameScopeInitializationComplete", _IXamlNameResolver, Event, delegate(object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
             }
         }
 

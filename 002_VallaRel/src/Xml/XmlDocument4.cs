@@ -180,19 +180,19 @@ namespace VallaRel.Xml
         public void Add_NodeInserting(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeInserting += (sender, e) =>
+                _XmlDocument.NodeInserting += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeInserting", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(31)]
         public void Remove_NodeInserting(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeInserting -= (sender, e) =>
+                _XmlDocument.NodeInserting -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeInserting", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(32)]
         public void Add_NodeInserting(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -218,19 +218,19 @@ namespace VallaRel.Xml
         public void Add_NodeInserted(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeInserted += (sender, e) =>
+                _XmlDocument.NodeInserted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeInserted", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(37)]
         public void Remove_NodeInserted(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeInserted -= (sender, e) =>
+                _XmlDocument.NodeInserted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeInserted", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(38)]
         public void Add_NodeInserted(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -256,19 +256,19 @@ namespace VallaRel.Xml
         public void Add_NodeRemoving(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeRemoving += (sender, e) =>
+                _XmlDocument.NodeRemoving += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeRemoving", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(43)]
         public void Remove_NodeRemoving(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeRemoving -= (sender, e) =>
+                _XmlDocument.NodeRemoving -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeRemoving", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(44)]
         public void Add_NodeRemoving(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -294,19 +294,19 @@ namespace VallaRel.Xml
         public void Add_NodeRemoved(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeRemoved += (sender, e) =>
+                _XmlDocument.NodeRemoved += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeRemoved", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(49)]
         public void Remove_NodeRemoved(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeRemoved -= (sender, e) =>
+                _XmlDocument.NodeRemoved -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeRemoved", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(50)]
         public void Add_NodeRemoved(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -332,19 +332,19 @@ namespace VallaRel.Xml
         public void Add_NodeChanging(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeChanging += (sender, e) =>
+                _XmlDocument.NodeChanging += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeChanging", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(55)]
         public void Remove_NodeChanging(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeChanging -= (sender, e) =>
+                _XmlDocument.NodeChanging -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeChanging", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(56)]
         public void Add_NodeChanging(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -370,19 +370,19 @@ namespace VallaRel.Xml
         public void Add_NodeChanged(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeChanged += (sender, e) =>
+                _XmlDocument.NodeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Xml.XmlNodeChangedEventHandler>("NodeChanged", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(61)]
         public void Remove_NodeChanged(XmlNodeChangedEventHandler Event)
         {
             if (Event != null)
-                _XmlDocument.NodeChanged -= (sender, e) =>
+                _XmlDocument.NodeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Xml.XmlNodeChangedEventHandler>("NodeChanged", _XmlDocument, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
         }
         [System.Runtime.InteropServices.DispId(62)]
         public void Add_NodeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -24,7 +24,7 @@ namespace VallaRel.ComponentModel.Design
             {
                 // The handler is wrapped in a new lambda that forwards the sender and the event
                 // args to the host's handler.
-                _Selector.SystemColorsChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -37,7 +37,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored, so nothing is unsubscribed.
             if (Event != null)
             {
-                _Selector.SystemColorsChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -104,7 +104,7 @@ namespace VallaRel.ComponentModel.Design
                 // The args are forwarded as CancelEventArgs, so the host handler receives the same
                 // args instance the control raised. Setting Cancel on it is therefore visible to
                 // the control.
-                _Selector.Validating += (sender, e) => Event.Invoke(sender, (CancelEventArgs)e);
+                _Selector.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _Selector, Event, (sender, e) => Event.Invoke(sender, (CancelEventArgs)e));
             }
         }
 
@@ -117,7 +117,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.Validating -= (sender, e) => Event.Invoke(sender, (CancelEventArgs)e);
+                _Selector.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _Selector, Event, (sender, e) => Event.Invoke(sender, (CancelEventArgs)e));
             }
         }
 
@@ -175,7 +175,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.Validated += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -188,7 +188,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.Validated -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -244,7 +244,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.ParentChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -257,7 +257,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.ParentChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -312,7 +312,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.ImeModeChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -325,7 +325,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.ImeModeChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -380,7 +380,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.Disposed += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 
@@ -393,7 +393,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored.
             if (Event != null)
             {
-                _Selector.Disposed -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                _Selector.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Selector, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
             }
         }
 

@@ -82,7 +82,7 @@ namespace VallaRel.ComponentModel.Design {
 			if (Event != null){
 				// Each call adds a fresh lambda, so adding the same handler twice makes it fire
 				// twice.
-				_UndoEngine.Undoing += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_UndoEngine.Undoing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Undoing", _UndoEngine, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 			}
 		}
 		
@@ -91,7 +91,7 @@ namespace VallaRel.ComponentModel.Design {
 			if (Event != null){
 				// The lambda built here is a new delegate that never equals the one added, so this
 				// removal leaves the earlier subscription in place.
-				_UndoEngine.Undoing -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)); // Doesn't really work.
+				_UndoEngine.Undoing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Undoing", _UndoEngine, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e))); // Doesn't really work.
 			}
 		}
 		
@@ -122,14 +122,14 @@ namespace VallaRel.ComponentModel.Design {
 			if (Event != null){
 				// As with Undoing, every call adds a new lambda and the matching removal cannot
 				// match it.
-				_UndoEngine.Undone += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_UndoEngine.Undone += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Undone", _UndoEngine, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 			}
 		}
 		
 		[System.Runtime.InteropServices.DispId(9)]
 		public void Remove_Undone(EventHandler Event){
 			if (Event != null){
-				_UndoEngine.Undone -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)); // Doesn't really work.
+				_UndoEngine.Undone -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Undone", _UndoEngine, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e))); // Doesn't really work.
 			}
 		}
 		

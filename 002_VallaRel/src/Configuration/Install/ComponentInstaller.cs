@@ -147,7 +147,7 @@ namespace VallaRel.Configuration.Install
         // InstallEventArgs is converted implicitly into the wrapper type before the host handler
         // sees it.
         _ComponentInstaller.Committed +=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -157,7 +157,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.Committed -=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -198,7 +198,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.AfterInstall +=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -208,7 +208,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.AfterInstall -=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -243,7 +243,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.AfterRollback +=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -253,7 +253,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.AfterRollback -=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -288,7 +288,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.AfterUninstall +=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -298,7 +298,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.AfterUninstall -=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -333,7 +333,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.Committing +=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -343,7 +343,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.Committing -=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -378,7 +378,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.BeforeInstall +=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -388,7 +388,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.BeforeInstall -=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -423,7 +423,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.BeforeRollback +=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -433,7 +433,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.BeforeRollback -=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -468,7 +468,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.BeforeUninstall +=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -478,7 +478,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.BeforeUninstall -=
-          new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _ComponentInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -515,7 +515,7 @@ namespace VallaRel.Configuration.Install
         // Disposed carries plain EventArgs, so this adapter uses System.EventHandler and performs
         // no install-args conversion.
         _ComponentInstaller.Disposed +=
-          new System.EventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ComponentInstaller, Event, new System.EventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 
@@ -525,7 +525,7 @@ namespace VallaRel.Configuration.Install
       if (Event != null)
       {
         _ComponentInstaller.Disposed -=
-          new System.EventHandler((sender, e) => Event((object) sender, e));
+          ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ComponentInstaller, Event, new System.EventHandler((sender, e) => Event((object) sender, e)));
       }
     }
 

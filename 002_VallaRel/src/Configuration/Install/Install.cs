@@ -189,14 +189,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(10)]
     public void Add_Committed(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.Committed += (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
     [DispId(11)]
     public void Remove_Committed(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.Committed -= (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
@@ -237,14 +237,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(16)]
     public void Add_AfterInstall(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.AfterInstall += (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
     [DispId(17)]
     public void Remove_AfterInstall(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.AfterInstall -= (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
@@ -271,14 +271,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(22)]
     public void Add_AfterRollback(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.AfterRollback += (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
     [DispId(23)]
     public void Remove_AfterRollback(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.AfterRollback -= (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
@@ -305,14 +305,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(28)]
     public void Add_AfterUninstall(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.AfterUninstall += (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
     [DispId(29)]
     public void Remove_AfterUninstall(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.AfterUninstall -= (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
@@ -339,14 +339,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(34)]
     public void Add_Committing(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.Committing += (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
     [DispId(35)]
     public void Remove_Committing(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.Committing -= (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
@@ -373,14 +373,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(40)]
     public void Add_BeforeInstall(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.BeforeInstall += (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
     [DispId(41)]
     public void Remove_BeforeInstall(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.BeforeInstall -= (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
@@ -407,14 +407,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(46)]
     public void Add_BeforeRollback(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.BeforeRollback += (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
     [DispId(47)]
     public void Remove_BeforeRollback(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.BeforeRollback -= (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
@@ -441,14 +441,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(52)]
     public void Add_BeforeUninstall(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.BeforeUninstall += (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
     [DispId(53)]
     public void Remove_BeforeUninstall(InstallEventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.BeforeUninstall -= (sender, e) => Event(sender, (InstallEventArgs)e);
+        _AssemblyInstaller.BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _AssemblyInstaller, Event, (sender, e) => Event(sender, (InstallEventArgs)e));
       }
     }
 
@@ -479,14 +479,14 @@ namespace VallaRel.Configuration.Install {
     [DispId(58)]
     public void Add_Disposed(EventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+        _AssemblyInstaller.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _AssemblyInstaller, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
     }
 
     [DispId(59)]
     public void Remove_Disposed(EventHandler Event) {
       if (Event != null) {
-        _AssemblyInstaller.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+        _AssemblyInstaller.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _AssemblyInstaller, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
     }
 

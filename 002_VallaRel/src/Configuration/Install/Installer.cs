@@ -155,13 +155,13 @@ namespace VallaRel.Configuration.Install
    // A null handler is ignored. Each call attaches a new lambda, so adding the same handler twice
    // makes it run twice.
    if(Event !=null)
-     _Installer.Committed+=(sender,e) =>{Event(sender,e);};
+     _Installer.Committed+=ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(7)]
   public void Remove_Committed(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.Committed-=(sender,e) =>{Event(sender,e);};
+     _Installer.Committed-=ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   /// <summary>
   /// Native path: the event is keyed by its name string, which has to match the event name on the
@@ -205,13 +205,13 @@ namespace VallaRel.Configuration.Install
   public void Add_AfterInstall(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.AfterInstall+=(sender,e) =>{Event(sender,e);};
+     _Installer.AfterInstall+=ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(13)]
   public void Remove_AfterInstall(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.AfterInstall-=(sender,e) =>{Event(sender,e);};
+     _Installer.AfterInstall-=ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(14)]
   public void Add_AfterInstall(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -242,13 +242,13 @@ namespace VallaRel.Configuration.Install
   public void Add_AfterRollback(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.AfterRollback+=(sender,e) =>{Event(sender,e);};
+     _Installer.AfterRollback+=ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(19)]
   public void Remove_AfterRollback(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.AfterRollback-=(sender,e) =>{Event(sender,e);};
+     _Installer.AfterRollback-=ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(20)]
   public void Add_AfterRollback(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -279,13 +279,13 @@ namespace VallaRel.Configuration.Install
   public void Add_AfterUninstall(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.AfterUninstall+=(sender,e) =>{Event(sender,e);};
+     _Installer.AfterUninstall+=ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(25)]
   public void Remove_AfterUninstall(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.AfterUninstall-=(sender,e) =>{Event(sender,e);};
+     _Installer.AfterUninstall-=ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(26)]
   public void Add_AfterUninstall(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -316,13 +316,13 @@ namespace VallaRel.Configuration.Install
   public void Add_Committing(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.Committing+=(sender,e) =>{Event(sender,e);};
+     _Installer.Committing+=ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(31)]
   public void Remove_Committing(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.Committing-=(sender,e) =>{Event(sender,e);};
+     _Installer.Committing-=ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(32)]
   public void Add_Committing(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -353,13 +353,13 @@ namespace VallaRel.Configuration.Install
   public void Add_BeforeInstall(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.BeforeInstall+=(sender,e) =>{Event(sender,e);};
+     _Installer.BeforeInstall+=ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(37)]
   public void Remove_BeforeInstall(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.BeforeInstall-=(sender,e) =>{Event(sender,e);};
+     _Installer.BeforeInstall-=ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(38)]
   public void Add_BeforeInstall(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -390,13 +390,13 @@ namespace VallaRel.Configuration.Install
   public void Add_BeforeRollback(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.BeforeRollback+=(sender,e) =>{Event(sender,e);};
+     _Installer.BeforeRollback+=ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(43)]
   public void Remove_BeforeRollback(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.BeforeRollback-=(sender,e) =>{Event(sender,e);};
+     _Installer.BeforeRollback-=ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(44)]
   public void Add_BeforeRollback(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -427,13 +427,13 @@ namespace VallaRel.Configuration.Install
   public void Add_BeforeUninstall(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.BeforeUninstall+=(sender,e) =>{Event(sender,e);};
+     _Installer.BeforeUninstall+=ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(49)]
   public void Remove_BeforeUninstall(InstallEventHandler Event)
   {
    if(Event !=null)
-     _Installer.BeforeUninstall-=(sender,e) =>{Event(sender,e);};
+     _Installer.BeforeUninstall-=ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(50)]
   public void Add_BeforeUninstall(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -468,13 +468,13 @@ namespace VallaRel.Configuration.Install
   public void Add_Disposed(EventHandler Event)
   {
    if(Event !=null)
-     _Installer.Disposed+=(sender,e) =>{Event(sender,e);};
+     _Installer.Disposed+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(55)]
   public void Remove_Disposed(EventHandler Event)
   {
    if(Event !=null)
-     _Installer.Disposed-=(sender,e) =>{Event(sender,e);};
+     _Installer.Disposed-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Installer, Event, (sender,e) =>{Event(sender,e);});
   }
   [DispId(56)]
   public void Add_Disposed(IntPtr DelphiObject,IntPtr FunctionPointer)

@@ -106,12 +106,12 @@ namespace VallaRel.Configuration.Install {
     /// </summary>
     [DispId(6)]    public void Add_Committed(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.Committed += (sender,e) => Event( sender, e);
+        _TransactedInstaller.Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", _TransactedInstaller, Event, (sender,e) => Event( sender, e));
     }
 
     [DispId(7)]   public void Remove_Committed(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.Committed -= (sender,e) => Event( sender, e);
+        _TransactedInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", _TransactedInstaller, Event, (sender,e) => Event( sender, e));
     }
 
     /// <summary>
@@ -149,12 +149,12 @@ namespace VallaRel.Configuration.Install {
     /// </summary>
     [DispId(12)]    public void Add_AfterInstall(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.AfterInstall += (sender, e) => Event(sender, e);
+        _TransactedInstaller.AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(13)]    public void Remove_AfterInstall(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.AfterInstall -= (sender, e) => Event(sender, e);
+        _TransactedInstaller.AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(14)]    public void Add_AfterInstall(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -175,12 +175,12 @@ namespace VallaRel.Configuration.Install {
 
     [DispId(18)]    public void Add_AfterRollback(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.AfterRollback += (sender, e) => Event(sender, e);
+        _TransactedInstaller.AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(19)]    public void Remove_AfterRollback(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.AfterRollback -= (sender, e) => Event(sender, e);
+        _TransactedInstaller.AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(20)]    public void Add_AfterRollback(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -201,12 +201,12 @@ namespace VallaRel.Configuration.Install {
 
     [DispId(24)]    public void Add_AfterUninstall(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.AfterUninstall += (sender, e) => Event(sender, e);
+        _TransactedInstaller.AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(25)]    public void Remove_AfterUninstall(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.AfterUninstall -= (sender, e) => Event(sender, e);
+        _TransactedInstaller.AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(26)]    public void Add_AfterUninstall(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -227,12 +227,12 @@ namespace VallaRel.Configuration.Install {
 
     [DispId(30)]    public void Add_Committing(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.Committing += (sender, e) => Event(sender, e);
+        _TransactedInstaller.Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(31)]    public void Remove_Committing(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.Committing -= (sender, e) => Event(sender, e);
+        _TransactedInstaller.Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(32)]    public void Add_Committing(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -253,12 +253,12 @@ namespace VallaRel.Configuration.Install {
 
     [DispId(36)]    public void Add_BeforeInstall(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.BeforeInstall += (sender, e) => Event(sender, e);
+        _TransactedInstaller.BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(37)]    public void Remove_BeforeInstall(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.BeforeInstall -= (sender, e) => Event(sender, e);
+        _TransactedInstaller.BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(38)]    public void Add_BeforeInstall(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -279,12 +279,12 @@ namespace VallaRel.Configuration.Install {
 
     [DispId(42)]    public void Add_BeforeRollback(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.BeforeRollback += (sender, e) => Event(sender, e);
+        _TransactedInstaller.BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(43)]    public void Remove_BeforeRollback(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.BeforeRollback -= (sender, e) => Event(sender, e);
+        _TransactedInstaller.BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(44)]    public void Add_BeforeRollback(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -305,12 +305,12 @@ namespace VallaRel.Configuration.Install {
 
     [DispId(48)]    public void Add_BeforeUninstall(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.BeforeUninstall += (sender, e) => Event(sender, e);
+        _TransactedInstaller.BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(49)]    public void Remove_BeforeUninstall(InstallEventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.BeforeUninstall -= (sender, e) => Event(sender, e);
+        _TransactedInstaller.BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(50)]    public void Add_BeforeUninstall(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -335,12 +335,12 @@ namespace VallaRel.Configuration.Install {
     /// </summary>
     [DispId(54)]    public void Add_Disposed(EventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.Disposed += (sender, e) => Event(sender, e);
+        _TransactedInstaller.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(55)]    public void Remove_Disposed(EventHandler Event) {
       if (Event != null)
-        _TransactedInstaller.Disposed -= (sender, e) => Event(sender, e);
+        _TransactedInstaller.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _TransactedInstaller, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(56)]    public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer) {

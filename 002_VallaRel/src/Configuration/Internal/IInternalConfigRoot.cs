@@ -62,14 +62,14 @@ namespace VallaRel.Configuration.Internal
       // A null handler is ignored instead of being subscribed. Each subscription wraps the handler
       // in a new delegate that converts the event args to the wrapper type.
       if (Event != null)
-        this._IInternalConfigRoot.ConfigChanged += delegate(object sender, System.Configuration.Internal.InternalConfigEventArgs e) { Event(sender, (InternalConfigEventArgs)e); };
+        this._IInternalConfigRoot.ConfigChanged += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Internal.InternalConfigEventHandler>("ConfigChanged", this._IInternalConfigRoot, Event, delegate(object sender, System.Configuration.Internal.InternalConfigEventArgs e) { Event(sender, (InternalConfigEventArgs)e); });
     }
     
     [DispId(2)]
     public void Remove_ConfigChanged(InternalConfigEventHandler Event)
     {
       if (Event != null)
-        this._IInternalConfigRoot.ConfigChanged -= delegate(object sender, System.Configuration.Internal.InternalConfigEventArgs e) { Event(sender, (InternalConfigEventArgs)e); };
+        this._IInternalConfigRoot.ConfigChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Internal.InternalConfigEventHandler>("ConfigChanged", this._IInternalConfigRoot, Event, delegate(object sender, System.Configuration.Internal.InternalConfigEventArgs e) { Event(sender, (InternalConfigEventArgs)e); });
     }
     
     [DispId(3)]
@@ -106,14 +106,14 @@ namespace VallaRel.Configuration.Internal
       // This follows the same pattern as ConfigChanged. A null handler is skipped, and args are
       // converted to the wrapper event-args type.
       if (Event != null)
-        this._IInternalConfigRoot.ConfigRemoved += delegate(object sender, System.Configuration.Internal.InternalConfigEventArgs e) { Event(sender, (InternalConfigEventArgs)e); };
+        this._IInternalConfigRoot.ConfigRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Internal.InternalConfigEventHandler>("ConfigRemoved", this._IInternalConfigRoot, Event, delegate(object sender, System.Configuration.Internal.InternalConfigEventArgs e) { Event(sender, (InternalConfigEventArgs)e); });
     }
     
     [DispId(8)]
     public void Remove_ConfigRemoved(InternalConfigEventHandler Event)
     {
       if (Event != null)
-        this._IInternalConfigRoot.ConfigRemoved -= delegate(object sender, System.Configuration.Internal.InternalConfigEventArgs e) { Event(sender, (InternalConfigEventArgs)e); };
+        this._IInternalConfigRoot.ConfigRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Internal.InternalConfigEventHandler>("ConfigRemoved", this._IInternalConfigRoot, Event, delegate(object sender, System.Configuration.Internal.InternalConfigEventArgs e) { Event(sender, (InternalConfigEventArgs)e); });
     }
     
     [DispId(9)]

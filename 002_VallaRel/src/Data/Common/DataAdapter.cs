@@ -181,14 +181,14 @@ namespace VallaRel.Data.Common
 		public void Add_FillError(FillErrorEventHandler Event)
 		{
 			if (Event != null)
-				this._DataAdapter.FillError += (sender, e) => { Event(sender, e); };
+				this._DataAdapter.FillError += ClrEventCallbacks.Instance.KeepHandler<System.Data.FillErrorEventHandler>("FillError", this._DataAdapter, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[System.Runtime.InteropServices.DispId(11)]
 		public void Remove_FillError(FillErrorEventHandler Event)
 		{
 			if (Event != null)
-				this._DataAdapter.FillError -= (sender, e) => { Event(sender, e); };
+				this._DataAdapter.FillError -= ClrEventCallbacks.Instance.TakeHandler<System.Data.FillErrorEventHandler>("FillError", this._DataAdapter, Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		/// <summary>
@@ -236,14 +236,14 @@ namespace VallaRel.Data.Common
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				((System.ComponentModel.Component) this._DataAdapter).Disposed += (sender, e) => { Event(sender, e); };
+				((System.ComponentModel.Component) this._DataAdapter).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component) this._DataAdapter), Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		[System.Runtime.InteropServices.DispId(17)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				((System.ComponentModel.Component) this._DataAdapter).Disposed -= (sender, e) => { Event(sender, e); };
+				((System.ComponentModel.Component) this._DataAdapter).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component) this._DataAdapter), Event, (sender, e) => { Event(sender, e); });
 		}
 		
 		/// <summary>

@@ -182,10 +182,10 @@ namespace VallaRel.Data.Common
 		{
 			if (Event != null)
 			{
-				((System.ComponentModel.Component)_DbCommand).Disposed += (sender, e) =>
+				((System.ComponentModel.Component)_DbCommand).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_DbCommand), Event, (sender, e) =>
 					{
 						Event(sender, (EventArgs)e);
-					};
+					});
 			}
 		}
 
@@ -194,10 +194,10 @@ namespace VallaRel.Data.Common
 		{
 			if (Event != null)
 			{
-				((System.ComponentModel.Component)_DbCommand).Disposed -= (sender, e) =>
+				((System.ComponentModel.Component)_DbCommand).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_DbCommand), Event, (sender, e) =>
 					{
 						Event(sender, (EventArgs)e);
-					};
+					});
 			}
 		}
 

@@ -494,18 +494,18 @@ namespace VallaRel.Data.Common {
     [DispId(0xF)]
     public void Add_FillError(FillErrorEventHandler Event) {
       if (Event != null) {
-        _DbDataAdapter.FillError += new System.Data.FillErrorEventHandler((System.Object sender, System.Data.FillErrorEventArgs e) => {
+        _DbDataAdapter.FillError += ClrEventCallbacks.Instance.KeepHandler<System.Data.FillErrorEventHandler>("FillError", _DbDataAdapter, Event, new System.Data.FillErrorEventHandler((System.Object sender, System.Data.FillErrorEventArgs e) => {
           Event(sender, e);
-        });
+        }));
       }
     }
 
     [DispId(0x10)]
     public void Remove_FillError(FillErrorEventHandler Event) {
       if (Event != null) {
-        _DbDataAdapter.FillError -= new System.Data.FillErrorEventHandler((System.Object sender, System.Data.FillErrorEventArgs e) => {
+        _DbDataAdapter.FillError -= ClrEventCallbacks.Instance.TakeHandler<System.Data.FillErrorEventHandler>("FillError", _DbDataAdapter, Event, new System.Data.FillErrorEventHandler((System.Object sender, System.Data.FillErrorEventArgs e) => {
           Event(sender, e);
-        });
+        }));
       }
     }
 
@@ -546,18 +546,18 @@ namespace VallaRel.Data.Common {
     [DispId(0x15)]
     public void Add_Disposed(EventHandler Event) {
       if (Event != null) {
-        _DbDataAdapter.Disposed += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+        _DbDataAdapter.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DbDataAdapter, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
           Event(sender, e);
-        });
+        }));
       }
     }
 
     [DispId(0x16)]
     public void Remove_Disposed(EventHandler Event) {
       if (Event != null) {
-        _DbDataAdapter.Disposed -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
+        _DbDataAdapter.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DbDataAdapter, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
           Event(sender, e);
-        });
+        }));
       }
     }
 

@@ -172,9 +172,9 @@ namespace VallaRel.Data.EntityClient {
         [System.Runtime.InteropServices.DispId(12)]
         public void Add_Disposed(EventHandler Event) {
             if (Event != null) {
-                this._EntityCommand.Disposed += (sender, e) => {
+                this._EntityCommand.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._EntityCommand, Event, (sender, e) => {
                     Event(sender, ((global::VallaRel.EventArgs)(e)));
-                };
+                });
             }
         }
         /// <summary>
@@ -184,9 +184,9 @@ namespace VallaRel.Data.EntityClient {
         [System.Runtime.InteropServices.DispId(13)]
         public void Remove_Disposed(EventHandler Event) {
             if (Event != null) {
-                this._EntityCommand.Disposed -= (sender, e) => {
+                this._EntityCommand.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._EntityCommand, Event, (sender, e) => {
                     Event(sender, ((global::VallaRel.EventArgs)(e)));
-                };
+                });
             }
         }
         /// <summary>

@@ -153,14 +153,14 @@ namespace VallaRel.Data.EntityClient
         public void Add_StateChange(StateChangeEventHandler Event)
         {
             if (Event != null)
-                _EntityConnection.StateChange += (p1, p2) => Event(p1, p2);
+                _EntityConnection.StateChange += ClrEventCallbacks.Instance.KeepHandler<System.Data.StateChangeEventHandler>("StateChange", _EntityConnection, Event, (p1, p2) => Event(p1, p2));
         }
 
         [System.Runtime.InteropServices.DispId(10)]
         public void Remove_StateChange(StateChangeEventHandler Event)
         {
             if (Event != null)
-                _EntityConnection.StateChange -= (p1, p2) => Event(p1, p2);
+                _EntityConnection.StateChange -= ClrEventCallbacks.Instance.TakeHandler<System.Data.StateChangeEventHandler>("StateChange", _EntityConnection, Event, (p1, p2) => Event(p1, p2));
         }
 
         /// <summary>
@@ -204,14 +204,14 @@ namespace VallaRel.Data.EntityClient
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _EntityConnection.Disposed += (p1, p2) => Event(p1, p2);
+                _EntityConnection.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _EntityConnection, Event, (p1, p2) => Event(p1, p2));
         }
 
         [System.Runtime.InteropServices.DispId(16)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _EntityConnection.Disposed -= (p1, p2) => Event(p1, p2);
+                _EntityConnection.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _EntityConnection, Event, (p1, p2) => Event(p1, p2));
         }
 
         [System.Runtime.InteropServices.DispId(17)]

@@ -80,14 +80,14 @@ namespace VallaRel.Data.Objects
         public void Add_ObjectStateManagerChanged(ComponentModel.CollectionChangeEventHandler Event)
         {
             if (Event != null)
-                _ObjectStateManager.ObjectStateManagerChanged += (p1, p2) => Event(p1, p2);
+                _ObjectStateManager.ObjectStateManagerChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("ObjectStateManagerChanged", _ObjectStateManager, Event, (p1, p2) => Event(p1, p2));
         }
 
         [System.Runtime.InteropServices.DispId(2)]
         public void Remove_ObjectStateManagerChanged(ComponentModel.CollectionChangeEventHandler Event)
         {
             if (Event != null)
-                _ObjectStateManager.ObjectStateManagerChanged -= (p1, p2) => Event(p1, p2);
+                _ObjectStateManager.ObjectStateManagerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("ObjectStateManagerChanged", _ObjectStateManager, Event, (p1, p2) => Event(p1, p2));
         }
 
         /// <summary>

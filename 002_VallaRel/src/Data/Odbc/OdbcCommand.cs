@@ -248,10 +248,10 @@ namespace VallaRel.Data.Odbc
 			{
 				// Each call attaches a fresh lambda that captures Event; adding the same handler
 				// twice makes it fire twice.
-				this._OdbcCommand.Disposed += (sender, e) =>
+				this._OdbcCommand.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._OdbcCommand, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -263,10 +263,10 @@ namespace VallaRel.Data.Odbc
 				// This removal builds a new lambda, which never equals the one attached by
 				// Add_Disposed, so the handler stays subscribed. Callers needing removal must use
 				// the callback registry overloads.
-				this._OdbcCommand.Disposed -= (sender, e) =>
+				this._OdbcCommand.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._OdbcCommand, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 

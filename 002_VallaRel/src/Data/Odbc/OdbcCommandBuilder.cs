@@ -193,7 +193,7 @@ namespace VallaRel.Data.Odbc
         return;
       // The lambda adapts the System.EventHandler signature to the wrapper's handler type, passing
       // the sender and arguments through unchanged.
-      this._OdbcCommandBuilder.Disposed += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._OdbcCommandBuilder.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._OdbcCommandBuilder, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [System.Runtime.InteropServices.DispId(11)]
@@ -201,7 +201,7 @@ namespace VallaRel.Data.Odbc
     {
       if (Event == (VallaRel.EventHandler) null)
         return;
-      this._OdbcCommandBuilder.Disposed -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._OdbcCommandBuilder.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._OdbcCommandBuilder, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     /// <summary>

@@ -160,23 +160,23 @@ namespace VallaRel.Data.Odbc
             // A null handler is ignored. Each call attaches a new lambda, so adding the same
             // handler twice makes it run twice per message.
             if (Event != null)
-                _OdbcConnection.InfoMessage += (object sender, global::System.Data.Odbc.OdbcInfoMessageEventArgs e) =>
+                _OdbcConnection.InfoMessage += ClrEventCallbacks.Instance.KeepHandler<System.Data.Odbc.OdbcInfoMessageEventHandler>("InfoMessage", _OdbcConnection, Event, (object sender, global::System.Data.Odbc.OdbcInfoMessageEventArgs e) =>
                                                {
                                                    // Converts the platform event arguments to the
                                                    // wrapper type before they reach the handler, so the
                                                    // handler never sees the platform type.
                                                    Event((object)sender, (OdbcInfoMessageEventArgs)e);
-                                               };
+                                               });
         }
 
         [global::System.Runtime.InteropServices.DispId(10)]
         public new void Remove_InfoMessage(OdbcInfoMessageEventHandler Event)
         {
             if (Event != null)
-                _OdbcConnection.InfoMessage -= (object sender, global::System.Data.Odbc.OdbcInfoMessageEventArgs e) =>
+                _OdbcConnection.InfoMessage -= ClrEventCallbacks.Instance.TakeHandler<System.Data.Odbc.OdbcInfoMessageEventHandler>("InfoMessage", _OdbcConnection, Event, (object sender, global::System.Data.Odbc.OdbcInfoMessageEventArgs e) =>
                                                {
                                                    Event((object)sender, (OdbcInfoMessageEventArgs)e);
-                                               };
+                                               });
         }
 
         /// <summary>
@@ -216,20 +216,20 @@ namespace VallaRel.Data.Odbc
             // A null handler is ignored. Each call attaches a separate lambda, so repeated adds
             // lead to repeated calls on every state change.
             if (Event != null)
-                _OdbcConnection.StateChange += (object sender, global::System.Data.StateChangeEventArgs e) =>
+                _OdbcConnection.StateChange += ClrEventCallbacks.Instance.KeepHandler<System.Data.StateChangeEventHandler>("StateChange", _OdbcConnection, Event, (object sender, global::System.Data.StateChangeEventArgs e) =>
                                                {
                                                    Event((object)sender, (StateChangeEventArgs)e);
-                                               };
+                                               });
         }
 
         [global::System.Runtime.InteropServices.DispId(16)]
         public new void Remove_StateChange(StateChangeEventHandler Event)
         {
             if (Event != null)
-                _OdbcConnection.StateChange -= (object sender, global::System.Data.StateChangeEventArgs e) =>
+                _OdbcConnection.StateChange -= ClrEventCallbacks.Instance.TakeHandler<System.Data.StateChangeEventHandler>("StateChange", _OdbcConnection, Event, (object sender, global::System.Data.StateChangeEventArgs e) =>
                                                {
                                                    Event((object)sender, (StateChangeEventArgs)e);
-                                               };
+                                               });
         }
 
         [global::System.Runtime.InteropServices.DispId(17)]
@@ -265,20 +265,20 @@ namespace VallaRel.Data.Odbc
             // A null handler is ignored. The handler runs when the underlying connection is
             // disposed, not when this wrapper is dropped.
             if (Event != null)
-                _OdbcConnection.Disposed += (object sender, global::System.EventArgs e) =>
+                _OdbcConnection.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _OdbcConnection, Event, (object sender, global::System.EventArgs e) =>
                                             {
                                                 Event((object)sender, (EventArgs)e);
-                                            };
+                                            });
         }
 
         [global::System.Runtime.InteropServices.DispId(22)]
         public new void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _OdbcConnection.Disposed -= (object sender, global::System.EventArgs e) =>
+                _OdbcConnection.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _OdbcConnection, Event, (object sender, global::System.EventArgs e) =>
                                             {
                                                 Event((object)sender, (EventArgs)e);
-                                            };
+                                            });
         }
 
         [global::System.Runtime.InteropServices.DispId(23)]

@@ -114,12 +114,12 @@ namespace VallaRel.Data.Odbc {
 		[System.Runtime.InteropServices.DispIdAttribute(15)]public void Add_RowUpdated(OdbcRowUpdatedEventHandler Event) {
 			// A null handler is ignored. Each call attaches a new lambda, so adding the same
 			// handler twice runs it twice on each event.
-			if(Event != null) _OdbcDataAdapter.RowUpdated += (sender, e) =>Event(sender, e);
+			if(Event != null) _OdbcDataAdapter.RowUpdated += ClrEventCallbacks.Instance.KeepHandler<System.Data.Odbc.OdbcRowUpdatedEventHandler>("RowUpdated", _OdbcDataAdapter, Event, (sender, e) =>Event(sender, e));
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(16)]public void Remove_RowUpdated(OdbcRowUpdatedEventHandler Event) {
 			// A null handler is ignored.
-			if(Event != null) _OdbcDataAdapter.RowUpdated -= (sender, e) =>Event(sender, e);
+			if(Event != null) _OdbcDataAdapter.RowUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.Data.Odbc.OdbcRowUpdatedEventHandler>("RowUpdated", _OdbcDataAdapter, Event, (sender, e) =>Event(sender, e));
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(17)]public void Add_RowUpdated(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -147,11 +147,11 @@ namespace VallaRel.Data.Odbc {
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(21)]public void Add_RowUpdating(OdbcRowUpdatingEventHandler Event) {
-			if(Event != null) _OdbcDataAdapter.RowUpdating += (sender, e) =>Event(sender, e);
+			if(Event != null) _OdbcDataAdapter.RowUpdating += ClrEventCallbacks.Instance.KeepHandler<System.Data.Odbc.OdbcRowUpdatingEventHandler>("RowUpdating", _OdbcDataAdapter, Event, (sender, e) =>Event(sender, e));
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(22)]public void Remove_RowUpdating(OdbcRowUpdatingEventHandler Event) {
-			if(Event != null) _OdbcDataAdapter.RowUpdating -= (sender, e) =>Event(sender, e);
+			if(Event != null) _OdbcDataAdapter.RowUpdating -= ClrEventCallbacks.Instance.TakeHandler<System.Data.Odbc.OdbcRowUpdatingEventHandler>("RowUpdating", _OdbcDataAdapter, Event, (sender, e) =>Event(sender, e));
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(23)]public void Add_RowUpdating(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -172,11 +172,11 @@ namespace VallaRel.Data.Odbc {
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(27)]public void Add_FillError(FillErrorEventHandler Event) {
-			if(Event != null) _OdbcDataAdapter.FillError += (sender, e) =>Event(sender, e);
+			if(Event != null) _OdbcDataAdapter.FillError += ClrEventCallbacks.Instance.KeepHandler<System.Data.FillErrorEventHandler>("FillError", _OdbcDataAdapter, Event, (sender, e) =>Event(sender, e));
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(28)]public void Remove_FillError(FillErrorEventHandler Event) {
-			if(Event != null) _OdbcDataAdapter.FillError -= (sender, e) =>Event(sender, e);
+			if(Event != null) _OdbcDataAdapter.FillError -= ClrEventCallbacks.Instance.TakeHandler<System.Data.FillErrorEventHandler>("FillError", _OdbcDataAdapter, Event, (sender, e) =>Event(sender, e));
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(29)]public void Add_FillError(IntPtr DelphiObject, IntPtr FunctionPointer) {
@@ -198,11 +198,11 @@ namespace VallaRel.Data.Odbc {
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(33)]public void Add_Disposed(EventHandler Event) {
-			if(Event != null) _OdbcDataAdapter.Disposed += (sender, e) =>Event(sender, e);
+			if(Event != null) _OdbcDataAdapter.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _OdbcDataAdapter, Event, (sender, e) =>Event(sender, e));
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(34)]public void Remove_Disposed(EventHandler Event) {
-			if(Event != null) _OdbcDataAdapter.Disposed -= (sender, e) =>Event(sender, e);
+			if(Event != null) _OdbcDataAdapter.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _OdbcDataAdapter, Event, (sender, e) =>Event(sender, e));
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(35)]public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer) {

@@ -306,12 +306,12 @@ namespace VallaRel.Data.OleDb
 		public void Add_RowUpdated(OleDbRowUpdatedEventHandler Event)
 		{
 			if (Event != null) {
-				_OleDbDataAdapter.RowUpdated += (object sender, System.Data.OleDb.OleDbRowUpdatedEventArgs e) => {
+				_OleDbDataAdapter.RowUpdated += ClrEventCallbacks.Instance.KeepHandler<System.Data.OleDb.OleDbRowUpdatedEventHandler>("RowUpdated", _OleDbDataAdapter, Event, (object sender, System.Data.OleDb.OleDbRowUpdatedEventArgs e) => {
 					// The event args are converted to this library's wrapper before the host sees
 					// them.
 					Event.Invoke(sender, (OleDbRowUpdatedEventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 
@@ -319,10 +319,10 @@ namespace VallaRel.Data.OleDb
 		public void Remove_RowUpdated(OleDbRowUpdatedEventHandler Event)
 		{
 			if (Event != null) {
-				_OleDbDataAdapter.RowUpdated -= (object sender, System.Data.OleDb.OleDbRowUpdatedEventArgs e) => {
+				_OleDbDataAdapter.RowUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.Data.OleDb.OleDbRowUpdatedEventHandler>("RowUpdated", _OleDbDataAdapter, Event, (object sender, System.Data.OleDb.OleDbRowUpdatedEventArgs e) => {
 					Event.Invoke(sender, (OleDbRowUpdatedEventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 
@@ -370,10 +370,10 @@ namespace VallaRel.Data.OleDb
 		public void Add_RowUpdating(OleDbRowUpdatingEventHandler Event)
 		{
 			if (Event != null) {
-				_OleDbDataAdapter.RowUpdating += (object sender, System.Data.OleDb.OleDbRowUpdatingEventArgs e) => {
+				_OleDbDataAdapter.RowUpdating += ClrEventCallbacks.Instance.KeepHandler<System.Data.OleDb.OleDbRowUpdatingEventHandler>("RowUpdating", _OleDbDataAdapter, Event, (object sender, System.Data.OleDb.OleDbRowUpdatingEventArgs e) => {
 					Event.Invoke(sender, (OleDbRowUpdatingEventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 
@@ -381,10 +381,10 @@ namespace VallaRel.Data.OleDb
 		public void Remove_RowUpdating(OleDbRowUpdatingEventHandler Event)
 		{
 			if (Event != null) {
-				_OleDbDataAdapter.RowUpdating -= (object sender, System.Data.OleDb.OleDbRowUpdatingEventArgs e) => {
+				_OleDbDataAdapter.RowUpdating -= ClrEventCallbacks.Instance.TakeHandler<System.Data.OleDb.OleDbRowUpdatingEventHandler>("RowUpdating", _OleDbDataAdapter, Event, (object sender, System.Data.OleDb.OleDbRowUpdatingEventArgs e) => {
 					Event.Invoke(sender, (OleDbRowUpdatingEventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 
@@ -420,10 +420,10 @@ namespace VallaRel.Data.OleDb
 		public void Add_FillError(FillErrorEventHandler Event)
 		{
 			if (Event != null) {
-				((System.Data.Common.DataAdapter)_OleDbDataAdapter).FillError += (object sender, System.Data.FillErrorEventArgs e) => {
+				((System.Data.Common.DataAdapter)_OleDbDataAdapter).FillError += ClrEventCallbacks.Instance.KeepHandler<System.Data.FillErrorEventHandler>("FillError", ((System.Data.Common.DataAdapter)_OleDbDataAdapter), Event, (object sender, System.Data.FillErrorEventArgs e) => {
 					Event.Invoke(sender, (FillErrorEventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 
@@ -431,10 +431,10 @@ namespace VallaRel.Data.OleDb
 		public void Remove_FillError(FillErrorEventHandler Event)
 		{
 			if (Event != null) {
-				((System.Data.Common.DataAdapter)_OleDbDataAdapter).FillError -= (object sender, System.Data.FillErrorEventArgs e) => {
+				((System.Data.Common.DataAdapter)_OleDbDataAdapter).FillError -= ClrEventCallbacks.Instance.TakeHandler<System.Data.FillErrorEventHandler>("FillError", ((System.Data.Common.DataAdapter)_OleDbDataAdapter), Event, (object sender, System.Data.FillErrorEventArgs e) => {
 					Event.Invoke(sender, (FillErrorEventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 
@@ -466,10 +466,10 @@ namespace VallaRel.Data.OleDb
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null) {
-				((System.ComponentModel.Component)_OleDbDataAdapter).Disposed += (object sender, System.EventArgs e) => {
+				((System.ComponentModel.Component)_OleDbDataAdapter).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_OleDbDataAdapter), Event, (object sender, System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 
@@ -477,10 +477,10 @@ namespace VallaRel.Data.OleDb
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null) {
-				((System.ComponentModel.Component)_OleDbDataAdapter).Disposed -= (object sender, System.EventArgs e) => {
+				((System.ComponentModel.Component)_OleDbDataAdapter).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_OleDbDataAdapter), Event, (object sender, System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 					return;
-				} ;
+				}) ;
 			}
 		}
 

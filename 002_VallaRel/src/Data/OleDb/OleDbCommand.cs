@@ -226,10 +226,10 @@ namespace VallaRel.Data.OleDb
 		{
 			if (Event != null)
 			{
-				_OleDbCommand.Disposed += (object sender , System.EventArgs e) =>
+				_OleDbCommand.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _OleDbCommand, Event, (object sender , System.EventArgs e) =>
 				{
 					Event.Invoke(sender , (EventArgs)e);
-				};
+				});
 			}
 		}
 		[DispId(11)]
@@ -237,10 +237,10 @@ namespace VallaRel.Data.OleDb
 		{
 			if (Event != null)
 			{
-				_OleDbCommand.Disposed -= (object sender , System.EventArgs e) =>
+				_OleDbCommand.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _OleDbCommand, Event, (object sender , System.EventArgs e) =>
 				{
 					Event.Invoke(sender , (EventArgs)e);
-				};
+				});
 			}
 		}
 		/// <summary>

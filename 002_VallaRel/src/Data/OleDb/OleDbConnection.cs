@@ -192,14 +192,14 @@ namespace VallaRel.Data.OleDb
 			public void Add_InfoMessage(VallaRel.Data.OleDb.OleDbInfoMessageEventHandler Event)
 			{
 				if (Event != null)
-				_OleDbConnection.InfoMessage += (object sender, System.Data.OleDb.OleDbInfoMessageEventArgs e) => Event(sender, (VallaRel.Data.OleDb.OleDbInfoMessageEventArgs)e);
+				_OleDbConnection.InfoMessage += ClrEventCallbacks.Instance.KeepHandler<System.Data.OleDb.OleDbInfoMessageEventHandler>("InfoMessage", _OleDbConnection, Event, (object sender, System.Data.OleDb.OleDbInfoMessageEventArgs e) => Event(sender, (VallaRel.Data.OleDb.OleDbInfoMessageEventArgs)e));
 			}
 			
 			[DispId(10)]
 			public void Remove_InfoMessage(VallaRel.Data.OleDb.OleDbInfoMessageEventHandler Event)
 			{
 				if (Event != null)
-				_OleDbConnection.InfoMessage -= (object sender, System.Data.OleDb.OleDbInfoMessageEventArgs e) => Event(sender, (VallaRel.Data.OleDb.OleDbInfoMessageEventArgs)e);
+				_OleDbConnection.InfoMessage -= ClrEventCallbacks.Instance.TakeHandler<System.Data.OleDb.OleDbInfoMessageEventHandler>("InfoMessage", _OleDbConnection, Event, (object sender, System.Data.OleDb.OleDbInfoMessageEventArgs e) => Event(sender, (VallaRel.Data.OleDb.OleDbInfoMessageEventArgs)e));
 			}
 			
 			/// <summary>
@@ -246,14 +246,14 @@ namespace VallaRel.Data.OleDb
 			public void Add_StateChange(VallaRel.Data.StateChangeEventHandler Event)
 			{
 				if (Event != null)
-				_OleDbConnection.StateChange += (object sender, System.Data.StateChangeEventArgs e) => Event(sender, (VallaRel.Data.StateChangeEventArgs)e);
+				_OleDbConnection.StateChange += ClrEventCallbacks.Instance.KeepHandler<System.Data.StateChangeEventHandler>("StateChange", _OleDbConnection, Event, (object sender, System.Data.StateChangeEventArgs e) => Event(sender, (VallaRel.Data.StateChangeEventArgs)e));
 			}
 			
 			[DispId(16)]
 			public void Remove_StateChange(VallaRel.Data.StateChangeEventHandler Event)
 			{
 				if (Event != null)
-				_OleDbConnection.StateChange -= (object sender, System.Data.StateChangeEventArgs e) => Event(sender, (VallaRel.Data.StateChangeEventArgs)e);
+				_OleDbConnection.StateChange -= ClrEventCallbacks.Instance.TakeHandler<System.Data.StateChangeEventHandler>("StateChange", _OleDbConnection, Event, (object sender, System.Data.StateChangeEventArgs e) => Event(sender, (VallaRel.Data.StateChangeEventArgs)e));
 			}
 			
 			[DispId(17)]
@@ -288,14 +288,14 @@ namespace VallaRel.Data.OleDb
 			public void Add_Disposed(VallaRel.EventHandler Event)
 			{
 				if (Event != null)
-				_OleDbConnection.Disposed += (object sender, System.EventArgs e) => Event(sender, (VallaRel.EventArgs)e);
+				_OleDbConnection.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _OleDbConnection, Event, (object sender, System.EventArgs e) => Event(sender, (VallaRel.EventArgs)e));
 			}
 			
 			[DispId(22)]
 			public void Remove_Disposed(VallaRel.EventHandler Event)
 			{
 				if (Event != null)
-				_OleDbConnection.Disposed -= (object sender, System.EventArgs e) => Event(sender, (VallaRel.EventArgs)e);
+				_OleDbConnection.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _OleDbConnection, Event, (object sender, System.EventArgs e) => Event(sender, (VallaRel.EventArgs)e));
 			}
 			
 			[DispId(23)]

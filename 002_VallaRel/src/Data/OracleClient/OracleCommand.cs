@@ -172,10 +172,10 @@ namespace VallaRel.Data.OracleClient
         {
             if (Event != null)
             {
-                _OracleCommand.Disposed += new System.EventHandler((sender, e) =>
+                _OracleCommand.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _OracleCommand, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                });
+                }));
             }
         }
 
@@ -186,10 +186,10 @@ namespace VallaRel.Data.OracleClient
             {
                 // The lambda built here is a new delegate, distinct from the one added in
                 // Add_Disposed, so this removal does not detach a handler added earlier.
-                _OracleCommand.Disposed -= new System.EventHandler((sender, e) =>
+                _OracleCommand.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _OracleCommand, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                });
+                }));
             }
         }
 

@@ -191,7 +191,7 @@ namespace VallaRel.Data.OracleClient
             // A null handler is ignored. This avoids subscribing a lambda that would throw when
             // the component is disposed.
             if (Event != null)
-                ((System.ComponentModel.Component)_OracleCommandBuilder).Disposed += (sender,e) => Event(sender, e);
+                ((System.ComponentModel.Component)_OracleCommandBuilder).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_OracleCommandBuilder), Event, (sender,e) => Event(sender, e));
         }
 
 		[DispId(11)]
@@ -202,7 +202,7 @@ namespace VallaRel.Data.OracleClient
         {
             // A null handler is ignored, as in Add_Disposed.
             if (Event != null)
-                ((System.ComponentModel.Component)_OracleCommandBuilder).Disposed -= (sender, e) => Event(sender, e);
+                ((System.ComponentModel.Component)_OracleCommandBuilder).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_OracleCommandBuilder), Event, (sender, e) => Event(sender, e));
         }
 
 		[DispId(12)]

@@ -172,7 +172,7 @@ namespace VallaRel.Data.OracleClient
             {
                 // The handler is wrapped in a lambda so the managed event can call the host-side
                 // delegate type.
-                _OracleConnection.InfoMessage += (sender, e) => Event.Invoke(sender, e);
+                _OracleConnection.InfoMessage += ClrEventCallbacks.Instance.KeepHandler<System.Data.OracleClient.OracleInfoMessageEventHandler>("InfoMessage", _OracleConnection, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [System.Runtime.InteropServices.DispId(9)]
@@ -180,7 +180,7 @@ namespace VallaRel.Data.OracleClient
         {
             if (Event != null)
             {
-                _OracleConnection.InfoMessage -= (sender, e) => Event.Invoke(sender, e);
+                _OracleConnection.InfoMessage -= ClrEventCallbacks.Instance.TakeHandler<System.Data.OracleClient.OracleInfoMessageEventHandler>("InfoMessage", _OracleConnection, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [System.Runtime.InteropServices.DispId(10)]
@@ -208,7 +208,7 @@ namespace VallaRel.Data.OracleClient
         {
             if (Event != null)
             {
-                _OracleConnection.StateChange += (sender, e) => Event.Invoke(sender, e);
+                _OracleConnection.StateChange += ClrEventCallbacks.Instance.KeepHandler<System.Data.StateChangeEventHandler>("StateChange", _OracleConnection, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [System.Runtime.InteropServices.DispId(15)]
@@ -216,7 +216,7 @@ namespace VallaRel.Data.OracleClient
         {
             if (Event != null)
             {
-                _OracleConnection.StateChange -= (sender, e) => Event.Invoke(sender, e);
+                _OracleConnection.StateChange -= ClrEventCallbacks.Instance.TakeHandler<System.Data.StateChangeEventHandler>("StateChange", _OracleConnection, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [System.Runtime.InteropServices.DispId(16)]
@@ -244,7 +244,7 @@ namespace VallaRel.Data.OracleClient
         {
             if (Event != null)
             {
-                _OracleConnection.Disposed += (sender, e) => Event.Invoke(sender, e);
+                _OracleConnection.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _OracleConnection, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [System.Runtime.InteropServices.DispId(21)]
@@ -252,7 +252,7 @@ namespace VallaRel.Data.OracleClient
         {
             if (Event != null)
             {
-                _OracleConnection.Disposed -= (sender, e) => Event.Invoke(sender, e);
+                _OracleConnection.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _OracleConnection, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [System.Runtime.InteropServices.DispId(22)]

@@ -307,10 +307,10 @@ namespace VallaRel.Data.OracleClient
 		{
 			if (Event != null)
 			{
-				_OracleDataAdapter.RowUpdated += delegate(object sender, global::System.Data.OracleClient.OracleRowUpdatedEventArgs e)
+				_OracleDataAdapter.RowUpdated += ClrEventCallbacks.Instance.KeepHandler<System.Data.OracleClient.OracleRowUpdatedEventHandler>("RowUpdated", _OracleDataAdapter, Event, delegate(object sender, global::System.Data.OracleClient.OracleRowUpdatedEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Data.OracleClient.OracleRowUpdatedEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -324,10 +324,10 @@ namespace VallaRel.Data.OracleClient
 		{
 			if (Event != null)
 			{
-				_OracleDataAdapter.RowUpdated -= delegate(object sender, global::System.Data.OracleClient.OracleRowUpdatedEventArgs e)
+				_OracleDataAdapter.RowUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.Data.OracleClient.OracleRowUpdatedEventHandler>("RowUpdated", _OracleDataAdapter, Event, delegate(object sender, global::System.Data.OracleClient.OracleRowUpdatedEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Data.OracleClient.OracleRowUpdatedEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -372,10 +372,10 @@ namespace VallaRel.Data.OracleClient
 		{
 			if (Event != null)
 			{
-				_OracleDataAdapter.RowUpdating += delegate(object sender, global::System.Data.OracleClient.OracleRowUpdatingEventArgs e)
+				_OracleDataAdapter.RowUpdating += ClrEventCallbacks.Instance.KeepHandler<System.Data.OracleClient.OracleRowUpdatingEventHandler>("RowUpdating", _OracleDataAdapter, Event, delegate(object sender, global::System.Data.OracleClient.OracleRowUpdatingEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Data.OracleClient.OracleRowUpdatingEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -388,10 +388,10 @@ namespace VallaRel.Data.OracleClient
 		{
 			if (Event != null)
 			{
-				_OracleDataAdapter.RowUpdating -= delegate(object sender, global::System.Data.OracleClient.OracleRowUpdatingEventArgs e)
+				_OracleDataAdapter.RowUpdating -= ClrEventCallbacks.Instance.TakeHandler<System.Data.OracleClient.OracleRowUpdatingEventHandler>("RowUpdating", _OracleDataAdapter, Event, delegate(object sender, global::System.Data.OracleClient.OracleRowUpdatingEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Data.OracleClient.OracleRowUpdatingEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -427,10 +427,10 @@ namespace VallaRel.Data.OracleClient
 		{
 			if (Event != null)
 			{
-				((global::System.Data.Common.DataAdapter)(object)_OracleDataAdapter).FillError += delegate(object sender, global::System.Data.FillErrorEventArgs e)
+				((global::System.Data.Common.DataAdapter)(object)_OracleDataAdapter).FillError += ClrEventCallbacks.Instance.KeepHandler<System.Data.FillErrorEventHandler>("FillError", ((global::System.Data.Common.DataAdapter)(object)_OracleDataAdapter), Event, delegate(object sender, global::System.Data.FillErrorEventArgs e)
 				{
 					Event((object)sender, (FillErrorEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -439,10 +439,10 @@ namespace VallaRel.Data.OracleClient
 		{
 			if (Event != null)
 			{
-				((global::System.Data.Common.DataAdapter)(object)_OracleDataAdapter).FillError -= delegate(object sender, global::System.Data.FillErrorEventArgs e)
+				((global::System.Data.Common.DataAdapter)(object)_OracleDataAdapter).FillError -= ClrEventCallbacks.Instance.TakeHandler<System.Data.FillErrorEventHandler>("FillError", ((global::System.Data.Common.DataAdapter)(object)_OracleDataAdapter), Event, delegate(object sender, global::System.Data.FillErrorEventArgs e)
 				{
 					Event((object)sender, (FillErrorEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -479,10 +479,10 @@ namespace VallaRel.Data.OracleClient
 		{
 			if (Event != null)
 			{
-				((global::System.ComponentModel.Component)(object)_OracleDataAdapter).Disposed += delegate(object sender, global::System.EventArgs e)
+				((global::System.ComponentModel.Component)(object)_OracleDataAdapter).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((global::System.ComponentModel.Component)(object)_OracleDataAdapter), Event, delegate(object sender, global::System.EventArgs e)
 				{
 					Event((object)sender, (VallaRel.EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -491,10 +491,10 @@ namespace VallaRel.Data.OracleClient
 		{
 			if (Event != null)
 			{
-				((global::System.ComponentModel.Component)(object)_OracleDataAdapter).Disposed -= delegate(object sender, global::System.EventArgs e)
+				((global::System.ComponentModel.Component)(object)_OracleDataAdapter).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((global::System.ComponentModel.Component)(object)_OracleDataAdapter), Event, delegate(object sender, global::System.EventArgs e)
 				{
 					Event((object)sender, (VallaRel.EventArgs)e);
-				};
+				});
 			}
 		}
 

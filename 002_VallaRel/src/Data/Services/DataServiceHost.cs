@@ -232,9 +232,9 @@ namespace VallaRel.Data.Services
             // when invoked. Each call adds a new lambda around the handler, so calling it twice
             // makes the handler run twice.
             if (Event != null)
-                _DataServiceHost.Closed += (object sender, System.EventArgs e) => {
+                _DataServiceHost.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(18)]
@@ -243,9 +243,9 @@ namespace VallaRel.Data.Services
            // The removal wraps the handler in a lambda built inside this call. A delegate is
            // removed only when it equals one already subscribed.
            if (Event != null)
-                _DataServiceHost.Closed -= (object sender, System.EventArgs e) => {
+                _DataServiceHost.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(19)]
@@ -280,18 +280,18 @@ namespace VallaRel.Data.Services
         public void Add_Closing(EventHandler Event)
         {
             if (Event != null)
-                _DataServiceHost.Closing += (object sender, System.EventArgs e) => {
+                _DataServiceHost.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(24)]
         public void Remove_Closing(EventHandler Event)
         {
            if (Event != null)
-                _DataServiceHost.Closing -= (object sender, System.EventArgs e) => {
+                _DataServiceHost.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(25)]
@@ -324,18 +324,18 @@ namespace VallaRel.Data.Services
         public void Add_Faulted(EventHandler Event)
         {
             if (Event != null)
-                _DataServiceHost.Faulted += (object sender, System.EventArgs e) => {
+                _DataServiceHost.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(30)]
         public void Remove_Faulted(EventHandler Event)
         {
            if (Event != null)
-                _DataServiceHost.Faulted -= (object sender, System.EventArgs e) => {
+                _DataServiceHost.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(31)]
@@ -368,18 +368,18 @@ namespace VallaRel.Data.Services
         public void Add_Opened(EventHandler Event)
         {
             if (Event != null)
-                _DataServiceHost.Opened += (object sender, System.EventArgs e) => {
+                _DataServiceHost.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(36)]
         public void Remove_Opened(EventHandler Event)
         {
            if (Event != null)
-                _DataServiceHost.Opened -= (object sender, System.EventArgs e) => {
+                _DataServiceHost.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(37)]
@@ -412,18 +412,18 @@ namespace VallaRel.Data.Services
         public void Add_Opening(EventHandler Event)
         {
             if (Event != null)
-                _DataServiceHost.Opening += (object sender, System.EventArgs e) => {
+                _DataServiceHost.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(42)]
         public void Remove_Opening(EventHandler Event)
         {
            if (Event != null)
-                _DataServiceHost.Opening -= (object sender, System.EventArgs e) => {
+                _DataServiceHost.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);
-                };
+                });
         }
 
         [DispId(43)]

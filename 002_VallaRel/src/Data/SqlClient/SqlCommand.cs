@@ -269,7 +269,7 @@ namespace VallaRel.Data.SqlClient
             // A null handler is ignored. A non-null handler is subscribed through a new lambda
             // that forwards sender and event args.
             if (Event != null)
-            _SqlCommand.StatementCompleted += (sender, e) => Event(sender, e);
+            _SqlCommand.StatementCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Data.StatementCompletedEventHandler>("StatementCompleted", _SqlCommand, Event, (sender, e) => Event(sender, e));
         }
             
     
@@ -277,7 +277,7 @@ namespace VallaRel.Data.SqlClient
         public void Remove_StatementCompleted(VallaRel.Data.StatementCompletedEventHandler Event)
         {
             if (Event != null)
-            _SqlCommand.StatementCompleted -= (sender, e) => Event(sender, e);
+            _SqlCommand.StatementCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Data.StatementCompletedEventHandler>("StatementCompleted", _SqlCommand, Event, (sender, e) => Event(sender, e));
         }
     
         [DispId(14)]
@@ -314,7 +314,7 @@ namespace VallaRel.Data.SqlClient
         public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-            _SqlCommand.Disposed += (sender, e) => Event(sender, e);
+            _SqlCommand.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _SqlCommand, Event, (sender, e) => Event(sender, e));
         }
             
     
@@ -322,7 +322,7 @@ namespace VallaRel.Data.SqlClient
         public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-            _SqlCommand.Disposed -= (sender, e) => Event(sender, e);
+            _SqlCommand.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _SqlCommand, Event, (sender, e) => Event(sender, e));
         }
     
         [DispId(20)]

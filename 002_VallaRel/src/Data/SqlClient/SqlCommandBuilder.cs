@@ -219,14 +219,14 @@ namespace VallaRel.Data.SqlClient
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _SqlCommandBuilder.Disposed += delegate (object sender, System.EventArgs e) { if (Event != null) Event.Invoke(sender, e); };
+                _SqlCommandBuilder.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _SqlCommandBuilder, Event, delegate (object sender, System.EventArgs e) { if (Event != null) Event.Invoke(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(11)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _SqlCommandBuilder.Disposed -= delegate (object sender, System.EventArgs e) { if (Event != null) Event.Invoke(sender, e); };
+                _SqlCommandBuilder.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _SqlCommandBuilder, Event, delegate (object sender, System.EventArgs e) { if (Event != null) Event.Invoke(sender, e); });
         }
 
         /// <summary>

@@ -181,7 +181,7 @@ namespace VallaRel.Data.SqlClient
         public void Add_RowUpdated(SqlRowUpdatedEventHandler Event)
         {
             if (Event != null) {
-              _SqlDataAdapter.RowUpdated += delegate (System.Object sender, System.Data.SqlClient.SqlRowUpdatedEventArgs e) {Event(sender, (SqlRowUpdatedEventArgs)(e));};
+              _SqlDataAdapter.RowUpdated += ClrEventCallbacks.Instance.KeepHandler<System.Data.SqlClient.SqlRowUpdatedEventHandler>("RowUpdated", _SqlDataAdapter, Event, delegate (System.Object sender, System.Data.SqlClient.SqlRowUpdatedEventArgs e) {Event(sender, (SqlRowUpdatedEventArgs)(e));});
             }
 
         }
@@ -190,7 +190,7 @@ namespace VallaRel.Data.SqlClient
         public void Remove_RowUpdated(SqlRowUpdatedEventHandler Event)
         {
             if (Event != null) {
-              _SqlDataAdapter.RowUpdated -= delegate (System.Object sender, System.Data.SqlClient.SqlRowUpdatedEventArgs e) {Event(sender, (SqlRowUpdatedEventArgs)(e));};
+              _SqlDataAdapter.RowUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.Data.SqlClient.SqlRowUpdatedEventHandler>("RowUpdated", _SqlDataAdapter, Event, delegate (System.Object sender, System.Data.SqlClient.SqlRowUpdatedEventArgs e) {Event(sender, (SqlRowUpdatedEventArgs)(e));});
             }
 
         }
@@ -240,7 +240,7 @@ namespace VallaRel.Data.SqlClient
         public void Add_RowUpdating(SqlRowUpdatingEventHandler Event)
         {
             if (Event != null) {
-              _SqlDataAdapter.RowUpdating += delegate (System.Object sender, System.Data.SqlClient.SqlRowUpdatingEventArgs e) {Event(sender, (SqlRowUpdatingEventArgs)(e));};
+              _SqlDataAdapter.RowUpdating += ClrEventCallbacks.Instance.KeepHandler<System.Data.SqlClient.SqlRowUpdatingEventHandler>("RowUpdating", _SqlDataAdapter, Event, delegate (System.Object sender, System.Data.SqlClient.SqlRowUpdatingEventArgs e) {Event(sender, (SqlRowUpdatingEventArgs)(e));});
             }
 
         }
@@ -249,7 +249,7 @@ namespace VallaRel.Data.SqlClient
         public void Remove_RowUpdating(SqlRowUpdatingEventHandler Event)
         {
             if (Event != null) {
-              _SqlDataAdapter.RowUpdating -= delegate (System.Object sender, System.Data.SqlClient.SqlRowUpdatingEventArgs e) {Event(sender, (SqlRowUpdatingEventArgs)(e));};
+              _SqlDataAdapter.RowUpdating -= ClrEventCallbacks.Instance.TakeHandler<System.Data.SqlClient.SqlRowUpdatingEventHandler>("RowUpdating", _SqlDataAdapter, Event, delegate (System.Object sender, System.Data.SqlClient.SqlRowUpdatingEventArgs e) {Event(sender, (SqlRowUpdatingEventArgs)(e));});
             }
 
         }
@@ -289,7 +289,7 @@ namespace VallaRel.Data.SqlClient
         public void Add_FillError(FillErrorEventHandler Event)
         {
             if (Event != null) {
-              _SqlDataAdapter.FillError += delegate (System.Object sender, System.Data.FillErrorEventArgs e) {Event(sender, (FillErrorEventArgs)(e));};
+              _SqlDataAdapter.FillError += ClrEventCallbacks.Instance.KeepHandler<System.Data.FillErrorEventHandler>("FillError", _SqlDataAdapter, Event, delegate (System.Object sender, System.Data.FillErrorEventArgs e) {Event(sender, (FillErrorEventArgs)(e));});
             }
 
         }
@@ -298,7 +298,7 @@ namespace VallaRel.Data.SqlClient
         public void Remove_FillError(FillErrorEventHandler Event)
         {
             if (Event != null) {
-              _SqlDataAdapter.FillError -= delegate (System.Object sender, System.Data.FillErrorEventArgs e) {Event(sender, (FillErrorEventArgs)(e));};
+              _SqlDataAdapter.FillError -= ClrEventCallbacks.Instance.TakeHandler<System.Data.FillErrorEventHandler>("FillError", _SqlDataAdapter, Event, delegate (System.Object sender, System.Data.FillErrorEventArgs e) {Event(sender, (FillErrorEventArgs)(e));});
             }
 
         }
@@ -337,7 +337,7 @@ namespace VallaRel.Data.SqlClient
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null) {
-              _SqlDataAdapter.Disposed += delegate (System.Object sender, System.EventArgs e) {Event(sender, (EventArgs)(e));};
+              _SqlDataAdapter.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _SqlDataAdapter, Event, delegate (System.Object sender, System.EventArgs e) {Event(sender, (EventArgs)(e));});
             }
 
         }
@@ -346,7 +346,7 @@ namespace VallaRel.Data.SqlClient
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null) {
-              _SqlDataAdapter.Disposed -= delegate (System.Object sender, System.EventArgs e) {Event(sender, (EventArgs)(e));};
+              _SqlDataAdapter.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _SqlDataAdapter, Event, delegate (System.Object sender, System.EventArgs e) {Event(sender, (EventArgs)(e));});
             }
 
         }

@@ -125,7 +125,7 @@ namespace VallaRel.Data.SqlClient
             {
                 // Adapts the framework event: the arguments are converted to the wrapper
                 // SqlNotificationEventArgs before the host handler is called.
-                _SqlDependency.OnChange += (sender, e) => { Event(sender, (SqlNotificationEventArgs)e); };
+                _SqlDependency.OnChange += ClrEventCallbacks.Instance.KeepHandler<System.Data.SqlClient.OnChangeEventHandler>("OnChange", _SqlDependency, Event, (sender, e) => { Event(sender, (SqlNotificationEventArgs)e); });
             }
         }
         /// <summary>
@@ -136,7 +136,7 @@ namespace VallaRel.Data.SqlClient
         {
             if (Event != null)
             {
-                _SqlDependency.OnChange -= (sender, e) => { Event(sender, (SqlNotificationEventArgs)e); };
+                _SqlDependency.OnChange -= ClrEventCallbacks.Instance.TakeHandler<System.Data.SqlClient.OnChangeEventHandler>("OnChange", _SqlDependency, Event, (sender, e) => { Event(sender, (SqlNotificationEventArgs)e); });
             }
         }
         /// <summary>

@@ -127,18 +127,18 @@ namespace VallaRel.Deployment.Application {
     [DispId(8)]
     public void Add_CheckForUpdateProgressChanged(DeploymentProgressChangedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.CheckForUpdateProgressChanged += new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
+        _ApplicationDeployment.CheckForUpdateProgressChanged += ClrEventCallbacks.Instance.KeepHandler<System.Deployment.Application.DeploymentProgressChangedEventHandler>("CheckForUpdateProgressChanged", _ApplicationDeployment, Event, new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
               Event(sender, ((DeploymentProgressChangedEventArgs)(e)));
-            });
+            }));
       }
     }
     
     [DispId(9)]
     public void Remove_CheckForUpdateProgressChanged(DeploymentProgressChangedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.CheckForUpdateProgressChanged -= new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
+        _ApplicationDeployment.CheckForUpdateProgressChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Deployment.Application.DeploymentProgressChangedEventHandler>("CheckForUpdateProgressChanged", _ApplicationDeployment, Event, new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
               Event(sender, ((DeploymentProgressChangedEventArgs)(e)));
-            });
+            }));
       }
     }
     
@@ -165,18 +165,18 @@ namespace VallaRel.Deployment.Application {
     [DispId(14)]
     public void Add_CheckForUpdateCompleted(CheckForUpdateCompletedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.CheckForUpdateCompleted += new System.Deployment.Application.CheckForUpdateCompletedEventHandler(delegate(object sender, System.Deployment.Application.CheckForUpdateCompletedEventArgs e) {
+        _ApplicationDeployment.CheckForUpdateCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Deployment.Application.CheckForUpdateCompletedEventHandler>("CheckForUpdateCompleted", _ApplicationDeployment, Event, new System.Deployment.Application.CheckForUpdateCompletedEventHandler(delegate(object sender, System.Deployment.Application.CheckForUpdateCompletedEventArgs e) {
               Event(sender, ((CheckForUpdateCompletedEventArgs)(e)));
-            });
+            }));
       }
     }
     
     [DispId(15)]
     public void Remove_CheckForUpdateCompleted(CheckForUpdateCompletedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.CheckForUpdateCompleted -= new System.Deployment.Application.CheckForUpdateCompletedEventHandler(delegate(object sender, System.Deployment.Application.CheckForUpdateCompletedEventArgs e) {
+        _ApplicationDeployment.CheckForUpdateCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Deployment.Application.CheckForUpdateCompletedEventHandler>("CheckForUpdateCompleted", _ApplicationDeployment, Event, new System.Deployment.Application.CheckForUpdateCompletedEventHandler(delegate(object sender, System.Deployment.Application.CheckForUpdateCompletedEventArgs e) {
               Event(sender, ((CheckForUpdateCompletedEventArgs)(e)));
-            });
+            }));
       }
     }
     
@@ -203,18 +203,18 @@ namespace VallaRel.Deployment.Application {
     [DispId(20)]
     public void Add_UpdateProgressChanged(DeploymentProgressChangedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.UpdateProgressChanged += new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
+        _ApplicationDeployment.UpdateProgressChanged += ClrEventCallbacks.Instance.KeepHandler<System.Deployment.Application.DeploymentProgressChangedEventHandler>("UpdateProgressChanged", _ApplicationDeployment, Event, new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
               Event(sender, ((DeploymentProgressChangedEventArgs)(e)));
-            });
+            }));
       }
     }
     
     [DispId(21)]
     public void Remove_UpdateProgressChanged(DeploymentProgressChangedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.UpdateProgressChanged -= new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
+        _ApplicationDeployment.UpdateProgressChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Deployment.Application.DeploymentProgressChangedEventHandler>("UpdateProgressChanged", _ApplicationDeployment, Event, new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
               Event(sender, ((DeploymentProgressChangedEventArgs)(e)));
-            });
+            }));
       }
     }
     
@@ -241,18 +241,18 @@ namespace VallaRel.Deployment.Application {
     [DispId(26)]
     public void Add_UpdateCompleted(ComponentModel.AsyncCompletedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.UpdateCompleted += new System.ComponentModel.AsyncCompletedEventHandler(delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e) {
+        _ApplicationDeployment.UpdateCompleted += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.AsyncCompletedEventHandler>("UpdateCompleted", _ApplicationDeployment, Event, new System.ComponentModel.AsyncCompletedEventHandler(delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e) {
               Event(sender, ((ComponentModel.AsyncCompletedEventArgs)(e)));
-            });
+            }));
       }
     }
     
     [DispId(27)]
     public void Remove_UpdateCompleted(ComponentModel.AsyncCompletedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.UpdateCompleted -= new System.ComponentModel.AsyncCompletedEventHandler(delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e) {
+        _ApplicationDeployment.UpdateCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.AsyncCompletedEventHandler>("UpdateCompleted", _ApplicationDeployment, Event, new System.ComponentModel.AsyncCompletedEventHandler(delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e) {
               Event(sender, ((ComponentModel.AsyncCompletedEventArgs)(e)));
-            });
+            }));
       }
     }
     
@@ -279,18 +279,18 @@ namespace VallaRel.Deployment.Application {
     [DispId(32)]
     public void Add_DownloadFileGroupProgressChanged(DeploymentProgressChangedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.DownloadFileGroupProgressChanged += new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
+        _ApplicationDeployment.DownloadFileGroupProgressChanged += ClrEventCallbacks.Instance.KeepHandler<System.Deployment.Application.DeploymentProgressChangedEventHandler>("DownloadFileGroupProgressChanged", _ApplicationDeployment, Event, new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
               Event(sender, ((DeploymentProgressChangedEventArgs)(e)));
-            });
+            }));
       }
     }
     
     [DispId(33)]
     public void Remove_DownloadFileGroupProgressChanged(DeploymentProgressChangedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.DownloadFileGroupProgressChanged -= new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
+        _ApplicationDeployment.DownloadFileGroupProgressChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Deployment.Application.DeploymentProgressChangedEventHandler>("DownloadFileGroupProgressChanged", _ApplicationDeployment, Event, new System.Deployment.Application.DeploymentProgressChangedEventHandler(delegate(object sender, System.Deployment.Application.DeploymentProgressChangedEventArgs e) {
               Event(sender, ((DeploymentProgressChangedEventArgs)(e)));
-            });
+            }));
       }
     }
     
@@ -317,18 +317,18 @@ namespace VallaRel.Deployment.Application {
     [DispId(38)]
     public void Add_DownloadFileGroupCompleted(DownloadFileGroupCompletedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.DownloadFileGroupCompleted += new System.Deployment.Application.DownloadFileGroupCompletedEventHandler(delegate(object sender, System.Deployment.Application.DownloadFileGroupCompletedEventArgs e) {
+        _ApplicationDeployment.DownloadFileGroupCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Deployment.Application.DownloadFileGroupCompletedEventHandler>("DownloadFileGroupCompleted", _ApplicationDeployment, Event, new System.Deployment.Application.DownloadFileGroupCompletedEventHandler(delegate(object sender, System.Deployment.Application.DownloadFileGroupCompletedEventArgs e) {
               Event(sender, ((DownloadFileGroupCompletedEventArgs)(e)));
-            });
+            }));
       }
     }
     
     [DispId(39)]
     public void Remove_DownloadFileGroupCompleted(DownloadFileGroupCompletedEventHandler Event) {
       if ((Event != null)) {
-        _ApplicationDeployment.DownloadFileGroupCompleted -= new System.Deployment.Application.DownloadFileGroupCompletedEventHandler(delegate(object sender, System.Deployment.Application.DownloadFileGroupCompletedEventArgs e) {
+        _ApplicationDeployment.DownloadFileGroupCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Deployment.Application.DownloadFileGroupCompletedEventHandler>("DownloadFileGroupCompleted", _ApplicationDeployment, Event, new System.Deployment.Application.DownloadFileGroupCompletedEventHandler(delegate(object sender, System.Deployment.Application.DownloadFileGroupCompletedEventArgs e) {
               Event(sender, ((DownloadFileGroupCompletedEventArgs)(e)));
-            });
+            }));
       }
     }
     

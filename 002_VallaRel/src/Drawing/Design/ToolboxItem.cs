@@ -143,12 +143,12 @@ namespace VallaRel.Drawing.Design
 		[System.Runtime.InteropServices.DispIdAttribute(13)]
 		public void Add_ComponentsCreated(VallaRel.Drawing.Design.ToolboxComponentsCreatedEventHandler Event)
 		{
-			if(Event != null) _ToolboxItem.ComponentsCreated += ((sender, e) => { Event(sender, (VallaRel.Drawing.Design.ToolboxComponentsCreatedEventArgs)e); });
+			if(Event != null) _ToolboxItem.ComponentsCreated += ClrEventCallbacks.Instance.KeepHandler<System.Drawing.Design.ToolboxComponentsCreatedEventHandler>("ComponentsCreated", _ToolboxItem, Event, ((sender, e) => { Event(sender, (VallaRel.Drawing.Design.ToolboxComponentsCreatedEventArgs)e); }));
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
 		public void Remove_ComponentsCreated(VallaRel.Drawing.Design.ToolboxComponentsCreatedEventHandler Event)
 		{
-			if(Event != null) _ToolboxItem.ComponentsCreated -= ((sender, e) => { Event(sender, (VallaRel.Drawing.Design.ToolboxComponentsCreatedEventArgs)e); });
+			if(Event != null) _ToolboxItem.ComponentsCreated -= ClrEventCallbacks.Instance.TakeHandler<System.Drawing.Design.ToolboxComponentsCreatedEventHandler>("ComponentsCreated", _ToolboxItem, Event, ((sender, e) => { Event(sender, (VallaRel.Drawing.Design.ToolboxComponentsCreatedEventArgs)e); }));
 		}
 		/// <summary>
 		/// Callback for a native host object plus a raw function pointer. The string must match the
@@ -185,12 +185,12 @@ namespace VallaRel.Drawing.Design
 		[System.Runtime.InteropServices.DispIdAttribute(19)]
 		public void Add_ComponentsCreating(VallaRel.Drawing.Design.ToolboxComponentsCreatingEventHandler Event)
 		{
-			if(Event != null) _ToolboxItem.ComponentsCreating += ((sender, e) => { Event(sender, (VallaRel.Drawing.Design.ToolboxComponentsCreatingEventArgs)e); });
+			if(Event != null) _ToolboxItem.ComponentsCreating += ClrEventCallbacks.Instance.KeepHandler<System.Drawing.Design.ToolboxComponentsCreatingEventHandler>("ComponentsCreating", _ToolboxItem, Event, ((sender, e) => { Event(sender, (VallaRel.Drawing.Design.ToolboxComponentsCreatingEventArgs)e); }));
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(20)]
 		public void Remove_ComponentsCreating(VallaRel.Drawing.Design.ToolboxComponentsCreatingEventHandler Event)
 		{
-			if(Event != null) _ToolboxItem.ComponentsCreating -= ((sender, e) => { Event(sender, (VallaRel.Drawing.Design.ToolboxComponentsCreatingEventArgs)e); });
+			if(Event != null) _ToolboxItem.ComponentsCreating -= ClrEventCallbacks.Instance.TakeHandler<System.Drawing.Design.ToolboxComponentsCreatingEventHandler>("ComponentsCreating", _ToolboxItem, Event, ((sender, e) => { Event(sender, (VallaRel.Drawing.Design.ToolboxComponentsCreatingEventArgs)e); }));
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(21)]
 		public void Add_ComponentsCreating(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -192,20 +192,20 @@ namespace VallaRel.Drawing.Printing
 		public void Add_BeginPrint(PrintEventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.BeginPrint += delegate(object sender, System.Drawing.Printing.PrintEventArgs e)
+				_PrintDocument.BeginPrint += ClrEventCallbacks.Instance.KeepHandler<System.Drawing.Printing.PrintEventHandler>("BeginPrint", _PrintDocument, Event, delegate(object sender, System.Drawing.Printing.PrintEventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(8)]
 		public void Remove_BeginPrint(PrintEventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.BeginPrint -= delegate(object sender, System.Drawing.Printing.PrintEventArgs e)
+				_PrintDocument.BeginPrint -= ClrEventCallbacks.Instance.TakeHandler<System.Drawing.Printing.PrintEventHandler>("BeginPrint", _PrintDocument, Event, delegate(object sender, System.Drawing.Printing.PrintEventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		/// <summary>
@@ -251,20 +251,20 @@ namespace VallaRel.Drawing.Printing
 		public void Add_EndPrint(PrintEventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.EndPrint += delegate(object sender, System.Drawing.Printing.PrintEventArgs e)
+				_PrintDocument.EndPrint += ClrEventCallbacks.Instance.KeepHandler<System.Drawing.Printing.PrintEventHandler>("EndPrint", _PrintDocument, Event, delegate(object sender, System.Drawing.Printing.PrintEventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(14)]
 		public void Remove_EndPrint(PrintEventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.EndPrint -= delegate(object sender, System.Drawing.Printing.PrintEventArgs e)
+				_PrintDocument.EndPrint -= ClrEventCallbacks.Instance.TakeHandler<System.Drawing.Printing.PrintEventHandler>("EndPrint", _PrintDocument, Event, delegate(object sender, System.Drawing.Printing.PrintEventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(15)]
@@ -299,20 +299,20 @@ namespace VallaRel.Drawing.Printing
 		public void Add_PrintPage(PrintPageEventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.PrintPage += delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+				_PrintDocument.PrintPage += ClrEventCallbacks.Instance.KeepHandler<System.Drawing.Printing.PrintPageEventHandler>("PrintPage", _PrintDocument, Event, delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(20)]
 		public void Remove_PrintPage(PrintPageEventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.PrintPage -= delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+				_PrintDocument.PrintPage -= ClrEventCallbacks.Instance.TakeHandler<System.Drawing.Printing.PrintPageEventHandler>("PrintPage", _PrintDocument, Event, delegate(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(21)]
@@ -347,20 +347,20 @@ namespace VallaRel.Drawing.Printing
 		public void Add_QueryPageSettings(QueryPageSettingsEventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.QueryPageSettings += delegate(object sender, System.Drawing.Printing.QueryPageSettingsEventArgs e)
+				_PrintDocument.QueryPageSettings += ClrEventCallbacks.Instance.KeepHandler<System.Drawing.Printing.QueryPageSettingsEventHandler>("QueryPageSettings", _PrintDocument, Event, delegate(object sender, System.Drawing.Printing.QueryPageSettingsEventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(26)]
 		public void Remove_QueryPageSettings(QueryPageSettingsEventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.QueryPageSettings -= delegate(object sender, System.Drawing.Printing.QueryPageSettingsEventArgs e)
+				_PrintDocument.QueryPageSettings -= ClrEventCallbacks.Instance.TakeHandler<System.Drawing.Printing.QueryPageSettingsEventHandler>("QueryPageSettings", _PrintDocument, Event, delegate(object sender, System.Drawing.Printing.QueryPageSettingsEventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(27)]
@@ -395,20 +395,20 @@ namespace VallaRel.Drawing.Printing
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.Disposed += delegate(object sender, System.EventArgs e)
+				_PrintDocument.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _PrintDocument, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(32)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_PrintDocument.Disposed -= delegate(object sender, System.EventArgs e)
+				_PrintDocument.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _PrintDocument, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[DispId(33)]

@@ -307,14 +307,14 @@ namespace VallaRel.IO.Ports
 			// A null handler is ignored rather than subscribed. The lambda adapts the event
 			// arguments to the handler's type before calling it.
 			if (Event != null)
-				this._SerialPort.ErrorReceived += (System.IO.Ports.SerialErrorReceivedEventHandler)((sender, e) => { Event(sender, (SerialErrorReceivedEventArgs)e); });
+				this._SerialPort.ErrorReceived += ClrEventCallbacks.Instance.KeepHandler<System.IO.Ports.SerialErrorReceivedEventHandler>("ErrorReceived", this._SerialPort, Event, (System.IO.Ports.SerialErrorReceivedEventHandler)((sender, e) => { Event(sender, (SerialErrorReceivedEventArgs)e); }));
 		}
 		[DispId(28)]
 		public void Remove_ErrorReceived(SerialErrorReceivedEventHandler Event)
 		{
 			// Null is ignored here as well.
 			if (Event != null)
-				this._SerialPort.ErrorReceived -= (System.IO.Ports.SerialErrorReceivedEventHandler)((sender, e) => { Event(sender, (SerialErrorReceivedEventArgs)e); });
+				this._SerialPort.ErrorReceived -= ClrEventCallbacks.Instance.TakeHandler<System.IO.Ports.SerialErrorReceivedEventHandler>("ErrorReceived", this._SerialPort, Event, (System.IO.Ports.SerialErrorReceivedEventHandler)((sender, e) => { Event(sender, (SerialErrorReceivedEventArgs)e); }));
 		}
 		[DispId(29)]
 		public void Add_ErrorReceived(IntPtr DelphiObject, IntPtr FunctionPointer) 
@@ -348,13 +348,13 @@ namespace VallaRel.IO.Ports
 		public void Add_PinChanged(SerialPinChangedEventHandler Event)
 		{
 			if (Event != null)
-				this._SerialPort.PinChanged += (System.IO.Ports.SerialPinChangedEventHandler)((sender, e) => { Event(sender, (SerialPinChangedEventArgs)e); });
+				this._SerialPort.PinChanged += ClrEventCallbacks.Instance.KeepHandler<System.IO.Ports.SerialPinChangedEventHandler>("PinChanged", this._SerialPort, Event, (System.IO.Ports.SerialPinChangedEventHandler)((sender, e) => { Event(sender, (SerialPinChangedEventArgs)e); }));
 		}
 		[DispId(34)]
 		public void Remove_PinChanged(SerialPinChangedEventHandler Event)
 		{
 			if (Event != null)
-				this._SerialPort.PinChanged -= (System.IO.Ports.SerialPinChangedEventHandler)((sender, e) => { Event(sender, (SerialPinChangedEventArgs)e); });
+				this._SerialPort.PinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.IO.Ports.SerialPinChangedEventHandler>("PinChanged", this._SerialPort, Event, (System.IO.Ports.SerialPinChangedEventHandler)((sender, e) => { Event(sender, (SerialPinChangedEventArgs)e); }));
 		}
 		[DispId(35)]
 		public void Add_PinChanged(IntPtr DelphiObject, IntPtr FunctionPointer) 
@@ -382,13 +382,13 @@ namespace VallaRel.IO.Ports
 			// The DataReceived handlers follow the same pattern as ErrorReceived, with the same
 			// null rule.
 			if (Event != null)
-				this._SerialPort.DataReceived += (System.IO.Ports.SerialDataReceivedEventHandler)((sender, e) => { Event(sender, (SerialDataReceivedEventArgs)e); });
+				this._SerialPort.DataReceived += ClrEventCallbacks.Instance.KeepHandler<System.IO.Ports.SerialDataReceivedEventHandler>("DataReceived", this._SerialPort, Event, (System.IO.Ports.SerialDataReceivedEventHandler)((sender, e) => { Event(sender, (SerialDataReceivedEventArgs)e); }));
 		}
 		[DispId(40)]
 		public void Remove_DataReceived(SerialDataReceivedEventHandler Event)
 		{
 			if (Event != null)
-				this._SerialPort.DataReceived -= (System.IO.Ports.SerialDataReceivedEventHandler)((sender, e) => { Event(sender, (SerialDataReceivedEventArgs)e); });
+				this._SerialPort.DataReceived -= ClrEventCallbacks.Instance.TakeHandler<System.IO.Ports.SerialDataReceivedEventHandler>("DataReceived", this._SerialPort, Event, (System.IO.Ports.SerialDataReceivedEventHandler)((sender, e) => { Event(sender, (SerialDataReceivedEventArgs)e); }));
 		}
 		[DispId(41)]
 		public void Add_DataReceived(IntPtr DelphiObject, IntPtr FunctionPointer) 
@@ -416,13 +416,13 @@ namespace VallaRel.IO.Ports
 			// Disposed fires when the wrapped port is disposed, whether through Dispose here or
 			// elsewhere.
 			if (Event != null)
-				this._SerialPort.Disposed += (System.EventHandler)((sender, e) => { Event(sender, (EventArgs)e); });
+				this._SerialPort.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._SerialPort, Event, (System.EventHandler)((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 		[DispId(46)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				this._SerialPort.Disposed -= (System.EventHandler)((sender, e) => { Event(sender, (EventArgs)e); });
+				this._SerialPort.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._SerialPort, Event, (System.EventHandler)((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 		[DispId(47)]
 		public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer) 

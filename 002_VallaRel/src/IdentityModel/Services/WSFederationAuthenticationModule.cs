@@ -317,10 +317,10 @@ namespace VallaRel.IdentityModel.Services
 			// A null handler is ignored rather than throwing.
 			if (Event != null)
 			{
-				_WSFederationAuthenticationModule.SignedIn += (sender, e) =>
+				_WSFederationAuthenticationModule.SignedIn += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SignedIn", _WSFederationAuthenticationModule, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -329,10 +329,10 @@ namespace VallaRel.IdentityModel.Services
 		{
 			if (Event != null)
 			{
-				_WSFederationAuthenticationModule.SignedIn -= (sender,e) =>
+				_WSFederationAuthenticationModule.SignedIn -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SignedIn", _WSFederationAuthenticationModule, Event, (sender,e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -371,10 +371,10 @@ namespace VallaRel.IdentityModel.Services
 		{
 			if (Event != null)
 			{
-				_WSFederationAuthenticationModule.SignedOut += (sender, e) =>
+				_WSFederationAuthenticationModule.SignedOut += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SignedOut", _WSFederationAuthenticationModule, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -383,10 +383,10 @@ namespace VallaRel.IdentityModel.Services
 		{
 			if (Event != null)
 			{
-				_WSFederationAuthenticationModule.SignedOut -= (sender,e) =>
+				_WSFederationAuthenticationModule.SignedOut -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SignedOut", _WSFederationAuthenticationModule, Event, (sender,e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 

@@ -204,10 +204,10 @@ namespace VallaRel.Management.Instrumentation
 				// InstallEventArgs type on the way through. The handler receives the original
 				// sender, which is the raw installer rather than this wrapper. A null handler
 				// leaves the event untouched.
-				this._DefaultManagementProjectInstaller.Committed += new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -219,10 +219,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.Committed -= new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -279,10 +279,10 @@ namespace VallaRel.Management.Instrumentation
 			{
 				// Follows the same adapter pattern as Committed: the arguments are converted and
 				// the original sender is kept.
-				this._DefaultManagementProjectInstaller.AfterInstall += new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -294,10 +294,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.AfterInstall -= new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -346,10 +346,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.AfterRollback += new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -361,10 +361,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.AfterRollback -= new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -412,10 +412,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.AfterUninstall += new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -427,10 +427,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.AfterUninstall -= new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -478,10 +478,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.Committing += new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -493,10 +493,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.Committing -= new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -544,10 +544,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.BeforeInstall += new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -559,10 +559,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.BeforeInstall -= new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -610,10 +610,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.BeforeRollback += new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -625,10 +625,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.BeforeRollback -= new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -676,10 +676,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.BeforeUninstall += new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -691,10 +691,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.BeforeUninstall -= new System.Configuration.Install.InstallEventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", this._DefaultManagementProjectInstaller, Event, new System.Configuration.Install.InstallEventHandler((sender, e) =>
 				{
 					((Action<object, VallaRel.Configuration.Install.InstallEventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -744,10 +744,10 @@ namespace VallaRel.Management.Instrumentation
 			{
 				// Disposed uses plain EventArgs, so no argument conversion is needed here. The
 				// lambda only forwards the sender and the arguments.
-				this._DefaultManagementProjectInstaller.Disposed += new System.EventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._DefaultManagementProjectInstaller, Event, new System.EventHandler((sender, e) =>
 				{
 					((Action<object, EventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -759,10 +759,10 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.Disposed -= new System.EventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._DefaultManagementProjectInstaller, Event, new System.EventHandler((sender, e) =>
 				{
 					((Action<object, EventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
-				});
+				}));
 			}
 		}
 

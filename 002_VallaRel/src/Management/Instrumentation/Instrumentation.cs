@@ -354,14 +354,14 @@ namespace VallaRel.Management.Instrumentation
             // A null handler is ignored without an error. Each call wraps the handler in a new
             // lambda, so adding the same handler twice makes it run twice per event.
             if (Event != null)
-                FDefaultManagementInstaller.Committed += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.Committed += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committed", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(7)]
         public void Remove_Committed(InstallEventHandler Event)
         {
             // The null check matches the add method, so passing null is a no-op.
             if (Event != null)
-                FDefaultManagementInstaller.Committed -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(8)]
@@ -401,13 +401,13 @@ namespace VallaRel.Management.Instrumentation
         public void Add_AfterInstall(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.AfterInstall += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.AfterInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(13)]
         public void Remove_AfterInstall(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.AfterInstall -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.AfterInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterInstall", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(14)]
@@ -439,13 +439,13 @@ namespace VallaRel.Management.Instrumentation
         public void Add_AfterRollback(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.AfterRollback += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.AfterRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(19)]
         public void Remove_AfterRollback(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.AfterRollback -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.AfterRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterRollback", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(20)]
@@ -476,13 +476,13 @@ namespace VallaRel.Management.Instrumentation
         public void Add_AfterUninstall(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.AfterUninstall += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.AfterUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(25)]
         public void Remove_AfterUninstall(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.AfterUninstall -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.AfterUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("AfterUninstall", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(26)]
@@ -513,13 +513,13 @@ namespace VallaRel.Management.Instrumentation
         public void Add_Committing(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.Committing += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.Committing += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("Committing", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(31)]
         public void Remove_Committing(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.Committing -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.Committing -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committing", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(32)]
@@ -550,13 +550,13 @@ namespace VallaRel.Management.Instrumentation
         public void Add_BeforeInstall(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.BeforeInstall += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.BeforeInstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(37)]
         public void Remove_BeforeInstall(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.BeforeInstall -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.BeforeInstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeInstall", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(38)]
@@ -587,13 +587,13 @@ namespace VallaRel.Management.Instrumentation
         public void Add_BeforeRollback(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.BeforeRollback += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.BeforeRollback += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(43)]
         public void Remove_BeforeRollback(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.BeforeRollback -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.BeforeRollback -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeRollback", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(44)]
@@ -624,13 +624,13 @@ namespace VallaRel.Management.Instrumentation
         public void Add_BeforeUninstall(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.BeforeUninstall += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.BeforeUninstall += ClrEventCallbacks.Instance.KeepHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(49)]
         public void Remove_BeforeUninstall(InstallEventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.BeforeUninstall -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.BeforeUninstall -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("BeforeUninstall", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(50)]
@@ -663,13 +663,13 @@ namespace VallaRel.Management.Instrumentation
             // Disposed uses the plain EventHandler rather than InstallEventHandler because it
             // comes from the component base and is not an installer step.
             if (Event != null)
-                FDefaultManagementInstaller.Disposed += (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
         [DispId(55)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                FDefaultManagementInstaller.Disposed -= (sender, e) => Event(sender, e);
+                FDefaultManagementInstaller.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", FDefaultManagementInstaller, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(56)]

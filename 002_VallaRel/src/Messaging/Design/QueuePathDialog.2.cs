@@ -267,7 +267,7 @@ namespace VallaRel.Messaging.Design
 			{
 				// Each call subscribes a new lambda, so adding the same handler twice makes it run
 				// twice per event. The lambda forwards the dialog's own sender and args unchanged.
-				_QueuePathDialog.AutoSizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(128)]
@@ -275,7 +275,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.AutoSizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(129)]
@@ -307,7 +307,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.AutoValidateChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.AutoValidateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(134)]
@@ -315,7 +315,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.AutoValidateChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.AutoValidateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(135)]
@@ -348,7 +348,7 @@ namespace VallaRel.Messaging.Design
 			if (Event != null)
 			{
 				// Passing e through instead of copying it is what lets Cancel reach the dialog.
-				_QueuePathDialog.HelpButtonClicked += (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+				_QueuePathDialog.HelpButtonClicked += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", _QueuePathDialog, Event, (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(140)]
@@ -356,7 +356,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.HelpButtonClicked -= (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+				_QueuePathDialog.HelpButtonClicked -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", _QueuePathDialog, Event, (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(141)]
@@ -385,7 +385,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.MaximizedBoundsChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.MaximizedBoundsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximizedBoundsChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(146)]
@@ -393,7 +393,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.MaximizedBoundsChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.MaximizedBoundsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximizedBoundsChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(147)]
@@ -421,7 +421,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.MaximumSizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.MaximumSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximumSizeChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(152)]
@@ -429,7 +429,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.MaximumSizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.MaximumSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximumSizeChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(153)]
@@ -457,7 +457,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.MarginChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(158)]
@@ -465,7 +465,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.MarginChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(159)]
@@ -493,7 +493,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.MinimumSizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.MinimumSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MinimumSizeChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(164)]
@@ -501,7 +501,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.MinimumSizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.MinimumSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MinimumSizeChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(165)]
@@ -529,7 +529,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.TabIndexChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(170)]
@@ -537,7 +537,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.TabIndexChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(171)]
@@ -565,7 +565,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.TabStopChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(176)]
@@ -573,7 +573,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.TabStopChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(177)]
@@ -605,7 +605,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.Activated += (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.Activated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Activated", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(182)]
@@ -613,7 +613,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.Activated -= (sender, e) => Event(sender, (EventArgs)e);
+				_QueuePathDialog.Activated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Activated", _QueuePathDialog, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(183)]
@@ -647,7 +647,7 @@ namespace VallaRel.Messaging.Design
 			{
 				// The same args object is handed on, so the Cancel flag the handler sets is the
 				// one the dialog reads after the event.
-				_QueuePathDialog.Closing += (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+				_QueuePathDialog.Closing += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Closing", _QueuePathDialog, Event, (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(188)]
@@ -655,7 +655,7 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.Closing -= (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+				_QueuePathDialog.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Closing", _QueuePathDialog, Event, (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e));
 			}
 		}
 		#endregion

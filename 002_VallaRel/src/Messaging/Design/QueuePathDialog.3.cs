@@ -66,11 +66,11 @@ namespace VallaRel.Messaging.Design
             // A null handler is skipped without error, so nothing is attached.
             if (Event != null)
             {
-                _QueuePathDialog.Closed += (sender, e) => {
+                _QueuePathDialog.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _QueuePathDialog, Event, (sender, e) => {
                     // The cast to EventArgs cannot fail, because every event argument derives from
                     // it.
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -80,9 +80,9 @@ namespace VallaRel.Messaging.Design
             // A null handler leaves the dialog's subscriptions unchanged.
             if (Event != null)
             {
-                _QueuePathDialog.Closed -= (sender, e) => {
+                _QueuePathDialog.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -126,9 +126,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.Deactivate += (sender, e) => {
+                _QueuePathDialog.Deactivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Deactivate", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -137,9 +137,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.Deactivate -= (sender, e) => {
+                _QueuePathDialog.Deactivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Deactivate", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -179,12 +179,12 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.FormClosing += (sender, e) => {
+                _QueuePathDialog.FormClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", _QueuePathDialog, Event, (sender, e) => {
                     // This cast runs each time the event is raised, not at subscription. A
                     // conversion that fails shows up inside the dialog's closing sequence rather
                     // than in this call.
                     Event.Invoke(sender, (VallaRel.Windows.Forms.FormClosingEventArgs) e);
-                };
+                });
             }
         }
 
@@ -194,9 +194,9 @@ namespace VallaRel.Messaging.Design
             // A null handler leaves the dialog's subscriptions unchanged.
             if (Event != null)
             {
-                _QueuePathDialog.FormClosing -= (sender, e) => {
+                _QueuePathDialog.FormClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.FormClosingEventArgs) e);
-                };
+                });
             }
         }
 
@@ -236,11 +236,11 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.FormClosed += (sender, e) => {
+                _QueuePathDialog.FormClosed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", _QueuePathDialog, Event, (sender, e) => {
                     // As with FormClosing, the cast runs each time the event is raised, not at
                     // subscription.
                     Event.Invoke(sender, (VallaRel.Windows.Forms.FormClosedEventArgs) e);
-                };
+                });
             }
         }
 
@@ -249,9 +249,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.FormClosed -= (sender, e) => {
+                _QueuePathDialog.FormClosed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.FormClosedEventArgs) e);
-                };
+                });
             }
         }
 
@@ -293,9 +293,9 @@ namespace VallaRel.Messaging.Design
             {
                 // Each call adds another wrapper, so repeated calls with the same handler stack
                 // up.
-                _QueuePathDialog.Load += (sender, e) => {
+                _QueuePathDialog.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -304,9 +304,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.Load -= (sender, e) => {
+                _QueuePathDialog.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -350,9 +350,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.MdiChildActivate += (sender, e) => {
+                _QueuePathDialog.MdiChildActivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MdiChildActivate", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -361,9 +361,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.MdiChildActivate -= (sender, e) => {
+                _QueuePathDialog.MdiChildActivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MdiChildActivate", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -403,9 +403,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.MenuComplete += (sender, e) => {
+                _QueuePathDialog.MenuComplete += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuComplete", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -414,9 +414,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.MenuComplete -= (sender, e) => {
+                _QueuePathDialog.MenuComplete -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuComplete", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -455,9 +455,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.MenuStart += (sender, e) => {
+                _QueuePathDialog.MenuStart += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuStart", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -466,9 +466,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.MenuStart -= (sender, e) => {
+                _QueuePathDialog.MenuStart -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuStart", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -507,10 +507,10 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.InputLanguageChanged += (sender, e) => {
+                _QueuePathDialog.InputLanguageChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", _QueuePathDialog, Event, (sender, e) => {
                     // The cast runs on every raise, as in FormClosing.
                     Event.Invoke(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs) e);
-                };
+                });
             }
         }
 
@@ -519,9 +519,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.InputLanguageChanged -= (sender, e) => {
+                _QueuePathDialog.InputLanguageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs) e);
-                };
+                });
             }
         }
 
@@ -560,10 +560,10 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.InputLanguageChanging += (sender, e) => {
+                _QueuePathDialog.InputLanguageChanging += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", _QueuePathDialog, Event, (sender, e) => {
                     // The cast runs on every raise, not at subscription.
                     Event.Invoke(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs) e);
-                };
+                });
             }
         }
 
@@ -572,9 +572,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.InputLanguageChanging -= (sender, e) => {
+                _QueuePathDialog.InputLanguageChanging -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs) e);
-                };
+                });
             }
         }
 
@@ -614,9 +614,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.RightToLeftLayoutChanged += (sender, e) => {
+                _QueuePathDialog.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -625,9 +625,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.RightToLeftLayoutChanged -= (sender, e) => {
+                _QueuePathDialog.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -669,9 +669,9 @@ namespace VallaRel.Messaging.Design
             {
                 // A wrapper attached after the first display is kept but never invoked for this
                 // event.
-                _QueuePathDialog.Shown += (sender, e) => {
+                _QueuePathDialog.Shown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Shown", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -680,9 +680,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.Shown -= (sender, e) => {
+                _QueuePathDialog.Shown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Shown", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -726,9 +726,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.ResizeBegin += (sender, e) => {
+                _QueuePathDialog.ResizeBegin += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeBegin", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -737,9 +737,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.ResizeBegin -= (sender, e) => {
+                _QueuePathDialog.ResizeBegin -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeBegin", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -778,9 +778,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.ResizeEnd += (sender, e) => {
+                _QueuePathDialog.ResizeEnd += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeEnd", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -789,9 +789,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.ResizeEnd -= (sender, e) => {
+                _QueuePathDialog.ResizeEnd -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeEnd", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -831,11 +831,11 @@ namespace VallaRel.Messaging.Design
             // skipped without error.
             if (Event != null)
             {
-                _QueuePathDialog.Scroll += (sender, e) => {
+                _QueuePathDialog.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _QueuePathDialog, Event, (sender, e) => {
                     // The cast to the VallaRel ScrollEventArgs type runs each time the dialog
                     // scrolls, not at subscription.
                     Event.Invoke(sender, (VallaRel.Windows.Forms.ScrollEventArgs) e);
-                };
+                });
             }
         }
 
@@ -844,9 +844,9 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                _QueuePathDialog.Scroll -= (sender, e) => {
+                _QueuePathDialog.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.ScrollEventArgs) e);
-                };
+                });
             }
         }
 
@@ -893,9 +893,9 @@ namespace VallaRel.Messaging.Design
             {
                 // Each call adds another wrapper, so the same handler added twice runs twice per
                 // color change.
-                _QueuePathDialog.BackColorChanged += (sender, e) => {
+                _QueuePathDialog.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -905,9 +905,9 @@ namespace VallaRel.Messaging.Design
             // A null handler leaves the dialog's subscriptions unchanged.
             if (Event != null)
             {
-                _QueuePathDialog.BackColorChanged -= (sender, e) => {
+                _QueuePathDialog.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _QueuePathDialog, Event, (sender, e) => {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
         #endregion

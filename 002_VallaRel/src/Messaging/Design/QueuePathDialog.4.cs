@@ -63,7 +63,7 @@ namespace VallaRel.Messaging.Design
             if (Event != null)
             {
                 ((System.Windows.Forms.Control) _QueuePathDialog).BackgroundImageChanged +=
-                    (sender, e) => Event.Invoke(sender, e);
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -77,7 +77,7 @@ namespace VallaRel.Messaging.Design
             if (Event != null)
             {
                 ((System.Windows.Forms.Control) _QueuePathDialog).BackgroundImageChanged -=
-                    (sender, e) => Event.Invoke(sender, e);
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -120,7 +120,7 @@ namespace VallaRel.Messaging.Design
             // blocks above.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).BackgroundImageLayoutChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -129,7 +129,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).BackgroundImageLayoutChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -169,7 +169,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).BindingContextChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -179,7 +179,7 @@ namespace VallaRel.Messaging.Design
             if (Event != null)
             {
                 ((System.Windows.Forms.Control) _QueuePathDialog).BindingContextChanged -=
-                    (sender, e) => Event.Invoke(sender, e);
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -219,7 +219,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).CausesValidationChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -229,7 +229,7 @@ namespace VallaRel.Messaging.Design
             if (Event != null)
             {
                 ((System.Windows.Forms.Control) _QueuePathDialog).CausesValidationChanged -=
-                    (sender, e) => Event.Invoke(sender, e);
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -266,7 +266,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).ClientSizeChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -275,7 +275,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).ClientSizeChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -312,7 +312,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).ContextMenuChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -321,7 +321,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).ContextMenuChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -357,7 +357,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).ContextMenuStripChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -366,7 +366,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).ContextMenuStripChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -402,7 +402,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).CursorChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -411,7 +411,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).CursorChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -447,7 +447,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).DockChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -456,7 +456,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).DockChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -492,7 +492,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).EnabledChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -501,7 +501,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).EnabledChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -537,7 +537,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).FontChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -546,7 +546,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).FontChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -583,7 +583,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).ForeColorChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -592,7 +592,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).ForeColorChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -628,7 +628,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).LocationChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -637,7 +637,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).LocationChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -673,7 +673,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).RegionChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -682,7 +682,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).RegionChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -718,7 +718,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).RightToLeftChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -727,7 +727,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).RightToLeftChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -765,7 +765,7 @@ namespace VallaRel.Messaging.Design
             // not a Control.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).SizeChanged += (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -774,7 +774,7 @@ namespace VallaRel.Messaging.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control) _QueuePathDialog).SizeChanged -= (sender, e) => Event.Invoke(sender, e);
+                ((System.Windows.Forms.Control) _QueuePathDialog).SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", ((System.Windows.Forms.Control) _QueuePathDialog), Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 

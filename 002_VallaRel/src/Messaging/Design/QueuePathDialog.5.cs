@@ -37,12 +37,12 @@ namespace VallaRel.Messaging.Design
 			{
 				// Every call attaches a new anonymous wrapper that captures Event. Adding the same
 				// handler twice therefore makes it run twice for each change.
-				_QueuePathDialog.TextChanged += delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					// The sender is passed through unchanged, so the host sees the dialog itself
 					// as the source, not this wrapper object.
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(386)]
@@ -51,10 +51,10 @@ namespace VallaRel.Messaging.Design
 			// As in the Add overload, a null handler makes this call do nothing.
 			if (Event != null)
 			{
-				_QueuePathDialog.TextChanged -= delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		/// <summary>
@@ -101,10 +101,10 @@ namespace VallaRel.Messaging.Design
 			{
 				// VisibleChanged is wrapped the same way as TextChanged. Keep the null check so
 				// that a null handler is never attached.
-				_QueuePathDialog.VisibleChanged += delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(392)]
@@ -112,10 +112,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.VisibleChanged -= delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(393)]
@@ -149,10 +149,10 @@ namespace VallaRel.Messaging.Design
 			{
 				// Click is wrapped with plain System.EventArgs. The host receives no position or
 				// button data through this overload.
-				_QueuePathDialog.Click += delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(398)]
@@ -160,10 +160,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.Click -= delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(399)]
@@ -198,10 +198,10 @@ namespace VallaRel.Messaging.Design
 				// The framework raises ControlAdded with System.Windows.Forms.ControlEventArgs.
 				// The cast turns these into the VallaRel ControlEventArgs that the host's handler
 				// is declared with.
-				_QueuePathDialog.ControlAdded += delegate(object sender, System.Windows.Forms.ControlEventArgs e)
+				_QueuePathDialog.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(404)]
@@ -209,10 +209,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.ControlAdded -= delegate(object sender, System.Windows.Forms.ControlEventArgs e)
+				_QueuePathDialog.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(405)]
@@ -246,10 +246,10 @@ namespace VallaRel.Messaging.Design
 			{
 				// ControlRemoved uses the same handler and argument types as ControlAdded. The two
 				// must stay in step if either signature changes.
-				_QueuePathDialog.ControlRemoved += delegate(object sender, System.Windows.Forms.ControlEventArgs e)
+				_QueuePathDialog.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(410)]
@@ -257,10 +257,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.ControlRemoved -= delegate(object sender, System.Windows.Forms.ControlEventArgs e)
+				_QueuePathDialog.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(411)]
@@ -295,12 +295,12 @@ namespace VallaRel.Messaging.Design
 				// DragDrop, DragEnter and DragOver share DragEventHandler_Forms and
 				// DragEventArgs_Forms. DragLeave carries no drag data and uses
 				// System.EventHandler.
-				_QueuePathDialog.DragDrop += delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				_QueuePathDialog.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					// The drag arguments are cast for the host, which still reads and sets Effect
 					// through the VallaRel type during the callback.
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(416)]
@@ -308,10 +308,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				_QueuePathDialog.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(417)]
@@ -343,10 +343,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				_QueuePathDialog.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(422)]
@@ -354,10 +354,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				_QueuePathDialog.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(423)]
@@ -389,10 +389,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				_QueuePathDialog.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(428)]
@@ -400,10 +400,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				_QueuePathDialog.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(429)]
@@ -437,10 +437,10 @@ namespace VallaRel.Messaging.Design
 			{
 				// DragLeave carries only System.EventArgs, so this wrapper needs no argument
 				// conversion.
-				_QueuePathDialog.DragLeave += delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(434)]
@@ -448,10 +448,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.DragLeave -= delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(435)]
@@ -486,10 +486,10 @@ namespace VallaRel.Messaging.Design
 				// GiveFeedback arguments are cast to GiveFeedbackEventArgs_Forms. Setting the
 				// cursor choice on them only matters while the drag is in progress, during this
 				// callback.
-				_QueuePathDialog.GiveFeedback += delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+				_QueuePathDialog.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(440)]
@@ -497,10 +497,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+				_QueuePathDialog.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(441)]
@@ -535,10 +535,10 @@ namespace VallaRel.Messaging.Design
 				// Windows Forms raises HandleCreated again whenever the dialog's window handle is
 				// recreated. A handler attached here can therefore run more than once for one
 				// dialog.
-				_QueuePathDialog.HandleCreated += delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(446)]
@@ -546,10 +546,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.HandleCreated -= delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(447)]
@@ -583,10 +583,10 @@ namespace VallaRel.Messaging.Design
 			{
 				// HandleDestroyed pairs with HandleCreated. Both fire on each handle recreation,
 				// not only when the dialog is finally closed.
-				_QueuePathDialog.HandleDestroyed += delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(452)]
@@ -594,10 +594,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.HandleDestroyed -= delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(453)]
@@ -631,10 +631,10 @@ namespace VallaRel.Messaging.Design
 			{
 				// The framework names this parameter hlpevent rather than e. The cast maps it to
 				// VallaRel HelpEventArgs for the host's handler.
-				_QueuePathDialog.HelpRequested += delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+				_QueuePathDialog.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
 				{
 					Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(458)]
@@ -642,10 +642,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.HelpRequested -= delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+				_QueuePathDialog.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
 				{
 					Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(459)]
@@ -679,10 +679,10 @@ namespace VallaRel.Messaging.Design
 			{
 				// InvalidateEventArgs carries the rectangle that was invalidated. The cast exposes
 				// it through the VallaRel InvalidateEventArgs type.
-				_QueuePathDialog.Invalidated += delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
+				_QueuePathDialog.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(464)]
@@ -690,10 +690,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.Invalidated -= delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
+				_QueuePathDialog.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(465)]
@@ -727,10 +727,10 @@ namespace VallaRel.Messaging.Design
 			{
 				// PaddingChanged uses plain System.EventArgs. The host has to read the new padding
 				// from the dialog itself.
-				_QueuePathDialog.PaddingChanged += delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(470)]
@@ -738,10 +738,10 @@ namespace VallaRel.Messaging.Design
 		{
 			if (Event != null)
 			{
-				_QueuePathDialog.PaddingChanged -= delegate(object sender, System.EventArgs e)
+				_QueuePathDialog.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _QueuePathDialog, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs)e);
-				};
+				});
 			}
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(471)]
@@ -775,12 +775,12 @@ namespace VallaRel.Messaging.Design
 			{
 				// The Graphics inside PaintEventArgs belongs to the paint cycle and is only usable
 				// while this handler runs. The host must not keep it after the callback returns.
-				_QueuePathDialog.Paint += delegate(object sender, System.Windows.Forms.PaintEventArgs e)
+				_QueuePathDialog.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _QueuePathDialog, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e)
 				{
 					// The cast to VallaRel PaintEventArgs happens once for each paint, so a host
 					// handler that is slow here delays every repaint of the dialog.
 					Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-				};
+				});
 			}
 		}
 	}

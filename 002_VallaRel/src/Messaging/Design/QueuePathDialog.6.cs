@@ -19,10 +19,10 @@ namespace VallaRel.Messaging.Design
         public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.Paint -= new System.Windows.Forms.PaintEventHandler(
+            _QueuePathDialog.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _QueuePathDialog, Event, new System.Windows.Forms.PaintEventHandler(
             delegate(object sender, System.Windows.Forms.PaintEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-                });
+                }));
         }
 
         /// <summary>
@@ -67,23 +67,23 @@ namespace VallaRel.Messaging.Design
             // A null handler is dropped here. Wrapping it would attach a delegate that throws
             // NullReferenceException every time the dialog raises QueryContinueDrag.
             if (Event == null) return;
-            _QueuePathDialog.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler(
+            _QueuePathDialog.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _QueuePathDialog, Event, new System.Windows.Forms.QueryContinueDragEventHandler(
             delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {
                 // The sender is forwarded as it is. The arguments go through an explicit cast to
                 // the bridge's own args type, so that conversion must exist for this type pair or
                 // the file does not compile.
                 Event((object)sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);
-                });
+                }));
         }
 
         [DispId(482)]
         public void Remove_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler(
+            _QueuePathDialog.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _QueuePathDialog, Event, new System.Windows.Forms.QueryContinueDragEventHandler(
             delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);
-                });
+                }));
         }
 
         [DispId(483)]
@@ -116,22 +116,22 @@ namespace VallaRel.Messaging.Design
             // As with the other typed handlers, null is ignored so that no wrapper that would
             // throw when the event fires gets attached.
             if (Event == null) return;
-            _QueuePathDialog.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
+            _QueuePathDialog.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _QueuePathDialog, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
             delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {
                 // The explicit cast maps the Windows Forms accessibility-help args onto the
                 // bridge's type before the host handler sees them.
                 Event((object)sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);
-                });
+                }));
         }
 
         [DispId(488)]
         public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
+            _QueuePathDialog.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _QueuePathDialog, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
             delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);
-                });
+                }));
         }
 
         [DispId(489)]
@@ -167,20 +167,20 @@ namespace VallaRel.Messaging.Design
         {
             // A null handler is ignored rather than wrapped.
             if (Event == null) return;
-            _QueuePathDialog.DoubleClick += new System.EventHandler(
+            _QueuePathDialog.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(494)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.DoubleClick -= new System.EventHandler(
+            _QueuePathDialog.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         /// <summary>
@@ -219,20 +219,20 @@ namespace VallaRel.Messaging.Design
         public void Add_Enter(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.Enter += new System.EventHandler(
+            _QueuePathDialog.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(500)]
         public void Remove_Enter(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.Enter -= new System.EventHandler(
+            _QueuePathDialog.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(501)]
@@ -267,20 +267,20 @@ namespace VallaRel.Messaging.Design
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.GotFocus += new System.EventHandler(
+            _QueuePathDialog.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(506)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.GotFocus -= new System.EventHandler(
+            _QueuePathDialog.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(507)]
@@ -316,20 +316,20 @@ namespace VallaRel.Messaging.Design
         {
             // A null handler is ignored rather than wrapped.
             if (Event == null) return;
-            _QueuePathDialog.KeyDown += new System.Windows.Forms.KeyEventHandler(
+            _QueuePathDialog.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _QueuePathDialog, Event, new System.Windows.Forms.KeyEventHandler(
             delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-                });
+                }));
         }
 
         [DispId(512)]
         public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.KeyDown -= new System.Windows.Forms.KeyEventHandler(
+            _QueuePathDialog.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _QueuePathDialog, Event, new System.Windows.Forms.KeyEventHandler(
             delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-                });
+                }));
         }
 
         [DispId(513)]
@@ -365,20 +365,20 @@ namespace VallaRel.Messaging.Design
         {
             // A null handler is ignored rather than wrapped.
             if (Event == null) return;
-            _QueuePathDialog.KeyPress += new System.Windows.Forms.KeyPressEventHandler(
+            _QueuePathDialog.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _QueuePathDialog, Event, new System.Windows.Forms.KeyPressEventHandler(
             delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);
-                });
+                }));
         }
 
         [DispId(518)]
         public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(
+            _QueuePathDialog.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _QueuePathDialog, Event, new System.Windows.Forms.KeyPressEventHandler(
             delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);
-                });
+                }));
         }
 
         [DispId(519)]
@@ -409,20 +409,20 @@ namespace VallaRel.Messaging.Design
         public void Add_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.KeyUp += new System.Windows.Forms.KeyEventHandler(
+            _QueuePathDialog.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _QueuePathDialog, Event, new System.Windows.Forms.KeyEventHandler(
             delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-                });
+                }));
         }
 
         [DispId(524)]
         public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.KeyUp -= new System.Windows.Forms.KeyEventHandler(
+            _QueuePathDialog.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _QueuePathDialog, Event, new System.Windows.Forms.KeyEventHandler(
             delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-                });
+                }));
         }
 
         [DispId(525)]
@@ -458,20 +458,20 @@ namespace VallaRel.Messaging.Design
         {
             // A null handler is ignored rather than wrapped.
             if (Event == null) return;
-            _QueuePathDialog.Layout += new System.Windows.Forms.LayoutEventHandler(
+            _QueuePathDialog.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _QueuePathDialog, Event, new System.Windows.Forms.LayoutEventHandler(
             delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.LayoutEventArgs)e);
-                });
+                }));
         }
 
         [DispId(530)]
         public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.Layout -= new System.Windows.Forms.LayoutEventHandler(
+            _QueuePathDialog.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _QueuePathDialog, Event, new System.Windows.Forms.LayoutEventHandler(
             delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.LayoutEventArgs)e);
-                });
+                }));
         }
 
         /// <summary>
@@ -510,20 +510,20 @@ namespace VallaRel.Messaging.Design
         public void Add_Leave(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.Leave += new System.EventHandler(
+            _QueuePathDialog.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(536)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.Leave -= new System.EventHandler(
+            _QueuePathDialog.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(537)]
@@ -557,20 +557,20 @@ namespace VallaRel.Messaging.Design
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.LostFocus += new System.EventHandler(
+            _QueuePathDialog.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(542)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.LostFocus -= new System.EventHandler(
+            _QueuePathDialog.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(543)]
@@ -606,20 +606,20 @@ namespace VallaRel.Messaging.Design
         {
             // A null handler is ignored rather than wrapped.
             if (Event == null) return;
-            _QueuePathDialog.MouseClick += new System.Windows.Forms.MouseEventHandler(
+            _QueuePathDialog.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _QueuePathDialog, Event, new System.Windows.Forms.MouseEventHandler(
             delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                });
+                }));
         }
 
         [DispId(548)]
         public void Remove_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.MouseClick -= new System.Windows.Forms.MouseEventHandler(
+            _QueuePathDialog.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _QueuePathDialog, Event, new System.Windows.Forms.MouseEventHandler(
             delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                });
+                }));
         }
 
         [DispId(549)]
@@ -654,20 +654,20 @@ namespace VallaRel.Messaging.Design
         public void Add_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(
+            _QueuePathDialog.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _QueuePathDialog, Event, new System.Windows.Forms.MouseEventHandler(
             delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                });
+                }));
         }
 
         [DispId(554)]
         public void Remove_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler(
+            _QueuePathDialog.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _QueuePathDialog, Event, new System.Windows.Forms.MouseEventHandler(
             delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                });
+                }));
         }
 
         [DispId(555)]
@@ -703,20 +703,20 @@ namespace VallaRel.Messaging.Design
         {
             // A null handler is ignored rather than wrapped.
             if (Event == null) return;
-            _QueuePathDialog.MouseCaptureChanged += new System.EventHandler(
+            _QueuePathDialog.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(560)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.MouseCaptureChanged -= new System.EventHandler(
+            _QueuePathDialog.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _QueuePathDialog, Event, new System.EventHandler(
             delegate(object sender, System.EventArgs e) {
                 Event((object)sender, (EventArgs)e);
-                });
+                }));
         }
 
         [DispId(561)]
@@ -752,20 +752,20 @@ namespace VallaRel.Messaging.Design
         {
             // A null handler is ignored rather than wrapped.
             if (Event == null) return;
-            _QueuePathDialog.MouseDown += new System.Windows.Forms.MouseEventHandler(
+            _QueuePathDialog.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _QueuePathDialog, Event, new System.Windows.Forms.MouseEventHandler(
             delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                });
+                }));
         }
 
         [DispId(566)]
         public void Remove_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event == null) return;
-            _QueuePathDialog.MouseDown -= new System.Windows.Forms.MouseEventHandler(
+            _QueuePathDialog.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _QueuePathDialog, Event, new System.Windows.Forms.MouseEventHandler(
             delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
                 Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                });
+                }));
         }
 
     }

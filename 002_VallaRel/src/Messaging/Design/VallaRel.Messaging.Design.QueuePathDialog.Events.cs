@@ -53,14 +53,14 @@ namespace VallaRel.Messaging.Design
           // A null handler is ignored without error. Each call wraps the handler in a new lambda,
           // so adding the same handler twice makes it run twice per raise.
           if (Event != null)
-            _QueuePathDialog.MouseEnter += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(572)]
         public void Remove_MouseEnter(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.MouseEnter -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(573)]
@@ -96,14 +96,14 @@ namespace VallaRel.Messaging.Design
           // MouseLeave pairs with MouseEnter. Host code that tracks hover state needs both
           // attached.
           if (Event != null)
-            _QueuePathDialog.MouseLeave += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(578)]
         public void Remove_MouseLeave(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.MouseLeave -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(579)]
@@ -136,14 +136,14 @@ namespace VallaRel.Messaging.Design
           // In Windows Forms MouseHover is raised once per entry into the control. It is raised
           // again only after MouseLeave and a new MouseEnter.
           if (Event != null)
-            _QueuePathDialog.MouseHover += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(584)]
         public void Remove_MouseHover(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.MouseHover -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(585)]
@@ -177,14 +177,14 @@ namespace VallaRel.Messaging.Design
           // attaching. A conversion that fails therefore surfaces only when the dialog raises
           // MouseMove, which happens repeatedly while the pointer moves.
           if (Event != null)
-            _QueuePathDialog.MouseMove += (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); };
+            _QueuePathDialog.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); });
         }
 
         [DispId(590)]
         public void Remove_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.MouseMove -= (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); };
+            _QueuePathDialog.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); });
         }
 
         [DispId(591)]
@@ -215,14 +215,14 @@ namespace VallaRel.Messaging.Design
         public void Add_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.MouseUp += (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); };
+            _QueuePathDialog.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); });
         }
 
         [DispId(596)]
         public void Remove_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.MouseUp -= (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); };
+            _QueuePathDialog.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); });
         }
 
         [DispId(597)]
@@ -256,14 +256,14 @@ namespace VallaRel.Messaging.Design
           // usual case. One notch away from the user gives 120, and two notches toward the user
           // give -240.
           if (Event != null)
-            _QueuePathDialog.MouseWheel += (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); };
+            _QueuePathDialog.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); });
         }
 
         [DispId(602)]
         public void Remove_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.MouseWheel -= (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); };
+            _QueuePathDialog.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); });
         }
 
         [DispId(603)]
@@ -296,14 +296,14 @@ namespace VallaRel.Messaging.Design
           // Move reports a change of location only. A change of size alone raises Resize, not
           // Move.
           if (Event != null)
-            _QueuePathDialog.Move += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(608)]
         public void Remove_Move(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.Move -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(609)]
@@ -337,14 +337,14 @@ namespace VallaRel.Messaging.Design
           // lets keys such as Tab or the arrows reach KeyDown instead of being used for focus
           // navigation.
           if (Event != null)
-            _QueuePathDialog.PreviewKeyDown += (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); };
+            _QueuePathDialog.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); });
         }
 
         [DispId(614)]
         public void Remove_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.PreviewKeyDown -= (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); };
+            _QueuePathDialog.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); });
         }
 
         [DispId(615)]
@@ -377,14 +377,14 @@ namespace VallaRel.Messaging.Design
           // Resize is raised for size changes from layout as well as from the user, so the host
           // callback can run while the dialog is still being laid out.
           if (Event != null)
-            _QueuePathDialog.Resize += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(620)]
         public void Remove_Resize(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.Resize -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(621)]
@@ -417,14 +417,14 @@ namespace VallaRel.Messaging.Design
           // ChangeUICues is raised when focus cues or keyboard accelerator cues are switched on or
           // off, for example after the user presses Alt.
           if (Event != null)
-            _QueuePathDialog.ChangeUICues += (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); };
+            _QueuePathDialog.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); });
         }
 
         [DispId(626)]
         public void Remove_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.ChangeUICues -= (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); };
+            _QueuePathDialog.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); });
         }
 
         [DispId(627)]
@@ -456,14 +456,14 @@ namespace VallaRel.Messaging.Design
         {
           // StyleChanged follows a change to the control's style flags, not to its visual theme.
           if (Event != null)
-            _QueuePathDialog.StyleChanged += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(632)]
         public void Remove_StyleChanged(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.StyleChanged -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(633)]
@@ -496,14 +496,14 @@ namespace VallaRel.Messaging.Design
           // SystemColorsChanged is raised when the Windows color settings change. Colors cached by
           // the host may need refreshing then.
           if (Event != null)
-            _QueuePathDialog.SystemColorsChanged += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(638)]
         public void Remove_SystemColorsChanged(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.SystemColorsChanged -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(639)]
@@ -536,14 +536,14 @@ namespace VallaRel.Messaging.Design
           // Validating runs before Validated. In Windows Forms, setting Cancel to true in a
           // handler keeps focus on the control, and Validated is then not raised.
           if (Event != null)
-            _QueuePathDialog.Validating += (sender, e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+            _QueuePathDialog.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
         }
 
         [DispId(644)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.Validating -= (sender, e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+            _QueuePathDialog.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
         }
 
         [DispId(645)]
@@ -578,14 +578,14 @@ namespace VallaRel.Messaging.Design
         {
           // Validated is raised only after a Validating pass that nobody cancelled.
           if (Event != null)
-            _QueuePathDialog.Validated += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(650)]
         public void Remove_Validated(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.Validated -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(651)]
@@ -618,14 +618,14 @@ namespace VallaRel.Messaging.Design
           // ParentChanged is raised when the dialog is moved under another container or detached
           // from one.
           if (Event != null)
-            _QueuePathDialog.ParentChanged += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(656)]
         public void Remove_ParentChanged(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.ParentChanged -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(657)]
@@ -658,14 +658,14 @@ namespace VallaRel.Messaging.Design
           // ImeModeChanged is raised when the dialog's input method mode changes. It has the plain
           // EventArgs wrapping like the other EventHandler routes.
           if (Event != null)
-            _QueuePathDialog.ImeModeChanged += (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
 
         [DispId(662)]
         public void Remove_ImeModeChanged(VallaRel.EventHandler Event)
         {
           if (Event != null)
-            _QueuePathDialog.ImeModeChanged -= (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); };
+            _QueuePathDialog.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _QueuePathDialog, Event, (sender, e) => { Event.Invoke(sender, (VallaRel.EventArgs)e); });
         }
     }
 }

@@ -89,11 +89,11 @@ namespace VallaRel.Net.NetworkInformation {
 		/// null handler is ignored.
 		/// </summary>
 		[DispId(2)]
-		public void Add_PingCompleted(PingCompletedEventHandler Event) { if (Event != null) _Ping.PingCompleted += new System.Net.NetworkInformation.PingCompletedEventHandler((object sender, System.Net.NetworkInformation.PingCompletedEventArgs e) => { Event(sender, (VallaRel.Net.NetworkInformation.PingCompletedEventArgs)e); }); }
+		public void Add_PingCompleted(PingCompletedEventHandler Event) { if (Event != null) _Ping.PingCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Net.NetworkInformation.PingCompletedEventHandler>("PingCompleted", _Ping, Event, new System.Net.NetworkInformation.PingCompletedEventHandler((object sender, System.Net.NetworkInformation.PingCompletedEventArgs e) => { Event(sender, (VallaRel.Net.NetworkInformation.PingCompletedEventArgs)e); })); }
 
 
 		[DispId(3)]
-		public void Remove_PingCompleted(PingCompletedEventHandler Event) { if (Event != null) _Ping.PingCompleted -= new System.Net.NetworkInformation.PingCompletedEventHandler((object sender, System.Net.NetworkInformation.PingCompletedEventArgs e) => { Event(sender, (VallaRel.Net.NetworkInformation.PingCompletedEventArgs)e); }); }
+		public void Remove_PingCompleted(PingCompletedEventHandler Event) { if (Event != null) _Ping.PingCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Net.NetworkInformation.PingCompletedEventHandler>("PingCompleted", _Ping, Event, new System.Net.NetworkInformation.PingCompletedEventHandler((object sender, System.Net.NetworkInformation.PingCompletedEventArgs e) => { Event(sender, (VallaRel.Net.NetworkInformation.PingCompletedEventArgs)e); })); }
 
 
 		/// <summary>
@@ -128,11 +128,11 @@ namespace VallaRel.Net.NetworkInformation {
 		/// EventArgs wrapper.
 		/// </summary>
 		[DispId(8)]
-		public void Add_Disposed(EventHandler Event) { if (Event != null) _Ping.Disposed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); }); }
+		public void Add_Disposed(EventHandler Event) { if (Event != null) _Ping.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Ping, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); })); }
 
 
 		[DispId(9)]
-		public void Remove_Disposed(EventHandler Event) { if (Event != null) _Ping.Disposed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); }); }
+		public void Remove_Disposed(EventHandler Event) { if (Event != null) _Ping.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Ping, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); })); }
 
 
 		[DispId(10)]

@@ -252,10 +252,10 @@ namespace VallaRel.Reflection.Emit
                 // The adapter converts the runtime's ResolveEventArgs into the wrapper type before
                 // calling the host handler. It then casts the handler's result back to
                 // System.Reflection.Module, which is the return type the event requires.
-                _AssemblyBuilder.ModuleResolve += new System.Reflection.ModuleResolveEventHandler((object sender, System.ResolveEventArgs e) =>
+                _AssemblyBuilder.ModuleResolve += ClrEventCallbacks.Instance.KeepHandler<System.Reflection.ModuleResolveEventHandler>("ModuleResolve", _AssemblyBuilder, Event, new System.Reflection.ModuleResolveEventHandler((object sender, System.ResolveEventArgs e) =>
                 {
                     return (System.Reflection.Module)Event(sender, (ResolveEventArgs)e);
-                });
+                }));
             }
         }
 
@@ -268,10 +268,10 @@ namespace VallaRel.Reflection.Emit
             // A null handler is ignored, mirroring Add_ModuleResolve.
             if (Event != null)
             {
-                _AssemblyBuilder.ModuleResolve -= new System.Reflection.ModuleResolveEventHandler((object sender, System.ResolveEventArgs e) =>
+                _AssemblyBuilder.ModuleResolve -= ClrEventCallbacks.Instance.TakeHandler<System.Reflection.ModuleResolveEventHandler>("ModuleResolve", _AssemblyBuilder, Event, new System.Reflection.ModuleResolveEventHandler((object sender, System.ResolveEventArgs e) =>
                 {
                     return (System.Reflection.Module)Event(sender, (ResolveEventArgs)e);
-                });
+                }));
             }
         }
 

@@ -139,7 +139,7 @@
  		public void Add_Closed(EventHandler Event){
  			// A null handler is ignored rather than subscribed. The lambda adapts the host's
  			// EventHandler to the channel event, passing the sender through unchanged.
- 			if (Event != null) _ChannelBase.Closed +=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Closed +=  ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -148,7 +148,7 @@
  		/// </summary>
  		[System.Runtime.InteropServices.DispIdAttribute(2)]
  		public void Remove_Closed(EventHandler Event){
- 			if (Event != null) _ChannelBase.Closed -=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Closed -=  ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -211,7 +211,7 @@
  		public void Add_Closing(EventHandler Event){
  			// A null handler is ignored. The lambda forwards sender and args to the host's
  			// handler.
- 			if (Event != null) _ChannelBase.Closing +=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Closing +=  ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -220,7 +220,7 @@
  		/// </summary>
  		[System.Runtime.InteropServices.DispIdAttribute(8)]
  		public void Remove_Closing(EventHandler Event){
- 			if (Event != null) _ChannelBase.Closing -=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Closing -=  ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -276,7 +276,7 @@
  		public void Add_Faulted(EventHandler Event){
  			// A null handler is ignored. The lambda forwards sender and args to the host's
  			// handler.
- 			if (Event != null) _ChannelBase.Faulted +=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Faulted +=  ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -285,7 +285,7 @@
  		/// </summary>
  		[System.Runtime.InteropServices.DispIdAttribute(14)]
  		public void Remove_Faulted(EventHandler Event){
- 			if (Event != null) _ChannelBase.Faulted -=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Faulted -=  ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -341,7 +341,7 @@
  		public void Add_Opened(EventHandler Event){
  			// A null handler is ignored. The lambda forwards sender and args to the host's
  			// handler.
- 			if (Event != null) _ChannelBase.Opened +=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Opened +=  ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -350,7 +350,7 @@
  		/// </summary>
  		[System.Runtime.InteropServices.DispIdAttribute(20)]
  		public void Remove_Opened(EventHandler Event){
- 			if (Event != null) _ChannelBase.Opened -=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Opened -=  ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -406,7 +406,7 @@
  		public void Add_Opening(EventHandler Event){
  			// A null handler is ignored. The lambda forwards sender and args to the host's
  			// handler.
- 			if (Event != null) _ChannelBase.Opening +=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Opening +=  ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>
@@ -415,7 +415,7 @@
  		/// </summary>
  		[System.Runtime.InteropServices.DispIdAttribute(26)]
  		public void Remove_Opening(EventHandler Event){
- 			if (Event != null) _ChannelBase.Opening -=  (sender, e)=> {Event(sender, (EventArgs) e);};
+ 			if (Event != null) _ChannelBase.Opening -=  ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _ChannelBase, Event, (sender, e)=> {Event(sender, (EventArgs) e);});
  		}
 
  		/// <summary>

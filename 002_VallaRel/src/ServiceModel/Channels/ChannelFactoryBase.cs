@@ -86,20 +86,20 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// A null handler is ignored, so nothing is attached.
 			if (Event != null)
-				_ChannelFactoryBase.Closed += delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 		[DispId(2)]
 		public void Remove_Closed (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Closed -= delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 #region Closed
@@ -142,20 +142,20 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Closing (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Closing += delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 		[DispId(8)]
 		public void Remove_Closing (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Closing -= delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 #region Closing
@@ -188,20 +188,20 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Faulted (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Faulted += delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 		[DispId(14)]
 		public void Remove_Faulted (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Faulted -= delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 #region Faulted
@@ -234,20 +234,20 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Opened (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Opened += delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 		[DispId(20)]
 		public void Remove_Opened (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Opened -= delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 #region Opened
@@ -280,20 +280,20 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Opening (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Opening += delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 		[DispId(26)]
 		public void Remove_Opening (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Opening -= delegate (object sender, System.EventArgs e)
+				_ChannelFactoryBase.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _ChannelFactoryBase, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
-				};
+				});
 		}
 
 #region Opening

@@ -73,12 +73,12 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Closed(EventHandler Event)
 		{
 			// A null handler is ignored, so nothing is subscribed.
-			if(Event != null) _channellistenerbase.Closed += (sender, e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _channellistenerbase, Event, (sender, e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(3)]
 		public void Remove_Closed(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Closed -= (sender,e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _channellistenerbase, Event, (sender,e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(4)]
 		public void Add_Closed(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -107,12 +107,12 @@ namespace VallaRel.ServiceModel.Channels
 		[DispId(8)]
 		public void Add_Closing(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Closing += (sender, e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _channellistenerbase, Event, (sender, e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(9)]
 		public void Remove_Closing(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Closing -= (sender,e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _channellistenerbase, Event, (sender,e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(10)]
 		public void Add_Closing(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -137,12 +137,12 @@ namespace VallaRel.ServiceModel.Channels
 		[DispId(14)]
 		public void Add_Faulted(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Faulted += (sender, e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _channellistenerbase, Event, (sender, e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(15)]
 		public void Remove_Faulted(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Faulted -= (sender,e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _channellistenerbase, Event, (sender,e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(16)]
 		public void Add_Faulted(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -167,12 +167,12 @@ namespace VallaRel.ServiceModel.Channels
 		[DispId(20)]
 		public void Add_Opened(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Opened += (sender, e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _channellistenerbase, Event, (sender, e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(21)]
 		public void Remove_Opened(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Opened -= (sender,e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _channellistenerbase, Event, (sender,e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(22)]
 		public void Add_Opened(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -197,12 +197,12 @@ namespace VallaRel.ServiceModel.Channels
 		[DispId(26)]
 		public void Add_Opening(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Opening += (sender, e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _channellistenerbase, Event, (sender, e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(27)]
 		public void Remove_Opening(EventHandler Event)
 		{
-			if(Event != null) _channellistenerbase.Opening -= (sender,e) => Event(sender,(EventArgs)e);
+			if(Event != null) _channellistenerbase.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _channellistenerbase, Event, (sender,e) => Event(sender,(EventArgs)e));
 		}
 		[DispId(28)]
 		public void Add_Opening(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -73,7 +73,7 @@ namespace VallaRel.ServiceModel.Channels
             {
 				// The adapter passes the original sender through unchanged, so the handler sees
 				// the inner manager, not this wrapper.
-				this._ChannelManagerBase.Closed += new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -82,7 +82,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Closed -= new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -120,7 +120,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Closing += new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -129,7 +129,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Closing -= new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -162,7 +162,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Faulted += new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -171,7 +171,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Faulted -= new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -204,7 +204,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Opened += new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -213,7 +213,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Opened -= new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -246,7 +246,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Opening += new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 
@@ -255,7 +255,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-				this._ChannelManagerBase.Opening -= new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } );
+				this._ChannelManagerBase.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", this._ChannelManagerBase, Event, new System.EventHandler( (sender, e) => { Event(sender, (EventArgs)e); } ));
            }
         }
 

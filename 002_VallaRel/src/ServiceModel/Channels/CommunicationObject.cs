@@ -95,7 +95,7 @@ namespace VallaRel.ServiceModel.Channels
         public void Add_Closed(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Closed += (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         /// <summary>
@@ -106,7 +106,7 @@ namespace VallaRel.ServiceModel.Channels
         public void Remove_Closed(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Closed -= (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         /// <summary>
@@ -153,14 +153,14 @@ namespace VallaRel.ServiceModel.Channels
         public void Add_Closing(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Closing += (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         [DispId(8)]
         public void Remove_Closing(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Closing -= (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         /// <summary>
@@ -199,14 +199,14 @@ namespace VallaRel.ServiceModel.Channels
         public void Add_Faulted(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Faulted += (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         [DispId(14)]
         public void Remove_Faulted(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Faulted -= (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         /// <summary>
@@ -245,14 +245,14 @@ namespace VallaRel.ServiceModel.Channels
         public void Add_Opened(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Opened += (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         [DispId(20)]
         public void Remove_Opened(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Opened -= (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         /// <summary>
@@ -291,14 +291,14 @@ namespace VallaRel.ServiceModel.Channels
         public void Add_Opening(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Opening += (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         [DispId(26)]
         public void Remove_Opening(EventHandler Event)
         {
             if(Event != null)
-                _CommunicationObject.Opening -= (System.Object sender, System.EventArgs e) => {Event(sender, e);};
+                _CommunicationObject.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _CommunicationObject, Event, (System.Object sender, System.EventArgs e) => {Event(sender, e);});
         }
         
         /// <summary>

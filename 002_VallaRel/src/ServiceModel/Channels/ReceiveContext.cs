@@ -53,7 +53,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Faulted(EventHandler Event)
 		{
 			if(Event == null ) return;
-			_ReceiveContext.Faulted += ((sender, e) => Event(sender, e));
+			_ReceiveContext.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _ReceiveContext, Event, ((sender, e) => Event(sender, e)));
 		}
 		
 		/// <summary>
@@ -64,7 +64,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Remove_Faulted(EventHandler Event)
 		{
 			if(Event == null ) return;
-			_ReceiveContext.Faulted -= ((sender, e) => Event(sender, e));
+			_ReceiveContext.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _ReceiveContext, Event, ((sender, e) => Event(sender, e)));
 		}
 		
 		/// <summary>

@@ -90,7 +90,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Closed += (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -99,7 +99,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Closed -= (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -144,7 +144,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Closing += (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -153,7 +153,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Closing -= (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -186,7 +186,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Faulted += (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -195,7 +195,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Faulted -= (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -228,7 +228,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Opened += (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -237,7 +237,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Opened -= (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -270,7 +270,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Opening += (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -279,7 +279,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             if (Event != null)
             {
-                _StreamSecurityUpgradeProvider.Opening -= (sender, e) => Event(sender, e);
+                _StreamSecurityUpgradeProvider.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _StreamSecurityUpgradeProvider, Event, (sender, e) => Event(sender, e));
             }
         }
 

@@ -109,10 +109,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Closed += (sender, e) =>
+        _StreamUpgradeProvider.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -124,10 +124,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Closed -= (sender, e) =>
+        _StreamUpgradeProvider.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -172,10 +172,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Closing += (sender, e) =>
+        _StreamUpgradeProvider.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -184,10 +184,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Closing -= (sender, e) =>
+        _StreamUpgradeProvider.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -220,10 +220,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Faulted += (sender, e) =>
+        _StreamUpgradeProvider.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -232,10 +232,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Faulted -= (sender, e) =>
+        _StreamUpgradeProvider.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -268,10 +268,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Opened += (sender, e) =>
+        _StreamUpgradeProvider.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -280,10 +280,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Opened -= (sender, e) =>
+        _StreamUpgradeProvider.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -316,10 +316,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Opening += (sender, e) =>
+        _StreamUpgradeProvider.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -328,10 +328,10 @@ namespace VallaRel.ServiceModel.Channels
     {
       if (Event != null)
       {
-        _StreamUpgradeProvider.Opening -= (sender, e) =>
+        _StreamUpgradeProvider.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _StreamUpgradeProvider, Event, (sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 

@@ -317,7 +317,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Closed += (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -330,7 +330,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Closed -= (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -385,7 +385,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Closing += (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -394,7 +394,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Closing -= (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -431,7 +431,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Faulted += (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -440,7 +440,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Faulted -= (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -477,7 +477,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Opened += (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -486,7 +486,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Opened -= (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -523,7 +523,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Opening += (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -532,7 +532,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             if (Event != null)
             {
-                _ChannelDispatcher.Opening -= (sender, e) => Event(sender, e);
+                _ChannelDispatcher.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _ChannelDispatcher, Event, (sender, e) => Event(sender, e));
             }
         }
 

@@ -101,7 +101,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Closed += (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -113,7 +113,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Closed -= (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -158,7 +158,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Closing += (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -167,7 +167,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Closing -= (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -204,7 +204,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Faulted += (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -213,7 +213,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Faulted -= (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -246,7 +246,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Opened += (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -255,7 +255,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Opened -= (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -288,7 +288,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Opening += (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 
@@ -297,7 +297,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           {
                if (Event != null)
                {
-                    _ChannelDispatcherBase.Opening -= (sender, e) => Event(sender, e);
+                    _ChannelDispatcherBase.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _ChannelDispatcherBase, Event, (sender, e) => Event(sender, e));
                }
           }
 

@@ -165,13 +165,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(9)]
         public void Add_Closed(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Closed += (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Closed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(10)]
         public void Remove_Closed(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Closed -= (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Closed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         /// <summary>
@@ -213,13 +213,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(15)]
         public void Add_Closing(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Closing += (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Closing += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(16)]
         public void Remove_Closing(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Closing -= (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Closing -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(17)]
@@ -249,13 +249,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(21)]
         public void Add_Faulted(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Faulted += (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Faulted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(22)]
         public void Remove_Faulted(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Faulted -= (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Faulted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(23)]
@@ -285,13 +285,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(27)]
         public void Add_Opened(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Opened += (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Opened += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(28)]
         public void Remove_Opened(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Opened -= (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Opened -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(29)]
@@ -321,13 +321,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(33)]
         public void Add_Opening(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Opening += (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Opening += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(34)]
         public void Remove_Opening(EventHandler Event)
         {
-            if (Event != null) _WSTrustChannelFactory.Opening -= (sender, e) => Event(sender, (EventArgs)e);
+            if (Event != null) _WSTrustChannelFactory.Opening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _WSTrustChannelFactory, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(35)]

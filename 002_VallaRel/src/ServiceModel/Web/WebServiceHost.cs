@@ -274,7 +274,7 @@ namespace VallaRel.ServiceModel.Web
             // A null handler is ignored. Otherwise a new lambda is attached that forwards the
             // sender and arguments to the handler.
             if (Event != null)
-                _WebServiceHost.Closed += ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(18)]
@@ -282,7 +282,7 @@ namespace VallaRel.ServiceModel.Web
         {
             // A null handler is ignored here too. The lambda passed to -= is a new instance.
             if (Event != null)
-                _WebServiceHost.Closed -= ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(19)]
@@ -314,14 +314,14 @@ namespace VallaRel.ServiceModel.Web
         public void Add_Closing(EventHandler Event)
         {
             if (Event != null)
-                _WebServiceHost.Closing += ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(24)]
         public void Remove_Closing(EventHandler Event)
         {
             if (Event != null)
-                _WebServiceHost.Closing -= ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(25)]
@@ -353,14 +353,14 @@ namespace VallaRel.ServiceModel.Web
         public void Add_Faulted(EventHandler Event)
         {
             if (Event != null)
-                _WebServiceHost.Faulted += ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(30)]
         public void Remove_Faulted(EventHandler Event)
         {
             if (Event != null)
-                _WebServiceHost.Faulted -= ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(31)]
@@ -392,14 +392,14 @@ namespace VallaRel.ServiceModel.Web
         public void Add_Opened(EventHandler Event)
         {
             if (Event != null)
-                _WebServiceHost.Opened += ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(36)]
         public void Remove_Opened(EventHandler Event)
         {
             if (Event != null)
-                _WebServiceHost.Opened -= ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(37)]
@@ -431,14 +431,14 @@ namespace VallaRel.ServiceModel.Web
         public void Add_Opening(EventHandler Event)
         {
             if (Event != null)
-                _WebServiceHost.Opening += ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(42)]
         public void Remove_Opening(EventHandler Event)
         {
             if (Event != null)
-                _WebServiceHost.Opening -= ((sender, e) => Event.Invoke(sender, e));
+                _WebServiceHost.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }
 
         [DispId(43)]

@@ -52,7 +52,7 @@ namespace VallaRel.ServiceProcess.Design
             	// raised. The cast throws InvalidCastException when the raised args are not a
             	// VallaRel FormClosedEventArgs, and that exception reaches the code that raised
             	// the event.
-            	_ServiceInstallerDialog.FormClosed += (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.FormClosedEventArgs)e); };
+            	_ServiceInstallerDialog.FormClosed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.FormClosedEventArgs)e); });
             }
         }
 
@@ -62,7 +62,7 @@ namespace VallaRel.ServiceProcess.Design
             // A null handler is ignored here as well, so removing null never throws.
             if (Event != null)
             {
-            	_ServiceInstallerDialog.FormClosed -= (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.FormClosedEventArgs)e); };
+            	_ServiceInstallerDialog.FormClosed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.FormClosedEventArgs)e); });
             }
         }
 
@@ -116,7 +116,7 @@ namespace VallaRel.ServiceProcess.Design
             {
             	// As with FormClosed, each call adds a new wrapper, so repeated adds with one
             	// handler stack up.
-            	_ServiceInstallerDialog.Load += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -125,7 +125,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.Load -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -164,7 +164,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.MdiChildActivate += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.MdiChildActivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MdiChildActivate", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -173,7 +173,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.MdiChildActivate -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.MdiChildActivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MdiChildActivate", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -209,7 +209,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.MenuComplete += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.MenuComplete += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuComplete", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -218,7 +218,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.MenuComplete -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.MenuComplete -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuComplete", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -252,7 +252,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.MenuStart += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.MenuStart += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuStart", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -261,7 +261,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.MenuStart -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.MenuStart -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuStart", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -302,7 +302,7 @@ namespace VallaRel.ServiceProcess.Design
             	// The cast throws InvalidCastException when the args are not a VallaRel
             	// InputLanguageChangedEventArgs. A new wrapper is built on each call, so duplicate
             	// adds run the handler more than once.
-            	_ServiceInstallerDialog.InputLanguageChanged += (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs)e); };
+            	_ServiceInstallerDialog.InputLanguageChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs)e); });
             }
         }
 
@@ -311,7 +311,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.InputLanguageChanged -= (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs)e); };
+            	_ServiceInstallerDialog.InputLanguageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs)e); });
             }
         }
 
@@ -351,7 +351,7 @@ namespace VallaRel.ServiceProcess.Design
             {
             	// The cast throws InvalidCastException when the raised args are not a VallaRel
             	// InputLanguageChangingEventArgs.
-            	_ServiceInstallerDialog.InputLanguageChanging += (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs)e); };
+            	_ServiceInstallerDialog.InputLanguageChanging += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs)e); });
             }
         }
 
@@ -360,7 +360,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.InputLanguageChanging -= (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs)e); };
+            	_ServiceInstallerDialog.InputLanguageChanging -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs)e); });
             }
         }
 
@@ -398,7 +398,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.RightToLeftLayoutChanged += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -407,7 +407,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.RightToLeftLayoutChanged -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -445,7 +445,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.Shown += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.Shown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Shown", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -454,7 +454,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.Shown -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.Shown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Shown", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -488,7 +488,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.ResizeBegin += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.ResizeBegin += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeBegin", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -497,7 +497,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.ResizeBegin -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.ResizeBegin -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeBegin", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -531,7 +531,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.ResizeEnd += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.ResizeEnd += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeEnd", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -540,7 +540,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.ResizeEnd -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.ResizeEnd -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeEnd", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -580,7 +580,7 @@ namespace VallaRel.ServiceProcess.Design
             {
             	// The cast throws InvalidCastException when the raised args are not a VallaRel
             	// ScrollEventArgs. Each call adds a separate wrapper.
-            	_ServiceInstallerDialog.Scroll += (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e); };
+            	_ServiceInstallerDialog.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e); });
             }
         }
 
@@ -589,7 +589,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.Scroll -= (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e); };
+            	_ServiceInstallerDialog.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e); });
             }
         }
 
@@ -627,7 +627,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.BackColorChanged += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -636,7 +636,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.BackColorChanged -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -670,7 +670,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.BackgroundImageChanged += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -679,7 +679,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.BackgroundImageChanged -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -713,7 +713,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.BackgroundImageLayoutChanged += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -722,7 +722,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.BackgroundImageLayoutChanged -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -760,7 +760,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.BindingContextChanged += (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 
@@ -769,7 +769,7 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             {
-            	_ServiceInstallerDialog.BindingContextChanged -= (sender, e)=>{ Event(sender, e); };
+            	_ServiceInstallerDialog.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ServiceInstallerDialog, Event, (sender, e)=>{ Event(sender, e); });
             }
         }
 

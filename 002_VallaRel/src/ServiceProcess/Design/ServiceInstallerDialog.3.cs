@@ -57,7 +57,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.CausesValidationChanged += EventHandler;
+            _ServiceInstallerDialog.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		/// <summary>
@@ -73,7 +73,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.CausesValidationChanged -= EventHandler;
+            _ServiceInstallerDialog.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -137,7 +137,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.ClientSizeChanged += EventHandler;
+            _ServiceInstallerDialog.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(316)]
@@ -149,7 +149,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.ClientSizeChanged -= EventHandler;
+            _ServiceInstallerDialog.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -194,7 +194,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.ContextMenuChanged += EventHandler;
+            _ServiceInstallerDialog.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(322)]
@@ -206,7 +206,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.ContextMenuChanged -= EventHandler;
+            _ServiceInstallerDialog.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -251,7 +251,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.ContextMenuStripChanged += EventHandler;
+            _ServiceInstallerDialog.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(328)]
@@ -263,7 +263,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.ContextMenuStripChanged -= EventHandler;
+            _ServiceInstallerDialog.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -309,7 +309,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.CursorChanged += EventHandler;
+            _ServiceInstallerDialog.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(334)]
@@ -321,7 +321,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.CursorChanged -= EventHandler;
+            _ServiceInstallerDialog.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -362,7 +362,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.DockChanged += EventHandler;
+            _ServiceInstallerDialog.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(340)]
@@ -374,7 +374,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.DockChanged -= EventHandler;
+            _ServiceInstallerDialog.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -415,7 +415,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.EnabledChanged += EventHandler;
+            _ServiceInstallerDialog.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(346)]
@@ -427,7 +427,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.EnabledChanged -= EventHandler;
+            _ServiceInstallerDialog.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -468,7 +468,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.FontChanged += EventHandler;
+            _ServiceInstallerDialog.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(352)]
@@ -480,7 +480,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.FontChanged -= EventHandler;
+            _ServiceInstallerDialog.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -521,7 +521,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.ForeColorChanged += EventHandler;
+            _ServiceInstallerDialog.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(358)]
@@ -533,7 +533,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.ForeColorChanged -= EventHandler;
+            _ServiceInstallerDialog.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -574,7 +574,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.LocationChanged += EventHandler;
+            _ServiceInstallerDialog.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(364)]
@@ -586,7 +586,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.LocationChanged -= EventHandler;
+            _ServiceInstallerDialog.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -627,7 +627,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.RegionChanged += EventHandler;
+            _ServiceInstallerDialog.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(370)]
@@ -639,7 +639,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.RegionChanged -= EventHandler;
+            _ServiceInstallerDialog.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -680,7 +680,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.RightToLeftChanged += EventHandler;
+            _ServiceInstallerDialog.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(376)]
@@ -692,7 +692,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.RightToLeftChanged -= EventHandler;
+            _ServiceInstallerDialog.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -733,7 +733,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.SizeChanged += EventHandler;
+            _ServiceInstallerDialog.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(382)]
@@ -745,7 +745,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.SizeChanged -= EventHandler;
+            _ServiceInstallerDialog.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -786,7 +786,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.TextChanged += EventHandler;
+            _ServiceInstallerDialog.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(388)]
@@ -798,7 +798,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.TextChanged -= EventHandler;
+            _ServiceInstallerDialog.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -839,7 +839,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.VisibleChanged += EventHandler;
+            _ServiceInstallerDialog.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(394)]
@@ -851,7 +851,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.VisibleChanged -= EventHandler;
+            _ServiceInstallerDialog.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -898,7 +898,7 @@ namespace VallaRel.ServiceProcess.Design
 				});
             // Each Add_Click call attaches an independent wrapper. The dialog invokes them in
             // subscription order when a click is raised.
-            _ServiceInstallerDialog.Click += EventHandler;
+            _ServiceInstallerDialog.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		[DispId(400)]
@@ -910,7 +910,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (EventArgs)e);
 				});
-            _ServiceInstallerDialog.Click -= EventHandler;
+            _ServiceInstallerDialog.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}
@@ -967,7 +967,7 @@ namespace VallaRel.ServiceProcess.Design
 				});
             // Subscribing has no effect until a control is added to the dialog. Controls added
             // before this call raise nothing for this handler.
-            _ServiceInstallerDialog.ControlAdded += EventHandler;
+            _ServiceInstallerDialog.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ServiceInstallerDialog, Event, EventHandler);
 			} 
 		}
 		/// <summary>
@@ -983,7 +983,7 @@ namespace VallaRel.ServiceProcess.Design
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
 				});
-            _ServiceInstallerDialog.ControlAdded -= EventHandler;
+            _ServiceInstallerDialog.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ServiceInstallerDialog, Event, EventHandler);
 			}
 			
 		}

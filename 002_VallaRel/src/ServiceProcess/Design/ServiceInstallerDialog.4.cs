@@ -35,14 +35,14 @@ namespace VallaRel.ServiceProcess.Design
             // new wrapper lambda that closes over the handler, so adding the same handler twice
             // makes it run twice for every raise.
             if (Event != null)
-                _ServiceInstallerDialog.ControlRemoved += (object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); };
+                _ServiceInstallerDialog.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(412)]
         public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.ControlRemoved -= (object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); };
+                _ServiceInstallerDialog.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); });
         }
 
         /// <summary>
@@ -83,14 +83,14 @@ namespace VallaRel.ServiceProcess.Design
             // calling the handler. The handler's signature takes that type, so the call does not
             // compile without the cast.
             if (Event != null)
-                _ServiceInstallerDialog.DragDrop += (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); };
+                _ServiceInstallerDialog.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(418)]
         public void Remove_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.DragDrop -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); };
+                _ServiceInstallerDialog.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
         }
 
         /// <summary>
@@ -119,14 +119,14 @@ namespace VallaRel.ServiceProcess.Design
             // DragEnter is raised once when a drag first enters the dialog, before any DragOver,
             // so setup for a drop belongs here.
             if (Event != null)
-                _ServiceInstallerDialog.DragEnter += (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); };
+                _ServiceInstallerDialog.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(424)]
         public void Remove_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.DragEnter -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); };
+                _ServiceInstallerDialog.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
         }
 
         /// <summary>
@@ -156,14 +156,14 @@ namespace VallaRel.ServiceProcess.Design
             // during a drag. The handler runs on every move, so work done in it repeats at that
             // rate.
             if (Event != null)
-                _ServiceInstallerDialog.DragOver += (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); };
+                _ServiceInstallerDialog.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(430)]
         public void Remove_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.DragOver -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); };
+                _ServiceInstallerDialog.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(431)]
@@ -188,14 +188,14 @@ namespace VallaRel.ServiceProcess.Design
             // For DragLeave the cast to EventArgs is an identity cast. The wrapper only forwards
             // sender and arguments to the handler unchanged.
             if (Event != null)
-                _ServiceInstallerDialog.DragLeave += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(436)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.DragLeave -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(437)]
@@ -220,14 +220,14 @@ namespace VallaRel.ServiceProcess.Design
             // GiveFeedback is raised on the drag source repeatedly during a drag operation. As
             // elsewhere, the arguments are cast to the VallaRel type before the handler runs.
             if (Event != null)
-                _ServiceInstallerDialog.GiveFeedback += (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); };
+                _ServiceInstallerDialog.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(442)]
         public void Remove_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.GiveFeedback -= (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); };
+                _ServiceInstallerDialog.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); });
         }
 
         /// <summary>
@@ -256,14 +256,14 @@ namespace VallaRel.ServiceProcess.Design
             // A Windows Forms control can recreate its window handle, and HandleCreated fires each
             // time that happens. The handler can therefore run more than once for the same dialog.
             if (Event != null)
-                _ServiceInstallerDialog.HandleCreated += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(448)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.HandleCreated -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         /// <summary>
@@ -292,14 +292,14 @@ namespace VallaRel.ServiceProcess.Design
             // HandleDestroyed likewise fires on each handle destruction, including one that comes
             // before a recreation, not only when the dialog closes.
             if (Event != null)
-                _ServiceInstallerDialog.HandleDestroyed += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(454)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.HandleDestroyed -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(455)]
@@ -324,14 +324,14 @@ namespace VallaRel.ServiceProcess.Design
             // The wrapper parameter is named hlpevent here, but it is forwarded exactly like the
             // other events: sender unchanged, arguments cast to the VallaRel HelpEventArgs.
             if (Event != null)
-                _ServiceInstallerDialog.HelpRequested += (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); };
+                _ServiceInstallerDialog.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(460)]
         public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.HelpRequested -= (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); };
+                _ServiceInstallerDialog.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); });
         }
 
         /// <summary>
@@ -360,14 +360,14 @@ namespace VallaRel.ServiceProcess.Design
             // Invalidated fires whenever a region of the dialog is invalidated, so it can run
             // often during layout and repaint.
             if (Event != null)
-                _ServiceInstallerDialog.Invalidated += (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); };
+                _ServiceInstallerDialog.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(466)]
         public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.Invalidated -= (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); };
+                _ServiceInstallerDialog.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(467)]
@@ -392,14 +392,14 @@ namespace VallaRel.ServiceProcess.Design
             // PaddingChanged uses plain EventHandler, so the wrapper passes sender and EventArgs
             // through without converting them.
             if (Event != null)
-                _ServiceInstallerDialog.PaddingChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(472)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.PaddingChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(473)]
@@ -424,14 +424,14 @@ namespace VallaRel.ServiceProcess.Design
             // The handler runs on every paint of the dialog, and the arguments are cast to the
             // VallaRel PaintEventArgs first.
             if (Event != null)
-                _ServiceInstallerDialog.Paint += (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); };
+                _ServiceInstallerDialog.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(478)]
         public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.Paint -= (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); };
+                _ServiceInstallerDialog.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(479)]
@@ -456,14 +456,14 @@ namespace VallaRel.ServiceProcess.Design
             // QueryContinueDrag is raised on the drag source repeatedly while a drag is in
             // progress, so the handler is called many times per drag.
             if (Event != null)
-                _ServiceInstallerDialog.QueryContinueDrag += (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); };
+                _ServiceInstallerDialog.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(484)]
         public void Remove_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.QueryContinueDrag -= (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); };
+                _ServiceInstallerDialog.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(485)]
@@ -488,14 +488,14 @@ namespace VallaRel.ServiceProcess.Design
             // The wrapper casts QueryAccessibilityHelpEventArgs to the VallaRel type of the same
             // name. Both names are fully qualified because the file imports both namespaces.
             if (Event != null)
-                _ServiceInstallerDialog.QueryAccessibilityHelp += (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); };
+                _ServiceInstallerDialog.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(490)]
         public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.QueryAccessibilityHelp -= (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); };
+                _ServiceInstallerDialog.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ServiceInstallerDialog, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(491)]
@@ -520,14 +520,14 @@ namespace VallaRel.ServiceProcess.Design
             // DoubleClick follows the same EventHandler pattern. A null handler attaches nothing,
             // and each non-null call attaches a separate wrapper.
             if (Event != null)
-                _ServiceInstallerDialog.DoubleClick += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(496)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.DoubleClick -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ServiceInstallerDialog, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); });
         }
 
         /// <summary>

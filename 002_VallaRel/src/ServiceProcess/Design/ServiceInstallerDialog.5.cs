@@ -47,13 +47,13 @@ public void Add_Enter(EventHandler Event)
     // Enter. The dialog's event list holds the wrapper, and the wrapper holds Event, so the
     // handler stays reachable for as long as the dialog does.
     _ServiceInstallerDialog.Enter +=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 // Sender and arguments are forwarded unchanged, so the handler sees exactly what
                 // the dialog raised.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -65,11 +65,11 @@ public void Remove_Enter(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.Enter -=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -124,11 +124,11 @@ public void Add_GotFocus(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.GotFocus +=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -139,11 +139,11 @@ public void Remove_GotFocus(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.GotFocus -=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -189,14 +189,14 @@ public void Add_KeyDown(KeyEventHandler Event)
   {
     // Each call adds one more wrapper, and the same duplicate rule applies as for Enter.
     _ServiceInstallerDialog.KeyDown +=
-        new System.Windows.Forms.KeyEventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ServiceInstallerDialog, Event, new System.Windows.Forms.KeyEventHandler(
             (sender, e) =>
             {
                 // KeyEventArgs is forwarded as the same instance the dialog raised. Setting
                 // e.Handled or e.SuppressKeyPress in the host handler therefore changes the
                 // dialog's own key processing.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -207,11 +207,11 @@ public void Remove_KeyDown(KeyEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.KeyDown -=
-        new System.Windows.Forms.KeyEventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ServiceInstallerDialog, Event, new System.Windows.Forms.KeyEventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -254,13 +254,13 @@ public void Add_KeyPress(KeyPressEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.KeyPress +=
-        new System.Windows.Forms.KeyPressEventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ServiceInstallerDialog, Event, new System.Windows.Forms.KeyPressEventHandler(
             (sender, e) =>
             {
                 // The KeyPressEventArgs instance is shared with the dialog. A handler that changes
                 // e.KeyChar or sets e.Handled changes what the dialog does with the character.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -271,11 +271,11 @@ public void Remove_KeyPress(KeyPressEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.KeyPress -=
-        new System.Windows.Forms.KeyPressEventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ServiceInstallerDialog, Event, new System.Windows.Forms.KeyPressEventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -320,13 +320,13 @@ public void Add_KeyUp(KeyEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.KeyUp +=
-        new System.Windows.Forms.KeyEventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ServiceInstallerDialog, Event, new System.Windows.Forms.KeyEventHandler(
             (sender, e) =>
             {
                 // KeyUp pairs with KeyDown. A host that registered only for KeyDown never sees the
                 // release.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -337,11 +337,11 @@ public void Remove_KeyUp(KeyEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.KeyUp -=
-        new System.Windows.Forms.KeyEventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ServiceInstallerDialog, Event, new System.Windows.Forms.KeyEventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -384,13 +384,13 @@ public void Add_Layout(LayoutEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.Layout +=
-        new System.Windows.Forms.LayoutEventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ServiceInstallerDialog, Event, new System.Windows.Forms.LayoutEventHandler(
             (sender, e) =>
             {
                 // LayoutEventArgs, which carries the affected control and property, reaches the
                 // handler unchanged.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -401,11 +401,11 @@ public void Remove_Layout(LayoutEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.Layout -=
-        new System.Windows.Forms.LayoutEventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ServiceInstallerDialog, Event, new System.Windows.Forms.LayoutEventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -450,13 +450,13 @@ public void Add_Leave(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.Leave +=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 // Leave is the counterpart of Enter. A host tracking focus needs both
                 // subscriptions, each with its own matching Remove.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -467,11 +467,11 @@ public void Remove_Leave(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.Leave -=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -514,13 +514,13 @@ public void Add_LostFocus(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.LostFocus +=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 // LostFocus and Leave are distinct events with distinct registry names.
                 // Subscribing to one does not deliver the other.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -531,11 +531,11 @@ public void Remove_LostFocus(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.LostFocus -=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -578,13 +578,13 @@ public void Add_MouseClick(MouseEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseClick +=
-        new System.Windows.Forms.MouseEventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ServiceInstallerDialog, Event, new System.Windows.Forms.MouseEventHandler(
             (sender, e) =>
             {
                 // MouseEventArgs carries the button, click count and pointer position, forwarded
                 // as raised.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -595,11 +595,11 @@ public void Remove_MouseClick(MouseEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseClick -=
-        new System.Windows.Forms.MouseEventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ServiceInstallerDialog, Event, new System.Windows.Forms.MouseEventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -644,14 +644,14 @@ public void Add_MouseDoubleClick(MouseEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseDoubleClick +=
-        new System.Windows.Forms.MouseEventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ServiceInstallerDialog, Event, new System.Windows.Forms.MouseEventHandler(
             (sender, e) =>
             {
                 // MouseDoubleClick supplies MouseEventArgs, while DoubleClick above goes through
                 // the generic Delegate form only. A host needing position or button uses this
                 // event.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -662,11 +662,11 @@ public void Remove_MouseDoubleClick(MouseEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseDoubleClick -=
-        new System.Windows.Forms.MouseEventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ServiceInstallerDialog, Event, new System.Windows.Forms.MouseEventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -711,11 +711,11 @@ public void Add_MouseCaptureChanged(EventHandler Event)
     // MouseCaptureChanged carries plain EventArgs. The handler has to query the sender for the new
     // capture state.
     _ServiceInstallerDialog.MouseCaptureChanged +=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -726,11 +726,11 @@ public void Remove_MouseCaptureChanged(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseCaptureChanged -=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -775,13 +775,13 @@ public void Add_MouseDown(MouseEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseDown +=
-        new System.Windows.Forms.MouseEventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ServiceInstallerDialog, Event, new System.Windows.Forms.MouseEventHandler(
             (sender, e) =>
             {
                 // MouseDown supplies the pressed button in e.Button. The matching release is
                 // raised as a separate event, not through this subscription.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -792,11 +792,11 @@ public void Remove_MouseDown(MouseEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseDown -=
-        new System.Windows.Forms.MouseEventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ServiceInstallerDialog, Event, new System.Windows.Forms.MouseEventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -839,13 +839,13 @@ public void Add_MouseEnter(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseEnter +=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 // MouseEnter and MouseLeave carry plain EventArgs. Pointer position must be read
                 // elsewhere, for example from MouseMove.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -856,11 +856,11 @@ public void Remove_MouseEnter(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseEnter -=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -903,11 +903,11 @@ public void Add_MouseLeave(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseLeave +=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -918,11 +918,11 @@ public void Remove_MouseLeave(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseLeave -=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -965,12 +965,12 @@ public void Add_MouseHover(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseHover +=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 // Sender and arguments are passed through untouched, as for the other wrappers.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -981,11 +981,11 @@ public void Remove_MouseHover(EventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseHover -=
-        new System.EventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ServiceInstallerDialog, Event, new System.EventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -1028,14 +1028,14 @@ public void Add_MouseMove(MouseEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseMove +=
-        new System.Windows.Forms.MouseEventHandler(
+        ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ServiceInstallerDialog, Event, new System.Windows.Forms.MouseEventHandler(
             (sender, e) =>
             {
                 // MouseMove fires for every pointer movement over the dialog, and Windows Forms
                 // raises it on the UI thread. A slow host handler therefore stalls the dialog at
                 // that rate.
                 Event(sender, e);
-            });
+            }));
   }
 }
 
@@ -1046,11 +1046,11 @@ public void Remove_MouseMove(MouseEventHandler Event)
   if (Event != null)
   {
     _ServiceInstallerDialog.MouseMove -=
-        new System.Windows.Forms.MouseEventHandler(
+        ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ServiceInstallerDialog, Event, new System.Windows.Forms.MouseEventHandler(
             (sender, e) =>
             {
                 Event(sender, e);
-            });
+            }));
   }
 }
 

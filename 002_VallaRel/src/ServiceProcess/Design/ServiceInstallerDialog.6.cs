@@ -34,14 +34,14 @@ namespace VallaRel.ServiceProcess.Design {
 				// throw when the form raised MouseUp. The sender passed on is the underlying
 				// Windows Forms dialog, not this wrapper. The arguments are converted to the
 				// wrapper type before the host handler runs.
-				_ServiceInstallerDialog.MouseUp += (sender, e) => { Event(sender, (MouseEventArgs)e); };
+				_ServiceInstallerDialog.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (MouseEventArgs)e); });
 			}
 		}
 
 		[DispId(598)]
         public void Remove_MouseUp(MouseEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.MouseUp -= (sender, e) => { Event(sender, (MouseEventArgs)e); };
+				_ServiceInstallerDialog.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -74,14 +74,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(603)]
         public void Add_MouseWheel(MouseEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.MouseWheel += (sender, e) => { Event(sender, (MouseEventArgs)e); };
+				_ServiceInstallerDialog.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (MouseEventArgs)e); });
 			}
 		}
 
 		[DispId(604)]
         public void Remove_MouseWheel(MouseEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.MouseWheel -= (sender, e) => { Event(sender, (MouseEventArgs)e); };
+				_ServiceInstallerDialog.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -110,14 +110,14 @@ namespace VallaRel.ServiceProcess.Design {
 			if (Event != null) {
 				// Move and the other plain EventHandler events pass the arguments through
 				// unchanged, since there is no wrapper argument type to convert to.
-				_ServiceInstallerDialog.Move += (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
 		[DispId(610)]
         public void Remove_Move(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.Move -= (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
@@ -144,14 +144,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(615)]
         public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.PreviewKeyDown += (sender, e) => { Event(sender, (PreviewKeyDownEventArgs)e); };
+				_ServiceInstallerDialog.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (PreviewKeyDownEventArgs)e); });
 			}
 		}
 
 		[DispId(616)]
         public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.PreviewKeyDown -= (sender, e) => { Event(sender, (PreviewKeyDownEventArgs)e); };
+				_ServiceInstallerDialog.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (PreviewKeyDownEventArgs)e); });
 			}
 		}
 
@@ -178,14 +178,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(621)]
         public void Add_Resize(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.Resize += (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
 		[DispId(622)]
         public void Remove_Resize(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.Resize -= (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
@@ -212,14 +212,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(627)]
         public void Add_ChangeUICues(UICuesEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.ChangeUICues += (sender, e) => { Event(sender, (UICuesEventArgs)e); };
+				_ServiceInstallerDialog.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (UICuesEventArgs)e); });
 			}
 		}
 
 		[DispId(628)]
         public void Remove_ChangeUICues(UICuesEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.ChangeUICues -= (sender, e) => { Event(sender, (UICuesEventArgs)e); };
+				_ServiceInstallerDialog.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (UICuesEventArgs)e); });
 			}
 		}
 
@@ -246,14 +246,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(633)]
         public void Add_StyleChanged(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.StyleChanged += (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
 		[DispId(634)]
         public void Remove_StyleChanged(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.StyleChanged -= (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
@@ -280,14 +280,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(639)]
         public void Add_SystemColorsChanged(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.SystemColorsChanged += (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
 		[DispId(640)]
         public void Remove_SystemColorsChanged(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.SystemColorsChanged -= (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
@@ -314,14 +314,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(645)]
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.Validating += (sender, e) => { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+				_ServiceInstallerDialog.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
 			}
 		}
 
 		[DispId(646)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.Validating -= (sender, e) => { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+				_ServiceInstallerDialog.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
 			}
 		}
 
@@ -348,14 +348,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(651)]
         public void Add_Validated(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.Validated += (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
 		[DispId(652)]
         public void Remove_Validated(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.Validated -= (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
@@ -382,14 +382,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(657)]
         public void Add_ParentChanged(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.ParentChanged += (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
 		[DispId(658)]
         public void Remove_ParentChanged(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.ParentChanged -= (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
@@ -416,14 +416,14 @@ namespace VallaRel.ServiceProcess.Design {
 		[DispId(663)]
         public void Add_ImeModeChanged(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.ImeModeChanged += (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
 		[DispId(664)]
         public void Remove_ImeModeChanged(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.ImeModeChanged -= (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
@@ -452,14 +452,14 @@ namespace VallaRel.ServiceProcess.Design {
 			if (Event != null) {
 				// Disposed fires as the dialog is torn down. Handlers attached here should not use
 				// the dialog afterwards.
-				_ServiceInstallerDialog.Disposed += (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 
 		[DispId(670)]
         public void Remove_Disposed(EventHandler Event) {
 			if (Event != null) {
-				_ServiceInstallerDialog.Disposed -= (sender, e) => { Event(sender, e); };
+				_ServiceInstallerDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ServiceInstallerDialog, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 

@@ -297,13 +297,13 @@ namespace VallaRel.ServiceProcess.Design
             // A null handler is skipped and nothing is subscribed, so a host may pass nil here.
             if (Event != null)
             	_ServiceInstallerDialog.AutoSizeChanged +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         // The sender is passed through unchanged. Only the event arguments are
                         // cast to the VallaRel type before the host handler runs.
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(130)]
@@ -311,11 +311,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.AutoSizeChanged -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(131)]
@@ -357,11 +357,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.AutoValidateChanged +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(136)]
@@ -369,11 +369,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.AutoValidateChanged -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(137)]
@@ -407,11 +407,11 @@ namespace VallaRel.ServiceProcess.Design
             // cancel arguments cast to the VallaRel type.
             if (Event != null)
             	_ServiceInstallerDialog.HelpButtonClicked +=
-                    new System.ComponentModel.CancelEventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", _ServiceInstallerDialog, Event, new System.ComponentModel.CancelEventHandler((object sender,
             System.ComponentModel.CancelEventArgs e) =>
                     {
                         Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(142)]
@@ -419,11 +419,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.HelpButtonClicked -=
-                    new System.ComponentModel.CancelEventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", _ServiceInstallerDialog, Event, new System.ComponentModel.CancelEventHandler((object sender,
             System.ComponentModel.CancelEventArgs e) =>
                     {
                         Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(143)]
@@ -455,11 +455,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.MaximizedBoundsChanged +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximizedBoundsChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(148)]
@@ -467,11 +467,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.MaximizedBoundsChanged -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximizedBoundsChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(149)]
@@ -503,11 +503,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.MaximumSizeChanged +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximumSizeChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(154)]
@@ -515,11 +515,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.MaximumSizeChanged -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximumSizeChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(155)]
@@ -551,11 +551,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.MarginChanged +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(160)]
@@ -563,11 +563,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.MarginChanged -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(161)]
@@ -599,11 +599,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.MinimumSizeChanged +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MinimumSizeChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(166)]
@@ -611,11 +611,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.MinimumSizeChanged -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MinimumSizeChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(167)]
@@ -647,11 +647,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.TabIndexChanged +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(172)]
@@ -659,11 +659,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.TabIndexChanged -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(173)]
@@ -695,11 +695,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.TabStopChanged +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(178)]
@@ -707,11 +707,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.TabStopChanged -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(179)]
@@ -743,11 +743,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.Activated +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Activated", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(184)]
@@ -755,11 +755,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.Activated -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Activated", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(185)]
@@ -793,11 +793,11 @@ namespace VallaRel.ServiceProcess.Design
             // CancelEventArgs before the host handler runs.
             if (Event != null)
             	_ServiceInstallerDialog.Closing +=
-                    new System.ComponentModel.CancelEventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Closing", _ServiceInstallerDialog, Event, new System.ComponentModel.CancelEventHandler((object sender,
             System.ComponentModel.CancelEventArgs e) =>
                     {
                         Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(190)]
@@ -805,11 +805,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.Closing -=
-                    new System.ComponentModel.CancelEventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Closing", _ServiceInstallerDialog, Event, new System.ComponentModel.CancelEventHandler((object sender,
             System.ComponentModel.CancelEventArgs e) =>
                     {
                         Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(191)]
@@ -841,11 +841,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.Closed +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(196)]
@@ -853,11 +853,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.Closed -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(197)]
@@ -889,11 +889,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.Deactivate +=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Deactivate", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(202)]
@@ -901,11 +901,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.Deactivate -=
-                    new System.EventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Deactivate", _ServiceInstallerDialog, Event, new System.EventHandler((object sender,
             System.EventArgs e) =>
                     {
                         Event(sender, (VallaRel.EventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(203)]
@@ -937,14 +937,14 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.FormClosing +=
-                    new System.Windows.Forms.FormClosingEventHandler((object sender,
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", _ServiceInstallerDialog, Event, new System.Windows.Forms.FormClosingEventHandler((object sender,
             System.Windows.Forms.FormClosingEventArgs e) =>
                     {
                         // FormClosingEventArgs carries the close reason as well as the Cancel
                         // flag. Closing and Closed are the older pair of form events, and a host
                         // may subscribe to either pair.
                         Event(sender, (VallaRel.Windows.Forms.FormClosingEventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(208)]
@@ -952,11 +952,11 @@ namespace VallaRel.ServiceProcess.Design
         {
             if (Event != null)
             	_ServiceInstallerDialog.FormClosing -=
-                    new System.Windows.Forms.FormClosingEventHandler((object sender,
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", _ServiceInstallerDialog, Event, new System.Windows.Forms.FormClosingEventHandler((object sender,
             System.Windows.Forms.FormClosingEventArgs e) =>
                     {
                         Event(sender, (VallaRel.Windows.Forms.FormClosingEventArgs)e);
-                    });
+                    }));
         }
         
         [DispId(209)]

@@ -227,7 +227,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
       {
         // Each call wraps the handler in a new lambda, so adding the same handler twice subscribes
         // it twice and it runs twice per event.
-        _WindowsFormsApplicationBase.Startup += (object sender, Microsoft.VisualBasic.ApplicationServices.StartupEventArgs e) => Event(sender, e);
+        _WindowsFormsApplicationBase.Startup += ClrEventCallbacks.Instance.KeepHandler<Microsoft.VisualBasic.ApplicationServices.StartupEventHandler>("Startup", _WindowsFormsApplicationBase, Event, (object sender, Microsoft.VisualBasic.ApplicationServices.StartupEventArgs e) => Event(sender, e));
       }
     }
     [DispId(13)]
@@ -235,7 +235,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
     {
       if (Event != null)
       {
-        _WindowsFormsApplicationBase.Startup -= (object sender, Microsoft.VisualBasic.ApplicationServices.StartupEventArgs e) => Event(sender, e);
+        _WindowsFormsApplicationBase.Startup -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.VisualBasic.ApplicationServices.StartupEventHandler>("Startup", _WindowsFormsApplicationBase, Event, (object sender, Microsoft.VisualBasic.ApplicationServices.StartupEventArgs e) => Event(sender, e));
       }
     }
     /// <summary>
@@ -274,7 +274,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
     {
       if (Event != null)
       {
-        _WindowsFormsApplicationBase.StartupNextInstance += (object sender, Microsoft.VisualBasic.ApplicationServices.StartupNextInstanceEventArgs e) => Event(sender, e);
+        _WindowsFormsApplicationBase.StartupNextInstance += ClrEventCallbacks.Instance.KeepHandler<Microsoft.VisualBasic.ApplicationServices.StartupNextInstanceEventHandler>("StartupNextInstance", _WindowsFormsApplicationBase, Event, (object sender, Microsoft.VisualBasic.ApplicationServices.StartupNextInstanceEventArgs e) => Event(sender, e));
       }
     }
     [DispId(19)]
@@ -282,7 +282,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
     {
       if (Event != null)
       {
-        _WindowsFormsApplicationBase.StartupNextInstance -= (object sender,Microsoft.VisualBasic.ApplicationServices. StartupNextInstanceEventArgs e) => Event(sender, e);
+        _WindowsFormsApplicationBase.StartupNextInstance -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.VisualBasic.ApplicationServices.StartupNextInstanceEventHandler>("StartupNextInstance", _WindowsFormsApplicationBase, Event, (object sender,Microsoft.VisualBasic.ApplicationServices. StartupNextInstanceEventArgs e) => Event(sender, e));
       }
     }
     [DispId(20)]
@@ -312,7 +312,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
       {
         // The explicit ShutdownEventHandler construction is needed because this event's handler
         // type takes plain EventArgs, unlike the other events, which use typed argument classes.
-        _WindowsFormsApplicationBase.Shutdown +=new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler((object sender, System.EventArgs e) => Event(sender, e));
+        _WindowsFormsApplicationBase.Shutdown +=ClrEventCallbacks.Instance.KeepHandler<Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler>("Shutdown", _WindowsFormsApplicationBase, Event, new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler((object sender, System.EventArgs e) => Event(sender, e)));
       }
     }
     [DispId(25)]
@@ -320,7 +320,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
     {
       if (Event != null)
       {
-              _WindowsFormsApplicationBase.Shutdown -=new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler((object sender, System.EventArgs e) => Event(sender, e));
+              _WindowsFormsApplicationBase.Shutdown -=ClrEventCallbacks.Instance.TakeHandler<Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler>("Shutdown", _WindowsFormsApplicationBase, Event, new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler((object sender, System.EventArgs e) => Event(sender, e)));
       }
     }
     [DispId(26)]
@@ -348,7 +348,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
     {
       if (Event != null)
       {
-        _WindowsFormsApplicationBase.NetworkAvailabilityChanged += (object sender, Microsoft.VisualBasic.Devices.NetworkAvailableEventArgs e) => Event(sender, e);
+        _WindowsFormsApplicationBase.NetworkAvailabilityChanged += ClrEventCallbacks.Instance.KeepHandler<Microsoft.VisualBasic.Devices.NetworkAvailableEventHandler>("NetworkAvailabilityChanged", _WindowsFormsApplicationBase, Event, (object sender, Microsoft.VisualBasic.Devices.NetworkAvailableEventArgs e) => Event(sender, e));
       }
     }
     [DispId(31)]
@@ -356,7 +356,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
     {
       if (Event != null)
       {
-        _WindowsFormsApplicationBase.NetworkAvailabilityChanged -= (object sender, Microsoft.VisualBasic.Devices.NetworkAvailableEventArgs e) => Event(sender, e);
+        _WindowsFormsApplicationBase.NetworkAvailabilityChanged -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.VisualBasic.Devices.NetworkAvailableEventHandler>("NetworkAvailabilityChanged", _WindowsFormsApplicationBase, Event, (object sender, Microsoft.VisualBasic.Devices.NetworkAvailableEventArgs e) => Event(sender, e));
       }
     }
     [DispId(32)]
@@ -384,7 +384,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
     {
       if (Event != null)
       {
-        _WindowsFormsApplicationBase.UnhandledException += (object sender, Microsoft.VisualBasic.ApplicationServices.UnhandledExceptionEventArgs e) => Event(sender, e);
+        _WindowsFormsApplicationBase.UnhandledException += ClrEventCallbacks.Instance.KeepHandler<Microsoft.VisualBasic.ApplicationServices.UnhandledExceptionEventHandler>("UnhandledException", _WindowsFormsApplicationBase, Event, (object sender, Microsoft.VisualBasic.ApplicationServices.UnhandledExceptionEventArgs e) => Event(sender, e));
       }
     }
     [DispId(37)]
@@ -392,7 +392,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
     {
       if (Event != null)
       {
-        _WindowsFormsApplicationBase.UnhandledException -= (object sender, Microsoft.VisualBasic.ApplicationServices.UnhandledExceptionEventArgs e) => Event(sender, e);
+        _WindowsFormsApplicationBase.UnhandledException -= ClrEventCallbacks.Instance.TakeHandler<Microsoft.VisualBasic.ApplicationServices.UnhandledExceptionEventHandler>("UnhandledException", _WindowsFormsApplicationBase, Event, (object sender, Microsoft.VisualBasic.ApplicationServices.UnhandledExceptionEventArgs e) => Event(sender, e));
       }
     }
     [DispId(38)]

@@ -213,22 +213,22 @@ namespace VallaRel.Web.Security
         {
             // A null handler is ignored, so no callback that would invoke null is attached.
             if (Event != null)
-                _MembershipProvider.ValidatingPassword += delegate(object sender, System.Web.Security.ValidatePasswordEventArgs e)
+                _MembershipProvider.ValidatingPassword += ClrEventCallbacks.Instance.KeepHandler<System.Web.Security.MembershipValidatePasswordEventHandler>("ValidatingPassword", _MembershipProvider, Event, delegate(object sender, System.Web.Security.ValidatePasswordEventArgs e)
                 {
                     // The cast wraps the native args, so a Cancel set by the handler writes
                     // through to the provider's own args.
                     Event(sender, (ValidatePasswordEventArgs) e);
-                };
+                });
         }
 
         [DispId(14)]
         public void Remove_ValidatingPassword(MembershipValidatePasswordEventHandler Event)
         {
             if (Event != null)
-                _MembershipProvider.ValidatingPassword -= delegate(object sender, System.Web.Security.ValidatePasswordEventArgs e)
+                _MembershipProvider.ValidatingPassword -= ClrEventCallbacks.Instance.TakeHandler<System.Web.Security.MembershipValidatePasswordEventHandler>("ValidatingPassword", _MembershipProvider, Event, delegate(object sender, System.Web.Security.ValidatePasswordEventArgs e)
                 {
                     Event(sender, (ValidatePasswordEventArgs) e);
-                };
+                });
         }
 
         [DispId(15)]

@@ -90,17 +90,17 @@ namespace VallaRel.Web.UI {
       // Each call subscribes a fresh anonymous wrapper, so adding the same handler twice makes it
       // run twice. A null handler is ignored without error.
       if (Event != null) {
-        _Control.Disposed += delegate (object sender, System.EventArgs e) {
+        _Control.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(23)]
     public void Remove_Disposed(EventHandler Event) {
       if (Event != null) {
-        _Control.Disposed -= delegate (object sender, System.EventArgs e) {
+        _Control.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     /// <summary>
@@ -121,17 +121,17 @@ namespace VallaRel.Web.UI {
     [DispId(28)]
     public void Add_DataBinding(EventHandler Event) {
       if (Event != null) {
-        _Control.DataBinding += delegate (object sender, System.EventArgs e) {
+        _Control.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(29)]
     public void Remove_DataBinding(EventHandler Event) {
       if (Event != null) {
-        _Control.DataBinding -= delegate (object sender, System.EventArgs e) {
+        _Control.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(30)]
@@ -145,17 +145,17 @@ namespace VallaRel.Web.UI {
     [DispId(34)]
     public void Add_Init(EventHandler Event) {
       if (Event != null) {
-        _Control.Init += delegate (object sender, System.EventArgs e) {
+        _Control.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(35)]
     public void Remove_Init(EventHandler Event) {
       if (Event != null) {
-        _Control.Init -= delegate (object sender, System.EventArgs e) {
+        _Control.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(36)]
@@ -169,17 +169,17 @@ namespace VallaRel.Web.UI {
     [DispId(40)]
     public void Add_Load(EventHandler Event) {
       if (Event != null) {
-        _Control.Load += delegate (object sender, System.EventArgs e) {
+        _Control.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(41)]
     public void Remove_Load(EventHandler Event) {
       if (Event != null) {
-        _Control.Load -= delegate (object sender, System.EventArgs e) {
+        _Control.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(42)]
@@ -193,17 +193,17 @@ namespace VallaRel.Web.UI {
     [DispId(46)]
     public void Add_PreRender(EventHandler Event) {
       if (Event != null) {
-        _Control.PreRender += delegate (object sender, System.EventArgs e) {
+        _Control.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(47)]
     public void Remove_PreRender(EventHandler Event) {
       if (Event != null) {
-        _Control.PreRender -= delegate (object sender, System.EventArgs e) {
+        _Control.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(48)]
@@ -217,17 +217,17 @@ namespace VallaRel.Web.UI {
     [DispId(52)]
     public void Add_Unload(EventHandler Event) {
       if (Event != null) {
-        _Control.Unload += delegate (object sender, System.EventArgs e) {
+        _Control.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(53)]
     public void Remove_Unload(EventHandler Event) {
       if (Event != null) {
-        _Control.Unload -= delegate (object sender, System.EventArgs e) {
+        _Control.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _Control, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, e);
-        };
+        });
       }
     }
     [DispId(54)]

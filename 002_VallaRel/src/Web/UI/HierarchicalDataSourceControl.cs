@@ -256,7 +256,7 @@ namespace VallaRel.Web.UI
         public void Add_Disposed(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Disposed += (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -265,7 +265,7 @@ namespace VallaRel.Web.UI
         public void Remove_Disposed(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -310,7 +310,7 @@ namespace VallaRel.Web.UI
         public void Add_DataBinding(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).DataBinding += (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -319,7 +319,7 @@ namespace VallaRel.Web.UI
         public void Remove_DataBinding(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).DataBinding -= (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -359,7 +359,7 @@ namespace VallaRel.Web.UI
         public void Add_Init(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Init += (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -368,7 +368,7 @@ namespace VallaRel.Web.UI
         public void Remove_Init(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Init -= (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -404,7 +404,7 @@ namespace VallaRel.Web.UI
         public void Add_Load(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Load += (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -413,7 +413,7 @@ namespace VallaRel.Web.UI
         public void Remove_Load(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Load -= (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -449,7 +449,7 @@ namespace VallaRel.Web.UI
         public void Add_PreRender(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).PreRender += (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -458,7 +458,7 @@ namespace VallaRel.Web.UI
         public void Remove_PreRender(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).PreRender -= (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -497,7 +497,7 @@ namespace VallaRel.Web.UI
         public void Add_Unload(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Unload += (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -506,7 +506,7 @@ namespace VallaRel.Web.UI
         public void Remove_Unload(/* @type(EventHandler) */ EventHandler Event)
         {            if (Event != null)
             {
-              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Unload -= (sender, e) => Event(sender, (EventArgs)e);
+              ((System.Web.UI.Control)_HierarchicalDataSourceControl).Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", ((System.Web.UI.Control)_HierarchicalDataSourceControl), Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 

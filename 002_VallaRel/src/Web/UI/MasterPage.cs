@@ -484,18 +484,18 @@ namespace VallaRel.Web.UI
         public void Add_CommitTransaction(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.CommitTransaction += (object sender, System.EventArgs e) => {
+                _MasterPage.CommitTransaction += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CommitTransaction", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(36)]
         public void Remove_CommitTransaction(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.CommitTransaction -= (object sender, System.EventArgs e) => {
+                _MasterPage.CommitTransaction -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CommitTransaction", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -543,18 +543,18 @@ namespace VallaRel.Web.UI
         public void Add_AbortTransaction(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.AbortTransaction += (object sender, System.EventArgs e) => {
+                _MasterPage.AbortTransaction += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AbortTransaction", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(42)]
         public void Remove_AbortTransaction(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.AbortTransaction -= (object sender, System.EventArgs e) => {
+                _MasterPage.AbortTransaction -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AbortTransaction", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -584,18 +584,18 @@ namespace VallaRel.Web.UI
         public void Add_Error(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Error += (object sender, System.EventArgs e) => {
+                _MasterPage.Error += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Error", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(48)]
         public void Remove_Error(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Error -= (object sender, System.EventArgs e) => {
+                _MasterPage.Error -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Error", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -625,18 +625,18 @@ namespace VallaRel.Web.UI
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Disposed += (object sender, System.EventArgs e) => {
+                _MasterPage.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(54)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Disposed -= (object sender, System.EventArgs e) => {
+                _MasterPage.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -666,18 +666,18 @@ namespace VallaRel.Web.UI
         public void Add_DataBinding(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.DataBinding += (object sender, System.EventArgs e) => {
+                _MasterPage.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(60)]
         public void Remove_DataBinding(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.DataBinding -= (object sender, System.EventArgs e) => {
+                _MasterPage.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -707,18 +707,18 @@ namespace VallaRel.Web.UI
         public void Add_Init(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Init += (object sender, System.EventArgs e) => {
+                _MasterPage.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(66)]
         public void Remove_Init(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Init -= (object sender, System.EventArgs e) => {
+                _MasterPage.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -748,18 +748,18 @@ namespace VallaRel.Web.UI
         public void Add_Load(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Load += (object sender, System.EventArgs e) => {
+                _MasterPage.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(72)]
         public void Remove_Load(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Load -= (object sender, System.EventArgs e) => {
+                _MasterPage.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -789,18 +789,18 @@ namespace VallaRel.Web.UI
         public void Add_PreRender(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.PreRender += (object sender, System.EventArgs e) => {
+                _MasterPage.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(78)]
         public void Remove_PreRender(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.PreRender -= (object sender, System.EventArgs e) => {
+                _MasterPage.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -830,18 +830,18 @@ namespace VallaRel.Web.UI
         public void Add_Unload(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Unload += (object sender, System.EventArgs e) => {
+                _MasterPage.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(84)]
         public void Remove_Unload(EventHandler Event)
         {
             if (Event != null) {
-                _MasterPage.Unload -= (object sender, System.EventArgs e) => {
+                _MasterPage.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _MasterPage, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>

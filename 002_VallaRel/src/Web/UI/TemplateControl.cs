@@ -198,14 +198,14 @@ namespace VallaRel.Web.UI
         // Each call wraps the handler in a new lambda, so registering the same handler twice
         // subscribes it twice and it runs twice per event. A null handler is ignored.
         if(Event != null)
-        _TemplateControl.CommitTransaction += (sender, e) => { Event(sender, e); };
+        _TemplateControl.CommitTransaction += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CommitTransaction", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(24)]
     public void Remove_CommitTransaction(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.CommitTransaction -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.CommitTransaction -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CommitTransaction", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     /// <summary>
@@ -252,14 +252,14 @@ namespace VallaRel.Web.UI
         // As with CommitTransaction, each call adds a separate handler, and a null handler is
         // ignored.
         if(Event != null)
-        _TemplateControl.AbortTransaction += (sender, e) => { Event(sender, e); };
+        _TemplateControl.AbortTransaction += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AbortTransaction", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(30)]
     public void Remove_AbortTransaction(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.AbortTransaction -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.AbortTransaction -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AbortTransaction", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(31)]
@@ -292,14 +292,14 @@ namespace VallaRel.Web.UI
         // As with CommitTransaction, each call adds a separate handler, and a null handler is
         // ignored.
         if(Event != null)
-        _TemplateControl.Error += (sender, e) => { Event(sender, e); };
+        _TemplateControl.Error += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Error", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(36)]
     public void Remove_Error(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.Error -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.Error -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Error", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(37)]
@@ -330,14 +330,14 @@ namespace VallaRel.Web.UI
     public void Add_Disposed(EventHandler Event)
     {
         if(Event != null)
-        _TemplateControl.Disposed += (sender, e) => { Event(sender, e); };
+        _TemplateControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(42)]
     public void Remove_Disposed(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.Disposed -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(43)]
@@ -368,14 +368,14 @@ namespace VallaRel.Web.UI
     public void Add_DataBinding(EventHandler Event)
     {
         if(Event != null)
-        _TemplateControl.DataBinding += (sender, e) => { Event(sender, e); };
+        _TemplateControl.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(48)]
     public void Remove_DataBinding(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.DataBinding -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(49)]
@@ -406,14 +406,14 @@ namespace VallaRel.Web.UI
     public void Add_Init(EventHandler Event)
     {
         if(Event != null)
-        _TemplateControl.Init += (sender, e) => { Event(sender, e); };
+        _TemplateControl.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(54)]
     public void Remove_Init(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.Init -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(55)]
@@ -444,14 +444,14 @@ namespace VallaRel.Web.UI
     public void Add_Load(EventHandler Event)
     {
         if(Event != null)
-        _TemplateControl.Load += (sender, e) => { Event(sender, e); };
+        _TemplateControl.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(60)]
     public void Remove_Load(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.Load -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(61)]
@@ -482,14 +482,14 @@ namespace VallaRel.Web.UI
     public void Add_PreRender(EventHandler Event)
     {
         if(Event != null)
-        _TemplateControl.PreRender += (sender, e) => { Event(sender, e); };
+        _TemplateControl.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(66)]
     public void Remove_PreRender(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.PreRender -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(67)]
@@ -520,14 +520,14 @@ namespace VallaRel.Web.UI
     public void Add_Unload(EventHandler Event)
     {
         if(Event != null)
-        _TemplateControl.Unload += (sender, e) => { Event(sender, e); };
+        _TemplateControl.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(72)]
     public void Remove_Unload(EventHandler Event)
     {
         if (Event != null)
-        _TemplateControl.Unload -= (sender, e) => { Event(sender, e); };
+        _TemplateControl.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _TemplateControl, Event, (sender, e) => { Event(sender, e); });
     }
     
     [DispId(73)]

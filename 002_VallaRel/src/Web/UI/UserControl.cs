@@ -199,7 +199,7 @@ namespace VallaRel.Web.UI
                 // The wrapped control's event takes a System.EventHandler, so the caller's handler
                 // is adapted by a lambda that forwards sender and arguments unchanged. A null
                 // handler is ignored rather than subscribed.
-                _UserControl.CommitTransaction += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.CommitTransaction += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CommitTransaction", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 33
 
@@ -208,7 +208,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.CommitTransaction -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.CommitTransaction -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CommitTransaction", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 34
 
@@ -249,7 +249,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.AbortTransaction += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.AbortTransaction += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AbortTransaction", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 39
 
@@ -258,7 +258,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.AbortTransaction -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.AbortTransaction -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AbortTransaction", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 40
 
@@ -291,7 +291,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Error += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Error += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Error", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 45
 
@@ -300,7 +300,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Error -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Error -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Error", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 46
 
@@ -333,7 +333,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Disposed += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 51
 
@@ -342,7 +342,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Disposed -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 52
 
@@ -375,7 +375,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.DataBinding += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 57
 
@@ -384,7 +384,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.DataBinding -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 58
 
@@ -417,7 +417,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Init += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 63
 
@@ -426,7 +426,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Init -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 64
 
@@ -459,7 +459,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Load += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 69
 
@@ -468,7 +468,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Load -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 70
 
@@ -501,7 +501,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.PreRender += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 75
 
@@ -510,7 +510,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.PreRender -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 76
 
@@ -543,7 +543,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Unload += new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 81
 
@@ -552,7 +552,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _UserControl.Unload -= new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);});
+                _UserControl.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _UserControl, Event, new System.EventHandler((sender, e) =>{Event.Invoke(sender, e);}));
             }
         } // 82
 

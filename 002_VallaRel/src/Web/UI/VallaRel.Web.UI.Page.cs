@@ -1008,7 +1008,7 @@ namespace VallaRel.Web.UI
 			{
 				// The closure converts the sender to object and the EventArgs to the wrapper
 				// EventArgs, so the handler never sees System.EventArgs.
-				_Page.LoadComplete += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.LoadComplete += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LoadComplete", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1017,7 +1017,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.LoadComplete -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.LoadComplete -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LoadComplete", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1063,7 +1063,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.PreInit += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.PreInit += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreInit", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1072,7 +1072,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.PreInit -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.PreInit -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreInit", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1105,7 +1105,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.PreLoad += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.PreLoad += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreLoad", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1114,7 +1114,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.PreLoad -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.PreLoad -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreLoad", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1147,7 +1147,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.PreRenderComplete += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.PreRenderComplete += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRenderComplete", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1156,7 +1156,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.PreRenderComplete -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.PreRenderComplete -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRenderComplete", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1189,7 +1189,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.InitComplete += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.InitComplete += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("InitComplete", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1198,7 +1198,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.InitComplete -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.InitComplete -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("InitComplete", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1231,7 +1231,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.SaveStateComplete += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.SaveStateComplete += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SaveStateComplete", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1240,7 +1240,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.SaveStateComplete -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.SaveStateComplete -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SaveStateComplete", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1273,7 +1273,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.CommitTransaction += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.CommitTransaction += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CommitTransaction", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1282,7 +1282,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.CommitTransaction -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.CommitTransaction -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CommitTransaction", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1315,7 +1315,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.AbortTransaction += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.AbortTransaction += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AbortTransaction", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1324,7 +1324,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.AbortTransaction -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.AbortTransaction -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AbortTransaction", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1357,7 +1357,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Error += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Error += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Error", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1366,7 +1366,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Error -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Error -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Error", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1399,7 +1399,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Disposed += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1408,7 +1408,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Disposed -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1441,7 +1441,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.DataBinding += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.DataBinding += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1450,7 +1450,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.DataBinding -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.DataBinding -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1483,7 +1483,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Init += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Init += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1492,7 +1492,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Init -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Init -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1525,7 +1525,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Load += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Load += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1534,7 +1534,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Load -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Load -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1567,7 +1567,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.PreRender += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.PreRender += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1576,7 +1576,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.PreRender -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.PreRender -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1609,7 +1609,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Unload += (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Unload += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 
@@ -1618,7 +1618,7 @@ namespace VallaRel.Web.UI
 		{
 			if (Event != null)
 			{
-				_Page.Unload -= (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); });
+				_Page.Unload -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _Page, Event, (System.EventHandler)((System.Object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); }));
 			}
 		}
 

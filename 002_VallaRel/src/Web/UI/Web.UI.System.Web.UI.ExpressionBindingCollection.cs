@@ -125,7 +125,7 @@ namespace VallaRel.Web.UI
             {
                 // Each call attaches a new lambda, so adding the same handler twice raises it
                 // twice.
-                _ExpressionBindingCollection.Changed += (object sender, System.EventArgs e) => Event(sender, e);
+                _ExpressionBindingCollection.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _ExpressionBindingCollection, Event, (object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -134,7 +134,7 @@ namespace VallaRel.Web.UI
         {
             if (Event != null)
             {
-                _ExpressionBindingCollection.Changed -= (object sender, System.EventArgs e) => Event(sender, e);
+                _ExpressionBindingCollection.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _ExpressionBindingCollection, Event, (object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 

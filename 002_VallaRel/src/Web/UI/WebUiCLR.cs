@@ -48,13 +48,13 @@ namespace VallaRel.Web.UI
         public void Add_DataSourceChanged(EventHandler Event)
         {
             if(Event != null)
-                _IDataSource.DataSourceChanged += new  System.EventHandler((sender, e) => {  Event(sender, e);} );;
+                _IDataSource.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _IDataSource, Event, new  System.EventHandler((sender, e) => {  Event(sender, e);} ));;
         }
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         public void Remove_DataSourceChanged(EventHandler Event)
         {
             if(Event != null)
-                _IDataSource.DataSourceChanged -= new  System.EventHandler((sender, e) => {  Event(sender, e);} );;
+                _IDataSource.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _IDataSource, Event, new  System.EventHandler((sender, e) => {  Event(sender, e);} ));;
         }
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public void Add_DataSourceChanged(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -136,7 +136,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // The lambda casts the framework RoutedEventArgs to the VallaRel type before
                 // calling the host handler, so the host never sees the raw framework argument.
-                _ContextMenu.Opened += new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _ContextMenu.Opened += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Opened", _ContextMenu, Event, new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         
@@ -147,7 +147,7 @@ namespace VallaRel.Windows.Controls {
             // raised.
             if (Event != null)
             {
-                _ContextMenu.Opened -= new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _ContextMenu.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Opened", _ContextMenu, Event, new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         
@@ -191,7 +191,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // The event arguments are cast to the VallaRel RoutedEventArgs type before the
                 // host handler is called.
-                _ContextMenu.Closed += new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _ContextMenu.Closed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Closed", _ContextMenu, Event, new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         
@@ -200,7 +200,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.Closed -= new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _ContextMenu.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Closed", _ContextMenu, Event, new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         
@@ -237,7 +237,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // Mouse button arguments are cast to the VallaRel MouseButtonEventArgs type before
                 // the host handler runs.
-                _ContextMenu.PreviewMouseDoubleClick += new global::System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _ContextMenu.PreviewMouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDoubleClick", _ContextMenu, Event, new global::System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         
@@ -246,7 +246,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewMouseDoubleClick -= new global::System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _ContextMenu.PreviewMouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDoubleClick", _ContextMenu, Event, new global::System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         
@@ -283,7 +283,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // Same argument cast as the preview variant, applied to the bubbling double-click
                 // event.
-                _ContextMenu.MouseDoubleClick += new global::System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _ContextMenu.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _ContextMenu, Event, new global::System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         
@@ -292,7 +292,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.MouseDoubleClick -= new global::System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _ContextMenu.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _ContextMenu, Event, new global::System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         
@@ -379,7 +379,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // The dependency-property change arguments are cast to the VallaRel type before
                 // the host handler is called.
-                _ContextMenu.DataContextChanged += new global::System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e); });
+                _ContextMenu.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _ContextMenu, Event, new global::System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e); }));
             }
         }
         
@@ -388,7 +388,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.DataContextChanged -= new global::System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e); });
+                _ContextMenu.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _ContextMenu, Event, new global::System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e); }));
             }
         }
         
@@ -425,7 +425,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // The bring-into-view request arguments are cast to the VallaRel type before they
                 // are handed to the host.
-                _ContextMenu.RequestBringIntoView += new global::System.Windows.RequestBringIntoViewEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RequestBringIntoViewEventArgs)e); });
+                _ContextMenu.RequestBringIntoView += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _ContextMenu, Event, new global::System.Windows.RequestBringIntoViewEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RequestBringIntoViewEventArgs)e); }));
             }
         }
         
@@ -434,7 +434,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.RequestBringIntoView -= new global::System.Windows.RequestBringIntoViewEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RequestBringIntoViewEventArgs)e); });
+                _ContextMenu.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _ContextMenu, Event, new global::System.Windows.RequestBringIntoViewEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RequestBringIntoViewEventArgs)e); }));
             }
         }
         
@@ -469,7 +469,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // The size-change arguments are cast to the VallaRel SizeChangedEventArgs type for
                 // the host handler.
-                _ContextMenu.SizeChanged += new global::System.Windows.SizeChangedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.SizeChangedEventArgs)e); });
+                _ContextMenu.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _ContextMenu, Event, new global::System.Windows.SizeChangedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.SizeChangedEventArgs)e); }));
             }
         }
         
@@ -478,7 +478,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.SizeChanged -= new global::System.Windows.SizeChangedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.SizeChangedEventArgs)e); });
+                _ContextMenu.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _ContextMenu, Event, new global::System.Windows.SizeChangedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.SizeChangedEventArgs)e); }));
             }
         }
         
@@ -513,7 +513,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // Initialized uses the plain EventHandler signature, so its EventArgs is cast to
                 // VallaRel.System.EventArgs.
-                _ContextMenu.Initialized += new global::System.EventHandler((sender, e) => { Event(sender, (VallaRel.EventArgs)e); });
+                _ContextMenu.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _ContextMenu, Event, new global::System.EventHandler((sender, e) => { Event(sender, (VallaRel.EventArgs)e); }));
             }
         }
         
@@ -522,7 +522,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.Initialized -= new global::System.EventHandler((sender, e) => { Event(sender, (VallaRel.EventArgs)e); });
+                _ContextMenu.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _ContextMenu, Event, new global::System.EventHandler((sender, e) => { Event(sender, (VallaRel.EventArgs)e); }));
             }
         }
         
@@ -557,7 +557,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // Loaded shares the routed handler shape with Opened and Closed, and it is wrapped
                 // the same way.
-                _ContextMenu.Loaded += new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _ContextMenu.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _ContextMenu, Event, new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         
@@ -566,7 +566,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.Loaded -= new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _ContextMenu.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _ContextMenu, Event, new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         
@@ -600,7 +600,7 @@ namespace VallaRel.Windows.Controls {
             if (Event != null)
             {
                 // Unloaded is wrapped the same way as Loaded.
-                _ContextMenu.Unloaded += new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _ContextMenu.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _ContextMenu, Event, new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         
@@ -609,7 +609,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.Unloaded -= new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _ContextMenu.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _ContextMenu, Event, new global::System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         
@@ -644,7 +644,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // Tooltip arguments are cast to the VallaRel ToolTipEventArgs type before the host
                 // handler runs.
-                _ContextMenu.ToolTipOpening += new global::System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); });
+                _ContextMenu.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _ContextMenu, Event, new global::System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); }));
             }
         }
         
@@ -653,7 +653,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.ToolTipOpening -= new global::System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); });
+                _ContextMenu.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _ContextMenu, Event, new global::System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); }));
             }
         }
         
@@ -687,7 +687,7 @@ namespace VallaRel.Windows.Controls {
             if (Event != null)
             {
                 // The same tooltip argument cast is applied for the closing event.
-                _ContextMenu.ToolTipClosing += new global::System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); });
+                _ContextMenu.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _ContextMenu, Event, new global::System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); }));
             }
         }
         
@@ -696,7 +696,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.ToolTipClosing -= new global::System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); });
+                _ContextMenu.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _ContextMenu, Event, new global::System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); }));
             }
         }
         
@@ -731,7 +731,7 @@ namespace VallaRel.Windows.Controls {
             {
                 // Context menu event arguments are cast to the VallaRel ContextMenuEventArgs type
                 // for the host.
-                _ContextMenu.ContextMenuOpening += new global::System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
+                _ContextMenu.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _ContextMenu, Event, new global::System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); }));
             }
         }
         
@@ -740,7 +740,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.ContextMenuOpening -= new global::System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
+                _ContextMenu.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _ContextMenu, Event, new global::System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); }));
             }
         }
         
@@ -774,7 +774,7 @@ namespace VallaRel.Windows.Controls {
             if (Event != null)
             {
                 // ContextMenuClosing is wrapped the same way as ContextMenuOpening.
-                _ContextMenu.ContextMenuClosing += new global::System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
+                _ContextMenu.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _ContextMenu, Event, new global::System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); }));
             }
         }
         
@@ -783,7 +783,7 @@ namespace VallaRel.Windows.Controls {
         {
             if (Event != null)
             {
-                _ContextMenu.ContextMenuClosing -= new global::System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
+                _ContextMenu.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _ContextMenu, Event, new global::System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); }));
             }
         }
         

@@ -46,7 +46,7 @@ namespace VallaRel.Windows.Controls
 			// The VallaRel handler type is not the WPF handler type, so it cannot be attached
 			// directly. A lambda adapts it, forwarding the sender unchanged and casting the WPF
 			// event args to the VallaRel args type on every raise.
-			_ContextMenu.PreviewMouseDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -55,7 +55,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -107,7 +107,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// The handler runs after the preview (tunnelling) handlers for the same press, as WPF
 			// routes MouseDown after PreviewMouseDown.
-			_ContextMenu.MouseDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -116,7 +116,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -149,7 +149,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -158,7 +158,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -191,7 +191,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -200,7 +200,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// WPF raises this alongside PreviewMouseDown for a left press, so a host subscribed to
 			// both receives two callbacks for one click.
-			_ContextMenu.PreviewMouseLeftButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -248,7 +248,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseLeftButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -281,7 +281,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseLeftButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -290,7 +290,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseLeftButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -323,7 +323,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseLeftButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -332,7 +332,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseLeftButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -365,7 +365,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseLeftButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -374,7 +374,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseLeftButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -411,7 +411,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseRightButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -420,7 +420,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseRightButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -453,7 +453,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseRightButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -462,7 +462,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseRightButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -495,7 +495,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseRightButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -504,7 +504,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseRightButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -537,7 +537,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseRightButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -546,7 +546,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseRightButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+			_ContextMenu.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
 		}
 	}
 
@@ -585,7 +585,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Here the args are cast to MouseEventArgs_Input, not MouseButtonEventArgs. A move
 			// carries no button-change data, so the button args type does not apply.
-			_ContextMenu.PreviewMouseMove += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+			_ContextMenu.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
 		}
 	}
 
@@ -594,7 +594,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.PreviewMouseMove -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+			_ContextMenu.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
 		}
 	}
 
@@ -635,7 +635,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseMove += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+			_ContextMenu.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
 		}
 	}
 
@@ -644,7 +644,7 @@ namespace VallaRel.Windows.Controls
 	{
 		if ( Event != null)
 		{
-			_ContextMenu.MouseMove -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); };
+			_ContextMenu.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _ContextMenu, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e); });
 		}
 	}
 

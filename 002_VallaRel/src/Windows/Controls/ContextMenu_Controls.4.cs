@@ -45,7 +45,7 @@ namespace VallaRel.Windows.Controls
             // Event to invoke later.
             if (Event != null)
             {
-                _ContextMenu.KeyDown += ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e));
+                _ContextMenu.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(484)]
@@ -53,7 +53,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.KeyDown -= ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e));
+                _ContextMenu.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e)));
             }
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewKeyUp += ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e));
+                _ContextMenu.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(490)]
@@ -101,7 +101,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewKeyUp -= ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e));
+                _ContextMenu.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(491)]
@@ -132,7 +132,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.KeyUp += ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e));
+                _ContextMenu.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(496)]
@@ -140,7 +140,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.KeyUp -= ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e));
+                _ContextMenu.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyEventArgs_Input)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(497)]
@@ -173,7 +173,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is skipped, so nothing is attached.
             if (Event != null)
             {
-                _ContextMenu.PreviewGotKeyboardFocus += ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e));
+                _ContextMenu.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(502)]
@@ -181,7 +181,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewGotKeyboardFocus -= ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e));
+                _ContextMenu.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e)));
             }
         }
         /// <summary>
@@ -216,7 +216,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.GotKeyboardFocus += ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e));
+                _ContextMenu.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(508)]
@@ -224,7 +224,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.GotKeyboardFocus -= ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e));
+                _ContextMenu.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(509)]
@@ -255,7 +255,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewLostKeyboardFocus += ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e));
+                _ContextMenu.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(514)]
@@ -263,7 +263,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewLostKeyboardFocus -= ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e));
+                _ContextMenu.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(515)]
@@ -294,7 +294,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.LostKeyboardFocus += ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e));
+                _ContextMenu.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(520)]
@@ -302,7 +302,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.LostKeyboardFocus -= ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e));
+                _ContextMenu.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(521)]
@@ -335,7 +335,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is skipped, so nothing is attached.
             if (Event != null)
             {
-                _ContextMenu.PreviewTextInput += ((sender, e) => Event.Invoke(sender, (TextCompositionEventArgs)e));
+                _ContextMenu.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (TextCompositionEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(526)]
@@ -343,7 +343,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewTextInput -= ((sender, e) => Event.Invoke(sender, (TextCompositionEventArgs)e));
+                _ContextMenu.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (TextCompositionEventArgs)e)));
             }
         }
         /// <summary>
@@ -378,7 +378,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.TextInput += ((sender, e) => Event.Invoke(sender, (TextCompositionEventArgs)e));
+                _ContextMenu.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (TextCompositionEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(532)]
@@ -386,7 +386,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.TextInput -= ((sender, e) => Event.Invoke(sender, (TextCompositionEventArgs)e));
+                _ContextMenu.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (TextCompositionEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(533)]
@@ -419,7 +419,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is skipped, so nothing is attached.
             if (Event != null)
             {
-                _ContextMenu.PreviewQueryContinueDrag += ((sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs)e));
+                _ContextMenu.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(538)]
@@ -427,7 +427,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewQueryContinueDrag -= ((sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs)e));
+                _ContextMenu.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs)e)));
             }
         }
         /// <summary>
@@ -462,7 +462,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.QueryContinueDrag += ((sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs)e));
+                _ContextMenu.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(544)]
@@ -470,7 +470,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.QueryContinueDrag -= ((sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs)e));
+                _ContextMenu.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(545)]
@@ -501,7 +501,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewGiveFeedback += ((sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs)e));
+                _ContextMenu.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(550)]
@@ -509,7 +509,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewGiveFeedback -= ((sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs)e));
+                _ContextMenu.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(551)]
@@ -540,7 +540,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.GiveFeedback += ((sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs)e));
+                _ContextMenu.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(556)]
@@ -548,7 +548,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.GiveFeedback -= ((sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs)e));
+                _ContextMenu.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(557)]
@@ -581,7 +581,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is skipped, so nothing is attached.
             if (Event != null)
             {
-                _ContextMenu.PreviewDragEnter += ((sender, e) => Event.Invoke(sender, (DragEventArgs)e));
+                _ContextMenu.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (DragEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(562)]
@@ -589,7 +589,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.PreviewDragEnter -= ((sender, e) => Event.Invoke(sender, (DragEventArgs)e));
+                _ContextMenu.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (DragEventArgs)e)));
             }
         }
         /// <summary>
@@ -624,7 +624,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.DragEnter += ((sender, e) => Event.Invoke(sender, (DragEventArgs)e));
+                _ContextMenu.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (DragEventArgs)e)));
             }
         }
         [global::System.Runtime.InteropServices.DispId(568)]
@@ -632,7 +632,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ContextMenu.DragEnter -= ((sender, e) => Event.Invoke(sender, (DragEventArgs)e));
+                _ContextMenu.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _ContextMenu, Event, ((sender, e) => Event.Invoke(sender, (DragEventArgs)e)));
             }
         }
 

@@ -70,7 +70,7 @@ namespace VallaRel.Windows.Controls
         // A null handler is silently ignored, so no wrapper is attached that would throw when the
         // event is raised.
         if (Event != null)
-          _ContextMenu.PreviewDragOver += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Add_PreviewDragOver
 
       /// <summary>
@@ -80,7 +80,7 @@ namespace VallaRel.Windows.Controls
       public void Remove_PreviewDragOver(DragEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.PreviewDragOver -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Remove_PreviewDragOver
 
       /// <summary>
@@ -122,14 +122,14 @@ namespace VallaRel.Windows.Controls
       public void Add_DragOver(DragEventHandler Event)
       {
         if (Event != null)
-          _ContextMenu.DragOver += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Add_DragOver
 
       [DispId(580)]
       public void Remove_DragOver(DragEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.DragOver -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Remove_DragOver
 
       [DispId(581)]
@@ -167,14 +167,14 @@ namespace VallaRel.Windows.Controls
       public void Add_PreviewDragLeave(DragEventHandler Event)
       {
         if (Event != null)
-          _ContextMenu.PreviewDragLeave += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Add_PreviewDragLeave
 
       [DispId(586)]
       public void Remove_PreviewDragLeave(DragEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.PreviewDragLeave -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Remove_PreviewDragLeave
 
       [DispId(587)]
@@ -211,14 +211,14 @@ namespace VallaRel.Windows.Controls
       public void Add_DragLeave(DragEventHandler Event)
       {
         if (Event != null)
-          _ContextMenu.DragLeave += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Add_DragLeave
 
       [DispId(592)]
       public void Remove_DragLeave(DragEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.DragLeave -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Remove_DragLeave
 
       [DispId(593)]
@@ -255,14 +255,14 @@ namespace VallaRel.Windows.Controls
       public void Add_PreviewDrop(DragEventHandler Event)
       {
         if (Event != null)
-          _ContextMenu.PreviewDrop += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Add_PreviewDrop
 
       [DispId(598)]
       public void Remove_PreviewDrop(DragEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.PreviewDrop -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Remove_PreviewDrop
 
       [DispId(599)]
@@ -300,14 +300,14 @@ namespace VallaRel.Windows.Controls
       public void Add_Drop(DragEventHandler Event)
       {
         if (Event != null)
-          _ContextMenu.Drop += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Add_Drop
 
       [DispId(604)]
       public void Remove_Drop(DragEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.Drop -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }; 
+          _ContextMenu.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _ContextMenu, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); }); 
       }//Remove_Drop
 
       [DispId(605)]
@@ -639,14 +639,14 @@ namespace VallaRel.Windows.Controls
       {
         // A null handler is ignored here as well, so no wrapper is attached.
         if (Event != null)
-          _ContextMenu.IsMouseDirectlyOverChanged += delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }; 
+          _ContextMenu.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _ContextMenu, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }); 
       }//Add_IsMouseDirectlyOverChanged
 
       [DispId(650)]
       public void Remove_IsMouseDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.IsMouseDirectlyOverChanged -= delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }; 
+          _ContextMenu.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _ContextMenu, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }); 
       }//Remove_IsMouseDirectlyOverChanged
 
       /// <summary>
@@ -687,14 +687,14 @@ namespace VallaRel.Windows.Controls
       public void Add_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
       {
         if (Event != null)
-          _ContextMenu.IsKeyboardFocusWithinChanged += delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }; 
+          _ContextMenu.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _ContextMenu, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }); 
       }//Add_IsKeyboardFocusWithinChanged
 
       [DispId(656)]
       public void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.IsKeyboardFocusWithinChanged -= delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }; 
+          _ContextMenu.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _ContextMenu, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }); 
       }//Remove_IsKeyboardFocusWithinChanged
 
       /// <summary>
@@ -735,14 +735,14 @@ namespace VallaRel.Windows.Controls
       public void Add_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
       {
         if (Event != null)
-          _ContextMenu.IsMouseCapturedChanged += delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }; 
+          _ContextMenu.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _ContextMenu, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }); 
       }//Add_IsMouseCapturedChanged
 
       [DispId(662)]
       public void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.IsMouseCapturedChanged -= delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }; 
+          _ContextMenu.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _ContextMenu, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }); 
       }//Remove_IsMouseCapturedChanged
 
       [DispId(663)]
@@ -780,14 +780,14 @@ namespace VallaRel.Windows.Controls
       public void Add_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
       {
         if (Event != null)
-          _ContextMenu.IsMouseCaptureWithinChanged += delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }; 
+          _ContextMenu.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _ContextMenu, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }); 
       }//Add_IsMouseCaptureWithinChanged
 
       [DispId(668)]
       public void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
       {
         if (Event != null) 
-          _ContextMenu.IsMouseCaptureWithinChanged -= delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }; 
+          _ContextMenu.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _ContextMenu, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e) { Event(sender, (DependencyPropertyChangedEventArgs)e); }); 
       }//Remove_IsMouseCaptureWithinChanged
 
       /// <summary>

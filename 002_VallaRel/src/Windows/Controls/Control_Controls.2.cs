@@ -28,7 +28,7 @@ using System.Windows.Controls;
             {
                 // The lambda forwards sender unchanged and casts the routed args to the handler's
                 // own argument type before calling it.
-                _Control.RequestBringIntoView += (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e);
+                _Control.RequestBringIntoView += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _Control, Event, (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e));
             }
         }
         
@@ -43,7 +43,7 @@ using System.Windows.Controls;
             // nothing.
             if (Event != null)
             {
-                _Control.RequestBringIntoView -= (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e);
+                _Control.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _Control, Event, (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e));
             }
         }
         
@@ -112,7 +112,7 @@ using System.Windows.Controls;
             {
                 // SizeChangedEventArgs is already the type the event supplies, so this cast only
                 // restates the handler's argument type.
-                _Control.SizeChanged += (sender, e) => Event(sender, (SizeChangedEventArgs)e);
+                _Control.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _Control, Event, (sender, e) => Event(sender, (SizeChangedEventArgs)e));
             }
         }
         
@@ -125,7 +125,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.SizeChanged -= (sender, e) => Event(sender, (SizeChangedEventArgs)e);
+                _Control.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _Control, Event, (sender, e) => Event(sender, (SizeChangedEventArgs)e));
             }
         }
         
@@ -187,7 +187,7 @@ using System.Windows.Controls;
             {
                 // Initialized is a plain event whose args are EventArgs, so the cast does not
                 // narrow the type.
-                _Control.Initialized += (sender, e) => Event(sender, (VallaRel.EventArgs)e);
+                _Control.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _Control, Event, (sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -200,7 +200,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.Initialized -= (sender, e) => Event(sender, (VallaRel.EventArgs)e);
+                _Control.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _Control, Event, (sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -260,7 +260,7 @@ using System.Windows.Controls;
             if (Event != null)
             {
                 // The cast matches the routed argument type the event already raises.
-                _Control.Loaded += (sender, e) => Event(sender, (RoutedEventArgs)e);
+                _Control.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _Control, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
             }
         }
         
@@ -273,7 +273,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.Loaded -= (sender, e) => Event(sender, (RoutedEventArgs)e);
+                _Control.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _Control, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
             }
         }
         
@@ -331,7 +331,7 @@ using System.Windows.Controls;
             if (Event != null)
             {
                 // Unloaded uses the same RoutedEventArgs forwarding as Loaded.
-                _Control.Unloaded += (sender, e) => Event(sender, (RoutedEventArgs)e);
+                _Control.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _Control, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
             }
         }
         
@@ -344,7 +344,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.Unloaded -= (sender, e) => Event(sender, (RoutedEventArgs)e);
+                _Control.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _Control, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
             }
         }
         
@@ -402,7 +402,7 @@ using System.Windows.Controls;
             // its own wrapper lambda, so attaching the same handler twice makes it run twice.
             if (Event != null)
             {
-                _Control.ToolTipOpening += (sender, e) => Event(sender, (ToolTipEventArgs)e);
+                _Control.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _Control, Event, (sender, e) => Event(sender, (ToolTipEventArgs)e));
             }
         }
         
@@ -415,7 +415,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.ToolTipOpening -= (sender, e) => Event(sender, (ToolTipEventArgs)e);
+                _Control.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _Control, Event, (sender, e) => Event(sender, (ToolTipEventArgs)e));
             }
         }
         
@@ -471,7 +471,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.ToolTipClosing += (sender, e) => Event(sender, (ToolTipEventArgs)e);
+                _Control.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _Control, Event, (sender, e) => Event(sender, (ToolTipEventArgs)e));
             }
         }
         
@@ -484,7 +484,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.ToolTipClosing -= (sender, e) => Event(sender, (ToolTipEventArgs)e);
+                _Control.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _Control, Event, (sender, e) => Event(sender, (ToolTipEventArgs)e));
             }
         }
         
@@ -542,7 +542,7 @@ using System.Windows.Controls;
             // to the host handler.
             if (Event != null)
             {
-                _Control.ContextMenuOpening += (sender, e) => Event(sender, (ContextMenuEventArgs)e);
+                _Control.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _Control, Event, (sender, e) => Event(sender, (ContextMenuEventArgs)e));
             }
         }
         
@@ -555,7 +555,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.ContextMenuOpening -= (sender, e) => Event(sender, (ContextMenuEventArgs)e);
+                _Control.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _Control, Event, (sender, e) => Event(sender, (ContextMenuEventArgs)e));
             }
         }
         
@@ -611,7 +611,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.ContextMenuClosing += (sender, e) => Event(sender, (ContextMenuEventArgs)e);
+                _Control.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _Control, Event, (sender, e) => Event(sender, (ContextMenuEventArgs)e));
             }
         }
         
@@ -624,7 +624,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.ContextMenuClosing -= (sender, e) => Event(sender, (ContextMenuEventArgs)e);
+                _Control.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _Control, Event, (sender, e) => Event(sender, (ContextMenuEventArgs)e));
             }
         }
         
@@ -686,7 +686,7 @@ using System.Windows.Controls;
             {
                 // The routed args raised by the control are cast to the library's
                 // MouseButtonEventArgs type before the host handler runs.
-                _Control.PreviewMouseDown += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -699,7 +699,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.PreviewMouseDown -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -758,7 +758,7 @@ using System.Windows.Controls;
             {
                 // MouseDown bubbles up from the element that was clicked. It is forwarded with the
                 // same cast as PreviewMouseDown.
-                _Control.MouseDown += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -771,7 +771,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.MouseDown -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -829,7 +829,7 @@ using System.Windows.Controls;
             {
                 // PreviewMouseUp is the tunneling counterpart of MouseUp and runs before it for
                 // the same release.
-                _Control.PreviewMouseUp += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -842,7 +842,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.PreviewMouseUp -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -900,7 +900,7 @@ using System.Windows.Controls;
             {
                 // MouseUp is forwarded with the same library argument type as the other mouse
                 // button events.
-                _Control.MouseUp += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -913,7 +913,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.MouseUp -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -971,7 +971,7 @@ using System.Windows.Controls;
             // but they fire only for the left button.
             if (Event != null)
             {
-                _Control.PreviewMouseLeftButtonDown += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -984,7 +984,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.PreviewMouseLeftButtonDown -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -1041,7 +1041,7 @@ using System.Windows.Controls;
             if (Event != null)
             {
                 // MouseLeftButtonDown is the bubbling counterpart of PreviewMouseLeftButtonDown.
-                _Control.MouseLeftButtonDown += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -1054,7 +1054,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.MouseLeftButtonDown -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -1112,7 +1112,7 @@ using System.Windows.Controls;
             // and remove members.
             if (Event != null)
             {
-                _Control.PreviewMouseLeftButtonUp += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         
@@ -1125,7 +1125,7 @@ using System.Windows.Controls;
         {
             if (Event != null)
             {
-                _Control.PreviewMouseLeftButtonUp -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
+                _Control.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e));
             }
         }
         

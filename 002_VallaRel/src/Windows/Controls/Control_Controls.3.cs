@@ -53,12 +53,12 @@ namespace VallaRel.Windows.Controls
 				// Each call builds a new anonymous wrapper and subscribes it. Adding the same
 				// handler twice therefore subscribes two wrappers, and the handler runs twice per
 				// event.
-				_Control.StylusDown += delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
+				_Control.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _Control, Event, delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
 				{
 					// The wrapper converts the WPF event arguments to the VallaRel argument type
 					// before calling the handler. The sender is passed through unchanged.
 					Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -68,10 +68,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusDown -= delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
+				_Control.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _Control, Event, delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -124,10 +124,10 @@ namespace VallaRel.Windows.Controls
 			{
 				// As with every managed-handler Add in this class, each call subscribes a fresh
 				// wrapper around the given handler.
-				_Control.PreviewStylusUp += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -137,10 +137,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusUp -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -177,10 +177,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusUp += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -190,10 +190,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusUp -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -230,10 +230,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusMove += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -243,10 +243,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusMove -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -279,10 +279,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusMove += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -292,10 +292,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusMove -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -332,10 +332,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusInAirMove += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -345,10 +345,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusInAirMove -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -381,10 +381,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusInAirMove += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -394,10 +394,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusInAirMove -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -434,10 +434,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusEnter += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -447,10 +447,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusEnter -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -483,10 +483,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusLeave += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -496,10 +496,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusLeave -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -536,10 +536,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusInRange += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -549,10 +549,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusInRange -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -585,10 +585,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusInRange += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -598,10 +598,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusInRange -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -634,10 +634,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusOutOfRange += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -647,10 +647,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusOutOfRange -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -683,10 +683,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusOutOfRange += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -696,10 +696,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusOutOfRange -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+				_Control.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _Control, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -738,10 +738,10 @@ namespace VallaRel.Windows.Controls
 			{
 				// The anonymous wrapper's parameter type must match the WPF event's delegate
 				// signature exactly, or the subscription will not compile.
-				_Control.PreviewStylusSystemGesture += delegate (object sender, System.Windows.Input.StylusSystemGestureEventArgs e)
+				_Control.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _Control, Event, delegate (object sender, System.Windows.Input.StylusSystemGestureEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -751,10 +751,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.PreviewStylusSystemGesture -= delegate (object sender, System.Windows.Input.StylusSystemGestureEventArgs e)
+				_Control.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _Control, Event, delegate (object sender, System.Windows.Input.StylusSystemGestureEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-				};
+				});
 			}
 		}
 		
@@ -787,10 +787,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusSystemGesture += delegate (object sender, System.Windows.Input.StylusSystemGestureEventArgs e)
+				_Control.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _Control, Event, delegate (object sender, System.Windows.Input.StylusSystemGestureEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -800,10 +800,10 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Control.StylusSystemGesture -= delegate (object sender, System.Windows.Input.StylusSystemGestureEventArgs e)
+				_Control.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _Control, Event, delegate (object sender, System.Windows.Input.StylusSystemGestureEventArgs e)
 				{
 					Event((object)sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-				};
+				});
 			}
 		}
 		

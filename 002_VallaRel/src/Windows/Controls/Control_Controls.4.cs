@@ -30,7 +30,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is ignored and nothing is attached. The WPF event never sees a null
             // subscription.
             if (Event != null)
-                _Control.GotStylusCapture += new System.Windows.Input.StylusEventHandler(
+                _Control.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _Control, Event, new System.Windows.Input.StylusEventHandler(
 
                     (sender, e) =>
                     {
@@ -39,20 +39,20 @@ namespace VallaRel.Windows.Controls
                         // is raised inside WPF's event dispatch for this control.
                         Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(401)]
         public void Remove_GotStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _Control.GotStylusCapture -= new System.Windows.Input.StylusEventHandler(
+                _Control.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _Control, Event, new System.Windows.Input.StylusEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
                     }
-                );
+                ));
         }
 
         /// <summary>
@@ -104,26 +104,26 @@ namespace VallaRel.Windows.Controls
         public void Add_LostStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _Control.LostStylusCapture += new System.Windows.Input.StylusEventHandler(
+                _Control.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _Control, Event, new System.Windows.Input.StylusEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(407)]
         public void Remove_LostStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _Control.LostStylusCapture -= new System.Windows.Input.StylusEventHandler(
+                _Control.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _Control, Event, new System.Windows.Input.StylusEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
                     }
-                );
+                ));
         }
 
         /// <summary>
@@ -163,26 +163,26 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is ignored and nothing is attached.
             if (Event != null)
-                _Control.StylusButtonDown += new System.Windows.Input.StylusButtonEventHandler(
+                _Control.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _Control, Event, new System.Windows.Input.StylusButtonEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(413)]
         public void Remove_StylusButtonDown(VallaRel.Windows.Input.StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _Control.StylusButtonDown -= new System.Windows.Input.StylusButtonEventHandler(
+                _Control.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _Control, Event, new System.Windows.Input.StylusButtonEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
                     }
-                );
+                ));
         }
 
         /// <summary>
@@ -220,26 +220,26 @@ namespace VallaRel.Windows.Controls
         public void Add_StylusButtonUp(VallaRel.Windows.Input.StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _Control.StylusButtonUp += new System.Windows.Input.StylusButtonEventHandler(
+                _Control.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _Control, Event, new System.Windows.Input.StylusButtonEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(419)]
         public void Remove_StylusButtonUp(VallaRel.Windows.Input.StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _Control.StylusButtonUp -= new System.Windows.Input.StylusButtonEventHandler(
+                _Control.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _Control, Event, new System.Windows.Input.StylusButtonEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(420)]
@@ -275,26 +275,26 @@ namespace VallaRel.Windows.Controls
         public void Add_PreviewStylusButtonDown(VallaRel.Windows.Input.StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewStylusButtonDown += new System.Windows.Input.StylusButtonEventHandler(
+                _Control.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _Control, Event, new System.Windows.Input.StylusButtonEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(425)]
         public void Remove_PreviewStylusButtonDown(VallaRel.Windows.Input.StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewStylusButtonDown -= new System.Windows.Input.StylusButtonEventHandler(
+                _Control.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _Control, Event, new System.Windows.Input.StylusButtonEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(426)]
@@ -331,26 +331,26 @@ namespace VallaRel.Windows.Controls
         public void Add_PreviewStylusButtonUp(VallaRel.Windows.Input.StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewStylusButtonUp += new System.Windows.Input.StylusButtonEventHandler(
+                _Control.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _Control, Event, new System.Windows.Input.StylusButtonEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(431)]
         public void Remove_PreviewStylusButtonUp(VallaRel.Windows.Input.StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewStylusButtonUp -= new System.Windows.Input.StylusButtonEventHandler(
+                _Control.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _Control, Event, new System.Windows.Input.StylusButtonEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(432)]
@@ -386,7 +386,7 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is ignored and nothing is attached.
             if (Event != null)
-                _Control.PreviewKeyDown += new System.Windows.Input.KeyEventHandler(
+                _Control.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _Control, Event, new System.Windows.Input.KeyEventHandler(
 
                     (sender, e) =>
                     {
@@ -394,20 +394,20 @@ namespace VallaRel.Windows.Controls
                         // handler is called.
                         Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(437)]
         public void Remove_PreviewKeyDown(VallaRel.Windows.Input.KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _Control.PreviewKeyDown -= new System.Windows.Input.KeyEventHandler(
+                _Control.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _Control, Event, new System.Windows.Input.KeyEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
                     }
-                );
+                ));
         }
 
         /// <summary>
@@ -446,26 +446,26 @@ namespace VallaRel.Windows.Controls
         public void Add_KeyDown(VallaRel.Windows.Input.KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _Control.KeyDown += new System.Windows.Input.KeyEventHandler(
+                _Control.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _Control, Event, new System.Windows.Input.KeyEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(443)]
         public void Remove_KeyDown(VallaRel.Windows.Input.KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _Control.KeyDown -= new System.Windows.Input.KeyEventHandler(
+                _Control.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _Control, Event, new System.Windows.Input.KeyEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
                     }
-                );
+                ));
         }
 
         /// <summary>
@@ -503,26 +503,26 @@ namespace VallaRel.Windows.Controls
         public void Add_PreviewKeyUp(VallaRel.Windows.Input.KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _Control.PreviewKeyUp += new System.Windows.Input.KeyEventHandler(
+                _Control.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _Control, Event, new System.Windows.Input.KeyEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(449)]
         public void Remove_PreviewKeyUp(VallaRel.Windows.Input.KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _Control.PreviewKeyUp -= new System.Windows.Input.KeyEventHandler(
+                _Control.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _Control, Event, new System.Windows.Input.KeyEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(450)]
@@ -556,26 +556,26 @@ namespace VallaRel.Windows.Controls
         public void Add_KeyUp(VallaRel.Windows.Input.KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _Control.KeyUp += new System.Windows.Input.KeyEventHandler(
+                _Control.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _Control, Event, new System.Windows.Input.KeyEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(455)]
         public void Remove_KeyUp(VallaRel.Windows.Input.KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _Control.KeyUp -= new System.Windows.Input.KeyEventHandler(
+                _Control.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _Control, Event, new System.Windows.Input.KeyEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(456)]
@@ -610,26 +610,26 @@ namespace VallaRel.Windows.Controls
         public void Add_PreviewGotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewGotKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler(
+                _Control.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _Control, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(461)]
         public void Remove_PreviewGotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewGotKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler(
+                _Control.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _Control, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
                     }
-                );
+                ));
         }
 
         /// <summary>
@@ -667,26 +667,26 @@ namespace VallaRel.Windows.Controls
         public void Add_GotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.GotKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler(
+                _Control.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _Control, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(467)]
         public void Remove_GotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.GotKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler(
+                _Control.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _Control, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(468)]
@@ -720,26 +720,26 @@ namespace VallaRel.Windows.Controls
         public void Add_PreviewLostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewLostKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler(
+                _Control.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _Control, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(473)]
         public void Remove_PreviewLostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewLostKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler(
+                _Control.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _Control, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(474)]
@@ -773,26 +773,26 @@ namespace VallaRel.Windows.Controls
         public void Add_LostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.LostKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler(
+                _Control.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _Control, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(479)]
         public void Remove_LostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.LostKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler(
+                _Control.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _Control, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(480)]
@@ -828,26 +828,26 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is ignored and nothing is attached.
             if (Event != null)
-                _Control.PreviewTextInput += new System.Windows.Input.TextCompositionEventHandler(
+                _Control.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _Control, Event, new System.Windows.Input.TextCompositionEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
                     }
-                );
+                ));
         }
 
         [System.Runtime.InteropServices.DispId(485)]
         public void Remove_PreviewTextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
         {
             if (Event != null)
-                _Control.PreviewTextInput -= new System.Windows.Input.TextCompositionEventHandler(
+                _Control.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _Control, Event, new System.Windows.Input.TextCompositionEventHandler(
 
                     (sender, e) =>
                     {
                         Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
                     }
-                );
+                ));
         }
 
         /// <summary>

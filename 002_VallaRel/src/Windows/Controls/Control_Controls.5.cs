@@ -69,7 +69,7 @@ namespace VallaRel.Windows.Controls
                      // Each call wraps the handler in a new closure that casts the WPF args to the
                      // library's own args type. Calling this twice for the same handler subscribes
                      // it twice.
-                     _Control.TextInput += (sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+                     _Control.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
                  }
              }
              #endregion AddTextInput
@@ -81,7 +81,7 @@ namespace VallaRel.Windows.Controls
                  // A null handler is ignored, matching the Add overload.
                  if (Event != null)
                  {
-                     _Control.TextInput -= (sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+                     _Control.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
                  }
              }
              /// <summary>
@@ -133,7 +133,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts the WPF args to the library's QueryContinueDragEventArgs.
                      // One subscription is added per call.
-                     _Control.PreviewQueryContinueDrag += (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
+                     _Control.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e));
                  }
              }
              #endregion AddPreviewQueryContinueDrag
@@ -145,7 +145,7 @@ namespace VallaRel.Windows.Controls
                  // A null handler leaves the subscription unchanged.
                  if (Event != null)
                  {
-                     _Control.PreviewQueryContinueDrag -= (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
+                     _Control.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e));
                  }
              }
              /// <summary>
@@ -191,7 +191,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts the WPF args to the library's QueryContinueDragEventArgs.
                      // Each call adds another subscription.
-                     _Control.QueryContinueDrag += (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
+                     _Control.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e));
                  }
              }
              #endregion AddQueryContinueDrag
@@ -202,7 +202,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.QueryContinueDrag -= (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
+                     _Control.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e));
                  }
              }
              /// <summary>
@@ -246,7 +246,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's GiveFeedbackEventArgs. Repeated calls
                      // stack handlers.
-                     _Control.PreviewGiveFeedback += (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
+                     _Control.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e));
                  }
              }
              #endregion AddPreviewGiveFeedback
@@ -257,7 +257,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.PreviewGiveFeedback -= (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
+                     _Control.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e));
                  }
              }
              /// <summary>
@@ -301,7 +301,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's GiveFeedbackEventArgs. Each call adds
                      // one subscription.
-                     _Control.GiveFeedback += (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
+                     _Control.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e));
                  }
              }
              #endregion AddGiveFeedback
@@ -312,7 +312,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.GiveFeedback -= (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
+                     _Control.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e));
                  }
              }
              /// <summary>
@@ -357,7 +357,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's DragEventArgs. Every drag handler in
                      // this file uses that same args type.
-                     _Control.PreviewDragEnter += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              #endregion AddPreviewDragEnter
@@ -368,7 +368,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.PreviewDragEnter -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              /// <summary>
@@ -412,7 +412,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's DragEventArgs. Each call adds one
                      // subscription.
-                     _Control.DragEnter += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              #endregion AddDragEnter
@@ -423,7 +423,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.DragEnter -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              /// <summary>
@@ -468,7 +468,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's DragEventArgs. Each call adds one
                      // subscription.
-                     _Control.PreviewDragOver += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              #endregion AddPreviewDragOver
@@ -479,7 +479,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.PreviewDragOver -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              /// <summary>
@@ -523,7 +523,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's DragEventArgs. Each call adds one
                      // subscription.
-                     _Control.DragOver += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              #endregion AddDragOver
@@ -534,7 +534,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.DragOver -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              /// <summary>
@@ -578,7 +578,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's DragEventArgs. Each call adds one
                      // subscription.
-                     _Control.PreviewDragLeave += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              #endregion AddPreviewDragLeave
@@ -589,7 +589,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.PreviewDragLeave -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              /// <summary>
@@ -633,7 +633,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's DragEventArgs. Each call adds one
                      // subscription.
-                     _Control.DragLeave += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              #endregion AddDragLeave
@@ -644,7 +644,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.DragLeave -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              /// <summary>
@@ -688,7 +688,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's DragEventArgs. Each call adds one
                      // subscription.
-                     _Control.PreviewDrop += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              #endregion AddPreviewDrop
@@ -699,7 +699,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.PreviewDrop -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              /// <summary>
@@ -743,7 +743,7 @@ namespace VallaRel.Windows.Controls
                  {
                      // The closure casts to the library's DragEventArgs. Each call adds one
                      // subscription.
-                     _Control.Drop += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              #endregion AddDrop
@@ -754,7 +754,7 @@ namespace VallaRel.Windows.Controls
              {
                  if (Event != null)
                  {
-                     _Control.Drop -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                     _Control.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _Control, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
                  }
              }
              /// <summary>

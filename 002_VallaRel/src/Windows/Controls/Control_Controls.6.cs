@@ -168,7 +168,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is ignored. Without this check the lambda would be attached anyway
             // and would throw a NullReferenceException each time the event fired.
             if (Event != null)
-                _Control.IsMouseDirectlyOverChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace VallaRel.Windows.Controls
         public void Remove_IsMouseDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsMouseDirectlyOverChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         /// <summary>
@@ -222,14 +222,14 @@ namespace VallaRel.Windows.Controls
             // The cast to DependencyPropertyChangedEventArgs is an identity conversion, since the
             // event already supplies that type. It changes nothing at run time.
             if (Event != null)
-                _Control.IsKeyboardFocusWithinChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(615)]
         public void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsKeyboardFocusWithinChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(616)]
@@ -266,14 +266,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsMouseCapturedChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(621)]
         public void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsMouseCapturedChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(622)]
@@ -306,14 +306,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsMouseCaptureWithinChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(627)]
         public void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsMouseCaptureWithinChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(628)]
@@ -350,14 +350,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsStylusDirectlyOverChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(633)]
         public void Remove_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsStylusDirectlyOverChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(634)]
@@ -390,14 +390,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsStylusCapturedChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(639)]
         public void Remove_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsStylusCapturedChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(640)]
@@ -430,14 +430,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsStylusCaptureWithinChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(645)]
         public void Remove_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsStylusCaptureWithinChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(646)]
@@ -475,14 +475,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsKeyboardFocusedChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(651)]
         public void Remove_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsKeyboardFocusedChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(652)]
@@ -521,14 +521,14 @@ namespace VallaRel.Windows.Controls
             // The cast to EventArgs is an identity conversion. The null check has the same purpose
             // as in the dependency-property events.
             if (Event != null)
-                _Control.LayoutUpdated += (sender, e) => { Event(sender, (EventArgs)e); };
+                _Control.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _Control, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(657)]
         public void Remove_LayoutUpdated(EventHandler Event)
         {
             if (Event != null)
-                _Control.LayoutUpdated -= (sender, e) => { Event(sender, (EventArgs)e); };
+                _Control.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _Control, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(658)]
@@ -566,14 +566,14 @@ namespace VallaRel.Windows.Controls
         {
             // A null routed handler is skipped rather than wrapped, for the same reason as above.
             if (Event != null)
-                _Control.GotFocus += (sender, e) => { Event(sender, (RoutedEventArgs)e); };
+                _Control.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _Control, Event, (sender, e) => { Event(sender, (RoutedEventArgs)e); });
         }
 
         [DispId(663)]
         public void Remove_GotFocus(RoutedEventHandler Event)
         {
             if (Event != null)
-                _Control.GotFocus -= (sender, e) => { Event(sender, (RoutedEventArgs)e); };
+                _Control.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _Control, Event, (sender, e) => { Event(sender, (RoutedEventArgs)e); });
         }
 
         [DispId(664)]
@@ -606,14 +606,14 @@ namespace VallaRel.Windows.Controls
         public void Add_LostFocus(RoutedEventHandler Event)
         {
             if (Event != null)
-                _Control.LostFocus += (sender, e) => { Event(sender, (RoutedEventArgs)e); };
+                _Control.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _Control, Event, (sender, e) => { Event(sender, (RoutedEventArgs)e); });
         }
 
         [DispId(669)]
         public void Remove_LostFocus(RoutedEventHandler Event)
         {
             if (Event != null)
-                _Control.LostFocus -= (sender, e) => { Event(sender, (RoutedEventArgs)e); };
+                _Control.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _Control, Event, (sender, e) => { Event(sender, (RoutedEventArgs)e); });
         }
 
         [DispId(670)]
@@ -649,14 +649,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsEnabledChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsEnabledChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(675)]
         public void Remove_IsEnabledChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsEnabledChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(676)]
@@ -692,14 +692,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsHitTestVisibleChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsHitTestVisibleChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         [DispId(681)]
         public void Remove_IsHitTestVisibleChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _Control.IsHitTestVisibleChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+                _Control.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _Control, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
         }
 
         /// <summary>

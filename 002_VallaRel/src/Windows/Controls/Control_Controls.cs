@@ -1394,7 +1394,7 @@ namespace VallaRel.Windows.Controls
     {
             if (Event != null)
             {
-                _Control.PreviewMouseDoubleClick += (sender, e) => Event(sender, e);
+                _Control.PreviewMouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDoubleClick", _Control, Event, (sender, e) => Event(sender, e));
             }
     }
 
@@ -1403,7 +1403,7 @@ namespace VallaRel.Windows.Controls
     {
             if (Event != null)
             {
-                _Control.PreviewMouseDoubleClick -= (sender, e) => Event(sender, e);
+                _Control.PreviewMouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDoubleClick", _Control, Event, (sender, e) => Event(sender, e));
             }
     }
 
@@ -1449,7 +1449,7 @@ namespace VallaRel.Windows.Controls
     {
             if (Event != null)
             {
-                _Control.MouseDoubleClick += (sender, e) => Event(sender, e);
+                _Control.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _Control, Event, (sender, e) => Event(sender, e));
             }
     }
 
@@ -1458,7 +1458,7 @@ namespace VallaRel.Windows.Controls
     {
             if (Event != null)
             {
-                _Control.MouseDoubleClick -= (sender, e) => Event(sender, e);
+                _Control.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _Control, Event, (sender, e) => Event(sender, e));
             }
     }
 
@@ -1550,7 +1550,7 @@ namespace VallaRel.Windows.Controls
     {
             if (Event != null)
             {
-                _Control.DataContextChanged += (sender, e) => Event(sender, e);
+                _Control.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _Control, Event, (sender, e) => Event(sender, e));
             }
     }
 
@@ -1559,7 +1559,7 @@ namespace VallaRel.Windows.Controls
     {
             if (Event != null)
             {
-                _Control.DataContextChanged -= (sender, e) => Event(sender, e);
+                _Control.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _Control, Event, (sender, e) => Event(sender, e));
             }
     }
 

@@ -113,12 +113,12 @@ namespace VallaRel.Windows.Controls{
     {
       // A null handler is ignored rather than subscribed.
       if(Event!=null)
-      _ItemContainerGenerator.ItemsChanged+=delegate(object sender,System.Windows.Controls.Primitives.ItemsChangedEventArgs e)
+      _ItemContainerGenerator.ItemsChanged+=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.Primitives.ItemsChangedEventHandler>("ItemsChanged", _ItemContainerGenerator, Event, delegate(object sender,System.Windows.Controls.Primitives.ItemsChangedEventArgs e)
       {
         // Each native event is forwarded to the handler with the arguments cast to the wrapped
         // ItemsChangedEventArgs type.
         Event((object)sender,(VallaRel.Windows.Controls.Primitives.ItemsChangedEventArgs)e);
-      };
+      });
     }
 
     ///<summary>
@@ -130,10 +130,10 @@ namespace VallaRel.Windows.Controls{
       // A null handler is ignored. The removal passes a newly created anonymous delegate, not the
       // one that Add_ItemsChanged subscribed.
       if(Event!=null)
-      _ItemContainerGenerator.ItemsChanged-=delegate(object sender,System.Windows.Controls.Primitives.ItemsChangedEventArgs e)
+      _ItemContainerGenerator.ItemsChanged-=VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.Primitives.ItemsChangedEventHandler>("ItemsChanged", _ItemContainerGenerator, Event, delegate(object sender,System.Windows.Controls.Primitives.ItemsChangedEventArgs e)
       {
         Event((object)sender,(VallaRel.Windows.Controls.Primitives.ItemsChangedEventArgs)e);
-      };
+      });
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000004)]
@@ -173,10 +173,10 @@ namespace VallaRel.Windows.Controls{
     {
       // A null handler is ignored rather than subscribed.
       if(Event!=null)
-      _ItemContainerGenerator.StatusChanged+=delegate(object sender,System.EventArgs e)
+      _ItemContainerGenerator.StatusChanged+=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StatusChanged", _ItemContainerGenerator, Event, delegate(object sender,System.EventArgs e)
       {
         Event((object)sender,(EventArgs)e);
-      };
+      });
     }
 
     ///<summary>
@@ -188,10 +188,10 @@ namespace VallaRel.Windows.Controls{
       // A null handler is ignored. As with ItemsChanged, removal passes a newly created anonymous
       // delegate.
       if(Event!=null)
-      _ItemContainerGenerator.StatusChanged-=delegate(object sender,System.EventArgs e)
+      _ItemContainerGenerator.StatusChanged-=VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StatusChanged", _ItemContainerGenerator, Event, delegate(object sender,System.EventArgs e)
       {
         Event((object)sender,(EventArgs)e);
-      };
+      });
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000000A)]

@@ -39,20 +39,20 @@ namespace VallaRel.Windows.Controls
         {
         // A null handler is ignored rather than wrapped, so a null Add or Remove does nothing.
         if( Event != null)
-             _ItemsControl.MouseDoubleClick += (sender, e) => {
+             _ItemsControl.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _ItemsControl, Event, (sender, e) => {
                             // The wrapper calls the caller's handler with the sender as object and
                             // the arguments cast to the handler's own argument type. The caller's
                             // handler is never attached directly.
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
         [DispId(123)]
         public  void Remove_MouseDoubleClick(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.MouseDoubleClick -= (sender, e) => {
+             _ItemsControl.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
         [DispId(124)]
         public  void Add_MouseDoubleClick(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -122,19 +122,19 @@ namespace VallaRel.Windows.Controls
         public  void Add_DataContextChanged(DependencyPropertyChangedEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.DataContextChanged += (sender, e) => {
+             _ItemsControl.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _ItemsControl, Event, (sender, e) => {
                             // The arguments keep the platform's DependencyPropertyChangedEventArgs
                             // type, with no library-specific cast.
                             Event((object)sender,  (DependencyPropertyChangedEventArgs)e);
-       };
+       });
         }
         [DispId(137)]
         public  void Remove_DataContextChanged(DependencyPropertyChangedEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.DataContextChanged -= (sender, e) => {
+             _ItemsControl.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (DependencyPropertyChangedEventArgs)e);
-       };
+       });
         }
         [DispId(138)]
         public  void Add_DataContextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -160,17 +160,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_RequestBringIntoView(RequestBringIntoViewEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.RequestBringIntoView += (sender, e) => {
+             _ItemsControl.RequestBringIntoView += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (RequestBringIntoViewEventArgs)e);
-       };
+       });
         }
         [DispId(143)]
         public  void Remove_RequestBringIntoView(RequestBringIntoViewEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.RequestBringIntoView -= (sender, e) => {
+             _ItemsControl.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (RequestBringIntoViewEventArgs)e);
-       };
+       });
         }
         [DispId(144)]
         public  void Add_RequestBringIntoView(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -196,17 +196,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_SizeChanged(SizeChangedEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.SizeChanged += (sender, e) => {
+             _ItemsControl.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (SizeChangedEventArgs)e);
-       };
+       });
         }
         [DispId(149)]
         public  void Remove_SizeChanged(SizeChangedEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.SizeChanged -= (sender, e) => {
+             _ItemsControl.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (SizeChangedEventArgs)e);
-       };
+       });
         }
         [DispId(150)]
         public  void Add_SizeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -232,17 +232,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_Initialized(EventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.Initialized += (sender, e) => {
+             _ItemsControl.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (EventArgs)e);
-       };
+       });
         }
         [DispId(155)]
         public  void Remove_Initialized(EventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.Initialized -= (sender, e) => {
+             _ItemsControl.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (EventArgs)e);
-       };
+       });
         }
         [DispId(156)]
         public  void Add_Initialized(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -268,17 +268,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_Loaded(RoutedEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.Loaded += (sender, e) => {
+             _ItemsControl.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (RoutedEventArgs)e);
-       };
+       });
         }
         [DispId(161)]
         public  void Remove_Loaded(RoutedEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.Loaded -= (sender, e) => {
+             _ItemsControl.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (RoutedEventArgs)e);
-       };
+       });
         }
         [DispId(162)]
         public  void Add_Loaded(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -304,17 +304,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_Unloaded(RoutedEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.Unloaded += (sender, e) => {
+             _ItemsControl.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (RoutedEventArgs)e);
-       };
+       });
         }
         [DispId(167)]
         public  void Remove_Unloaded(RoutedEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.Unloaded -= (sender, e) => {
+             _ItemsControl.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (RoutedEventArgs)e);
-       };
+       });
         }
         [DispId(168)]
         public  void Add_Unloaded(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -340,17 +340,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_ToolTipOpening(ToolTipEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.ToolTipOpening += (sender, e) => {
+             _ItemsControl.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (ToolTipEventArgs)e);
-       };
+       });
         }
         [DispId(173)]
         public  void Remove_ToolTipOpening(ToolTipEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.ToolTipOpening -= (sender, e) => {
+             _ItemsControl.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (ToolTipEventArgs)e);
-       };
+       });
         }
         [DispId(174)]
         public  void Add_ToolTipOpening(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -376,17 +376,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_ToolTipClosing(ToolTipEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.ToolTipClosing += (sender, e) => {
+             _ItemsControl.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (ToolTipEventArgs)e);
-       };
+       });
         }
         [DispId(179)]
         public  void Remove_ToolTipClosing(ToolTipEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.ToolTipClosing -= (sender, e) => {
+             _ItemsControl.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (ToolTipEventArgs)e);
-       };
+       });
         }
         [DispId(180)]
         public  void Add_ToolTipClosing(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -412,17 +412,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_ContextMenuOpening(ContextMenuEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.ContextMenuOpening += (sender, e) => {
+             _ItemsControl.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (ContextMenuEventArgs)e);
-       };
+       });
         }
         [DispId(185)]
         public  void Remove_ContextMenuOpening(ContextMenuEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.ContextMenuOpening -= (sender, e) => {
+             _ItemsControl.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (ContextMenuEventArgs)e);
-       };
+       });
         }
         [DispId(186)]
         public  void Add_ContextMenuOpening(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -448,17 +448,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_ContextMenuClosing(ContextMenuEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.ContextMenuClosing += (sender, e) => {
+             _ItemsControl.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (ContextMenuEventArgs)e);
-       };
+       });
         }
         [DispId(191)]
         public  void Remove_ContextMenuClosing(ContextMenuEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.ContextMenuClosing -= (sender, e) => {
+             _ItemsControl.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (ContextMenuEventArgs)e);
-       };
+       });
         }
         [DispId(192)]
         public  void Add_ContextMenuClosing(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -484,17 +484,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_PreviewMouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.PreviewMouseDown += (sender, e) => {
+             _ItemsControl.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
         [DispId(197)]
         public  void Remove_PreviewMouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.PreviewMouseDown -= (sender, e) => {
+             _ItemsControl.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
         [DispId(198)]
         public  void Add_PreviewMouseDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -520,17 +520,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_MouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.MouseDown += (sender, e) => {
+             _ItemsControl.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
         [DispId(203)]
         public  void Remove_MouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.MouseDown -= (sender, e) => {
+             _ItemsControl.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
         [DispId(204)]
         public  void Add_MouseDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -556,17 +556,17 @@ namespace VallaRel.Windows.Controls
         public  void Add_PreviewMouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.PreviewMouseUp += (sender, e) => {
+             _ItemsControl.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
         [DispId(209)]
         public  void Remove_PreviewMouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.PreviewMouseUp -= (sender, e) => {
+             _ItemsControl.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
         [DispId(210)]
         public  void Add_PreviewMouseUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -592,9 +592,9 @@ namespace VallaRel.Windows.Controls
         public  void Add_MouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
         if( Event != null)
-             _ItemsControl.MouseUp += (sender, e) => {
+             _ItemsControl.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _ItemsControl, Event, (sender, e) => {
                             Event((object)sender,  (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-       };
+       });
         }
     }
 }

@@ -28,7 +28,7 @@ namespace VallaRel.Windows.Controls
                 // The WPF event is bubbling, so it reaches this control after any element inside
                 // it has seen it, unless an inner handler marks it handled.
                 this._ItemsControl.MouseUp -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         // The WPF arguments are passed on through an explicit cast to the VallaRel
@@ -36,7 +36,7 @@ namespace VallaRel.Windows.Controls
                         // input dispatch, not in the host call that attached the handler.
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -101,14 +101,14 @@ namespace VallaRel.Windows.Controls
                 // The anonymous wrapper is the delegate actually stored on the WPF event, not the
                 // caller's handler.
                 this._ItemsControl.PreviewMouseLeftButtonDown +=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         // The host handler sees the sender as WPF reports it, which may be an
                         // element inside the list rather than the list control itself.
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -123,12 +123,12 @@ namespace VallaRel.Windows.Controls
                 // The subtraction is performed with a freshly built wrapper around the given
                 // handler.
                 this._ItemsControl.PreviewMouseLeftButtonDown -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -180,13 +180,13 @@ namespace VallaRel.Windows.Controls
                 // WPF derives this event from MouseDown for the left button, so it fires along
                 // with any MouseDown handlers.
                 this._ItemsControl.MouseLeftButtonDown +=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         // A failing cast here throws during input dispatch.
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -196,12 +196,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseLeftButtonDown -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -247,12 +247,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.PreviewMouseLeftButtonUp +=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -262,12 +262,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.PreviewMouseLeftButtonUp -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -313,12 +313,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseLeftButtonUp +=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -328,12 +328,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseLeftButtonUp -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -379,12 +379,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.PreviewMouseRightButtonDown +=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -394,12 +394,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.PreviewMouseRightButtonDown -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -443,12 +443,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseRightButtonDown +=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -458,12 +458,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseRightButtonDown -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -506,12 +506,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.PreviewMouseRightButtonUp +=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -521,12 +521,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.PreviewMouseRightButtonUp -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -570,12 +570,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseRightButtonUp +=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -585,12 +585,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseRightButtonUp -=
-                    new System.Windows.Input.MouseButtonEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -636,14 +636,14 @@ namespace VallaRel.Windows.Controls
                 // Move events fire often, so each host call made from this wrapper adds cost on
                 // every pointer movement.
                 this._ItemsControl.PreviewMouseMove +=
-                    new System.Windows.Input.MouseEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", this._ItemsControl, Event, new System.Windows.Input.MouseEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseEventArgs e)
                     {
                         // The cast targets MouseEventArgs_Input, not a button-args type, because
                         // WPF supplies plain MouseEventArgs here.
                         Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -653,12 +653,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.PreviewMouseMove -=
-                    new System.Windows.Input.MouseEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", this._ItemsControl, Event, new System.Windows.Input.MouseEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -701,12 +701,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseMove +=
-                    new System.Windows.Input.MouseEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", this._ItemsControl, Event, new System.Windows.Input.MouseEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -716,12 +716,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseMove -=
-                    new System.Windows.Input.MouseEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", this._ItemsControl, Event, new System.Windows.Input.MouseEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -767,14 +767,14 @@ namespace VallaRel.Windows.Controls
                 // The tunnelling wheel event lets the host see the turn before the list's own
                 // scrolling handles the bubbling MouseWheel.
                 this._ItemsControl.PreviewMouseWheel +=
-                    new System.Windows.Input.MouseWheelEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", this._ItemsControl, Event, new System.Windows.Input.MouseWheelEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
                     {
                         // The cast targets the VallaRel wheel-args type, so Delta reaches the host
                         // through that type.
                         Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -784,12 +784,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.PreviewMouseWheel -=
-                    new System.Windows.Input.MouseWheelEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", this._ItemsControl, Event, new System.Windows.Input.MouseWheelEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -833,12 +833,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseWheel +=
-                    new System.Windows.Input.MouseWheelEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", this._ItemsControl, Event, new System.Windows.Input.MouseWheelEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -848,12 +848,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseWheel -=
-                    new System.Windows.Input.MouseWheelEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", this._ItemsControl, Event, new System.Windows.Input.MouseWheelEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -897,14 +897,14 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseEnter +=
-                    new System.Windows.Input.MouseEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", this._ItemsControl, Event, new System.Windows.Input.MouseEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseEventArgs e)
                     {
                         // The argument type is the same plain mouse-args type used by the move
                         // events.
                         Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -914,12 +914,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseEnter -=
-                    new System.Windows.Input.MouseEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", this._ItemsControl, Event, new System.Windows.Input.MouseEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -963,13 +963,13 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseLeave +=
-                    new System.Windows.Input.MouseEventHandler(
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", this._ItemsControl, Event, new System.Windows.Input.MouseEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseEventArgs e)
                     {
                         // The cast to MouseEventArgs_Input matches the one used for MouseEnter.
                         Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -979,12 +979,12 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 this._ItemsControl.MouseLeave -=
-                    new System.Windows.Input.MouseEventHandler(
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", this._ItemsControl, Event, new System.Windows.Input.MouseEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseEventArgs e)
                     {
                         Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                     }
-                    );
+                    ));
             }
         }
         #endregion

@@ -52,7 +52,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is ignored without error, so subscribing with null from the host is a
             // no-op rather than an exception.
             if (Event != null)
-                _ItemsControl.GotMouseCapture += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
+                _ItemsControl.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
         }
 
         [System.Runtime.InteropServices.DispId(305)]
@@ -60,7 +60,7 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is ignored here as well, so removal with null is a no-op.
             if (Event != null)
-                _ItemsControl.GotMouseCapture -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
+                _ItemsControl.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
         }
 
         [System.Runtime.InteropServices.DispId(306)]
@@ -97,7 +97,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is skipped; otherwise the WPF arguments are cast to the wrapper type
             // on every raise.
             if (Event != null)
-                _ItemsControl.LostMouseCapture += (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
+                _ItemsControl.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
         }
 
         [System.Runtime.InteropServices.DispId(311)]
@@ -105,7 +105,7 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is skipped, so removal with null does nothing.
             if (Event != null)
-                _ItemsControl.LostMouseCapture -= (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
+                _ItemsControl.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e));
         }
 
         [System.Runtime.InteropServices.DispId(312)]
@@ -139,7 +139,7 @@ namespace VallaRel.Windows.Controls
             // A null handler is skipped. QueryCursor arguments are cast to the wrapper
             // QueryCursorEventArgs when the event fires, not when the handler is added.
             if (Event != null)
-                _ItemsControl.QueryCursor += (sender, e) => Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);
+                _ItemsControl.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(317)]
@@ -147,7 +147,7 @@ namespace VallaRel.Windows.Controls
         {
             // Null is ignored, as in Add_QueryCursor.
             if (Event != null)
-                _ItemsControl.QueryCursor -= (sender, e) => Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);
+                _ItemsControl.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(318)]
@@ -182,7 +182,7 @@ namespace VallaRel.Windows.Controls
             // key and DispId range: 322 to 327 for the preview event and 328 to 333 for the other.
             // A null handler is skipped.
             if (Event != null)
-                _ItemsControl.PreviewStylusDown += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
+                _ItemsControl.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(323)]
@@ -190,7 +190,7 @@ namespace VallaRel.Windows.Controls
         {
             // Null is ignored, as in the matching Add.
             if (Event != null)
-                _ItemsControl.PreviewStylusDown -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
+                _ItemsControl.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(324)]
@@ -225,14 +225,14 @@ namespace VallaRel.Windows.Controls
             // StylusDown uses StylusDownEventArgs, while the up, move, enter, leave and range
             // events below use the plainer StylusEventArgs wrapper.
             if (Event != null)
-                _ItemsControl.StylusDown += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
+                _ItemsControl.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(329)]
         public void Remove_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.StylusDown -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
+                _ItemsControl.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(330)]
@@ -266,14 +266,14 @@ namespace VallaRel.Windows.Controls
             // PreviewStylusUp takes a StylusEventHandler, not a StylusDownEventHandler, so a host
             // passing a down handler here does not match this overload. A null handler is skipped.
             if (Event != null)
-                _ItemsControl.PreviewStylusUp += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(335)]
         public void Remove_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.PreviewStylusUp -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(336)]
@@ -308,14 +308,14 @@ namespace VallaRel.Windows.Controls
             // A null handler is skipped; the arguments are cast to the wrapper StylusEventArgs on
             // each raise.
             if (Event != null)
-                _ItemsControl.StylusUp += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(341)]
         public void Remove_StylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.StylusUp -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(342)]
@@ -348,14 +348,14 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is skipped.
             if (Event != null)
-                _ItemsControl.PreviewStylusMove += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(347)]
         public void Remove_PreviewStylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.PreviewStylusMove -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(348)]
@@ -388,14 +388,14 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is skipped.
             if (Event != null)
-                _ItemsControl.StylusMove += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(353)]
         public void Remove_StylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.StylusMove -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(354)]
@@ -428,14 +428,14 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is skipped.
             if (Event != null)
-                _ItemsControl.PreviewStylusInAirMove += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(359)]
         public void Remove_PreviewStylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.PreviewStylusInAirMove -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(360)]
@@ -468,14 +468,14 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is skipped.
             if (Event != null)
-                _ItemsControl.StylusInAirMove += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(365)]
         public void Remove_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.StylusInAirMove -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(366)]
@@ -508,14 +508,14 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is skipped.
             if (Event != null)
-                _ItemsControl.StylusEnter += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(371)]
         public void Remove_StylusEnter(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.StylusEnter -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(372)]
@@ -548,14 +548,14 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is skipped.
             if (Event != null)
-                _ItemsControl.StylusLeave += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(377)]
         public void Remove_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.StylusLeave -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(378)]
@@ -588,14 +588,14 @@ namespace VallaRel.Windows.Controls
         {
             // A null handler is skipped.
             if (Event != null)
-                _ItemsControl.PreviewStylusInRange += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(383)]
         public void Remove_PreviewStylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.PreviewStylusInRange -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(384)]
@@ -629,7 +629,7 @@ namespace VallaRel.Windows.Controls
             // The StylusInRange group here covers only the handler-based add and remove at DispIds
             // 388 and 389. A null handler is skipped.
             if (Event != null)
-                _ItemsControl.StylusInRange += (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(389)]
@@ -637,7 +637,7 @@ namespace VallaRel.Windows.Controls
         {
             // Null is ignored, as in Add_StylusInRange.
             if (Event != null)
-                _ItemsControl.StylusInRange -= (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
+                _ItemsControl.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _ItemsControl, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e));
         }
     }
 }

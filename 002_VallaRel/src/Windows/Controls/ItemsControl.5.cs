@@ -71,7 +71,7 @@ namespace VallaRel.Windows.Controls
                 // The lambda adapts the WPF handler signature by casting the event args to the
                 // VallaRel type before calling the host handler. Each call adds a new wrapper, so
                 // adding the same handler twice means it is invoked twice per event.
-                _ItemsControl.PreviewStylusOutOfRange += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ItemsControl.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -80,7 +80,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewStylusOutOfRange -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ItemsControl.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -129,7 +129,7 @@ namespace VallaRel.Windows.Controls
             {
                 // Same adapter pattern as above: the args are cast to
                 // VallaRel.Windows.Input.StylusEventArgs, and each Add adds one more wrapper.
-                _ItemsControl.StylusOutOfRange += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ItemsControl.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -138,7 +138,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.StylusOutOfRange -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ItemsControl.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -179,7 +179,7 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 // A null handler is skipped. Each non-null call adds another wrapper to the event.
-                _ItemsControl.PreviewStylusSystemGesture += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+                _ItemsControl.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
             }
         }
         
@@ -188,7 +188,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewStylusSystemGesture -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+                _ItemsControl.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
             }
         }
 
@@ -227,7 +227,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.StylusSystemGesture += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+                _ItemsControl.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
             }
         }
 
@@ -236,7 +236,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.StylusSystemGesture -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+                _ItemsControl.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
             }
         }
 
@@ -276,7 +276,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.GotStylusCapture += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ItemsControl.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -285,7 +285,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.GotStylusCapture -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ItemsControl.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -324,7 +324,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.LostStylusCapture += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ItemsControl.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -333,7 +333,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.LostStylusCapture -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); };
+                _ItemsControl.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e); });
             }
         }
 
@@ -375,7 +375,7 @@ namespace VallaRel.Windows.Controls
             {
                 // A null handler is skipped. Each non-null call adds another wrapper to
                 // StylusButtonDown.
-                _ItemsControl.StylusButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ItemsControl.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -384,7 +384,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.StylusButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ItemsControl.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -423,7 +423,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.StylusButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ItemsControl.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -432,7 +432,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.StylusButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ItemsControl.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -471,7 +471,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewStylusButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ItemsControl.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -480,7 +480,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewStylusButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ItemsControl.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -519,7 +519,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewStylusButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ItemsControl.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -528,7 +528,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewStylusButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); };
+                _ItemsControl.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _ItemsControl, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e); });
             }
         }
 
@@ -570,7 +570,7 @@ namespace VallaRel.Windows.Controls
             {
                 // A null handler is skipped. Each non-null call adds another wrapper to
                 // PreviewKeyDown.
-                _ItemsControl.PreviewKeyDown += (sender, e) => { Event(sender, (KeyEventArgs_Input)e); };
+                _ItemsControl.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _ItemsControl, Event, (sender, e) => { Event(sender, (KeyEventArgs_Input)e); });
             }
         }
 
@@ -579,7 +579,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewKeyDown -= (sender, e) => { Event(sender, (KeyEventArgs_Input)e); };
+                _ItemsControl.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _ItemsControl, Event, (sender, e) => { Event(sender, (KeyEventArgs_Input)e); });
             }
         }
 
@@ -623,7 +623,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.KeyDown += (sender, e) => { Event(sender, (KeyEventArgs_Input)e); };
+                _ItemsControl.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _ItemsControl, Event, (sender, e) => { Event(sender, (KeyEventArgs_Input)e); });
             }
         }
 
@@ -632,7 +632,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.KeyDown -= (sender, e) => { Event(sender, (KeyEventArgs_Input)e); };
+                _ItemsControl.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _ItemsControl, Event, (sender, e) => { Event(sender, (KeyEventArgs_Input)e); });
             }
         }
 
@@ -671,7 +671,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewKeyUp += (sender, e) => { Event(sender, (KeyEventArgs_Input)e); };
+                _ItemsControl.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _ItemsControl, Event, (sender, e) => { Event(sender, (KeyEventArgs_Input)e); });
             }
         }
 
@@ -680,7 +680,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewKeyUp -= (sender, e) => { Event(sender, (KeyEventArgs_Input)e); };
+                _ItemsControl.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _ItemsControl, Event, (sender, e) => { Event(sender, (KeyEventArgs_Input)e); });
             }
         }
 
@@ -720,7 +720,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.KeyUp += (sender, e) => { Event(sender, (KeyEventArgs_Input)e); };
+                _ItemsControl.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _ItemsControl, Event, (sender, e) => { Event(sender, (KeyEventArgs_Input)e); });
             }
         }
 
@@ -729,7 +729,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.KeyUp -= (sender, e) => { Event(sender, (KeyEventArgs_Input)e); };
+                _ItemsControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _ItemsControl, Event, (sender, e) => { Event(sender, (KeyEventArgs_Input)e); });
             }
         }
 

@@ -24,7 +24,7 @@ namespace VallaRel.Windows.Controls
             {
                 // The WPF argument is cast to the VallaRel wrapper type before the host handler
                 // runs. The sender is passed through unchanged.
-                _ItemsControl.PreviewGotKeyboardFocus += delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); };
+                _ItemsControl.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }
         [DispId(479)]
@@ -35,7 +35,7 @@ namespace VallaRel.Windows.Controls
             {
                 // This builds a fresh anonymous delegate around the handler and detaches it from
                 // the same WPF event that the matching add method used.
-                _ItemsControl.PreviewGotKeyboardFocus -= delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); };
+                _ItemsControl.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }
         /// <summary>
@@ -92,7 +92,7 @@ namespace VallaRel.Windows.Controls
             {
                 // The anonymous wrapper captures Event, so the host handler stays reachable for as
                 // long as _ItemsControl keeps this subscription.
-                _ItemsControl.GotKeyboardFocus += delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); };
+                _ItemsControl.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }
         [DispId(485)]
@@ -100,7 +100,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.GotKeyboardFocus -= delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); };
+                _ItemsControl.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }
         [DispId(486)]
@@ -135,7 +135,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewLostKeyboardFocus += delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); };
+                _ItemsControl.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }
         [DispId(491)]
@@ -143,7 +143,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewLostKeyboardFocus -= delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); };
+                _ItemsControl.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }
         [DispId(492)]
@@ -176,7 +176,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.LostKeyboardFocus += delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); };
+                _ItemsControl.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }
         [DispId(497)]
@@ -184,7 +184,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.LostKeyboardFocus -= delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); };
+                _ItemsControl.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }
         [DispId(498)]
@@ -218,7 +218,7 @@ namespace VallaRel.Windows.Controls
             if (Event != null)
             {
                 // The sender is forwarded unchanged, and only the argument type is converted.
-                _ItemsControl.PreviewTextInput += delegate (object sender, System.Windows.Input.TextCompositionEventArgs e) { Event(sender, (TextCompositionEventArgs)e); };
+                _ItemsControl.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _ItemsControl, Event, delegate (object sender, System.Windows.Input.TextCompositionEventArgs e) { Event(sender, (TextCompositionEventArgs)e); });
             }
             }
         [DispId(503)]
@@ -226,7 +226,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewTextInput -= delegate (object sender, System.Windows.Input.TextCompositionEventArgs e) { Event(sender, (TextCompositionEventArgs)e); };
+                _ItemsControl.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _ItemsControl, Event, delegate (object sender, System.Windows.Input.TextCompositionEventArgs e) { Event(sender, (TextCompositionEventArgs)e); });
             }
             }
         [DispId(504)]
@@ -258,7 +258,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.TextInput += delegate (object sender, System.Windows.Input.TextCompositionEventArgs e) { Event(sender, (TextCompositionEventArgs)e); };
+                _ItemsControl.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _ItemsControl, Event, delegate (object sender, System.Windows.Input.TextCompositionEventArgs e) { Event(sender, (TextCompositionEventArgs)e); });
             }
             }
         [DispId(509)]
@@ -266,7 +266,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.TextInput -= delegate (object sender, System.Windows.Input.TextCompositionEventArgs e) { Event(sender, (TextCompositionEventArgs)e); };
+                _ItemsControl.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _ItemsControl, Event, delegate (object sender, System.Windows.Input.TextCompositionEventArgs e) { Event(sender, (TextCompositionEventArgs)e); });
             }
             }
         [DispId(510)]
@@ -301,7 +301,7 @@ namespace VallaRel.Windows.Controls
             {
                 // The cast targets the VallaRel QueryContinueDragEventArgs, and the source type is
                 // named in full to tell the two apart.
-                _ItemsControl.PreviewQueryContinueDrag += delegate (object sender, System.Windows.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs)e); };
+                _ItemsControl.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _ItemsControl, Event, delegate (object sender, System.Windows.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs)e); });
             }
             }
         [DispId(515)]
@@ -309,7 +309,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewQueryContinueDrag -= delegate (object sender, System.Windows.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs)e); };
+                _ItemsControl.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _ItemsControl, Event, delegate (object sender, System.Windows.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs)e); });
             }
             }
         [DispId(516)]
@@ -341,7 +341,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.QueryContinueDrag += delegate (object sender, System.Windows.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs)e); };
+                _ItemsControl.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _ItemsControl, Event, delegate (object sender, System.Windows.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs)e); });
             }
             }
         [DispId(521)]
@@ -349,7 +349,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.QueryContinueDrag -= delegate (object sender, System.Windows.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs)e); };
+                _ItemsControl.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _ItemsControl, Event, delegate (object sender, System.Windows.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs)e); });
             }
             }
         [DispId(522)]
@@ -383,7 +383,7 @@ namespace VallaRel.Windows.Controls
             {
                 // The WPF GiveFeedbackEventArgs is cast to the VallaRel type of the same name
                 // before the host handler runs.
-                _ItemsControl.PreviewGiveFeedback += delegate (object sender, System.Windows.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs)e); };
+                _ItemsControl.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _ItemsControl, Event, delegate (object sender, System.Windows.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs)e); });
             }
             }
         [DispId(527)]
@@ -391,7 +391,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewGiveFeedback -= delegate (object sender, System.Windows.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs)e); };
+                _ItemsControl.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _ItemsControl, Event, delegate (object sender, System.Windows.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs)e); });
             }
             }
         [DispId(528)]
@@ -420,7 +420,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.GiveFeedback += delegate (object sender, System.Windows.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs)e); };
+                _ItemsControl.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _ItemsControl, Event, delegate (object sender, System.Windows.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs)e); });
             }
             }
         [DispId(533)]
@@ -428,7 +428,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.GiveFeedback -= delegate (object sender, System.Windows.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs)e); };
+                _ItemsControl.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _ItemsControl, Event, delegate (object sender, System.Windows.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs)e); });
             }
             }
         [DispId(534)]
@@ -464,7 +464,7 @@ namespace VallaRel.Windows.Controls
             {
                 // Each PreviewDragEnter add attaches a new wrapper, so adding the same handler
                 // twice makes it run twice per event.
-                _ItemsControl.PreviewDragEnter += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(539)]
@@ -472,7 +472,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewDragEnter -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(540)]
@@ -504,7 +504,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.DragEnter += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(545)]
@@ -512,7 +512,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.DragEnter -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(546)]
@@ -544,7 +544,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewDragOver += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(551)]
@@ -552,7 +552,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewDragOver -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(552)]
@@ -581,7 +581,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.DragOver += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(557)]
@@ -589,7 +589,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.DragOver -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(558)]
@@ -622,7 +622,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewDragLeave += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(563)]
@@ -630,7 +630,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _ItemsControl.PreviewDragLeave -= delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
             }
         [DispId(564)]
@@ -665,7 +665,7 @@ namespace VallaRel.Windows.Controls
             {
                 // As with the other managed adds, a null handler is skipped and the wrapped
                 // handler receives the cast VallaRel DragEventArgs.
-                _ItemsControl.DragLeave += delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); };
+                _ItemsControl.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _ItemsControl, Event, delegate (object sender, System.Windows.DragEventArgs e) { Event(sender, (DragEventArgs)e); });
             }
         }
  #endregion

@@ -16,7 +16,7 @@ namespace VallaRel.Windows.Controls
         public void Remove_DragLeave(DragEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.DragLeave -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _ItemsControl.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _ItemsControl, Event, (sender, e) => Event(sender, (DragEventArgs)e));
         }
 
         [DispId(570)]
@@ -63,14 +63,14 @@ namespace VallaRel.Windows.Controls
             // wrapper lambda would be attached and throw NullReferenceException each time the
             // event is raised, not at subscription time.
             if (Event != null)
-                _ItemsControl.PreviewDrop += (sender, e) => Event(sender, (DragEventArgs)e);
+                _ItemsControl.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _ItemsControl, Event, (sender, e) => Event(sender, (DragEventArgs)e));
         }
 
         [DispId(575)]
         public void Remove_PreviewDrop(DragEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.PreviewDrop -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _ItemsControl.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _ItemsControl, Event, (sender, e) => Event(sender, (DragEventArgs)e));
         }
 
         /// <summary>
@@ -111,14 +111,14 @@ namespace VallaRel.Windows.Controls
             // therefore holds a reference to the passed handler for as long as the wrapper stays
             // attached.
             if (Event != null)
-                _ItemsControl.Drop += (sender, e) => Event(sender, (DragEventArgs)e);
+                _ItemsControl.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _ItemsControl, Event, (sender, e) => Event(sender, (DragEventArgs)e));
         }
 
         [DispId(581)]
         public void Remove_Drop(DragEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.Drop -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _ItemsControl.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _ItemsControl, Event, (sender, e) => Event(sender, (DragEventArgs)e));
         }
 
         [DispId(582)]
@@ -420,14 +420,14 @@ namespace VallaRel.Windows.Controls
             // The property-change events receive DependencyPropertyChangedEventArgs, a struct. The
             // cast is an identity conversion and copies the value into the host handler call.
             if (Event != null)
-                _ItemsControl.IsMouseDirectlyOverChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(627)]
         public void Remove_IsMouseDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsMouseDirectlyOverChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(628)]
@@ -466,14 +466,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsKeyboardFocusWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(633)]
         public void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsKeyboardFocusWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(634)]
@@ -510,14 +510,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsMouseCapturedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(639)]
         public void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsMouseCapturedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(640)]
@@ -549,14 +549,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsMouseCaptureWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(645)]
         public void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsMouseCaptureWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(646)]
@@ -592,14 +592,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsStylusDirectlyOverChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(651)]
         public void Remove_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsStylusDirectlyOverChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(652)]
@@ -631,14 +631,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsStylusCapturedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(657)]
         public void Remove_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsStylusCapturedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(658)]
@@ -670,14 +670,14 @@ namespace VallaRel.Windows.Controls
         public void Add_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsStylusCaptureWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         [DispId(663)]
         public void Remove_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ItemsControl.IsStylusCaptureWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _ItemsControl.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace VallaRel.Windows.Controls
 			if (Event != null) {
 				// The lambda casts the event args to the VallaRel type before calling the handler,
 				// because the handler expects VallaRel argument types.
-				_ItemsControl.IsKeyboardFocusedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsKeyboardFocusedChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.IsKeyboardFocusedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace VallaRel.Windows.Controls
 		public void Add_LayoutUpdated(EventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.LayoutUpdated += (sender, e) => Event(sender, (EventArgs)e);
+				_ItemsControl.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _ItemsControl, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_LayoutUpdated(EventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.LayoutUpdated -= (sender, e) => Event(sender, (EventArgs)e);
+				_ItemsControl.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _ItemsControl, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace VallaRel.Windows.Controls
 		public void Add_GotFocus(VallaRel.Windows.RoutedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.GotFocus += (sender, e) => Event(sender, (RoutedEventArgs)e);
+				_ItemsControl.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _ItemsControl, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_GotFocus(VallaRel.Windows.RoutedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.GotFocus -= (sender, e) => Event(sender, (RoutedEventArgs)e);
+				_ItemsControl.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _ItemsControl, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace VallaRel.Windows.Controls
 		public void Add_LostFocus(VallaRel.Windows.RoutedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.LostFocus += (sender, e) => Event(sender, (RoutedEventArgs)e);
+				_ItemsControl.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _ItemsControl, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_LostFocus(VallaRel.Windows.RoutedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.LostFocus -= (sender, e) => Event(sender, (RoutedEventArgs)e);
+				_ItemsControl.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _ItemsControl, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace VallaRel.Windows.Controls
 		public void Add_IsEnabledChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.IsEnabledChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsEnabledChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.IsEnabledChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace VallaRel.Windows.Controls
 		public void Add_IsHitTestVisibleChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.IsHitTestVisibleChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsHitTestVisibleChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.IsHitTestVisibleChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace VallaRel.Windows.Controls
 		public void Add_IsVisibleChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.IsVisibleChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsVisibleChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.IsVisibleChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -330,7 +330,7 @@ namespace VallaRel.Windows.Controls
 		public void Add_FocusableChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.FocusableChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -338,7 +338,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_FocusableChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_ItemsControl.FocusableChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_ItemsControl.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _ItemsControl, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 

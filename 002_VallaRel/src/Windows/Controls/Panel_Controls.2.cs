@@ -25,7 +25,7 @@ namespace VallaRel.Windows.Controls
 				// every time the event fires, not when the handler is attached. If the argument
 				// cannot be converted, an InvalidCastException is thrown from inside WPF event
 				// dispatch.
-				_Panel.PreviewStylusMove += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace VallaRel.Windows.Controls
 			// As with the Add overload, a null handler is ignored without any error.
 			if (Event != null)
 			{
-				_Panel.PreviewStylusMove -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusMove += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusMove -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.PreviewStylusInAirMove += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.PreviewStylusInAirMove -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -187,7 +187,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusInAirMove += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusInAirMove -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusEnter += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusEnter -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusLeave += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusLeave -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.PreviewStylusInRange += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.PreviewStylusInRange -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusInRange += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusInRange -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -410,7 +410,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.PreviewStylusOutOfRange += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.PreviewStylusOutOfRange -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusOutOfRange += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -464,7 +464,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusOutOfRange -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -504,7 +504,7 @@ namespace VallaRel.Windows.Controls
 			if (Event != null)
 			{
 				// The cast target must agree with the handler's parameter type declared above.
-				_Panel.PreviewStylusSystemGesture += (sender, e) => Event(sender, (StylusSystemGestureEventArgs) e);
+				_Panel.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _Panel, Event, (sender, e) => Event(sender, (StylusSystemGestureEventArgs) e));
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.PreviewStylusSystemGesture -= (sender, e) => Event(sender, (StylusSystemGestureEventArgs) e);
+				_Panel.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _Panel, Event, (sender, e) => Event(sender, (StylusSystemGestureEventArgs) e));
 			}
 		}
 
@@ -549,7 +549,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusSystemGesture += (sender, e) => Event(sender, (StylusSystemGestureEventArgs) e);
+				_Panel.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _Panel, Event, (sender, e) => Event(sender, (StylusSystemGestureEventArgs) e));
 			}
 		}
 
@@ -559,7 +559,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusSystemGesture -= (sender, e) => Event(sender, (StylusSystemGestureEventArgs) e);
+				_Panel.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _Panel, Event, (sender, e) => Event(sender, (StylusSystemGestureEventArgs) e));
 			}
 		}
 
@@ -597,7 +597,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.GotStylusCapture += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -607,7 +607,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.GotStylusCapture -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -641,7 +641,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.LostStylusCapture += (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -651,7 +651,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.LostStylusCapture -= (sender, e) => Event(sender, (StylusEventArgs) e);
+				_Panel.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _Panel, Event, (sender, e) => Event(sender, (StylusEventArgs) e));
 			}
 		}
 
@@ -691,7 +691,7 @@ namespace VallaRel.Windows.Controls
 			{
 				// A StylusButtonEventArgs cast that fails throws only when a button is pressed,
 				// not here at attach time.
-				_Panel.StylusButtonDown += (sender, e) => Event(sender, (StylusButtonEventArgs) e);
+				_Panel.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _Panel, Event, (sender, e) => Event(sender, (StylusButtonEventArgs) e));
 			}
 		}
 
@@ -701,7 +701,7 @@ namespace VallaRel.Windows.Controls
 		{
 			if (Event != null)
 			{
-				_Panel.StylusButtonDown -= (sender, e) => Event(sender, (StylusButtonEventArgs) e);
+				_Panel.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _Panel, Event, (sender, e) => Event(sender, (StylusButtonEventArgs) e));
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace VallaRel.Windows.Controls
             {
                 // The WPF arguments are cast to the VallaRel argument type before the host handler
                 // runs. The WPF sender is passed on unchanged.
-                _Panel.StylusButtonUp += new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
+                _Panel.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _Panel, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e)));
             }
         }
         [DispId(397)]
@@ -39,7 +39,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.StylusButtonUp -= new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
+                _Panel.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _Panel, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e)));
             }
         }
         /// <summary>
@@ -91,7 +91,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewStylusButtonDown += new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
+                _Panel.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _Panel, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e)));
             }
         }
         [DispId(403)]
@@ -99,7 +99,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewStylusButtonDown -= new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
+                _Panel.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _Panel, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e)));
             }
         }
         [DispId(404)]
@@ -127,7 +127,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewStylusButtonUp += new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
+                _Panel.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _Panel, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e)));
             }
         }
         [DispId(409)]
@@ -135,7 +135,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewStylusButtonUp -= new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
+                _Panel.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _Panel, Event, new System.Windows.Input.StylusButtonEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e)));
             }
         }
         [DispId(410)]
@@ -169,7 +169,7 @@ namespace VallaRel.Windows.Controls
             {
                 // The key event arguments are cast to KeyEventArgs_Input before they reach the
                 // host.
-                _Panel.PreviewKeyDown += new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
+                _Panel.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _Panel, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e)));
             }
         }
         [DispId(415)]
@@ -177,7 +177,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewKeyDown -= new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
+                _Panel.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _Panel, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e)));
             }
         }
         [DispId(416)]
@@ -209,7 +209,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.KeyDown += new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
+                _Panel.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _Panel, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e)));
             }
         }
         [DispId(421)]
@@ -217,7 +217,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.KeyDown -= new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
+                _Panel.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _Panel, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e)));
             }
         }
         [DispId(422)]
@@ -245,7 +245,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewKeyUp += new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
+                _Panel.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _Panel, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e)));
             }
         }
         [DispId(427)]
@@ -253,7 +253,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewKeyUp -= new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
+                _Panel.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _Panel, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e)));
             }
         }
         [DispId(428)]
@@ -281,7 +281,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.KeyUp += new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
+                _Panel.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _Panel, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e)));
             }
         }
         [DispId(433)]
@@ -289,7 +289,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.KeyUp -= new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
+                _Panel.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _Panel, Event, new System.Windows.Input.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e)));
             }
         }
         [DispId(434)]
@@ -321,7 +321,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewGotKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
+                _Panel.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _Panel, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e)));
             }
         }
         [DispId(439)]
@@ -329,7 +329,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewGotKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
+                _Panel.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _Panel, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e)));
             }
         }
         [DispId(440)]
@@ -357,7 +357,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.GotKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
+                _Panel.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _Panel, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e)));
             }
         }
         [DispId(445)]
@@ -365,7 +365,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.GotKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
+                _Panel.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _Panel, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e)));
             }
         }
         [DispId(446)]
@@ -397,7 +397,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewLostKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
+                _Panel.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _Panel, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e)));
             }
         }
         [DispId(451)]
@@ -405,7 +405,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewLostKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
+                _Panel.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _Panel, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e)));
             }
         }
         [DispId(452)]
@@ -433,7 +433,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.LostKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
+                _Panel.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _Panel, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e)));
             }
         }
         [DispId(457)]
@@ -441,7 +441,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.LostKeyboardFocus -= new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
+                _Panel.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _Panel, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e)));
             }
         }
         [DispId(458)]
@@ -473,7 +473,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewTextInput += new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
+                _Panel.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _Panel, Event, new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e)));
             }
         }
         [DispId(463)]
@@ -481,7 +481,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewTextInput -= new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
+                _Panel.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _Panel, Event, new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e)));
             }
         }
         [DispId(464)]
@@ -513,7 +513,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.TextInput += new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
+                _Panel.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _Panel, Event, new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e)));
             }
         }
         [DispId(469)]
@@ -521,7 +521,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.TextInput -= new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
+                _Panel.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _Panel, Event, new System.Windows.Input.TextCompositionEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e)));
             }
         }
         [DispId(470)]
@@ -555,7 +555,7 @@ namespace VallaRel.Windows.Controls
             {
                 // The cast target is also unqualified, so the same using directives decide which
                 // QueryContinueDragEventArgs is meant.
-                _Panel.PreviewQueryContinueDrag += new System.Windows.QueryContinueDragEventHandler((sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
+                _Panel.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _Panel, Event, new System.Windows.QueryContinueDragEventHandler((sender, e) => Event(sender, (QueryContinueDragEventArgs)e)));
             }
         }
         [DispId(475)]
@@ -563,7 +563,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.PreviewQueryContinueDrag -= new System.Windows.QueryContinueDragEventHandler((sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
+                _Panel.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _Panel, Event, new System.Windows.QueryContinueDragEventHandler((sender, e) => Event(sender, (QueryContinueDragEventArgs)e)));
             }
         }
         [DispId(476)]
@@ -595,7 +595,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.QueryContinueDrag += new System.Windows.QueryContinueDragEventHandler((sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
+                _Panel.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _Panel, Event, new System.Windows.QueryContinueDragEventHandler((sender, e) => Event(sender, (QueryContinueDragEventArgs)e)));
             }
         }
         [DispId(481)]
@@ -603,7 +603,7 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                _Panel.QueryContinueDrag -= new System.Windows.QueryContinueDragEventHandler((sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
+                _Panel.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _Panel, Event, new System.Windows.QueryContinueDragEventHandler((sender, e) => Event(sender, (QueryContinueDragEventArgs)e)));
             }
         }
         /// <summary>

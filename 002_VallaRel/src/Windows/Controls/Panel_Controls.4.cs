@@ -57,12 +57,12 @@ namespace VallaRel.Windows.Controls
             // Each call wraps Event in a new lambda and subscribes that wrapper. Adding the same
             // handler twice therefore makes it run twice per event. PreviewGiveFeedback is the
             // tunnelling form and reaches this panel before the bubbling GiveFeedback.
-            _Panel.PreviewGiveFeedback += (sender, e) =>
+            _Panel.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _Panel, Event, (sender, e) =>
             {
                 // The sender and event args from WPF are forwarded as is. Setting e.Handled or the
                 // cursor options in the handler acts on the live drag operation.
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(487)]
@@ -73,10 +73,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.PreviewGiveFeedback -= (sender, e) =>
+            _Panel.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         /// <summary>
@@ -128,10 +128,10 @@ namespace VallaRel.Windows.Controls
 
             // GiveFeedback is the bubbling counterpart of PreviewGiveFeedback. When both are
             // subscribed, the Preview handler runs first for each feedback tick.
-            _Panel.GiveFeedback += (sender, e) =>
+            _Panel.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(493)]
@@ -142,10 +142,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.GiveFeedback -= (sender, e) =>
+            _Panel.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(494)]
@@ -187,10 +187,10 @@ namespace VallaRel.Windows.Controls
 
             // Tunnelling drag-enter. A handler that sets e.Handled here can stop the bubbling
             // DragEnter handlers from running for that event.
-            _Panel.PreviewDragEnter += (sender, e) =>
+            _Panel.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(499)]
@@ -201,10 +201,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.PreviewDragEnter -= (sender, e) =>
+            _Panel.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(500)]
@@ -245,10 +245,10 @@ namespace VallaRel.Windows.Controls
 
             // Every Add wraps the handler in its own closure. Repeated Adds of the same handler
             // stack up rather than replacing each other.
-            _Panel.DragEnter += (sender, e) =>
+            _Panel.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(505)]
@@ -259,10 +259,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.DragEnter -= (sender, e) =>
+            _Panel.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(506)]
@@ -303,10 +303,10 @@ namespace VallaRel.Windows.Controls
 
             // PreviewDragOver fires repeatedly while the pointer moves over the panel. Handlers
             // here run on the UI thread for every move, so slow work delays the drag.
-            _Panel.PreviewDragOver += (sender, e) =>
+            _Panel.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(511)]
@@ -317,10 +317,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.PreviewDragOver -= (sender, e) =>
+            _Panel.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(512)]
@@ -361,10 +361,10 @@ namespace VallaRel.Windows.Controls
 
             // DragOver is where e.Effects is usually set to accept or refuse the drop. The wrapper
             // passes the same args object through, so such changes reach WPF.
-            _Panel.DragOver += (sender, e) =>
+            _Panel.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(517)]
@@ -375,10 +375,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.DragOver -= (sender, e) =>
+            _Panel.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(518)]
@@ -418,10 +418,10 @@ namespace VallaRel.Windows.Controls
 
             // Tunnelling drag-leave is raised when the drag moves off the panel or is cancelled
             // over it.
-            _Panel.PreviewDragLeave += (sender, e) =>
+            _Panel.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(523)]
@@ -432,10 +432,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.PreviewDragLeave -= (sender, e) =>
+            _Panel.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(524)]
@@ -474,10 +474,10 @@ namespace VallaRel.Windows.Controls
             }
 
             // Bubbling DragLeave follows PreviewDragLeave for the same transition.
-            _Panel.DragLeave += (sender, e) =>
+            _Panel.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(529)]
@@ -488,10 +488,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.DragLeave -= (sender, e) =>
+            _Panel.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(530)]
@@ -530,10 +530,10 @@ namespace VallaRel.Windows.Controls
 
             // PreviewDrop tunnels before Drop. Marking it handled can stop the bubbling Drop
             // handlers from receiving the data.
-            _Panel.PreviewDrop += (sender, e) =>
+            _Panel.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(535)]
@@ -544,10 +544,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.PreviewDrop -= (sender, e) =>
+            _Panel.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(536)]
@@ -587,10 +587,10 @@ namespace VallaRel.Windows.Controls
             }
 
             // Drop delivers e.Data to the handler. The args are forwarded without copying.
-            _Panel.Drop += (sender, e) =>
+            _Panel.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(541)]
@@ -601,10 +601,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.Drop -= (sender, e) =>
+            _Panel.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(542)]
@@ -915,10 +915,10 @@ namespace VallaRel.Windows.Controls
 
             // Raised when the IsMouseDirectlyOver dependency property changes. The args are
             // DependencyPropertyChangedEventArgs, which carry the old and new values.
-            _Panel.IsMouseDirectlyOverChanged += (sender, e) =>
+            _Panel.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(587)]
@@ -929,10 +929,10 @@ namespace VallaRel.Windows.Controls
                 return;
             }
 
-            _Panel.IsMouseDirectlyOverChanged -= (sender, e) =>
+            _Panel.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _Panel, Event, (sender, e) =>
             {
                 Event(sender, e);
-            };
+            });
         }
 
         [DispId(588)]

@@ -45,7 +45,7 @@ namespace VallaRel.Windows.Controls
 			// lambda captures Event, and the cast turns the WPF DependencyPropertyChangedEventArgs
 			// into the wrapper the handler takes.
 			if (Event != null)
-				_Panel.IsKeyboardFocusWithinChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -53,7 +53,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsKeyboardFocusWithinChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -98,7 +98,7 @@ namespace VallaRel.Windows.Controls
 			// Null is skipped. The wrapper lambda forwards the sender and the event arguments
 			// unchanged to the captured handler.
 			if (Event != null)
-				_Panel.IsMouseCapturedChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -106,7 +106,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsMouseCapturedChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -146,7 +146,7 @@ namespace VallaRel.Windows.Controls
 			// The same null rule as the other handler overloads applies: a null handler attaches
 			// nothing.
 			if (Event != null)
-				_Panel.IsMouseCaptureWithinChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -154,7 +154,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsMouseCaptureWithinChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -194,7 +194,7 @@ namespace VallaRel.Windows.Controls
 			// Stylus events follow the same three-way pattern as the mouse events: a typed
 			// handler, a native pointer or a managed delegate.
 			if (Event != null)
-				_Panel.IsStylusDirectlyOverChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -202,7 +202,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsStylusDirectlyOverChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -241,7 +241,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Null is skipped, so no handler is attached.
 			if (Event != null)
-				_Panel.IsStylusCapturedChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -249,7 +249,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsStylusCapturedChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -286,7 +286,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Null is skipped, so no handler is attached.
 			if (Event != null)
-				_Panel.IsStylusCaptureWithinChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -294,7 +294,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsStylusCaptureWithinChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -331,7 +331,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Null is skipped, so no handler is attached.
 			if (Event != null)
-				_Panel.IsKeyboardFocusedChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -339,7 +339,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsKeyboardFocusedChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -377,7 +377,7 @@ namespace VallaRel.Windows.Controls
 			// LayoutUpdated uses plain EventHandler and EventArgs rather than the
 			// dependency-property-changed types. The cast wraps the framework EventArgs.
 			if (Event != null)
-				_Panel.LayoutUpdated += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_Panel.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _Panel, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -385,7 +385,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_LayoutUpdated(EventHandler Event)
 		{
 			if (Event != null)
-				_Panel.LayoutUpdated -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_Panel.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _Panel, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -425,7 +425,7 @@ namespace VallaRel.Windows.Controls
 			// GotFocus is a routed event, so the wrapper forwards RoutedEventArgs. The sender is
 			// the element whose handler list is being invoked, which is the panel here.
 			if (Event != null)
-				_Panel.GotFocus += new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); });
+				_Panel.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _Panel, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -433,7 +433,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_GotFocus(RoutedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.GotFocus -= new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); });
+				_Panel.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _Panel, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -472,7 +472,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Null is skipped. LostFocus uses the routed-event form, like GotFocus.
 			if (Event != null)
-				_Panel.LostFocus += new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); });
+				_Panel.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _Panel, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -480,7 +480,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_LostFocus(RoutedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.LostFocus -= new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); });
+				_Panel.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _Panel, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -519,7 +519,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Null is skipped, so no handler is attached.
 			if (Event != null)
-				_Panel.IsEnabledChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -527,7 +527,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsEnabledChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsEnabledChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -564,7 +564,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Null is skipped, so no handler is attached.
 			if (Event != null)
-				_Panel.IsHitTestVisibleChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -572,7 +572,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsHitTestVisibleChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsHitTestVisibleChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -609,7 +609,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Null is skipped, so no handler is attached.
 			if (Event != null)
-				_Panel.IsVisibleChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -617,7 +617,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_IsVisibleChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.IsVisibleChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -654,7 +654,7 @@ namespace VallaRel.Windows.Controls
 		{
 			// Null is skipped, so no handler is attached.
 			if (Event != null)
-				_Panel.FocusableChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------
@@ -662,7 +662,7 @@ namespace VallaRel.Windows.Controls
 		public void Remove_FocusableChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_Panel.FocusableChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+				_Panel.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _Panel, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
 		}
 
 		//--------------------------------------------------------------------------------------------------

@@ -30,12 +30,12 @@ namespace VallaRel.Windows.Controls
       // lambda, so adding the same handler twice makes it run twice per event.
       if (Event != null)
       {
-        _ContextMenu.StylusEnter += (sender, e) =>
+        _ContextMenu.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _ContextMenu, Event, (sender, e) =>
         {
             // The toolkit's event args are cast to the library's own StylusEventArgs type so the
             // handler receives the type its delegate signature declares.
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-        };
+        });
       }
     }
 
@@ -48,10 +48,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.StylusEnter -= (sender, e) =>
+         _ContextMenu.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-         };
+         });
        }
     }
 
@@ -111,10 +111,10 @@ namespace VallaRel.Windows.Controls
       // fresh lambda.
       if (Event != null)
       {
-        _ContextMenu.StylusLeave += (sender, e) =>
+        _ContextMenu.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-        };
+        });
       }
     }
 
@@ -123,10 +123,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.StylusLeave -= (sender, e) =>
+         _ContextMenu.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-         };
+         });
        }
     }
 
@@ -170,10 +170,10 @@ namespace VallaRel.Windows.Controls
       // A null handler is ignored. Each call subscribes one more wrapper.
       if (Event != null)
       {
-        _ContextMenu.PreviewStylusInRange += (sender, e) =>
+        _ContextMenu.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-        };
+        });
       }
     }
 
@@ -182,10 +182,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.PreviewStylusInRange -= (sender, e) =>
+         _ContextMenu.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-         };
+         });
        }
     }
 
@@ -227,10 +227,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.StylusInRange += (sender, e) =>
+        _ContextMenu.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-        };
+        });
       }
     }
 
@@ -239,10 +239,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.StylusInRange -= (sender, e) =>
+         _ContextMenu.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-         };
+         });
        }
     }
 
@@ -281,10 +281,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.PreviewStylusOutOfRange += (sender, e) =>
+        _ContextMenu.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-        };
+        });
       }
     }
 
@@ -293,10 +293,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.PreviewStylusOutOfRange -= (sender, e) =>
+         _ContextMenu.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-         };
+         });
        }
     }
 
@@ -335,10 +335,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.StylusOutOfRange += (sender, e) =>
+        _ContextMenu.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-        };
+        });
       }
     }
 
@@ -347,10 +347,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.StylusOutOfRange -= (sender, e) =>
+         _ContextMenu.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-         };
+         });
        }
     }
 
@@ -389,11 +389,11 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.PreviewStylusSystemGesture += (sender, e) =>
+        _ContextMenu.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _ContextMenu, Event, (sender, e) =>
         {
             // Cast to the library's gesture args type so the handler's signature matches.
             Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-        };
+        });
       }
     }
 
@@ -402,10 +402,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.PreviewStylusSystemGesture -= (sender, e) =>
+         _ContextMenu.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-         };
+         });
        }
     }
 
@@ -447,10 +447,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.StylusSystemGesture += (sender, e) =>
+        _ContextMenu.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-        };
+        });
       }
     }
 
@@ -459,10 +459,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.StylusSystemGesture -= (sender, e) =>
+         _ContextMenu.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-         };
+         });
        }
     }
 
@@ -500,10 +500,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.GotStylusCapture += (sender, e) =>
+        _ContextMenu.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-        };
+        });
       }
     }
 
@@ -512,10 +512,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.GotStylusCapture -= (sender, e) =>
+         _ContextMenu.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-         };
+         });
        }
     }
 
@@ -553,10 +553,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.LostStylusCapture += (sender, e) =>
+        _ContextMenu.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-        };
+        });
       }
     }
 
@@ -565,10 +565,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.LostStylusCapture -= (sender, e) =>
+         _ContextMenu.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-         };
+         });
        }
     }
 
@@ -607,12 +607,12 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.StylusButtonDown += (sender, e) =>
+        _ContextMenu.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _ContextMenu, Event, (sender, e) =>
         {
             // Cast to the library's button args type so the handler receives
             // StylusButtonEventArgs.
             Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-        };
+        });
       }
     }
 
@@ -621,10 +621,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.StylusButtonDown -= (sender, e) =>
+         _ContextMenu.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-         };
+         });
        }
     }
 
@@ -662,10 +662,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.StylusButtonUp += (sender, e) =>
+        _ContextMenu.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-        };
+        });
       }
     }
 
@@ -674,10 +674,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.StylusButtonUp -= (sender, e) =>
+         _ContextMenu.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-         };
+         });
        }
     }
 
@@ -715,10 +715,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.PreviewStylusButtonDown += (sender, e) =>
+        _ContextMenu.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-        };
+        });
       }
     }
 
@@ -727,10 +727,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.PreviewStylusButtonDown -= (sender, e) =>
+         _ContextMenu.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-         };
+         });
        }
     }
 
@@ -768,10 +768,10 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.PreviewStylusButtonUp += (sender, e) =>
+        _ContextMenu.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _ContextMenu, Event, (sender, e) =>
         {
             Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-        };
+        });
       }
     }
 
@@ -780,10 +780,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.PreviewStylusButtonUp -= (sender, e) =>
+         _ContextMenu.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-         };
+         });
        }
     }
 
@@ -822,11 +822,11 @@ namespace VallaRel.Windows.Controls
     {
       if (Event != null)
       {
-        _ContextMenu.PreviewKeyDown += (sender, e) =>
+        _ContextMenu.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _ContextMenu, Event, (sender, e) =>
         {
             // Cast to KeyEventArgs_Input so the argument matches the handler's declared type.
             Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-        };
+        });
       }
     }
 
@@ -835,10 +835,10 @@ namespace VallaRel.Windows.Controls
     {
        if (Event != null)
        {
-         _ContextMenu.PreviewKeyDown -= (sender, e) =>
+         _ContextMenu.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _ContextMenu, Event, (sender, e) =>
          {
             Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-         };
+         });
        }
     }
 

@@ -38,13 +38,13 @@ namespace VallaRel.Windows.Controls
           {
             // The wrapper receives the WPF argument type and casts it to the VallaRel type before
             // calling the handler, so the host only ever sees VallaRel argument types.
-            _Control.MouseLeftButtonUp  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            _Control.MouseLeftButtonUp  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
             { 
                 // The original sender is passed through unchanged; only the event arguments are
                 // converted.
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(221))] 
@@ -53,11 +53,11 @@ namespace VallaRel.Windows.Controls
        // A null handler leaves the control's handlers untouched.
        if (Event!=null)
           {
-             _Control.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             _Control.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  /// <summary>
@@ -103,11 +103,11 @@ namespace VallaRel.Windows.Controls
           {
             // Preview events tunnel from the root down to the element before the matching bubbling
             // event, so a handler attached here runs ahead of one on MouseRightButtonDown.
-            _Control.PreviewMouseRightButtonDown  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            _Control.PreviewMouseRightButtonDown  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(227))] 
@@ -115,11 +115,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.PreviewMouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             _Control.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(228))] 
@@ -147,11 +147,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event !=null)
           {
-            _Control.MouseRightButtonDown  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            _Control.MouseRightButtonDown  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(233))] 
@@ -159,11 +159,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.MouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             _Control.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(234))] 
@@ -191,11 +191,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event !=null)
           {
-            _Control.PreviewMouseRightButtonUp  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            _Control.PreviewMouseRightButtonUp  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(239))] 
@@ -203,11 +203,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.PreviewMouseRightButtonUp -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             _Control.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(240))] 
@@ -235,11 +235,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event !=null)
           {
-            _Control.MouseRightButtonUp  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            _Control.MouseRightButtonUp  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(245))] 
@@ -247,11 +247,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.MouseRightButtonUp -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             _Control.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _Control, Event, new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(246))] 
@@ -285,11 +285,11 @@ namespace VallaRel.Windows.Controls
           {
             // PreviewMouseMove can fire many times per second, so whatever the host does in this
             // handler runs on every pointer movement.
-            _Control.PreviewMouseMove  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            _Control.PreviewMouseMove  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(251))] 
@@ -297,11 +297,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.PreviewMouseMove -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             _Control.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(252))] 
@@ -329,11 +329,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event !=null)
           {
-            _Control.MouseMove  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            _Control.MouseMove  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(257))] 
@@ -341,11 +341,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.MouseMove -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             _Control.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(258))] 
@@ -375,11 +375,11 @@ namespace VallaRel.Windows.Controls
           {
             // The wheel arguments are cast to the VallaRel wheel type, not to the plain mouse type
             // used by the move events.
-            _Control.PreviewMouseWheel  += new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
+            _Control.PreviewMouseWheel  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _Control, Event, new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(263))] 
@@ -387,11 +387,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.PreviewMouseWheel -= new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
+             _Control.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _Control, Event, new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(264))] 
@@ -419,11 +419,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event !=null)
           {
-            _Control.MouseWheel  += new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
+            _Control.MouseWheel  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _Control, Event, new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(269))] 
@@ -431,11 +431,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.MouseWheel -= new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
+             _Control.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _Control, Event, new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(270))] 
@@ -465,11 +465,11 @@ namespace VallaRel.Windows.Controls
           {
             // In WPF, MouseEnter and MouseLeave are direct events with no tunnelling or bubbling,
             // so a handler here sees only this control's own transitions.
-            _Control.MouseEnter  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            _Control.MouseEnter  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(275))] 
@@ -477,11 +477,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.MouseEnter -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             _Control.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(276))] 
@@ -509,11 +509,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event !=null)
           {
-            _Control.MouseLeave  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            _Control.MouseLeave  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(281))] 
@@ -521,11 +521,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.MouseLeave -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             _Control.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(282))] 
@@ -555,11 +555,11 @@ namespace VallaRel.Windows.Controls
           {
             // GotMouseCapture and LostMouseCapture come in pairs, so a host that tracks capture
             // normally attaches both.
-            _Control.GotMouseCapture  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            _Control.GotMouseCapture  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(287))] 
@@ -567,11 +567,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.GotMouseCapture -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             _Control.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(288))] 
@@ -599,11 +599,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event !=null)
           {
-            _Control.LostMouseCapture  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            _Control.LostMouseCapture  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(293))] 
@@ -611,11 +611,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.LostMouseCapture -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             _Control.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _Control, Event, new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(294))] 
@@ -649,11 +649,11 @@ namespace VallaRel.Windows.Controls
           {
             // As with the other events, the wrapper is a new anonymous delegate created on every
             // call, so calling Add twice attaches two handlers.
-            _Control.QueryCursor  += new System.Windows.Input.QueryCursorEventHandler( delegate (System.Object sender, System.Windows.Input.QueryCursorEventArgs e)
+            _Control.QueryCursor  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _Control, Event, new System.Windows.Input.QueryCursorEventHandler( delegate (System.Object sender, System.Windows.Input.QueryCursorEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.QueryCursorEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(299))] 
@@ -661,11 +661,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.QueryCursor -= new System.Windows.Input.QueryCursorEventHandler( delegate (System.Object sender, System.Windows.Input.QueryCursorEventArgs e)
+             _Control.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _Control, Event, new System.Windows.Input.QueryCursorEventHandler( delegate (System.Object sender, System.Windows.Input.QueryCursorEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.QueryCursorEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  [DispId((int)(300))] 
@@ -696,11 +696,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event !=null)
           {
-            _Control.PreviewStylusDown  += new System.Windows.Input.StylusDownEventHandler( delegate (System.Object sender, System.Windows.Input.StylusDownEventArgs e)
+            _Control.PreviewStylusDown  += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _Control, Event, new System.Windows.Input.StylusDownEventHandler( delegate (System.Object sender, System.Windows.Input.StylusDownEventArgs e)
             { 
                 Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);
             return;
-            });   
+            }));   
           }
        }
  [DispId((int)(305))] 
@@ -708,11 +708,11 @@ namespace VallaRel.Windows.Controls
        {
        if (Event!=null)
           {
-             _Control.PreviewStylusDown -= new System.Windows.Input.StylusDownEventHandler( delegate (System.Object sender, System.Windows.Input.StylusDownEventArgs e)
+             _Control.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _Control, Event, new System.Windows.Input.StylusDownEventHandler( delegate (System.Object sender, System.Windows.Input.StylusDownEventArgs e)
              {
                 Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);
             return;
-             });   
+             }));   
           }
        }
  /// <summary>

@@ -23,13 +23,13 @@ namespace VallaRel.Windows.Controls {
                 // The lambda forwards sender and args unchanged to the host's handler. Each call
                 // to this method attaches one more wrapper, so calling it twice delivers the event
                 // twice.
-                _Control.IsVisibleChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _Control.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _Control, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
         [DispId(687)]
         public void Remove_IsVisibleChanged(DependencyPropertyChangedEventHandler Event) {
             if (Event != null)
-                _Control.IsVisibleChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _Control.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _Control, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
         /// <summary>
         /// Host-side subscription. The native object pointer and function pointer are stored
@@ -66,13 +66,13 @@ namespace VallaRel.Windows.Controls {
         [DispId(692)]
         public void Add_FocusableChanged(DependencyPropertyChangedEventHandler Event) {
             if (Event != null) {
-                _Control.FocusableChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _Control.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _Control, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
             }
         }
         [DispId(693)]
         public void Remove_FocusableChanged(DependencyPropertyChangedEventHandler Event) {
             if (Event != null)
-                _Control.FocusableChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+                _Control.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _Control, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
         }
         /// <summary>
         /// FocusableChanged follows the same three subscription styles as IsVisibleChanged: a typed

@@ -325,7 +325,7 @@ namespace VallaRel.Windows.Controls {
                 // Every call attaches a new lambda. Adding the same handler twice makes it fire
                 // twice per change. The event args are converted to the wrapper args type before
                 // the host sees them.
-                _ItemCollection.CurrentChanging += (sender, e) => { Event(sender, (VallaRel.ComponentModel.CurrentChangingEventArgs)e); };
+                _ItemCollection.CurrentChanging += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CurrentChangingEventHandler>("CurrentChanging", _ItemCollection, Event, (sender, e) => { Event(sender, (VallaRel.ComponentModel.CurrentChangingEventArgs)e); });
             }
         }
 
@@ -333,7 +333,7 @@ namespace VallaRel.Windows.Controls {
         [System.Runtime.InteropServices.DispId(30)]
         public void Remove_CurrentChanging(VallaRel.ComponentModel.CurrentChangingEventHandler Event) {
             if (Event != null) {
-                _ItemCollection.CurrentChanging -= (sender, e) => { Event(sender, (VallaRel.ComponentModel.CurrentChangingEventArgs)e); };
+                _ItemCollection.CurrentChanging -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CurrentChangingEventHandler>("CurrentChanging", _ItemCollection, Event, (sender, e) => { Event(sender, (VallaRel.ComponentModel.CurrentChangingEventArgs)e); });
             }
         }
 
@@ -373,7 +373,7 @@ namespace VallaRel.Windows.Controls {
         public void Add_CurrentChanged(EventHandler Event) {
             if (Event != null) {
                 // The handler receives the WPF sender and args unchanged, with no wrapping.
-                _ItemCollection.CurrentChanged += (sender, e) => { Event(sender, e); };
+                _ItemCollection.CurrentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentChanged", _ItemCollection, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -381,7 +381,7 @@ namespace VallaRel.Windows.Controls {
         [System.Runtime.InteropServices.DispId(36)]
         public void Remove_CurrentChanged(EventHandler Event) {
             if (Event != null) {
-                _ItemCollection.CurrentChanged -= (sender, e) => { Event(sender, e); };
+                _ItemCollection.CurrentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentChanged", _ItemCollection, Event, (sender, e) => { Event(sender, e); });
             }
         }
 

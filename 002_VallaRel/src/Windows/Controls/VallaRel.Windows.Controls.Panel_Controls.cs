@@ -1199,13 +1199,13 @@ namespace VallaRel.Windows.Controls
         {
             // The host handler is wrapped in a new lambda, so the delegate attached to the panel
             // is not the one the caller passed in.
-            if (Event != null) _Panel.DataContextChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _Panel, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, e); });
         }
 
         [DispId(97)]
         public void Remove_DataContextChanged(DependencyPropertyChangedEventHandler Event)
         {
-            if (Event != null) _Panel.DataContextChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _Panel, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, e); });
         }
 
         [DispId(98)]
@@ -1239,13 +1239,13 @@ namespace VallaRel.Windows.Controls
         [DispId(102)]
         public void Add_RequestBringIntoView(RequestBringIntoViewEventHandler Event)
         {
-            if (Event != null) _Panel.RequestBringIntoView += (object sender, System.Windows.RequestBringIntoViewEventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.RequestBringIntoView += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _Panel, Event, (object sender, System.Windows.RequestBringIntoViewEventArgs e) => { Event(sender, e); });
         }
 
         [DispId(103)]
         public void Remove_RequestBringIntoView(RequestBringIntoViewEventHandler Event)
         {
-            if (Event != null) _Panel.RequestBringIntoView -= (object sender, System.Windows.RequestBringIntoViewEventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _Panel, Event, (object sender, System.Windows.RequestBringIntoViewEventArgs e) => { Event(sender, e); });
         }
 
         [DispId(104)]
@@ -1279,13 +1279,13 @@ namespace VallaRel.Windows.Controls
         [DispId(108)]
         public void Add_SizeChanged(SizeChangedEventHandler Event)
         {
-            if (Event != null) _Panel.SizeChanged += (object sender, System.Windows.SizeChangedEventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _Panel, Event, (object sender, System.Windows.SizeChangedEventArgs e) => { Event(sender, e); });
         }
 
         [DispId(109)]
         public void Remove_SizeChanged(SizeChangedEventHandler Event)
         {
-            if (Event != null) _Panel.SizeChanged -= (object sender, System.Windows.SizeChangedEventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _Panel, Event, (object sender, System.Windows.SizeChangedEventArgs e) => { Event(sender, e); });
         }
 
         [DispId(110)]
@@ -1319,13 +1319,13 @@ namespace VallaRel.Windows.Controls
         [DispId(114)]
         public void Add_Initialized(EventHandler Event)
         {
-            if (Event != null) _Panel.Initialized += (object sender, System.EventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _Panel, Event, (object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(115)]
         public void Remove_Initialized(EventHandler Event)
         {
-            if (Event != null) _Panel.Initialized -= (object sender, System.EventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _Panel, Event, (object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(116)]
@@ -1359,13 +1359,13 @@ namespace VallaRel.Windows.Controls
         [DispId(120)]
         public void Add_Loaded(RoutedEventHandler Event)
         {
-            if (Event != null) _Panel.Loaded += (object sender, System.Windows.RoutedEventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _Panel, Event, (object sender, System.Windows.RoutedEventArgs e) => { Event(sender, e); });
         }
 
         [DispId(121)]
         public void Remove_Loaded(RoutedEventHandler Event)
         {
-            if (Event != null) _Panel.Loaded -= (object sender, System.Windows.RoutedEventArgs e) => { Event(sender, e); };
+            if (Event != null) _Panel.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _Panel, Event, (object sender, System.Windows.RoutedEventArgs e) => { Event(sender, e); });
         }
 
         /// <summary>

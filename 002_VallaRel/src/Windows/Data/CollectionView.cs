@@ -227,14 +227,14 @@ namespace VallaRel.Windows.Data
         public void Add_CurrentChanging(ComponentModel.CurrentChangingEventHandler Event)
         {
             if (Event == null) return;
-            _CollectionView.CurrentChanging += (sender, e) => Event(sender, (ComponentModel.CurrentChangingEventArgs)e);
+            _CollectionView.CurrentChanging += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CurrentChangingEventHandler>("CurrentChanging", _CollectionView, Event, (sender, e) => Event(sender, (ComponentModel.CurrentChangingEventArgs)e));
         }
 
 		[DispId(20)] 
 		public void Remove_CurrentChanging(ComponentModel.CurrentChangingEventHandler Event)
         {
             if (Event == null) return;
-            _CollectionView.CurrentChanging -= (sender, e) => Event(sender, (ComponentModel.CurrentChangingEventArgs)e);
+            _CollectionView.CurrentChanging -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CurrentChangingEventHandler>("CurrentChanging", _CollectionView, Event, (sender, e) => Event(sender, (ComponentModel.CurrentChangingEventArgs)e));
         }
 
 		/// <summary>
@@ -272,14 +272,14 @@ namespace VallaRel.Windows.Data
         public void Add_CurrentChanged(EventHandler Event)
         {
             if (Event == null) return;
-            _CollectionView.CurrentChanged += (sender, e) => Event(sender, (EventArgs)e);
+            _CollectionView.CurrentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentChanged", _CollectionView, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
 		[DispId(26)] 
 		public void Remove_CurrentChanged(EventHandler Event)
         {
             if (Event == null) return;
-            _CollectionView.CurrentChanged -= (sender, e) => Event(sender, (EventArgs)e);
+            _CollectionView.CurrentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentChanged", _CollectionView, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
 		[DispId(27)] 

@@ -93,7 +93,7 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is ignored rather than subscribed.
             if (Event != null)
-                _DocumentPage.PageDestroyed += new System.EventHandler((sender, e) => { Event(sender, e); });
+                _DocumentPage.PageDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PageDestroyed", _DocumentPage, Event, new System.EventHandler((sender, e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId((int)0x5)]
@@ -102,7 +102,7 @@ namespace VallaRel.Windows.Documents
             // Each call builds a new lambda, so this removal never matches the one added by
             // Add_PageDestroyed and that handler stays subscribed.
             if (Event != null)
-                _DocumentPage.PageDestroyed -= new System.EventHandler((sender, e) => { Event(sender, e); });
+                _DocumentPage.PageDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PageDestroyed", _DocumentPage, Event, new System.EventHandler((sender, e) => { Event(sender, e); }));
         }
 
         /// <summary>

@@ -16,23 +16,23 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored without error, so a host that passes nothing leaves the
             // element's subscriptions as they were.
             if (Event != null)
-                _DocumentReference.MouseRightButtonDown += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
+                _DocumentReference.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
                 {
                     // Each time the event is raised, the WPF argument object is cast to the
                     // wrapper type before it reaches the handler. The closure keeps the handler
                     // reachable for as long as the element holds this subscription.
                     Event(sender, (Input.MouseButtonEventArgs)e);
-                };
+                });
         }
 
         [DispId(207)]
         public void Remove_MouseRightButtonDown(Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.MouseRightButtonDown -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
+                _DocumentReference.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
                 {
                     Event(sender, (Input.MouseButtonEventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -88,20 +88,20 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewMouseRightButtonUp(Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewMouseRightButtonUp += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
+                _DocumentReference.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
                 {
                     Event(sender, (Input.MouseButtonEventArgs)e);
-                };
+                });
         }
 
         [DispId(213)]
         public void Remove_PreviewMouseRightButtonUp(Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewMouseRightButtonUp -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
+                _DocumentReference.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
                 {
                     Event(sender, (Input.MouseButtonEventArgs)e);
-                };
+                });
         }
 
         [DispId(214)]
@@ -136,20 +136,20 @@ namespace VallaRel.Windows.Documents
         public void Add_MouseRightButtonUp(Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.MouseRightButtonUp += delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
+                _DocumentReference.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
                 {
                     Event(sender, (Input.MouseButtonEventArgs)e);
-                };
+                });
         }
 
         [DispId(219)]
         public void Remove_MouseRightButtonUp(Input.MouseButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.MouseRightButtonUp -= delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
+                _DocumentReference.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseButtonEventArgs e)
                 {
                     Event(sender, (Input.MouseButtonEventArgs)e);
-                };
+                });
         }
 
         [DispId(220)]
@@ -184,22 +184,22 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewMouseMove(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewMouseMove += delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     // The cast goes to MouseEventArgs_Input, which keeps the move, enter, leave
                     // and capture events on a single argument wrapper type.
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(225)]
         public void Remove_PreviewMouseMove(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewMouseMove -= delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(226)]
@@ -234,20 +234,20 @@ namespace VallaRel.Windows.Documents
         public void Add_MouseMove(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.MouseMove += delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(231)]
         public void Remove_MouseMove(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.MouseMove -= delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(232)]
@@ -282,20 +282,20 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewMouseWheel(Input.MouseWheelEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewMouseWheel += delegate (object sender, System.Windows.Input.MouseWheelEventArgs e)
+                _DocumentReference.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseWheelEventArgs e)
                 {
                     Event(sender, (Input.MouseWheelEventArgs)e);
-                };
+                });
         }
 
         [DispId(237)]
         public void Remove_PreviewMouseWheel(Input.MouseWheelEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewMouseWheel -= delegate (object sender, System.Windows.Input.MouseWheelEventArgs e)
+                _DocumentReference.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseWheelEventArgs e)
                 {
                     Event(sender, (Input.MouseWheelEventArgs)e);
-                };
+                });
         }
 
         [DispId(238)]
@@ -326,20 +326,20 @@ namespace VallaRel.Windows.Documents
         public void Add_MouseWheel(Input.MouseWheelEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.MouseWheel += delegate (object sender, System.Windows.Input.MouseWheelEventArgs e)
+                _DocumentReference.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseWheelEventArgs e)
                 {
                     Event(sender, (Input.MouseWheelEventArgs)e);
-                };
+                });
         }
 
         [DispId(243)]
         public void Remove_MouseWheel(Input.MouseWheelEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.MouseWheel -= delegate (object sender, System.Windows.Input.MouseWheelEventArgs e)
+                _DocumentReference.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseWheelEventArgs e)
                 {
                     Event(sender, (Input.MouseWheelEventArgs)e);
-                };
+                });
         }
 
         [DispId(244)]
@@ -373,20 +373,20 @@ namespace VallaRel.Windows.Documents
         public void Add_MouseEnter(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.MouseEnter += delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(249)]
         public void Remove_MouseEnter(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.MouseEnter -= delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(250)]
@@ -417,20 +417,20 @@ namespace VallaRel.Windows.Documents
         public void Add_MouseLeave(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.MouseLeave += delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(255)]
         public void Remove_MouseLeave(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.MouseLeave -= delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(256)]
@@ -465,20 +465,20 @@ namespace VallaRel.Windows.Documents
         public void Add_GotMouseCapture(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.GotMouseCapture += delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(261)]
         public void Remove_GotMouseCapture(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.GotMouseCapture -= delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(262)]
@@ -509,20 +509,20 @@ namespace VallaRel.Windows.Documents
         public void Add_LostMouseCapture(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.LostMouseCapture += delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(267)]
         public void Remove_LostMouseCapture(Input.MouseEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.LostMouseCapture -= delegate (object sender, System.Windows.Input.MouseEventArgs e)
+                _DocumentReference.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _DocumentReference, Event, delegate (object sender, System.Windows.Input.MouseEventArgs e)
                 {
                     Event(sender, (Input.MouseEventArgs_Input)e);
-                };
+                });
         }
 
         [DispId(268)]
@@ -557,22 +557,22 @@ namespace VallaRel.Windows.Documents
         public void Add_QueryCursor(Input.QueryCursorEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.QueryCursor += delegate (object sender, System.Windows.Input.QueryCursorEventArgs e)
+                _DocumentReference.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _DocumentReference, Event, delegate (object sender, System.Windows.Input.QueryCursorEventArgs e)
                 {
                     // The wrapped handler gets the cast argument object each time the event is
                     // raised.
                     Event(sender, (Input.QueryCursorEventArgs)e);
-                };
+                });
         }
 
         [DispId(273)]
         public void Remove_QueryCursor(Input.QueryCursorEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.QueryCursor -= delegate (object sender, System.Windows.Input.QueryCursorEventArgs e)
+                _DocumentReference.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _DocumentReference, Event, delegate (object sender, System.Windows.Input.QueryCursorEventArgs e)
                 {
                     Event(sender, (Input.QueryCursorEventArgs)e);
-                };
+                });
         }
 
         [DispId(274)]
@@ -607,20 +607,20 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewStylusDown(Input.StylusDownEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewStylusDown += delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
+                _DocumentReference.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _DocumentReference, Event, delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
                 {
                     Event(sender, (Input.StylusDownEventArgs)e);
-                };
+                });
         }
 
         [DispId(279)]
         public void Remove_PreviewStylusDown(Input.StylusDownEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewStylusDown -= delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
+                _DocumentReference.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _DocumentReference, Event, delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
                 {
                     Event(sender, (Input.StylusDownEventArgs)e);
-                };
+                });
         }
 
         [DispId(280)]
@@ -655,20 +655,20 @@ namespace VallaRel.Windows.Documents
         public void Add_StylusDown(Input.StylusDownEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.StylusDown += delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
+                _DocumentReference.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _DocumentReference, Event, delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
                 {
                     Event(sender, (Input.StylusDownEventArgs)e);
-                };
+                });
         }
 
         [DispId(285)]
         public void Remove_StylusDown(Input.StylusDownEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.StylusDown -= delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
+                _DocumentReference.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _DocumentReference, Event, delegate (object sender, System.Windows.Input.StylusDownEventArgs e)
                 {
                     Event(sender, (Input.StylusDownEventArgs)e);
-                };
+                });
         }
 
         [DispId(286)]
@@ -703,20 +703,20 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewStylusUp(Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewStylusUp += delegate (object sender, System.Windows.Input.StylusEventArgs e)
+                _DocumentReference.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _DocumentReference, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
                 {
                     Event(sender, (Input.StylusEventArgs)e);
-                };
+                });
         }
 
         [DispId(291)]
         public void Remove_PreviewStylusUp(Input.StylusEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewStylusUp -= delegate (object sender, System.Windows.Input.StylusEventArgs e)
+                _DocumentReference.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _DocumentReference, Event, delegate (object sender, System.Windows.Input.StylusEventArgs e)
                 {
                     Event(sender, (Input.StylusEventArgs)e);
-                };
+                });
         }
 
         /// <summary>

@@ -47,12 +47,12 @@ namespace VallaRel.Windows.Documents
 
             // The wrapper captures Event and forwards the sender unchanged. Only the argument
             // object is converted, so handlers see the framework element as sender.
-            _DocumentReference.StylusUp += (sender, e) => {
+            _DocumentReference.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _DocumentReference, Event, (sender, e) => {
                 // The framework args are cast explicitly to the wrapper library's args type. If
                 // that cast fails, the exception surfaces inside the framework's event dispatch,
                 // not in this Add call.
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(297)]
@@ -62,9 +62,9 @@ namespace VallaRel.Windows.Documents
             // has no effect on the event.
             if (Event == null) { return; }
 
-            _DocumentReference.StylusUp -= (sender, e) => {
+            _DocumentReference.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         /// <summary>
@@ -119,9 +119,9 @@ namespace VallaRel.Windows.Documents
 
             // As with every managed Add in this class, a new wrapper is attached on each call,
             // with no check for a handler that is already present.
-            _DocumentReference.PreviewStylusMove += (sender, e) => {
+            _DocumentReference.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(303)]
@@ -129,9 +129,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.PreviewStylusMove -= (sender, e) => {
+            _DocumentReference.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         /// <summary>
@@ -170,9 +170,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusMove += (sender, e) => {
+            _DocumentReference.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(309)]
@@ -180,9 +180,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusMove -= (sender, e) => {
+            _DocumentReference.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(310)]
@@ -221,9 +221,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.PreviewStylusInAirMove += (sender, e) => {
+            _DocumentReference.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(315)]
@@ -231,9 +231,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.PreviewStylusInAirMove -= (sender, e) => {
+            _DocumentReference.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(316)]
@@ -268,9 +268,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusInAirMove += (sender, e) => {
+            _DocumentReference.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(321)]
@@ -278,9 +278,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusInAirMove -= (sender, e) => {
+            _DocumentReference.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(322)]
@@ -319,9 +319,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusEnter += (sender, e) => {
+            _DocumentReference.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(327)]
@@ -329,9 +329,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusEnter -= (sender, e) => {
+            _DocumentReference.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(328)]
@@ -366,9 +366,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusLeave += (sender, e) => {
+            _DocumentReference.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(333)]
@@ -376,9 +376,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusLeave -= (sender, e) => {
+            _DocumentReference.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(334)]
@@ -417,9 +417,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.PreviewStylusInRange += (sender, e) => {
+            _DocumentReference.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(339)]
@@ -427,9 +427,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.PreviewStylusInRange -= (sender, e) => {
+            _DocumentReference.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(340)]
@@ -464,9 +464,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusInRange += (sender, e) => {
+            _DocumentReference.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(345)]
@@ -474,9 +474,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusInRange -= (sender, e) => {
+            _DocumentReference.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(346)]
@@ -511,9 +511,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.PreviewStylusOutOfRange += (sender, e) => {
+            _DocumentReference.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(351)]
@@ -521,9 +521,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.PreviewStylusOutOfRange -= (sender, e) => {
+            _DocumentReference.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(352)]
@@ -558,9 +558,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusOutOfRange += (sender, e) => {
+            _DocumentReference.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(357)]
@@ -568,9 +568,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusOutOfRange -= (sender, e) => {
+            _DocumentReference.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(358)]
@@ -611,9 +611,9 @@ namespace VallaRel.Windows.Documents
 
             // The cast target must match the handler's parameter type. Casting to StylusEventArgs
             // here would not compile against StylusSystemGestureEventHandler.
-            _DocumentReference.PreviewStylusSystemGesture += (sender, e) => {
+            _DocumentReference.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-            };
+            });
         }
         
         [DispId(363)]
@@ -621,9 +621,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.PreviewStylusSystemGesture -= (sender, e) => {
+            _DocumentReference.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-            };
+            });
         }
 
         [DispId(364)]
@@ -658,9 +658,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusSystemGesture += (sender, e) => {
+            _DocumentReference.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-            };
+            });
         }
         
         [DispId(369)]
@@ -668,9 +668,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.StylusSystemGesture -= (sender, e) => {
+            _DocumentReference.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-            };
+            });
         }
 
         [DispId(370)]
@@ -709,9 +709,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.GotStylusCapture += (sender, e) => {
+            _DocumentReference.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(375)]
@@ -719,9 +719,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.GotStylusCapture -= (sender, e) => {
+            _DocumentReference.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         [DispId(376)]
@@ -756,9 +756,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.LostStylusCapture += (sender, e) => {
+            _DocumentReference.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
         
         [DispId(381)]
@@ -766,9 +766,9 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null) { return; }
 
-            _DocumentReference.LostStylusCapture -= (sender, e) => {
+            _DocumentReference.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _DocumentReference, Event, (sender, e) => {
                 Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-            };
+            });
         }
 
         /// <summary>

@@ -36,10 +36,10 @@ namespace VallaRel.Windows.Documents
                 // PreviewQueryContinueDrag is the tunneling event. WPF raises it on the drag
                 // source before the bubbling QueryContinueDrag, and it can repeat during a drag
                 // while the keyboard or mouse button state is polled.
-                _DocumentReference.PreviewQueryContinueDrag += new System.Windows.QueryContinueDragEventHandler((object sender, System.Windows.QueryContinueDragEventArgs e) =>
+                _DocumentReference.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _DocumentReference, Event, new System.Windows.QueryContinueDragEventHandler((object sender, System.Windows.QueryContinueDragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(471)]
@@ -49,10 +49,10 @@ namespace VallaRel.Windows.Documents
             // subscriptions as they are.
             if (Event != null)
             {
-                _DocumentReference.PreviewQueryContinueDrag -= new System.Windows.QueryContinueDragEventHandler((object sender, System.Windows.QueryContinueDragEventArgs e) =>
+                _DocumentReference.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _DocumentReference, Event, new System.Windows.QueryContinueDragEventHandler((object sender, System.Windows.QueryContinueDragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(472)]
@@ -94,10 +94,10 @@ namespace VallaRel.Windows.Documents
                 // PreviewQueryContinueDrag for the same drag step. A handler on the preview event
                 // that marks the args handled stops WPF from raising this one for class handlers
                 // that skip handled events.
-                _DocumentReference.QueryContinueDrag += new System.Windows.QueryContinueDragEventHandler((object sender, System.Windows.QueryContinueDragEventArgs e) =>
+                _DocumentReference.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _DocumentReference, Event, new System.Windows.QueryContinueDragEventHandler((object sender, System.Windows.QueryContinueDragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(477)]
@@ -105,10 +105,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.QueryContinueDrag -= new System.Windows.QueryContinueDragEventHandler((object sender, System.Windows.QueryContinueDragEventArgs e) =>
+                _DocumentReference.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _DocumentReference, Event, new System.Windows.QueryContinueDragEventHandler((object sender, System.Windows.QueryContinueDragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(478)]
@@ -140,10 +140,10 @@ namespace VallaRel.Windows.Documents
                 // cursor while a drag is under way. The preview form fires first and tunnels, and
                 // the plain form bubbles afterwards. The lambda casts GiveFeedbackEventArgs to the
                 // VallaRel type before invoking the host handler.
-                _DocumentReference.PreviewGiveFeedback += new System.Windows.GiveFeedbackEventHandler((object sender, System.Windows.GiveFeedbackEventArgs e) =>
+                _DocumentReference.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _DocumentReference, Event, new System.Windows.GiveFeedbackEventHandler((object sender, System.Windows.GiveFeedbackEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(483)]
@@ -151,10 +151,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewGiveFeedback -= new System.Windows.GiveFeedbackEventHandler((object sender, System.Windows.GiveFeedbackEventArgs e) =>
+                _DocumentReference.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _DocumentReference, Event, new System.Windows.GiveFeedbackEventHandler((object sender, System.Windows.GiveFeedbackEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(484)]
@@ -186,10 +186,10 @@ namespace VallaRel.Windows.Documents
             {
                 // GiveFeedback is the bubbling counterpart of PreviewGiveFeedback and runs after
                 // it for the same feedback step.
-                _DocumentReference.GiveFeedback += new System.Windows.GiveFeedbackEventHandler((object sender, System.Windows.GiveFeedbackEventArgs e) =>
+                _DocumentReference.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _DocumentReference, Event, new System.Windows.GiveFeedbackEventHandler((object sender, System.Windows.GiveFeedbackEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(489)]
@@ -197,10 +197,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.GiveFeedback -= new System.Windows.GiveFeedbackEventHandler((object sender, System.Windows.GiveFeedbackEventArgs e) =>
+                _DocumentReference.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _DocumentReference, Event, new System.Windows.GiveFeedbackEventHandler((object sender, System.Windows.GiveFeedbackEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(490)]
@@ -232,10 +232,10 @@ namespace VallaRel.Windows.Documents
                 // The lambda casts the WPF args to VallaRel.Windows.DragEventArgs before calling
                 // the host. PreviewDragEnter tunnels and fires before DragEnter when a drag first
                 // enters the element.
-                _DocumentReference.PreviewDragEnter += new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(495)]
@@ -243,10 +243,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewDragEnter -= new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(496)]
@@ -277,10 +277,10 @@ namespace VallaRel.Windows.Documents
                 // DragEnter bubbles after PreviewDragEnter. WPF hands both events the same args
                 // instance for one step, so a Handled flag set during the preview pass is visible
                 // here.
-                _DocumentReference.DragEnter += new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(501)]
@@ -288,10 +288,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.DragEnter -= new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(502)]
@@ -321,10 +321,10 @@ namespace VallaRel.Windows.Documents
             {
                 // PreviewDragOver fires repeatedly while the pointer moves over the element during
                 // a drag, so a host handler attached here runs many times per drag.
-                _DocumentReference.PreviewDragOver += new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(507)]
@@ -332,10 +332,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewDragOver -= new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(508)]
@@ -365,10 +365,10 @@ namespace VallaRel.Windows.Documents
             {
                 // DragOver is the bubbling counterpart of PreviewDragOver and fires at the same
                 // repeated rate after it.
-                _DocumentReference.DragOver += new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(513)]
@@ -376,10 +376,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.DragOver -= new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(514)]
@@ -409,10 +409,10 @@ namespace VallaRel.Windows.Documents
             {
                 // PreviewDragLeave tunnels when the drag leaves the element, before DragLeave
                 // bubbles.
-                _DocumentReference.PreviewDragLeave += new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(519)]
@@ -420,10 +420,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewDragLeave -= new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(520)]
@@ -453,10 +453,10 @@ namespace VallaRel.Windows.Documents
             {
                 // DragLeave is raised after PreviewDragLeave. It does not follow a drop on this
                 // element; Drop is raised instead.
-                _DocumentReference.DragLeave += new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(525)]
@@ -464,10 +464,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.DragLeave -= new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(526)]
@@ -497,10 +497,10 @@ namespace VallaRel.Windows.Documents
             {
                 // PreviewDrop tunnels on the target when the data is released, before Drop
                 // bubbles.
-                _DocumentReference.PreviewDrop += new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(531)]
@@ -508,10 +508,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewDrop -= new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(532)]
@@ -541,10 +541,10 @@ namespace VallaRel.Windows.Documents
             {
                 // Drop is the last target event of a successful drag over this element and follows
                 // PreviewDrop.
-                _DocumentReference.Drop += new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(537)]
@@ -552,10 +552,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.Drop -= new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
+                _DocumentReference.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _DocumentReference, Event, new System.Windows.DragEventHandler((object sender, System.Windows.DragEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.DragEventArgs)e);
-                });
+                }));
             }
         }
         [DispId(538)]

@@ -88,7 +88,7 @@ namespace VallaRel.Windows.Documents
             {
                 // A fresh wrapper lambda is created on every call, so adding the same handler
                 // twice makes it run twice per event. A null handler is ignored without error.
-                _DocumentReference.IsMouseDirectlyOverChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(583)]
@@ -96,7 +96,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsMouseDirectlyOverChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(584)]
@@ -128,7 +128,7 @@ namespace VallaRel.Windows.Documents
             {
                 // Same wrapping as the other property-changed events. The handler receives the
                 // control as sender and the old and new values in the event args.
-                _DocumentReference.IsKeyboardFocusWithinChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(589)]
@@ -136,7 +136,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsKeyboardFocusWithinChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(590)]
@@ -164,7 +164,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsMouseCapturedChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(595)]
@@ -172,7 +172,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsMouseCapturedChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(596)]
@@ -200,7 +200,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsMouseCaptureWithinChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(601)]
@@ -208,7 +208,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsMouseCaptureWithinChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(602)]
@@ -236,7 +236,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsStylusDirectlyOverChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(607)]
@@ -244,7 +244,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsStylusDirectlyOverChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(608)]
@@ -272,7 +272,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsStylusCapturedChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(613)]
@@ -280,7 +280,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsStylusCapturedChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(614)]
@@ -310,7 +310,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsStylusCaptureWithinChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(619)]
@@ -318,7 +318,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsStylusCaptureWithinChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(620)]
@@ -346,7 +346,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsKeyboardFocusedChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(625)]
@@ -354,7 +354,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsKeyboardFocusedChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(626)]
@@ -384,7 +384,7 @@ namespace VallaRel.Windows.Documents
             {
                 // LayoutUpdated uses the plain EventHandler type, unlike the property-changed
                 // events around it, so managed callers must supply a matching signature.
-                _DocumentReference.LayoutUpdated += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(631)]
@@ -392,7 +392,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.LayoutUpdated -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(632)]
@@ -422,7 +422,7 @@ namespace VallaRel.Windows.Documents
             {
                 // GotFocus and LostFocus are routed events, so the wrapper also runs when the
                 // event is raised by the control itself while it passes through the route.
-                _DocumentReference.GotFocus += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(637)]
@@ -430,7 +430,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.GotFocus -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(638)]
@@ -458,7 +458,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.LostFocus += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(643)]
@@ -466,7 +466,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.LostFocus -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(644)]
@@ -496,7 +496,7 @@ namespace VallaRel.Windows.Documents
             {
                 // Only the managed overload checks for null. The pointer and delegate overloads
                 // pass their arguments straight to the registry without any check.
-                _DocumentReference.IsEnabledChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(649)]
@@ -504,7 +504,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsEnabledChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(650)]
@@ -534,7 +534,7 @@ namespace VallaRel.Windows.Documents
             {
                 // Hit-test visibility changes arrive as DependencyPropertyChangedEventArgs. Its
                 // value is passed through as is, without being read here.
-                _DocumentReference.IsHitTestVisibleChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(655)]
@@ -542,7 +542,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.IsHitTestVisibleChanged -= (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
         [DispId(656)]
@@ -572,7 +572,7 @@ namespace VallaRel.Windows.Documents
             {
                 // This is the last member in the sequence, at DispId 660. New members should
                 // continue from 661 so the existing numbers stay stable.
-                _DocumentReference.IsVisibleChanged += (sender, e) => Event.Invoke(sender, e);
+                _DocumentReference.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _DocumentReference, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
     }

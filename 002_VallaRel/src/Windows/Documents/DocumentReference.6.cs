@@ -18,7 +18,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null)
 			{
-				_DocumentReference.IsVisibleChanged -= (o, e) => { Event(o, e); };
+				_DocumentReference.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _DocumentReference, Event, (o, e) => { Event(o, e); });
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace VallaRel.Windows.Documents
 			// A null handler is ignored, so nothing is attached for it.
 			if (Event != null)
 			{
-				_DocumentReference.FocusableChanged += (o, e) => { Event(o, e); };
+				_DocumentReference.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _DocumentReference, Event, (o, e) => { Event(o, e); });
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null)
 			{
-				_DocumentReference.FocusableChanged -= (o, e) => { Event(o, e); };
+				_DocumentReference.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _DocumentReference, Event, (o, e) => { Event(o, e); });
 			}
 		}
 

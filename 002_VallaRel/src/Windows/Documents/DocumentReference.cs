@@ -64,7 +64,7 @@ namespace VallaRel.Windows.Documents
                 // The lambda passes the sender on as a plain Object and converts the WPF event
                 // arguments to the wrapper argument type. The host's handler therefore only ever
                 // sees wrapper types, never the raw WPF arguments.
-                _DocumentReference.Unloaded += new System.Windows.RoutedEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _DocumentReference.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _DocumentReference, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         /// <summary>
@@ -75,7 +75,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.Unloaded -= new System.Windows.RoutedEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.RoutedEventArgs)e); });
+                _DocumentReference.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _DocumentReference, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.RoutedEventArgs)e); }));
             }
         }
         /// <summary>
@@ -118,7 +118,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The arguments are converted to the wrapper ToolTipEventArgs type before the host
                 // handler runs.
-                _DocumentReference.ToolTipOpening += new System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); });
+                _DocumentReference.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _DocumentReference, Event, new System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); }));
             }
         }
         [DispId(129)]
@@ -126,7 +126,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.ToolTipOpening -= new System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); });
+                _DocumentReference.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _DocumentReference, Event, new System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); }));
             }
         }
         /// <summary>
@@ -161,7 +161,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.ToolTipClosing += new System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); });
+                _DocumentReference.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _DocumentReference, Event, new System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); }));
             }
         }
         [DispId(135)]
@@ -169,7 +169,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.ToolTipClosing -= new System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); });
+                _DocumentReference.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _DocumentReference, Event, new System.Windows.Controls.ToolTipEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e); }));
             }
         }
         /// <summary>
@@ -206,7 +206,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The arguments are converted to the wrapper ContextMenuEventArgs type before the
                 // host handler runs.
-                _DocumentReference.ContextMenuOpening += new System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
+                _DocumentReference.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _DocumentReference, Event, new System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); }));
             }
         }
         [DispId(141)]
@@ -214,7 +214,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.ContextMenuOpening -= new System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
+                _DocumentReference.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _DocumentReference, Event, new System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); }));
             }
         }
         /// <summary>
@@ -249,7 +249,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.ContextMenuClosing += new System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
+                _DocumentReference.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _DocumentReference, Event, new System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); }));
             }
         }
         [DispId(147)]
@@ -257,7 +257,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.ContextMenuClosing -= new System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
+                _DocumentReference.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _DocumentReference, Event, new System.Windows.Controls.ContextMenuEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); }));
             }
         }
         /// <summary>
@@ -295,7 +295,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The arguments are converted to the wrapper MouseButtonEventArgs type. Every
                 // mouse-button member below uses this same conversion.
-                _DocumentReference.PreviewMouseDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(153)]
@@ -303,7 +303,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>
@@ -339,7 +339,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.MouseDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(159)]
@@ -347,7 +347,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.MouseDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>
@@ -381,7 +381,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseUp += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(165)]
@@ -389,7 +389,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseUp -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>
@@ -423,7 +423,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.MouseUp += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(171)]
@@ -431,7 +431,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.MouseUp -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>
@@ -466,7 +466,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(177)]
@@ -474,7 +474,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>
@@ -510,7 +510,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(183)]
@@ -518,7 +518,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.MouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>
@@ -553,7 +553,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(189)]
@@ -561,7 +561,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>
@@ -596,7 +596,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(195)]
@@ -604,7 +604,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>
@@ -639,7 +639,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseRightButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         [DispId(201)]
@@ -647,7 +647,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _DocumentReference.PreviewMouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
+                _DocumentReference.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _DocumentReference, Event, new System.Windows.Input.MouseButtonEventHandler((sender, e) => { Event((Object)sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); }));
             }
         }
         /// <summary>

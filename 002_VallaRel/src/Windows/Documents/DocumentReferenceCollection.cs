@@ -77,7 +77,7 @@ namespace VallaRel.Windows.Documents
             if (Event != null)
             {
                 // Each call subscribes a new closure; the same handler added twice fires twice.
-                this._DocumentReferenceCollection.CollectionChanged += ( System.Object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e ) => { Event(sender, (Collections.Specialized.NotifyCollectionChangedEventArgs)e); };
+                this._DocumentReferenceCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.Collections.Specialized.NotifyCollectionChangedEventHandler>("CollectionChanged", this._DocumentReferenceCollection, Event, ( System.Object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e ) => { Event(sender, (Collections.Specialized.NotifyCollectionChangedEventArgs)e); });
             }
         }
 
@@ -88,7 +88,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The lambda here is a new delegate that is never equal to the one added, so this
                 // removal cannot detach a handler added through Add_CollectionChanged.
-                this._DocumentReferenceCollection.CollectionChanged -= ( System.Object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e ) => { Event(sender, (Collections.Specialized.NotifyCollectionChangedEventArgs)e); };
+                this._DocumentReferenceCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Collections.Specialized.NotifyCollectionChangedEventHandler>("CollectionChanged", this._DocumentReferenceCollection, Event, ( System.Object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e ) => { Event(sender, (Collections.Specialized.NotifyCollectionChangedEventArgs)e); });
             }
         }
 

@@ -64,7 +64,7 @@ namespace VallaRel.Windows.Documents
                         // conversion must be valid for every argument instance the event delivers.
                         // The lambda captures Event, so the handler stays alive for as long as the
                         // document's event list holds the lambda.
-                        this._FixedDocument.GotFocus += new System.Windows.RoutedEventHandler((sender,e)=>{Event(sender,(RoutedEventArgs)e);});
+                        this._FixedDocument.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", this._FixedDocument, Event, new System.Windows.RoutedEventHandler((sender,e)=>{Event(sender,(RoutedEventArgs)e);}));
             }
         }
 
@@ -76,7 +76,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.GotFocus -= new System.Windows.RoutedEventHandler((sender,e)=>{Event(sender,(RoutedEventArgs)e);});
+                        this._FixedDocument.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", this._FixedDocument, Event, new System.Windows.RoutedEventHandler((sender,e)=>{Event(sender,(RoutedEventArgs)e);}));
             }
         }
 
@@ -138,7 +138,7 @@ namespace VallaRel.Windows.Documents
             {
                         // The cast adapts the WPF routed arguments to this layer's handler type.
                         // Event is captured for the lifetime of the subscription.
-                        this._FixedDocument.LostFocus += new System.Windows.RoutedEventHandler((sender,e)=>{Event(sender,(RoutedEventArgs)e);});
+                        this._FixedDocument.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", this._FixedDocument, Event, new System.Windows.RoutedEventHandler((sender,e)=>{Event(sender,(RoutedEventArgs)e);}));
             }
         }
 
@@ -147,7 +147,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.LostFocus -= new System.Windows.RoutedEventHandler((sender,e)=>{Event(sender,(RoutedEventArgs)e);});
+                        this._FixedDocument.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", this._FixedDocument, Event, new System.Windows.RoutedEventHandler((sender,e)=>{Event(sender,(RoutedEventArgs)e);}));
             }
         }
 
@@ -201,7 +201,7 @@ namespace VallaRel.Windows.Documents
                         // DependencyPropertyChangedEventArgs is a struct in WPF. The cast
                         // therefore converts a value each time the event is raised, instead of
                         // reinterpreting a reference.
-                        this._FixedDocument.IsEnabledChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender,e)=>{Event(sender,(DependencyPropertyChangedEventArgs)e);});
+                        this._FixedDocument.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", this._FixedDocument, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender,e)=>{Event(sender,(DependencyPropertyChangedEventArgs)e);}));
             }
         }
 
@@ -210,7 +210,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.IsEnabledChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender,e)=>{Event(sender,(DependencyPropertyChangedEventArgs)e);});
+                        this._FixedDocument.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", this._FixedDocument, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender,e)=>{Event(sender,(DependencyPropertyChangedEventArgs)e);}));
             }
         }
 
@@ -259,7 +259,7 @@ namespace VallaRel.Windows.Documents
             {
                         // This converts the WPF value-type arguments to the exposed type on each
                         // raise.
-                        this._FixedDocument.FocusableChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender,e)=>{Event(sender,(DependencyPropertyChangedEventArgs)e);});
+                        this._FixedDocument.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", this._FixedDocument, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender,e)=>{Event(sender,(DependencyPropertyChangedEventArgs)e);}));
             }
         }
 
@@ -268,7 +268,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.FocusableChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender,e)=>{Event(sender,(DependencyPropertyChangedEventArgs)e);});
+                        this._FixedDocument.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", this._FixedDocument, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender,e)=>{Event(sender,(DependencyPropertyChangedEventArgs)e);}));
             }
         }
 
@@ -320,7 +320,7 @@ namespace VallaRel.Windows.Documents
                         // MouseDown handlers attached through Add_MouseDown. Setting Handled in
                         // the arguments can stop the later bubbling event, depending on how the
                         // cast arguments map onto the WPF arguments.
-                        this._FixedDocument.PreviewMouseDown += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -329,7 +329,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseDown -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -376,7 +376,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseDown += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -385,7 +385,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseDown -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -430,7 +430,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseUp += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -439,7 +439,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseUp -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -481,7 +481,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseUp += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -490,7 +490,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseUp -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -533,7 +533,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -542,7 +542,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -588,7 +588,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -597,7 +597,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -639,7 +639,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -648,7 +648,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -690,7 +690,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -699,7 +699,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -742,7 +742,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseRightButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -751,7 +751,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -796,7 +796,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseRightButtonDown += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -805,7 +805,7 @@ namespace VallaRel.Windows.Documents
         {
              if (Event != null)
             {
-                        this._FixedDocument.MouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
 
@@ -849,7 +849,7 @@ namespace VallaRel.Windows.Documents
              // A null handler is ignored without error.
              if (Event != null)
             {
-                        this._FixedDocument.PreviewMouseRightButtonUp += new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
+                        this._FixedDocument.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", this._FixedDocument, Event, new System.Windows.Input.MouseButtonEventHandler((sender,e)=>{Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);}));
             }
         }
     }

@@ -16,10 +16,10 @@ namespace VallaRel.Windows.Documents
 		{
 		  // A null handler is ignored, so the call is a no-op rather than an exception.
 		  if (Event != null)
-		  _FixedDocument.PreviewMouseRightButtonUp -= (s, e) =>	{ 
+		  _FixedDocument.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (MouseButtonEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -69,10 +69,10 @@ namespace VallaRel.Windows.Documents
 		{
 		  // With a null handler nothing is attached, so the event keeps its current handlers.
 		  if (Event != null)
-		  _FixedDocument.MouseRightButtonUp += (s, e) =>	{ 
+		  _FixedDocument.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (MouseButtonEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -80,10 +80,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_MouseRightButtonUp(MouseButtonEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseRightButtonUp -= (s, e) =>	{ 
+		  _FixedDocument.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (MouseButtonEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -125,10 +125,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewMouseMove(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.PreviewMouseMove += (s, e) =>	{ 
+		  _FixedDocument.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -136,10 +136,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_PreviewMouseMove(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.PreviewMouseMove -=  (s, e) =>	{ 
+		  _FixedDocument.PreviewMouseMove -=  ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -176,10 +176,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_MouseMove(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseMove += (s, e) =>	{ 
+		  _FixedDocument.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -187,10 +187,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_MouseMove(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseMove -=  (s, e) =>	{ 
+		  _FixedDocument.MouseMove -=  ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -226,10 +226,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewMouseWheel(MouseWheelEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.PreviewMouseWheel += (s, e) =>	{ 
+		  _FixedDocument.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (MouseWheelEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -237,10 +237,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_PreviewMouseWheel(MouseWheelEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.PreviewMouseWheel -= (s, e) =>	{ 
+		  _FixedDocument.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (MouseWheelEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -272,10 +272,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_MouseWheel(MouseWheelEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseWheel += (s, e) =>	{ 
+		  _FixedDocument.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (MouseWheelEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -283,10 +283,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_MouseWheel(MouseWheelEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseWheel -= (s, e) =>	{ 
+		  _FixedDocument.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (MouseWheelEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -322,10 +322,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_MouseEnter(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseEnter += (s, e) =>	{ 
+		  _FixedDocument.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -333,10 +333,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_MouseEnter(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseEnter -=  (s, e) =>	{ 
+		  _FixedDocument.MouseEnter -=  ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -368,10 +368,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_MouseLeave(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseLeave += (s, e) =>	{ 
+		  _FixedDocument.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -379,10 +379,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_MouseLeave(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.MouseLeave -=  (s, e) =>	{ 
+		  _FixedDocument.MouseLeave -=  ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -418,10 +418,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_GotMouseCapture(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.GotMouseCapture += (s, e) =>	{ 
+		  _FixedDocument.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -429,10 +429,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_GotMouseCapture(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.GotMouseCapture -=  (s, e) =>	{ 
+		  _FixedDocument.GotMouseCapture -=  ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -464,10 +464,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_LostMouseCapture(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.LostMouseCapture += (s, e) =>	{ 
+		  _FixedDocument.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -475,10 +475,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_LostMouseCapture(MouseEventHandler_Input Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.LostMouseCapture -=  (s, e) =>	{ 
+		  _FixedDocument.LostMouseCapture -=  ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _FixedDocument, Event, (s, e) =>	{ 
 		   Event(s, (MouseEventArgs_Input) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -513,10 +513,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_QueryCursor(QueryCursorEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.QueryCursor += (s, e) =>	{ 
+		  _FixedDocument.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (QueryCursorEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -524,10 +524,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_QueryCursor(QueryCursorEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.QueryCursor -= (s, e) =>	{ 
+		  _FixedDocument.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (QueryCursorEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -568,10 +568,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewStylusDown(StylusDownEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.PreviewStylusDown += (s, e) =>	{ 
+		  _FixedDocument.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (StylusDownEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -579,10 +579,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_PreviewStylusDown(StylusDownEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.PreviewStylusDown -= (s, e) =>	{ 
+		  _FixedDocument.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (StylusDownEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -614,10 +614,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusDown(StylusDownEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.StylusDown += (s, e) =>	{ 
+		  _FixedDocument.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (StylusDownEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -625,10 +625,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_StylusDown(StylusDownEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.StylusDown -= (s, e) =>	{ 
+		  _FixedDocument.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (StylusDownEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -664,10 +664,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewStylusUp(StylusEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.PreviewStylusUp += (s, e) =>	{ 
+		  _FixedDocument.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (StylusEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -675,10 +675,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_PreviewStylusUp(StylusEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.PreviewStylusUp -= (s, e) =>	{ 
+		  _FixedDocument.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (StylusEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -714,10 +714,10 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusUp(StylusEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.StylusUp += (s, e) =>	{ 
+		  _FixedDocument.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (StylusEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		
@@ -725,10 +725,10 @@ namespace VallaRel.Windows.Documents
 		public void Remove_StylusUp(StylusEventHandler Event)
 		{
 		  if (Event != null)
-		  _FixedDocument.StylusUp -= (s, e) =>	{ 
+		  _FixedDocument.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FixedDocument, Event, (s, e) =>	{ 
 		   Event( s, (StylusEventArgs) e);
 		   return;
-		 };
+		 });
 
 		}
 		

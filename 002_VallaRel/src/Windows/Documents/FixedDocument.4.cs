@@ -22,14 +22,14 @@ namespace VallaRel.Windows.Documents
         // new lambda on every call, so adding the same handler twice makes it run twice for each
         // event.
         if (Event != null)
-          _FixedDocument.PreviewStylusMove += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(285)]
       public void Remove_PreviewStylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.PreviewStylusMove -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -85,14 +85,14 @@ namespace VallaRel.Windows.Documents
       {
         // A null handler is ignored. Each non-null call adds a separate wrapper.
         if (Event != null)
-          _FixedDocument.StylusMove += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(291)]
       public void Remove_StylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusMove -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -131,14 +131,14 @@ namespace VallaRel.Windows.Documents
       {
         // A null handler is ignored. Each non-null call adds a separate wrapper.
         if (Event != null)
-          _FixedDocument.PreviewStylusInAirMove += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(297)]
       public void Remove_PreviewStylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.PreviewStylusInAirMove -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -172,14 +172,14 @@ namespace VallaRel.Windows.Documents
       public void Add_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusInAirMove += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(303)]
       public void Remove_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusInAirMove -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -217,14 +217,14 @@ namespace VallaRel.Windows.Documents
       {
         // A null handler is ignored. Each non-null call adds a separate wrapper.
         if (Event != null)
-          _FixedDocument.StylusEnter += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(309)]
       public void Remove_StylusEnter(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusEnter -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -258,14 +258,14 @@ namespace VallaRel.Windows.Documents
       public void Add_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusLeave += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(315)]
       public void Remove_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusLeave -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -304,14 +304,14 @@ namespace VallaRel.Windows.Documents
       {
         // A null handler is ignored. Each non-null call adds a separate wrapper.
         if (Event != null)
-          _FixedDocument.PreviewStylusInRange += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(321)]
       public void Remove_PreviewStylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.PreviewStylusInRange -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -345,14 +345,14 @@ namespace VallaRel.Windows.Documents
       public void Add_StylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusInRange += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(327)]
       public void Remove_StylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusInRange -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -386,14 +386,14 @@ namespace VallaRel.Windows.Documents
       public void Add_PreviewStylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.PreviewStylusOutOfRange += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(333)]
       public void Remove_PreviewStylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.PreviewStylusOutOfRange -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -427,14 +427,14 @@ namespace VallaRel.Windows.Documents
       public void Add_StylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusOutOfRange += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(339)]
       public void Remove_StylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusOutOfRange -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -475,14 +475,14 @@ namespace VallaRel.Windows.Documents
         // Using the wrong argument type here would pass the handler arguments of a different kind.
         // A null handler is ignored.
         if (Event != null)
-          _FixedDocument.PreviewStylusSystemGesture += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
+          _FixedDocument.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e));
       }
 
       [DispId(345)]
       public void Remove_PreviewStylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.PreviewStylusSystemGesture -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
+          _FixedDocument.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e));
       }
 
       /// <summary>
@@ -519,14 +519,14 @@ namespace VallaRel.Windows.Documents
       public void Add_StylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusSystemGesture += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
+          _FixedDocument.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e));
       }
 
       [DispId(351)]
       public void Remove_StylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusSystemGesture -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
+          _FixedDocument.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e));
       }
 
       /// <summary>
@@ -564,14 +564,14 @@ namespace VallaRel.Windows.Documents
       {
         // A null handler is ignored. Each non-null call adds a separate wrapper.
         if (Event != null)
-          _FixedDocument.GotStylusCapture += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(357)]
       public void Remove_GotStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.GotStylusCapture -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -605,14 +605,14 @@ namespace VallaRel.Windows.Documents
       public void Add_LostStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.LostStylusCapture += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       [DispId(363)]
       public void Remove_LostStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.LostStylusCapture -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e);
+          _FixedDocument.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusEventArgs)e));
       }
 
       /// <summary>
@@ -651,14 +651,14 @@ namespace VallaRel.Windows.Documents
       {
         // The argument is cast to the button argument type. A null handler is ignored.
         if (Event != null)
-          _FixedDocument.StylusButtonDown += (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+          _FixedDocument.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusButtonEventArgs)e));
       }
 
       [DispId(369)]
       public void Remove_StylusButtonDown(VallaRel.Windows.Input.StylusButtonEventHandler Event)
       {
         if (Event != null)
-          _FixedDocument.StylusButtonDown -= (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+          _FixedDocument.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FixedDocument, Event, (sender, e) => Event((sender as object), (VallaRel.Windows.Input.StylusButtonEventArgs)e));
       }
 
       /// <summary>

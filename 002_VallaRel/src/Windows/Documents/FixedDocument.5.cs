@@ -46,14 +46,14 @@ namespace VallaRel.Windows.Documents
 			// A null handler is ignored quietly instead of raising an error. A host that passes
 			// nil gets no feedback that nothing was attached.
 			if (Event != null)
-			    _FixedDocument.StylusButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); };
+			    _FixedDocument.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); });
 		}
 
 		[DispId(375)]
 		public void Remove_StylusButtonUp(VallaRel.Windows.Input.StylusButtonEventHandler Event)
 		{
 			if (Event != null)
-                _FixedDocument.StylusButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); };
+                _FixedDocument.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); });
         }
 
 		/// <summary>
@@ -105,14 +105,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewStylusButtonDown(VallaRel.Windows.Input.StylusButtonEventHandler Event)
 		{
 			if (Event != null)
-			    _FixedDocument.PreviewStylusButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); };
+			    _FixedDocument.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); });
 		}
 
 		[DispId(381)]
 		public void Remove_PreviewStylusButtonDown(VallaRel.Windows.Input.StylusButtonEventHandler Event)
 		{
 			if (Event != null)
-                _FixedDocument.PreviewStylusButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); };
+                _FixedDocument.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); });
         }
 
 		[DispId(382)]
@@ -144,14 +144,14 @@ namespace VallaRel.Windows.Documents
 		{
 			// As with the other typed Add methods, a null handler makes this a no-op.
 			if (Event != null)
-			    _FixedDocument.PreviewStylusButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); };
+			    _FixedDocument.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); });
 		}
 
 		[DispId(387)]
 		public void Remove_PreviewStylusButtonUp(VallaRel.Windows.Input.StylusButtonEventHandler Event)
 		{
             if (Event != null)
-                _FixedDocument.PreviewStylusButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); };
+                _FixedDocument.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs) e); });
         }
 
 		[DispId(388)]
@@ -188,14 +188,14 @@ namespace VallaRel.Windows.Documents
 			// The lambda casts WPF's event args to the wrapper's args type when the event fires.
 			// The cast is checked only at that point, not when the handler is attached.
 			if (Event != null)
-			    _FixedDocument.PreviewKeyDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); };
+			    _FixedDocument.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); });
 		}
 
 		[DispId(393)]
 		public void Remove_PreviewKeyDown(VallaRel.Windows.Input.KeyEventHandler_Input Event)
 		{
             if (Event != null)
-                _FixedDocument.PreviewKeyDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); };
+                _FixedDocument.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); });
         }
 
 		[DispId(394)]
@@ -226,14 +226,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_KeyDown(VallaRel.Windows.Input.KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-			    _FixedDocument.KeyDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); };
+			    _FixedDocument.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); });
 		}
 
 		[DispId(399)]
 		public void Remove_KeyDown(VallaRel.Windows.Input.KeyEventHandler_Input Event)
 		{
             if (Event != null)
-                _FixedDocument.KeyDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); };
+                _FixedDocument.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); });
         }
 
 		[DispId(400)]
@@ -264,14 +264,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewKeyUp(VallaRel.Windows.Input.KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-			    _FixedDocument.PreviewKeyUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); };
+			    _FixedDocument.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); });
 		}
 
 		[DispId(405)]
 		public void Remove_PreviewKeyUp(VallaRel.Windows.Input.KeyEventHandler_Input Event)
 		{
             if (Event != null)
-                _FixedDocument.PreviewKeyUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); };
+                _FixedDocument.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); });
         }
 
 		[DispId(406)]
@@ -302,14 +302,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_KeyUp(VallaRel.Windows.Input.KeyEventHandler_Input Event)
 		{
 			if (Event != null)
-			    _FixedDocument.KeyUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); };
+			    _FixedDocument.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); });
 		}
 
 		[DispId(411)]
 		public void Remove_KeyUp(VallaRel.Windows.Input.KeyEventHandler_Input Event)
 		{
             if (Event != null)
-                _FixedDocument.KeyUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); };
+                _FixedDocument.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input) e); });
         }
 
 		[DispId(412)]
@@ -344,14 +344,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewGotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-			    _FixedDocument.PreviewGotKeyboardFocus += (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); };
+			    _FixedDocument.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); });
 		}
 
 		[DispId(417)]
 		public void Remove_PreviewGotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
 		{
             if (Event != null)
-                _FixedDocument.PreviewGotKeyboardFocus -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); };
+                _FixedDocument.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); });
         }
 
 		[DispId(418)]
@@ -382,14 +382,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_GotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-			    _FixedDocument.GotKeyboardFocus += (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); };
+			    _FixedDocument.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); });
 		}
 
 		[DispId(423)]
 		public void Remove_GotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
 		{
             if (Event != null)
-                _FixedDocument.GotKeyboardFocus -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); };
+                _FixedDocument.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); });
         }
 
 		[DispId(424)]
@@ -420,14 +420,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewLostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-			    _FixedDocument.PreviewLostKeyboardFocus += (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); };
+			    _FixedDocument.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); });
 		}
 
 		[DispId(429)]
 		public void Remove_PreviewLostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
 		{
             if (Event != null)
-                _FixedDocument.PreviewLostKeyboardFocus -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); };
+                _FixedDocument.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); });
         }
 
 		[DispId(430)]
@@ -458,14 +458,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_LostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
 		{
 			if (Event != null)
-			    _FixedDocument.LostKeyboardFocus += (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); };
+			    _FixedDocument.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); });
 		}
 
 		[DispId(435)]
 		public void Remove_LostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
 		{
             if (Event != null)
-                _FixedDocument.LostKeyboardFocus -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); };
+                _FixedDocument.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs) e); });
         }
 
 		[DispId(436)]
@@ -500,14 +500,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewTextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
 		{
 			if (Event != null)
-			    _FixedDocument.PreviewTextInput += (sender, e) => { Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs) e); };
+			    _FixedDocument.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs) e); });
 		}
 
 		[DispId(441)]
 		public void Remove_PreviewTextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
 		{
             if (Event != null)
-                _FixedDocument.PreviewTextInput -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs) e); };
+                _FixedDocument.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs) e); });
         }
 
 		[DispId(442)]
@@ -538,14 +538,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_TextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
 		{
 			if (Event != null)
-			    _FixedDocument.TextInput += (sender, e) => { Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs) e); };
+			    _FixedDocument.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs) e); });
 		}
 
 		[DispId(447)]
 		public void Remove_TextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
 		{
             if (Event != null)
-                _FixedDocument.TextInput -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs) e); };
+                _FixedDocument.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _FixedDocument, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs) e); });
         }
 
 		[DispId(448)]
@@ -583,14 +583,14 @@ namespace VallaRel.Windows.Documents
 			// As with the others, a null handler is skipped. Nothing is attached and nothing is
 			// thrown.
 			if (Event != null)
-			    _FixedDocument.PreviewQueryContinueDrag += (sender, e) => { Event(sender, (QueryContinueDragEventArgs) e); };
+			    _FixedDocument.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _FixedDocument, Event, (sender, e) => { Event(sender, (QueryContinueDragEventArgs) e); });
 		}
 
 		[DispId(453)]
 		public void Remove_PreviewQueryContinueDrag(QueryContinueDragEventHandler Event)
 		{
             if (Event != null)
-                _FixedDocument.PreviewQueryContinueDrag -= (sender, e) => { Event(sender, (QueryContinueDragEventArgs) e); };
+                _FixedDocument.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _FixedDocument, Event, (sender, e) => { Event(sender, (QueryContinueDragEventArgs) e); });
         }
 
 		[DispId(454)]

@@ -14,7 +14,7 @@ namespace VallaRel.Windows.Documents
             // conversion failure only shows up when the document raises QueryContinueDrag. A null
             // handler is ignored.
             if (Event != null)
-                _FixedDocument.QueryContinueDrag += (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
+                _FixedDocument.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e));
         }
         
         /// <summary>
@@ -27,7 +27,7 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is ignored, just as it is when adding.
             if (Event != null)
-                _FixedDocument.QueryContinueDrag -= (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e);
+                _FixedDocument.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.QueryContinueDragEventArgs)e));
         }
         
         /// <summary>
@@ -87,7 +87,7 @@ namespace VallaRel.Windows.Documents
             // PreviewGiveFeedback uses GiveFeedbackEventArgs, the same argument type as
             // GiveFeedback, so both wrappers use the same cast.
             if (Event != null)
-                _FixedDocument.PreviewGiveFeedback += (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
+                _FixedDocument.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e));
         }
         
         [DispId(465)]
@@ -95,7 +95,7 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is ignored.
             if (Event != null)
-                _FixedDocument.PreviewGiveFeedback -= (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
+                _FixedDocument.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e));
         }
         
         /// <summary>
@@ -138,14 +138,14 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored. Any other handler is wrapped so that its arguments are
             // cast to GiveFeedbackEventArgs each time the event is raised.
             if (Event != null)
-                _FixedDocument.GiveFeedback += (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
+                _FixedDocument.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e));
         }
         
         [DispId(471)]
         public void Remove_GiveFeedback(VallaRel.Windows.GiveFeedbackEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.GiveFeedback -= (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e);
+                _FixedDocument.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.GiveFeedbackEventArgs)e));
         }
         
         [DispId(472)]
@@ -185,14 +185,14 @@ namespace VallaRel.Windows.Documents
             // The framework arguments are cast to the bridge's DragEventArgs when the event fires.
             // A null handler is ignored.
             if (Event != null)
-                _FixedDocument.PreviewDragEnter += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(477)]
         public void Remove_PreviewDragEnter(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.PreviewDragEnter -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(478)]
@@ -227,14 +227,14 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored. Any other handler is wrapped with a cast to
             // DragEventArgs.
             if (Event != null)
-                _FixedDocument.DragEnter += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(483)]
         public void Remove_DragEnter(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.DragEnter -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(484)]
@@ -267,14 +267,14 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewDragOver(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.PreviewDragOver += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(489)]
         public void Remove_PreviewDragOver(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.PreviewDragOver -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(490)]
@@ -307,14 +307,14 @@ namespace VallaRel.Windows.Documents
         public void Add_DragOver(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.DragOver += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(495)]
         public void Remove_DragOver(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.DragOver -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(496)]
@@ -346,14 +346,14 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewDragLeave(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.PreviewDragLeave += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(501)]
         public void Remove_PreviewDragLeave(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.PreviewDragLeave -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(502)]
@@ -385,14 +385,14 @@ namespace VallaRel.Windows.Documents
         public void Add_DragLeave(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.DragLeave += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(507)]
         public void Remove_DragLeave(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.DragLeave -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(508)]
@@ -424,14 +424,14 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewDrop(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.PreviewDrop += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(513)]
         public void Remove_PreviewDrop(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.PreviewDrop -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(514)]
@@ -464,14 +464,14 @@ namespace VallaRel.Windows.Documents
         {
             // Drop is the last event with a typed-handler overload. A null handler is ignored.
             if (Event != null)
-                _FixedDocument.Drop += (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(519)]
         public void Remove_Drop(VallaRel.Windows.DragEventHandler Event)
         {
             if (Event != null)
-                _FixedDocument.Drop -= (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e);
+                _FixedDocument.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _FixedDocument, Event, (sender, e) => Event(sender, (VallaRel.Windows.DragEventArgs)e));
         }
         
         [DispId(520)]

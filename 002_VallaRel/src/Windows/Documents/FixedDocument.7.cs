@@ -58,14 +58,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_IsMouseDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsMouseDirectlyOverChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(565)]
 		public void Remove_IsMouseDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsMouseDirectlyOverChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		/// <summary>
@@ -110,14 +110,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsKeyboardFocusWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(571)]
 		public void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsKeyboardFocusWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(572)]
@@ -150,14 +150,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsMouseCapturedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(577)]
 		public void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsMouseCapturedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(578)]
@@ -190,14 +190,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsMouseCaptureWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(583)]
 		public void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsMouseCaptureWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(584)]
@@ -230,14 +230,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsStylusDirectlyOverChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(589)]
 		public void Remove_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsStylusDirectlyOverChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(590)]
@@ -270,14 +270,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsStylusCapturedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(595)]
 		public void Remove_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsStylusCapturedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(596)]
@@ -310,14 +310,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsStylusCaptureWithinChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(601)]
 		public void Remove_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsStylusCaptureWithinChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(602)]
@@ -350,14 +350,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsKeyboardFocusedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(607)]
 		public void Remove_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_FixedDocument.IsKeyboardFocusedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_FixedDocument.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FixedDocument, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(608)]

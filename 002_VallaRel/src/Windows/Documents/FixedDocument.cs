@@ -592,10 +592,10 @@ namespace VallaRel.Windows.Documents
             // The closure converts the WPF event args to the wrapper's
             // DependencyPropertyChangedEventArgs before calling the host handler. The sender is
             // passed through as the raw WPF object, not a wrapper.
-            _FixedDocument.DataContextChanged += delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e)
+            _FixedDocument.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _FixedDocument, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e)
             {
                 Event(sender, (DependencyPropertyChangedEventArgs)e);
-            };
+            });
         }
 
         [DispId(63)]
@@ -603,10 +603,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.DataContextChanged -= delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e)
+            _FixedDocument.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _FixedDocument, Event, delegate (object sender, System.Windows.DependencyPropertyChangedEventArgs e)
             {
                 Event(sender, (DependencyPropertyChangedEventArgs)e);
-            };
+            });
         }
 
         /// <summary>
@@ -646,10 +646,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.Initialized += delegate (object sender, System.EventArgs e)
+            _FixedDocument.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _FixedDocument, Event, delegate (object sender, System.EventArgs e)
             {
                 Event(sender, (EventArgs)e);
-            };
+            });
         }
 
         [DispId(69)]
@@ -657,10 +657,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.Initialized -= delegate (object sender, System.EventArgs e)
+            _FixedDocument.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _FixedDocument, Event, delegate (object sender, System.EventArgs e)
             {
                 Event(sender, (EventArgs)e);
-            };
+            });
         }
 
         /// <summary>
@@ -700,10 +700,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.Loaded += delegate (object sender, System.Windows.RoutedEventArgs e)
+            _FixedDocument.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _FixedDocument, Event, delegate (object sender, System.Windows.RoutedEventArgs e)
             {
                 Event(sender, (RoutedEventArgs)e);
-            };
+            });
         }
 
         [DispId(75)]
@@ -711,10 +711,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.Loaded -= delegate (object sender, System.Windows.RoutedEventArgs e)
+            _FixedDocument.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _FixedDocument, Event, delegate (object sender, System.Windows.RoutedEventArgs e)
             {
                 Event(sender, (RoutedEventArgs)e);
-            };
+            });
         }
 
         /// <summary>
@@ -754,10 +754,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.Unloaded += delegate (object sender, System.Windows.RoutedEventArgs e)
+            _FixedDocument.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _FixedDocument, Event, delegate (object sender, System.Windows.RoutedEventArgs e)
             {
                 Event(sender, (RoutedEventArgs)e);
-            };
+            });
         }
 
         [DispId(81)]
@@ -765,10 +765,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.Unloaded -= delegate (object sender, System.Windows.RoutedEventArgs e)
+            _FixedDocument.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _FixedDocument, Event, delegate (object sender, System.Windows.RoutedEventArgs e)
             {
                 Event(sender, (RoutedEventArgs)e);
-            };
+            });
         }
 
         [DispId(82)]
@@ -804,10 +804,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.ToolTipOpening += delegate (object sender, System.Windows.Controls.ToolTipEventArgs e)
+            _FixedDocument.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FixedDocument, Event, delegate (object sender, System.Windows.Controls.ToolTipEventArgs e)
             {
                 Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-            };
+            });
         }
 
         [DispId(87)]
@@ -815,10 +815,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.ToolTipOpening -= delegate (object sender, System.Windows.Controls.ToolTipEventArgs e)
+            _FixedDocument.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FixedDocument, Event, delegate (object sender, System.Windows.Controls.ToolTipEventArgs e)
             {
                 Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-            };
+            });
         }
 
         /// <summary>
@@ -854,10 +854,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.ToolTipClosing += delegate (object sender, System.Windows.Controls.ToolTipEventArgs e)
+            _FixedDocument.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FixedDocument, Event, delegate (object sender, System.Windows.Controls.ToolTipEventArgs e)
             {
                 Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-            };
+            });
         }
 
         [DispId(93)]
@@ -865,10 +865,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.ToolTipClosing -= delegate (object sender, System.Windows.Controls.ToolTipEventArgs e)
+            _FixedDocument.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FixedDocument, Event, delegate (object sender, System.Windows.Controls.ToolTipEventArgs e)
             {
                 Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-            };
+            });
         }
 
         [DispId(94)]
@@ -904,10 +904,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.ContextMenuOpening += delegate (object sender, System.Windows.Controls.ContextMenuEventArgs e)
+            _FixedDocument.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FixedDocument, Event, delegate (object sender, System.Windows.Controls.ContextMenuEventArgs e)
             {
                 Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-            };
+            });
         }
 
         [DispId(99)]
@@ -915,10 +915,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.ContextMenuOpening -= delegate (object sender, System.Windows.Controls.ContextMenuEventArgs e)
+            _FixedDocument.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FixedDocument, Event, delegate (object sender, System.Windows.Controls.ContextMenuEventArgs e)
             {
                 Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-            };
+            });
         }
 
         /// <summary>
@@ -954,10 +954,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.ContextMenuClosing += delegate (object sender, System.Windows.Controls.ContextMenuEventArgs e)
+            _FixedDocument.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FixedDocument, Event, delegate (object sender, System.Windows.Controls.ContextMenuEventArgs e)
             {
                 Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-            };
+            });
         }
 
         [DispId(105)]
@@ -965,10 +965,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event == null)
                 return;
-            _FixedDocument.ContextMenuClosing -= delegate (object sender, System.Windows.Controls.ContextMenuEventArgs e)
+            _FixedDocument.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FixedDocument, Event, delegate (object sender, System.Windows.Controls.ContextMenuEventArgs e)
             {
                 Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-            };
+            });
         }
 
         /// <summary>

@@ -49,12 +49,12 @@ namespace VallaRel.Windows.Documents
                 // The lambda adapts the VallaRel.Windows.Input.StylusEventHandler to the WPF
                 // event's own delegate type. The WPF sender and StylusEventArgs are forwarded
                 // unchanged.
-                _FixedDocumentSequence.StylusUp += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     // Any exception thrown by the host handler propagates into WPF's input routing
                     // for StylusUp, because the lambda does not catch it.
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(279)]
@@ -63,10 +63,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusUp -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -109,10 +109,10 @@ namespace VallaRel.Windows.Documents
             {
                 // The wrapper exists only to convert between the two handler delegate types. The
                 // WPF event raises it on every preview move.
-                _FixedDocumentSequence.PreviewStylusMove += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(285)]
@@ -121,10 +121,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewStylusMove -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(286)]
@@ -157,10 +157,10 @@ namespace VallaRel.Windows.Documents
             // A null handler leaves the event untouched.
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusMove += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(291)]
@@ -169,10 +169,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusMove -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(292)]
@@ -206,10 +206,10 @@ namespace VallaRel.Windows.Documents
             {
                 // In-air move events fire while the pen hovers without touching. The wrapper
                 // forwards each one as it arrives.
-                _FixedDocumentSequence.PreviewStylusInAirMove += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(297)]
@@ -218,10 +218,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewStylusInAirMove -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(298)]
@@ -252,10 +252,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored.
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusInAirMove += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(303)]
@@ -264,10 +264,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusInAirMove -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(304)]
@@ -298,10 +298,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored.
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusEnter += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(309)]
@@ -310,10 +310,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusEnter -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(310)]
@@ -345,10 +345,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored.
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusLeave += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(315)]
@@ -357,10 +357,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusLeave -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(316)]
@@ -392,10 +392,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored.
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewStylusInRange += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(321)]
@@ -404,10 +404,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewStylusInRange -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(322)]
@@ -439,10 +439,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored.
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusInRange += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(327)]
@@ -451,10 +451,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusInRange -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(328)]
@@ -485,10 +485,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored.
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewStylusOutOfRange += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(333)]
@@ -497,10 +497,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewStylusOutOfRange -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(334)]
@@ -532,10 +532,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored.
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusOutOfRange += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(339)]
@@ -544,10 +544,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusOutOfRange -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(340)]
@@ -585,10 +585,10 @@ namespace VallaRel.Windows.Documents
             {
                 // The wrapper has to take StylusSystemGestureEventArgs to match the WPF event's
                 // delegate type. It forwards the arguments with their gesture data unchanged.
-                _FixedDocumentSequence.PreviewStylusSystemGesture += (object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(345)]
@@ -597,10 +597,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewStylusSystemGesture -= (object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+                _FixedDocumentSequence.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(346)]
@@ -634,10 +634,10 @@ namespace VallaRel.Windows.Documents
             {
                 // The arguments are forwarded as StylusSystemGestureEventArgs, just as in the
                 // preview gesture event.
-                _FixedDocumentSequence.StylusSystemGesture += (object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+                _FixedDocumentSequence.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(351)]
@@ -646,10 +646,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.StylusSystemGesture -= (object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+                _FixedDocumentSequence.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(352)]
@@ -684,10 +684,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored.
             if (Event != null)
             {
-                _FixedDocumentSequence.GotStylusCapture += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(357)]
@@ -696,10 +696,10 @@ namespace VallaRel.Windows.Documents
 
             if (Event != null)
             {
-                _FixedDocumentSequence.GotStylusCapture -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                _FixedDocumentSequence.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FixedDocumentSequence, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         [DispIdAttribute(358)]

@@ -36,7 +36,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The lambda adapts the VallaRel handler type to the WPF event's delegate type by
                 // casting the event arguments on each call.
-                _FixedDocumentSequence.TextInput += (sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+                _FixedDocumentSequence.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
             }
         }
 
@@ -45,7 +45,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.TextInput -= (sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+                _FixedDocumentSequence.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
             }
         }
 
@@ -97,7 +97,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewQueryContinueDrag += (sender, e) => Event(sender, (QueryContinueDragEventArgs)e);
+                _FixedDocumentSequence.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
             }
         }
 
@@ -106,7 +106,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewQueryContinueDrag -= (sender, e) => Event(sender, (QueryContinueDragEventArgs)e);
+                _FixedDocumentSequence.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
             }
         }
 
@@ -142,7 +142,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.QueryContinueDrag += (sender, e) => Event(sender, (QueryContinueDragEventArgs)e);
+                _FixedDocumentSequence.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
             }
         }
 
@@ -151,7 +151,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.QueryContinueDrag -= (sender, e) => Event(sender, (QueryContinueDragEventArgs)e);
+                _FixedDocumentSequence.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
             }
         }
 
@@ -188,7 +188,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewGiveFeedback += (sender, e) => Event(sender, (GiveFeedbackEventArgs)e);
+                _FixedDocumentSequence.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs)e));
             }
         }
 
@@ -197,7 +197,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewGiveFeedback -= (sender, e) => Event(sender, (GiveFeedbackEventArgs)e);
+                _FixedDocumentSequence.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs)e));
             }
         }
 
@@ -230,7 +230,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.GiveFeedback += (sender, e) => Event(sender, (GiveFeedbackEventArgs)e);
+                _FixedDocumentSequence.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs)e));
             }
         }
 
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.GiveFeedback -= (sender, e) => Event(sender, (GiveFeedbackEventArgs)e);
+                _FixedDocumentSequence.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs)e));
             }
         }
 
@@ -276,7 +276,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewDragEnter += (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -285,7 +285,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewDragEnter -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -318,7 +318,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.DragEnter += (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -327,7 +327,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.DragEnter -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -360,7 +360,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewDragOver += (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -369,7 +369,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewDragOver -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -402,7 +402,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.DragOver += (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -411,7 +411,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.DragOver -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -444,7 +444,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewDragLeave += (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -453,7 +453,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewDragLeave -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -486,7 +486,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.DragLeave += (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -495,7 +495,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.DragLeave -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -528,7 +528,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewDrop += (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -537,7 +537,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.PreviewDrop -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -570,7 +570,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.Drop += (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 
@@ -579,7 +579,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedDocumentSequence.Drop -= (sender, e) => Event(sender, (DragEventArgs)e);
+                _FixedDocumentSequence.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _FixedDocumentSequence, Event, (sender, e) => Event(sender, (DragEventArgs)e));
             }
         }
 

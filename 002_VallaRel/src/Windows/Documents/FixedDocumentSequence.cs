@@ -26,7 +26,7 @@ namespace VallaRel.Windows.Documents
       if (Event != null) {
         // The lambda adapts the handler to the WPF event's signature and casts the event arguments
         // to the VallaRel.Windows.Controls type the host handler expects.
-        _FixedDocumentSequence.ContextMenuClosing += (sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); };
+        _FixedDocumentSequence.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
       }
         }
 
@@ -38,7 +38,7 @@ namespace VallaRel.Windows.Documents
         {
       // A null handler is ignored here as well, so add and remove accept the same inputs.
       if (Event != null) {
-        _FixedDocumentSequence.ContextMenuClosing -= (sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); };
+        _FixedDocumentSequence.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e); });
       }
         }
 
@@ -99,7 +99,7 @@ namespace VallaRel.Windows.Documents
       if (Event != null) {
         // The cast to RoutedEventArgs keeps the lambda's signature identical to the handler type
         // the host passes in.
-        _FixedDocumentSequence.GotFocus += (sender, e) => { Event(sender, (RoutedEventArgs)e); };
+        _FixedDocumentSequence.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (RoutedEventArgs)e); });
       }
         }
 
@@ -111,7 +111,7 @@ namespace VallaRel.Windows.Documents
         {
       // Null is ignored here, matching the add method for GotFocus.
       if (Event != null) {
-        _FixedDocumentSequence.GotFocus -= (sender, e) => { Event(sender, (RoutedEventArgs)e); };
+        _FixedDocumentSequence.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (RoutedEventArgs)e); });
       }
         }
 
@@ -168,7 +168,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored, so LostFocus is subscribed only when the host supplies a
       // handler.
       if (Event != null) {
-        _FixedDocumentSequence.LostFocus += (sender, e) => { Event(sender, (RoutedEventArgs)e); };
+        _FixedDocumentSequence.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (RoutedEventArgs)e); });
       }
         }
 
@@ -179,7 +179,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_LostFocus(RoutedEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.LostFocus -= (sender, e) => { Event(sender, (RoutedEventArgs)e); };
+        _FixedDocumentSequence.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (RoutedEventArgs)e); });
       }
         }
 
@@ -234,7 +234,7 @@ namespace VallaRel.Windows.Documents
       if (Event != null) {
         // DependencyPropertyChangedEventArgs is a struct, so the cast unboxes nothing here; it
         // only restates the argument type.
-        _FixedDocumentSequence.IsEnabledChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+        _FixedDocumentSequence.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
       }
         }
 
@@ -245,7 +245,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_IsEnabledChanged(DependencyPropertyChangedEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.IsEnabledChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+        _FixedDocumentSequence.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
       }
         }
 
@@ -297,7 +297,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored, so FocusableChanged is subscribed only when the host supplies a
       // handler.
       if (Event != null) {
-        _FixedDocumentSequence.FocusableChanged += (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+        _FixedDocumentSequence.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
       }
         }
 
@@ -308,7 +308,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_FocusableChanged(DependencyPropertyChangedEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.FocusableChanged -= (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+        _FixedDocumentSequence.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
       }
         }
 
@@ -362,7 +362,7 @@ namespace VallaRel.Windows.Documents
       if (Event != null) {
         // The arguments are cast to the VallaRel.Windows.Input mouse button type the host handler
         // expects.
-        _FixedDocumentSequence.PreviewMouseDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -373,7 +373,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_PreviewMouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -426,7 +426,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored, so MouseDown is subscribed only when the host supplies a
       // handler.
       if (Event != null) {
-        _FixedDocumentSequence.MouseDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -437,7 +437,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_MouseDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.MouseDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -490,7 +490,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored, so PreviewMouseUp is subscribed only when the host supplies a
       // handler.
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -501,7 +501,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_PreviewMouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -552,7 +552,7 @@ namespace VallaRel.Windows.Documents
         {
       // A null handler is ignored, so MouseUp is subscribed only when the host supplies a handler.
       if (Event != null) {
-        _FixedDocumentSequence.MouseUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -563,7 +563,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_MouseUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.MouseUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -615,7 +615,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored; this event fires only for the left button, unlike
       // PreviewMouseDown, which fires for any button.
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseLeftButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -626,7 +626,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_PreviewMouseLeftButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseLeftButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -679,7 +679,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored, so MouseLeftButtonDown is subscribed only when the host
       // supplies a handler.
       if (Event != null) {
-        _FixedDocumentSequence.MouseLeftButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -690,7 +690,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_MouseLeftButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.MouseLeftButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -742,7 +742,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored, so PreviewMouseLeftButtonUp is subscribed only when the host
       // supplies a handler.
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseLeftButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -753,7 +753,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_PreviewMouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseLeftButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -806,7 +806,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored, so MouseLeftButtonUp is subscribed only when the host supplies
       // a handler.
       if (Event != null) {
-        _FixedDocumentSequence.MouseLeftButtonUp += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -817,7 +817,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.MouseLeftButtonUp -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -869,7 +869,7 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored; this event fires only for the right button, unlike
       // PreviewMouseDown, which fires for any button.
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseRightButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -880,7 +880,7 @@ namespace VallaRel.Windows.Documents
         public void Remove_PreviewMouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
         {
       if (Event != null) {
-        _FixedDocumentSequence.PreviewMouseRightButtonDown -= (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
 
@@ -935,7 +935,7 @@ namespace VallaRel.Windows.Documents
       if (Event != null) {
         // The arguments are cast to the VallaRel.Windows.Input mouse button type the host handler
         // expects.
-        _FixedDocumentSequence.MouseRightButtonDown += (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); };
+        _FixedDocumentSequence.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _FixedDocumentSequence, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
       }
         }
     }

@@ -16,8 +16,8 @@ namespace VallaRel.Windows.Documents
        // A null handler is ignored without error, so the host gets no signal that nothing was
        // attached or detached.
        if (Event!=null) {
-          _FixedDocumentSequence.MouseRightButtonDown -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+          _FixedDocumentSequence.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
        }
     } 
 
@@ -73,16 +73,16 @@ namespace VallaRel.Windows.Documents
        if (Event!=null) {
           // Each call adds a further subscription. Adding the same host handler twice makes it run
           // twice per event.
-          _FixedDocumentSequence.PreviewMouseRightButtonUp += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+          _FixedDocumentSequence.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
        }
     } 
 
     [DispId(195)]
     public void Remove_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.PreviewMouseRightButtonUp -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+          _FixedDocumentSequence.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
        }
     } 
 
@@ -122,16 +122,16 @@ namespace VallaRel.Windows.Documents
     [DispId(200)]
     public void Add_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseRightButtonUp += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+          _FixedDocumentSequence.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
        }
     } 
 
     [DispId(201)]
     public void Remove_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseRightButtonUp -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);};
+          _FixedDocumentSequence.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);});
        }
     } 
 
@@ -169,16 +169,16 @@ namespace VallaRel.Windows.Documents
        if (Event!=null) {
           // The handler and args types carry the suffix _Input and are used as they stand. The
           // cast follows the same rule as the other adapters.
-          _FixedDocumentSequence.PreviewMouseMove += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
     [DispId(207)]
     public void Remove_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.PreviewMouseMove -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
@@ -210,16 +210,16 @@ namespace VallaRel.Windows.Documents
     [DispId(212)]
     public void Add_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseMove += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
     [DispId(213)]
     public void Remove_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseMove -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
@@ -255,16 +255,16 @@ namespace VallaRel.Windows.Documents
     [DispId(218)]
     public void Add_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.PreviewMouseWheel += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);};
+          _FixedDocumentSequence.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);});
        }
     } 
 
     [DispId(219)]
     public void Remove_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.PreviewMouseWheel -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);};
+          _FixedDocumentSequence.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);});
        }
     } 
 
@@ -296,16 +296,16 @@ namespace VallaRel.Windows.Documents
     [DispId(224)]
     public void Add_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseWheel += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);};
+          _FixedDocumentSequence.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);});
        }
     } 
 
     [DispId(225)]
     public void Remove_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseWheel -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);};
+          _FixedDocumentSequence.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);});
        }
     } 
 
@@ -341,16 +341,16 @@ namespace VallaRel.Windows.Documents
     [DispId(230)]
     public void Add_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseEnter += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
     [DispId(231)]
     public void Remove_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseEnter -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
@@ -382,16 +382,16 @@ namespace VallaRel.Windows.Documents
     [DispId(236)]
     public void Add_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseLeave += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
     [DispId(237)]
     public void Remove_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.MouseLeave -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
@@ -427,16 +427,16 @@ namespace VallaRel.Windows.Documents
     [DispId(242)]
     public void Add_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.GotMouseCapture += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
     [DispId(243)]
     public void Remove_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.GotMouseCapture -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
@@ -468,16 +468,16 @@ namespace VallaRel.Windows.Documents
     [DispId(248)]
     public void Add_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.LostMouseCapture += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
     [DispId(249)]
     public void Remove_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.LostMouseCapture -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+          _FixedDocumentSequence.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);});
        }
     } 
 
@@ -513,16 +513,16 @@ namespace VallaRel.Windows.Documents
     [DispId(254)]
     public void Add_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.QueryCursor += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.QueryCursorEventArgs)e);};
+          _FixedDocumentSequence.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.QueryCursorEventArgs)e);});
        }
     } 
 
     [DispId(255)]
     public void Remove_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.QueryCursor -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.QueryCursorEventArgs)e);};
+          _FixedDocumentSequence.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.QueryCursorEventArgs)e);});
        }
     } 
 
@@ -558,16 +558,16 @@ namespace VallaRel.Windows.Documents
     [DispId(260)]
     public void Add_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.PreviewStylusDown += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);};
+          _FixedDocumentSequence.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);});
        }
     } 
 
     [DispId(261)]
     public void Remove_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.PreviewStylusDown -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);};
+          _FixedDocumentSequence.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);});
        }
     } 
 
@@ -599,16 +599,16 @@ namespace VallaRel.Windows.Documents
     [DispId(266)]
     public void Add_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.StylusDown += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);};
+          _FixedDocumentSequence.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);});
        }
     } 
 
     [DispId(267)]
     public void Remove_StylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.StylusDown -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);};
+          _FixedDocumentSequence.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);});
        }
     } 
 
@@ -644,16 +644,16 @@ namespace VallaRel.Windows.Documents
     [DispId(272)]
     public void Add_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.PreviewStylusUp += (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e);};
+          _FixedDocumentSequence.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e);});
        }
     } 
 
     [DispId(273)]
     public void Remove_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event) {
        if (Event!=null) {
-          _FixedDocumentSequence.PreviewStylusUp -= (sender, e) =>
-          { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e);};
+          _FixedDocumentSequence.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _FixedDocumentSequence, Event, (sender, e) =>
+          { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e);});
        }
     } 
 

@@ -49,13 +49,13 @@ namespace VallaRel.Windows.Documents
                 // The subscription goes through a new lambda, so the page holds that lambda, which
                 // captures Event, not Event itself. The handler stays reachable for as long as the
                 // page is.
-                this._FixedPage.MouseRightButtonDown += (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
+                this._FixedPage.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._FixedPage, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
                 {
                     // The cast turns the WPF args into the VallaRel type. Any cast failure is
                     // thrown on the UI thread while the event is being raised, not when the
                     // handler is added.
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -67,10 +67,10 @@ namespace VallaRel.Windows.Documents
             {
                 // The lambda built here is a new instance, separate from the one created in the
                 // matching add.
-                this._FixedPage.MouseRightButtonDown -= (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
+                this._FixedPage.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._FixedPage, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -119,10 +119,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewMouseRightButtonUp += (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
+                this._FixedPage.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", this._FixedPage, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -131,10 +131,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewMouseRightButtonUp -= (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
+                this._FixedPage.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", this._FixedPage, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -167,10 +167,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseRightButtonUp += (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
+                this._FixedPage.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", this._FixedPage, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -179,10 +179,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseRightButtonUp -= (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
+                this._FixedPage.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", this._FixedPage, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -221,10 +221,10 @@ namespace VallaRel.Windows.Documents
             {
                 // PreviewMouseMove fires on every pointer move over the page, so the wrapped
                 // handler runs at high frequency.
-                this._FixedPage.PreviewMouseMove += (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -233,10 +233,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewMouseMove -= (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -269,10 +269,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseMove += (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -281,10 +281,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseMove -= (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -320,10 +320,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewMouseWheel += (object sender, System.Windows.Input.MouseWheelEventArgs e) =>
+                this._FixedPage.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", this._FixedPage, Event, (object sender, System.Windows.Input.MouseWheelEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -332,10 +332,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewMouseWheel -= (object sender, System.Windows.Input.MouseWheelEventArgs e) =>
+                this._FixedPage.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", this._FixedPage, Event, (object sender, System.Windows.Input.MouseWheelEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -368,10 +368,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseWheel += (object sender, System.Windows.Input.MouseWheelEventArgs e) =>
+                this._FixedPage.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", this._FixedPage, Event, (object sender, System.Windows.Input.MouseWheelEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -380,10 +380,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseWheel -= (object sender, System.Windows.Input.MouseWheelEventArgs e) =>
+                this._FixedPage.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", this._FixedPage, Event, (object sender, System.Windows.Input.MouseWheelEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -420,10 +420,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseEnter += (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -432,10 +432,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseEnter -= (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -468,10 +468,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseLeave += (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -480,10 +480,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.MouseLeave -= (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -520,10 +520,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.GotMouseCapture += (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -532,10 +532,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.GotMouseCapture -= (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -568,10 +568,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.LostMouseCapture += (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -580,10 +580,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.LostMouseCapture -= (object sender, System.Windows.Input.MouseEventArgs e) =>
+                this._FixedPage.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", this._FixedPage, Event, (object sender, System.Windows.Input.MouseEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-                };
+                });
             }
         }
 
@@ -620,10 +620,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.QueryCursor += (object sender, System.Windows.Input.QueryCursorEventArgs e) =>
+                this._FixedPage.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", this._FixedPage, Event, (object sender, System.Windows.Input.QueryCursorEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);
-                };
+                });
             }
         }
 
@@ -632,10 +632,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.QueryCursor -= (object sender, System.Windows.Input.QueryCursorEventArgs e) =>
+                this._FixedPage.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", this._FixedPage, Event, (object sender, System.Windows.Input.QueryCursorEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);
-                };
+                });
             }
         }
 
@@ -672,10 +672,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewStylusDown += (object sender, System.Windows.Input.StylusDownEventArgs e) =>
+                this._FixedPage.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", this._FixedPage, Event, (object sender, System.Windows.Input.StylusDownEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-                };
+                });
             }
         }
 
@@ -684,10 +684,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewStylusDown -= (object sender, System.Windows.Input.StylusDownEventArgs e) =>
+                this._FixedPage.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", this._FixedPage, Event, (object sender, System.Windows.Input.StylusDownEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-                };
+                });
             }
         }
 
@@ -720,10 +720,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.StylusDown += (object sender, System.Windows.Input.StylusDownEventArgs e) =>
+                this._FixedPage.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", this._FixedPage, Event, (object sender, System.Windows.Input.StylusDownEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-                };
+                });
             }
         }
 
@@ -732,10 +732,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.StylusDown -= (object sender, System.Windows.Input.StylusDownEventArgs e) =>
+                this._FixedPage.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", this._FixedPage, Event, (object sender, System.Windows.Input.StylusDownEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-                };
+                });
             }
         }
 
@@ -772,10 +772,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewStylusUp += (object sender, System.Windows.Input.StylusEventArgs e) =>
+                this._FixedPage.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", this._FixedPage, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                };
+                });
             }
         }
 
@@ -784,10 +784,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                this._FixedPage.PreviewStylusUp -= (object sender, System.Windows.Input.StylusEventArgs e) =>
+                this._FixedPage.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", this._FixedPage, Event, (object sender, System.Windows.Input.StylusEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-                };
+                });
             }
         }
 

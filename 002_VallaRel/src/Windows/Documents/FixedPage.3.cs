@@ -40,7 +40,7 @@ namespace VallaRel.Windows.Documents
                 // The handler is wrapped in a new lambda, so the page's event list holds the
                 // wrapper rather than the caller's delegate. Each call adds another wrapper, so
                 // adding the same handler twice makes it run twice per event.
-                _FixedPage.PreviewQueryContinueDrag += (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -53,7 +53,7 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored here as well, matching the add path.
             if (Event != null)
             {
-                _FixedPage.PreviewQueryContinueDrag -= (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -112,7 +112,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.QueryContinueDrag += (sender, e) => { Event(sender, e); };
+                _FixedPage.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -121,7 +121,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.QueryContinueDrag -= (sender, e) => { Event(sender, e); };
+                _FixedPage.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -162,7 +162,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewGiveFeedback += (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -171,7 +171,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewGiveFeedback -= (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -208,7 +208,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.GiveFeedback += (sender, e) => { Event(sender, e); };
+                _FixedPage.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -217,7 +217,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.GiveFeedback -= (sender, e) => { Event(sender, e); };
+                _FixedPage.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -257,7 +257,7 @@ namespace VallaRel.Windows.Documents
             {
                 // A wrapper lambda is attached rather than the handler itself, the same as for the
                 // other managed add methods.
-                _FixedPage.PreviewDragEnter += (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -266,7 +266,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewDragEnter -= (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -306,7 +306,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.DragEnter += (sender, e) => { Event(sender, e); };
+                _FixedPage.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -315,7 +315,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.DragEnter -= (sender, e) => { Event(sender, e); };
+                _FixedPage.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -351,7 +351,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewDragOver += (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -360,7 +360,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewDragOver -= (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -396,7 +396,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.DragOver += (sender, e) => { Event(sender, e); };
+                _FixedPage.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -405,7 +405,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.DragOver -= (sender, e) => { Event(sender, e); };
+                _FixedPage.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -441,7 +441,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewDragLeave += (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -450,7 +450,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewDragLeave -= (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -486,7 +486,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.DragLeave += (sender, e) => { Event(sender, e); };
+                _FixedPage.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -495,7 +495,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.DragLeave -= (sender, e) => { Event(sender, e); };
+                _FixedPage.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -531,7 +531,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewDrop += (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -540,7 +540,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewDrop -= (sender, e) => { Event(sender, e); };
+                _FixedPage.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -576,7 +576,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.Drop += (sender, e) => { Event(sender, e); };
+                _FixedPage.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -585,7 +585,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.Drop -= (sender, e) => { Event(sender, e); };
+                _FixedPage.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _FixedPage, Event, (sender, e) => { Event(sender, e); });
             }
         }
 

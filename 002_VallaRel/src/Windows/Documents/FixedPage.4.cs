@@ -80,7 +80,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The handler is wrapped in a new lambda instead of being attached directly. The
                 // cast of e is to the type it already has, so arguments pass through unchanged.
-                _FixedPage.IsMouseDirectlyOverChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(588)]
@@ -91,7 +91,7 @@ namespace VallaRel.Windows.Documents
             {
                 // This builds a fresh wrapper lambda, which is a different delegate instance from
                 // the one created when the handler was added.
-                _FixedPage.IsMouseDirectlyOverChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         /// <summary>
@@ -123,7 +123,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsKeyboardFocusWithinChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(594)]
@@ -131,7 +131,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsKeyboardFocusWithinChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(595)]
@@ -159,7 +159,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsMouseCapturedChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(600)]
@@ -167,7 +167,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsMouseCapturedChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(601)]
@@ -195,7 +195,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsMouseCaptureWithinChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(606)]
@@ -203,7 +203,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsMouseCaptureWithinChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(607)]
@@ -231,7 +231,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsStylusDirectlyOverChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(612)]
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsStylusDirectlyOverChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(613)]
@@ -267,7 +267,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsStylusCapturedChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(618)]
@@ -275,7 +275,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsStylusCapturedChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(619)]
@@ -303,7 +303,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsStylusCaptureWithinChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(624)]
@@ -311,7 +311,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsStylusCaptureWithinChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(625)]
@@ -339,7 +339,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsKeyboardFocusedChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(630)]
@@ -347,7 +347,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsKeyboardFocusedChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(631)]
@@ -381,7 +381,7 @@ namespace VallaRel.Windows.Documents
             // events.
             if (Event != null)
             {
-                _FixedPage.LayoutUpdated += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+                _FixedPage.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _FixedPage, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
             }
         }
         [DispId(636)]
@@ -389,7 +389,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.LayoutUpdated -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+                _FixedPage.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _FixedPage, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
             }
         }
         [DispId(637)]
@@ -422,7 +422,7 @@ namespace VallaRel.Windows.Documents
             // A null handler is skipped without error.
             if (Event != null)
             {
-                _FixedPage.GotFocus += new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); });
+                _FixedPage.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _FixedPage, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); }));
             }
         }
         [DispId(642)]
@@ -430,7 +430,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.GotFocus -= new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); });
+                _FixedPage.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _FixedPage, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); }));
             }
         }
         [DispId(643)]
@@ -458,7 +458,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.LostFocus += new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); });
+                _FixedPage.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _FixedPage, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); }));
             }
         }
         [DispId(648)]
@@ -466,7 +466,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.LostFocus -= new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); });
+                _FixedPage.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _FixedPage, Event, new System.Windows.RoutedEventHandler((sender, e) => { Event(sender, (RoutedEventArgs)e); }));
             }
         }
         [DispId(649)]
@@ -499,7 +499,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsEnabledChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(654)]
@@ -507,7 +507,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsEnabledChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(655)]
@@ -535,7 +535,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsHitTestVisibleChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(660)]
@@ -543,7 +543,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsHitTestVisibleChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(661)]
@@ -571,7 +571,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsVisibleChanged += new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         [DispId(666)]
@@ -579,7 +579,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.IsVisibleChanged -= new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
+                _FixedPage.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }
         /// <summary>

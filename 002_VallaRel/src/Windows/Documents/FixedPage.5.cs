@@ -46,14 +46,14 @@ namespace VallaRel.Windows.Documents
       // A null handler is ignored rather than subscribed. The page's handler is wrapped in a
       // lambda that casts the event args to DependencyPropertyChangedEventArgs before forwarding.
       if (Event != null)
-        _FixedPage.FocusableChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+        _FixedPage.FocusableChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _FixedPage, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
     }
 
     [System.Runtime.InteropServices.DispId(672)]
     public void Remove_FocusableChanged(DependencyPropertyChangedEventHandler Event)
     {
       if (Event != null)
-        _FixedPage.FocusableChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+        _FixedPage.FocusableChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _FixedPage, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
     }
 
     [System.Runtime.InteropServices.DispId(673)]

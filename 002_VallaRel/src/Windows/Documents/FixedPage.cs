@@ -790,18 +790,18 @@ public void Add_DataContextChanged(VallaRel.Windows.DependencyPropertyChangedEve
 if (Event != null) {
 // The WPF event args are converted to the wrapper type before the host handler sees them. The
 // sender is passed through unchanged as the WPF page.
-this._FixedPage.DataContextChanged += new System.Windows.DependencyPropertyChangedEventHandler((object sender, System.Windows.DependencyPropertyChangedEventArgs e) => {
+this._FixedPage.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", this._FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((object sender, System.Windows.DependencyPropertyChangedEventArgs e) => {
 Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-});
+}));
 }
 }
 [System.Runtime.InteropServices.DispId(98)]
 public void Remove_DataContextChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event) {
 // A null handler is ignored.
 if (Event != null) {
-this._FixedPage.DataContextChanged -= new System.Windows.DependencyPropertyChangedEventHandler((object sender, System.Windows.DependencyPropertyChangedEventArgs e) => {
+this._FixedPage.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", this._FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((object sender, System.Windows.DependencyPropertyChangedEventArgs e) => {
 Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
-});
+}));
 }
 }
 [System.Runtime.InteropServices.DispId(99)]
@@ -823,17 +823,17 @@ ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataContextChanged", (object
 [System.Runtime.InteropServices.DispId(103)]
 public void Add_RequestBringIntoView(VallaRel.Windows.RequestBringIntoViewEventHandler Event) {
 if (Event != null) {
-this._FixedPage.RequestBringIntoView += new System.Windows.RequestBringIntoViewEventHandler((object sender, System.Windows.RequestBringIntoViewEventArgs e) => {
+this._FixedPage.RequestBringIntoView += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", this._FixedPage, Event, new System.Windows.RequestBringIntoViewEventHandler((object sender, System.Windows.RequestBringIntoViewEventArgs e) => {
 Event.Invoke(sender, (RequestBringIntoViewEventArgs)e);
-});
+}));
 }
 }
 [System.Runtime.InteropServices.DispId(104)]
 public void Remove_RequestBringIntoView(VallaRel.Windows.RequestBringIntoViewEventHandler Event) {
 if (Event != null) {
-this._FixedPage.RequestBringIntoView -= new System.Windows.RequestBringIntoViewEventHandler((object sender, System.Windows.RequestBringIntoViewEventArgs e) => {
+this._FixedPage.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", this._FixedPage, Event, new System.Windows.RequestBringIntoViewEventHandler((object sender, System.Windows.RequestBringIntoViewEventArgs e) => {
 Event.Invoke(sender, (RequestBringIntoViewEventArgs)e);
-});
+}));
 }
 }
 [System.Runtime.InteropServices.DispId(105)]
@@ -855,17 +855,17 @@ ClrEventCallbacks.Instance.UnRegisterEventCallBack("RequestBringIntoView", (obje
 [System.Runtime.InteropServices.DispId(109)]
 public void Add_SizeChanged(VallaRel.Windows.SizeChangedEventHandler Event) {
 if (Event != null) {
-this._FixedPage.SizeChanged += new System.Windows.SizeChangedEventHandler((object sender, System.Windows.SizeChangedEventArgs e) => {
+this._FixedPage.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", this._FixedPage, Event, new System.Windows.SizeChangedEventHandler((object sender, System.Windows.SizeChangedEventArgs e) => {
 Event.Invoke(sender, (SizeChangedEventArgs)e);
-});
+}));
 }
 }
 [System.Runtime.InteropServices.DispId(110)]
 public void Remove_SizeChanged(VallaRel.Windows.SizeChangedEventHandler Event) {
 if (Event != null) {
-this._FixedPage.SizeChanged -= new System.Windows.SizeChangedEventHandler((object sender, System.Windows.SizeChangedEventArgs e) => {
+this._FixedPage.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", this._FixedPage, Event, new System.Windows.SizeChangedEventHandler((object sender, System.Windows.SizeChangedEventArgs e) => {
 Event.Invoke(sender, (SizeChangedEventArgs)e);
-});
+}));
 }
 }
 [System.Runtime.InteropServices.DispId(111)]
@@ -887,17 +887,17 @@ ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", (object)this._
 [System.Runtime.InteropServices.DispId(115)]
 public void Add_Initialized(VallaRel.EventHandler Event) {
 if (Event != null) {
-this._FixedPage.Initialized += new System.EventHandler((object sender, System.EventArgs e) => {
+this._FixedPage.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", this._FixedPage, Event, new System.EventHandler((object sender, System.EventArgs e) => {
 Event.Invoke(sender, (EventArgs)e);
-});
+}));
 }
 }
 [System.Runtime.InteropServices.DispId(116)]
 public void Remove_Initialized(VallaRel.EventHandler Event) {
 if (Event != null) {
-this._FixedPage.Initialized -= new System.EventHandler((object sender, System.EventArgs e) => {
+this._FixedPage.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", this._FixedPage, Event, new System.EventHandler((object sender, System.EventArgs e) => {
 Event.Invoke(sender, (EventArgs)e);
-});
+}));
 }
 }
 [System.Runtime.InteropServices.DispId(117)]

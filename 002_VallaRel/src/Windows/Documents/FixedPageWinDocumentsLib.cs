@@ -21,12 +21,12 @@ namespace VallaRel.Windows.Documents
             {
                 // Each call wraps the handler in a new lambda, so adding the same handler twice
                 // makes it run twice per Loaded event.
-                _FixedPage.Loaded += (sender, e) =>
+                _FixedPage.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _FixedPage, Event, (sender, e) =>
                 {
                     // The sender is passed on as a plain object, and the WPF argument is cast to
                     // the wrapper argument type the handler's signature expects.
                     Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -36,10 +36,10 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored, as in Add_Loaded.
             if (Event != null)
             {
-                _FixedPage.Loaded -= (sender, e) =>
+                _FixedPage.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -95,10 +95,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.Unloaded += (sender, e) =>
+                _FixedPage.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -110,10 +110,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.Unloaded -= (sender, e) =>
+                _FixedPage.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.RoutedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -157,10 +157,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.ToolTipOpening += (sender, e) =>
+                _FixedPage.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-                };
+                });
             }
         }
 
@@ -172,10 +172,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.ToolTipOpening -= (sender, e) =>
+                _FixedPage.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-                };
+                });
             }
         }
 
@@ -215,10 +215,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.ToolTipClosing += (sender, e) =>
+                _FixedPage.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-                };
+                });
             }
         }
 
@@ -230,10 +230,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.ToolTipClosing -= (sender, e) =>
+                _FixedPage.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-                };
+                });
             }
         }
 
@@ -273,10 +273,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.ContextMenuOpening += (sender, e) =>
+                _FixedPage.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-                };
+                });
             }
         }
 
@@ -288,10 +288,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.ContextMenuOpening -= (sender, e) =>
+                _FixedPage.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-                };
+                });
             }
         }
 
@@ -330,10 +330,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.ContextMenuClosing += (sender, e) =>
+                _FixedPage.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-                };
+                });
             }
         }
 
@@ -345,10 +345,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.ContextMenuClosing -= (sender, e) =>
+                _FixedPage.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-                };
+                });
             }
         }
 
@@ -389,10 +389,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseDown += (sender, e) =>
+                _FixedPage.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -404,10 +404,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseDown -= (sender, e) =>
+                _FixedPage.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -448,10 +448,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.MouseDown += (sender, e) =>
+                _FixedPage.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -463,10 +463,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.MouseDown -= (sender, e) =>
+                _FixedPage.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -505,10 +505,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseUp += (sender, e) =>
+                _FixedPage.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -520,10 +520,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseUp -= (sender, e) =>
+                _FixedPage.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -562,10 +562,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.MouseUp += (sender, e) =>
+                _FixedPage.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -577,10 +577,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.MouseUp -= (sender, e) =>
+                _FixedPage.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -619,10 +619,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseLeftButtonDown += (sender, e) =>
+                _FixedPage.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -634,10 +634,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseLeftButtonDown -= (sender, e) =>
+                _FixedPage.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -676,10 +676,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.MouseLeftButtonDown += (sender, e) =>
+                _FixedPage.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -691,10 +691,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.MouseLeftButtonDown -= (sender, e) =>
+                _FixedPage.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -733,10 +733,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseLeftButtonUp += (sender, e) =>
+                _FixedPage.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -748,10 +748,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseLeftButtonUp -= (sender, e) =>
+                _FixedPage.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -790,10 +790,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.MouseLeftButtonUp += (sender, e) =>
+                _FixedPage.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -805,10 +805,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.MouseLeftButtonUp -= (sender, e) =>
+                _FixedPage.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -848,10 +848,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseRightButtonDown += (sender, e) =>
+                _FixedPage.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -863,10 +863,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewMouseRightButtonDown -= (sender, e) =>
+                _FixedPage.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _FixedPage, Event, (sender, e) =>
                 {
                     Event((object)sender, (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 

@@ -70,14 +70,14 @@ namespace VallaRel.Windows.Documents
 				// MouseRightButtonDown is the bubbling event. It is raised after
 				// PreviewMouseRightButtonDown has tunnelled through the tree, and only if a
 				// preview handler did not mark it handled.
-				this._PageContent.MouseRightButtonDown += new System.Windows.Input.MouseButtonEventHandler(
+				this._PageContent.MouseRightButtonDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._PageContent, Event, new System.Windows.Input.MouseButtonEventHandler(
 								(object sender,System.Windows.Input.MouseButtonEventArgs e)=>
 				{
 					// This cast relies on a conversion from the WPF argument type to the VallaRel
 					// argument type. If no such conversion exists at run time, every raised event
 					// throws inside this lambda.
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 		
@@ -88,11 +88,11 @@ namespace VallaRel.Windows.Documents
 			// A null handler is ignored here as well, matching the add path.
 			if (Event != null) 
 			{
-				this._PageContent.MouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler(
+				this._PageContent.MouseRightButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._PageContent, Event, new System.Windows.Input.MouseButtonEventHandler(
 								(object sender,System.Windows.Input.MouseButtonEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -130,13 +130,13 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.PreviewMouseRightButtonUp += new System.Windows.Input.MouseButtonEventHandler(
+				this._PageContent.PreviewMouseRightButtonUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", this._PageContent, Event, new System.Windows.Input.MouseButtonEventHandler(
 								(object sender,System.Windows.Input.MouseButtonEventArgs e)=>
 				{
 					// The cast is to the same MouseButtonEventArgs conversion used by the
 					// button-down events.
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 		
@@ -146,11 +146,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.PreviewMouseRightButtonUp -= new System.Windows.Input.MouseButtonEventHandler(
+				this._PageContent.PreviewMouseRightButtonUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", this._PageContent, Event, new System.Windows.Input.MouseButtonEventHandler(
 								(object sender,System.Windows.Input.MouseButtonEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -184,11 +184,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseRightButtonUp += new System.Windows.Input.MouseButtonEventHandler(
+				this._PageContent.MouseRightButtonUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", this._PageContent, Event, new System.Windows.Input.MouseButtonEventHandler(
 								(object sender,System.Windows.Input.MouseButtonEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 		
@@ -198,11 +198,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseRightButtonUp -= new System.Windows.Input.MouseButtonEventHandler(
+				this._PageContent.MouseRightButtonUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", this._PageContent, Event, new System.Windows.Input.MouseButtonEventHandler(
 								(object sender,System.Windows.Input.MouseButtonEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -242,11 +242,11 @@ namespace VallaRel.Windows.Documents
 			{
 				// PreviewMouseMove is raised on every pointer movement over the element, so this
 				// wrapper runs at a high rate.
-				this._PageContent.PreviewMouseMove += new System.Windows.Input.MouseEventHandler(
+				this._PageContent.PreviewMouseMove += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 		
@@ -256,11 +256,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.PreviewMouseMove -= new System.Windows.Input.MouseEventHandler(
+				this._PageContent.PreviewMouseMove -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -294,11 +294,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseMove += new System.Windows.Input.MouseEventHandler(
+				this._PageContent.MouseMove += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 		
@@ -308,11 +308,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseMove -= new System.Windows.Input.MouseEventHandler(
+				this._PageContent.MouseMove -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -350,11 +350,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.PreviewMouseWheel += new System.Windows.Input.MouseWheelEventHandler(
+				this._PageContent.PreviewMouseWheel += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", this._PageContent, Event, new System.Windows.Input.MouseWheelEventHandler(
 								(object sender,System.Windows.Input.MouseWheelEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-				});
+				}));
 			}
 		}
 		
@@ -364,11 +364,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.PreviewMouseWheel -= new System.Windows.Input.MouseWheelEventHandler(
+				this._PageContent.PreviewMouseWheel -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", this._PageContent, Event, new System.Windows.Input.MouseWheelEventHandler(
 								(object sender,System.Windows.Input.MouseWheelEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -402,11 +402,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseWheel += new System.Windows.Input.MouseWheelEventHandler(
+				this._PageContent.MouseWheel += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", this._PageContent, Event, new System.Windows.Input.MouseWheelEventHandler(
 								(object sender,System.Windows.Input.MouseWheelEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-				});
+				}));
 			}
 		}
 		
@@ -416,11 +416,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseWheel -= new System.Windows.Input.MouseWheelEventHandler(
+				this._PageContent.MouseWheel -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", this._PageContent, Event, new System.Windows.Input.MouseWheelEventHandler(
 								(object sender,System.Windows.Input.MouseWheelEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -460,11 +460,11 @@ namespace VallaRel.Windows.Documents
 			{
 				// MouseEnter and MouseLeave are direct events in WPF. They are raised only on this
 				// element, not tunnelled or bubbled from children.
-				this._PageContent.MouseEnter += new System.Windows.Input.MouseEventHandler(
+				this._PageContent.MouseEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 		
@@ -474,11 +474,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseEnter -= new System.Windows.Input.MouseEventHandler(
+				this._PageContent.MouseEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -512,11 +512,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseLeave += new System.Windows.Input.MouseEventHandler(
+				this._PageContent.MouseLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 		
@@ -526,11 +526,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.MouseLeave -= new System.Windows.Input.MouseEventHandler(
+				this._PageContent.MouseLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -569,11 +569,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.GotMouseCapture += new System.Windows.Input.MouseEventHandler(
+				this._PageContent.GotMouseCapture += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 		
@@ -583,11 +583,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.GotMouseCapture -= new System.Windows.Input.MouseEventHandler(
+				this._PageContent.GotMouseCapture -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -621,11 +621,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.LostMouseCapture += new System.Windows.Input.MouseEventHandler(
+				this._PageContent.LostMouseCapture += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 		
@@ -635,11 +635,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.LostMouseCapture -= new System.Windows.Input.MouseEventHandler(
+				this._PageContent.LostMouseCapture -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", this._PageContent, Event, new System.Windows.Input.MouseEventHandler(
 								(object sender,System.Windows.Input.MouseEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -677,14 +677,14 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.QueryCursor += new System.Windows.Input.QueryCursorEventHandler(
+				this._PageContent.QueryCursor += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", this._PageContent, Event, new System.Windows.Input.QueryCursorEventHandler(
 								(object sender,System.Windows.Input.QueryCursorEventArgs e)=>
 				{
 					// This cast uses the QueryCursorEventArgs conversion. Any cursor set on the
 					// converted object reaches WPF only if that conversion shares state with the
 					// original arguments.
 					Event.Invoke(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);
-				});
+				}));
 			}
 		}
 		
@@ -694,11 +694,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.QueryCursor -= new System.Windows.Input.QueryCursorEventHandler(
+				this._PageContent.QueryCursor -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", this._PageContent, Event, new System.Windows.Input.QueryCursorEventHandler(
 								(object sender,System.Windows.Input.QueryCursorEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -739,11 +739,11 @@ namespace VallaRel.Windows.Documents
 				// PreviewStylusDown tunnels before StylusDown. WPF may also promote stylus input
 				// to mouse events, so a host subscribed to both families can receive one touch
 				// twice.
-				this._PageContent.PreviewStylusDown += new System.Windows.Input.StylusDownEventHandler(
+				this._PageContent.PreviewStylusDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", this._PageContent, Event, new System.Windows.Input.StylusDownEventHandler(
 								(object sender,System.Windows.Input.StylusDownEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-				});
+				}));
 			}
 		}
 		
@@ -753,11 +753,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.PreviewStylusDown -= new System.Windows.Input.StylusDownEventHandler(
+				this._PageContent.PreviewStylusDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", this._PageContent, Event, new System.Windows.Input.StylusDownEventHandler(
 								(object sender,System.Windows.Input.StylusDownEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -791,11 +791,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.StylusDown += new System.Windows.Input.StylusDownEventHandler(
+				this._PageContent.StylusDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", this._PageContent, Event, new System.Windows.Input.StylusDownEventHandler(
 								(object sender,System.Windows.Input.StylusDownEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-				});
+				}));
 			}
 		}
 		
@@ -805,11 +805,11 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.StylusDown -= new System.Windows.Input.StylusDownEventHandler(
+				this._PageContent.StylusDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", this._PageContent, Event, new System.Windows.Input.StylusDownEventHandler(
 								(object sender,System.Windows.Input.StylusDownEventArgs e)=>
 				{
 					Event.Invoke(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -847,13 +847,13 @@ namespace VallaRel.Windows.Documents
 		{
 			if (Event != null) 
 			{
-				this._PageContent.PreviewStylusUp += new System.Windows.Input.StylusEventHandler(
+				this._PageContent.PreviewStylusUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", this._PageContent, Event, new System.Windows.Input.StylusEventHandler(
 								(object sender,System.Windows.Input.StylusEventArgs e)=>
 				{
 					// This cast uses the StylusEventArgs conversion rather than the
 					// StylusDownEventArgs one used above.
 					Event.Invoke(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 		

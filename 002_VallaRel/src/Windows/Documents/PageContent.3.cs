@@ -46,12 +46,12 @@ namespace VallaRel.Windows.Documents
             // The handler is wrapped in a new lambda, and the lambda is the delegate stored on the
             // event. The cast is a same-type cast because the event already supplies
             // QueryContinueDragEventArgs.
-            if (Event != null) _PageContent.PreviewQueryContinueDrag += (sender, e) => Event(sender, (QueryContinueDragEventArgs)e);
+            if (Event != null) _PageContent.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _PageContent, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
 		 }
 		 [DispIdAttribute(479)]
 		 public void Remove_PreviewQueryContinueDrag(QueryContinueDragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewQueryContinueDrag -= (sender, e) => Event(sender, (QueryContinueDragEventArgs)e);
+            if (Event != null) _PageContent.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _PageContent, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
 		 }
 
 		 /// <summary>
@@ -103,12 +103,12 @@ namespace VallaRel.Windows.Documents
             // Like the Preview variant, a null handler is skipped and a fresh wrapper lambda is
             // attached on each call. Calling this twice therefore attaches the handler twice, and
             // it runs twice per event.
-            if (Event != null) _PageContent.QueryContinueDrag += (sender, e) => Event(sender, (QueryContinueDragEventArgs)e);
+            if (Event != null) _PageContent.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _PageContent, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
 		 }
 		 [DispIdAttribute(485)]
 		 public void Remove_QueryContinueDrag(QueryContinueDragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.QueryContinueDrag -= (sender, e) => Event(sender, (QueryContinueDragEventArgs)e);
+            if (Event != null) _PageContent.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _PageContent, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs)e));
 		 }
 
 		 /// <summary>
@@ -148,12 +148,12 @@ namespace VallaRel.Windows.Documents
 		 [DispIdAttribute(490)]
 		 public void Add_PreviewGiveFeedback(GiveFeedbackEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewGiveFeedback += (sender, e) => Event(sender, (GiveFeedbackEventArgs)e);
+            if (Event != null) _PageContent.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _PageContent, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs)e));
 		 }
 		 [DispIdAttribute(491)]
 		 public void Remove_PreviewGiveFeedback(GiveFeedbackEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewGiveFeedback -= (sender, e) => Event(sender, (GiveFeedbackEventArgs)e);
+            if (Event != null) _PageContent.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _PageContent, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs)e));
 		 }
 
 		 [DispIdAttribute(492)]
@@ -189,12 +189,12 @@ namespace VallaRel.Windows.Documents
 		 public void Add_GiveFeedback(GiveFeedbackEventHandler Event)
 		 {
             // A null handler is ignored. Each call adds one more wrapper to the event.
-            if (Event != null) _PageContent.GiveFeedback += (sender, e) => Event(sender, (GiveFeedbackEventArgs)e);
+            if (Event != null) _PageContent.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _PageContent, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs)e));
 		 }
 		 [DispIdAttribute(497)]
 		 public void Remove_GiveFeedback(GiveFeedbackEventHandler Event)
 		 {
-            if (Event != null) _PageContent.GiveFeedback -= (sender, e) => Event(sender, (GiveFeedbackEventArgs)e);
+            if (Event != null) _PageContent.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _PageContent, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs)e));
 		 }
 
 		 [DispIdAttribute(498)]
@@ -232,12 +232,12 @@ namespace VallaRel.Windows.Documents
 		 {
             // The wrapper captures Event, so the handler stays reachable for as long as
             // _PageContent holds this subscription.
-            if (Event != null) _PageContent.PreviewDragEnter += (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 		 [DispIdAttribute(503)]
 		 public void Remove_PreviewDragEnter(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewDragEnter -= (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 
 		 [DispIdAttribute(504)]
@@ -272,12 +272,12 @@ namespace VallaRel.Windows.Documents
 		 [DispIdAttribute(508)]
 		 public void Add_DragEnter(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.DragEnter += (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 		 [DispIdAttribute(509)]
 		 public void Remove_DragEnter(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.DragEnter -= (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 
 		 [DispIdAttribute(510)]
@@ -312,12 +312,12 @@ namespace VallaRel.Windows.Documents
 		 [DispIdAttribute(514)]
 		 public void Add_PreviewDragOver(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewDragOver += (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 		 [DispIdAttribute(515)]
 		 public void Remove_PreviewDragOver(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewDragOver -= (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 
 		 [DispIdAttribute(516)]
@@ -352,12 +352,12 @@ namespace VallaRel.Windows.Documents
 		 [DispIdAttribute(520)]
 		 public void Add_DragOver(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.DragOver += (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 		 [DispIdAttribute(521)]
 		 public void Remove_DragOver(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.DragOver -= (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 
 		 [DispIdAttribute(522)]
@@ -392,12 +392,12 @@ namespace VallaRel.Windows.Documents
 		 [DispIdAttribute(526)]
 		 public void Add_PreviewDragLeave(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewDragLeave += (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 		 [DispIdAttribute(527)]
 		 public void Remove_PreviewDragLeave(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewDragLeave -= (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 
 		 [DispIdAttribute(528)]
@@ -432,12 +432,12 @@ namespace VallaRel.Windows.Documents
 		 [DispIdAttribute(532)]
 		 public void Add_DragLeave(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.DragLeave += (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 		 [DispIdAttribute(533)]
 		 public void Remove_DragLeave(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.DragLeave -= (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 
 		 [DispIdAttribute(534)]
@@ -472,12 +472,12 @@ namespace VallaRel.Windows.Documents
 		 [DispIdAttribute(538)]
 		 public void Add_PreviewDrop(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewDrop += (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 		 [DispIdAttribute(539)]
 		 public void Remove_PreviewDrop(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.PreviewDrop -= (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 
 		 [DispIdAttribute(540)]
@@ -512,12 +512,12 @@ namespace VallaRel.Windows.Documents
 		 [DispIdAttribute(544)]
 		 public void Add_Drop(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.Drop += (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 		 [DispIdAttribute(545)]
 		 public void Remove_Drop(DragEventHandler Event)
 		 {
-            if (Event != null) _PageContent.Drop -= (sender, e) => Event(sender, (DragEventArgs)e);
+            if (Event != null) _PageContent.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _PageContent, Event, (sender, e) => Event(sender, (DragEventArgs)e));
 		 }
 
 		 [DispIdAttribute(546)]

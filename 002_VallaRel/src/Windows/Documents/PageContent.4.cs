@@ -104,7 +104,7 @@ namespace VallaRel.Windows.Documents
             // wrapper lambda would be attached and would throw NullReferenceException on the first
             // IsMouseDirectlyOverChanged rather than at subscription time.
             if (Event != null)
-                _PageContent.IsMouseDirectlyOverChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(591)]
@@ -112,7 +112,7 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is ignored here as well, so Remove with null does nothing.
             if (Event != null)
-                _PageContent.IsMouseDirectlyOverChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         /// <summary>
@@ -153,14 +153,14 @@ namespace VallaRel.Windows.Documents
             // Skipping null keeps a handler that would throw on invocation from being attached to
             // IsKeyboardFocusWithinChanged.
             if (Event != null)
-                _PageContent.IsKeyboardFocusWithinChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(597)]
         public void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsKeyboardFocusWithinChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(598)]
@@ -195,14 +195,14 @@ namespace VallaRel.Windows.Documents
         public void Add_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsMouseCapturedChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(603)]
         public void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsMouseCapturedChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(604)]
@@ -236,14 +236,14 @@ namespace VallaRel.Windows.Documents
         public void Add_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsMouseCaptureWithinChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(609)]
         public void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsMouseCaptureWithinChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(610)]
@@ -277,14 +277,14 @@ namespace VallaRel.Windows.Documents
         public void Add_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsStylusDirectlyOverChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(615)]
         public void Remove_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsStylusDirectlyOverChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(616)]
@@ -315,14 +315,14 @@ namespace VallaRel.Windows.Documents
         public void Add_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsStylusCapturedChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(621)]
         public void Remove_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsStylusCapturedChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(622)]
@@ -353,14 +353,14 @@ namespace VallaRel.Windows.Documents
         public void Add_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsStylusCaptureWithinChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(627)]
         public void Remove_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsStylusCaptureWithinChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(628)]
@@ -394,14 +394,14 @@ namespace VallaRel.Windows.Documents
         public void Add_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsKeyboardFocusedChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(633)]
         public void Remove_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsKeyboardFocusedChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(634)]
@@ -438,14 +438,14 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored, so no wrapper is attached that would throw on the next
             // layout pass.
             if (Event != null)
-                _PageContent.LayoutUpdated += (object sender, System.EventArgs e) => Event(sender, e); 
+                _PageContent.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _PageContent, Event, (object sender, System.EventArgs e) => Event(sender, e)); 
         }
 
         [DispId(639)]
         public void Remove_LayoutUpdated(EventHandler Event)
         {
             if (Event != null)
-                _PageContent.LayoutUpdated -= (object sender, System.EventArgs e) => Event(sender, e); 
+                _PageContent.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _PageContent, Event, (object sender, System.EventArgs e) => Event(sender, e)); 
         }
 
         /// <summary>
@@ -484,14 +484,14 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is skipped, so no wrapper is attached to GotFocus.
             if (Event != null)
-                _PageContent.GotFocus += (object sender, System.Windows.RoutedEventArgs e) => Event(sender, e); 
+                _PageContent.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _PageContent, Event, (object sender, System.Windows.RoutedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(645)]
         public void Remove_GotFocus(RoutedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.GotFocus -= (object sender, System.Windows.RoutedEventArgs e) => Event(sender, e); 
+                _PageContent.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _PageContent, Event, (object sender, System.Windows.RoutedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(646)]
@@ -526,14 +526,14 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is skipped, so no wrapper is attached to LostFocus.
             if (Event != null)
-                _PageContent.LostFocus += (object sender, System.Windows.RoutedEventArgs e) => Event(sender, e); 
+                _PageContent.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _PageContent, Event, (object sender, System.Windows.RoutedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(651)]
         public void Remove_LostFocus(RoutedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.LostFocus -= (object sender, System.Windows.RoutedEventArgs e) => Event(sender, e); 
+                _PageContent.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _PageContent, Event, (object sender, System.Windows.RoutedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(652)]
@@ -568,14 +568,14 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is skipped, so no throwing wrapper is attached.
             if (Event != null)
-                _PageContent.IsEnabledChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(657)]
         public void Remove_IsEnabledChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsEnabledChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(658)]
@@ -610,14 +610,14 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is skipped, so no throwing wrapper is attached.
             if (Event != null)
-                _PageContent.IsHitTestVisibleChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(663)]
         public void Remove_IsHitTestVisibleChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsHitTestVisibleChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(664)]
@@ -653,14 +653,14 @@ namespace VallaRel.Windows.Documents
         {
             // A null handler is skipped, so no throwing wrapper is attached to IsVisibleChanged.
             if (Event != null)
-                _PageContent.IsVisibleChanged += (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         [DispId(669)]
         public void Remove_IsVisibleChanged(DependencyPropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _PageContent.IsVisibleChanged -= (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e); 
+                _PageContent.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _PageContent, Event, (object sender, System.Windows.DependencyPropertyChangedEventArgs e) => Event(sender, e)); 
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace VallaRel.Windows.Documents
                 // The lambda casts each event argument to this library's wrapper type before
                 // invoking the host handler. That cast has to be valid for every argument the
                 // element raises.
-                _PageContent.FocusableChanged += (sender, e) => Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
+                _PageContent.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _PageContent, Event, (sender, e) => Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e));
             }
             
         }
@@ -65,7 +65,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _PageContent.FocusableChanged -= (sender, e) => Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e);
+                _PageContent.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _PageContent, Event, (sender, e) => Event.Invoke(sender, (DependencyPropertyChangedEventArgs)e));
             }
             
         }

@@ -55,12 +55,12 @@ namespace VallaRel.Windows.Documents
          {
 		   	// The handler is wrapped in an anonymous method, so the subscription holds the wrapper
 		   	// rather than the handler itself.
-		   	_PageContent.Loaded += delegate(object sender, System.Windows.RoutedEventArgs e)
+		   	_PageContent.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _PageContent, Event, delegate(object sender, System.Windows.RoutedEventArgs e)
 	        {
               // The cast adapts the framework's argument object to the host-facing argument type
               // before the handler runs.
               Event(sender, (RoutedEventArgs)e);
-	        };
+	        });
         }
 	}
             /// <summary>
@@ -72,10 +72,10 @@ namespace VallaRel.Windows.Documents
          // Null handlers are skipped, matching Add_Loaded.
          if (Event != null)
          {
-		   	_PageContent.Loaded -= delegate(object sender, System.Windows.RoutedEventArgs e)
+		   	_PageContent.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _PageContent, Event, delegate(object sender, System.Windows.RoutedEventArgs e)
 	        {
               Event(sender, (RoutedEventArgs)e);
-	        };
+	        });
         }
 	}
             /// <summary>
@@ -120,11 +120,11 @@ namespace VallaRel.Windows.Documents
          {
 		   	// The wrapper captures the handler, so the element keeps the handler alive for as long
 		   	// as the subscription exists.
-		   	_PageContent.Unloaded += delegate(object sender, System.Windows.RoutedEventArgs e)
+		   	_PageContent.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _PageContent, Event, delegate(object sender, System.Windows.RoutedEventArgs e)
 	        {
               // The cast adapts the framework's arguments to the host-facing type before the call.
               Event(sender, (RoutedEventArgs)e);
-	        };
+	        });
         }
 	}
             /// <summary>
@@ -135,10 +135,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.Unloaded -= delegate(object sender, System.Windows.RoutedEventArgs e)
+		   	_PageContent.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _PageContent, Event, delegate(object sender, System.Windows.RoutedEventArgs e)
 	        {
               Event(sender, (RoutedEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(132)]
@@ -176,13 +176,13 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped, so nothing is subscribed.
          if (Event != null)
          {
-		   	_PageContent.ToolTipOpening += delegate(object sender, System.Windows.Controls.ToolTipEventArgs e)
+		   	_PageContent.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _PageContent, Event, delegate(object sender, System.Windows.Controls.ToolTipEventArgs e)
 	        {
               // The cast goes from System.Windows.Controls.ToolTipEventArgs to the host
               // namespace's ToolTipEventArgs of the same name. Both namespaces are imported, so
               // the full names keep the two apart.
               Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-	        };
+	        });
         }
 	}
             /// <summary>
@@ -193,10 +193,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.ToolTipOpening -= delegate(object sender, System.Windows.Controls.ToolTipEventArgs e)
+		   	_PageContent.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _PageContent, Event, delegate(object sender, System.Windows.Controls.ToolTipEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(138)]
@@ -234,11 +234,11 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.ToolTipClosing += delegate(object sender, System.Windows.Controls.ToolTipEventArgs e)
+		   	_PageContent.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _PageContent, Event, delegate(object sender, System.Windows.Controls.ToolTipEventArgs e)
 	        {
               // The cast converts the framework tooltip arguments to the host-facing type.
               Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(143)]
@@ -246,10 +246,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.ToolTipClosing -= delegate(object sender, System.Windows.Controls.ToolTipEventArgs e)
+		   	_PageContent.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _PageContent, Event, delegate(object sender, System.Windows.Controls.ToolTipEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(144)]
@@ -286,11 +286,11 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.ContextMenuOpening += delegate(object sender, System.Windows.Controls.ContextMenuEventArgs e)
+		   	_PageContent.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _PageContent, Event, delegate(object sender, System.Windows.Controls.ContextMenuEventArgs e)
 	        {
               // The cast converts the framework context-menu arguments to the host-facing type.
               Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(149)]
@@ -298,10 +298,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.ContextMenuOpening -= delegate(object sender, System.Windows.Controls.ContextMenuEventArgs e)
+		   	_PageContent.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _PageContent, Event, delegate(object sender, System.Windows.Controls.ContextMenuEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(150)]
@@ -338,10 +338,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.ContextMenuClosing += delegate(object sender, System.Windows.Controls.ContextMenuEventArgs e)
+		   	_PageContent.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _PageContent, Event, delegate(object sender, System.Windows.Controls.ContextMenuEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(155)]
@@ -349,10 +349,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.ContextMenuClosing -= delegate(object sender, System.Windows.Controls.ContextMenuEventArgs e)
+		   	_PageContent.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _PageContent, Event, delegate(object sender, System.Windows.Controls.ContextMenuEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(156)]
@@ -389,11 +389,11 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseDown += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               // The cast converts the framework mouse-button arguments to the host-facing type.
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(161)]
@@ -401,10 +401,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseDown -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(162)]
@@ -441,10 +441,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.MouseDown += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(167)]
@@ -452,10 +452,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.MouseDown -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(168)]
@@ -491,10 +491,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseUp += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(173)]
@@ -502,10 +502,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseUp -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(174)]
@@ -541,10 +541,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.MouseUp += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(179)]
@@ -552,10 +552,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.MouseUp -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(180)]
@@ -592,10 +592,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseLeftButtonDown += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(185)]
@@ -603,10 +603,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseLeftButtonDown -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(186)]
@@ -642,10 +642,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.MouseLeftButtonDown += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(191)]
@@ -653,10 +653,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.MouseLeftButtonDown -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(192)]
@@ -693,10 +693,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseLeftButtonUp += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(197)]
@@ -704,10 +704,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseLeftButtonUp -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(198)]
@@ -743,10 +743,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.MouseLeftButtonUp += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(203)]
@@ -754,10 +754,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.MouseLeftButtonUp -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(204)]
@@ -794,10 +794,10 @@ namespace VallaRel.Windows.Documents
          // A null handler is skipped.
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseRightButtonDown += delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
             [System.Runtime.InteropServices.DispId(209)]
@@ -805,10 +805,10 @@ namespace VallaRel.Windows.Documents
 	{
          if (Event != null)
          {
-		   	_PageContent.PreviewMouseRightButtonDown -= delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		   	_PageContent.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _PageContent, Event, delegate(object sender, System.Windows.Input.MouseButtonEventArgs e)
 	        {
               Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
-	        };
+	        });
         }
 	}
 	}

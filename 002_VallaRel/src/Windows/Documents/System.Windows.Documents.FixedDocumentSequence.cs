@@ -147,13 +147,13 @@ namespace VallaRel.Windows.Documents {
 		[DispId(564)]
 		public void Add_IsMouseDirectlyOverChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsMouseDirectlyOverChanged += (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(565)]
 		public void Remove_IsMouseDirectlyOverChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsMouseDirectlyOverChanged -= (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		/// <summary>
@@ -188,13 +188,13 @@ namespace VallaRel.Windows.Documents {
 		[DispId(570)]
 		public void Add_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsKeyboardFocusWithinChanged += (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(571)]
 		public void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsKeyboardFocusWithinChanged -= (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(572)]
@@ -224,13 +224,13 @@ namespace VallaRel.Windows.Documents {
 		[DispId(576)]
 		public void Add_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsMouseCapturedChanged += (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(577)]
 		public void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsMouseCapturedChanged -= (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(578)]
@@ -259,13 +259,13 @@ namespace VallaRel.Windows.Documents {
 		[DispId(582)]
 		public void Add_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsMouseCaptureWithinChanged += (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(583)]
 		public void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsMouseCaptureWithinChanged -= (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(584)]
@@ -294,13 +294,13 @@ namespace VallaRel.Windows.Documents {
 		[DispId(588)]
 		public void Add_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsStylusDirectlyOverChanged += (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(589)]
 		public void Remove_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsStylusDirectlyOverChanged -= (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(590)]
@@ -329,13 +329,13 @@ namespace VallaRel.Windows.Documents {
 		[DispId(594)]
 		public void Add_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsStylusCapturedChanged += (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(595)]
 		public void Remove_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsStylusCapturedChanged -= (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(596)]
@@ -364,13 +364,13 @@ namespace VallaRel.Windows.Documents {
 		[DispId(600)]
 		public void Add_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsStylusCaptureWithinChanged += (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(601)]
 		public void Remove_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsStylusCaptureWithinChanged -= (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(602)]
@@ -399,13 +399,13 @@ namespace VallaRel.Windows.Documents {
 		[DispId(606)]
 		public void Add_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsKeyboardFocusedChanged += (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(607)]
 		public void Remove_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event) {
 			if (Event != null)
-				_FixedDocumentSequence.IsKeyboardFocusedChanged -= (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); };
+				_FixedDocumentSequence.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _FixedDocumentSequence, Event, (object sender,  System.Windows.DependencyPropertyChangedEventArgs e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); });
 		}
 
 		[DispId(608)]

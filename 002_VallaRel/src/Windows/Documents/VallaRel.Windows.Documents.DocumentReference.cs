@@ -1191,20 +1191,20 @@ namespace VallaRel.Windows.Documents
 		public void Add_DataContextChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.DataContextChanged += (sender, e) => 
+				_DocumentReference.DataContextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[System.Runtime.InteropServices.DispId(93)]
 		public void Remove_DataContextChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.DataContextChanged -= (sender, e) => 
+				_DocumentReference.DataContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		/// <summary>
@@ -1243,20 +1243,20 @@ namespace VallaRel.Windows.Documents
 		public void Add_RequestBringIntoView(VallaRel.Windows.RequestBringIntoViewEventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.RequestBringIntoView += (sender, e) => 
+				_DocumentReference.RequestBringIntoView += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[System.Runtime.InteropServices.DispId(99)]
 		public void Remove_RequestBringIntoView(VallaRel.Windows.RequestBringIntoViewEventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.RequestBringIntoView -= (sender, e) => 
+				_DocumentReference.RequestBringIntoView -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[System.Runtime.InteropServices.DispId(100)]
@@ -1291,20 +1291,20 @@ namespace VallaRel.Windows.Documents
 		public void Add_SizeChanged(VallaRel.Windows.SizeChangedEventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.SizeChanged += (sender, e) => 
+				_DocumentReference.SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[System.Runtime.InteropServices.DispId(105)]
 		public void Remove_SizeChanged(VallaRel.Windows.SizeChangedEventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.SizeChanged -= (sender, e) => 
+				_DocumentReference.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[System.Runtime.InteropServices.DispId(106)]
@@ -1338,20 +1338,20 @@ namespace VallaRel.Windows.Documents
 		public void Add_Initialized(EventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.Initialized += (sender, e) => 
+				_DocumentReference.Initialized += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[System.Runtime.InteropServices.DispId(111)]
 		public void Remove_Initialized(EventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.Initialized -= (sender, e) => 
+				_DocumentReference.Initialized -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[System.Runtime.InteropServices.DispId(112)]
@@ -1386,20 +1386,20 @@ namespace VallaRel.Windows.Documents
 		public void Add_Loaded(VallaRel.Windows.RoutedEventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.Loaded += (sender, e) => 
+				_DocumentReference.Loaded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		[System.Runtime.InteropServices.DispId(117)]
 		public void Remove_Loaded(VallaRel.Windows.RoutedEventHandler Event)
 		{
 			if (Event != null)
-				_DocumentReference.Loaded -= (sender, e) => 
+				_DocumentReference.Loaded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _DocumentReference, Event, (sender, e) => 
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		#endregion

@@ -40,7 +40,7 @@ namespace VallaRel.Windows.Documents
             // lambda captures Event and casts each WPF argument object to the host-facing argument
             // type before invoking it.
             if (Event != null)
-                _DocumentReference.StylusButtonDown += (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); } ;
+                _DocumentReference.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }
         [DispId(387)]
         public void Remove_StylusButtonDown(StylusButtonEventHandler Event)
@@ -48,7 +48,7 @@ namespace VallaRel.Windows.Documents
             // Every call here builds a new lambda instance, distinct from the one built in the
             // matching Add method.
             if (Event != null)
-                _DocumentReference.StylusButtonDown -= (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); } ;
+                _DocumentReference.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }
         [DispId(388)]
         public void Add_StylusButtonDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -84,13 +84,13 @@ namespace VallaRel.Windows.Documents
             // A null handler is skipped here. Otherwise the wrapper forwards the sender unchanged
             // and casts the event arguments.
             if (Event != null)
-                _DocumentReference.StylusButtonUp += (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); } ;
+                _DocumentReference.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }
         [DispId(393)]
         public void Remove_StylusButtonUp(StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.StylusButtonUp -= (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); } ;
+                _DocumentReference.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }
         [DispId(394)]
         public void Add_StylusButtonUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -118,13 +118,13 @@ namespace VallaRel.Windows.Documents
             // Preview events tunnel ahead of their bubbling counterparts, so handlers attached
             // through these members run before those on StylusButtonDown.
             if (Event != null)
-                _DocumentReference.PreviewStylusButtonDown += (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); } ;
+                _DocumentReference.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }
         [DispId(399)]
         public void Remove_PreviewStylusButtonDown(StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewStylusButtonDown -= (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); } ;
+                _DocumentReference.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }
         [DispId(400)]
         public void Add_PreviewStylusButtonDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -152,13 +152,13 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewStylusButtonUp(StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewStylusButtonUp += (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); } ;
+                _DocumentReference.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }
         [DispId(405)]
         public void Remove_PreviewStylusButtonUp(StylusButtonEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewStylusButtonUp -= (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); } ;
+                _DocumentReference.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }
         [DispId(406)]
         public void Add_PreviewStylusButtonUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -186,13 +186,13 @@ namespace VallaRel.Windows.Documents
             // The KeyEventArgs_Input cast maps the WPF key arguments to the host-side type named
             // with an _Input suffix. It is applied on every raised event.
             if (Event != null)
-                _DocumentReference.PreviewKeyDown += (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); } ;
+                _DocumentReference.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); }) ;
         }
         [DispId(411)]
         public void Remove_PreviewKeyDown(KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewKeyDown -= (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); } ;
+                _DocumentReference.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); }) ;
         }
         [DispId(412)]
         public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -220,13 +220,13 @@ namespace VallaRel.Windows.Documents
         public void Add_KeyDown(KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.KeyDown += (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); } ;
+                _DocumentReference.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); }) ;
         }
         [DispId(417)]
         public void Remove_KeyDown(KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.KeyDown -= (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); } ;
+                _DocumentReference.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); }) ;
         }
         [DispId(418)]
         public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -254,13 +254,13 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewKeyUp(KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewKeyUp += (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); } ;
+                _DocumentReference.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); }) ;
         }
         [DispId(423)]
         public void Remove_PreviewKeyUp(KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewKeyUp -= (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); } ;
+                _DocumentReference.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); }) ;
         }
         [DispId(424)]
         public void Add_PreviewKeyUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -286,13 +286,13 @@ namespace VallaRel.Windows.Documents
         public void Add_KeyUp(KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.KeyUp += (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); } ;
+                _DocumentReference.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); }) ;
         }
         [DispId(429)]
         public void Remove_KeyUp(KeyEventHandler_Input Event)
         {
             if (Event != null)
-                _DocumentReference.KeyUp -= (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); } ;
+                _DocumentReference.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyEventArgs e) => { Event.Invoke(sender, (KeyEventArgs_Input)e); }) ;
         }
         [DispId(430)]
         public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -320,13 +320,13 @@ namespace VallaRel.Windows.Documents
             // Keyboard focus handlers receive KeyboardFocusChangedEventArgs cast from the WPF
             // arguments. Null handlers are ignored.
             if (Event != null)
-                _DocumentReference.PreviewGotKeyboardFocus += (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); } ;
+                _DocumentReference.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); }) ;
         }
         [DispId(435)]
         public void Remove_PreviewGotKeyboardFocus(KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewGotKeyboardFocus -= (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); } ;
+                _DocumentReference.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); }) ;
         }
         [DispId(436)]
         public void Add_PreviewGotKeyboardFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -355,13 +355,13 @@ namespace VallaRel.Windows.Documents
         public void Add_GotKeyboardFocus(KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.GotKeyboardFocus += (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); } ;
+                _DocumentReference.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); }) ;
         }
         [DispId(441)]
         public void Remove_GotKeyboardFocus(KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.GotKeyboardFocus -= (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); } ;
+                _DocumentReference.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); }) ;
         }
         [DispId(442)]
         public void Add_GotKeyboardFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -387,13 +387,13 @@ namespace VallaRel.Windows.Documents
         public void Add_PreviewLostKeyboardFocus(KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewLostKeyboardFocus += (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); } ;
+                _DocumentReference.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); }) ;
         }
         [DispId(447)]
         public void Remove_PreviewLostKeyboardFocus(KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewLostKeyboardFocus -= (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); } ;
+                _DocumentReference.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); }) ;
         }
         [DispId(448)]
         public void Add_PreviewLostKeyboardFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -419,13 +419,13 @@ namespace VallaRel.Windows.Documents
         public void Add_LostKeyboardFocus(KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.LostKeyboardFocus += (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); } ;
+                _DocumentReference.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); }) ;
         }
         [DispId(453)]
         public void Remove_LostKeyboardFocus(KeyboardFocusChangedEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.LostKeyboardFocus -= (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); } ;
+                _DocumentReference.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _DocumentReference, Event, (System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => { Event.Invoke(sender, (KeyboardFocusChangedEventArgs)e); }) ;
         }
         [DispId(454)]
         public void Add_LostKeyboardFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -453,13 +453,13 @@ namespace VallaRel.Windows.Documents
             // Text input arguments are cast to TextCompositionEventArgs before reaching the
             // handler. A null handler adds nothing.
             if (Event != null)
-                _DocumentReference.PreviewTextInput += (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event.Invoke(sender, (TextCompositionEventArgs)e); } ;
+                _DocumentReference.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _DocumentReference, Event, (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event.Invoke(sender, (TextCompositionEventArgs)e); }) ;
         }
         [DispId(459)]
         public void Remove_PreviewTextInput(TextCompositionEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.PreviewTextInput -= (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event.Invoke(sender, (TextCompositionEventArgs)e); } ;
+                _DocumentReference.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _DocumentReference, Event, (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event.Invoke(sender, (TextCompositionEventArgs)e); }) ;
         }
         [DispId(460)]
         public void Add_PreviewTextInput(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -489,13 +489,13 @@ namespace VallaRel.Windows.Documents
             // TextInput bubbles after PreviewTextInput, so handlers added here run after those on
             // the preview event.
             if (Event != null)
-                _DocumentReference.TextInput += (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event.Invoke(sender, (TextCompositionEventArgs)e); } ;
+                _DocumentReference.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _DocumentReference, Event, (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event.Invoke(sender, (TextCompositionEventArgs)e); }) ;
         }
         [DispId(465)]
         public void Remove_TextInput(TextCompositionEventHandler Event)
         {
             if (Event != null)
-                _DocumentReference.TextInput -= (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event.Invoke(sender, (TextCompositionEventArgs)e); } ;
+                _DocumentReference.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _DocumentReference, Event, (System.Object sender, System.Windows.Input.TextCompositionEventArgs e) => { Event.Invoke(sender, (TextCompositionEventArgs)e); }) ;
         }
         [DispId(466)]
         public void Add_TextInput(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -737,10 +737,10 @@ namespace VallaRel.Windows.Documents
         {
           // Each call attaches a new lambda around the host handler, so calling this twice with
           // the same handler raises the event twice.
-          _FixedDocumentSequence.DataContextChanged += (sender, e) =>
+          _FixedDocumentSequence.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _FixedDocumentSequence, Event, (sender, e) =>
           {
               Event(sender, (DependencyPropertyChangedEventArgs)e);
-          };
+          });
         }
     }
 
@@ -749,10 +749,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-            _FixedDocumentSequence.DataContextChanged -= (sender, e) =>
+            _FixedDocumentSequence.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _FixedDocumentSequence, Event, (sender, e) =>
             {
                 Event(sender, (DependencyPropertyChangedEventArgs)e);
-            };
+            });
         }
     }
 
@@ -793,10 +793,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-          _FixedDocumentSequence.Initialized += (sender, e) =>
+          _FixedDocumentSequence.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _FixedDocumentSequence, Event, (sender, e) =>
           {
               Event(sender, (EventArgs)e);
-          };
+          });
         }
     }
 
@@ -805,10 +805,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-            _FixedDocumentSequence.Initialized -= (sender, e) =>
+            _FixedDocumentSequence.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _FixedDocumentSequence, Event, (sender, e) =>
             {
                 Event(sender, (EventArgs)e);
-            };
+            });
         }
     }
 
@@ -848,10 +848,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-          _FixedDocumentSequence.Loaded += (sender, e) =>
+          _FixedDocumentSequence.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _FixedDocumentSequence, Event, (sender, e) =>
           {
               Event(sender, (RoutedEventArgs)e);
-          };
+          });
         }
     }
 
@@ -860,10 +860,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-            _FixedDocumentSequence.Loaded -= (sender, e) =>
+            _FixedDocumentSequence.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _FixedDocumentSequence, Event, (sender, e) =>
             {
                 Event(sender, (RoutedEventArgs)e);
-            };
+            });
         }
     }
 
@@ -899,10 +899,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-          _FixedDocumentSequence.Unloaded += (sender, e) =>
+          _FixedDocumentSequence.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _FixedDocumentSequence, Event, (sender, e) =>
           {
               Event(sender, (RoutedEventArgs)e);
-          };
+          });
         }
     }
 
@@ -911,10 +911,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-            _FixedDocumentSequence.Unloaded -= (sender, e) =>
+            _FixedDocumentSequence.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _FixedDocumentSequence, Event, (sender, e) =>
             {
                 Event(sender, (RoutedEventArgs)e);
-            };
+            });
         }
     }
 
@@ -950,12 +950,12 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-          _FixedDocumentSequence.ToolTipOpening += (sender, e) =>
+          _FixedDocumentSequence.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FixedDocumentSequence, Event, (sender, e) =>
           {
               // The event arguments are cast to the wrapper's ToolTipEventArgs through its
               // conversion operator before they reach the host handler.
               Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-          };
+          });
         }
     }
 
@@ -964,10 +964,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-            _FixedDocumentSequence.ToolTipOpening -= (sender, e) =>
+            _FixedDocumentSequence.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FixedDocumentSequence, Event, (sender, e) =>
             {
                 Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-            };
+            });
         }
     }
 
@@ -1003,10 +1003,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-          _FixedDocumentSequence.ToolTipClosing += (sender, e) =>
+          _FixedDocumentSequence.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FixedDocumentSequence, Event, (sender, e) =>
           {
               Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-          };
+          });
         }
     }
 
@@ -1015,10 +1015,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-            _FixedDocumentSequence.ToolTipClosing -= (sender, e) =>
+            _FixedDocumentSequence.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FixedDocumentSequence, Event, (sender, e) =>
             {
                 Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
-            };
+            });
         }
     }
 
@@ -1054,12 +1054,12 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-          _FixedDocumentSequence.ContextMenuOpening += (sender, e) =>
+          _FixedDocumentSequence.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FixedDocumentSequence, Event, (sender, e) =>
           {
               // The event arguments are cast to the wrapper's ContextMenuEventArgs through its
               // conversion operator before they reach the host handler.
               Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-          };
+          });
         }
     }
 
@@ -1068,10 +1068,10 @@ namespace VallaRel.Windows.Documents
     {
         if (Event != null)
         {
-            _FixedDocumentSequence.ContextMenuOpening -= (sender, e) =>
+            _FixedDocumentSequence.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FixedDocumentSequence, Event, (sender, e) =>
             {
                 Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
-            };
+            });
         }
     }
 

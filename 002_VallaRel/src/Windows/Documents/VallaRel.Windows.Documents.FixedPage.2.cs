@@ -70,7 +70,7 @@ namespace VallaRel.Windows.Documents
 				// reachable for as long as _FixedPage holds the subscription. The cast runs each
 				// time the event is raised, so a conversion that throws raises its exception
 				// inside WPF event routing, not here.
-				this._FixedPage.StylusButtonDown += (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+				this._FixedPage.StylusButtonDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", this._FixedPage, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -81,7 +81,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.StylusButtonDown -= (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+				this._FixedPage.StylusButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", this._FixedPage, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -136,7 +136,7 @@ namespace VallaRel.Windows.Documents
 			{
 				// The cast from the WPF StylusButtonEventArgs to the VallaRel type happens on
 				// every StylusButtonUp raise.
-				this._FixedPage.StylusButtonUp += (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+				this._FixedPage.StylusButtonUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", this._FixedPage, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -147,7 +147,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.StylusButtonUp -= (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+				this._FixedPage.StylusButtonUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", this._FixedPage, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -195,7 +195,7 @@ namespace VallaRel.Windows.Documents
 			// Handled on the event args.
 			if(Event != null)
 			{
-				this._FixedPage.PreviewStylusButtonDown += (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+				this._FixedPage.PreviewStylusButtonDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", this._FixedPage, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -206,7 +206,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.PreviewStylusButtonDown -= (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+				this._FixedPage.PreviewStylusButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", this._FixedPage, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -253,7 +253,7 @@ namespace VallaRel.Windows.Documents
 			// A null handler is skipped, as in the other typed adds.
 			if(Event != null)
 			{
-				this._FixedPage.PreviewStylusButtonUp += (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+				this._FixedPage.PreviewStylusButtonUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", this._FixedPage, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -264,7 +264,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.PreviewStylusButtonUp -= (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
+				this._FixedPage.PreviewStylusButtonUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", this._FixedPage, Event, (object sender, System.Windows.Input.StylusButtonEventArgs e) => Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -312,7 +312,7 @@ namespace VallaRel.Windows.Documents
 			{
 				// PreviewKeyDown tunnels before KeyDown. The cast runs on each key press that
 				// reaches this page.
-				this._FixedPage.PreviewKeyDown += (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
+				this._FixedPage.PreviewKeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", this._FixedPage, Event, (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
 			}
 		}
 		/// <summary>
@@ -323,7 +323,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.PreviewKeyDown -= (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
+				this._FixedPage.PreviewKeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", this._FixedPage, Event, (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
 			}
 		}
 		/// <summary>
@@ -371,7 +371,7 @@ namespace VallaRel.Windows.Documents
 			{
 				// KeyDown bubbles after PreviewKeyDown. If a Preview handler marks the args
 				// handled, this handler is not invoked under normal WPF routing.
-				this._FixedPage.KeyDown += (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
+				this._FixedPage.KeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", this._FixedPage, Event, (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
 			}
 		}
 		/// <summary>
@@ -382,7 +382,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.KeyDown -= (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
+				this._FixedPage.KeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", this._FixedPage, Event, (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
 			}
 		}
 		/// <summary>
@@ -427,7 +427,7 @@ namespace VallaRel.Windows.Documents
 			// Same null rule as the other typed adds.
 			if(Event != null)
 			{
-				this._FixedPage.PreviewKeyUp += (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
+				this._FixedPage.PreviewKeyUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", this._FixedPage, Event, (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
 			}
 		}
 		/// <summary>
@@ -438,7 +438,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.PreviewKeyUp -= (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
+				this._FixedPage.PreviewKeyUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", this._FixedPage, Event, (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
 			}
 		}
 		/// <summary>
@@ -483,7 +483,7 @@ namespace VallaRel.Windows.Documents
 			// Null handlers are skipped without error.
 			if(Event != null)
 			{
-				this._FixedPage.KeyUp += (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
+				this._FixedPage.KeyUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", this._FixedPage, Event, (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
 			}
 		}
 		/// <summary>
@@ -494,7 +494,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.KeyUp -= (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
+				this._FixedPage.KeyUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", this._FixedPage, Event, (object sender, System.Windows.Input.KeyEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e));
 			}
 		}
 		/// <summary>
@@ -542,7 +542,7 @@ namespace VallaRel.Windows.Documents
 			{
 				// PreviewGotKeyboardFocus tunnels before GotKeyboardFocus. Setting Handled here
 				// cancels the focus change under WPF focus rules.
-				this._FixedPage.PreviewGotKeyboardFocus += (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+				this._FixedPage.PreviewGotKeyboardFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", this._FixedPage, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -553,7 +553,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.PreviewGotKeyboardFocus -= (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+				this._FixedPage.PreviewGotKeyboardFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", this._FixedPage, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -599,7 +599,7 @@ namespace VallaRel.Windows.Documents
 			// Null handlers are skipped.
 			if(Event != null)
 			{
-				this._FixedPage.GotKeyboardFocus += (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+				this._FixedPage.GotKeyboardFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", this._FixedPage, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -610,7 +610,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.GotKeyboardFocus -= (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+				this._FixedPage.GotKeyboardFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", this._FixedPage, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -657,7 +657,7 @@ namespace VallaRel.Windows.Documents
 			{
 				// PreviewLostKeyboardFocus runs before focus leaves the page. Marking it handled
 				// keeps focus under WPF focus rules.
-				this._FixedPage.PreviewLostKeyboardFocus += (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+				this._FixedPage.PreviewLostKeyboardFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", this._FixedPage, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -668,7 +668,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.PreviewLostKeyboardFocus -= (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+				this._FixedPage.PreviewLostKeyboardFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", this._FixedPage, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -713,7 +713,7 @@ namespace VallaRel.Windows.Documents
 			// Null handlers are skipped.
 			if(Event != null)
 			{
-				this._FixedPage.LostKeyboardFocus += (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+				this._FixedPage.LostKeyboardFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", this._FixedPage, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -724,7 +724,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.LostKeyboardFocus -= (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+				this._FixedPage.LostKeyboardFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", this._FixedPage, Event, (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) => Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -771,7 +771,7 @@ namespace VallaRel.Windows.Documents
 			if(Event != null)
 			{
 				// The cast runs once per text composition that reaches this page.
-				this._FixedPage.PreviewTextInput += (object sender, System.Windows.Input.TextCompositionEventArgs e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+				this._FixedPage.PreviewTextInput += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", this._FixedPage, Event, (object sender, System.Windows.Input.TextCompositionEventArgs e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -782,7 +782,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.PreviewTextInput -= (object sender, System.Windows.Input.TextCompositionEventArgs e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+				this._FixedPage.PreviewTextInput -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", this._FixedPage, Event, (object sender, System.Windows.Input.TextCompositionEventArgs e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -829,7 +829,7 @@ namespace VallaRel.Windows.Documents
 			{
 				// TextInput bubbles after PreviewTextInput and is not reached if a Preview handler
 				// marked the args handled.
-				this._FixedPage.TextInput += (object sender, System.Windows.Input.TextCompositionEventArgs e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+				this._FixedPage.TextInput += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", this._FixedPage, Event, (object sender, System.Windows.Input.TextCompositionEventArgs e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
 			}
 		}
 		/// <summary>
@@ -840,7 +840,7 @@ namespace VallaRel.Windows.Documents
 		{
 			if(Event != null)
 			{
-				this._FixedPage.TextInput -= (object sender, System.Windows.Input.TextCompositionEventArgs e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+				this._FixedPage.TextInput -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", this._FixedPage, Event, (object sender, System.Windows.Input.TextCompositionEventArgs e) => Event(sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
 			}
 		}
 		/// <summary>

@@ -45,13 +45,13 @@ namespace VallaRel.Windows.Documents
             {
                 // Each call subscribes a new closure around the handler. Adding the same handler
                 // twice makes it run twice per event.
-                _FixedPage.StylusUp += ((sender, e) =>
+                _FixedPage.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FixedPage, Event, ((sender, e) =>
                 {
                     // The WPF argument is cast to the wrapper type the host handler expects. If
                     // that conversion throws, the exception surfaces inside WPF's routed-event
                     // dispatch, not in this Add call.
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -62,10 +62,10 @@ namespace VallaRel.Windows.Documents
             {
                 // The lambda here wraps the handler in the same way Add_StylusUp does, with the
                 // same cast of the WPF argument.
-                _FixedPage.StylusUp -= ((sender, e) =>
+                _FixedPage.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -117,10 +117,10 @@ namespace VallaRel.Windows.Documents
             {
                 // As with StylusUp, each Add wraps the handler in its own closure that casts the
                 // WPF argument to the wrapper type.
-                _FixedPage.PreviewStylusMove += ((sender, e) =>
+                _FixedPage.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -129,10 +129,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusMove -= ((sender, e) =>
+                _FixedPage.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -173,10 +173,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusMove += ((sender, e) =>
+                _FixedPage.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -185,10 +185,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusMove -= ((sender, e) =>
+                _FixedPage.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -225,10 +225,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusInAirMove += ((sender, e) =>
+                _FixedPage.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -237,10 +237,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusInAirMove -= ((sender, e) =>
+                _FixedPage.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -277,10 +277,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusInAirMove += ((sender, e) =>
+                _FixedPage.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -289,10 +289,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusInAirMove -= ((sender, e) =>
+                _FixedPage.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -329,10 +329,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusEnter += ((sender, e) =>
+                _FixedPage.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -341,10 +341,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusEnter -= ((sender, e) =>
+                _FixedPage.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -385,10 +385,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusLeave += ((sender, e) =>
+                _FixedPage.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -397,10 +397,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusLeave -= ((sender, e) =>
+                _FixedPage.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -437,10 +437,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusInRange += ((sender, e) =>
+                _FixedPage.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -449,10 +449,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusInRange -= ((sender, e) =>
+                _FixedPage.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -488,10 +488,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusInRange += ((sender, e) =>
+                _FixedPage.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -500,10 +500,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusInRange -= ((sender, e) =>
+                _FixedPage.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -540,10 +540,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusOutOfRange += ((sender, e) =>
+                _FixedPage.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -552,10 +552,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusOutOfRange -= ((sender, e) =>
+                _FixedPage.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -591,10 +591,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusOutOfRange += ((sender, e) =>
+                _FixedPage.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -603,10 +603,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusOutOfRange -= ((sender, e) =>
+                _FixedPage.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -644,12 +644,12 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusSystemGesture += ((sender, e) =>
+                _FixedPage.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FixedPage, Event, ((sender, e) =>
                 {
                     // The WPF gesture argument is converted to the wrapper gesture type before the
                     // host handler sees it.
                     Event(sender, ((VallaRel.Windows.Input.StylusSystemGestureEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -658,10 +658,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.PreviewStylusSystemGesture -= ((sender, e) =>
+                _FixedPage.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusSystemGestureEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -702,10 +702,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusSystemGesture += ((sender, e) =>
+                _FixedPage.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusSystemGestureEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -714,10 +714,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.StylusSystemGesture -= ((sender, e) =>
+                _FixedPage.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusSystemGestureEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -754,10 +754,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.GotStylusCapture += ((sender, e) =>
+                _FixedPage.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -766,10 +766,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.GotStylusCapture -= ((sender, e) =>
+                _FixedPage.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -810,10 +810,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.LostStylusCapture += ((sender, e) =>
+                _FixedPage.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
 
@@ -822,10 +822,10 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                _FixedPage.LostStylusCapture -= ((sender, e) =>
+                _FixedPage.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));
-                });
+                }));
             }
         }
     }

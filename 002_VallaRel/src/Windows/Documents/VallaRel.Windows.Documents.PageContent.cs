@@ -1093,14 +1093,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_GetPageRootCompleted(GetPageRootCompletedEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.GetPageRootCompleted += (sender, e) => Event(sender, (GetPageRootCompletedEventArgs)e);
+				_PageContent.GetPageRootCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Documents.GetPageRootCompletedEventHandler>("GetPageRootCompleted", _PageContent, Event, (sender, e) => Event(sender, (GetPageRootCompletedEventArgs)e));
 		}
 
 		[DispId(87)]
 		public void Remove_GetPageRootCompleted(GetPageRootCompletedEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.GetPageRootCompleted -= (sender, e) => Event(sender, (GetPageRootCompletedEventArgs)e);
+				_PageContent.GetPageRootCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Documents.GetPageRootCompletedEventHandler>("GetPageRootCompleted", _PageContent, Event, (sender, e) => Event(sender, (GetPageRootCompletedEventArgs)e));
 		}
 		/// <summary>
 		/// Native callers attach here with a receiver handle and a raw function pointer. The
@@ -1197,14 +1197,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_DataContextChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.DataContextChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_PageContent.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _PageContent, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 
 		[DispId(101)]
 		public void Remove_DataContextChanged(DependencyPropertyChangedEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.DataContextChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_PageContent.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _PageContent, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 		}
 		/// <summary>
 		/// The registry name must stay identical in the matching Add and Remove pairs. Otherwise a
@@ -1242,14 +1242,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_RequestBringIntoView(RequestBringIntoViewEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.RequestBringIntoView += (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e);
+				_PageContent.RequestBringIntoView += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _PageContent, Event, (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e));
 		}
 
 		[DispId(107)]
 		public void Remove_RequestBringIntoView(RequestBringIntoViewEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.RequestBringIntoView -= (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e);
+				_PageContent.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _PageContent, Event, (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e));
 		}
 		[DispId(108)]
 		public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
@@ -1283,14 +1283,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_SizeChanged(SizeChangedEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.SizeChanged += (sender, e) => Event(sender, (SizeChangedEventArgs)e);
+				_PageContent.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _PageContent, Event, (sender, e) => Event(sender, (SizeChangedEventArgs)e));
 		}
 
 		[DispId(113)]
 		public void Remove_SizeChanged(SizeChangedEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.SizeChanged -= (sender, e) => Event(sender, (SizeChangedEventArgs)e);
+				_PageContent.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _PageContent, Event, (sender, e) => Event(sender, (SizeChangedEventArgs)e));
 		}
 		[DispId(114)]
 		public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
@@ -1324,14 +1324,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_Initialized(VallaRel.EventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.Initialized += (sender, e) => Event(sender, (VallaRel.EventArgs)e);
+				_PageContent.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _PageContent, Event, (sender, e) => Event(sender, (VallaRel.EventArgs)e));
 		}
 
 		[DispId(119)]
 		public void Remove_Initialized(VallaRel.EventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.Initialized -= (sender, e) => Event(sender, (VallaRel.EventArgs)e);
+				_PageContent.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _PageContent, Event, (sender, e) => Event(sender, (VallaRel.EventArgs)e));
 		}
 		/// <summary>
 		/// Initialized offers a typed-handler pair and a pointer-based attach here. Native code

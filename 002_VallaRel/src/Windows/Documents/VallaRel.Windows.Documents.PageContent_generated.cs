@@ -13,7 +13,7 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored without any error.
             if (Event!=null)
             {
-                _PageContent.LostStylusCapture -= (H, Args) => Event(H, (VallaRel.Windows.Input.StylusEventArgs)Args);
+                _PageContent.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusEventArgs)Args));
             }
         }
 
@@ -76,7 +76,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The cast runs on every raise of the event. If it fails, the exception is thrown
                 // inside WPF event routing.
-                _PageContent.StylusButtonDown += (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args);
+                _PageContent.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args));
             }
         }
 
@@ -85,7 +85,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.StylusButtonDown -= (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args);
+                _PageContent.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args));
             }
         }
 
@@ -134,7 +134,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The argument cast must succeed for each raise, or the exception is thrown inside
                 // WPF event routing.
-                _PageContent.StylusButtonUp += (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args);
+                _PageContent.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args));
             }
         }
 
@@ -143,7 +143,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.StylusButtonUp -= (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args);
+                _PageContent.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args));
             }
         }
 
@@ -189,7 +189,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.PreviewStylusButtonDown += (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args);
+                _PageContent.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args));
             }
         }
 
@@ -198,7 +198,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.PreviewStylusButtonDown -= (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args);
+                _PageContent.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args));
             }
         }
 
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.PreviewStylusButtonUp += (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args);
+                _PageContent.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args));
             }
         }
 
@@ -248,7 +248,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.PreviewStylusButtonUp -= (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args);
+                _PageContent.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.StylusButtonEventArgs)Args));
             }
         }
 
@@ -291,7 +291,7 @@ namespace VallaRel.Windows.Documents
             {
                 // The cast to KeyEventArgs_Input must succeed for each raise, or the exception is
                 // thrown inside WPF event routing.
-                _PageContent.PreviewKeyDown += (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args);
+                _PageContent.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args));
             }
         }
 
@@ -300,7 +300,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.PreviewKeyDown -= (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args);
+                _PageContent.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args));
             }
         }
 
@@ -341,7 +341,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.KeyDown += (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args);
+                _PageContent.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args));
             }
         }
 
@@ -350,7 +350,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.KeyDown -= (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args);
+                _PageContent.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args));
             }
         }
 
@@ -390,7 +390,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.PreviewKeyUp += (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args);
+                _PageContent.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args));
             }
         }
 
@@ -399,7 +399,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.PreviewKeyUp -= (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args);
+                _PageContent.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args));
             }
         }
 
@@ -439,7 +439,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.KeyUp += (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args);
+                _PageContent.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args));
             }
         }
 
@@ -448,7 +448,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.KeyUp -= (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args);
+                _PageContent.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyEventArgs_Input)Args));
             }
         }
 
@@ -489,7 +489,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.PreviewGotKeyboardFocus += (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args);
+                _PageContent.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args));
             }
         }
 
@@ -498,7 +498,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.PreviewGotKeyboardFocus -= (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args);
+                _PageContent.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args));
             }
         }
 
@@ -538,7 +538,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.GotKeyboardFocus += (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args);
+                _PageContent.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args));
             }
         }
 
@@ -547,7 +547,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.GotKeyboardFocus -= (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args);
+                _PageContent.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args));
             }
         }
 
@@ -587,7 +587,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.PreviewLostKeyboardFocus += (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args);
+                _PageContent.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args));
             }
         }
 
@@ -596,7 +596,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.PreviewLostKeyboardFocus -= (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args);
+                _PageContent.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args));
             }
         }
 
@@ -636,7 +636,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.LostKeyboardFocus += (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args);
+                _PageContent.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args));
             }
         }
 
@@ -645,7 +645,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.LostKeyboardFocus -= (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args);
+                _PageContent.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)Args));
             }
         }
 
@@ -686,7 +686,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.PreviewTextInput += (H, Args) => Event(H, (VallaRel.Windows.Input.TextCompositionEventArgs)Args);
+                _PageContent.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.TextCompositionEventArgs)Args));
             }
         }
 
@@ -695,7 +695,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.PreviewTextInput -= (H, Args) => Event(H, (VallaRel.Windows.Input.TextCompositionEventArgs)Args);
+                _PageContent.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.TextCompositionEventArgs)Args));
             }
         }
 
@@ -735,7 +735,7 @@ namespace VallaRel.Windows.Documents
             if (Event!=null)
             {
                 // The argument cast is applied on every raise of the event.
-                _PageContent.TextInput += (H, Args) => Event(H, (VallaRel.Windows.Input.TextCompositionEventArgs)Args);
+                _PageContent.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.TextCompositionEventArgs)Args));
             }
         }
 
@@ -744,7 +744,7 @@ namespace VallaRel.Windows.Documents
         {
             if (Event!=null)
             {
-                _PageContent.TextInput -= (H, Args) => Event(H, (VallaRel.Windows.Input.TextCompositionEventArgs)Args);
+                _PageContent.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _PageContent, Event, (H, Args) => Event(H, (VallaRel.Windows.Input.TextCompositionEventArgs)Args));
             }
         }
 

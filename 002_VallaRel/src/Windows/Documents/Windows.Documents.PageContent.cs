@@ -17,7 +17,7 @@ namespace VallaRel.Windows.Documents
 		public void Remove_PreviewStylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusUp -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		/// <summary>
@@ -76,14 +76,14 @@ namespace VallaRel.Windows.Documents
 			// A null handler is ignored, so the page gets no subscription that would call a null
 			// delegate.
 			if(Event != null)
-				_PageContent.StylusUp += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(305)]
 		public void Remove_StylusUp(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusUp -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 
 		/// <summary>
@@ -122,14 +122,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewStylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusMove += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(311)]
 		public void Remove_PreviewStylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusMove -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(312)]
@@ -160,14 +160,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusMove += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(317)]
 		public void Remove_StylusMove(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusMove -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 
 		[DispId(318)]
@@ -202,14 +202,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewStylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusInAirMove += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(323)]
 		public void Remove_PreviewStylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusInAirMove -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(324)]
@@ -240,14 +240,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusInAirMove += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(329)]
 		public void Remove_StylusInAirMove(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusInAirMove -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 
 		[DispId(330)]
@@ -282,14 +282,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusEnter(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusEnter += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(335)]
 		public void Remove_StylusEnter(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusEnter -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 
 		[DispId(336)]
@@ -320,14 +320,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusLeave += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(341)]
 		public void Remove_StylusLeave(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusLeave -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(342)]
@@ -361,14 +361,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewStylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusInRange += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(347)]
 		public void Remove_PreviewStylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusInRange -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 
 		[DispId(348)]
@@ -399,14 +399,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusInRange += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(353)]
 		public void Remove_StylusInRange(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusInRange -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 
 		[DispId(354)]
@@ -441,14 +441,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_PreviewStylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusOutOfRange += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(359)]
 		public void Remove_PreviewStylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusOutOfRange -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(360)]
@@ -479,14 +479,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusOutOfRange += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(365)]
 		public void Remove_StylusOutOfRange(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusOutOfRange -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(366)]
@@ -524,14 +524,14 @@ namespace VallaRel.Windows.Documents
 			// A null handler is ignored here as well. The forwarded arguments are cast to the
 			// library's gesture argument type.
 			if(Event != null)
-				_PageContent.PreviewStylusSystemGesture += delegate(object sender, System.Windows.Input.StylusSystemGestureEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+				_PageContent.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusSystemGestureEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
 		}
 		
 		[DispId(371)]
 		public void Remove_PreviewStylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.PreviewStylusSystemGesture -= delegate(object sender, System.Windows.Input.StylusSystemGestureEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+				_PageContent.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusSystemGestureEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
 		}
 		
 		[DispId(372)]
@@ -562,14 +562,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_StylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusSystemGesture += delegate(object sender, System.Windows.Input.StylusSystemGestureEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+				_PageContent.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusSystemGestureEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
 		}
 		
 		[DispId(377)]
 		public void Remove_StylusSystemGesture(VallaRel.Windows.Input.StylusSystemGestureEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.StylusSystemGesture -= delegate(object sender, System.Windows.Input.StylusSystemGestureEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); };
+				_PageContent.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusSystemGestureEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusSystemGestureEventArgs)e); });
 		}
 
 		[DispId(378)]
@@ -603,14 +603,14 @@ namespace VallaRel.Windows.Documents
 		public void Add_GotStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.GotStylusCapture += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(383)]
 		public void Remove_GotStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.GotStylusCapture -= delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 		
 		[DispId(384)]
@@ -645,7 +645,7 @@ namespace VallaRel.Windows.Documents
 		public void Add_LostStylusCapture(VallaRel.Windows.Input.StylusEventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.LostStylusCapture += delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); };
+				_PageContent.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _PageContent, Event, delegate(object sender, System.Windows.Input.StylusEventArgs e) { Event(sender,(VallaRel.Windows.Input.StylusEventArgs)e); });
 		}
 #endregion ClrEvents
     }

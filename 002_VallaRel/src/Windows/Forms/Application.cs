@@ -210,10 +210,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-			  msf.Application.ApplicationExit += (sender, e) =>
+			  msf.Application.ApplicationExit += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ApplicationExit", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 			  {
 					Event(sender, e);
-				};
+				});
 			}
 		}
 		[DispId(20)]
@@ -221,10 +221,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-		  	    msf.Application.ApplicationExit -= (sender, e) =>
+		  	    msf.Application.ApplicationExit -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ApplicationExit", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -273,10 +273,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-			  msf.Application.Idle += (sender, e) =>
+			  msf.Application.Idle += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Idle", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 			  {
 					Event(sender, e);
-				};
+				});
 			}
 		}
 		[DispId(26)]
@@ -284,10 +284,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-		  	    msf.Application.Idle -= (sender, e) =>
+		  	    msf.Application.Idle -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Idle", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -322,10 +322,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-			  msf.Application.EnterThreadModal += (sender, e) =>
+			  msf.Application.EnterThreadModal += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnterThreadModal", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 			  {
 					Event(sender, e);
-				};
+				});
 			}
 		}
 		[DispId(32)]
@@ -333,10 +333,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-		  	    msf.Application.EnterThreadModal -= (sender, e) =>
+		  	    msf.Application.EnterThreadModal -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnterThreadModal", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -371,10 +371,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-			  msf.Application.LeaveThreadModal += (sender, e) =>
+			  msf.Application.LeaveThreadModal += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LeaveThreadModal", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 			  {
 					Event(sender, e);
-				};
+				});
 			}
 		}
 		[DispId(38)]
@@ -382,10 +382,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-		  	    msf.Application.LeaveThreadModal -= (sender, e) =>
+		  	    msf.Application.LeaveThreadModal -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LeaveThreadModal", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -424,10 +424,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-			  msf.Application.ThreadException += (sender, e) =>
+			  msf.Application.ThreadException += ClrEventCallbacks.Instance.KeepHandler<System.Threading.ThreadExceptionEventHandler>("ThreadException", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 			  {
 					Event(sender, e);
-				};
+				});
 			}
 		}
 		[DispId(44)]
@@ -435,10 +435,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-		  	    msf.Application.ThreadException -= (sender, e) =>
+		  	    msf.Application.ThreadException -= ClrEventCallbacks.Instance.TakeHandler<System.Threading.ThreadExceptionEventHandler>("ThreadException", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -473,10 +473,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-			  msf.Application.ThreadExit += (sender, e) =>
+			  msf.Application.ThreadExit += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ThreadExit", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 			  {
 					Event(sender, e);
-				};
+				});
 			}
 		}
 		[DispId(50)]
@@ -484,10 +484,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-		  	    msf.Application.ThreadExit -= (sender, e) =>
+		  	    msf.Application.ThreadExit -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ThreadExit", typeof(System.Windows.Forms.Application), Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 

@@ -124,7 +124,7 @@ namespace VallaRel.Windows.Forms
       {
         // Each call adds a new lambda, so adding one handler twice makes it run twice on each
         // ThreadExit.
-        _ApplicationContext.ThreadExit += (object sender, System.EventArgs e) => Event(sender, e);
+        _ApplicationContext.ThreadExit += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ThreadExit", _ApplicationContext, Event, (object sender, System.EventArgs e) => Event(sender, e));
       }
     }
     [DispId(4)]
@@ -132,7 +132,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ApplicationContext.ThreadExit -= (object sender, System.EventArgs e) => Event(sender, e);
+        _ApplicationContext.ThreadExit -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ThreadExit", _ApplicationContext, Event, (object sender, System.EventArgs e) => Event(sender, e));
       }
     }
     [DispId(5)]

@@ -534,24 +534,24 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored rather than subscribed. Each call attaches a new lambda
 			// that converts the native event args to the wrapper before invoking the handler.
 			if (Event != null)
-				_Binding.BindingComplete += new global::System.Windows.Forms.BindingCompleteEventHandler((sender, e) => 
+				_Binding.BindingComplete += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _Binding, Event, new global::System.Windows.Forms.BindingCompleteEventHandler((sender, e) => 
 				{
 					Event.Invoke(sender, (BindingCompleteEventArgs)e);
 
 					return;
-				});
+				}));
 		}
 		
 		[DispId(18)]
 		public void Remove_BindingComplete(global::VallaRel.Windows.Forms.BindingCompleteEventHandler Event)
 		{
 			if (Event != null)
-				_Binding.BindingComplete -= new global::System.Windows.Forms.BindingCompleteEventHandler((sender, e) =>
+				_Binding.BindingComplete -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _Binding, Event, new global::System.Windows.Forms.BindingCompleteEventHandler((sender, e) =>
 				{
 					Event.Invoke(sender, (BindingCompleteEventArgs)e);
 
 					return;
-				});
+				}));
 		}
 		
 		[DispId(19)]
@@ -594,24 +594,24 @@ namespace VallaRel.Windows.Forms
 			// before invoking the handler. Parse runs when a control value is pushed back to the
 			// data source.
 			if (Event != null)
-				_Binding.Parse += new global::System.Windows.Forms.ConvertEventHandler((sender, e) => 
+				_Binding.Parse += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ConvertEventHandler>("Parse", _Binding, Event, new global::System.Windows.Forms.ConvertEventHandler((sender, e) => 
 				{
 					Event.Invoke(sender, (ConvertEventArgs)e);
 
 					return;
-				});
+				}));
 		}
 		
 		[DispId(24)]
 		public void Remove_Parse(global::VallaRel.Windows.Forms.ConvertEventHandler Event)
 		{
 			if (Event != null)
-				_Binding.Parse -= new global::System.Windows.Forms.ConvertEventHandler((sender, e) =>
+				_Binding.Parse -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ConvertEventHandler>("Parse", _Binding, Event, new global::System.Windows.Forms.ConvertEventHandler((sender, e) =>
 				{
 					Event.Invoke(sender, (ConvertEventArgs)e);
 
 					return;
-				});
+				}));
 		}
 		
 		[DispId(25)]
@@ -649,24 +649,24 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored. Format runs when a data value is converted for display in
 			// the control.
 			if (Event != null)
-				_Binding.Format += new global::System.Windows.Forms.ConvertEventHandler((sender, e) => 
+				_Binding.Format += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ConvertEventHandler>("Format", _Binding, Event, new global::System.Windows.Forms.ConvertEventHandler((sender, e) => 
 				{
 					Event.Invoke(sender, (ConvertEventArgs)e);
 
 					return;
-				});
+				}));
 		}
 		
 		[DispId(30)]
 		public void Remove_Format(global::VallaRel.Windows.Forms.ConvertEventHandler Event)
 		{
 			if (Event != null)
-				_Binding.Format -= new global::System.Windows.Forms.ConvertEventHandler((sender, e) =>
+				_Binding.Format -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ConvertEventHandler>("Format", _Binding, Event, new global::System.Windows.Forms.ConvertEventHandler((sender, e) =>
 				{
 					Event.Invoke(sender, (ConvertEventArgs)e);
 
 					return;
-				});
+				}));
 		}
 		
 		[DispId(31)]

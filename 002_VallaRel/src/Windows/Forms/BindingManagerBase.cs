@@ -73,14 +73,14 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(6)]
     public void Add_BindingComplete(BindingCompleteEventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.BindingComplete += (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.BindingComplete += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
     [System.Runtime.InteropServices.DispId(7)]
     public void Remove_BindingComplete(BindingCompleteEventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.BindingComplete -= (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.BindingComplete -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -117,7 +117,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(12)]
     public void Add_CurrentChanged(EventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.CurrentChanged += (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.CurrentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentChanged", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -128,7 +128,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(13)]
     public void Remove_CurrentChanged(EventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.CurrentChanged -= (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.CurrentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentChanged", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -159,7 +159,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(18)]
     public void Add_CurrentItemChanged(EventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.CurrentItemChanged += (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.CurrentItemChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentItemChanged", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -170,7 +170,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(19)]
     public void Remove_CurrentItemChanged(EventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.CurrentItemChanged -= (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.CurrentItemChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentItemChanged", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -201,7 +201,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(24)]
     public void Add_DataError(BindingManagerDataErrorEventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.DataError += (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.DataError += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -211,7 +211,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(25)]
     public void Remove_DataError(BindingManagerDataErrorEventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.DataError -= (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.DataError -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -241,7 +241,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(30)]
     public void Add_PositionChanged(EventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.PositionChanged += (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.PositionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PositionChanged", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -251,7 +251,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(31)]
     public void Remove_PositionChanged(EventHandler Event) {
       if (Event != null) {
-        this._BindingManagerBase.PositionChanged -= (sender, e) => { Event(sender, e); };
+        this._BindingManagerBase.PositionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PositionChanged", this._BindingManagerBase, Event, (sender, e) => { Event(sender, e); });
       }
     }
 

@@ -17,12 +17,12 @@ namespace VallaRel.Windows.Forms
       // A null handler is ignored, so this call does nothing rather than fail.
       if ((Event != null))
       {
-        _BindingNavigator.AutoSizeChanged -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           // The event data is cast explicitly to the host-side type before the handler sees it.
           // The handler never receives the original Windows Forms argument object.
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -74,11 +74,11 @@ namespace VallaRel.Windows.Forms
       // A null handler is skipped, so nothing is attached.
       if ((Event != null))
       {
-        _BindingNavigator.BeginDrag += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.BeginDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BeginDrag", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           // The cast turns the framework event data into the host-side type for this event.
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -87,10 +87,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.BeginDrag -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.BeginDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BeginDrag", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -127,10 +127,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.CausesValidationChanged += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -139,10 +139,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.CausesValidationChanged -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -180,12 +180,12 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ControlAdded += delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+        _BindingNavigator.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
         {
           // The explicit cast to the host-side type requires a conversion from the framework's
           // control event data to exist.
           Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-        };
+        });
       }
     }
 
@@ -194,10 +194,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ControlAdded -= delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+        _BindingNavigator.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-        };
+        });
       }
     }
 
@@ -232,10 +232,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.CursorChanged += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -244,10 +244,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.CursorChanged -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -283,10 +283,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ControlRemoved += delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+        _BindingNavigator.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-        };
+        });
       }
     }
 
@@ -295,10 +295,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ControlRemoved -= delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+        _BindingNavigator.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-        };
+        });
       }
     }
 
@@ -331,10 +331,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.EndDrag += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.EndDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndDrag", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -343,10 +343,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.EndDrag -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.EndDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndDrag", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -379,10 +379,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ForeColorChanged += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -391,10 +391,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ForeColorChanged -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -431,12 +431,12 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ItemAdded += delegate (object sender, System.Windows.Forms.ToolStripItemEventArgs e)
+        _BindingNavigator.ItemAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ToolStripItemEventArgs e)
         {
           // This cast requires a conversion from the framework toolbar item event data to the
           // host-side type.
           Event(sender, (VallaRel.Windows.Forms.ToolStripItemEventArgs)e);
-        };
+        });
       }
     }
 
@@ -445,10 +445,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ItemAdded -= delegate (object sender, System.Windows.Forms.ToolStripItemEventArgs e)
+        _BindingNavigator.ItemAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ToolStripItemEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.ToolStripItemEventArgs)e);
-        };
+        });
       }
     }
 
@@ -485,12 +485,12 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ItemClicked += delegate (object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
+        _BindingNavigator.ItemClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
           // The handler receives the host-side clicked-item data, converted from the framework
           // type.
           Event(sender, (VallaRel.Windows.Forms.ToolStripItemClickedEventArgs)e);
-        };
+        });
       }
     }
 
@@ -499,10 +499,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ItemClicked -= delegate (object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
+        _BindingNavigator.ItemClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.ToolStripItemClickedEventArgs)e);
-        };
+        });
       }
     }
 
@@ -538,10 +538,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ItemRemoved += delegate (object sender, System.Windows.Forms.ToolStripItemEventArgs e)
+        _BindingNavigator.ItemRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ToolStripItemEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.ToolStripItemEventArgs)e);
-        };
+        });
       }
     }
 
@@ -550,10 +550,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.ItemRemoved -= delegate (object sender, System.Windows.Forms.ToolStripItemEventArgs e)
+        _BindingNavigator.ItemRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ToolStripItemEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.ToolStripItemEventArgs)e);
-        };
+        });
       }
     }
 
@@ -586,10 +586,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.LayoutCompleted += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.LayoutCompleted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutCompleted", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -598,10 +598,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.LayoutCompleted -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.LayoutCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutCompleted", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -634,10 +634,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.LayoutStyleChanged += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.LayoutStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutStyleChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -646,10 +646,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.LayoutStyleChanged -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.LayoutStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutStyleChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -686,12 +686,12 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.PaintGrip += delegate (object sender, System.Windows.Forms.PaintEventArgs e)
+        _BindingNavigator.PaintGrip += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e)
         {
           // The cast to the host-side paint type happens before the handler runs, on every paint
           // of the grip.
           Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-        };
+        });
       }
     }
 
@@ -700,10 +700,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.PaintGrip -= delegate (object sender, System.Windows.Forms.PaintEventArgs e)
+        _BindingNavigator.PaintGrip -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-        };
+        });
       }
     }
 
@@ -736,10 +736,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.RendererChanged += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.RendererChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -748,10 +748,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.RendererChanged -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.RendererChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -787,11 +787,11 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.Scroll += delegate (object sender, System.Windows.Forms.ScrollEventArgs e)
+        _BindingNavigator.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ScrollEventArgs e)
         {
           // The cast to the host-side scroll type happens before the handler runs.
           Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e);
-        };
+        });
       }
     }
 
@@ -800,10 +800,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.Scroll -= delegate (object sender, System.Windows.Forms.ScrollEventArgs e)
+        _BindingNavigator.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _BindingNavigator, Event, delegate (object sender, System.Windows.Forms.ScrollEventArgs e)
         {
           Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e);
-        };
+        });
       }
     }
 
@@ -842,10 +842,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.BackColorChanged += delegate (object sender, System.EventArgs e)
+        _BindingNavigator.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -854,10 +854,10 @@ namespace VallaRel.Windows.Forms
     {
       if ((Event != null))
       {
-        _BindingNavigator.BackColorChanged -= delegate (object sender, System.EventArgs e)
+        _BindingNavigator.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _BindingNavigator, Event, delegate (object sender, System.EventArgs e)
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 

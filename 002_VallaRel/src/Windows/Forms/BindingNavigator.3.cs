@@ -19,7 +19,7 @@ namespace VallaRel.Windows.Forms
             // still succeeds. The handler is wrapped in a lambda that forwards the control's own
             // sender and EventArgs unchanged.
             if (Event != null)
-                _BindingNavigator.BackgroundImageChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.BackgroundImageChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_BackgroundImageChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.BackgroundImageChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.BackgroundImageChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -95,14 +95,14 @@ namespace VallaRel.Windows.Forms
             // A null handler is skipped. Otherwise the control's event is subscribed through a
             // forwarding lambda.
             if (Event != null)
-                _BindingNavigator.BackgroundImageLayoutChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.BackgroundImageLayoutChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(229)]
         public void Remove_BackgroundImageLayoutChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.BackgroundImageLayoutChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.BackgroundImageLayoutChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -141,14 +141,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BindingContextChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.BindingContextChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.BindingContextChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(235)]
         public void Remove_BindingContextChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.BindingContextChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.BindingContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -188,14 +188,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ClientSizeChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.ClientSizeChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.ClientSizeChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(241)]
         public void Remove_ClientSizeChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.ClientSizeChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.ClientSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -234,14 +234,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.ContextMenuChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.ContextMenuChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(247)]
         public void Remove_ContextMenuChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.ContextMenuChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.ContextMenuChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -279,14 +279,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuStripChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.ContextMenuStripChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.ContextMenuStripChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(253)]
         public void Remove_ContextMenuStripChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.ContextMenuStripChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.ContextMenuStripChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -326,14 +326,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DockChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.DockChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.DockChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(259)]
         public void Remove_DockChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.DockChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.DockChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -370,14 +370,14 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.EnabledChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.EnabledChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(265)]
         public void Remove_EnabledChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.EnabledChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -414,14 +414,14 @@ namespace VallaRel.Windows.Forms
         public void Add_FontChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.FontChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.FontChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(271)]
         public void Remove_FontChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.FontChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.FontChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -458,14 +458,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.LocationChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.LocationChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(277)]
         public void Remove_LocationChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.LocationChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -502,14 +502,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.MarginChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.MarginChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(283)]
         public void Remove_MarginChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.MarginChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -546,14 +546,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.RegionChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.RegionChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(289)]
         public void Remove_RegionChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.RegionChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.RegionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -590,14 +590,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.RightToLeftChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.RightToLeftChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(295)]
         public void Remove_RightToLeftChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.RightToLeftChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -634,14 +634,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.SizeChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.SizeChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(301)]
         public void Remove_SizeChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.SizeChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -678,14 +678,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.TabIndexChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.TabIndexChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(307)]
         public void Remove_TabIndexChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.TabIndexChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.TabIndexChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -722,14 +722,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.TabStopChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.TabStopChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(313)]
         public void Remove_TabStopChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.TabStopChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.TabStopChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -766,14 +766,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.TextChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.TextChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(319)]
         public void Remove_TextChanged(System.EventHandler Event)
         {
             if (Event != null)
-                _BindingNavigator.TextChanged -= (sender, e) => Event(sender, e);
+                _BindingNavigator.TextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
          
@@ -813,7 +813,7 @@ namespace VallaRel.Windows.Forms
             // As with the other managed adds, a null handler is silently ignored, and a non-null
             // one is forwarded with the control's sender and EventArgs.
             if (Event != null)
-                _BindingNavigator.VisibleChanged +=(sender, e) => Event(sender, e);
+                _BindingNavigator.VisibleChanged +=VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _BindingNavigator, Event, (sender, e) => Event(sender, e));
         }
 
     }

@@ -16,11 +16,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.VisibleChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -75,11 +75,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The wrapper forwards sender and arguments unchanged. Each call attaches a fresh
                 // wrapper, so adding the same handler twice makes it run twice per click.
-                _BindingNavigator.Click += new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -89,11 +89,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Click -= new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -136,11 +136,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The DragEventArgs instance is passed through as is, so effects the handler sets
                 // on it reach the drag operation.
-                _BindingNavigator.DragDrop += new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
+                _BindingNavigator.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _BindingNavigator, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -150,11 +150,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.DragDrop -= new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
+                _BindingNavigator.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _BindingNavigator, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -195,11 +195,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The handler gets the live event arguments, so values it sets on them are seen by
                 // the drag operation.
-                _BindingNavigator.DragEnter += new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
+                _BindingNavigator.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _BindingNavigator, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -209,11 +209,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.DragEnter -= new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
+                _BindingNavigator.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _BindingNavigator, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -250,11 +250,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.DragOver += new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
+                _BindingNavigator.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _BindingNavigator, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -264,11 +264,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.DragOver -= new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
+                _BindingNavigator.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _BindingNavigator, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -306,11 +306,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.DragLeave += new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -320,11 +320,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.DragLeave -= new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -364,11 +364,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The arguments are passed by reference, so cursor choices the handler makes on
                 // them take effect.
-                _BindingNavigator.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => 
+                _BindingNavigator.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _BindingNavigator, Event, new System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -378,11 +378,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => 
+                _BindingNavigator.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _BindingNavigator, Event, new System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -420,11 +420,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.HandleCreated += new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -434,11 +434,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.HandleCreated -= new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -475,11 +475,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.HandleDestroyed += new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -489,11 +489,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.HandleDestroyed -= new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -533,11 +533,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The same HelpEventArgs instance is forwarded, so a handler that marks it handled
                 // affects what the control does next.
-                _BindingNavigator.HelpRequested += new System.Windows.Forms.HelpEventHandler((System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => 
+                _BindingNavigator.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _BindingNavigator, Event, new System.Windows.Forms.HelpEventHandler((System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => 
         	    {
         		    Event(sender,hlpevent);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -547,11 +547,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.HelpRequested -= new System.Windows.Forms.HelpEventHandler((System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => 
+                _BindingNavigator.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _BindingNavigator, Event, new System.Windows.Forms.HelpEventHandler((System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => 
         	{
         		Event(sender,hlpevent);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -588,11 +588,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Invalidated += new System.Windows.Forms.InvalidateEventHandler((System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => 
+                _BindingNavigator.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _BindingNavigator, Event, new System.Windows.Forms.InvalidateEventHandler((System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -602,11 +602,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Invalidated -= new System.Windows.Forms.InvalidateEventHandler((System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => 
+                _BindingNavigator.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _BindingNavigator, Event, new System.Windows.Forms.InvalidateEventHandler((System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -643,11 +643,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.PaddingChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -657,11 +657,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.PaddingChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -699,11 +699,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Paint += new System.Windows.Forms.PaintEventHandler((System.Object sender, System.Windows.Forms.PaintEventArgs e) => 
+                _BindingNavigator.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _BindingNavigator, Event, new System.Windows.Forms.PaintEventHandler((System.Object sender, System.Windows.Forms.PaintEventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -713,11 +713,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Paint -= new System.Windows.Forms.PaintEventHandler((System.Object sender, System.Windows.Forms.PaintEventArgs e) => 
+                _BindingNavigator.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _BindingNavigator, Event, new System.Windows.Forms.PaintEventHandler((System.Object sender, System.Windows.Forms.PaintEventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -755,11 +755,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => 
+                _BindingNavigator.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _BindingNavigator, Event, new System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -769,11 +769,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => 
+                _BindingNavigator.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _BindingNavigator, Event, new System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -811,11 +811,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => 
+                _BindingNavigator.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _BindingNavigator, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -825,11 +825,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => 
+                _BindingNavigator.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _BindingNavigator, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -867,11 +867,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.DoubleClick += new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -881,11 +881,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.DoubleClick -= new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }
@@ -923,11 +923,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Enter += new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	    {
         		    Event(sender,e);
         		    return;
-        	    });
+        	    }));
             }
                 
         }
@@ -937,11 +937,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Enter -= new System.EventHandler((System.Object sender, System.EventArgs e) => 
+                _BindingNavigator.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _BindingNavigator, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => 
         	{
         		Event(sender,e);
         		return;
-        	});
+        	}));
             }
                 
         }

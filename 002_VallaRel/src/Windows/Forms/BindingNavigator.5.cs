@@ -20,7 +20,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The handler is wrapped in a lambda that passes sender and args straight through.
                 // The cast to EventArgs matches the type the event already supplies.
-                _BindingNavigator.GotFocus += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(427)]
@@ -29,7 +29,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is skipped without error, so this call has no effect for null.
             if (Event != null)
             {
-                _BindingNavigator.GotFocus -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         /// <summary>
@@ -76,7 +76,7 @@ namespace VallaRel.Windows.Forms
                 // The lambda passes the KeyEventArgs through unchanged, so any change a handler
                 // makes to the same args object, such as Handled, stays on the instance that was
                 // raised.
-                _BindingNavigator.KeyDown += new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (KeyEventArgs)e));
+                _BindingNavigator.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _BindingNavigator, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (KeyEventArgs)e)));
             }
         }
         [DispId(433)]
@@ -84,7 +84,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.KeyDown -= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (KeyEventArgs)e));
+                _BindingNavigator.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _BindingNavigator, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (KeyEventArgs)e)));
             }
         }
         [DispId(434)]
@@ -119,7 +119,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The KeyPressEventArgs object is passed through as raised, so any change a
                 // handler makes to it stays on that same instance.
-                _BindingNavigator.KeyPress += new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (KeyPressEventArgs)e));
+                _BindingNavigator.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _BindingNavigator, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (KeyPressEventArgs)e)));
             }
         }
         [DispId(439)]
@@ -127,7 +127,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (KeyPressEventArgs)e));
+                _BindingNavigator.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _BindingNavigator, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (KeyPressEventArgs)e)));
             }
         }
         [DispId(440)]
@@ -158,7 +158,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.KeyUp += new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (KeyEventArgs)e));
+                _BindingNavigator.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _BindingNavigator, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (KeyEventArgs)e)));
             }
         }
         [DispId(445)]
@@ -166,7 +166,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.KeyUp -= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (KeyEventArgs)e));
+                _BindingNavigator.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _BindingNavigator, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (KeyEventArgs)e)));
             }
         }
         [DispId(446)]
@@ -197,7 +197,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Layout += new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (LayoutEventArgs)e));
+                _BindingNavigator.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _BindingNavigator, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (LayoutEventArgs)e)));
             }
         }
         [DispId(451)]
@@ -205,7 +205,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Layout -= new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (LayoutEventArgs)e));
+                _BindingNavigator.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _BindingNavigator, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (LayoutEventArgs)e)));
             }
         }
         [DispId(452)]
@@ -237,7 +237,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Leave += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(457)]
@@ -245,7 +245,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.Leave -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(458)]
@@ -276,7 +276,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.LostFocus += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(463)]
@@ -284,7 +284,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.LostFocus -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(464)]
@@ -317,7 +317,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(469)]
@@ -325,7 +325,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(470)]
@@ -357,7 +357,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(475)]
@@ -365,7 +365,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(476)]
@@ -396,7 +396,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseCaptureChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(481)]
@@ -404,7 +404,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseCaptureChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(482)]
@@ -435,7 +435,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(487)]
@@ -443,7 +443,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(488)]
@@ -474,7 +474,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseEnter += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(493)]
@@ -482,7 +482,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseEnter -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(494)]
@@ -513,7 +513,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseLeave += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(499)]
@@ -521,7 +521,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseLeave -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(500)]
@@ -552,7 +552,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseHover += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(505)]
@@ -560,7 +560,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseHover -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
         [DispId(506)]
@@ -591,7 +591,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(511)]
@@ -599,7 +599,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(512)]
@@ -630,7 +630,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(517)]
@@ -638,7 +638,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(518)]
@@ -670,7 +670,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // The MouseEventArgs are passed through as raised.
-                _BindingNavigator.MouseWheel += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(523)]
@@ -678,7 +678,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingNavigator.MouseWheel -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+                _BindingNavigator.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _BindingNavigator, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
             }
         }
         [DispId(524)]
@@ -711,7 +711,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is skipped without error.
             if (Event != null)
             {
-                _BindingNavigator.Move += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _BindingNavigator.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _BindingNavigator, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
             }
         }
     }

@@ -19,10 +19,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Move -= (sender, e) =>
+                this._BindingNavigator.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -74,10 +74,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.PreviewKeyDown += (sender, e) =>
+                this._BindingNavigator.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
-                };
+                });
             }
         }
 
@@ -86,10 +86,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.PreviewKeyDown -= (sender, e) =>
+                this._BindingNavigator.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
-                };
+                });
             }
         }
 
@@ -128,10 +128,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Resize += (sender, e) =>
+                this._BindingNavigator.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -140,10 +140,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Resize -= (sender, e) =>
+                this._BindingNavigator.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -178,10 +178,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.ChangeUICues += (sender, e) =>
+                this._BindingNavigator.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (UICuesEventArgs)e);
-                };
+                });
             }
         }
 
@@ -190,10 +190,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.ChangeUICues -= (sender, e) =>
+                this._BindingNavigator.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (UICuesEventArgs)e);
-                };
+                });
             }
         }
 
@@ -228,10 +228,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.StyleChanged += (sender, e) =>
+                this._BindingNavigator.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -240,10 +240,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.StyleChanged -= (sender, e) =>
+                this._BindingNavigator.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -278,10 +278,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.SystemColorsChanged += (sender, e) =>
+                this._BindingNavigator.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -290,10 +290,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.SystemColorsChanged -= (sender, e) =>
+                this._BindingNavigator.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -332,12 +332,12 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Validating += (sender, e) =>
+                this._BindingNavigator.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._BindingNavigator, Event, (sender, e) =>
                 {
                     // Converts the framework cancel arguments to the wrapper type the handler
                     // expects.
                     Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -346,10 +346,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Validating -= (sender, e) =>
+                this._BindingNavigator.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -388,10 +388,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Validated += (sender, e) =>
+                this._BindingNavigator.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -400,10 +400,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Validated -= (sender, e) =>
+                this._BindingNavigator.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -438,10 +438,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.ParentChanged += (sender, e) =>
+                this._BindingNavigator.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -450,10 +450,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.ParentChanged -= (sender, e) =>
+                this._BindingNavigator.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -488,10 +488,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.ImeModeChanged += (sender, e) =>
+                this._BindingNavigator.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -500,10 +500,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.ImeModeChanged -= (sender, e) =>
+                this._BindingNavigator.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -542,10 +542,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Disposed += (sender, e) =>
+                this._BindingNavigator.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -554,10 +554,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._BindingNavigator.Disposed -= (sender, e) =>
+                this._BindingNavigator.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._BindingNavigator, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 

@@ -644,12 +644,12 @@ namespace VallaRel.Windows.Forms {
     public void Add_RefreshItems(EventHandler Event) {
       // A null handler is ignored rather than subscribed, so passing null is a harmless no-op.
       if (Event != null)
-        _BindingNavigator.RefreshItems += (sender, e) => Event((object)sender, (EventArgs)e);
+        _BindingNavigator.RefreshItems += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RefreshItems", _BindingNavigator, Event, (sender, e) => Event((object)sender, (EventArgs)e));
     }
     [System.Runtime.InteropServices.DispId(115)]
     public void Remove_RefreshItems(EventHandler Event) {
       if (Event != null)
-        _BindingNavigator.RefreshItems -= (sender, e) => Event((object)sender, (EventArgs)e);
+        _BindingNavigator.RefreshItems -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RefreshItems", _BindingNavigator, Event, (sender, e) => Event((object)sender, (EventArgs)e));
     }
     /// <summary>
     /// For native callers that supply a callback pointer plus the object it belongs to. The event
@@ -680,7 +680,7 @@ namespace VallaRel.Windows.Forms {
     [System.Runtime.InteropServices.DispId(120)]
     public void Add_AutoSizeChanged(EventHandler Event) {
       if (Event != null)
-        _BindingNavigator.AutoSizeChanged += (sender, e) => Event((object)sender, (EventArgs)e);
+        _BindingNavigator.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _BindingNavigator, Event, (sender, e) => Event((object)sender, (EventArgs)e));
     }
     #endregion Methods
   }

@@ -588,10 +588,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.AddingNew += delegate (object sender, System.ComponentModel.AddingNewEventArgs e)
+                _BindingSource.AddingNew += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.AddingNewEventHandler>("AddingNew", _BindingSource, Event, delegate (object sender, System.ComponentModel.AddingNewEventArgs e)
                 {
                     Event((sender), (VallaRel.ComponentModel.AddingNewEventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -602,10 +602,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.AddingNew -= delegate (object sender, System.ComponentModel.AddingNewEventArgs e)
+                _BindingSource.AddingNew -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.AddingNewEventHandler>("AddingNew", _BindingSource, Event, delegate (object sender, System.ComponentModel.AddingNewEventArgs e)
                 {
                     Event((sender), (VallaRel.ComponentModel.AddingNewEventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -665,10 +665,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.BindingComplete += delegate (object sender, System.Windows.Forms.BindingCompleteEventArgs e)
+                _BindingSource.BindingComplete += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _BindingSource, Event, delegate (object sender, System.Windows.Forms.BindingCompleteEventArgs e)
                 {
                     Event((sender), (BindingCompleteEventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -679,10 +679,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.BindingComplete -= delegate (object sender, System.Windows.Forms.BindingCompleteEventArgs e)
+                _BindingSource.BindingComplete -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _BindingSource, Event, delegate (object sender, System.Windows.Forms.BindingCompleteEventArgs e)
                 {
                     Event((sender), (BindingCompleteEventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -733,10 +733,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.DataError += delegate (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e)
+                _BindingSource.DataError += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", _BindingSource, Event, delegate (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e)
                 {
                     Event((sender), (BindingManagerDataErrorEventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -747,10 +747,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.DataError -= delegate (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e)
+                _BindingSource.DataError -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", _BindingSource, Event, delegate (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e)
                 {
                     Event((sender), (BindingManagerDataErrorEventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -800,10 +800,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.DataSourceChanged += delegate (object sender, System.EventArgs e)
+                _BindingSource.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -814,10 +814,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.DataSourceChanged -= delegate (object sender, System.EventArgs e)
+                _BindingSource.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -867,10 +867,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.DataMemberChanged += delegate (object sender, System.EventArgs e)
+                _BindingSource.DataMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataMemberChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -881,10 +881,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.DataMemberChanged -= delegate (object sender, System.EventArgs e)
+                _BindingSource.DataMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataMemberChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -934,10 +934,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.CurrentChanged += delegate (object sender, System.EventArgs e)
+                _BindingSource.CurrentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -948,10 +948,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.CurrentChanged -= delegate (object sender, System.EventArgs e)
+                _BindingSource.CurrentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -1001,10 +1001,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.CurrentItemChanged += delegate (object sender, System.EventArgs e)
+                _BindingSource.CurrentItemChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentItemChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -1015,10 +1015,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.CurrentItemChanged -= delegate (object sender, System.EventArgs e)
+                _BindingSource.CurrentItemChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentItemChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -1068,10 +1068,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
+                _BindingSource.ListChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _BindingSource, Event, delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
                 {
                     Event((sender), (VallaRel.ComponentModel.ListChangedEventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -1082,10 +1082,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.ListChanged -= delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
+                _BindingSource.ListChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _BindingSource, Event, delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
                 {
                     Event((sender), (VallaRel.ComponentModel.ListChangedEventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -1135,10 +1135,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.PositionChanged += delegate (object sender, System.EventArgs e)
+                _BindingSource.PositionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PositionChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -1149,10 +1149,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.PositionChanged -= delegate (object sender, System.EventArgs e)
+                _BindingSource.PositionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PositionChanged", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -1202,10 +1202,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.Disposed += delegate (object sender, System.EventArgs e)
+                _BindingSource.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef
@@ -1216,10 +1216,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _BindingSource.Disposed -= delegate (object sender, System.EventArgs e)
+                _BindingSource.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _BindingSource, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event((sender), (EventArgs)(e));
-                };
+                });
             }
         }
         #endregion SupportEventDef

@@ -148,7 +148,7 @@ namespace VallaRel.Windows.Forms
         public void Add_CollectionChanging(global::VallaRel.ComponentModel.CollectionChangeEventHandler Event)
         {
             if(Event != null)
-                _BindingsCollection.CollectionChanging += (sender, e) => Event(sender, (global::VallaRel.ComponentModel.CollectionChangeEventArgs)e);
+                _BindingsCollection.CollectionChanging += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanging", _BindingsCollection, Event, (sender, e) => Event(sender, (global::VallaRel.ComponentModel.CollectionChangeEventArgs)e));
      
         }
 
@@ -156,7 +156,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_CollectionChanging(global::VallaRel.ComponentModel.CollectionChangeEventHandler Event)
         {
             if(Event != null)
-                _BindingsCollection.CollectionChanging -= (sender, e) => Event(sender, (global::VallaRel.ComponentModel.CollectionChangeEventArgs)e);
+                _BindingsCollection.CollectionChanging -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanging", _BindingsCollection, Event, (sender, e) => Event(sender, (global::VallaRel.ComponentModel.CollectionChangeEventArgs)e));
      
         }
 
@@ -201,7 +201,7 @@ namespace VallaRel.Windows.Forms
         public void Add_CollectionChanged(global::VallaRel.ComponentModel.CollectionChangeEventHandler Event)
         {
             if(Event != null)
-                _BindingsCollection.CollectionChanged += (sender, e) => Event(sender, (global::VallaRel.ComponentModel.CollectionChangeEventArgs)e);
+                _BindingsCollection.CollectionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _BindingsCollection, Event, (sender, e) => Event(sender, (global::VallaRel.ComponentModel.CollectionChangeEventArgs)e));
      
         }
 
@@ -209,7 +209,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_CollectionChanged(global::VallaRel.ComponentModel.CollectionChangeEventHandler Event)
         {
             if(Event != null)
-                _BindingsCollection.CollectionChanged -= (sender, e) => Event(sender, (global::VallaRel.ComponentModel.CollectionChangeEventArgs)e);
+                _BindingsCollection.CollectionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _BindingsCollection, Event, (sender, e) => Event(sender, (global::VallaRel.ComponentModel.CollectionChangeEventArgs)e));
      
         }
 

@@ -501,13 +501,13 @@ namespace VallaRel.Windows.Forms
 				return;
 			// The handler is wrapped in a new lambda on each call. Adding the same handler twice
 			// makes it run twice per event.
-			_Button.DoubleClick += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	// Forwards the button as sender, and the event args
 			                                         	// as received, to the host handler.
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -516,11 +516,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DoubleClick -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		/// <summary>
@@ -574,11 +574,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -587,11 +587,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 8 ) )]
@@ -635,11 +635,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.AutoSizeChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -648,11 +648,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.AutoSizeChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 14 ) )]
@@ -696,11 +696,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ImeModeChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -709,11 +709,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ImeModeChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 20 ) )]
@@ -757,11 +757,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.BackColorChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -770,11 +770,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.BackColorChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 26 ) )]
@@ -818,11 +818,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.BackgroundImageChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -831,11 +831,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.BackgroundImageChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 32 ) )]
@@ -879,11 +879,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.BackgroundImageLayoutChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -892,11 +892,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.BackgroundImageLayoutChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 38 ) )]
@@ -940,11 +940,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.BindingContextChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -953,11 +953,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.BindingContextChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 44 ) )]
@@ -1001,11 +1001,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.CausesValidationChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1014,11 +1014,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.CausesValidationChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 50 ) )]
@@ -1062,11 +1062,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ClientSizeChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1075,11 +1075,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ClientSizeChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 56 ) )]
@@ -1123,11 +1123,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ContextMenuChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1136,11 +1136,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ContextMenuChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 62 ) )]
@@ -1184,11 +1184,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ContextMenuStripChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1197,11 +1197,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ContextMenuStripChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 68 ) )]
@@ -1245,11 +1245,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.CursorChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1258,11 +1258,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.CursorChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 74 ) )]
@@ -1306,11 +1306,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DockChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1319,11 +1319,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DockChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 80 ) )]
@@ -1367,11 +1367,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.EnabledChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1380,11 +1380,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.EnabledChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 86 ) )]
@@ -1428,11 +1428,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.FontChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1441,11 +1441,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.FontChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 92 ) )]
@@ -1489,11 +1489,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ForeColorChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1502,11 +1502,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ForeColorChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 98 ) )]
@@ -1550,11 +1550,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.LocationChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1563,11 +1563,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.LocationChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 104 ) )]
@@ -1611,11 +1611,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MarginChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1624,11 +1624,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MarginChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 110 ) )]
@@ -1672,11 +1672,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.RegionChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1685,11 +1685,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.RegionChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 116 ) )]
@@ -1733,11 +1733,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.RightToLeftChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1746,11 +1746,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.RightToLeftChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 122 ) )]
@@ -1794,11 +1794,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.SizeChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1807,11 +1807,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.SizeChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 128 ) )]
@@ -1855,11 +1855,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.TabIndexChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1868,11 +1868,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.TabIndexChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 134 ) )]
@@ -1916,11 +1916,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.TabStopChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1929,11 +1929,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.TabStopChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 140 ) )]
@@ -1977,11 +1977,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.TextChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -1990,11 +1990,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.TextChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 146 ) )]
@@ -2038,11 +2038,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.VisibleChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2051,11 +2051,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.VisibleChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 152 ) )]
@@ -2099,11 +2099,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Click += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2112,11 +2112,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Click -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 158 ) )]
@@ -2160,11 +2160,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ControlAdded += new System.Windows.Forms.ControlEventHandler( ( object sender, System.Windows.Forms.ControlEventArgs e ) =>
+			_Button.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _Button, Event, new System.Windows.Forms.ControlEventHandler( ( object sender, System.Windows.Forms.ControlEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2173,11 +2173,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ControlAdded -= new System.Windows.Forms.ControlEventHandler( ( object sender, System.Windows.Forms.ControlEventArgs e ) =>
+			_Button.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _Button, Event, new System.Windows.Forms.ControlEventHandler( ( object sender, System.Windows.Forms.ControlEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 164 ) )]
@@ -2221,11 +2221,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ControlRemoved += new System.Windows.Forms.ControlEventHandler( ( object sender, System.Windows.Forms.ControlEventArgs e ) =>
+			_Button.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _Button, Event, new System.Windows.Forms.ControlEventHandler( ( object sender, System.Windows.Forms.ControlEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2234,11 +2234,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ControlRemoved -= new System.Windows.Forms.ControlEventHandler( ( object sender, System.Windows.Forms.ControlEventArgs e ) =>
+			_Button.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _Button, Event, new System.Windows.Forms.ControlEventHandler( ( object sender, System.Windows.Forms.ControlEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 170 ) )]
@@ -2282,11 +2282,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DragDrop += new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
+			_Button.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _Button, Event, new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2295,11 +2295,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DragDrop -= new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
+			_Button.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _Button, Event, new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 176 ) )]
@@ -2343,11 +2343,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DragEnter += new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
+			_Button.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _Button, Event, new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2356,11 +2356,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DragEnter -= new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
+			_Button.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _Button, Event, new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 182 ) )]
@@ -2404,11 +2404,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DragOver += new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
+			_Button.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _Button, Event, new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2417,11 +2417,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DragOver -= new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
+			_Button.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _Button, Event, new System.Windows.Forms.DragEventHandler( ( object sender, System.Windows.Forms.DragEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 188 ) )]
@@ -2465,11 +2465,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DragLeave += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2478,11 +2478,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.DragLeave -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 194 ) )]
@@ -2526,11 +2526,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler( ( object sender, System.Windows.Forms.GiveFeedbackEventArgs e ) =>
+			_Button.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _Button, Event, new System.Windows.Forms.GiveFeedbackEventHandler( ( object sender, System.Windows.Forms.GiveFeedbackEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2539,11 +2539,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler( ( object sender, System.Windows.Forms.GiveFeedbackEventArgs e ) =>
+			_Button.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _Button, Event, new System.Windows.Forms.GiveFeedbackEventHandler( ( object sender, System.Windows.Forms.GiveFeedbackEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 200 ) )]
@@ -2587,11 +2587,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.HandleCreated += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2600,11 +2600,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.HandleCreated -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 206 ) )]
@@ -2648,11 +2648,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.HandleDestroyed += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2661,11 +2661,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.HandleDestroyed -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 212 ) )]
@@ -2709,11 +2709,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.HelpRequested += new System.Windows.Forms.HelpEventHandler( ( object sender, System.Windows.Forms.HelpEventArgs hlpevent ) =>
+			_Button.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Button, Event, new System.Windows.Forms.HelpEventHandler( ( object sender, System.Windows.Forms.HelpEventArgs hlpevent ) =>
 			                                         {
 			                                         	Event( sender, hlpevent );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2722,11 +2722,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.HelpRequested -= new System.Windows.Forms.HelpEventHandler( ( object sender, System.Windows.Forms.HelpEventArgs hlpevent ) =>
+			_Button.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Button, Event, new System.Windows.Forms.HelpEventHandler( ( object sender, System.Windows.Forms.HelpEventArgs hlpevent ) =>
 			                                         {
 			                                         	Event( sender, hlpevent);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 218 ) )]
@@ -2770,11 +2770,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Invalidated += new System.Windows.Forms.InvalidateEventHandler( ( object sender, System.Windows.Forms.InvalidateEventArgs e ) =>
+			_Button.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Button, Event, new System.Windows.Forms.InvalidateEventHandler( ( object sender, System.Windows.Forms.InvalidateEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2783,11 +2783,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Invalidated -= new System.Windows.Forms.InvalidateEventHandler( ( object sender, System.Windows.Forms.InvalidateEventArgs e ) =>
+			_Button.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Button, Event, new System.Windows.Forms.InvalidateEventHandler( ( object sender, System.Windows.Forms.InvalidateEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 224 ) )]
@@ -2831,11 +2831,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.PaddingChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2844,11 +2844,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.PaddingChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 230 ) )]
@@ -2892,11 +2892,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Paint += new System.Windows.Forms.PaintEventHandler( ( object sender, System.Windows.Forms.PaintEventArgs e ) =>
+			_Button.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Button, Event, new System.Windows.Forms.PaintEventHandler( ( object sender, System.Windows.Forms.PaintEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2905,11 +2905,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Paint -= new System.Windows.Forms.PaintEventHandler( ( object sender, System.Windows.Forms.PaintEventArgs e ) =>
+			_Button.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Button, Event, new System.Windows.Forms.PaintEventHandler( ( object sender, System.Windows.Forms.PaintEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 236 ) )]
@@ -2953,11 +2953,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler( ( object sender, System.Windows.Forms.QueryContinueDragEventArgs e ) =>
+			_Button.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Button, Event, new System.Windows.Forms.QueryContinueDragEventHandler( ( object sender, System.Windows.Forms.QueryContinueDragEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -2966,11 +2966,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler( ( object sender, System.Windows.Forms.QueryContinueDragEventArgs e ) =>
+			_Button.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Button, Event, new System.Windows.Forms.QueryContinueDragEventHandler( ( object sender, System.Windows.Forms.QueryContinueDragEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 242 ) )]
@@ -3014,11 +3014,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler( ( object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e ) =>
+			_Button.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Button, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler( ( object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3027,11 +3027,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler( ( object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e ) =>
+			_Button.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Button, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler( ( object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 248 ) )]
@@ -3075,11 +3075,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Enter += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3088,11 +3088,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Enter -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 254 ) )]
@@ -3136,11 +3136,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.GotFocus += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3149,11 +3149,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.GotFocus -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 260 ) )]
@@ -3197,11 +3197,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.KeyDown += new System.Windows.Forms.KeyEventHandler( ( object sender, System.Windows.Forms.KeyEventArgs e ) =>
+			_Button.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Button, Event, new System.Windows.Forms.KeyEventHandler( ( object sender, System.Windows.Forms.KeyEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3210,11 +3210,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.KeyDown -= new System.Windows.Forms.KeyEventHandler( ( object sender, System.Windows.Forms.KeyEventArgs e ) =>
+			_Button.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Button, Event, new System.Windows.Forms.KeyEventHandler( ( object sender, System.Windows.Forms.KeyEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 266 ) )]
@@ -3258,11 +3258,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.KeyPress += new System.Windows.Forms.KeyPressEventHandler( ( object sender, System.Windows.Forms.KeyPressEventArgs e ) =>
+			_Button.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Button, Event, new System.Windows.Forms.KeyPressEventHandler( ( object sender, System.Windows.Forms.KeyPressEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3271,11 +3271,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.KeyPress -= new System.Windows.Forms.KeyPressEventHandler( ( object sender, System.Windows.Forms.KeyPressEventArgs e ) =>
+			_Button.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Button, Event, new System.Windows.Forms.KeyPressEventHandler( ( object sender, System.Windows.Forms.KeyPressEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 272 ) )]
@@ -3319,11 +3319,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.KeyUp += new System.Windows.Forms.KeyEventHandler( ( object sender, System.Windows.Forms.KeyEventArgs e ) =>
+			_Button.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Button, Event, new System.Windows.Forms.KeyEventHandler( ( object sender, System.Windows.Forms.KeyEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3332,11 +3332,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.KeyUp -= new System.Windows.Forms.KeyEventHandler( ( object sender, System.Windows.Forms.KeyEventArgs e ) =>
+			_Button.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Button, Event, new System.Windows.Forms.KeyEventHandler( ( object sender, System.Windows.Forms.KeyEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 278 ) )]
@@ -3380,11 +3380,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Layout += new System.Windows.Forms.LayoutEventHandler( ( object sender, System.Windows.Forms.LayoutEventArgs e ) =>
+			_Button.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Button, Event, new System.Windows.Forms.LayoutEventHandler( ( object sender, System.Windows.Forms.LayoutEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3393,11 +3393,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Layout -= new System.Windows.Forms.LayoutEventHandler( ( object sender, System.Windows.Forms.LayoutEventArgs e ) =>
+			_Button.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Button, Event, new System.Windows.Forms.LayoutEventHandler( ( object sender, System.Windows.Forms.LayoutEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 284 ) )]
@@ -3441,11 +3441,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Leave += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3454,11 +3454,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Leave -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 290 ) )]
@@ -3502,11 +3502,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.LostFocus += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3515,11 +3515,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.LostFocus -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 296 ) )]
@@ -3563,11 +3563,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseClick += new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3576,11 +3576,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseClick -= new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 302 ) )]
@@ -3624,11 +3624,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseCaptureChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3637,11 +3637,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseCaptureChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 308 ) )]
@@ -3685,11 +3685,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseDown += new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3698,11 +3698,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseDown -= new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 314 ) )]
@@ -3746,11 +3746,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseEnter += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3759,11 +3759,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseEnter -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 320 ) )]
@@ -3807,11 +3807,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseLeave += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3820,11 +3820,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseLeave -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 326 ) )]
@@ -3868,11 +3868,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseHover += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3881,11 +3881,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseHover -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 332 ) )]
@@ -3929,11 +3929,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseMove += new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -3942,11 +3942,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseMove -= new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 338 ) )]
@@ -3990,11 +3990,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseUp += new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4003,11 +4003,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseUp -= new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 344 ) )]
@@ -4051,11 +4051,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseWheel += new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4064,11 +4064,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.MouseWheel -= new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
+			_Button.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _Button, Event, new System.Windows.Forms.MouseEventHandler( ( object sender, System.Windows.Forms.MouseEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 350 ) )]
@@ -4112,11 +4112,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Move += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4125,11 +4125,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Move -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 356 ) )]
@@ -4173,11 +4173,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler( ( object sender, System.Windows.Forms.PreviewKeyDownEventArgs e ) =>
+			_Button.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _Button, Event, new System.Windows.Forms.PreviewKeyDownEventHandler( ( object sender, System.Windows.Forms.PreviewKeyDownEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4186,11 +4186,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler( ( object sender, System.Windows.Forms.PreviewKeyDownEventArgs e ) =>
+			_Button.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _Button, Event, new System.Windows.Forms.PreviewKeyDownEventHandler( ( object sender, System.Windows.Forms.PreviewKeyDownEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 362 ) )]
@@ -4234,11 +4234,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Resize += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4247,11 +4247,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Resize -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 368 ) )]
@@ -4295,11 +4295,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ChangeUICues += new System.Windows.Forms.UICuesEventHandler( ( object sender, System.Windows.Forms.UICuesEventArgs e ) =>
+			_Button.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _Button, Event, new System.Windows.Forms.UICuesEventHandler( ( object sender, System.Windows.Forms.UICuesEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4308,11 +4308,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler( ( object sender, System.Windows.Forms.UICuesEventArgs e ) =>
+			_Button.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _Button, Event, new System.Windows.Forms.UICuesEventHandler( ( object sender, System.Windows.Forms.UICuesEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 374 ) )]
@@ -4356,11 +4356,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.StyleChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4369,11 +4369,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.StyleChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 380 ) )]
@@ -4417,11 +4417,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.SystemColorsChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4430,11 +4430,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.SystemColorsChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 386 ) )]
@@ -4478,11 +4478,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Validating += new System.ComponentModel.CancelEventHandler( ( object sender, System.ComponentModel.CancelEventArgs e ) =>
+			_Button.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _Button, Event, new System.ComponentModel.CancelEventHandler( ( object sender, System.ComponentModel.CancelEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4491,11 +4491,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Validating -= new System.ComponentModel.CancelEventHandler( ( object sender, System.ComponentModel.CancelEventArgs e ) =>
+			_Button.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _Button, Event, new System.ComponentModel.CancelEventHandler( ( object sender, System.ComponentModel.CancelEventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 392 ) )]
@@ -4539,11 +4539,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Validated += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4552,11 +4552,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Validated -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 398 ) )]
@@ -4600,11 +4600,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ParentChanged += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4613,11 +4613,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.ParentChanged -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 404 ) )]
@@ -4661,11 +4661,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Disposed += new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e );
 			                                         }
-									   );
+									   ));
 		}
 
 
@@ -4674,11 +4674,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if( Event == null )
 				return;
-			_Button.Disposed -= new System.EventHandler( ( object sender, System.EventArgs e ) =>
+			_Button.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Button, Event, new System.EventHandler( ( object sender, System.EventArgs e ) =>
 			                                         {
 			                                         	Event( sender, e);
 			                                         }
-									   );
+									   ));
 		}
 
 		[DispId( ( 0 + 90 + 410 ) )]

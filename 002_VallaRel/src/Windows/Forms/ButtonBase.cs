@@ -705,14 +705,14 @@ namespace VallaRel.Windows.Forms
             // same handler twice makes it run twice per event. A null handler is ignored rather
             // than subscribed.
             if (Event != null)
-                _ButtonBase.AutoSizeChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(89)]
         public void Remove_AutoSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.AutoSizeChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(90)]
@@ -750,14 +750,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ImeModeChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(95)]
         public void Remove_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ImeModeChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(96)]
@@ -788,14 +788,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.BackColorChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(101)]
         public void Remove_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.BackColorChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(102)]
@@ -826,14 +826,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.BackgroundImageChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(107)]
         public void Remove_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.BackgroundImageChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(108)]
@@ -864,14 +864,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.BackgroundImageLayoutChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(113)]
         public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.BackgroundImageLayoutChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(114)]
@@ -902,14 +902,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.BindingContextChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(119)]
         public void Remove_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.BindingContextChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(120)]
@@ -940,14 +940,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.CausesValidationChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(125)]
         public void Remove_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.CausesValidationChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(126)]
@@ -978,14 +978,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ClientSizeChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(131)]
         public void Remove_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ClientSizeChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(132)]
@@ -1016,14 +1016,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ContextMenuChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(137)]
         public void Remove_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ContextMenuChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(138)]
@@ -1054,14 +1054,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ContextMenuStripChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(143)]
         public void Remove_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ContextMenuStripChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(144)]
@@ -1092,14 +1092,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.CursorChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(149)]
         public void Remove_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.CursorChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(150)]
@@ -1130,14 +1130,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.DockChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(155)]
         public void Remove_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.DockChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(156)]
@@ -1168,14 +1168,14 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.EnabledChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(161)]
         public void Remove_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.EnabledChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(162)]
@@ -1206,14 +1206,14 @@ namespace VallaRel.Windows.Forms
         public void Add_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.FontChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(167)]
         public void Remove_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.FontChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(168)]
@@ -1244,14 +1244,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ForeColorChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(173)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ForeColorChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(174)]
@@ -1282,14 +1282,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.LocationChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(179)]
         public void Remove_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.LocationChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(180)]
@@ -1320,14 +1320,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MarginChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(185)]
         public void Remove_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MarginChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(186)]
@@ -1358,14 +1358,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.RegionChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(191)]
         public void Remove_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.RegionChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(192)]
@@ -1396,14 +1396,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.RightToLeftChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(197)]
         public void Remove_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.RightToLeftChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(198)]
@@ -1434,14 +1434,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.SizeChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(203)]
         public void Remove_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.SizeChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(204)]
@@ -1472,14 +1472,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.TabIndexChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(209)]
         public void Remove_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.TabIndexChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(210)]
@@ -1510,14 +1510,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.TabStopChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(215)]
         public void Remove_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.TabStopChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(216)]
@@ -1548,14 +1548,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.TextChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(221)]
         public void Remove_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.TextChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(222)]
@@ -1586,14 +1586,14 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.VisibleChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(227)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.VisibleChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(228)]
@@ -1624,14 +1624,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Click += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(233)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Click -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(234)]
@@ -1662,14 +1662,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ControlAdded += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(239)]
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ControlAdded -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(240)]
@@ -1700,14 +1700,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ControlRemoved += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(245)]
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ControlRemoved -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(246)]
@@ -1738,14 +1738,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.DragDrop += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(251)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.DragDrop -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(252)]
@@ -1776,14 +1776,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.DragEnter += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(257)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.DragEnter -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(258)]
@@ -1814,14 +1814,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.DragOver += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(263)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.DragOver -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(264)]
@@ -1852,14 +1852,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.DragLeave += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(269)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.DragLeave -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(270)]
@@ -1890,14 +1890,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.GiveFeedback += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(275)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.GiveFeedback -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(276)]
@@ -1928,14 +1928,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.HandleCreated += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(281)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.HandleCreated -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(282)]
@@ -1966,14 +1966,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.HandleDestroyed += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(287)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.HandleDestroyed -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(288)]
@@ -2004,14 +2004,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.HelpRequested += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(293)]
         public void Remove_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.HelpRequested -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(294)]
@@ -2042,14 +2042,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Invalidated += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(299)]
         public void Remove_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Invalidated -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(300)]
@@ -2080,14 +2080,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.PaddingChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(305)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.PaddingChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(306)]
@@ -2118,14 +2118,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Paint += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(311)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Paint -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(312)]
@@ -2156,14 +2156,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.QueryContinueDrag += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(317)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ButtonBase.QueryContinueDrag -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(318)]
@@ -2194,14 +2194,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.QueryAccessibilityHelp += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(323)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.QueryAccessibilityHelp -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(324)]
@@ -2232,14 +2232,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.DoubleClick += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(329)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.DoubleClick -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(330)]
@@ -2270,14 +2270,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Enter += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(335)]
         public void Remove_Enter(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Enter -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(336)]
@@ -2308,14 +2308,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.GotFocus += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(341)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.GotFocus -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(342)]
@@ -2346,14 +2346,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.KeyDown += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(347)]
         public void Remove_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.KeyDown -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(348)]
@@ -2384,14 +2384,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.KeyPress += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(353)]
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.KeyPress -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(354)]
@@ -2422,14 +2422,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.KeyUp += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(359)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.KeyUp -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(360)]
@@ -2460,14 +2460,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Layout += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(365)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Layout -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(366)]
@@ -2498,14 +2498,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Leave += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(371)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Leave -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(372)]
@@ -2536,14 +2536,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.LostFocus += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(377)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.LostFocus -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(378)]
@@ -2574,14 +2574,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseClick += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(383)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseClick -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(384)]
@@ -2612,14 +2612,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseDoubleClick += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(389)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseDoubleClick -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(390)]
@@ -2650,14 +2650,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseCaptureChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(395)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseCaptureChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(396)]
@@ -2688,14 +2688,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseDown += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(401)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseDown -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(402)]
@@ -2726,14 +2726,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseEnter += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(407)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseEnter -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(408)]
@@ -2764,14 +2764,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseLeave += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(413)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseLeave -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(414)]
@@ -2802,14 +2802,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseHover += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(419)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseHover -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(420)]
@@ -2840,14 +2840,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseMove += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(425)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseMove -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(426)]
@@ -2878,14 +2878,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseUp += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(431)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseUp -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(432)]
@@ -2916,14 +2916,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseWheel += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(437)]
         public void Remove_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.MouseWheel -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(438)]
@@ -2954,14 +2954,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Move += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(443)]
         public void Remove_Move(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Move -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(444)]
@@ -2992,14 +2992,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.PreviewKeyDown += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(449)]
         public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.PreviewKeyDown -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(450)]
@@ -3030,14 +3030,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Resize += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(455)]
         public void Remove_Resize(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Resize -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(456)]
@@ -3068,14 +3068,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ChangeUICues += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(461)]
         public void Remove_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ChangeUICues -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(462)]
@@ -3106,14 +3106,14 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.StyleChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(467)]
         public void Remove_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.StyleChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(468)]
@@ -3144,14 +3144,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.SystemColorsChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(473)]
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.SystemColorsChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(474)]
@@ -3182,14 +3182,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Validating += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(479)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Validating -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(480)]
@@ -3220,14 +3220,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Validated += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(485)]
         public void Remove_Validated(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Validated -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(486)]
@@ -3258,14 +3258,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ParentChanged += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(491)]
         public void Remove_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.ParentChanged -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(492)]
@@ -3296,14 +3296,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Disposed += (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(497)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ButtonBase.Disposed -= (sender, e) => Event.Invoke(sender, e);
+                _ButtonBase.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ButtonBase, Event, (sender, e) => Event.Invoke(sender, e));
         }
 
         [DispId(498)]

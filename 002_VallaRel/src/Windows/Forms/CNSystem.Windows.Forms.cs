@@ -41,12 +41,12 @@ namespace VallaRel.Windows.Forms
 				// given handler. Calling this twice with the same handler makes it run twice per
 				// event.
 				_TreeView.TabIndexChanged +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _TreeView, Event, (sender, e) =>
 					{
 						// The handler runs on whatever thread raises the control event, normally
 						// the UI thread that owns the TreeView.
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -57,10 +57,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.TabIndexChanged -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -113,10 +113,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.TabStopChanged +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -126,10 +126,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.TabStopChanged -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -169,10 +169,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.VisibleChanged +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -182,10 +182,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.VisibleChanged -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -225,10 +225,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.Click +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -238,10 +238,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.Click -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -281,10 +281,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.ControlAdded +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -294,10 +294,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.ControlAdded -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -333,10 +333,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.ControlRemoved +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -346,10 +346,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.ControlRemoved -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -392,10 +392,10 @@ namespace VallaRel.Windows.Forms
 				// Handlers may set e.Effect on the shared DragEventArgs. Because the lambda
 				// forwards the same instance, changes made by the handler reach the control.
 				_TreeView.DragDrop +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -405,10 +405,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.DragDrop -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -444,10 +444,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.DragEnter +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -457,10 +457,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.DragEnter -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -496,10 +496,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.DragOver +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -509,10 +509,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.DragOver -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -552,10 +552,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.DragLeave +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -565,10 +565,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.DragLeave -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -608,10 +608,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.GiveFeedback +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -621,10 +621,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.GiveFeedback -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -664,10 +664,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.HandleCreated +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -677,10 +677,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.HandleCreated -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -716,10 +716,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.HandleDestroyed +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -729,10 +729,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.HandleDestroyed -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -768,10 +768,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.HelpRequested +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -781,10 +781,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.HelpRequested -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -823,10 +823,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.Invalidated +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -836,10 +836,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.Invalidated -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -879,10 +879,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.QueryContinueDrag +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -892,10 +892,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.QueryContinueDrag -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 
@@ -935,10 +935,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.QueryAccessibilityHelp +=
-					 (sender, e) =>
+					 ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TreeView, Event, (sender, e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}			
 		}
 		
@@ -948,10 +948,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				_TreeView.QueryAccessibilityHelp -=
-				 (sender,e) =>
+				 ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TreeView, Event, (sender,e) =>
 					{
 						Event(sender, e);
-					};
+					});
 			}		
 		}	
 

@@ -1226,7 +1226,7 @@ namespace VallaRel.Windows.Forms
 			// delegate that passes the sender and arguments through unchanged.
 			if (Event != null)
 				_CheckBox.AppearanceChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AppearanceChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(95)]
@@ -1234,7 +1234,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.AppearanceChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AppearanceChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		/// <summary>
@@ -1279,7 +1279,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DoubleClick +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(101)]
@@ -1287,7 +1287,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DoubleClick -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(102)]
@@ -1320,7 +1320,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseDoubleClick +=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(107)]
@@ -1328,7 +1328,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseDoubleClick -=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(108)]
@@ -1361,7 +1361,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.CheckedChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckedChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(113)]
@@ -1369,7 +1369,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.CheckedChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckedChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(114)]
@@ -1402,7 +1402,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.CheckStateChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckStateChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(119)]
@@ -1410,7 +1410,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.CheckStateChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckStateChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(120)]
@@ -1443,7 +1443,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.AutoSizeChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(125)]
@@ -1451,7 +1451,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.AutoSizeChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(126)]
@@ -1484,7 +1484,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ImeModeChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(131)]
@@ -1492,7 +1492,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ImeModeChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(132)]
@@ -1525,7 +1525,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.BackColorChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(137)]
@@ -1533,7 +1533,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.BackColorChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(138)]
@@ -1566,7 +1566,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.BackgroundImageChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(143)]
@@ -1574,7 +1574,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.BackgroundImageChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(144)]
@@ -1607,7 +1607,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.BackgroundImageLayoutChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(149)]
@@ -1615,7 +1615,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.BackgroundImageLayoutChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(150)]
@@ -1648,7 +1648,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.BindingContextChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(155)]
@@ -1656,7 +1656,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.BindingContextChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(156)]
@@ -1689,7 +1689,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.CausesValidationChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(161)]
@@ -1697,7 +1697,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.CausesValidationChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(162)]
@@ -1730,7 +1730,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ClientSizeChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(167)]
@@ -1738,7 +1738,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ClientSizeChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(168)]
@@ -1771,7 +1771,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ContextMenuChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(173)]
@@ -1779,7 +1779,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ContextMenuChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(174)]
@@ -1812,7 +1812,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ContextMenuStripChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(179)]
@@ -1820,7 +1820,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ContextMenuStripChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(180)]
@@ -1853,7 +1853,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.CursorChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(185)]
@@ -1861,7 +1861,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.CursorChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(186)]
@@ -1894,7 +1894,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DockChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(191)]
@@ -1902,7 +1902,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DockChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(192)]
@@ -1935,7 +1935,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.EnabledChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(197)]
@@ -1943,7 +1943,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.EnabledChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(198)]
@@ -1976,7 +1976,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.FontChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(203)]
@@ -1984,7 +1984,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.FontChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(204)]
@@ -2017,7 +2017,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ForeColorChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(209)]
@@ -2025,7 +2025,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ForeColorChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(210)]
@@ -2058,7 +2058,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.LocationChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(215)]
@@ -2066,7 +2066,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.LocationChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(216)]
@@ -2099,7 +2099,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MarginChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(221)]
@@ -2107,7 +2107,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MarginChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(222)]
@@ -2140,7 +2140,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.RegionChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(227)]
@@ -2148,7 +2148,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.RegionChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(228)]
@@ -2181,7 +2181,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.RightToLeftChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(233)]
@@ -2189,7 +2189,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.RightToLeftChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(234)]
@@ -2222,7 +2222,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.SizeChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(239)]
@@ -2230,7 +2230,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.SizeChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(240)]
@@ -2263,7 +2263,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.TabIndexChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(245)]
@@ -2271,7 +2271,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.TabIndexChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(246)]
@@ -2304,7 +2304,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.TabStopChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(251)]
@@ -2312,7 +2312,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.TabStopChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(252)]
@@ -2345,7 +2345,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.TextChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(257)]
@@ -2353,7 +2353,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.TextChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(258)]
@@ -2386,7 +2386,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.VisibleChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(263)]
@@ -2394,7 +2394,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.VisibleChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(264)]
@@ -2427,7 +2427,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Click +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(269)]
@@ -2435,7 +2435,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Click -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(270)]
@@ -2472,7 +2472,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ControlAdded +=
-					delegate (object sender, System.Windows.Forms.ControlEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _CheckBox, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(275)]
@@ -2480,7 +2480,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ControlAdded -=
-					delegate (object sender, System.Windows.Forms.ControlEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _CheckBox, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(276)]
@@ -2513,7 +2513,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ControlRemoved +=
-					delegate (object sender, System.Windows.Forms.ControlEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _CheckBox, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(281)]
@@ -2521,7 +2521,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ControlRemoved -=
-					delegate (object sender, System.Windows.Forms.ControlEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _CheckBox, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(282)]
@@ -2558,7 +2558,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DragDrop +=
-					delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _CheckBox, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(287)]
@@ -2566,7 +2566,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DragDrop -=
-					delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _CheckBox, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(288)]
@@ -2599,7 +2599,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DragEnter +=
-					delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _CheckBox, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(293)]
@@ -2607,7 +2607,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DragEnter -=
-					delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _CheckBox, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(294)]
@@ -2640,7 +2640,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DragOver +=
-					delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _CheckBox, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(299)]
@@ -2648,7 +2648,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DragOver -=
-					delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _CheckBox, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(300)]
@@ -2681,7 +2681,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DragLeave +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(305)]
@@ -2689,7 +2689,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.DragLeave -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(306)]
@@ -2722,7 +2722,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.GiveFeedback +=
-					delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _CheckBox, Event, delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(311)]
@@ -2730,7 +2730,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.GiveFeedback -=
-					delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _CheckBox, Event, delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(312)]
@@ -2763,7 +2763,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.HandleCreated +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(317)]
@@ -2771,7 +2771,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.HandleCreated -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(318)]
@@ -2804,7 +2804,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.HandleDestroyed +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(323)]
@@ -2812,7 +2812,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.HandleDestroyed -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(324)]
@@ -2849,7 +2849,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.HelpRequested +=
-					delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent) {Event(sender, hlpevent);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _CheckBox, Event, delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent) {Event(sender, hlpevent);});
 		}
 
 		[DispId(329)]
@@ -2857,7 +2857,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.HelpRequested -=
-					delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent) {Event(sender, hlpevent);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _CheckBox, Event, delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent) {Event(sender, hlpevent);});
 		}
 
 		[DispId(330)]
@@ -2890,7 +2890,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Invalidated +=
-					delegate (object sender, System.Windows.Forms.InvalidateEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _CheckBox, Event, delegate (object sender, System.Windows.Forms.InvalidateEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(335)]
@@ -2898,7 +2898,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Invalidated -=
-					delegate (object sender, System.Windows.Forms.InvalidateEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _CheckBox, Event, delegate (object sender, System.Windows.Forms.InvalidateEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(336)]
@@ -2931,7 +2931,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.PaddingChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(341)]
@@ -2939,7 +2939,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.PaddingChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(342)]
@@ -2972,7 +2972,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Paint +=
-					delegate (object sender, System.Windows.Forms.PaintEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _CheckBox, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(347)]
@@ -2980,7 +2980,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Paint -=
-					delegate (object sender, System.Windows.Forms.PaintEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _CheckBox, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(348)]
@@ -3013,7 +3013,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.QueryContinueDrag +=
-					delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _CheckBox, Event, delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(353)]
@@ -3021,7 +3021,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.QueryContinueDrag -=
-					delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _CheckBox, Event, delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(354)]
@@ -3054,7 +3054,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.QueryAccessibilityHelp +=
-					delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _CheckBox, Event, delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(359)]
@@ -3062,7 +3062,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.QueryAccessibilityHelp -=
-					delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _CheckBox, Event, delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(360)]
@@ -3095,7 +3095,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Enter +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(365)]
@@ -3103,7 +3103,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Enter -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(366)]
@@ -3136,7 +3136,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.GotFocus +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(371)]
@@ -3144,7 +3144,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.GotFocus -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(372)]
@@ -3177,7 +3177,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.KeyDown +=
-					delegate (object sender, System.Windows.Forms.KeyEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _CheckBox, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(377)]
@@ -3185,7 +3185,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.KeyDown -=
-					delegate (object sender, System.Windows.Forms.KeyEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _CheckBox, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(378)]
@@ -3218,7 +3218,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.KeyPress +=
-					delegate (object sender, System.Windows.Forms.KeyPressEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _CheckBox, Event, delegate (object sender, System.Windows.Forms.KeyPressEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(383)]
@@ -3226,7 +3226,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.KeyPress -=
-					delegate (object sender, System.Windows.Forms.KeyPressEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _CheckBox, Event, delegate (object sender, System.Windows.Forms.KeyPressEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(384)]
@@ -3259,7 +3259,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.KeyUp +=
-					delegate (object sender, System.Windows.Forms.KeyEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _CheckBox, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(389)]
@@ -3267,7 +3267,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.KeyUp -=
-					delegate (object sender, System.Windows.Forms.KeyEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _CheckBox, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(390)]
@@ -3300,7 +3300,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Layout +=
-					delegate (object sender, System.Windows.Forms.LayoutEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _CheckBox, Event, delegate (object sender, System.Windows.Forms.LayoutEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(395)]
@@ -3308,7 +3308,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Layout -=
-					delegate (object sender, System.Windows.Forms.LayoutEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _CheckBox, Event, delegate (object sender, System.Windows.Forms.LayoutEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(396)]
@@ -3341,7 +3341,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Leave +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(401)]
@@ -3349,7 +3349,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Leave -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(402)]
@@ -3382,7 +3382,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.LostFocus +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(407)]
@@ -3390,7 +3390,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.LostFocus -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(408)]
@@ -3423,7 +3423,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseClick +=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(413)]
@@ -3431,7 +3431,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseClick -=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(414)]
@@ -3464,7 +3464,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseCaptureChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(419)]
@@ -3472,7 +3472,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseCaptureChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(420)]
@@ -3505,7 +3505,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseDown +=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(425)]
@@ -3513,7 +3513,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseDown -=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(426)]
@@ -3546,7 +3546,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseEnter +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(431)]
@@ -3554,7 +3554,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseEnter -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(432)]
@@ -3587,7 +3587,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseLeave +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(437)]
@@ -3595,7 +3595,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseLeave -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(438)]
@@ -3628,7 +3628,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseHover +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(443)]
@@ -3636,7 +3636,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseHover -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(444)]
@@ -3669,7 +3669,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseMove +=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(449)]
@@ -3677,7 +3677,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseMove -=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(450)]
@@ -3710,7 +3710,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseUp +=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(455)]
@@ -3718,7 +3718,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseUp -=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(456)]
@@ -3751,7 +3751,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseWheel +=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(461)]
@@ -3759,7 +3759,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.MouseWheel -=
-					delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _CheckBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(462)]
@@ -3792,7 +3792,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Move +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(467)]
@@ -3800,7 +3800,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Move -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(468)]
@@ -3833,7 +3833,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.PreviewKeyDown +=
-					delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _CheckBox, Event, delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(473)]
@@ -3841,7 +3841,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.PreviewKeyDown -=
-					delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _CheckBox, Event, delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(474)]
@@ -3874,7 +3874,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Resize +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(479)]
@@ -3882,7 +3882,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Resize -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(480)]
@@ -3915,7 +3915,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ChangeUICues +=
-					delegate (object sender, System.Windows.Forms.UICuesEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _CheckBox, Event, delegate (object sender, System.Windows.Forms.UICuesEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(485)]
@@ -3923,7 +3923,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ChangeUICues -=
-					delegate (object sender, System.Windows.Forms.UICuesEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _CheckBox, Event, delegate (object sender, System.Windows.Forms.UICuesEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(486)]
@@ -3956,7 +3956,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.StyleChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(491)]
@@ -3964,7 +3964,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.StyleChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(492)]
@@ -3997,7 +3997,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.SystemColorsChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(497)]
@@ -4005,7 +4005,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.SystemColorsChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(498)]
@@ -4042,7 +4042,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Validating +=
-					delegate (object sender, System.ComponentModel.CancelEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _CheckBox, Event, delegate (object sender, System.ComponentModel.CancelEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(503)]
@@ -4050,7 +4050,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Validating -=
-					delegate (object sender, System.ComponentModel.CancelEventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _CheckBox, Event, delegate (object sender, System.ComponentModel.CancelEventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(504)]
@@ -4083,7 +4083,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Validated +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(509)]
@@ -4091,7 +4091,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Validated -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(510)]
@@ -4124,7 +4124,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ParentChanged +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(515)]
@@ -4132,7 +4132,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.ParentChanged -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(516)]
@@ -4165,7 +4165,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Disposed +=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(521)]
@@ -4173,7 +4173,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_CheckBox.Disposed -=
-					delegate (object sender, System.EventArgs e) {Event(sender, e);};
+					ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _CheckBox, Event, delegate (object sender, System.EventArgs e) {Event(sender, e);});
 		}
 
 		[DispId(522)]

@@ -13,7 +13,7 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(124)]
         public void Remove_ItemCheck(ItemCheckEventHandler Event)
-        { if (Event != null) _CheckedListBox.ItemCheck -= delegate (object sender, System.Windows.Forms.ItemCheckEventArgs e) { Event(sender, (ItemCheckEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.ItemCheck -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ItemCheckEventHandler>("ItemCheck", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.ItemCheckEventArgs e) { Event(sender, (ItemCheckEventArgs)e); }); }
 
         /// <summary>
         /// This overload is for hosts that pass a raw native function pointer. The shared
@@ -58,7 +58,7 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(129)]
         public void Add_Click(EventHandler Event)
-        { if (Event != null) _CheckedListBox.Click += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         /// <summary>
         /// The DispId values run in unbroken blocks of six per event: managed add and remove,
@@ -68,7 +68,7 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(130)]
         public void Remove_Click(EventHandler Event)
-        { if (Event != null) _CheckedListBox.Click -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         /// <summary>
         /// The event name string passed here must stay "Click" so that it matches the control event
@@ -96,11 +96,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(135)]
         public void Add_MouseClick(MouseEventHandler Event)
-        { if (Event != null) _CheckedListBox.MouseClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); }); }
 
         [DispId(136)]
         public void Remove_MouseClick(MouseEventHandler Event)
-        { if (Event != null) _CheckedListBox.MouseClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); }); }
 
         /// <summary>
         /// The "MouseClick" key selects which control event the registry attaches the native
@@ -129,11 +129,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(141)]
         public void Add_DrawItem(DrawItemEventHandler Event)
-        { if (Event != null) _CheckedListBox.DrawItem += delegate (object sender, System.Windows.Forms.DrawItemEventArgs e) { Event(sender, (DrawItemEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.DrawItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.DrawItemEventArgs e) { Event(sender, (DrawItemEventArgs)e); }); }
 
         [DispId(142)]
         public void Remove_DrawItem(DrawItemEventHandler Event)
-        { if (Event != null) _CheckedListBox.DrawItem -= delegate (object sender, System.Windows.Forms.DrawItemEventArgs e) { Event(sender, (DrawItemEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.DrawItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.DrawItemEventArgs e) { Event(sender, (DrawItemEventArgs)e); }); }
 
         /// <summary>
         /// Native DrawItem callbacks run during painting. Any delay in the host callback is felt
@@ -162,11 +162,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(147)]
         public void Add_MeasureItem(MeasureItemEventHandler Event)
-        { if (Event != null) _CheckedListBox.MeasureItem += delegate (object sender, System.Windows.Forms.MeasureItemEventArgs e) { Event(sender, (MeasureItemEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.MeasureItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.MeasureItemEventArgs e) { Event(sender, (MeasureItemEventArgs)e); }); }
 
         [DispId(148)]
         public void Remove_MeasureItem(MeasureItemEventHandler Event)
-        { if (Event != null) _CheckedListBox.MeasureItem -= delegate (object sender, System.Windows.Forms.MeasureItemEventArgs e) { Event(sender, (MeasureItemEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.MeasureItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.MeasureItemEventArgs e) { Event(sender, (MeasureItemEventArgs)e); }); }
 
         /// <summary>
         /// The pointer registration for "MeasureItem" follows the same pattern as the other events.
@@ -194,11 +194,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(153)]
         public void Add_ValueMemberChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.ValueMemberChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.ValueMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueMemberChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(154)]
         public void Remove_ValueMemberChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.ValueMemberChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.ValueMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueMemberChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(155)]
         public void Add_ValueMemberChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -218,11 +218,11 @@ namespace VallaRel.Windows.Forms
 
         [DispId(159)]
         public void Add_BackgroundImageChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.BackgroundImageChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(160)]
         public void Remove_BackgroundImageChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.BackgroundImageChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(161)]
         public void Add_BackgroundImageChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -242,11 +242,11 @@ namespace VallaRel.Windows.Forms
 
         [DispId(165)]
         public void Add_BackgroundImageLayoutChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.BackgroundImageLayoutChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(166)]
         public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.BackgroundImageLayoutChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(167)]
         public void Add_BackgroundImageLayoutChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -266,11 +266,11 @@ namespace VallaRel.Windows.Forms
 
         [DispId(171)]
         public void Add_TextChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.TextChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(172)]
         public void Remove_TextChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.TextChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(173)]
         public void Add_TextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -290,11 +290,11 @@ namespace VallaRel.Windows.Forms
 
         [DispId(177)]
         public void Add_PaddingChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.PaddingChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(178)]
         public void Remove_PaddingChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.PaddingChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(179)]
         public void Add_PaddingChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -318,11 +318,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(183)]
         public void Add_Paint(PaintEventHandler Event)
-        { if (Event != null) _CheckedListBox.Paint += delegate (object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); }); }
 
         [DispId(184)]
         public void Remove_Paint(PaintEventHandler Event)
-        { if (Event != null) _CheckedListBox.Paint -= delegate (object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); }); }
 
         [DispId(185)]
         public void Add_Paint(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -347,11 +347,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(189)]
         public void Add_SelectedIndexChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.SelectedIndexChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.SelectedIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedIndexChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(190)]
         public void Remove_SelectedIndexChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.SelectedIndexChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.SelectedIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedIndexChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(191)]
         public void Add_SelectedIndexChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -376,11 +376,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(195)]
         public void Add_Format(ListControlConvertEventHandler Event)
-        { if (Event != null) _CheckedListBox.Format += delegate (object sender, System.Windows.Forms.ListControlConvertEventArgs e) { Event(sender, (ListControlConvertEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.Format += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.ListControlConvertEventArgs e) { Event(sender, (ListControlConvertEventArgs)e); }); }
 
         [DispId(196)]
         public void Remove_Format(ListControlConvertEventHandler Event)
-        { if (Event != null) _CheckedListBox.Format -= delegate (object sender, System.Windows.Forms.ListControlConvertEventArgs e) { Event(sender, (ListControlConvertEventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.Format -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", _CheckedListBox, Event, delegate (object sender, System.Windows.Forms.ListControlConvertEventArgs e) { Event(sender, (ListControlConvertEventArgs)e); }); }
 
         /// <summary>
         /// The "Format" registry key must match the control's Format event name, the same as the
@@ -408,11 +408,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(201)]
         public void Add_FormatInfoChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.FormatInfoChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.FormatInfoChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatInfoChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(202)]
         public void Remove_FormatInfoChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.FormatInfoChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.FormatInfoChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatInfoChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(203)]
         public void Add_FormatInfoChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -432,11 +432,11 @@ namespace VallaRel.Windows.Forms
 
         [DispId(207)]
         public void Add_FormatStringChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.FormatStringChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.FormatStringChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatStringChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(208)]
         public void Remove_FormatStringChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.FormatStringChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.FormatStringChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatStringChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(209)]
         public void Add_FormatStringChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -456,11 +456,11 @@ namespace VallaRel.Windows.Forms
 
         [DispId(213)]
         public void Add_FormattingEnabledChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.FormattingEnabledChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.FormattingEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormattingEnabledChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(214)]
         public void Remove_FormattingEnabledChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.FormattingEnabledChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.FormattingEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormattingEnabledChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(215)]
         public void Add_FormattingEnabledChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -484,11 +484,11 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(219)]
         public void Add_SelectedValueChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.SelectedValueChanged += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.SelectedValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedValueChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         [DispId(220)]
         public void Remove_SelectedValueChanged(EventHandler Event)
-        { if (Event != null) _CheckedListBox.SelectedValueChanged -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }; }
+        { if (Event != null) _CheckedListBox.SelectedValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedValueChanged", _CheckedListBox, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); }); }
 
         /// <summary>
         /// As with every pointer overload here, the registry is the shared

@@ -18,12 +18,12 @@ namespace VallaRel.Windows.Forms
 	    {
 	      // Every call attaches a fresh wrapper lambda. Adding the same handler twice therefore
 	      // makes it fire twice per change.
-	      _CheckedListBox.AutoSizeChanged += (sender, e) =>
+	      _CheckedListBox.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        // The sender is forwarded unchanged, so the host sees the inner Windows Forms control
 	        // as sender, not this wrapper.
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -33,10 +33,10 @@ namespace VallaRel.Windows.Forms
 	    // Null is ignored here as well, mirroring the Add overload.
 	    if (Event != null)
 	    {
-	      _CheckedListBox.AutoSizeChanged -= (sender, e) =>
+	      _CheckedListBox.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -96,10 +96,10 @@ namespace VallaRel.Windows.Forms
 	    // A null handler is skipped, and each non-null call adds another subscription.
 	    if (Event != null)
 	    {
-	      _CheckedListBox.BackColorChanged += (sender, e) =>
+	      _CheckedListBox.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -108,10 +108,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.BackColorChanged -= (sender, e) =>
+	      _CheckedListBox.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -150,10 +150,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.BindingContextChanged += (sender, e) =>
+	      _CheckedListBox.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -162,10 +162,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.BindingContextChanged -= (sender, e) =>
+	      _CheckedListBox.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -206,10 +206,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.CausesValidationChanged += (sender, e) =>
+	      _CheckedListBox.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -218,10 +218,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.CausesValidationChanged -= (sender, e) =>
+	      _CheckedListBox.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -258,10 +258,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.ClientSizeChanged += (sender, e) =>
+	      _CheckedListBox.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -270,10 +270,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.ClientSizeChanged -= (sender, e) =>
+	      _CheckedListBox.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -310,10 +310,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.ContextMenuChanged += (sender, e) =>
+	      _CheckedListBox.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -322,10 +322,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.ContextMenuChanged -= (sender, e) =>
+	      _CheckedListBox.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -361,10 +361,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.ContextMenuStripChanged += (sender, e) =>
+	      _CheckedListBox.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -373,10 +373,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.ContextMenuStripChanged -= (sender, e) =>
+	      _CheckedListBox.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -412,10 +412,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.CursorChanged += (sender, e) =>
+	      _CheckedListBox.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -424,10 +424,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.CursorChanged -= (sender, e) =>
+	      _CheckedListBox.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -463,10 +463,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.DockChanged += (sender, e) =>
+	      _CheckedListBox.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -475,10 +475,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.DockChanged -= (sender, e) =>
+	      _CheckedListBox.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -514,10 +514,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.EnabledChanged += (sender, e) =>
+	      _CheckedListBox.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -526,10 +526,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.EnabledChanged -= (sender, e) =>
+	      _CheckedListBox.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -565,10 +565,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.FontChanged += (sender, e) =>
+	      _CheckedListBox.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -577,10 +577,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.FontChanged -= (sender, e) =>
+	      _CheckedListBox.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -617,10 +617,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.ForeColorChanged += (sender, e) =>
+	      _CheckedListBox.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -629,10 +629,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.ForeColorChanged -= (sender, e) =>
+	      _CheckedListBox.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -668,10 +668,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.LocationChanged += (sender, e) =>
+	      _CheckedListBox.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -680,10 +680,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.LocationChanged -= (sender, e) =>
+	      _CheckedListBox.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -719,10 +719,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.MarginChanged += (sender, e) =>
+	      _CheckedListBox.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -731,10 +731,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.MarginChanged -= (sender, e) =>
+	      _CheckedListBox.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -770,10 +770,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.RegionChanged += (sender, e) =>
+	      _CheckedListBox.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -782,10 +782,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.RegionChanged -= (sender, e) =>
+	      _CheckedListBox.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -821,10 +821,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.RightToLeftChanged += (sender, e) =>
+	      _CheckedListBox.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -833,10 +833,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.RightToLeftChanged -= (sender, e) =>
+	      _CheckedListBox.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -872,10 +872,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.SizeChanged += (sender, e) =>
+	      _CheckedListBox.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -884,10 +884,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.SizeChanged -= (sender, e) =>
+	      _CheckedListBox.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -928,10 +928,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.TabIndexChanged += (sender, e) =>
+	      _CheckedListBox.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 
@@ -940,10 +940,10 @@ namespace VallaRel.Windows.Forms
 	  {
 	    if (Event != null)
 	    {
-	      _CheckedListBox.TabIndexChanged -= (sender, e) =>
+	      _CheckedListBox.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _CheckedListBox, Event, (sender, e) =>
 	      {
 	        Event(sender, (EventArgs)e);
-	      };
+	      });
 	    }
 	  }
 

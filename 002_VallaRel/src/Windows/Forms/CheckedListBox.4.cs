@@ -55,7 +55,7 @@ namespace VallaRel.Windows.Forms
       {
         // The lambda adapts the control's event signature to the handler type the caller passed.
         // The cast on e1 leaves the argument unchanged when the event already supplies that type.
-        _CheckedListBox.TabStopChanged += (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -67,7 +67,7 @@ namespace VallaRel.Windows.Forms
       {
         // The lambda on this line is a new delegate instance, built from the same pattern as the
         // one in the Add method.
-        _CheckedListBox.TabStopChanged -= (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -107,7 +107,7 @@ namespace VallaRel.Windows.Forms
         // VisibleChanged can fire both when the control's own Visible value changes and when a
         // parent's visibility changes. Handlers should not assume they are called only once per
         // call to show or hide the control.
-        _CheckedListBox.VisibleChanged += (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -116,7 +116,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.VisibleChanged -= (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -152,7 +152,7 @@ namespace VallaRel.Windows.Forms
       {
         // ControlEventArgs carries the child control that was added. The cast matches the declared
         // handler type, so it is a no-op at run time.
-        _CheckedListBox.ControlAdded += (sender , e1) => Event.Invoke(sender, (ControlEventArgs)e1);
+        _CheckedListBox.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (ControlEventArgs)e1));
       }
     }
 
@@ -161,7 +161,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.ControlAdded -= (sender , e1) => Event.Invoke(sender, (ControlEventArgs)e1);
+        _CheckedListBox.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (ControlEventArgs)e1));
       }
     }
 
@@ -196,7 +196,7 @@ namespace VallaRel.Windows.Forms
       if (Event != null )
       {
         // ControlRemoved uses the same argument type as ControlAdded. Only the event name differs.
-        _CheckedListBox.ControlRemoved += (sender , e1) => Event.Invoke(sender, (ControlEventArgs)e1);
+        _CheckedListBox.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (ControlEventArgs)e1));
       }
     }
 
@@ -205,7 +205,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.ControlRemoved -= (sender , e1) => Event.Invoke(sender, (ControlEventArgs)e1);
+        _CheckedListBox.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (ControlEventArgs)e1));
       }
     }
 
@@ -245,7 +245,7 @@ namespace VallaRel.Windows.Forms
       {
         // DragDrop fires only if the control accepts drops, which depends on its AllowDrop
         // setting. Attaching a handler here does not enable dropping by itself.
-        _CheckedListBox.DragDrop += (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1);
+        _CheckedListBox.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1));
       }
     }
 
@@ -254,7 +254,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.DragDrop -= (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1);
+        _CheckedListBox.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1));
       }
     }
 
@@ -291,7 +291,7 @@ namespace VallaRel.Windows.Forms
       {
         // DragEnter is where a handler normally sets the allowed effect. The drop that follows
         // depends on that choice.
-        _CheckedListBox.DragEnter += (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1);
+        _CheckedListBox.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1));
       }
     }
 
@@ -300,7 +300,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.DragEnter -= (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1);
+        _CheckedListBox.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1));
       }
     }
 
@@ -335,7 +335,7 @@ namespace VallaRel.Windows.Forms
       {
         // DragOver fires repeatedly while the pointer moves over the control, so handlers attached
         // here should be cheap.
-        _CheckedListBox.DragOver += (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1);
+        _CheckedListBox.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1));
       }
     }
 
@@ -344,7 +344,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.DragOver -= (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1);
+        _CheckedListBox.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (DragEventArgs_Forms)e1));
       }
     }
 
@@ -379,7 +379,7 @@ namespace VallaRel.Windows.Forms
       {
         // DragLeave supplies plain EventArgs, not drag arguments. That is why this overload takes
         // an EventHandler.
-        _CheckedListBox.DragLeave += (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -388,7 +388,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.DragLeave -= (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -423,7 +423,7 @@ namespace VallaRel.Windows.Forms
       {
         // GiveFeedback is raised on the drag source, not the drop target. It fires only while this
         // control is the control a drag started from.
-        _CheckedListBox.GiveFeedback += (sender , e1) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e1);
+        _CheckedListBox.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e1));
       }
     }
 
@@ -432,7 +432,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.GiveFeedback -= (sender , e1) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e1);
+        _CheckedListBox.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e1));
       }
     }
 
@@ -467,7 +467,7 @@ namespace VallaRel.Windows.Forms
       {
         // HandleCreated can fire more than once in a control's lifetime, because the window handle
         // may be recreated when some properties change.
-        _CheckedListBox.HandleCreated += (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -476,7 +476,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.HandleCreated -= (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -513,7 +513,7 @@ namespace VallaRel.Windows.Forms
       {
         // HandleDestroyed pairs with HandleCreated and can also fire on each handle recreation,
         // not only at final disposal.
-        _CheckedListBox.HandleDestroyed += (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -522,7 +522,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.HandleDestroyed -= (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -557,7 +557,7 @@ namespace VallaRel.Windows.Forms
       {
         // HelpArgs include a Handled flag. A handler that sets it stops the request from being
         // passed up to the parent.
-        _CheckedListBox.HelpRequested += (sender , e1) => Event.Invoke(sender, (HelpEventArgs)e1);
+        _CheckedListBox.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (HelpEventArgs)e1));
       }
     }
 
@@ -566,7 +566,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.HelpRequested -= (sender , e1) => Event.Invoke(sender, (HelpEventArgs)e1);
+        _CheckedListBox.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (HelpEventArgs)e1));
       }
     }
 
@@ -601,7 +601,7 @@ namespace VallaRel.Windows.Forms
       {
         // Invalidated fires for each invalidation request, and InvalidateEventArgs gives the
         // invalid rectangle. Handlers here run often and should be light.
-        _CheckedListBox.Invalidated += (sender , e1) => Event.Invoke(sender, (InvalidateEventArgs)e1);
+        _CheckedListBox.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (InvalidateEventArgs)e1));
       }
     }
 
@@ -610,7 +610,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.Invalidated -= (sender , e1) => Event.Invoke(sender, (InvalidateEventArgs)e1);
+        _CheckedListBox.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (InvalidateEventArgs)e1));
       }
     }
 
@@ -645,7 +645,7 @@ namespace VallaRel.Windows.Forms
       {
         // QueryContinueDrag is raised on the drag source during the drag. A handler can set the
         // action to continue, drop or cancel.
-        _CheckedListBox.QueryContinueDrag += (sender , e1) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e1);
+        _CheckedListBox.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e1));
       }
     }
 
@@ -654,7 +654,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.QueryContinueDrag -= (sender , e1) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e1);
+        _CheckedListBox.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e1));
       }
     }
 
@@ -689,7 +689,7 @@ namespace VallaRel.Windows.Forms
       {
         // QueryAccessibilityHelp supplies accessibility help arguments through the
         // QueryAccessibilityHelpEventArgs cast.
-        _CheckedListBox.QueryAccessibilityHelp += (sender , e1) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e1);
+        _CheckedListBox.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e1));
       }
     }
 
@@ -698,7 +698,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.QueryAccessibilityHelp -= (sender , e1) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e1);
+        _CheckedListBox.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e1));
       }
     }
 
@@ -733,7 +733,7 @@ namespace VallaRel.Windows.Forms
       {
         // DoubleClick in a list box follows the click events that may already have toggled an
         // item's check state.
-        _CheckedListBox.DoubleClick += (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 
@@ -742,7 +742,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null )
       {
-        _CheckedListBox.DoubleClick -= (sender , e1) => Event.Invoke(sender, (EventArgs)e1);
+        _CheckedListBox.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }
 

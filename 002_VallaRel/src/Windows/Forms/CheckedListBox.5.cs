@@ -25,7 +25,7 @@ namespace VallaRel.Windows.Forms {
             // when Enter fires. Each call adds a separate wrapper, so adding the same handler
             // twice makes it run twice per event.
             if (Event != null)
-                _CheckedListBox.Enter += (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event Enter.
@@ -34,7 +34,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(430)]
         public void Remove_Enter(EventHandler Event) {
             if (Event != null)
-                _CheckedListBox.Enter -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event Enter.
@@ -91,7 +91,7 @@ namespace VallaRel.Windows.Forms {
             // A null handler is ignored rather than wrapped. The wrapper forwards sender and
             // arguments unchanged; the casts only restate the types the event already supplies.
             if (Event != null)
-                _CheckedListBox.GotFocus += (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event GotFocus.
@@ -100,7 +100,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(436)]
         public void Remove_GotFocus(EventHandler Event) {
             if (Event != null)
-                _CheckedListBox.GotFocus -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event GotFocus.
@@ -154,7 +154,7 @@ namespace VallaRel.Windows.Forms {
             // makes to e.Handled or e.SuppressKeyPress reaches the control. A null handler is not
             // subscribed.
             if (Event != null)
-                _CheckedListBox.KeyDown += (sender, e) => { Event((object)sender, (KeyEventArgs)e); };
+                _CheckedListBox.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (KeyEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event KeyDown.
@@ -163,7 +163,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(442)]
         public void Remove_KeyDown(KeyEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.KeyDown -= (sender, e) => { Event((object)sender, (KeyEventArgs)e); };
+                _CheckedListBox.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (KeyEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event KeyDown.
@@ -215,7 +215,7 @@ namespace VallaRel.Windows.Forms {
             // The wrapper hands the same KeyPressEventArgs instance to the handler, so setting
             // e.Handled or e.KeyChar there affects the control. A null handler is skipped.
             if (Event != null)
-                _CheckedListBox.KeyPress += (sender, e) => { Event((object)sender, (KeyPressEventArgs)e); };
+                _CheckedListBox.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (KeyPressEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event KeyPress.
@@ -224,7 +224,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(448)]
         public void Remove_KeyPress(KeyPressEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.KeyPress -= (sender, e) => { Event((object)sender, (KeyPressEventArgs)e); };
+                _CheckedListBox.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (KeyPressEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event KeyPress.
@@ -274,7 +274,7 @@ namespace VallaRel.Windows.Forms {
         public void Add_KeyUp(KeyEventHandler Event) {
             // The KeyUp wrapper forwards KeyEventArgs unchanged. A null handler adds nothing.
             if (Event != null)
-                _CheckedListBox.KeyUp += (sender, e) => { Event((object)sender, (KeyEventArgs)e); };
+                _CheckedListBox.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (KeyEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event KeyUp.
@@ -283,7 +283,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(454)]
         public void Remove_KeyUp(KeyEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.KeyUp -= (sender, e) => { Event((object)sender, (KeyEventArgs)e); };
+                _CheckedListBox.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (KeyEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event KeyUp.
@@ -333,7 +333,7 @@ namespace VallaRel.Windows.Forms {
             // The Layout wrapper passes LayoutEventArgs through. Layout can fire often during
             // resizing, so every added wrapper runs on each pass. A null handler is skipped.
             if (Event != null)
-                _CheckedListBox.Layout += (sender, e) => { Event((object)sender, (LayoutEventArgs)e); };
+                _CheckedListBox.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (LayoutEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event Layout.
@@ -342,7 +342,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(460)]
         public void Remove_Layout(LayoutEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.Layout -= (sender, e) => { Event((object)sender, (LayoutEventArgs)e); };
+                _CheckedListBox.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (LayoutEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event Layout.
@@ -392,7 +392,7 @@ namespace VallaRel.Windows.Forms {
         public void Add_Leave(EventHandler Event) {
             // The Leave wrapper forwards sender and EventArgs. A null handler is not subscribed.
             if (Event != null)
-                _CheckedListBox.Leave += (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event Leave.
@@ -401,7 +401,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(466)]
         public void Remove_Leave(EventHandler Event) {
             if (Event != null)
-                _CheckedListBox.Leave -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event Leave.
@@ -449,7 +449,7 @@ namespace VallaRel.Windows.Forms {
         public void Add_LostFocus(EventHandler Event) {
             // The LostFocus wrapper forwards its arguments unchanged. A null handler is ignored.
             if (Event != null)
-                _CheckedListBox.LostFocus += (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event LostFocus.
@@ -458,7 +458,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(472)]
         public void Remove_LostFocus(EventHandler Event) {
             if (Event != null)
-                _CheckedListBox.LostFocus -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event LostFocus.
@@ -507,7 +507,7 @@ namespace VallaRel.Windows.Forms {
             // The MouseDoubleClick wrapper passes MouseEventArgs through, so the button, clicks
             // and location reach the handler unchanged. A null handler is skipped.
             if (Event != null)
-                _CheckedListBox.MouseDoubleClick += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseDoubleClick.
@@ -516,7 +516,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(478)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseDoubleClick -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseDoubleClick.
@@ -566,7 +566,7 @@ namespace VallaRel.Windows.Forms {
             // The MouseCaptureChanged wrapper forwards plain EventArgs. A null handler is not
             // subscribed.
             if (Event != null)
-                _CheckedListBox.MouseCaptureChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseCaptureChanged.
@@ -575,7 +575,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(484)]
         public void Remove_MouseCaptureChanged(EventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseCaptureChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseCaptureChanged.
@@ -623,7 +623,7 @@ namespace VallaRel.Windows.Forms {
         public void Add_MouseDown(MouseEventHandler Event) {
             // The MouseDown wrapper passes MouseEventArgs unchanged. A null handler is skipped.
             if (Event != null)
-                _CheckedListBox.MouseDown += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseDown.
@@ -632,7 +632,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(490)]
         public void Remove_MouseDown(MouseEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseDown -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseDown.
@@ -680,7 +680,7 @@ namespace VallaRel.Windows.Forms {
         public void Add_MouseEnter(EventHandler Event) {
             // The MouseEnter wrapper forwards EventArgs. A null handler is ignored.
             if (Event != null)
-                _CheckedListBox.MouseEnter += (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseEnter.
@@ -689,7 +689,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(496)]
         public void Remove_MouseEnter(EventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseEnter -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseEnter.
@@ -737,7 +737,7 @@ namespace VallaRel.Windows.Forms {
         public void Add_MouseLeave(EventHandler Event) {
             // The MouseLeave wrapper forwards EventArgs. A null handler is not subscribed.
             if (Event != null)
-                _CheckedListBox.MouseLeave += (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseLeave.
@@ -746,7 +746,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(502)]
         public void Remove_MouseLeave(EventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseLeave -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseLeave.
@@ -794,7 +794,7 @@ namespace VallaRel.Windows.Forms {
         public void Add_MouseHover(EventHandler Event) {
             // The MouseHover wrapper forwards EventArgs. A null handler is skipped.
             if (Event != null)
-                _CheckedListBox.MouseHover += (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseHover.
@@ -803,7 +803,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(508)]
         public void Remove_MouseHover(EventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseHover -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+                _CheckedListBox.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseHover.
@@ -852,7 +852,7 @@ namespace VallaRel.Windows.Forms {
             // MouseMove can fire many times a second, so each added wrapper adds work on every
             // move. A null handler is skipped.
             if (Event != null)
-                _CheckedListBox.MouseMove += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseMove.
@@ -861,7 +861,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(514)]
         public void Remove_MouseMove(MouseEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseMove -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseMove.
@@ -910,7 +910,7 @@ namespace VallaRel.Windows.Forms {
         public void Add_MouseUp(MouseEventHandler Event) {
             // The MouseUp wrapper forwards MouseEventArgs unchanged. A null handler is ignored.
             if (Event != null)
-                _CheckedListBox.MouseUp += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseUp.
@@ -919,7 +919,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(520)]
         public void Remove_MouseUp(MouseEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseUp -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseUp.
@@ -968,7 +968,7 @@ namespace VallaRel.Windows.Forms {
             // The MouseWheel wrapper passes MouseEventArgs, including Delta, unchanged. A null
             // handler is skipped.
             if (Event != null)
-                _CheckedListBox.MouseWheel += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Removes an event handler for the event MouseWheel.
@@ -977,7 +977,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(526)]
         public void Remove_MouseWheel(MouseEventHandler Event) {
             if (Event != null)
-                _CheckedListBox.MouseWheel -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+                _CheckedListBox.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _CheckedListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
         }
         /// <summary>
         /// Adds an event handler for the event MouseWheel.

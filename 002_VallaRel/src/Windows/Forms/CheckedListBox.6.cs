@@ -32,8 +32,8 @@ namespace VallaRel.Windows.Forms
 				// The client's handler is wrapped in a new lambda that casts the sender to object
 				// and the arguments to the VallaRel type. The cast depends on an explicit
 				// conversion from System.EventArgs to VallaRel.EventArgs.
-				_CheckedListBox.Move += ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);}));
+				_CheckedListBox.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);})));
 			}
 		}		
 
@@ -46,8 +46,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored here as well, mirroring Add_Move.
 			if(Event != null)
 			{
-				_CheckedListBox.Move -= ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);})); 
+				_CheckedListBox.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -103,8 +103,8 @@ namespace VallaRel.Windows.Forms
 			{
 				// The arguments are cast to VallaRel.Windows.Forms.PreviewKeyDownEventArgs, so an
 				// explicit conversion from the System.Windows.Forms type must exist.
-				_CheckedListBox.PreviewKeyDown += ((System.Windows.Forms.PreviewKeyDownEventHandler)((object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e);}));
+				_CheckedListBox.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _CheckedListBox, Event, ((System.Windows.Forms.PreviewKeyDownEventHandler)((object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e);})));
 			}
 		}		
 
@@ -116,8 +116,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.PreviewKeyDown -= ((System.Windows.Forms.PreviewKeyDownEventHandler)((object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e);})); 
+				_CheckedListBox.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _CheckedListBox, Event, ((System.Windows.Forms.PreviewKeyDownEventHandler)((object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -165,8 +165,8 @@ namespace VallaRel.Windows.Forms
 			{
 				// The same wrapping pattern as Move: the sender is passed as object and the
 				// arguments are converted to VallaRel.EventArgs.
-				_CheckedListBox.Resize += ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);}));
+				_CheckedListBox.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);})));
 			}
 		}		
 
@@ -178,8 +178,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.Resize -= ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);})); 
+				_CheckedListBox.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -227,8 +227,8 @@ namespace VallaRel.Windows.Forms
 			{
 				// The arguments are converted to VallaRel.Windows.Forms.UICuesEventArgs before the
 				// client handler runs.
-				_CheckedListBox.ChangeUICues += ((System.Windows.Forms.UICuesEventHandler)((object sender, System.Windows.Forms.UICuesEventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.Windows.Forms.UICuesEventArgs)e);}));
+				_CheckedListBox.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _CheckedListBox, Event, ((System.Windows.Forms.UICuesEventHandler)((object sender, System.Windows.Forms.UICuesEventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.Windows.Forms.UICuesEventArgs)e);})));
 			}
 		}		
 
@@ -240,8 +240,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.ChangeUICues -= ((System.Windows.Forms.UICuesEventHandler)((object sender, System.Windows.Forms.UICuesEventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.Windows.Forms.UICuesEventArgs)e);})); 
+				_CheckedListBox.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _CheckedListBox, Event, ((System.Windows.Forms.UICuesEventHandler)((object sender, System.Windows.Forms.UICuesEventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.Windows.Forms.UICuesEventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -287,8 +287,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_CheckedListBox.StyleChanged += ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);}));
+				_CheckedListBox.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);})));
 			}
 		}		
 
@@ -300,8 +300,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.StyleChanged -= ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);})); 
+				_CheckedListBox.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -347,8 +347,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_CheckedListBox.SystemColorsChanged += ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);}));
+				_CheckedListBox.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);})));
 			}
 		}		
 
@@ -360,8 +360,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.SystemColorsChanged -= ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);})); 
+				_CheckedListBox.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -410,8 +410,8 @@ namespace VallaRel.Windows.Forms
 				// The client receives a converted VallaRel.ComponentModel.CancelEventArgs. Whether
 				// setting Cancel on it reaches the original System.ComponentModel.CancelEventArgs
 				// depends on that conversion.
-				_CheckedListBox.Validating += ((System.ComponentModel.CancelEventHandler)((object sender, System.ComponentModel.CancelEventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.ComponentModel.CancelEventArgs)e);}));
+				_CheckedListBox.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _CheckedListBox, Event, ((System.ComponentModel.CancelEventHandler)((object sender, System.ComponentModel.CancelEventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.ComponentModel.CancelEventArgs)e);})));
 			}
 		}		
 
@@ -423,8 +423,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.Validating -= ((System.ComponentModel.CancelEventHandler)((object sender, System.ComponentModel.CancelEventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.ComponentModel.CancelEventArgs)e);})); 
+				_CheckedListBox.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _CheckedListBox, Event, ((System.ComponentModel.CancelEventHandler)((object sender, System.ComponentModel.CancelEventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.ComponentModel.CancelEventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -471,8 +471,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_CheckedListBox.Validated += ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);}));
+				_CheckedListBox.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);})));
 			}
 		}		
 
@@ -484,8 +484,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.Validated -= ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);})); 
+				_CheckedListBox.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -531,8 +531,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_CheckedListBox.ParentChanged += ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);}));
+				_CheckedListBox.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);})));
 			}
 		}		
 
@@ -544,8 +544,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.ParentChanged -= ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);})); 
+				_CheckedListBox.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -591,8 +591,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_CheckedListBox.ImeModeChanged += ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);}));
+				_CheckedListBox.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);})));
 			}
 		}		
 
@@ -604,8 +604,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.ImeModeChanged -= ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);})); 
+				_CheckedListBox.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);}))); 
 			}		
 		}
 		/// <summary>
@@ -653,8 +653,8 @@ namespace VallaRel.Windows.Forms
 			{
 				// Disposed fires while the wrapped control is being torn down. After that, further
 				// calls through this wrapper reach a disposed control.
-				_CheckedListBox.Disposed += ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);}));
+				_CheckedListBox.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);})));
 			}
 		}		
 
@@ -666,8 +666,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_CheckedListBox.Disposed -= ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
-				(VallaRel.EventArgs)e);})); 
+				_CheckedListBox.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _CheckedListBox, Event, ((System.EventHandler)((object sender, System.EventArgs e) => {Event((System.Object)sender, 
+				(VallaRel.EventArgs)e);}))); 
 			}		
 		}
 		/// <summary>

@@ -751,7 +751,7 @@ namespace VallaRel.Windows.Forms
             // Nothing is stored for this handler. Each call attaches a fresh wrapper, and no
             // method here can detach it by the original handler.
             if (Event != null)
-                _CheckedListBox.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler((sender, e) => Event(sender, e));
+                _CheckedListBox.ItemCheck += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ItemCheckEventHandler>("ItemCheck", _CheckedListBox, Event, new System.Windows.Forms.ItemCheckEventHandler((sender, e) => Event(sender, e)));
         }
     }
 }

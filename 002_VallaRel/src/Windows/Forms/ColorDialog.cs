@@ -108,7 +108,7 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored instead of being subscribed.
             if (Event != null)
-                this._ColorDialog.HelpRequest += (sender, e) => Event(sender, e);
+                this._ColorDialog.HelpRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HelpRequest", this._ColorDialog, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(12)]
@@ -118,7 +118,7 @@ namespace VallaRel.Windows.Forms
             // subscription stays attached. Use the pointer or delegate overloads when a handler
             // must be removable.
             if (Event != null)
-                this._ColorDialog.HelpRequest -= (sender, e) => Event(sender, e);
+                this._ColorDialog.HelpRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HelpRequest", this._ColorDialog, Event, (sender, e) => Event(sender, e));
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace VallaRel.Windows.Forms
             // Same pairing as HelpRequest: a subscription made here is not undone by
             // Remove_Disposed(EventHandler).
             if (Event != null)
-                this._ColorDialog.Disposed += (sender, e) => Event(sender, e);
+                this._ColorDialog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._ColorDialog, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(18)]
@@ -163,7 +163,7 @@ namespace VallaRel.Windows.Forms
         {
             // The lambda here is a fresh instance, so it never matches the one added.
             if (Event != null)
-                this._ColorDialog.Disposed -= (sender, e) => Event(sender, e);
+                this._ColorDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ColorDialog, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(19)]

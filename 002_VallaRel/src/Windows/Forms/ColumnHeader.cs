@@ -202,10 +202,10 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored and nothing is attached.
 			if(Event != null) 
-				_ColumnHeader.Disposed += delegate (object sender, System.EventArgs e)
+				_ColumnHeader.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ColumnHeader, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				};
+				});
 		}
 
 
@@ -215,10 +215,10 @@ namespace VallaRel.Windows.Forms
 			// This builds a new anonymous delegate. It is not the instance that Add_Disposed
 			// attached, so the event keeps the earlier handler.
 			if(Event != null) 
-				_ColumnHeader.Disposed -= delegate (object sender, System.EventArgs e)
+				_ColumnHeader.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ColumnHeader, Event, delegate (object sender, System.EventArgs e)
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				};
+				});
 		}
 
 

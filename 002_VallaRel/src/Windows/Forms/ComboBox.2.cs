@@ -44,7 +44,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null){  
                 // Every call attaches a new anonymous wrapper. Adding the same handler twice makes
                 // it run twice for each event.
-                _ComboBox.DrawItem += delegate(Object sender, System.Windows.Forms.DrawItemEventArgs e){ Event(sender, (DrawItemEventArgs)(e));};
+                _ComboBox.DrawItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _ComboBox, Event, delegate(Object sender, System.Windows.Forms.DrawItemEventArgs e){ Event(sender, (DrawItemEventArgs)(e));});
             }
 		}			
 		/// <summary>
@@ -53,7 +53,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(131)]
 		public void Remove_DrawItem(DrawItemEventHandler Event){
             if (Event != null){  
-                _ComboBox.DrawItem -= delegate(Object sender, System.Windows.Forms.DrawItemEventArgs e){ Event(sender, (DrawItemEventArgs)(e));};
+                _ComboBox.DrawItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _ComboBox, Event, delegate(Object sender, System.Windows.Forms.DrawItemEventArgs e){ Event(sender, (DrawItemEventArgs)(e));});
             }
 		}			
 		/// <summary>
@@ -84,13 +84,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_DropDown(EventHandler Event){ 
             // A null handler leaves the event untouched.
             if (Event != null){  
-                _ComboBox.DropDown += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DropDown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDown", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(137)]
 		public void Remove_DropDown(EventHandler Event){
             if (Event != null){  
-                _ComboBox.DropDown -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DropDown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDown", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(138)]
@@ -117,13 +117,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_MeasureItem(MeasureItemEventHandler Event){ 
             if (Event != null){  
                 // Each call attaches a new wrapper, so repeated adds stack up.
-                _ComboBox.MeasureItem += delegate(Object sender, System.Windows.Forms.MeasureItemEventArgs e){ Event(sender, (MeasureItemEventArgs)(e));};
+                _ComboBox.MeasureItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _ComboBox, Event, delegate(Object sender, System.Windows.Forms.MeasureItemEventArgs e){ Event(sender, (MeasureItemEventArgs)(e));});
             }
 		}			
 		[DispId(143)]
 		public void Remove_MeasureItem(MeasureItemEventHandler Event){
             if (Event != null){  
-                _ComboBox.MeasureItem -= delegate(Object sender, System.Windows.Forms.MeasureItemEventArgs e){ Event(sender, (MeasureItemEventArgs)(e));};
+                _ComboBox.MeasureItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _ComboBox, Event, delegate(Object sender, System.Windows.Forms.MeasureItemEventArgs e){ Event(sender, (MeasureItemEventArgs)(e));});
             }
 		}			
 		[DispId(144)]
@@ -148,13 +148,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(148)]
 		public void Add_SelectedIndexChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.SelectedIndexChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.SelectedIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedIndexChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(149)]
 		public void Remove_SelectedIndexChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.SelectedIndexChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.SelectedIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedIndexChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(150)]
@@ -179,13 +179,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(154)]
 		public void Add_SelectionChangeCommitted(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.SelectionChangeCommitted += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.SelectionChangeCommitted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectionChangeCommitted", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(155)]
 		public void Remove_SelectionChangeCommitted(EventHandler Event){
             if (Event != null){  
-                _ComboBox.SelectionChangeCommitted -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.SelectionChangeCommitted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectionChangeCommitted", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(156)]
@@ -210,13 +210,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(160)]
 		public void Add_DropDownStyleChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.DropDownStyleChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DropDownStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownStyleChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(161)]
 		public void Remove_DropDownStyleChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.DropDownStyleChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DropDownStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownStyleChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(162)]
@@ -242,13 +242,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(166)]
 		public void Add_Paint(PaintEventHandler Event){ 
             if (Event != null){  
-                _ComboBox.Paint += delegate(Object sender, System.Windows.Forms.PaintEventArgs e){ Event(sender, (PaintEventArgs)(e));};
+                _ComboBox.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ComboBox, Event, delegate(Object sender, System.Windows.Forms.PaintEventArgs e){ Event(sender, (PaintEventArgs)(e));});
             }
 		}			
 		[DispId(167)]
 		public void Remove_Paint(PaintEventHandler Event){
             if (Event != null){  
-                _ComboBox.Paint -= delegate(Object sender, System.Windows.Forms.PaintEventArgs e){ Event(sender, (PaintEventArgs)(e));};
+                _ComboBox.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ComboBox, Event, delegate(Object sender, System.Windows.Forms.PaintEventArgs e){ Event(sender, (PaintEventArgs)(e));});
             }
 		}			
 		[DispId(168)]
@@ -273,13 +273,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(172)]
 		public void Add_TextUpdate(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.TextUpdate += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.TextUpdate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextUpdate", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(173)]
 		public void Remove_TextUpdate(EventHandler Event){
             if (Event != null){  
-                _ComboBox.TextUpdate -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.TextUpdate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextUpdate", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(174)]
@@ -304,13 +304,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(178)]
 		public void Add_DropDownClosed(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.DropDownClosed += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DropDownClosed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownClosed", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(179)]
 		public void Remove_DropDownClosed(EventHandler Event){
             if (Event != null){  
-                _ComboBox.DropDownClosed -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DropDownClosed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(180)]
@@ -335,13 +335,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(184)]
 		public void Add_DataSourceChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.DataSourceChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(185)]
 		public void Remove_DataSourceChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.DataSourceChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(186)]
@@ -363,13 +363,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(190)]
 		public void Add_DisplayMemberChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.DisplayMemberChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DisplayMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayMemberChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(191)]
 		public void Remove_DisplayMemberChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.DisplayMemberChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.DisplayMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayMemberChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(192)]
@@ -395,13 +395,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(196)]
 		public void Add_Format(ListControlConvertEventHandler Event){ 
             if (Event != null){  
-                _ComboBox.Format += delegate(Object sender, System.Windows.Forms.ListControlConvertEventArgs e){ Event(sender, (ListControlConvertEventArgs)(e));};
+                _ComboBox.Format += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", _ComboBox, Event, delegate(Object sender, System.Windows.Forms.ListControlConvertEventArgs e){ Event(sender, (ListControlConvertEventArgs)(e));});
             }
 		}			
 		[DispId(197)]
 		public void Remove_Format(ListControlConvertEventHandler Event){
             if (Event != null){  
-                _ComboBox.Format -= delegate(Object sender, System.Windows.Forms.ListControlConvertEventArgs e){ Event(sender, (ListControlConvertEventArgs)(e));};
+                _ComboBox.Format -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", _ComboBox, Event, delegate(Object sender, System.Windows.Forms.ListControlConvertEventArgs e){ Event(sender, (ListControlConvertEventArgs)(e));});
             }
 		}			
 		[DispId(198)]
@@ -426,13 +426,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(202)]
 		public void Add_FormatInfoChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.FormatInfoChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.FormatInfoChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatInfoChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(203)]
 		public void Remove_FormatInfoChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.FormatInfoChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.FormatInfoChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatInfoChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(204)]
@@ -457,13 +457,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(208)]
 		public void Add_FormatStringChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.FormatStringChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.FormatStringChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatStringChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(209)]
 		public void Remove_FormatStringChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.FormatStringChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.FormatStringChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatStringChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(210)]
@@ -488,13 +488,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(214)]
 		public void Add_FormattingEnabledChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.FormattingEnabledChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.FormattingEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormattingEnabledChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(215)]
 		public void Remove_FormattingEnabledChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.FormattingEnabledChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.FormattingEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormattingEnabledChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(216)]
@@ -519,13 +519,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(220)]
 		public void Add_ValueMemberChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.ValueMemberChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.ValueMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueMemberChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(221)]
 		public void Remove_ValueMemberChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.ValueMemberChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.ValueMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueMemberChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(222)]
@@ -550,13 +550,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(226)]
 		public void Add_SelectedValueChanged(EventHandler Event){ 
             if (Event != null){  
-                _ComboBox.SelectedValueChanged += delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.SelectedValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedValueChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		[DispId(227)]
 		public void Remove_SelectedValueChanged(EventHandler Event){
             if (Event != null){  
-                _ComboBox.SelectedValueChanged -= delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));};
+                _ComboBox.SelectedValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedValueChanged", _ComboBox, Event, delegate(Object sender, System.EventArgs e){ Event(sender, (EventArgs)(e));});
             }
 		}			
 		/// <summary>

@@ -57,7 +57,7 @@ namespace VallaRel.Windows.Forms
 				// The lambda forwards the control's sender unchanged. The cast to EventArgs is a
 				// widening reference conversion and never fails. A new closure object is created
 				// on every call, so adding the same handler twice subscribes it twice.
-				this._ComboBox.AutoSizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.AutoSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.AutoSizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.AutoSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.BackColorChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.BackColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.BackColorChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.BackColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.BindingContextChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.BindingContextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.BindingContextChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.BindingContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.CausesValidationChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.CausesValidationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.CausesValidationChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.CausesValidationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.ClientSizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.ClientSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.ClientSizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.ClientSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.ContextMenuChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.ContextMenuChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -305,7 +305,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.ContextMenuChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.ContextMenuChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.ContextMenuStripChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.ContextMenuStripChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -351,7 +351,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.ContextMenuStripChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.ContextMenuStripChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.CursorChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.CursorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -396,7 +396,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.CursorChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.CursorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.DockChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.DockChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -441,7 +441,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.DockChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.DockChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -477,7 +477,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.EnabledChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.EnabledChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -522,7 +522,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.FontChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.FontChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -531,7 +531,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.FontChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.FontChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -567,7 +567,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.ForeColorChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.ForeColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -576,7 +576,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.ForeColorChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.ForeColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -612,7 +612,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.LocationChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -621,7 +621,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.LocationChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -657,7 +657,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.MarginChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.MarginChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -666,7 +666,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.MarginChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -702,7 +702,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.RegionChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.RegionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -711,7 +711,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.RegionChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.RegionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -747,7 +747,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.RightToLeftChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -756,7 +756,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.RightToLeftChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -792,7 +792,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.SizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -801,7 +801,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ComboBox.SizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -840,7 +840,7 @@ namespace VallaRel.Windows.Forms
 			// list untouched.
 			if (Event != null)
 			{
-				this._ComboBox.TabIndexChanged += (sender, e) => Event(sender, (EventArgs)e);
+				this._ComboBox.TabIndexChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", this._ComboBox, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 	}

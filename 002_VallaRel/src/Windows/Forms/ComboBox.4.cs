@@ -51,7 +51,7 @@ namespace VallaRel.Windows.Forms
          // A null handler is ignored here instead of being subscribed.
          if (Event != null)
          {
-            _ComboBox.MouseWheel += (sender, e) => Event (sender, e);
+            _ComboBox.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(545)]
@@ -59,7 +59,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.MouseWheel -= (sender, e) => Event (sender, e);
+            _ComboBox.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       /// <summary>
@@ -103,7 +103,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Move += (sender, e) => Event (sender, e);
+            _ComboBox.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(551)]
@@ -111,7 +111,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Move -= (sender, e) => Event (sender, e);
+            _ComboBox.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(552)]
@@ -141,7 +141,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.PreviewKeyDown += (sender, e) => Event (sender, e);
+            _ComboBox.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(557)]
@@ -149,7 +149,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.PreviewKeyDown -= (sender, e) => Event (sender, e);
+            _ComboBox.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(558)]
@@ -179,7 +179,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Resize += (sender, e) => Event (sender, e);
+            _ComboBox.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(563)]
@@ -187,7 +187,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Resize -= (sender, e) => Event (sender, e);
+            _ComboBox.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(564)]
@@ -217,7 +217,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.ChangeUICues += (sender, e) => Event (sender, e);
+            _ComboBox.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(569)]
@@ -225,7 +225,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.ChangeUICues -= (sender, e) => Event (sender, e);
+            _ComboBox.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(570)]
@@ -255,7 +255,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.StyleChanged += (sender, e) => Event (sender, e);
+            _ComboBox.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(575)]
@@ -263,7 +263,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.StyleChanged -= (sender, e) => Event (sender, e);
+            _ComboBox.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(576)]
@@ -293,7 +293,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.SystemColorsChanged += (sender, e) => Event (sender, e);
+            _ComboBox.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(581)]
@@ -301,7 +301,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.SystemColorsChanged -= (sender, e) => Event (sender, e);
+            _ComboBox.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(582)]
@@ -336,7 +336,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Validating += (sender, e) => Event (sender, e);
+            _ComboBox.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(587)]
@@ -344,7 +344,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Validating -= (sender, e) => Event (sender, e);
+            _ComboBox.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       /// <summary>
@@ -378,7 +378,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Validated += (sender, e) => Event (sender, e);
+            _ComboBox.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(593)]
@@ -386,7 +386,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Validated -= (sender, e) => Event (sender, e);
+            _ComboBox.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(594)]
@@ -418,7 +418,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.ParentChanged += (sender, e) => Event (sender, e);
+            _ComboBox.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(599)]
@@ -426,7 +426,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.ParentChanged -= (sender, e) => Event (sender, e);
+            _ComboBox.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(600)]
@@ -456,7 +456,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.ImeModeChanged += (sender, e) => Event (sender, e);
+            _ComboBox.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(605)]
@@ -464,7 +464,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.ImeModeChanged -= (sender, e) => Event (sender, e);
+            _ComboBox.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(606)]
@@ -498,7 +498,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Disposed += (sender, e) => Event (sender, e);
+            _ComboBox.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       [DispId(611)]
@@ -506,7 +506,7 @@ namespace VallaRel.Windows.Forms
       {
          if (Event != null)
          {
-            _ComboBox.Disposed -= (sender, e) => Event (sender, e);
+            _ComboBox.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ComboBox, Event, (sender, e) => Event (sender, e));
          }
       }
       /// <summary>

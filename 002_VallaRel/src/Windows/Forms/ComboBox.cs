@@ -847,7 +847,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{ 
             if (Event != null)
-                _ComboBox.BackgroundImageChanged += (sender, e) => Event(sender, e);
+                _ComboBox.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ComboBox, Event, (sender, e) => Event(sender, e));
 		}
 
 		/// <summary>
@@ -857,7 +857,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{ 
             if (Event != null)
-                _ComboBox.BackgroundImageChanged -= (sender, e) => Event(sender, e);
+                _ComboBox.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ComboBox, Event, (sender, e) => Event(sender, e));
 		}
 
         /// <summary>
@@ -910,7 +910,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{ 
             if (Event != null)
-                _ComboBox.BackgroundImageLayoutChanged += (sender, e) => Event(sender, e);
+                _ComboBox.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ComboBox, Event, (sender, e) => Event(sender, e));
 		}
 
 		/// <summary>
@@ -920,7 +920,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{ 
             if (Event != null)
-                _ComboBox.BackgroundImageLayoutChanged -= (sender, e) => Event(sender, e);
+                _ComboBox.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ComboBox, Event, (sender, e) => Event(sender, e));
 		}
 
         /// <summary>
@@ -966,7 +966,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_PaddingChanged(EventHandler Event)
 		{ 
             if (Event != null)
-                _ComboBox.PaddingChanged += (sender, e) => Event(sender, e);
+                _ComboBox.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ComboBox, Event, (sender, e) => Event(sender, e));
 		}
 
 		/// <summary>
@@ -976,7 +976,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PaddingChanged(EventHandler Event)
 		{ 
             if (Event != null)
-                _ComboBox.PaddingChanged -= (sender, e) => Event(sender, e);
+                _ComboBox.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ComboBox, Event, (sender, e) => Event(sender, e));
 		}
 
         /// <summary>
@@ -1020,7 +1020,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick(EventHandler Event)
 		{ 
             if (Event != null)
-                _ComboBox.DoubleClick += (sender, e) => Event(sender, e);
+                _ComboBox.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ComboBox, Event, (sender, e) => Event(sender, e));
 		}
 
 		/// <summary>
@@ -1030,7 +1030,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DoubleClick(EventHandler Event)
 		{ 
             if (Event != null)
-                _ComboBox.DoubleClick -= (sender, e) => Event(sender, e);
+                _ComboBox.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ComboBox, Event, (sender, e) => Event(sender, e));
 		}
     }
 }

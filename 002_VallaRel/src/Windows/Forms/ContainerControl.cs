@@ -1132,14 +1132,14 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored rather than subscribed.
 			if (Event != null)
 			{
-				_ContainerControl.AutoValidateChanged += new System.EventHandler(
+				_ContainerControl.AutoValidateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    // Converts the platform event args to the host-side type before calling
 					    // the host handler; the sender is passed through unchanged.
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1148,12 +1148,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.AutoValidateChanged -= new System.EventHandler(
+				_ContainerControl.AutoValidateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1195,12 +1195,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Scroll += new System.Windows.Forms.ScrollEventHandler(
+				_ContainerControl.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ContainerControl, Event, new System.Windows.Forms.ScrollEventHandler(
 					(object sender, System.Windows.Forms.ScrollEventArgs e) =>
 					{
 					    Event(sender, (ScrollEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1209,12 +1209,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Scroll -= new System.Windows.Forms.ScrollEventHandler(
+				_ContainerControl.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ContainerControl, Event, new System.Windows.Forms.ScrollEventHandler(
 					(object sender, System.Windows.Forms.ScrollEventArgs e) =>
 					{
 					    Event(sender, (ScrollEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1249,12 +1249,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.AutoSizeChanged += new System.EventHandler(
+				_ContainerControl.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1263,12 +1263,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.AutoSizeChanged -= new System.EventHandler(
+				_ContainerControl.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1303,12 +1303,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.BackColorChanged += new System.EventHandler(
+				_ContainerControl.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1317,12 +1317,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.BackColorChanged -= new System.EventHandler(
+				_ContainerControl.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1357,12 +1357,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.BackgroundImageChanged += new System.EventHandler(
+				_ContainerControl.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1371,12 +1371,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.BackgroundImageChanged -= new System.EventHandler(
+				_ContainerControl.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1411,12 +1411,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.BackgroundImageLayoutChanged += new System.EventHandler(
+				_ContainerControl.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1425,12 +1425,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.BackgroundImageLayoutChanged -= new System.EventHandler(
+				_ContainerControl.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1465,12 +1465,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.BindingContextChanged += new System.EventHandler(
+				_ContainerControl.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1479,12 +1479,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.BindingContextChanged -= new System.EventHandler(
+				_ContainerControl.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1519,12 +1519,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.CausesValidationChanged += new System.EventHandler(
+				_ContainerControl.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1533,12 +1533,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.CausesValidationChanged -= new System.EventHandler(
+				_ContainerControl.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1573,12 +1573,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ClientSizeChanged += new System.EventHandler(
+				_ContainerControl.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1587,12 +1587,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ClientSizeChanged -= new System.EventHandler(
+				_ContainerControl.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1627,12 +1627,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ContextMenuChanged += new System.EventHandler(
+				_ContainerControl.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1641,12 +1641,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ContextMenuChanged -= new System.EventHandler(
+				_ContainerControl.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1681,12 +1681,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ContextMenuStripChanged += new System.EventHandler(
+				_ContainerControl.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1695,12 +1695,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ContextMenuStripChanged -= new System.EventHandler(
+				_ContainerControl.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1735,12 +1735,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.CursorChanged += new System.EventHandler(
+				_ContainerControl.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1749,12 +1749,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.CursorChanged -= new System.EventHandler(
+				_ContainerControl.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1789,12 +1789,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DockChanged += new System.EventHandler(
+				_ContainerControl.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1803,12 +1803,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DockChanged -= new System.EventHandler(
+				_ContainerControl.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1843,12 +1843,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.EnabledChanged += new System.EventHandler(
+				_ContainerControl.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1857,12 +1857,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.EnabledChanged -= new System.EventHandler(
+				_ContainerControl.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1897,12 +1897,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.FontChanged += new System.EventHandler(
+				_ContainerControl.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1911,12 +1911,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.FontChanged -= new System.EventHandler(
+				_ContainerControl.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -1951,12 +1951,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ForeColorChanged += new System.EventHandler(
+				_ContainerControl.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -1965,12 +1965,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ForeColorChanged -= new System.EventHandler(
+				_ContainerControl.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2005,12 +2005,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.LocationChanged += new System.EventHandler(
+				_ContainerControl.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2019,12 +2019,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.LocationChanged -= new System.EventHandler(
+				_ContainerControl.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2059,12 +2059,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MarginChanged += new System.EventHandler(
+				_ContainerControl.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2073,12 +2073,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MarginChanged -= new System.EventHandler(
+				_ContainerControl.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2113,12 +2113,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.RegionChanged += new System.EventHandler(
+				_ContainerControl.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2127,12 +2127,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.RegionChanged -= new System.EventHandler(
+				_ContainerControl.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2167,12 +2167,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.RightToLeftChanged += new System.EventHandler(
+				_ContainerControl.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2181,12 +2181,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.RightToLeftChanged -= new System.EventHandler(
+				_ContainerControl.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2221,12 +2221,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.SizeChanged += new System.EventHandler(
+				_ContainerControl.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2235,12 +2235,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.SizeChanged -= new System.EventHandler(
+				_ContainerControl.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2275,12 +2275,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.TabIndexChanged += new System.EventHandler(
+				_ContainerControl.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2289,12 +2289,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.TabIndexChanged -= new System.EventHandler(
+				_ContainerControl.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2329,12 +2329,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.TabStopChanged += new System.EventHandler(
+				_ContainerControl.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2343,12 +2343,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.TabStopChanged -= new System.EventHandler(
+				_ContainerControl.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2383,12 +2383,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.TextChanged += new System.EventHandler(
+				_ContainerControl.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2397,12 +2397,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.TextChanged -= new System.EventHandler(
+				_ContainerControl.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2437,12 +2437,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.VisibleChanged += new System.EventHandler(
+				_ContainerControl.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2451,12 +2451,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.VisibleChanged -= new System.EventHandler(
+				_ContainerControl.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2491,12 +2491,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Click += new System.EventHandler(
+				_ContainerControl.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2505,12 +2505,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Click -= new System.EventHandler(
+				_ContainerControl.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2545,12 +2545,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ControlAdded += new System.Windows.Forms.ControlEventHandler(
+				_ContainerControl.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ContainerControl, Event, new System.Windows.Forms.ControlEventHandler(
 					(object sender, System.Windows.Forms.ControlEventArgs e) =>
 					{
 					    Event(sender, (ControlEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2559,12 +2559,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ControlAdded -= new System.Windows.Forms.ControlEventHandler(
+				_ContainerControl.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ContainerControl, Event, new System.Windows.Forms.ControlEventHandler(
 					(object sender, System.Windows.Forms.ControlEventArgs e) =>
 					{
 					    Event(sender, (ControlEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2599,12 +2599,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ControlRemoved += new System.Windows.Forms.ControlEventHandler(
+				_ContainerControl.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ContainerControl, Event, new System.Windows.Forms.ControlEventHandler(
 					(object sender, System.Windows.Forms.ControlEventArgs e) =>
 					{
 					    Event(sender, (ControlEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2613,12 +2613,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ControlRemoved -= new System.Windows.Forms.ControlEventHandler(
+				_ContainerControl.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ContainerControl, Event, new System.Windows.Forms.ControlEventHandler(
 					(object sender, System.Windows.Forms.ControlEventArgs e) =>
 					{
 					    Event(sender, (ControlEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2653,12 +2653,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DragDrop += new System.Windows.Forms.DragEventHandler(
+				_ContainerControl.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ContainerControl, Event, new System.Windows.Forms.DragEventHandler(
 					(object sender, System.Windows.Forms.DragEventArgs e) =>
 					{
 					    Event(sender, (DragEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2667,12 +2667,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DragDrop -= new System.Windows.Forms.DragEventHandler(
+				_ContainerControl.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ContainerControl, Event, new System.Windows.Forms.DragEventHandler(
 					(object sender, System.Windows.Forms.DragEventArgs e) =>
 					{
 					    Event(sender, (DragEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2707,12 +2707,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DragEnter += new System.Windows.Forms.DragEventHandler(
+				_ContainerControl.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ContainerControl, Event, new System.Windows.Forms.DragEventHandler(
 					(object sender, System.Windows.Forms.DragEventArgs e) =>
 					{
 					    Event(sender, (DragEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2721,12 +2721,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DragEnter -= new System.Windows.Forms.DragEventHandler(
+				_ContainerControl.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ContainerControl, Event, new System.Windows.Forms.DragEventHandler(
 					(object sender, System.Windows.Forms.DragEventArgs e) =>
 					{
 					    Event(sender, (DragEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2761,12 +2761,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DragOver += new System.Windows.Forms.DragEventHandler(
+				_ContainerControl.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ContainerControl, Event, new System.Windows.Forms.DragEventHandler(
 					(object sender, System.Windows.Forms.DragEventArgs e) =>
 					{
 					    Event(sender, (DragEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2775,12 +2775,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DragOver -= new System.Windows.Forms.DragEventHandler(
+				_ContainerControl.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ContainerControl, Event, new System.Windows.Forms.DragEventHandler(
 					(object sender, System.Windows.Forms.DragEventArgs e) =>
 					{
 					    Event(sender, (DragEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2815,12 +2815,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DragLeave += new System.EventHandler(
+				_ContainerControl.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2829,12 +2829,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DragLeave -= new System.EventHandler(
+				_ContainerControl.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2869,12 +2869,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler(
+				_ContainerControl.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ContainerControl, Event, new System.Windows.Forms.GiveFeedbackEventHandler(
 					(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) =>
 					{
 					    Event(sender, (GiveFeedbackEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2883,12 +2883,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler(
+				_ContainerControl.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ContainerControl, Event, new System.Windows.Forms.GiveFeedbackEventHandler(
 					(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) =>
 					{
 					    Event(sender, (GiveFeedbackEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2923,12 +2923,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.HandleCreated += new System.EventHandler(
+				_ContainerControl.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2937,12 +2937,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.HandleCreated -= new System.EventHandler(
+				_ContainerControl.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -2977,12 +2977,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.HandleDestroyed += new System.EventHandler(
+				_ContainerControl.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -2991,12 +2991,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.HandleDestroyed -= new System.EventHandler(
+				_ContainerControl.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3031,12 +3031,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.HelpRequested += new System.Windows.Forms.HelpEventHandler(
+				_ContainerControl.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ContainerControl, Event, new System.Windows.Forms.HelpEventHandler(
 					(object sender, System.Windows.Forms.HelpEventArgs hlpevent) =>
 					{
 					    Event(sender, (HelpEventArgs)hlpevent);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3045,12 +3045,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.HelpRequested -= new System.Windows.Forms.HelpEventHandler(
+				_ContainerControl.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ContainerControl, Event, new System.Windows.Forms.HelpEventHandler(
 					(object sender, System.Windows.Forms.HelpEventArgs hlpevent) =>
 					{
 					    Event(sender, (HelpEventArgs)hlpevent);
 					}
-				);
+				));
 			}
 		}
 
@@ -3085,12 +3085,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Invalidated += new System.Windows.Forms.InvalidateEventHandler(
+				_ContainerControl.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ContainerControl, Event, new System.Windows.Forms.InvalidateEventHandler(
 					(object sender, System.Windows.Forms.InvalidateEventArgs e) =>
 					{
 					    Event(sender, (InvalidateEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3099,12 +3099,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Invalidated -= new System.Windows.Forms.InvalidateEventHandler(
+				_ContainerControl.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ContainerControl, Event, new System.Windows.Forms.InvalidateEventHandler(
 					(object sender, System.Windows.Forms.InvalidateEventArgs e) =>
 					{
 					    Event(sender, (InvalidateEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3139,12 +3139,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.PaddingChanged += new System.EventHandler(
+				_ContainerControl.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3153,12 +3153,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.PaddingChanged -= new System.EventHandler(
+				_ContainerControl.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3193,12 +3193,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Paint += new System.Windows.Forms.PaintEventHandler(
+				_ContainerControl.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ContainerControl, Event, new System.Windows.Forms.PaintEventHandler(
 					(object sender, System.Windows.Forms.PaintEventArgs e) =>
 					{
 					    Event(sender, (PaintEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3207,12 +3207,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Paint -= new System.Windows.Forms.PaintEventHandler(
+				_ContainerControl.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ContainerControl, Event, new System.Windows.Forms.PaintEventHandler(
 					(object sender, System.Windows.Forms.PaintEventArgs e) =>
 					{
 					    Event(sender, (PaintEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3247,12 +3247,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler(
+				_ContainerControl.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ContainerControl, Event, new System.Windows.Forms.QueryContinueDragEventHandler(
 					(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) =>
 					{
 					    Event(sender, (QueryContinueDragEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3261,12 +3261,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler(
+				_ContainerControl.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ContainerControl, Event, new System.Windows.Forms.QueryContinueDragEventHandler(
 					(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) =>
 					{
 					    Event(sender, (QueryContinueDragEventArgs_Forms)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3301,12 +3301,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
+				_ContainerControl.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ContainerControl, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
 					(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) =>
 					{
 					    Event(sender, (QueryAccessibilityHelpEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3315,12 +3315,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
+				_ContainerControl.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ContainerControl, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
 					(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) =>
 					{
 					    Event(sender, (QueryAccessibilityHelpEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3355,12 +3355,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DoubleClick += new System.EventHandler(
+				_ContainerControl.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3369,12 +3369,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.DoubleClick -= new System.EventHandler(
+				_ContainerControl.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3409,12 +3409,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Enter += new System.EventHandler(
+				_ContainerControl.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3423,12 +3423,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Enter -= new System.EventHandler(
+				_ContainerControl.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3463,12 +3463,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.GotFocus += new System.EventHandler(
+				_ContainerControl.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3477,12 +3477,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.GotFocus -= new System.EventHandler(
+				_ContainerControl.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3517,12 +3517,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.KeyDown += new System.Windows.Forms.KeyEventHandler(
+				_ContainerControl.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ContainerControl, Event, new System.Windows.Forms.KeyEventHandler(
 					(object sender, System.Windows.Forms.KeyEventArgs e) =>
 					{
 					    Event(sender, (KeyEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3531,12 +3531,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.KeyDown -= new System.Windows.Forms.KeyEventHandler(
+				_ContainerControl.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ContainerControl, Event, new System.Windows.Forms.KeyEventHandler(
 					(object sender, System.Windows.Forms.KeyEventArgs e) =>
 					{
 					    Event(sender, (KeyEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3571,12 +3571,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(
+				_ContainerControl.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ContainerControl, Event, new System.Windows.Forms.KeyPressEventHandler(
 					(object sender, System.Windows.Forms.KeyPressEventArgs e) =>
 					{
 					    Event(sender, (KeyPressEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3585,12 +3585,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(
+				_ContainerControl.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ContainerControl, Event, new System.Windows.Forms.KeyPressEventHandler(
 					(object sender, System.Windows.Forms.KeyPressEventArgs e) =>
 					{
 					    Event(sender, (KeyPressEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3625,12 +3625,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.KeyUp += new System.Windows.Forms.KeyEventHandler(
+				_ContainerControl.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ContainerControl, Event, new System.Windows.Forms.KeyEventHandler(
 					(object sender, System.Windows.Forms.KeyEventArgs e) =>
 					{
 					    Event(sender, (KeyEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3639,12 +3639,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.KeyUp -= new System.Windows.Forms.KeyEventHandler(
+				_ContainerControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ContainerControl, Event, new System.Windows.Forms.KeyEventHandler(
 					(object sender, System.Windows.Forms.KeyEventArgs e) =>
 					{
 					    Event(sender, (KeyEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3679,12 +3679,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Layout += new System.Windows.Forms.LayoutEventHandler(
+				_ContainerControl.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ContainerControl, Event, new System.Windows.Forms.LayoutEventHandler(
 					(object sender, System.Windows.Forms.LayoutEventArgs e) =>
 					{
 					    Event(sender, (LayoutEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3693,12 +3693,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Layout -= new System.Windows.Forms.LayoutEventHandler(
+				_ContainerControl.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ContainerControl, Event, new System.Windows.Forms.LayoutEventHandler(
 					(object sender, System.Windows.Forms.LayoutEventArgs e) =>
 					{
 					    Event(sender, (LayoutEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3733,12 +3733,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Leave += new System.EventHandler(
+				_ContainerControl.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3747,12 +3747,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Leave -= new System.EventHandler(
+				_ContainerControl.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3787,12 +3787,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.LostFocus += new System.EventHandler(
+				_ContainerControl.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3801,12 +3801,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.LostFocus -= new System.EventHandler(
+				_ContainerControl.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3841,12 +3841,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseClick += new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3855,12 +3855,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseClick -= new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3895,12 +3895,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3909,12 +3909,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -3949,12 +3949,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseCaptureChanged += new System.EventHandler(
+				_ContainerControl.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -3963,12 +3963,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseCaptureChanged -= new System.EventHandler(
+				_ContainerControl.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4003,12 +4003,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseDown += new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4017,12 +4017,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseDown -= new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4057,12 +4057,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseEnter += new System.EventHandler(
+				_ContainerControl.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4071,12 +4071,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseEnter -= new System.EventHandler(
+				_ContainerControl.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4111,12 +4111,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseLeave += new System.EventHandler(
+				_ContainerControl.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4125,12 +4125,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseLeave -= new System.EventHandler(
+				_ContainerControl.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4165,12 +4165,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseHover += new System.EventHandler(
+				_ContainerControl.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4179,12 +4179,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseHover -= new System.EventHandler(
+				_ContainerControl.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4219,12 +4219,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseMove += new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4233,12 +4233,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseMove -= new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4273,12 +4273,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseUp += new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4287,12 +4287,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseUp -= new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4327,12 +4327,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseWheel += new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4341,12 +4341,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.MouseWheel -= new System.Windows.Forms.MouseEventHandler(
+				_ContainerControl.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ContainerControl, Event, new System.Windows.Forms.MouseEventHandler(
 					(object sender, System.Windows.Forms.MouseEventArgs e) =>
 					{
 					    Event(sender, (MouseEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4381,12 +4381,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Move += new System.EventHandler(
+				_ContainerControl.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4395,12 +4395,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Move -= new System.EventHandler(
+				_ContainerControl.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4435,12 +4435,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(
+				_ContainerControl.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ContainerControl, Event, new System.Windows.Forms.PreviewKeyDownEventHandler(
 					(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) =>
 					{
 					    Event(sender, (PreviewKeyDownEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4449,12 +4449,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler(
+				_ContainerControl.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ContainerControl, Event, new System.Windows.Forms.PreviewKeyDownEventHandler(
 					(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) =>
 					{
 					    Event(sender, (PreviewKeyDownEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4489,12 +4489,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Resize += new System.EventHandler(
+				_ContainerControl.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4503,12 +4503,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Resize -= new System.EventHandler(
+				_ContainerControl.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4543,12 +4543,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ChangeUICues += new System.Windows.Forms.UICuesEventHandler(
+				_ContainerControl.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ContainerControl, Event, new System.Windows.Forms.UICuesEventHandler(
 					(object sender, System.Windows.Forms.UICuesEventArgs e) =>
 					{
 					    Event(sender, (UICuesEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4557,12 +4557,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler(
+				_ContainerControl.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ContainerControl, Event, new System.Windows.Forms.UICuesEventHandler(
 					(object sender, System.Windows.Forms.UICuesEventArgs e) =>
 					{
 					    Event(sender, (UICuesEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4597,12 +4597,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.StyleChanged += new System.EventHandler(
+				_ContainerControl.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4611,12 +4611,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.StyleChanged -= new System.EventHandler(
+				_ContainerControl.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4651,12 +4651,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.SystemColorsChanged += new System.EventHandler(
+				_ContainerControl.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4665,12 +4665,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.SystemColorsChanged -= new System.EventHandler(
+				_ContainerControl.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4705,12 +4705,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Validating += new System.ComponentModel.CancelEventHandler(
+				_ContainerControl.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ContainerControl, Event, new System.ComponentModel.CancelEventHandler(
 					(object sender, System.ComponentModel.CancelEventArgs e) =>
 					{
 					    Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4719,12 +4719,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Validating -= new System.ComponentModel.CancelEventHandler(
+				_ContainerControl.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ContainerControl, Event, new System.ComponentModel.CancelEventHandler(
 					(object sender, System.ComponentModel.CancelEventArgs e) =>
 					{
 					    Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4759,12 +4759,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Validated += new System.EventHandler(
+				_ContainerControl.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4773,12 +4773,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Validated -= new System.EventHandler(
+				_ContainerControl.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4813,12 +4813,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ParentChanged += new System.EventHandler(
+				_ContainerControl.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4827,12 +4827,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ParentChanged -= new System.EventHandler(
+				_ContainerControl.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4867,12 +4867,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ImeModeChanged += new System.EventHandler(
+				_ContainerControl.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4881,12 +4881,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.ImeModeChanged -= new System.EventHandler(
+				_ContainerControl.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 
@@ -4921,12 +4921,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Disposed += new System.EventHandler(
+				_ContainerControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 		
@@ -4935,12 +4935,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ContainerControl.Disposed -= new System.EventHandler(
+				_ContainerControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ContainerControl, Event, new System.EventHandler(
 					(object sender, System.EventArgs e) =>
 					{
 					    Event(sender, (EventArgs)e);
 					}
-				);
+				));
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace VallaRel.Windows.Forms
       // A null handler is skipped, matching the guard in the Add methods.
       if (Event != null)
       {
-        _ContextMenuStrip.BackgroundImageLayoutChanged -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -86,7 +86,7 @@ namespace VallaRel.Windows.Forms
       {
         // The handler is wrapped in a new lambda, so the menu holds the wrapper rather than the
         // caller's delegate, and each call adds another wrapper.
-        _ContextMenuStrip.BindingContextChanged += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -99,7 +99,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.BindingContextChanged -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -162,7 +162,7 @@ namespace VallaRel.Windows.Forms
       {
         // The lambda keeps the UICuesEventArgs type, so the handler receives the menu's own
         // arguments unchanged.
-        _ContextMenuStrip.ChangeUICues += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -175,7 +175,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ChangeUICues -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -233,7 +233,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ContextMenuChanged += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -246,7 +246,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ContextMenuChanged -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -304,7 +304,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ContextMenuStripChanged += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -317,7 +317,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ContextMenuStripChanged -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -375,7 +375,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.DockChanged += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -388,7 +388,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.DockChanged -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -448,7 +448,7 @@ namespace VallaRel.Windows.Forms
       {
         // Closed passes ToolStripDropDownClosedEventArgs, so the handler receives the reason the
         // menu closed.
-        _ContextMenuStrip.Closed += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.Closed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripDropDownClosedEventHandler>("Closed", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -461,7 +461,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.Closed -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripDropDownClosedEventHandler>("Closed", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -521,7 +521,7 @@ namespace VallaRel.Windows.Forms
       {
         // Closing passes ToolStripDropDownClosingEventArgs; because the same instance is passed
         // on, a handler that sets Cancel affects whether the menu closes.
-        _ContextMenuStrip.Closing += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.Closing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripDropDownClosingEventHandler>("Closing", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -534,7 +534,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.Closing -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripDropDownClosingEventHandler>("Closing", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -592,7 +592,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.Enter += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -605,7 +605,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.Enter -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -663,7 +663,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.FontChanged += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -676,7 +676,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.FontChanged -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -734,7 +734,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ForeColorChanged += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -747,7 +747,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ForeColorChanged -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -808,7 +808,7 @@ namespace VallaRel.Windows.Forms
         // The menu raises GiveFeedback with System.Windows.Forms.GiveFeedbackEventArgs, and the
         // argument is cast to GiveFeedbackEventArgs_Forms before the handler is called; the cast
         // throws if e is not of that type.
-        _ContextMenuStrip.GiveFeedback += (sender, e) => { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+        _ContextMenuStrip.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ContextMenuStrip, Event, (sender, e) => { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
       }
     }
 
@@ -823,7 +823,7 @@ namespace VallaRel.Windows.Forms
       {
         // Uses the same cast as the Add method so that the lambda matches the GiveFeedback handler
         // signature.
-        _ContextMenuStrip.GiveFeedback -= (sender, e) => { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+        _ContextMenuStrip.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ContextMenuStrip, Event, (sender, e) => { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
       }
     }
 
@@ -885,7 +885,7 @@ namespace VallaRel.Windows.Forms
       {
         // The argument is named hlpevent, but it is the HelpEventArgs instance, passed on
         // unchanged so the handler can set Handled.
-        _ContextMenuStrip.HelpRequested += (sender, hlpevent) => { Event(sender, hlpevent); };
+        _ContextMenuStrip.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ContextMenuStrip, Event, (sender, hlpevent) => { Event(sender, hlpevent); });
       }
     }
 
@@ -898,7 +898,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.HelpRequested -= (sender, hlpevent) => { Event(sender, hlpevent); };
+        _ContextMenuStrip.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ContextMenuStrip, Event, (sender, hlpevent) => { Event(sender, hlpevent); });
       }
     }
 
@@ -956,7 +956,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ImeModeChanged += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -969,7 +969,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.ImeModeChanged -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1029,7 +1029,7 @@ namespace VallaRel.Windows.Forms
       {
         // The KeyEventArgs instance is passed on unchanged, so flags a handler sets, such as
         // Handled, stay on the menu's own arguments.
-        _ContextMenuStrip.KeyDown += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1042,7 +1042,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.KeyDown -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1102,7 +1102,7 @@ namespace VallaRel.Windows.Forms
       {
         // The KeyPressEventArgs instance is passed on unchanged, so a handler can change KeyChar
         // or set Handled on the menu's own arguments.
-        _ContextMenuStrip.KeyPress += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1115,7 +1115,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.KeyPress -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1173,7 +1173,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.KeyUp += (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 
@@ -1186,7 +1186,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ContextMenuStrip.KeyUp -= (sender, e) => { Event(sender, e); };
+        _ContextMenuStrip.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ContextMenuStrip, Event, (sender, e) => { Event(sender, e); });
       }
     }
 

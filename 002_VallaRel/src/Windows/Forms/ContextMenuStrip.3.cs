@@ -51,11 +51,11 @@ namespace VallaRel.Windows.Forms
                 // The host's handler is wrapped in a new anonymous method, so the menu holds the
                 // wrapper rather than the host's delegate itself; the wrapper keeps the host's
                 // delegate reachable for as long as the menu holds it.
-                _ContextMenuStrip.Leave += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     // The menu's own sender and arguments are passed through unchanged.
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -67,10 +67,10 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored here as well, to match the add path.
             if (Event != null)
             {
-                _ContextMenuStrip.Leave -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -123,12 +123,12 @@ namespace VallaRel.Windows.Forms
             {
                 // Opening carries CancelEventArgs, and the same args object is handed to the
                 // host's handler, so a host that sets Cancel affects whether the menu opens.
-                _ContextMenuStrip.Opening += delegate (Object sender, System.ComponentModel.CancelEventArgs e)
+                _ContextMenuStrip.Opening += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Opening", _ContextMenuStrip, Event, delegate (Object sender, System.ComponentModel.CancelEventArgs e)
                 {
                     // The args object is passed through, not copied, which is what lets a Cancel
                     // set by the host reach the menu.
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -140,10 +140,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, matching the add path.
             if (Event != null)
             {
-                _ContextMenuStrip.Opening -= delegate (Object sender, System.ComponentModel.CancelEventArgs e)
+                _ContextMenuStrip.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Opening", _ContextMenuStrip, Event, delegate (Object sender, System.ComponentModel.CancelEventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -193,10 +193,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // Wraps the host's handler in a new anonymous method attached to Opened.
-                _ContextMenuStrip.Opened += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -208,10 +208,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, matching the add path.
             if (Event != null)
             {
-                _ContextMenuStrip.Opened -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -257,10 +257,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // Wraps the host's handler in a new anonymous method attached to RegionChanged.
-                _ContextMenuStrip.RegionChanged += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -271,10 +271,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.RegionChanged -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -321,10 +321,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Scroll uses ScrollEventArgs, so the wrapper's signature must match
                 // ScrollEventHandler, not EventHandler.
-                _ContextMenuStrip.Scroll += delegate (Object sender, System.Windows.Forms.ScrollEventArgs e)
+                _ContextMenuStrip.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ContextMenuStrip, Event, delegate (Object sender, System.Windows.Forms.ScrollEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -335,10 +335,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.Scroll -= delegate (Object sender, System.Windows.Forms.ScrollEventArgs e)
+                _ContextMenuStrip.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ContextMenuStrip, Event, delegate (Object sender, System.Windows.Forms.ScrollEventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -383,10 +383,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.StyleChanged += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -397,10 +397,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.StyleChanged -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -445,10 +445,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.TabStopChanged += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -459,10 +459,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.TabStopChanged -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -507,10 +507,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.TextChanged += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -521,10 +521,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.TextChanged -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -569,10 +569,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.TabIndexChanged += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -583,10 +583,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.TabIndexChanged -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -631,10 +631,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.Validated += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -645,10 +645,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.Validated -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -695,10 +695,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Validating carries CancelEventArgs, and the same args object reaches the host's
                 // handler, so a host that sets Cancel affects validation.
-                _ContextMenuStrip.Validating += delegate (Object sender, System.ComponentModel.CancelEventArgs e)
+                _ContextMenuStrip.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ContextMenuStrip, Event, delegate (Object sender, System.ComponentModel.CancelEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -709,10 +709,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.Validating -= delegate (Object sender, System.ComponentModel.CancelEventArgs e)
+                _ContextMenuStrip.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ContextMenuStrip, Event, delegate (Object sender, System.ComponentModel.CancelEventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -757,10 +757,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.AutoSizeChanged += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -771,10 +771,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.AutoSizeChanged -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -819,10 +819,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.BeginDrag += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.BeginDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BeginDrag", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -833,10 +833,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.BeginDrag -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.BeginDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BeginDrag", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -881,10 +881,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.CausesValidationChanged += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -895,10 +895,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.CausesValidationChanged -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -946,10 +946,10 @@ namespace VallaRel.Windows.Forms
             {
                 // ControlAdded uses ControlEventArgs, so the wrapper's signature must match
                 // ControlEventHandler.
-                _ContextMenuStrip.ControlAdded += delegate (Object sender, System.Windows.Forms.ControlEventArgs e)
+                _ContextMenuStrip.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ContextMenuStrip, Event, delegate (Object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -960,10 +960,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.ControlAdded -= delegate (Object sender, System.Windows.Forms.ControlEventArgs e)
+                _ContextMenuStrip.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ContextMenuStrip, Event, delegate (Object sender, System.Windows.Forms.ControlEventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -1008,10 +1008,10 @@ namespace VallaRel.Windows.Forms
             // Null is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _ContextMenuStrip.CursorChanged += delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -1022,10 +1022,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.CursorChanged -= delegate (Object sender, System.EventArgs e)
+                _ContextMenuStrip.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ContextMenuStrip, Event, delegate (Object sender, System.EventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>
@@ -1072,10 +1072,10 @@ namespace VallaRel.Windows.Forms
             {
                 // ControlRemoved also uses ControlEventArgs, so the wrapper's signature must match
                 // ControlEventHandler.
-                _ContextMenuStrip.ControlRemoved += delegate (Object sender, System.Windows.Forms.ControlEventArgs e)
+                _ContextMenuStrip.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ContextMenuStrip, Event, delegate (Object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
         /// <summary>
@@ -1086,10 +1086,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenuStrip.ControlRemoved -= delegate (Object sender, System.Windows.Forms.ControlEventArgs e)
+                _ContextMenuStrip.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ContextMenuStrip, Event, delegate (Object sender, System.Windows.Forms.ControlEventArgs e)
                {
                    Event(sender, e);
-               };
+               });
             }
         }
         /// <summary>

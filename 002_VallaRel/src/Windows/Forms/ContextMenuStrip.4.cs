@@ -37,14 +37,14 @@ namespace VallaRel.Windows.Forms {
         /// the same argument type the wrapped handler expects.
         /// </summary>
         [DispId(324)]
-        public void Add_EndDrag(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EndDrag += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_EndDrag(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EndDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndDrag", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         /// <summary>
         /// This builds a new wrapper lambda of the same shape as the one in Add_EndDrag and
         /// unsubscribes that wrapper. A null handler is ignored here too.
         /// </summary>
         [DispId(325)]
-        public void Remove_EndDrag(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EndDrag -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_EndDrag(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EndDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndDrag", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         /// <summary>
         /// For native callers, the host object pointer and the function pointer are given to
@@ -81,10 +81,10 @@ namespace VallaRel.Windows.Forms {
         /// Forms event it subscribes to, or the += will not compile.
         /// </summary>
         [DispId(330)]
-        public void Add_ItemAdded(ToolStripItemEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemAdded += new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => { Event(sender, (ToolStripItemEventArgs)e); }); } }
+        public void Add_ItemAdded(ToolStripItemEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _ContextMenuStrip, Event, new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => { Event(sender, (ToolStripItemEventArgs)e); })); } }
 
         [DispId(331)]
-        public void Remove_ItemAdded(ToolStripItemEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemAdded -= new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => { Event(sender, (ToolStripItemEventArgs)e); }); } }
+        public void Remove_ItemAdded(ToolStripItemEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _ContextMenuStrip, Event, new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => { Event(sender, (ToolStripItemEventArgs)e); })); } }
 
         /// <summary>
         /// The event name strings in the pointer-based and delegate-based overloads must agree for
@@ -108,10 +108,10 @@ namespace VallaRel.Windows.Forms {
         /// ItemAdded and ItemRemoved arguments, so it has its own handler type.
         /// </summary>
         [DispId(336)]
-        public void Add_ItemClicked(ToolStripItemClickedEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => { Event(sender, (ToolStripItemClickedEventArgs)e); }); } }
+        public void Add_ItemClicked(ToolStripItemClickedEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _ContextMenuStrip, Event, new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => { Event(sender, (ToolStripItemClickedEventArgs)e); })); } }
 
         [DispId(337)]
-        public void Remove_ItemClicked(ToolStripItemClickedEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemClicked -= new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => { Event(sender, (ToolStripItemClickedEventArgs)e); }); } }
+        public void Remove_ItemClicked(ToolStripItemClickedEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _ContextMenuStrip, Event, new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => { Event(sender, (ToolStripItemClickedEventArgs)e); })); } }
 
         [DispId(338)]
         public void Add_ItemClicked(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ItemClicked", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -130,10 +130,10 @@ namespace VallaRel.Windows.Forms {
         /// event subscribed to.
         /// </summary>
         [DispId(342)]
-        public void Add_ItemRemoved(ToolStripItemEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemRemoved += new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => { Event(sender, (ToolStripItemEventArgs)e); }); } }
+        public void Add_ItemRemoved(ToolStripItemEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _ContextMenuStrip, Event, new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => { Event(sender, (ToolStripItemEventArgs)e); })); } }
 
         [DispId(343)]
-        public void Remove_ItemRemoved(ToolStripItemEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemRemoved -= new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => { Event(sender, (ToolStripItemEventArgs)e); }); } }
+        public void Remove_ItemRemoved(ToolStripItemEventHandler Event) { if (Event != null) { _ContextMenuStrip.ItemRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _ContextMenuStrip, Event, new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => { Event(sender, (ToolStripItemEventArgs)e); })); } }
 
         [DispId(344)]
         public void Add_ItemRemoved(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ItemRemoved", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -152,10 +152,10 @@ namespace VallaRel.Windows.Forms {
         /// to EventArgs leaves the argument type as it is.
         /// </summary>
         [DispId(348)]
-        public void Add_LayoutCompleted(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LayoutCompleted += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_LayoutCompleted(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LayoutCompleted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutCompleted", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(349)]
-        public void Remove_LayoutCompleted(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LayoutCompleted -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_LayoutCompleted(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LayoutCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutCompleted", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(350)]
         public void Add_LayoutCompleted(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("LayoutCompleted", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -170,10 +170,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_LayoutCompleted(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("LayoutCompleted", _ContextMenuStrip, ADelegate); }
 
         [DispId(354)]
-        public void Add_LayoutStyleChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LayoutStyleChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_LayoutStyleChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LayoutStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutStyleChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(355)]
-        public void Remove_LayoutStyleChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LayoutStyleChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_LayoutStyleChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LayoutStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutStyleChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(356)]
         public void Add_LayoutStyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("LayoutStyleChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -192,10 +192,10 @@ namespace VallaRel.Windows.Forms {
         /// raised, because the wrapper only casts it and does not copy it.
         /// </summary>
         [DispId(360)]
-        public void Add_PaintGrip(PaintEventHandler Event) { if (Event != null) { _ContextMenuStrip.PaintGrip += new System.Windows.Forms.PaintEventHandler((sender, e) => { Event(sender, (PaintEventArgs)e); }); } }
+        public void Add_PaintGrip(PaintEventHandler Event) { if (Event != null) { _ContextMenuStrip.PaintGrip += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _ContextMenuStrip, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => { Event(sender, (PaintEventArgs)e); })); } }
 
         [DispId(361)]
-        public void Remove_PaintGrip(PaintEventHandler Event) { if (Event != null) { _ContextMenuStrip.PaintGrip -= new System.Windows.Forms.PaintEventHandler((sender, e) => { Event(sender, (PaintEventArgs)e); }); } }
+        public void Remove_PaintGrip(PaintEventHandler Event) { if (Event != null) { _ContextMenuStrip.PaintGrip -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _ContextMenuStrip, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => { Event(sender, (PaintEventArgs)e); })); } }
 
         [DispId(362)]
         public void Add_PaintGrip(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("PaintGrip", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -210,10 +210,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_PaintGrip(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaintGrip", _ContextMenuStrip, ADelegate); }
 
         [DispId(366)]
-        public void Add_RendererChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.RendererChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_RendererChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.RendererChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(367)]
-        public void Remove_RendererChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.RendererChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_RendererChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.RendererChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(368)]
         public void Add_RendererChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("RendererChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -234,10 +234,10 @@ namespace VallaRel.Windows.Forms {
         /// means taking the next free block of numbers.
         /// </summary>
         [DispId(372)]
-        public void Add_BackColorChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.BackColorChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_BackColorChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(373)]
-        public void Remove_BackColorChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.BackColorChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_BackColorChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(374)]
         public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -252,10 +252,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_BackColorChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ContextMenuStrip, ADelegate); }
 
         [DispId(378)]
-        public void Add_ClientSizeChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.ClientSizeChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_ClientSizeChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(379)]
-        public void Remove_ClientSizeChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.ClientSizeChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_ClientSizeChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(380)]
         public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -270,10 +270,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_ClientSizeChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _ContextMenuStrip, ADelegate); }
 
         [DispId(384)]
-        public void Add_EnabledChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EnabledChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_EnabledChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(385)]
-        public void Remove_EnabledChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EnabledChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_EnabledChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(386)]
         public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -288,10 +288,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_EnabledChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ContextMenuStrip, ADelegate); }
 
         [DispId(390)]
-        public void Add_LocationChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LocationChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_LocationChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(391)]
-        public void Remove_LocationChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LocationChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_LocationChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(392)]
         public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -306,10 +306,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_LocationChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ContextMenuStrip, ADelegate); }
 
         [DispId(396)]
-        public void Add_MarginChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.MarginChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_MarginChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(397)]
-        public void Remove_MarginChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.MarginChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_MarginChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(398)]
         public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -324,10 +324,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_MarginChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _ContextMenuStrip, ADelegate); }
 
         [DispId(402)]
-        public void Add_RightToLeftChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.RightToLeftChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_RightToLeftChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(403)]
-        public void Remove_RightToLeftChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.RightToLeftChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_RightToLeftChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(404)]
         public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -342,10 +342,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_RightToLeftChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ContextMenuStrip, ADelegate); }
 
         [DispId(408)]
-        public void Add_SizeChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.SizeChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_SizeChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(409)]
-        public void Remove_SizeChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.SizeChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_SizeChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(410)]
         public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -360,10 +360,10 @@ namespace VallaRel.Windows.Forms {
         public void Remove_SizeChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _ContextMenuStrip, ADelegate); }
 
         [DispId(414)]
-        public void Add_VisibleChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.VisibleChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_VisibleChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(415)]
-        public void Remove_VisibleChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.VisibleChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_VisibleChanged(EventHandler Event) { if (Event != null) { _ContextMenuStrip.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         [DispId(416)]
         public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ContextMenuStrip, DelphiObject, FunctionPointer); }
@@ -382,13 +382,13 @@ namespace VallaRel.Windows.Forms {
         /// host-object overloads for it in this file.
         /// </summary>
         [DispId(420)]
-        public void Add_Click(EventHandler Event) { if (Event != null) { _ContextMenuStrip.Click += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Add_Click(EventHandler Event) { if (Event != null) { _ContextMenuStrip.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         /// <summary>
         /// This is the highest DispId shown in this file. A new member added after it should take a
         /// number above 421, so that the numbers callers already use are left unchanged.
         /// </summary>
         [DispId(421)]
-        public void Remove_Click(EventHandler Event) { if (Event != null) { _ContextMenuStrip.Click -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }); } }
+        public void Remove_Click(EventHandler Event) { if (Event != null) { _ContextMenuStrip.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
     }
 }

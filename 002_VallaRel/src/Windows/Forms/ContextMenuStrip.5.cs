@@ -32,12 +32,12 @@ namespace VallaRel.Windows.Forms
 			if( Event == null ) return; 
 			// The wrapper lambda adapts the host's handler to the control's event signature. The
 			// sender passed on is the inner Windows Forms control, not this wrapper.
-			_ContextMenuStrip.MouseDoubleClick += ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 523 )]
 		public void Remove_MouseDoubleClick( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseDoubleClick -= ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		/// <summary>
 		/// The native overload routes the event through ClrEventCallbacks. DelphiObject is passed
@@ -75,12 +75,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 528 )]
 		public void Add_MouseCaptureChanged( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseCaptureChanged += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 529 )]
 		public void Remove_MouseCaptureChanged( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseCaptureChanged -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 530 )]
 		public void Add_MouseCaptureChanged( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -107,12 +107,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 534 )]
 		public void Add_MouseDown( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseDown += ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 535 )]
 		public void Remove_MouseDown( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseDown -= ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 536 )]
 		public void Add_MouseDown( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -135,12 +135,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 540 )]
 		public void Add_MouseEnter( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseEnter += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 541 )]
 		public void Remove_MouseEnter( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseEnter -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 542 )]
 		public void Add_MouseEnter( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -163,12 +163,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 546 )]
 		public void Add_MouseLeave( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseLeave += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 547 )]
 		public void Remove_MouseLeave( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseLeave -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 548 )]
 		public void Add_MouseLeave( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -194,12 +194,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 552 )]
 		public void Add_MouseHover( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseHover += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 553 )]
 		public void Remove_MouseHover( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseHover -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 554 )]
 		public void Add_MouseHover( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -222,12 +222,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 558 )]
 		public void Add_MouseMove( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseMove += ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 559 )]
 		public void Remove_MouseMove( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseMove -= ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 560 )]
 		public void Add_MouseMove( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -250,12 +250,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 564 )]
 		public void Add_MouseUp( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseUp += ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 565 )]
 		public void Remove_MouseUp( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseUp -= ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 566 )]
 		public void Add_MouseUp( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -282,12 +282,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 570 )]
 		public void Add_MouseWheel( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseWheel += ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 571 )]
 		public void Remove_MouseWheel( MouseEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.MouseWheel -= ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e );
+			_ContextMenuStrip.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (MouseEventArgs)e ));
 		}
 		[DispId( 572 )]
 		public void Add_MouseWheel( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -310,12 +310,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 576 )]
 		public void Add_Move( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.Move += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 577 )]
 		public void Remove_Move( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.Move -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 578 )]
 		public void Add_Move( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -342,12 +342,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 582 )]
 		public void Add_PreviewKeyDown( PreviewKeyDownEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.PreviewKeyDown += ( sender, e ) => Event.Invoke( sender, (PreviewKeyDownEventArgs)e );
+			_ContextMenuStrip.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (PreviewKeyDownEventArgs)e ));
 		}
 		[DispId( 583 )]
 		public void Remove_PreviewKeyDown( PreviewKeyDownEventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.PreviewKeyDown -= ( sender, e ) => Event.Invoke( sender, (PreviewKeyDownEventArgs)e );
+			_ContextMenuStrip.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (PreviewKeyDownEventArgs)e ));
 		}
 		[DispId( 584 )]
 		public void Add_PreviewKeyDown( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -370,12 +370,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 588 )]
 		public void Add_Resize( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.Resize += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 589 )]
 		public void Remove_Resize( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.Resize -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 590 )]
 		public void Add_Resize( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -398,12 +398,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 594 )]
 		public void Add_SystemColorsChanged( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.SystemColorsChanged += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 595 )]
 		public void Remove_SystemColorsChanged( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.SystemColorsChanged -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 596 )]
 		public void Add_SystemColorsChanged( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -429,12 +429,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 600 )]
 		public void Add_ParentChanged( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.ParentChanged += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 601 )]
 		public void Remove_ParentChanged( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.ParentChanged -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 602 )]
 		public void Add_ParentChanged( IntPtr DelphiObject, IntPtr FunctionPointer ) {
@@ -461,12 +461,12 @@ namespace VallaRel.Windows.Forms
 		[DispId( 606 )]
 		public void Add_Disposed( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.Disposed += ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 607 )]
 		public void Remove_Disposed( EventHandler Event ) {
 			if( Event == null ) return; 
-			_ContextMenuStrip.Disposed -= ( sender, e ) => Event.Invoke( sender, (EventArgs)e );
+			_ContextMenuStrip.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ContextMenuStrip, Event, ( sender, e ) => Event.Invoke( sender, (EventArgs)e ));
 		}
 		[DispId( 608 )]
 		public void Add_Disposed( IntPtr DelphiObject, IntPtr FunctionPointer ) {

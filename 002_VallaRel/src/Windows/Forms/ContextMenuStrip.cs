@@ -1763,14 +1763,14 @@ namespace VallaRel.Windows.Forms
                 // The handler added here is a new lambda that wraps Event, not Event itself.
                 // Removing Event later with -= would not match this lambda, so no remove method is
                 // given for this event and the subscription lasts as long as the wrapped menu.
-                _ContextMenuStrip.BackgroundImageLayoutChanged += new System.EventHandler((object sender, System.EventArgs e) =>
+                _ContextMenuStrip.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ContextMenuStrip, Event, new System.EventHandler((object sender, System.EventArgs e) =>
                 {
                     // The cast to EventArgs does nothing because e already has that type. Any
                     // exception thrown by Event passes straight through to the code that raised
                     // BackgroundImageLayoutChanged.
                     Event.Invoke(sender, (EventArgs)e);
                     return;
-                });
+                }));
             }
         }
         #endregion

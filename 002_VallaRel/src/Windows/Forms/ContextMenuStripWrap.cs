@@ -111,14 +111,14 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call attaches a new wrapper lambda. Calling this twice with the same
                 // handler makes it run twice per DragDrop.
-                _ContextMenuStrip.DragDrop += (sender, e) =>
+                _ContextMenuStrip.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     // The event argument is cast to DragEventArgs_Forms before the host handler is
                     // called. If the cast fails, the exception surfaces inside the control's event
                     // dispatch.
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
 
-                };
+                });
 
             }
 
@@ -137,10 +137,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.DragDrop -= (sender, e) =>
+                _ContextMenuStrip.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
 
             }
 
@@ -236,11 +236,11 @@ namespace VallaRel.Windows.Forms
             {
                 // A new wrapper is attached on every call, so repeated calls stack duplicate
                 // invocations.
-                _ContextMenuStrip.DragEnter += (sender, e) =>
+                _ContextMenuStrip.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
 
-                };
+                });
 
             }
 
@@ -259,10 +259,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.DragEnter -= (sender, e) =>
+                _ContextMenuStrip.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
 
             }
 
@@ -354,11 +354,11 @@ namespace VallaRel.Windows.Forms
             if(Event != null)
             {
                 // A new wrapper is attached on every call, so adding twice fires twice.
-                _ContextMenuStrip.DragOver += (sender, e) =>
+                _ContextMenuStrip.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
 
-                };
+                });
 
             }
 
@@ -377,10 +377,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.DragOver -= (sender, e) =>
+                _ContextMenuStrip.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
 
             }
 
@@ -470,11 +470,11 @@ namespace VallaRel.Windows.Forms
             if(Event != null)
             {
                 // DragLeave carries plain EventArgs, so the cast here is the identity.
-                _ContextMenuStrip.DragLeave += (sender, e) =>
+                _ContextMenuStrip.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
 
-                };
+                });
 
             }
 
@@ -493,10 +493,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.DragLeave -= (sender, e) =>
+                _ContextMenuStrip.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
 
             }
 
@@ -586,11 +586,11 @@ namespace VallaRel.Windows.Forms
             {
                 // HandleCreated can fire more than once if the handle is recreated. Each wrapper
                 // added here runs every time it fires.
-                _ContextMenuStrip.HandleCreated += (sender, e) =>
+                _ContextMenuStrip.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
 
-                };
+                });
 
             }
 
@@ -609,10 +609,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.HandleCreated -= (sender, e) =>
+                _ContextMenuStrip.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
 
             }
 
@@ -700,11 +700,11 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored silently.
             if(Event != null)
             {
-                _ContextMenuStrip.HandleDestroyed += (sender, e) =>
+                _ContextMenuStrip.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
 
-                };
+                });
 
             }
 
@@ -723,10 +723,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.HandleDestroyed -= (sender, e) =>
+                _ContextMenuStrip.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
 
             }
 
@@ -816,11 +816,11 @@ namespace VallaRel.Windows.Forms
             {
                 // Invalidated can fire often, and every wrapper added here runs on each
                 // invalidation.
-                _ContextMenuStrip.Invalidated += (sender, e) =>
+                _ContextMenuStrip.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (InvalidateEventArgs)e);
 
-                };
+                });
 
             }
 
@@ -839,10 +839,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.Invalidated -= (sender, e) =>
+                _ContextMenuStrip.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (InvalidateEventArgs)e);
-                };
+                });
 
             }
 
@@ -930,11 +930,11 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored silently.
             if(Event != null)
             {
-                _ContextMenuStrip.PaddingChanged += (sender, e) =>
+                _ContextMenuStrip.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
 
-                };
+                });
 
             }
 
@@ -953,10 +953,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.PaddingChanged -= (sender, e) =>
+                _ContextMenuStrip.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
 
             }
 
@@ -1046,11 +1046,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The handler runs inside the control's paint cycle, and each duplicate
                 // registration repeats its drawing.
-                _ContextMenuStrip.Paint += (sender, e) =>
+                _ContextMenuStrip.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (PaintEventArgs)e);
 
-                };
+                });
 
             }
 
@@ -1069,10 +1069,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.Paint -= (sender, e) =>
+                _ContextMenuStrip.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (PaintEventArgs)e);
-                };
+                });
 
             }
 
@@ -1160,13 +1160,13 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored silently.
             if(Event != null)
             {
-                _ContextMenuStrip.QueryContinueDrag += (sender, e) =>
+                _ContextMenuStrip.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     // The argument is cast to QueryContinueDragEventArgs_Forms, and a failed cast
                     // throws during the drag loop.
                     Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e);
 
-                };
+                });
 
             }
 
@@ -1185,10 +1185,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.QueryContinueDrag -= (sender, e) =>
+                _ContextMenuStrip.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
 
             }
 
@@ -1276,11 +1276,11 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored silently.
             if(Event != null)
             {
-                _ContextMenuStrip.QueryAccessibilityHelp += (sender, e) =>
+                _ContextMenuStrip.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e);
 
-                };
+                });
 
             }
 
@@ -1299,10 +1299,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.QueryAccessibilityHelp -= (sender, e) =>
+                _ContextMenuStrip.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e);
-                };
+                });
 
             }
 
@@ -1390,11 +1390,11 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored silently.
             if(Event != null)
             {
-                _ContextMenuStrip.DoubleClick += (sender, e) =>
+                _ContextMenuStrip.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
 
-                };
+                });
 
             }
 
@@ -1413,10 +1413,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.DoubleClick -= (sender, e) =>
+                _ContextMenuStrip.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
 
             }
 
@@ -1504,11 +1504,11 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored silently.
             if(Event != null)
             {
-                _ContextMenuStrip.GotFocus += (sender, e) =>
+                _ContextMenuStrip.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
 
-                };
+                });
 
             }
 
@@ -1527,10 +1527,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.GotFocus -= (sender, e) =>
+                _ContextMenuStrip.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
 
             }
 
@@ -1620,11 +1620,11 @@ namespace VallaRel.Windows.Forms
             {
                 // Layout can fire repeatedly during resizing, and every wrapper added here runs
                 // each time.
-                _ContextMenuStrip.Layout += (sender, e) =>
+                _ContextMenuStrip.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (LayoutEventArgs)e);
 
-                };
+                });
 
             }
 
@@ -1643,10 +1643,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.Layout -= (sender, e) =>
+                _ContextMenuStrip.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (LayoutEventArgs)e);
-                };
+                });
 
             }
 
@@ -1734,11 +1734,11 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored silently.
             if(Event != null)
             {
-                _ContextMenuStrip.LostFocus += (sender, e) =>
+                _ContextMenuStrip.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
 
-                };
+                });
 
             }
 
@@ -1757,10 +1757,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.LostFocus -= (sender, e) =>
+                _ContextMenuStrip.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (EventArgs)e);
-                };
+                });
 
             }
 
@@ -1848,11 +1848,11 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored silently.
             if(Event != null)
             {
-                _ContextMenuStrip.MouseClick += (sender, e) =>
+                _ContextMenuStrip.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (MouseEventArgs)e);
 
-                };
+                });
 
             }
 
@@ -1871,10 +1871,10 @@ namespace VallaRel.Windows.Forms
         {
             if(Event != null)
             {
-                _ContextMenuStrip.MouseClick -= (sender, e) =>
+                _ContextMenuStrip.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ContextMenuStrip, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (MouseEventArgs)e);
-                };
+                });
 
             }
 

@@ -1015,10 +1015,10 @@ namespace VallaRel.Windows.Forms
         public void Add_AutoSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.AutoSizeChanged += (sender, e) => 
+                this._Control.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1026,10 +1026,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_AutoSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.AutoSizeChanged -= (sender, e) => 
+                this._Control.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1077,10 +1077,10 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.BackColorChanged += (sender, e) => 
+                this._Control.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1088,10 +1088,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_BackColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.BackColorChanged -= (sender, e) => 
+                this._Control.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1123,10 +1123,10 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.BackgroundImageChanged += (sender, e) => 
+                this._Control.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1134,10 +1134,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_BackgroundImageChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.BackgroundImageChanged -= (sender, e) => 
+                this._Control.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1169,10 +1169,10 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageLayoutChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.BackgroundImageLayoutChanged += (sender, e) => 
+                this._Control.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1180,10 +1180,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_BackgroundImageLayoutChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.BackgroundImageLayoutChanged -= (sender, e) => 
+                this._Control.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1215,10 +1215,10 @@ namespace VallaRel.Windows.Forms
         public void Add_BindingContextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.BindingContextChanged += (sender, e) => 
+                this._Control.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1226,10 +1226,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_BindingContextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.BindingContextChanged -= (sender, e) => 
+                this._Control.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1261,10 +1261,10 @@ namespace VallaRel.Windows.Forms
         public void Add_CausesValidationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.CausesValidationChanged += (sender, e) => 
+                this._Control.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1272,10 +1272,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_CausesValidationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.CausesValidationChanged -= (sender, e) => 
+                this._Control.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1307,10 +1307,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ClientSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ClientSizeChanged += (sender, e) => 
+                this._Control.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1318,10 +1318,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ClientSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ClientSizeChanged -= (sender, e) => 
+                this._Control.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1353,10 +1353,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ContextMenuChanged += (sender, e) => 
+                this._Control.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1364,10 +1364,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ContextMenuChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ContextMenuChanged -= (sender, e) => 
+                this._Control.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1399,10 +1399,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuStripChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ContextMenuStripChanged += (sender, e) => 
+                this._Control.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1410,10 +1410,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ContextMenuStripChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ContextMenuStripChanged -= (sender, e) => 
+                this._Control.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1445,10 +1445,10 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.CursorChanged += (sender, e) => 
+                this._Control.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1456,10 +1456,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_CursorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.CursorChanged -= (sender, e) => 
+                this._Control.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1491,10 +1491,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DockChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.DockChanged += (sender, e) => 
+                this._Control.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1502,10 +1502,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DockChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.DockChanged -= (sender, e) => 
+                this._Control.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1537,10 +1537,10 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.EnabledChanged += (sender, e) => 
+                this._Control.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1548,10 +1548,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_EnabledChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.EnabledChanged -= (sender, e) => 
+                this._Control.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1583,10 +1583,10 @@ namespace VallaRel.Windows.Forms
         public void Add_FontChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.FontChanged += (sender, e) => 
+                this._Control.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1594,10 +1594,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_FontChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.FontChanged -= (sender, e) => 
+                this._Control.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1629,10 +1629,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ForeColorChanged += (sender, e) => 
+                this._Control.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1640,10 +1640,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ForeColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ForeColorChanged -= (sender, e) => 
+                this._Control.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1675,10 +1675,10 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.LocationChanged += (sender, e) => 
+                this._Control.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1686,10 +1686,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_LocationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.LocationChanged -= (sender, e) => 
+                this._Control.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1721,10 +1721,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MarginChanged += (sender, e) => 
+                this._Control.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1732,10 +1732,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MarginChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MarginChanged -= (sender, e) => 
+                this._Control.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1767,10 +1767,10 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.RegionChanged += (sender, e) => 
+                this._Control.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1778,10 +1778,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_RegionChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.RegionChanged -= (sender, e) => 
+                this._Control.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1813,10 +1813,10 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.RightToLeftChanged += (sender, e) => 
+                this._Control.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1824,10 +1824,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_RightToLeftChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.RightToLeftChanged -= (sender, e) => 
+                this._Control.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1859,10 +1859,10 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.SizeChanged += (sender, e) => 
+                this._Control.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1870,10 +1870,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_SizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.SizeChanged -= (sender, e) => 
+                this._Control.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1905,10 +1905,10 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.TabIndexChanged += (sender, e) => 
+                this._Control.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1916,10 +1916,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_TabIndexChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.TabIndexChanged -= (sender, e) => 
+                this._Control.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1951,10 +1951,10 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.TabStopChanged += (sender, e) => 
+                this._Control.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1962,10 +1962,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_TabStopChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.TabStopChanged -= (sender, e) => 
+                this._Control.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -1997,10 +1997,10 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.TextChanged += (sender, e) => 
+                this._Control.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2008,10 +2008,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_TextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.TextChanged -= (sender, e) => 
+                this._Control.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2043,10 +2043,10 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.VisibleChanged += (sender, e) => 
+                this._Control.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2054,10 +2054,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_VisibleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.VisibleChanged -= (sender, e) => 
+                this._Control.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2089,10 +2089,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Click += (sender, e) => 
+                this._Control.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2100,10 +2100,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Click(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Click -= (sender, e) => 
+                this._Control.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2139,10 +2139,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ControlAdded += (sender, e) => 
+                this._Control.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (ControlEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2150,10 +2150,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ControlAdded -= (sender, e) => 
+                this._Control.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (ControlEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2185,10 +2185,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ControlRemoved += (sender, e) => 
+                this._Control.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (ControlEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2196,10 +2196,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ControlRemoved -= (sender, e) => 
+                this._Control.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (ControlEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2235,10 +2235,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.DragDrop += (sender, e) => 
+                this._Control.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (DragEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2246,10 +2246,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.DragDrop -= (sender, e) => 
+                this._Control.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (DragEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2281,10 +2281,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.DragEnter += (sender, e) => 
+                this._Control.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (DragEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2292,10 +2292,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.DragEnter -= (sender, e) => 
+                this._Control.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (DragEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2327,10 +2327,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.DragOver += (sender, e) => 
+                this._Control.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (DragEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2338,10 +2338,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.DragOver -= (sender, e) => 
+                this._Control.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (DragEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2373,10 +2373,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.DragLeave += (sender, e) => 
+                this._Control.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2384,10 +2384,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.DragLeave -= (sender, e) => 
+                this._Control.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2419,10 +2419,10 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.GiveFeedback += (sender, e) => 
+                this._Control.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (GiveFeedbackEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2430,10 +2430,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.GiveFeedback -= (sender, e) => 
+                this._Control.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (GiveFeedbackEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2465,10 +2465,10 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.HandleCreated += (sender, e) => 
+                this._Control.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2476,10 +2476,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_HandleCreated(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.HandleCreated -= (sender, e) => 
+                this._Control.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2511,10 +2511,10 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.HandleDestroyed += (sender, e) => 
+                this._Control.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2522,10 +2522,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_HandleDestroyed(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.HandleDestroyed -= (sender, e) => 
+                this._Control.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2557,10 +2557,10 @@ namespace VallaRel.Windows.Forms
         public void Add_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.HelpRequested += (sender, hlpevent) => 
+                this._Control.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._Control, Event, (sender, hlpevent) => 
 			    {
 				    Event(sender, (HelpEventArgs)hlpevent);
-			    };
+			    });
             }
         }
 
@@ -2568,10 +2568,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.HelpRequested -= (sender, hlpevent) => 
+                this._Control.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._Control, Event, (sender, hlpevent) => 
 			    {
 				    Event(sender, (HelpEventArgs)hlpevent);
-			    };
+			    });
             }
         }
 
@@ -2603,10 +2603,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Invalidated += (sender, e) => 
+                this._Control.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (InvalidateEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2614,10 +2614,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Invalidated -= (sender, e) => 
+                this._Control.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (InvalidateEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2649,10 +2649,10 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.PaddingChanged += (sender, e) => 
+                this._Control.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2660,10 +2660,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_PaddingChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.PaddingChanged -= (sender, e) => 
+                this._Control.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2695,10 +2695,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(VallaRel.Windows.Forms.PaintEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Paint += (sender, e) => 
+                this._Control.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (PaintEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2706,10 +2706,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Paint -= (sender, e) => 
+                this._Control.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (PaintEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2741,10 +2741,10 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.QueryContinueDrag += (sender, e) => 
+                this._Control.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (QueryContinueDragEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2752,10 +2752,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)            {
-                this._Control.QueryContinueDrag -= (sender, e) => 
+                this._Control.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (QueryContinueDragEventArgs_Forms)e);
-			    };
+			    });
             }
         }
 
@@ -2787,10 +2787,10 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.QueryAccessibilityHelp += (sender, e) => 
+                this._Control.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (QueryAccessibilityHelpEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2798,10 +2798,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.QueryAccessibilityHelp -= (sender, e) => 
+                this._Control.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (QueryAccessibilityHelpEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2833,10 +2833,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.DoubleClick += (sender, e) => 
+                this._Control.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2844,10 +2844,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DoubleClick(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.DoubleClick -= (sender, e) => 
+                this._Control.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2879,10 +2879,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Enter += (sender, e) => 
+                this._Control.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2890,10 +2890,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Enter(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Enter -= (sender, e) => 
+                this._Control.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2925,10 +2925,10 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.GotFocus += (sender, e) => 
+                this._Control.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2936,10 +2936,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_GotFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.GotFocus -= (sender, e) => 
+                this._Control.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2971,10 +2971,10 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.KeyDown += (sender, e) => 
+                this._Control.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (KeyEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -2982,10 +2982,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.KeyDown -= (sender, e) => 
+                this._Control.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (KeyEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3017,10 +3017,10 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.KeyPress += (sender, e) => 
+                this._Control.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (KeyPressEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3028,10 +3028,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.KeyPress -= (sender, e) => 
+                this._Control.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (KeyPressEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3063,10 +3063,10 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.KeyUp += (sender, e) => 
+                this._Control.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (KeyEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3074,10 +3074,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.KeyUp -= (sender, e) => 
+                this._Control.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (KeyEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3109,10 +3109,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Layout += (sender, e) => 
+                this._Control.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (LayoutEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3120,10 +3120,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Layout -= (sender, e) => 
+                this._Control.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (LayoutEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3155,10 +3155,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Leave += (sender, e) => 
+                this._Control.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3166,10 +3166,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Leave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Leave -= (sender, e) => 
+                this._Control.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3201,10 +3201,10 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.LostFocus += (sender, e) => 
+                this._Control.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3212,10 +3212,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_LostFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.LostFocus -= (sender, e) => 
+                this._Control.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3247,10 +3247,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseClick += (sender, e) => 
+                this._Control.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3258,10 +3258,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseClick -= (sender, e) => 
+                this._Control.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3293,10 +3293,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseDoubleClick += (sender, e) => 
+                this._Control.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3304,10 +3304,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseDoubleClick -= (sender, e) => 
+                this._Control.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3339,10 +3339,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseCaptureChanged += (sender, e) => 
+                this._Control.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3350,10 +3350,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseCaptureChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseCaptureChanged -= (sender, e) => 
+                this._Control.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3385,10 +3385,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseDown += (sender, e) => 
+                this._Control.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3396,10 +3396,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseDown -= (sender, e) => 
+                this._Control.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3431,10 +3431,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseEnter += (sender, e) => 
+                this._Control.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3442,10 +3442,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseEnter(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseEnter -= (sender, e) => 
+                this._Control.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3477,10 +3477,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseLeave += (sender, e) => 
+                this._Control.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3488,10 +3488,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseLeave -= (sender, e) => 
+                this._Control.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3523,10 +3523,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseHover += (sender, e) => 
+                this._Control.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3534,10 +3534,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseHover(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseHover -= (sender, e) => 
+                this._Control.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3569,10 +3569,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseMove += (sender, e) => 
+                this._Control.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3580,10 +3580,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseMove -= (sender, e) => 
+                this._Control.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3615,10 +3615,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseUp += (sender, e) => 
+                this._Control.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3626,10 +3626,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseUp -= (sender, e) => 
+                this._Control.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3661,10 +3661,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseWheel += (sender, e) => 
+                this._Control.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3672,10 +3672,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.MouseWheel -= (sender, e) => 
+                this._Control.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (MouseEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3707,10 +3707,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Move += (sender, e) => 
+                this._Control.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3718,10 +3718,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Move -= (sender, e) => 
+                this._Control.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3753,10 +3753,10 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.PreviewKeyDown += (sender, e) => 
+                this._Control.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (PreviewKeyDownEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3764,10 +3764,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.PreviewKeyDown -= (sender, e) => 
+                this._Control.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (PreviewKeyDownEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3799,10 +3799,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Resize += (sender, e) => 
+                this._Control.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3810,10 +3810,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Resize -= (sender, e) => 
+                this._Control.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3845,10 +3845,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ChangeUICues += (sender, e) => 
+                this._Control.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (UICuesEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3856,10 +3856,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ChangeUICues -= (sender, e) => 
+                this._Control.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (UICuesEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3891,10 +3891,10 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.StyleChanged += (sender, e) => 
+                this._Control.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3902,10 +3902,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.StyleChanged -= (sender, e) => 
+                this._Control.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3937,10 +3937,10 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.SystemColorsChanged += (sender, e) => 
+                this._Control.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3948,10 +3948,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.SystemColorsChanged -= (sender, e) => 
+                this._Control.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3987,10 +3987,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Validating += (sender, e) => 
+                this._Control.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -3998,10 +3998,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Validating -= (sender, e) => 
+                this._Control.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -4033,10 +4033,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Validated += (sender, e) => 
+                this._Control.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -4044,10 +4044,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Validated -= (sender, e) => 
+                this._Control.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -4079,10 +4079,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ParentChanged += (sender, e) => 
+                this._Control.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -4090,10 +4090,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ParentChanged -= (sender, e) => 
+                this._Control.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -4125,10 +4125,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ImeModeChanged += (sender, e) => 
+                this._Control.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -4136,10 +4136,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.ImeModeChanged -= (sender, e) => 
+                this._Control.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -4171,10 +4171,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Disposed += (sender, e) => 
+                this._Control.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 
@@ -4182,10 +4182,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
-                this._Control.Disposed -= (sender, e) => 
+                this._Control.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._Control, Event, (sender, e) => 
 			    {
 				    Event(sender, (EventArgs)e);
-			    };
+			    });
             }
         }
 

@@ -171,14 +171,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CollectionChanging( CollectionChangeEventHandler Event )
         {
             if( Event != null )
-                _ControlBindingsCollection.CollectionChanging += new System.ComponentModel.CollectionChangeEventHandler( (sender, e) => Event( sender, e ) );
+                _ControlBindingsCollection.CollectionChanging += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanging", _ControlBindingsCollection, Event, new System.ComponentModel.CollectionChangeEventHandler( (sender, e) => Event( sender, e ) ));
         }
 
         [DispId(11)]
         public void Remove_CollectionChanging( CollectionChangeEventHandler Event )
         {
             if( Event != null )
-                _ControlBindingsCollection.CollectionChanging -= new System.ComponentModel.CollectionChangeEventHandler((sender, e) => Event(sender, e));
+                _ControlBindingsCollection.CollectionChanging -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanging", _ControlBindingsCollection, Event, new System.ComponentModel.CollectionChangeEventHandler((sender, e) => Event(sender, e)));
         }
 
         [DispId(12)]
@@ -214,14 +214,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CollectionChanged( CollectionChangeEventHandler Event )
         {
             if( Event != null )
-                _ControlBindingsCollection.CollectionChanged += new System.ComponentModel.CollectionChangeEventHandler((sender, e) => Event(sender, e));
+                _ControlBindingsCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _ControlBindingsCollection, Event, new System.ComponentModel.CollectionChangeEventHandler((sender, e) => Event(sender, e)));
         }
 
         [DispId(17)]
         public void Remove_CollectionChanged( CollectionChangeEventHandler Event )
         {
             if( Event != null )
-                _ControlBindingsCollection.CollectionChanged -= new System.ComponentModel.CollectionChangeEventHandler((sender, e) => Event(sender, e));
+                _ControlBindingsCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _ControlBindingsCollection, Event, new System.ComponentModel.CollectionChangeEventHandler((sender, e) => Event(sender, e)));
         }
 
         [DispId(18)]

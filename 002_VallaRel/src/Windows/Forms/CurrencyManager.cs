@@ -115,20 +115,20 @@ namespace VallaRel.Windows.Forms
 		public void Add_ItemChanged (ItemChangedEventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.ItemChanged += (System.Windows.Forms.ItemChangedEventHandler) 
+              _CurrencyManager.ItemChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ItemChangedEventHandler>("ItemChanged", _CurrencyManager, Event, (System.Windows.Forms.ItemChangedEventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (VallaRel.Windows.Forms.ItemChangedEventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(8)]
 		public void Remove_ItemChanged (ItemChangedEventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.ItemChanged -= (System.Windows.Forms.ItemChangedEventHandler) 
+              _CurrencyManager.ItemChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ItemChangedEventHandler>("ItemChanged", _CurrencyManager, Event, (System.Windows.Forms.ItemChangedEventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (VallaRel.Windows.Forms.ItemChangedEventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(9)]
@@ -159,20 +159,20 @@ namespace VallaRel.Windows.Forms
 		public void Add_ListChanged (VallaRel.ComponentModel.ListChangedEventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.ListChanged += (System.ComponentModel.ListChangedEventHandler) 
+              _CurrencyManager.ListChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _CurrencyManager, Event, (System.ComponentModel.ListChangedEventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (VallaRel.ComponentModel.ListChangedEventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(14)]
 		public void Remove_ListChanged (VallaRel.ComponentModel.ListChangedEventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.ListChanged -= (System.ComponentModel.ListChangedEventHandler) 
+              _CurrencyManager.ListChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.ListChangedEventHandler>("ListChanged", _CurrencyManager, Event, (System.ComponentModel.ListChangedEventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (VallaRel.ComponentModel.ListChangedEventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]
@@ -203,20 +203,20 @@ namespace VallaRel.Windows.Forms
 		public void Add_MetaDataChanged (EventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.MetaDataChanged += (System.EventHandler) 
+              _CurrencyManager.MetaDataChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MetaDataChanged", _CurrencyManager, Event, (System.EventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (EventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(20)]
 		public void Remove_MetaDataChanged (EventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.MetaDataChanged -= (System.EventHandler) 
+              _CurrencyManager.MetaDataChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MetaDataChanged", _CurrencyManager, Event, (System.EventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (EventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(21)]
@@ -247,20 +247,20 @@ namespace VallaRel.Windows.Forms
 		public void Add_BindingComplete (BindingCompleteEventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.BindingComplete += (System.Windows.Forms.BindingCompleteEventHandler) 
+              _CurrencyManager.BindingComplete += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _CurrencyManager, Event, (System.Windows.Forms.BindingCompleteEventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (VallaRel.Windows.Forms.BindingCompleteEventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(26)]
 		public void Remove_BindingComplete (BindingCompleteEventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.BindingComplete -= (System.Windows.Forms.BindingCompleteEventHandler) 
+              _CurrencyManager.BindingComplete -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _CurrencyManager, Event, (System.Windows.Forms.BindingCompleteEventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (VallaRel.Windows.Forms.BindingCompleteEventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(27)]
@@ -291,20 +291,20 @@ namespace VallaRel.Windows.Forms
 		public void Add_CurrentChanged (EventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.CurrentChanged += (System.EventHandler) 
+              _CurrencyManager.CurrentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentChanged", _CurrencyManager, Event, (System.EventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (EventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(32)]
 		public void Remove_CurrentChanged (EventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.CurrentChanged -= (System.EventHandler) 
+              _CurrencyManager.CurrentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentChanged", _CurrencyManager, Event, (System.EventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (EventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(33)]
@@ -335,20 +335,20 @@ namespace VallaRel.Windows.Forms
 		public void Add_CurrentItemChanged (EventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.CurrentItemChanged += (System.EventHandler) 
+              _CurrencyManager.CurrentItemChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentItemChanged", _CurrencyManager, Event, (System.EventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (EventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(38)]
 		public void Remove_CurrentItemChanged (EventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.CurrentItemChanged -= (System.EventHandler) 
+              _CurrencyManager.CurrentItemChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentItemChanged", _CurrencyManager, Event, (System.EventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (EventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(39)]
@@ -379,20 +379,20 @@ namespace VallaRel.Windows.Forms
 		public void Add_DataError (BindingManagerDataErrorEventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.DataError += (System.Windows.Forms.BindingManagerDataErrorEventHandler) 
+              _CurrencyManager.DataError += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", _CurrencyManager, Event, (System.Windows.Forms.BindingManagerDataErrorEventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (VallaRel.Windows.Forms.BindingManagerDataErrorEventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(44)]
 		public void Remove_DataError (BindingManagerDataErrorEventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.DataError -= (System.Windows.Forms.BindingManagerDataErrorEventHandler) 
+              _CurrencyManager.DataError -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", _CurrencyManager, Event, (System.Windows.Forms.BindingManagerDataErrorEventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (VallaRel.Windows.Forms.BindingManagerDataErrorEventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(45)]
@@ -423,20 +423,20 @@ namespace VallaRel.Windows.Forms
 		public void Add_PositionChanged (EventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.PositionChanged += (System.EventHandler) 
+              _CurrencyManager.PositionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PositionChanged", _CurrencyManager, Event, (System.EventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (EventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(50)]
 		public void Remove_PositionChanged (EventHandler Event)
 		{
 			if (Event != null)
-              _CurrencyManager.PositionChanged -= (System.EventHandler) 
+              _CurrencyManager.PositionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PositionChanged", _CurrencyManager, Event, (System.EventHandler) 
                                               ((sender, e) => { 
                                                      Event(sender, (EventArgs) e);
-                                              });
+                                              }));
 		}
 
 		[System.Runtime.InteropServices.DispId(51)]

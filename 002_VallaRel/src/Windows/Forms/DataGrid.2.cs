@@ -55,7 +55,7 @@ namespace VallaRel.Windows.Forms
             // call attaches a fresh lambda, so adding the same handler twice makes it run twice
             // per event. The lambda forwards the grid's own sender and arguments unchanged.
             if (Event != null)
-                this._DataGrid.CurrentCellChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.CurrentCellChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentCellChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(129)]
@@ -64,7 +64,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored here as well. The lambda built here is a new instance each
             // time.
             if (Event != null)
-                this._DataGrid.CurrentCellChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.CurrentCellChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentCellChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         /// <summary>
@@ -109,14 +109,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DataSourceChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.DataSourceChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.DataSourceChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(135)]
         public void Remove_DataSourceChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.DataSourceChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.DataSourceChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         /// <summary>
@@ -155,14 +155,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentRowsLabelStyleChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.ParentRowsLabelStyleChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.ParentRowsLabelStyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentRowsLabelStyleChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(141)]
         public void Remove_ParentRowsLabelStyleChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.ParentRowsLabelStyleChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.ParentRowsLabelStyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentRowsLabelStyleChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(142)]
@@ -196,14 +196,14 @@ namespace VallaRel.Windows.Forms
         public void Add_FlatModeChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.FlatModeChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.FlatModeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FlatModeChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(147)]
         public void Remove_FlatModeChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.FlatModeChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.FlatModeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FlatModeChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(148)]
@@ -237,14 +237,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundColorChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.BackgroundColorChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.BackgroundColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundColorChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(153)]
         public void Remove_BackgroundColorChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.BackgroundColorChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.BackgroundColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundColorChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(154)]
@@ -278,14 +278,14 @@ namespace VallaRel.Windows.Forms
         public void Add_AllowNavigationChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.AllowNavigationChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.AllowNavigationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AllowNavigationChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(159)]
         public void Remove_AllowNavigationChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.AllowNavigationChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.AllowNavigationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AllowNavigationChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(160)]
@@ -319,14 +319,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.CursorChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.CursorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(165)]
         public void Remove_CursorChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.CursorChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.CursorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(166)]
@@ -360,14 +360,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.BackgroundImageChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.BackgroundImageChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(171)]
         public void Remove_BackgroundImageChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.BackgroundImageChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.BackgroundImageChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(172)]
@@ -401,14 +401,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageLayoutChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.BackgroundImageLayoutChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.BackgroundImageLayoutChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(177)]
         public void Remove_BackgroundImageLayoutChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.BackgroundImageLayoutChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.BackgroundImageLayoutChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(178)]
@@ -442,14 +442,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ReadOnlyChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.ReadOnlyChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.ReadOnlyChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(183)]
         public void Remove_ReadOnlyChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.ReadOnlyChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.ReadOnlyChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(184)]
@@ -483,14 +483,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentRowsVisibleChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.ParentRowsVisibleChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.ParentRowsVisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentRowsVisibleChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(189)]
         public void Remove_ParentRowsVisibleChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.ParentRowsVisibleChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.ParentRowsVisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentRowsVisibleChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(190)]
@@ -524,14 +524,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.TextChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.TextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(195)]
         public void Remove_TextChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.TextChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.TextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(196)]
@@ -569,14 +569,14 @@ namespace VallaRel.Windows.Forms
             // The NavigateEventArgs instance is passed through as received, so the handler sees
             // the same object the grid raised.
             if (Event != null)
-                this._DataGrid.Navigate += (System.Object sender, System.Windows.Forms.NavigateEventArgs ne) => { Event(sender, ne); };
+                this._DataGrid.Navigate += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.NavigateEventHandler>("Navigate", this._DataGrid, Event, (System.Object sender, System.Windows.Forms.NavigateEventArgs ne) => { Event(sender, ne); });
         }
 
         [DispId(201)]
         public void Remove_Navigate(System.Windows.Forms.NavigateEventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.Navigate -= (System.Object sender, System.Windows.Forms.NavigateEventArgs ne) => { Event(sender, ne); };
+                this._DataGrid.Navigate -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.NavigateEventHandler>("Navigate", this._DataGrid, Event, (System.Object sender, System.Windows.Forms.NavigateEventArgs ne) => { Event(sender, ne); });
         }
 
         /// <summary>
@@ -614,14 +614,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Scroll(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.Scroll += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.Scroll += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Scroll", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(207)]
         public void Remove_Scroll(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.Scroll -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.Scroll -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Scroll", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(208)]
@@ -655,14 +655,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackButtonClick(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.BackButtonClick += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.BackButtonClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackButtonClick", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(213)]
         public void Remove_BackButtonClick(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.BackButtonClick -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.BackButtonClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackButtonClick", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(214)]
@@ -696,14 +696,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ShowParentDetailsButtonClick(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.ShowParentDetailsButtonClick += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.ShowParentDetailsButtonClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ShowParentDetailsButtonClick", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(219)]
         public void Remove_ShowParentDetailsButtonClick(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.ShowParentDetailsButtonClick -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.ShowParentDetailsButtonClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ShowParentDetailsButtonClick", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(220)]
@@ -737,14 +737,14 @@ namespace VallaRel.Windows.Forms
         public void Add_AutoSizeChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.AutoSizeChanged += (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.AutoSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         [DispId(225)]
         public void Remove_AutoSizeChanged(System.EventHandler Event)
         {
             if (Event != null)
-                this._DataGrid.AutoSizeChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, e); };
+                this._DataGrid.AutoSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The lambda forwards the grid's own sender and EventArgs to the handler
                 // unchanged.
-                _DataGrid.BackColorChanged += (sender, e) => Event(sender, e);
+                _DataGrid.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -70,7 +70,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The lambda created here is a new delegate instance, distinct from the one
                 // created in the matching Add call.
-                _DataGrid.BackColorChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -124,7 +124,7 @@ namespace VallaRel.Windows.Forms
             // Null is ignored without error.
             if (Event != null)
             {
-                _DataGrid.BindingContextChanged += (sender, e) => Event(sender, e);
+                _DataGrid.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -136,7 +136,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.BindingContextChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -180,7 +180,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.CausesValidationChanged += (sender, e) => Event(sender, e);
+                _DataGrid.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -192,7 +192,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.CausesValidationChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -232,7 +232,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ClientSizeChanged += (sender, e) => Event(sender, e);
+                _DataGrid.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -241,7 +241,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ClientSizeChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -281,7 +281,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ContextMenuChanged += (sender, e) => Event(sender, e);
+                _DataGrid.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -290,7 +290,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ContextMenuChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -330,7 +330,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ContextMenuStripChanged += (sender, e) => Event(sender, e);
+                _DataGrid.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -339,7 +339,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ContextMenuStripChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -379,7 +379,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.DockChanged += (sender, e) => Event(sender, e);
+                _DataGrid.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -388,7 +388,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.DockChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -427,7 +427,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.EnabledChanged += (sender, e) => Event(sender, e);
+                _DataGrid.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -436,7 +436,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.EnabledChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -475,7 +475,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.FontChanged += (sender, e) => Event(sender, e);
+                _DataGrid.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -484,7 +484,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.FontChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -523,7 +523,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ForeColorChanged += (sender, e) => Event(sender, e);
+                _DataGrid.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -532,7 +532,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ForeColorChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -572,7 +572,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.LocationChanged += (sender, e) => Event(sender, e);
+                _DataGrid.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -581,7 +581,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.LocationChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -621,7 +621,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.MarginChanged += (sender, e) => Event(sender, e);
+                _DataGrid.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -630,7 +630,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.MarginChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -669,7 +669,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.RegionChanged += (sender, e) => Event(sender, e);
+                _DataGrid.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -678,7 +678,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.RegionChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -717,7 +717,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.RightToLeftChanged += (sender, e) => Event(sender, e);
+                _DataGrid.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -726,7 +726,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.RightToLeftChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -766,7 +766,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.SizeChanged += (sender, e) => Event(sender, e);
+                _DataGrid.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -775,7 +775,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.SizeChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -814,7 +814,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.TabIndexChanged += (sender, e) => Event(sender, e);
+                _DataGrid.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -823,7 +823,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.TabIndexChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -863,7 +863,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.TabStopChanged += (sender, e) => Event(sender, e);
+                _DataGrid.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -872,7 +872,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.TabStopChanged -= (sender, e) => Event(sender, e);
+                _DataGrid.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -913,7 +913,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored without error.
             if (Event != null)
             {
-                _DataGrid.VisibleChanged += (sender, e) => Event(sender, e);
+                _DataGrid.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }
 

@@ -19,7 +19,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_VisibleChanged(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.VisibleChanged -= (sender, e) => { Event(sender, e); };
+        _DataGrid.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     /// <summary>
@@ -75,14 +75,14 @@ namespace VallaRel.Windows.Forms
       // calls the host handler, so the handler stays reachable for as long as the grid holds the
       // subscription.
       if(Event != null)
-        _DataGrid.Click += (sender, e) => { Event(sender, e); };
+        _DataGrid.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(339)]
     public void Remove_Click(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.Click -= (sender, e) => { Event(sender, e); };
+        _DataGrid.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     /// <summary>
@@ -125,14 +125,14 @@ namespace VallaRel.Windows.Forms
     public void Add_ControlAdded(ControlEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.ControlAdded += (sender, e) => { Event(sender, e); };
+        _DataGrid.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(345)]
     public void Remove_ControlAdded(ControlEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.ControlAdded -= (sender, e) => { Event(sender, e); };
+        _DataGrid.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(346)]
@@ -167,14 +167,14 @@ namespace VallaRel.Windows.Forms
     public void Add_ControlRemoved(ControlEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.ControlRemoved += (sender, e) => { Event(sender, e); };
+        _DataGrid.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(351)]
     public void Remove_ControlRemoved(ControlEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.ControlRemoved -= (sender, e) => { Event(sender, e); };
+        _DataGrid.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(352)]
@@ -213,14 +213,14 @@ namespace VallaRel.Windows.Forms
     public void Add_DragDrop(DragEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.DragDrop += (sender, e) => { Event(sender, e); };
+        _DataGrid.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(357)]
     public void Remove_DragDrop(DragEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.DragDrop -= (sender, e) => { Event(sender, e); };
+        _DataGrid.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(358)]
@@ -255,14 +255,14 @@ namespace VallaRel.Windows.Forms
     public void Add_DragEnter(DragEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.DragEnter += (sender, e) => { Event(sender, e); };
+        _DataGrid.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(363)]
     public void Remove_DragEnter(DragEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.DragEnter -= (sender, e) => { Event(sender, e); };
+        _DataGrid.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(364)]
@@ -297,14 +297,14 @@ namespace VallaRel.Windows.Forms
     public void Add_DragOver(DragEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.DragOver += (sender, e) => { Event(sender, e); };
+        _DataGrid.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(369)]
     public void Remove_DragOver(DragEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.DragOver -= (sender, e) => { Event(sender, e); };
+        _DataGrid.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(370)]
@@ -339,14 +339,14 @@ namespace VallaRel.Windows.Forms
     public void Add_DragLeave(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.DragLeave += (sender, e) => { Event(sender, e); };
+        _DataGrid.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(375)]
     public void Remove_DragLeave(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.DragLeave -= (sender, e) => { Event(sender, e); };
+        _DataGrid.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(376)]
@@ -385,14 +385,14 @@ namespace VallaRel.Windows.Forms
     public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.GiveFeedback += (sender, e) => { Event(sender, e); };
+        _DataGrid.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(381)]
     public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.GiveFeedback -= (sender, e) => { Event(sender, e); };
+        _DataGrid.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(382)]
@@ -431,14 +431,14 @@ namespace VallaRel.Windows.Forms
     public void Add_HandleCreated(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.HandleCreated += (sender, e) => { Event(sender, e); };
+        _DataGrid.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(387)]
     public void Remove_HandleCreated(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.HandleCreated -= (sender, e) => { Event(sender, e); };
+        _DataGrid.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(388)]
@@ -473,14 +473,14 @@ namespace VallaRel.Windows.Forms
     public void Add_HandleDestroyed(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.HandleDestroyed += (sender, e) => { Event(sender, e); };
+        _DataGrid.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(393)]
     public void Remove_HandleDestroyed(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.HandleDestroyed -= (sender, e) => { Event(sender, e); };
+        _DataGrid.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(394)]
@@ -519,14 +519,14 @@ namespace VallaRel.Windows.Forms
     public void Add_HelpRequested(HelpEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.HelpRequested += (sender, hlpevent) => { Event(sender, hlpevent); };
+        _DataGrid.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGrid, Event, (sender, hlpevent) => { Event(sender, hlpevent); });
     }
 
     [DispId(399)]
     public void Remove_HelpRequested(HelpEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.HelpRequested -= (sender, hlpevent) => { Event(sender, hlpevent); };
+        _DataGrid.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGrid, Event, (sender, hlpevent) => { Event(sender, hlpevent); });
     }
 
     [DispId(400)]
@@ -565,14 +565,14 @@ namespace VallaRel.Windows.Forms
     public void Add_Invalidated(InvalidateEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.Invalidated += (sender, e) => { Event(sender, e); };
+        _DataGrid.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(405)]
     public void Remove_Invalidated(InvalidateEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.Invalidated -= (sender, e) => { Event(sender, e); };
+        _DataGrid.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(406)]
@@ -607,14 +607,14 @@ namespace VallaRel.Windows.Forms
     public void Add_PaddingChanged(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.PaddingChanged += (sender, e) => { Event(sender, e); };
+        _DataGrid.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(411)]
     public void Remove_PaddingChanged(EventHandler Event)
     {
       if(Event != null)
-        _DataGrid.PaddingChanged -= (sender, e) => { Event(sender, e); };
+        _DataGrid.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(412)]
@@ -653,14 +653,14 @@ namespace VallaRel.Windows.Forms
     public void Add_Paint(PaintEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.Paint += (sender, e) => { Event(sender, e); };
+        _DataGrid.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(417)]
     public void Remove_Paint(PaintEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.Paint -= (sender, e) => { Event(sender, e); };
+        _DataGrid.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(418)]
@@ -695,14 +695,14 @@ namespace VallaRel.Windows.Forms
     public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.QueryContinueDrag += (sender, e) => { Event(sender, e); };
+        _DataGrid.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(423)]
     public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
     {
       if(Event != null)
-        _DataGrid.QueryContinueDrag -= (sender, e) => { Event(sender, e); };
+        _DataGrid.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(424)]
@@ -741,14 +741,14 @@ namespace VallaRel.Windows.Forms
     public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.QueryAccessibilityHelp += (sender, e) => { Event(sender, e); };
+        _DataGrid.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(429)]
     public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
     {
       if(Event != null)
-        _DataGrid.QueryAccessibilityHelp -= (sender, e) => { Event(sender, e); };
+        _DataGrid.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGrid, Event, (sender, e) => { Event(sender, e); });
     }
 
     [DispId(430)]

@@ -22,13 +22,13 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored and nothing is attached. Each call adds a new wrapper, so
             // adding the same handler twice makes it run twice per event. The wrapper passes the
             // grid's own sender and args through unchanged.
-            if (Event != null) _DataGrid.DoubleClick += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(435)]
         public void Remove_DoubleClick(EventHandler Event)
         {
-            if (Event != null) _DataGrid.DoubleClick -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -79,13 +79,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(EventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.Enter += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(441)]
         public void Remove_Enter(EventHandler Event)
         {
-            if (Event != null) _DataGrid.Enter -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -125,13 +125,13 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.GotFocus += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(447)]
         public void Remove_GotFocus(EventHandler Event)
         {
-            if (Event != null) _DataGrid.GotFocus -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -170,13 +170,13 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown(KeyEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.KeyDown += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(453)]
         public void Remove_KeyDown(KeyEventHandler Event)
         {
-            if (Event != null) _DataGrid.KeyDown -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -215,13 +215,13 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(KeyPressEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.KeyPress += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(459)]
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
-            if (Event != null) _DataGrid.KeyPress -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -259,13 +259,13 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.KeyUp += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(465)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
-            if (Event != null) _DataGrid.KeyUp -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -303,13 +303,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.Layout += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(471)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
-            if (Event != null) _DataGrid.Layout -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -347,13 +347,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.Leave += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(477)]
         public void Remove_Leave(EventHandler Event)
         {
-            if (Event != null) _DataGrid.Leave -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -391,13 +391,13 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.LostFocus += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(483)]
         public void Remove_LostFocus(EventHandler Event)
         {
-            if (Event != null) _DataGrid.LostFocus -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -435,13 +435,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseClick += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(489)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseClick -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -480,13 +480,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseDoubleClick += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(495)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseDoubleClick -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -524,13 +524,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseCaptureChanged += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(501)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseCaptureChanged -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -568,13 +568,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseDown += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(507)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseDown -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -612,13 +612,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseEnter += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(513)]
         public void Remove_MouseEnter(EventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseEnter -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -653,13 +653,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseLeave += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(519)]
         public void Remove_MouseLeave(EventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseLeave -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -694,13 +694,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseHover += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(525)]
         public void Remove_MouseHover(EventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseHover -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -739,13 +739,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseMove += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(531)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseMove -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism
@@ -783,13 +783,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             // Null handlers are skipped. Each call wraps and attaches another copy.
-            if (Event != null) _DataGrid.MouseUp += (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(537)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
-            if (Event != null) _DataGrid.MouseUp -= (sender, e) => Event(sender, e);
+            if (Event != null) _DataGrid.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGrid, Event, (sender, e) => Event(sender, e));
         }
 
         // For Delphi Prism

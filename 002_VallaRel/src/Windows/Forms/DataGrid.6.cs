@@ -51,7 +51,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call adds a new wrapper lambda. Calling this twice with the same handler
                 // makes it run twice per event.
-                _DataGrid.MouseWheel += (sender, e) => Event(sender, (MouseEventArgs)e);
+                _DataGrid.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGrid, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
             }
         }
 
@@ -60,7 +60,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.MouseWheel -= (sender, e) => Event(sender, (MouseEventArgs)e);
+                _DataGrid.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGrid, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
             }
         }
 
@@ -105,7 +105,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The cast to EventArgs does not change the type. It keeps every event forwarder
                 // in the same shape.
-                _DataGrid.Move += (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -114,7 +114,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.Move -= (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -154,7 +154,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.PreviewKeyDown += (sender, e) => Event(sender, (PreviewKeyDownEventArgs)e);
+                _DataGrid.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGrid, Event, (sender, e) => Event(sender, (PreviewKeyDownEventArgs)e));
             }
         }
 
@@ -163,7 +163,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.PreviewKeyDown -= (sender, e) => Event(sender, (PreviewKeyDownEventArgs)e);
+                _DataGrid.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGrid, Event, (sender, e) => Event(sender, (PreviewKeyDownEventArgs)e));
             }
         }
 
@@ -196,7 +196,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.Resize += (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -205,7 +205,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.Resize -= (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -241,7 +241,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ChangeUICues += (sender, e) => Event(sender, (UICuesEventArgs)e);
+                _DataGrid.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGrid, Event, (sender, e) => Event(sender, (UICuesEventArgs)e));
             }
         }
 
@@ -250,7 +250,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ChangeUICues -= (sender, e) => Event(sender, (UICuesEventArgs)e);
+                _DataGrid.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGrid, Event, (sender, e) => Event(sender, (UICuesEventArgs)e));
             }
         }
 
@@ -283,7 +283,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.StyleChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -292,7 +292,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.StyleChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -325,7 +325,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.SystemColorsChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -334,7 +334,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.SystemColorsChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -373,7 +373,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The cast must match the handler's parameter type. If it does not, an
                 // InvalidCastException is raised each time the event fires.
-                _DataGrid.Validating += (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                _DataGrid.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGrid, Event, (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
             }
         }
 
@@ -382,7 +382,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.Validating -= (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                _DataGrid.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGrid, Event, (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
             }
         }
 
@@ -415,7 +415,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.Validated += (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -424,7 +424,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.Validated -= (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -457,7 +457,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ParentChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -466,7 +466,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ParentChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -499,7 +499,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ImeModeChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -508,7 +508,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.ImeModeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -545,7 +545,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -554,7 +554,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+                _DataGrid.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGrid, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 

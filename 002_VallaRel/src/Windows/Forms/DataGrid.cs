@@ -1263,7 +1263,7 @@ namespace VallaRel.Windows.Forms
                 // The host's handler is wrapped in a new lambda so it receives the grid's own
                 // sender and arguments unchanged. Each call adds one more subscription, so adding
                 // the same handler twice makes it fire twice per change.
-                _DataGrid.BorderStyleChanged += new System.EventHandler((object sender, System.EventArgs e) => Event(sender, e));
+                _DataGrid.BorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BorderStyleChanged", _DataGrid, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, e)));
             }
         }
 
@@ -1275,7 +1275,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.BorderStyleChanged -= new System.EventHandler((object sender, System.EventArgs e) => Event(sender, e));
+                _DataGrid.BorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BorderStyleChanged", _DataGrid, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, e)));
             }
         }
 
@@ -1333,7 +1333,7 @@ namespace VallaRel.Windows.Forms
             {
                 // As with BorderStyleChanged, each call wraps the handler in a fresh lambda and
                 // adds one more subscription to the grid's event.
-                _DataGrid.CaptionVisibleChanged += new System.EventHandler((object sender, System.EventArgs e) => Event(sender, e));
+                _DataGrid.CaptionVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CaptionVisibleChanged", _DataGrid, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, e)));
             }
         }
 
@@ -1345,7 +1345,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGrid.CaptionVisibleChanged -= new System.EventHandler((object sender, System.EventArgs e) => Event(sender, e));
+                _DataGrid.CaptionVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CaptionVisibleChanged", _DataGrid, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, e)));
             }
         }
 

@@ -261,12 +261,12 @@ namespace VallaRel.Windows.Forms
 			// wrapper that would call through null. The same guard appears on every EventHandler
 			// add and remove below.
 			if (Event != null)
-				_DataGridBoolColumn.TrueValueChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.TrueValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TrueValueChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					// The column's own sender and arguments are forwarded unchanged. Handlers
 					// therefore receive the raw Windows Forms column as sender, not this wrapper.
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -274,10 +274,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TrueValueChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.TrueValueChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.TrueValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TrueValueChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -325,10 +325,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_FalseValueChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.FalseValueChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.FalseValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FalseValueChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -336,10 +336,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_FalseValueChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.FalseValueChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.FalseValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FalseValueChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -374,10 +374,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_AllowNullChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.AllowNullChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.AllowNullChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AllowNullChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -385,10 +385,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_AllowNullChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.AllowNullChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.AllowNullChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AllowNullChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -423,10 +423,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_AlignmentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.AlignmentChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.AlignmentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AlignmentChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -434,10 +434,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_AlignmentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.AlignmentChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.AlignmentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AlignmentChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -472,10 +472,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_PropertyDescriptorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.PropertyDescriptorChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.PropertyDescriptorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PropertyDescriptorChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -483,10 +483,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PropertyDescriptorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.PropertyDescriptorChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.PropertyDescriptorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PropertyDescriptorChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -521,10 +521,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.FontChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -532,10 +532,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.FontChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -570,10 +570,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_HeaderTextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.HeaderTextChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.HeaderTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HeaderTextChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -581,10 +581,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_HeaderTextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.HeaderTextChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.HeaderTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HeaderTextChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -619,10 +619,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_MappingNameChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.MappingNameChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.MappingNameChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MappingNameChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -630,10 +630,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MappingNameChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.MappingNameChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.MappingNameChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MappingNameChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -668,10 +668,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_NullTextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.NullTextChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.NullTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("NullTextChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -679,10 +679,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_NullTextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.NullTextChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.NullTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("NullTextChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -717,10 +717,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_ReadOnlyChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.ReadOnlyChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -728,10 +728,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ReadOnlyChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.ReadOnlyChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -766,10 +766,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_WidthChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.WidthChanged += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.WidthChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("WidthChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -777,10 +777,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_WidthChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.WidthChanged -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.WidthChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("WidthChanged", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -815,10 +815,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.Disposed += delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events
@@ -826,10 +826,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_DataGridBoolColumn.Disposed -= delegate(System.Object sender, System.EventArgs e)
+				_DataGridBoolColumn.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridBoolColumn, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event(sender, e);
-				};
+				});
 		}
 
 		// Public Events

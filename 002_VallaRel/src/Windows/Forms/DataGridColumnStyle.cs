@@ -113,14 +113,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_AlignmentChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.AlignmentChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.AlignmentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AlignmentChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(12)]
     public void Remove_AlignmentChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.AlignmentChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.AlignmentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AlignmentChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     /// <summary>
@@ -166,14 +166,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_PropertyDescriptorChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.PropertyDescriptorChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.PropertyDescriptorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PropertyDescriptorChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(18)]
     public void Remove_PropertyDescriptorChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.PropertyDescriptorChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.PropertyDescriptorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PropertyDescriptorChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     /// <summary>
@@ -210,14 +210,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_FontChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.FontChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(24)]
     public void Remove_FontChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.FontChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(25)]
@@ -251,14 +251,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_HeaderTextChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.HeaderTextChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.HeaderTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HeaderTextChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(30)]
     public void Remove_HeaderTextChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.HeaderTextChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.HeaderTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HeaderTextChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(31)]
@@ -292,14 +292,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_MappingNameChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.MappingNameChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.MappingNameChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MappingNameChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(36)]
     public void Remove_MappingNameChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.MappingNameChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.MappingNameChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MappingNameChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(37)]
@@ -333,14 +333,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_NullTextChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.NullTextChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.NullTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("NullTextChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(42)]
     public void Remove_NullTextChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.NullTextChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.NullTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("NullTextChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(43)]
@@ -374,14 +374,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_ReadOnlyChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.ReadOnlyChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(48)]
     public void Remove_ReadOnlyChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.ReadOnlyChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(49)]
@@ -415,14 +415,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_WidthChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.WidthChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.WidthChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("WidthChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(54)]
     public void Remove_WidthChanged(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.WidthChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.WidthChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("WidthChanged", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(55)]
@@ -457,14 +457,14 @@ namespace VallaRel.Windows.Forms {
     public void Add_Disposed(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.Disposed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(60)]
     public void Remove_Disposed(EventHandler Event) {
 
       if (Event != null)
-        _DataGridColumnStyle.Disposed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+        _DataGridColumnStyle.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridColumnStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(61)]

@@ -286,12 +286,12 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored quietly. Each call attaches a fresh anonymous delegate, so
             // adding the same handler twice makes it run twice per change.
             if (Event != null)
-                _DataGridTableStyle.AllowSortingChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.AllowSortingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AllowSortingChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         // The sender is passed through raw, and only the event args go through the
                         // wrapper conversion.
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(25)]
         /// <summary>
@@ -300,10 +300,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_AllowSortingChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.AllowSortingChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.AllowSortingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AllowSortingChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(26)]
         public void Add_AllowSortingChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -341,10 +341,10 @@ namespace VallaRel.Windows.Forms
          public void Add_AlternatingBackColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.AlternatingBackColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.AlternatingBackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AlternatingBackColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(31)]
         /// <summary>
@@ -353,10 +353,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_AlternatingBackColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.AlternatingBackColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.AlternatingBackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AlternatingBackColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(32)]
         public void Add_AlternatingBackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -385,10 +385,10 @@ namespace VallaRel.Windows.Forms
          public void Add_BackColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.BackColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(37)]
         /// <summary>
@@ -397,10 +397,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_BackColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.BackColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(38)]
         public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -429,10 +429,10 @@ namespace VallaRel.Windows.Forms
          public void Add_ForeColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.ForeColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(43)]
         /// <summary>
@@ -441,10 +441,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_ForeColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.ForeColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(44)]
         public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -473,10 +473,10 @@ namespace VallaRel.Windows.Forms
          public void Add_GridLineColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.GridLineColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.GridLineColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GridLineColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(49)]
         /// <summary>
@@ -485,10 +485,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_GridLineColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.GridLineColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.GridLineColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GridLineColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(50)]
         public void Add_GridLineColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -517,10 +517,10 @@ namespace VallaRel.Windows.Forms
          public void Add_GridLineStyleChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.GridLineStyleChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.GridLineStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GridLineStyleChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(55)]
         /// <summary>
@@ -529,10 +529,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_GridLineStyleChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.GridLineStyleChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.GridLineStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GridLineStyleChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(56)]
         public void Add_GridLineStyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -561,10 +561,10 @@ namespace VallaRel.Windows.Forms
          public void Add_HeaderBackColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.HeaderBackColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.HeaderBackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HeaderBackColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(61)]
         /// <summary>
@@ -573,10 +573,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_HeaderBackColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.HeaderBackColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.HeaderBackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HeaderBackColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(62)]
         public void Add_HeaderBackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -605,10 +605,10 @@ namespace VallaRel.Windows.Forms
          public void Add_HeaderFontChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.HeaderFontChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.HeaderFontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HeaderFontChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(67)]
         /// <summary>
@@ -617,10 +617,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_HeaderFontChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.HeaderFontChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.HeaderFontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HeaderFontChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(68)]
         public void Add_HeaderFontChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -649,10 +649,10 @@ namespace VallaRel.Windows.Forms
          public void Add_HeaderForeColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.HeaderForeColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.HeaderForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HeaderForeColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(73)]
         /// <summary>
@@ -661,10 +661,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_HeaderForeColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.HeaderForeColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.HeaderForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HeaderForeColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(74)]
         public void Add_HeaderForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -693,10 +693,10 @@ namespace VallaRel.Windows.Forms
          public void Add_LinkColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.LinkColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.LinkColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LinkColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(79)]
         /// <summary>
@@ -705,10 +705,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_LinkColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.LinkColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.LinkColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LinkColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(80)]
         public void Add_LinkColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -737,10 +737,10 @@ namespace VallaRel.Windows.Forms
          public void Add_LinkHoverColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.LinkHoverColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.LinkHoverColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LinkHoverColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(85)]
         /// <summary>
@@ -749,10 +749,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_LinkHoverColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.LinkHoverColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.LinkHoverColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LinkHoverColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(86)]
         public void Add_LinkHoverColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -781,10 +781,10 @@ namespace VallaRel.Windows.Forms
          public void Add_PreferredColumnWidthChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.PreferredColumnWidthChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.PreferredColumnWidthChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreferredColumnWidthChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(91)]
         /// <summary>
@@ -793,10 +793,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_PreferredColumnWidthChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.PreferredColumnWidthChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.PreferredColumnWidthChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreferredColumnWidthChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(92)]
         public void Add_PreferredColumnWidthChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -825,10 +825,10 @@ namespace VallaRel.Windows.Forms
          public void Add_PreferredRowHeightChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.PreferredRowHeightChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.PreferredRowHeightChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreferredRowHeightChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(97)]
         /// <summary>
@@ -837,10 +837,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_PreferredRowHeightChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.PreferredRowHeightChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.PreferredRowHeightChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreferredRowHeightChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(98)]
         public void Add_PreferredRowHeightChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -869,10 +869,10 @@ namespace VallaRel.Windows.Forms
          public void Add_ColumnHeadersVisibleChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.ColumnHeadersVisibleChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.ColumnHeadersVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ColumnHeadersVisibleChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(103)]
         /// <summary>
@@ -881,10 +881,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_ColumnHeadersVisibleChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.ColumnHeadersVisibleChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.ColumnHeadersVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ColumnHeadersVisibleChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(104)]
         public void Add_ColumnHeadersVisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -913,10 +913,10 @@ namespace VallaRel.Windows.Forms
          public void Add_RowHeadersVisibleChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.RowHeadersVisibleChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.RowHeadersVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RowHeadersVisibleChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(109)]
         /// <summary>
@@ -925,10 +925,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_RowHeadersVisibleChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.RowHeadersVisibleChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.RowHeadersVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RowHeadersVisibleChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(110)]
         public void Add_RowHeadersVisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -957,10 +957,10 @@ namespace VallaRel.Windows.Forms
          public void Add_RowHeaderWidthChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.RowHeaderWidthChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.RowHeaderWidthChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RowHeaderWidthChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(115)]
         /// <summary>
@@ -969,10 +969,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_RowHeaderWidthChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.RowHeaderWidthChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.RowHeaderWidthChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RowHeaderWidthChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(116)]
         public void Add_RowHeaderWidthChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1001,10 +1001,10 @@ namespace VallaRel.Windows.Forms
          public void Add_SelectionBackColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.SelectionBackColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.SelectionBackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectionBackColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(121)]
         /// <summary>
@@ -1013,10 +1013,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_SelectionBackColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.SelectionBackColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.SelectionBackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectionBackColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(122)]
         public void Add_SelectionBackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1045,10 +1045,10 @@ namespace VallaRel.Windows.Forms
          public void Add_SelectionForeColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.SelectionForeColorChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.SelectionForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectionForeColorChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(127)]
         /// <summary>
@@ -1057,10 +1057,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_SelectionForeColorChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.SelectionForeColorChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.SelectionForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectionForeColorChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(128)]
         public void Add_SelectionForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1091,10 +1091,10 @@ namespace VallaRel.Windows.Forms
             // Like the other managed adders, this skips null and attaches a new delegate on every
             // call.
             if (Event != null)
-                _DataGridTableStyle.MappingNameChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.MappingNameChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MappingNameChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(133)]
         /// <summary>
@@ -1103,10 +1103,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_MappingNameChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.MappingNameChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.MappingNameChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MappingNameChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(134)]
         public void Add_MappingNameChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1137,10 +1137,10 @@ namespace VallaRel.Windows.Forms
          public void Add_ReadOnlyChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.ReadOnlyChanged += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(139)]
         /// <summary>
@@ -1149,10 +1149,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_ReadOnlyChanged(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.ReadOnlyChanged -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(140)]
         public void Add_ReadOnlyChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1181,10 +1181,10 @@ namespace VallaRel.Windows.Forms
          public void Add_Disposed(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.Disposed += delegate (Object sender,System.EventArgs e)
+                _DataGridTableStyle.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridTableStyle, Event, delegate (Object sender,System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(145)]
         /// <summary>
@@ -1193,10 +1193,10 @@ namespace VallaRel.Windows.Forms
          public void Remove_Disposed(EventHandler Event)
 	    {
             if (Event != null)
-                _DataGridTableStyle.Disposed -= delegate (Object sender, System.EventArgs e)
+                _DataGridTableStyle.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridTableStyle, Event, delegate (Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
-                    };
+                    });
 	    }
         [DispId(146)]
         public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -1733,12 +1733,12 @@ namespace VallaRel.Windows.Forms
             // forwards the original sender and event arguments to it through their implicit
             // conversions.
             if (Event != null)
-                _DataGridTextBox.TextAlignChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.TextAlignChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextAlignChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 // Runs on whichever thread raises the event, normally the UI
                                 // thread.
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         /// <summary>
@@ -1750,10 +1750,10 @@ namespace VallaRel.Windows.Forms
         {
             // Mirrors the add overload, and does nothing for a null handler.
             if (Event != null)
-                _DataGridTextBox.TextAlignChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.TextAlignChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextAlignChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         /// <summary>
@@ -1824,20 +1824,20 @@ namespace VallaRel.Windows.Forms
         public void Add_AcceptsTabChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.AcceptsTabChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.AcceptsTabChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AcceptsTabChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(108)]
         public void Remove_AcceptsTabChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.AcceptsTabChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.AcceptsTabChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AcceptsTabChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(109)]
@@ -1882,20 +1882,20 @@ namespace VallaRel.Windows.Forms
         public void Add_AutoSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.AutoSizeChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(114)]
         public void Remove_AutoSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.AutoSizeChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(115)]
@@ -1940,20 +1940,20 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BackgroundImageChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(120)]
         public void Remove_BackgroundImageChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BackgroundImageChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(121)]
@@ -1998,20 +1998,20 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageLayoutChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(126)]
         public void Remove_BackgroundImageLayoutChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(127)]
@@ -2056,20 +2056,20 @@ namespace VallaRel.Windows.Forms
         public void Add_BorderStyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BorderStyleChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BorderStyleChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(132)]
         public void Remove_BorderStyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BorderStyleChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BorderStyleChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(133)]
@@ -2114,20 +2114,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Click += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(138)]
         public void Remove_Click(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Click -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(139)]
@@ -2176,20 +2176,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseClick += new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(144)]
         public void Remove_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(145)]
@@ -2234,20 +2234,20 @@ namespace VallaRel.Windows.Forms
         public void Add_HideSelectionChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.HideSelectionChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.HideSelectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HideSelectionChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(150)]
         public void Remove_HideSelectionChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.HideSelectionChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.HideSelectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HideSelectionChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(151)]
@@ -2292,20 +2292,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ModifiedChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ModifiedChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ModifiedChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ModifiedChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(156)]
         public void Remove_ModifiedChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ModifiedChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ModifiedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ModifiedChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(157)]
@@ -2350,20 +2350,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MultilineChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MultilineChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MultilineChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MultilineChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(162)]
         public void Remove_MultilineChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MultilineChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MultilineChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MultilineChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(163)]
@@ -2408,20 +2408,20 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.PaddingChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(168)]
         public void Remove_PaddingChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.PaddingChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(169)]
@@ -2466,20 +2466,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ReadOnlyChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ReadOnlyChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(174)]
         public void Remove_ReadOnlyChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ReadOnlyChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(175)]
@@ -2528,20 +2528,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(VallaRel.Windows.Forms.PaintEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) => 
+                _DataGridTextBox.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DataGridTextBox, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(180)]
         public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) => 
+                _DataGridTextBox.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DataGridTextBox, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(181)]
@@ -2586,20 +2586,20 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BackColorChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(186)]
         public void Remove_BackColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BackColorChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(187)]
@@ -2644,20 +2644,20 @@ namespace VallaRel.Windows.Forms
         public void Add_BindingContextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BindingContextChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(192)]
         public void Remove_BindingContextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.BindingContextChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(193)]
@@ -2702,20 +2702,20 @@ namespace VallaRel.Windows.Forms
         public void Add_CausesValidationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.CausesValidationChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(198)]
         public void Remove_CausesValidationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.CausesValidationChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(199)]
@@ -2760,20 +2760,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ClientSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ClientSizeChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(204)]
         public void Remove_ClientSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ClientSizeChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(205)]
@@ -2818,20 +2818,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ContextMenuChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(210)]
         public void Remove_ContextMenuChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ContextMenuChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(211)]
@@ -2876,20 +2876,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuStripChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ContextMenuStripChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(216)]
         public void Remove_ContextMenuStripChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ContextMenuStripChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(217)]
@@ -2934,20 +2934,20 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.CursorChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(222)]
         public void Remove_CursorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.CursorChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(223)]
@@ -2992,20 +2992,20 @@ namespace VallaRel.Windows.Forms
         public void Add_DockChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.DockChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(228)]
         public void Remove_DockChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.DockChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(229)]
@@ -3050,20 +3050,20 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.EnabledChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(234)]
         public void Remove_EnabledChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.EnabledChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(235)]
@@ -3108,20 +3108,20 @@ namespace VallaRel.Windows.Forms
         public void Add_FontChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.FontChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(240)]
         public void Remove_FontChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.FontChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(241)]
@@ -3166,20 +3166,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ForeColorChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(246)]
         public void Remove_ForeColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ForeColorChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(247)]
@@ -3224,20 +3224,20 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.LocationChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(252)]
         public void Remove_LocationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.LocationChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(253)]
@@ -3282,20 +3282,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MarginChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(258)]
         public void Remove_MarginChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MarginChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(259)]
@@ -3340,20 +3340,20 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.RegionChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(264)]
         public void Remove_RegionChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.RegionChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(265)]
@@ -3398,20 +3398,20 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.RightToLeftChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(270)]
         public void Remove_RightToLeftChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.RightToLeftChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(271)]
@@ -3456,20 +3456,20 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.SizeChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(276)]
         public void Remove_SizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.SizeChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(277)]
@@ -3514,20 +3514,20 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.TabIndexChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(282)]
         public void Remove_TabIndexChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.TabIndexChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(283)]
@@ -3572,20 +3572,20 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.TabStopChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(288)]
         public void Remove_TabStopChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.TabStopChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(289)]
@@ -3630,20 +3630,20 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.TextChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(294)]
         public void Remove_TextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.TextChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(295)]
@@ -3688,20 +3688,20 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.VisibleChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(300)]
         public void Remove_VisibleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.VisibleChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(301)]
@@ -3746,20 +3746,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ControlAdded += new System.Windows.Forms.ControlEventHandler((sender, e) => 
+                _DataGridTextBox.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGridTextBox, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(306)]
         public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ControlAdded -= new System.Windows.Forms.ControlEventHandler((sender, e) => 
+                _DataGridTextBox.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGridTextBox, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(307)]
@@ -3804,20 +3804,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ControlRemoved += new System.Windows.Forms.ControlEventHandler((sender, e) => 
+                _DataGridTextBox.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGridTextBox, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(312)]
         public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ControlRemoved -= new System.Windows.Forms.ControlEventHandler((sender, e) => 
+                _DataGridTextBox.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGridTextBox, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(313)]
@@ -3866,20 +3866,20 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) => 
+                _DataGridTextBox.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGridTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(318)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) => 
+                _DataGridTextBox.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGridTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(319)]
@@ -3924,20 +3924,20 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) => 
+                _DataGridTextBox.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGridTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(324)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) => 
+                _DataGridTextBox.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGridTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(325)]
@@ -3982,20 +3982,20 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) => 
+                _DataGridTextBox.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGridTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(330)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) => 
+                _DataGridTextBox.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGridTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(331)]
@@ -4040,20 +4040,20 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.DragLeave += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(336)]
         public void Remove_DragLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.DragLeave -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(337)]
@@ -4098,20 +4098,20 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => 
+                _DataGridTextBox.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGridTextBox, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(342)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => 
+                _DataGridTextBox.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGridTextBox, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(343)]
@@ -4156,20 +4156,20 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.HandleCreated += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(348)]
         public void Remove_HandleCreated(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.HandleCreated -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(349)]
@@ -4214,20 +4214,20 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.HandleDestroyed += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(354)]
         public void Remove_HandleDestroyed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.HandleDestroyed -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(355)]
@@ -4276,20 +4276,20 @@ namespace VallaRel.Windows.Forms
         public void Add_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.HelpRequested += new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => 
+                _DataGridTextBox.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGridTextBox, Event, new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => 
                             {
                                 Event(sender, hlpevent); 
-                            });
+                            }));
         }
 
         [DispId(360)]
         public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.HelpRequested -= new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => 
+                _DataGridTextBox.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGridTextBox, Event, new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => 
                             {
                                 Event(sender, hlpevent); 
-                            });
+                            }));
         }
 
         [DispId(361)]
@@ -4334,20 +4334,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Invalidated += new System.Windows.Forms.InvalidateEventHandler((sender, e) => 
+                _DataGridTextBox.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGridTextBox, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(366)]
         public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Invalidated -= new System.Windows.Forms.InvalidateEventHandler((sender, e) => 
+                _DataGridTextBox.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGridTextBox, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(367)]
@@ -4392,20 +4392,20 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => 
+                _DataGridTextBox.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGridTextBox, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(372)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridTextBox.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => 
+                _DataGridTextBox.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGridTextBox, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(373)]
@@ -4450,20 +4450,20 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => 
+                _DataGridTextBox.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGridTextBox, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(378)]
         public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => 
+                _DataGridTextBox.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGridTextBox, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(379)]
@@ -4508,20 +4508,20 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.DoubleClick += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(384)]
         public void Remove_DoubleClick(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.DoubleClick -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(385)]
@@ -4566,20 +4566,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Enter += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(390)]
         public void Remove_Enter(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Enter -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(391)]
@@ -4624,20 +4624,20 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.GotFocus += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(396)]
         public void Remove_GotFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.GotFocus -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(397)]
@@ -4686,20 +4686,20 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler((sender, e) => 
+                _DataGridTextBox.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGridTextBox, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(402)]
         public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.KeyDown -= new System.Windows.Forms.KeyEventHandler((sender, e) => 
+                _DataGridTextBox.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGridTextBox, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(403)]
@@ -4744,20 +4744,20 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler((sender, e) => 
+                _DataGridTextBox.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGridTextBox, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(408)]
         public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((sender, e) => 
+                _DataGridTextBox.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGridTextBox, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(409)]
@@ -4802,20 +4802,20 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler((sender, e) => 
+                _DataGridTextBox.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGridTextBox, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(414)]
         public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.KeyUp -= new System.Windows.Forms.KeyEventHandler((sender, e) => 
+                _DataGridTextBox.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGridTextBox, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(415)]
@@ -4860,20 +4860,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Layout += new System.Windows.Forms.LayoutEventHandler((sender, e) => 
+                _DataGridTextBox.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGridTextBox, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(420)]
         public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Layout -= new System.Windows.Forms.LayoutEventHandler((sender, e) => 
+                _DataGridTextBox.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGridTextBox, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(421)]
@@ -4918,20 +4918,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Leave += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(426)]
         public void Remove_Leave(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Leave -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(427)]
@@ -4976,20 +4976,20 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.LostFocus += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(432)]
         public void Remove_LostFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.LostFocus -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(433)]
@@ -5034,20 +5034,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(438)]
         public void Remove_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(439)]
@@ -5092,20 +5092,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseCaptureChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(444)]
         public void Remove_MouseCaptureChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseCaptureChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(445)]
@@ -5150,20 +5150,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(450)]
         public void Remove_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(451)]
@@ -5208,20 +5208,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseEnter += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(456)]
         public void Remove_MouseEnter(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseEnter -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(457)]
@@ -5266,20 +5266,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseLeave += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(462)]
         public void Remove_MouseLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseLeave -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(463)]
@@ -5324,20 +5324,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseHover += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(468)]
         public void Remove_MouseHover(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseHover -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(469)]
@@ -5382,20 +5382,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(474)]
         public void Remove_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(475)]
@@ -5440,20 +5440,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(480)]
         public void Remove_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(481)]
@@ -5498,20 +5498,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseWheel += new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(486)]
         public void Remove_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.MouseWheel -= new System.Windows.Forms.MouseEventHandler((sender, e) => 
+                _DataGridTextBox.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGridTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(487)]
@@ -5556,20 +5556,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Move += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(492)]
         public void Remove_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Move -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(493)]
@@ -5614,20 +5614,20 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => 
+                _DataGridTextBox.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGridTextBox, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(498)]
         public void Remove_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => 
+                _DataGridTextBox.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGridTextBox, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(499)]
@@ -5672,20 +5672,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Resize += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(504)]
         public void Remove_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Resize -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(505)]
@@ -5730,20 +5730,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((sender, e) => 
+                _DataGridTextBox.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGridTextBox, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(510)]
         public void Remove_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((sender, e) => 
+                _DataGridTextBox.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGridTextBox, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(511)]
@@ -5788,20 +5788,20 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.StyleChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(516)]
         public void Remove_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.StyleChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(517)]
@@ -5846,20 +5846,20 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.SystemColorsChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(522)]
         public void Remove_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.SystemColorsChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(523)]
@@ -5908,20 +5908,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Validating += new System.ComponentModel.CancelEventHandler((sender, e) => 
+                _DataGridTextBox.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGridTextBox, Event, new System.ComponentModel.CancelEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(528)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Validating -= new System.ComponentModel.CancelEventHandler((sender, e) => 
+                _DataGridTextBox.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGridTextBox, Event, new System.ComponentModel.CancelEventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(529)]
@@ -5966,20 +5966,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Validated += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(534)]
         public void Remove_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Validated -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(535)]
@@ -6024,20 +6024,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ParentChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(540)]
         public void Remove_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ParentChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(541)]
@@ -6082,20 +6082,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ImeModeChanged += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(546)]
         public void Remove_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.ImeModeChanged -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(547)]
@@ -6144,20 +6144,20 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Disposed += new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(552)]
         public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _DataGridTextBox.Disposed -= new System.EventHandler((sender, e) => 
+                _DataGridTextBox.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridTextBox, Event, new System.EventHandler((sender, e) => 
                             {
                                 Event(sender, e); 
-                            });
+                            }));
         }
 
         [DispId(553)]

@@ -305,11 +305,11 @@ namespace VallaRel.Windows.Forms
 				// The host handler is wrapped in a new anonymous delegate on every call, so each
 				// call adds one more subscription and a handler added twice runs twice per event.
 				// A null handler is ignored rather than subscribed.
-				_DataGridTextBoxColumn.AlignmentChanged += delegate(object sender,
+				_DataGridTextBoxColumn.AlignmentChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AlignmentChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -321,11 +321,11 @@ namespace VallaRel.Windows.Forms
 			{
 				// This builds a fresh anonymous delegate, and event removal matches by delegate
 				// equality, so this delegate is not the one the matching Add call subscribed.
-				_DataGridTextBoxColumn.AlignmentChanged -= delegate(object sender,
+				_DataGridTextBoxColumn.AlignmentChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AlignmentChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -369,11 +369,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.PropertyDescriptorChanged += delegate(object sender,
+				_DataGridTextBoxColumn.PropertyDescriptorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PropertyDescriptorChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -383,11 +383,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.PropertyDescriptorChanged -= delegate(object sender,
+				_DataGridTextBoxColumn.PropertyDescriptorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PropertyDescriptorChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -421,11 +421,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.FontChanged += delegate(object sender,
+				_DataGridTextBoxColumn.FontChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -435,11 +435,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.FontChanged -= delegate(object sender,
+				_DataGridTextBoxColumn.FontChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -473,11 +473,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.HeaderTextChanged += delegate(object sender,
+				_DataGridTextBoxColumn.HeaderTextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HeaderTextChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -487,11 +487,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.HeaderTextChanged -= delegate(object sender,
+				_DataGridTextBoxColumn.HeaderTextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HeaderTextChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -525,11 +525,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.MappingNameChanged += delegate(object sender,
+				_DataGridTextBoxColumn.MappingNameChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MappingNameChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -539,11 +539,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.MappingNameChanged -= delegate(object sender,
+				_DataGridTextBoxColumn.MappingNameChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MappingNameChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -577,11 +577,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.NullTextChanged += delegate(object sender,
+				_DataGridTextBoxColumn.NullTextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("NullTextChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -591,11 +591,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.NullTextChanged -= delegate(object sender,
+				_DataGridTextBoxColumn.NullTextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("NullTextChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -629,11 +629,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.ReadOnlyChanged += delegate(object sender,
+				_DataGridTextBoxColumn.ReadOnlyChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -643,11 +643,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.ReadOnlyChanged -= delegate(object sender,
+				_DataGridTextBoxColumn.ReadOnlyChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -681,11 +681,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.WidthChanged += delegate(object sender,
+				_DataGridTextBoxColumn.WidthChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("WidthChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -695,11 +695,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.WidthChanged -= delegate(object sender,
+				_DataGridTextBoxColumn.WidthChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("WidthChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -733,11 +733,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.Disposed += delegate(object sender,
+				_DataGridTextBoxColumn.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}
@@ -747,11 +747,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				_DataGridTextBoxColumn.Disposed -= delegate(object sender,
+				_DataGridTextBoxColumn.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{
 					Event(sender, e);
-				}
+				})
 				;
 			}
 		}

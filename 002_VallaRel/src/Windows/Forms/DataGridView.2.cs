@@ -393,12 +393,12 @@ namespace VallaRel.Windows.Forms
       // error.
       if (Event != null)
       {
-        _DataGridView.AllowUserToAddRowsChanged += (sender, e) =>
+        _DataGridView.AllowUserToAddRowsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AllowUserToAddRowsChanged", _DataGridView, Event, (sender, e) =>
         {
           // The Windows Forms sender is passed through unchanged. Only the event args are
           // converted to the bridge's EventArgs type before the handler sees them.
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -411,10 +411,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToAddRowsChanged -= (sender, e) =>
+        _DataGridView.AllowUserToAddRowsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AllowUserToAddRowsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -485,10 +485,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToDeleteRowsChanged += (sender, e) =>
+        _DataGridView.AllowUserToDeleteRowsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AllowUserToDeleteRowsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -501,10 +501,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToDeleteRowsChanged -= (sender, e) =>
+        _DataGridView.AllowUserToDeleteRowsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AllowUserToDeleteRowsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -557,10 +557,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToOrderColumnsChanged += (sender, e) =>
+        _DataGridView.AllowUserToOrderColumnsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AllowUserToOrderColumnsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -573,10 +573,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToOrderColumnsChanged -= (sender, e) =>
+        _DataGridView.AllowUserToOrderColumnsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AllowUserToOrderColumnsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -629,10 +629,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToResizeColumnsChanged += (sender, e) =>
+        _DataGridView.AllowUserToResizeColumnsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AllowUserToResizeColumnsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -645,10 +645,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToResizeColumnsChanged -= (sender, e) =>
+        _DataGridView.AllowUserToResizeColumnsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AllowUserToResizeColumnsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -701,10 +701,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToResizeRowsChanged += (sender, e) =>
+        _DataGridView.AllowUserToResizeRowsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AllowUserToResizeRowsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -717,10 +717,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AllowUserToResizeRowsChanged -= (sender, e) =>
+        _DataGridView.AllowUserToResizeRowsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AllowUserToResizeRowsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -773,10 +773,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AlternatingRowsDefaultCellStyleChanged += (sender, e) =>
+        _DataGridView.AlternatingRowsDefaultCellStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AlternatingRowsDefaultCellStyleChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -789,10 +789,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AlternatingRowsDefaultCellStyleChanged -= (sender, e) =>
+        _DataGridView.AlternatingRowsDefaultCellStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AlternatingRowsDefaultCellStyleChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -845,10 +845,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AutoGenerateColumnsChanged += (sender, e) =>
+        _DataGridView.AutoGenerateColumnsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoGenerateColumnsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -861,10 +861,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AutoGenerateColumnsChanged -= (sender, e) =>
+        _DataGridView.AutoGenerateColumnsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoGenerateColumnsChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -917,12 +917,12 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AutoSizeColumnsModeChanged += (sender, e) =>
+        _DataGridView.AutoSizeColumnsModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewAutoSizeColumnsModeEventHandler>("AutoSizeColumnsModeChanged", _DataGridView, Event, (sender, e) =>
         {
           // This event carries column auto-size mode data. Its args are cast to the bridge's
           // matching args type rather than the plain EventArgs used by the simple change events.
           Event(sender, (VallaRel.Windows.Forms.DataGridViewAutoSizeColumnsModeEventArgs)e);
-        };
+        });
       }
     }
 
@@ -935,10 +935,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AutoSizeColumnsModeChanged -= (sender, e) =>
+        _DataGridView.AutoSizeColumnsModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewAutoSizeColumnsModeEventHandler>("AutoSizeColumnsModeChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.Windows.Forms.DataGridViewAutoSizeColumnsModeEventArgs)e);
-        };
+        });
       }
     }
 
@@ -991,12 +991,12 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AutoSizeRowsModeChanged += (sender, e) =>
+        _DataGridView.AutoSizeRowsModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewAutoSizeModeEventHandler>("AutoSizeRowsModeChanged", _DataGridView, Event, (sender, e) =>
         {
           // The row auto-size event uses DataGridViewAutoSizeModeEventArgs, not the columns-mode
           // args type. The handler delegate type differs accordingly.
           Event(sender, (VallaRel.Windows.Forms.DataGridViewAutoSizeModeEventArgs)e);
-        };
+        });
       }
     }
 
@@ -1009,10 +1009,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.AutoSizeRowsModeChanged -= (sender, e) =>
+        _DataGridView.AutoSizeRowsModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewAutoSizeModeEventHandler>("AutoSizeRowsModeChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.Windows.Forms.DataGridViewAutoSizeModeEventArgs)e);
-        };
+        });
       }
     }
 
@@ -1069,10 +1069,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.BackColorChanged += (sender, e) =>
+        _DataGridView.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -1085,10 +1085,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.BackColorChanged -= (sender, e) =>
+        _DataGridView.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -1141,10 +1141,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.BackgroundColorChanged += (sender, e) =>
+        _DataGridView.BackgroundColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundColorChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -1157,10 +1157,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.BackgroundColorChanged -= (sender, e) =>
+        _DataGridView.BackgroundColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundColorChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -1213,10 +1213,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.BackgroundImageChanged += (sender, e) =>
+        _DataGridView.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -1229,10 +1229,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.BackgroundImageChanged -= (sender, e) =>
+        _DataGridView.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -1285,10 +1285,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.BackgroundImageLayoutChanged += (sender, e) =>
+        _DataGridView.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 
@@ -1301,10 +1301,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _DataGridView.BackgroundImageLayoutChanged -= (sender, e) =>
+        _DataGridView.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DataGridView, Event, (sender, e) =>
         {
           Event(sender, (VallaRel.EventArgs)e);
-        };
+        });
       }
     }
 

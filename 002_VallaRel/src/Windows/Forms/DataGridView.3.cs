@@ -23,14 +23,14 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored rather than subscribed, so a host passing nil gets no
             // error and no subscription. The lambda wraps the .NET handler so that the grid's own
             // event signature is adapted to the handler type exposed through COM.
-            if (Event != null) { _DataGridView.BorderStyleChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.BorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BorderStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(228)]
         public void Remove_BorderStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.BorderStyleChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.BorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BorderStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         /// <summary>
@@ -85,14 +85,14 @@ namespace VallaRel.Windows.Forms
         [DispId(233)]
         public void Add_CellBorderStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.CellBorderStyleChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.CellBorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CellBorderStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(234)]
         public void Remove_CellBorderStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.CellBorderStyleChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.CellBorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CellBorderStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(235)]
@@ -123,14 +123,14 @@ namespace VallaRel.Windows.Forms
         [DispId(239)]
         public void Add_ColumnHeadersBorderStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ColumnHeadersBorderStyleChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ColumnHeadersBorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ColumnHeadersBorderStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(240)]
         public void Remove_ColumnHeadersBorderStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ColumnHeadersBorderStyleChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ColumnHeadersBorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ColumnHeadersBorderStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(241)]
@@ -159,14 +159,14 @@ namespace VallaRel.Windows.Forms
         [DispId(245)]
         public void Add_ColumnHeadersDefaultCellStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ColumnHeadersDefaultCellStyleChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ColumnHeadersDefaultCellStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ColumnHeadersDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(246)]
         public void Remove_ColumnHeadersDefaultCellStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ColumnHeadersDefaultCellStyleChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ColumnHeadersDefaultCellStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ColumnHeadersDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(247)]
@@ -195,14 +195,14 @@ namespace VallaRel.Windows.Forms
         [DispId(251)]
         public void Add_ColumnHeadersHeightChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ColumnHeadersHeightChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ColumnHeadersHeightChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ColumnHeadersHeightChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(252)]
         public void Remove_ColumnHeadersHeightChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ColumnHeadersHeightChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ColumnHeadersHeightChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ColumnHeadersHeightChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(253)]
@@ -238,14 +238,14 @@ namespace VallaRel.Windows.Forms
         {
             // The cast keeps the argument typed as DataGridViewAutoSizeModeEventArgs, which is
             // already the type the grid raises, so it never changes the value passed on.
-            if (Event != null) { _DataGridView.ColumnHeadersHeightSizeModeChanged += (sender, e) => { Event(sender, (DataGridViewAutoSizeModeEventArgs)e); }; }
+            if (Event != null) { _DataGridView.ColumnHeadersHeightSizeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewAutoSizeModeEventHandler>("ColumnHeadersHeightSizeModeChanged", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewAutoSizeModeEventArgs)e); }); }
         }
 
 
         [DispId(258)]
         public void Remove_ColumnHeadersHeightSizeModeChanged(DataGridViewAutoSizeModeEventHandler Event)
         {
-            if (Event != null) { _DataGridView.ColumnHeadersHeightSizeModeChanged -= (sender, e) => { Event(sender, (DataGridViewAutoSizeModeEventArgs)e); }; }
+            if (Event != null) { _DataGridView.ColumnHeadersHeightSizeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewAutoSizeModeEventHandler>("ColumnHeadersHeightSizeModeChanged", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewAutoSizeModeEventArgs)e); }); }
         }
 
         [DispId(259)]
@@ -281,14 +281,14 @@ namespace VallaRel.Windows.Forms
         [DispId(263)]
         public void Add_DataMemberChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.DataMemberChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.DataMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataMemberChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(264)]
         public void Remove_DataMemberChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.DataMemberChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.DataMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataMemberChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(265)]
@@ -317,14 +317,14 @@ namespace VallaRel.Windows.Forms
         [DispId(269)]
         public void Add_DataSourceChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.DataSourceChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(270)]
         public void Remove_DataSourceChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.DataSourceChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         /// <summary>
@@ -357,14 +357,14 @@ namespace VallaRel.Windows.Forms
         [DispId(275)]
         public void Add_DefaultCellStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.DefaultCellStyleChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.DefaultCellStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DefaultCellStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(276)]
         public void Remove_DefaultCellStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.DefaultCellStyleChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.DefaultCellStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DefaultCellStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(277)]
@@ -397,14 +397,14 @@ namespace VallaRel.Windows.Forms
         [DispId(281)]
         public void Add_EditModeChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.EditModeChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.EditModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EditModeChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(282)]
         public void Remove_EditModeChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.EditModeChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.EditModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EditModeChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(283)]
@@ -438,14 +438,14 @@ namespace VallaRel.Windows.Forms
         [DispId(287)]
         public void Add_ForeColorChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ForeColorChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(288)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ForeColorChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(289)]
@@ -474,14 +474,14 @@ namespace VallaRel.Windows.Forms
         [DispId(293)]
         public void Add_FontChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.FontChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(294)]
         public void Remove_FontChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.FontChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(295)]
@@ -515,14 +515,14 @@ namespace VallaRel.Windows.Forms
         [DispId(299)]
         public void Add_GridColorChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.GridColorChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.GridColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GridColorChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(300)]
         public void Remove_GridColorChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.GridColorChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.GridColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GridColorChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(301)]
@@ -551,14 +551,14 @@ namespace VallaRel.Windows.Forms
         [DispId(305)]
         public void Add_MultiSelectChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.MultiSelectChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.MultiSelectChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MultiSelectChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(306)]
         public void Remove_MultiSelectChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.MultiSelectChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.MultiSelectChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MultiSelectChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(307)]
@@ -587,14 +587,14 @@ namespace VallaRel.Windows.Forms
         [DispId(311)]
         public void Add_PaddingChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.PaddingChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(312)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.PaddingChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(313)]
@@ -623,14 +623,14 @@ namespace VallaRel.Windows.Forms
         [DispId(317)]
         public void Add_ReadOnlyChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ReadOnlyChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(318)]
         public void Remove_ReadOnlyChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.ReadOnlyChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         [DispId(319)]
@@ -663,14 +663,14 @@ namespace VallaRel.Windows.Forms
         [DispId(323)]
         public void Add_RowHeadersBorderStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.RowHeadersBorderStyleChanged += (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.RowHeadersBorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RowHeadersBorderStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
 
         [DispId(324)]
         public void Remove_RowHeadersBorderStyleChanged(EventHandler Event)
         {
-            if (Event != null) { _DataGridView.RowHeadersBorderStyleChanged -= (sender, e) => { Event(sender, (EventArgs)e); }; }
+            if (Event != null) { _DataGridView.RowHeadersBorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RowHeadersBorderStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); }); }
         }
 
         /// <summary>

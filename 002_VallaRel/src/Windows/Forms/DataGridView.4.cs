@@ -54,7 +54,7 @@ namespace VallaRel.Windows.Forms
             // be attached and would throw a NullReferenceException each time the grid raised the
             // event, not here at subscription time.
             if (Event != null)
-                this._DataGridView.CellEnter += (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e);
+                this._DataGridView.CellEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellEnter", this._DataGridView, Event, (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(420)]
@@ -62,7 +62,7 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler leaves the grid's subscriptions untouched.
             if (Event != null)
-                this._DataGridView.CellEnter -= (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e);
+                this._DataGridView.CellEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellEnter", this._DataGridView, Event, (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         /// <summary>
@@ -117,8 +117,8 @@ namespace VallaRel.Windows.Forms
             // A null handler adds nothing, which keeps a null invocation out of the grid's event
             // list.
             if (Event != null)
-                this._DataGridView.CellErrorTextChanged += new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
+                this._DataGridView.CellErrorTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellErrorTextChanged", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(426)]
@@ -126,8 +126,8 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler leaves CellErrorTextChanged untouched.
             if (Event != null)
-                this._DataGridView.CellErrorTextChanged -= new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
+                this._DataGridView.CellErrorTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellErrorTextChanged", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e)));
         }
 
         /// <summary>
@@ -173,16 +173,16 @@ namespace VallaRel.Windows.Forms
             // Without this check, a null handler would be wrapped and fail only when the grid
             // asked for error text.
             if (Event != null)
-                this._DataGridView.CellErrorTextNeeded += new System.Windows.Forms.DataGridViewCellErrorTextNeededEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e) => Event(sender, (DataGridViewCellErrorTextNeededEventArgs)e));
+                this._DataGridView.CellErrorTextNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellErrorTextNeededEventHandler>("CellErrorTextNeeded", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellErrorTextNeededEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e) => Event(sender, (DataGridViewCellErrorTextNeededEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(432)]
         public void Remove_CellErrorTextNeeded(DataGridViewCellErrorTextNeededEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellErrorTextNeeded -= new System.Windows.Forms.DataGridViewCellErrorTextNeededEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e) => Event(sender, (DataGridViewCellErrorTextNeededEventArgs)e));
+                this._DataGridView.CellErrorTextNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellErrorTextNeededEventHandler>("CellErrorTextNeeded", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellErrorTextNeededEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e) => Event(sender, (DataGridViewCellErrorTextNeededEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(433)]
@@ -223,16 +223,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler adds nothing to CellFormatting.
             if (Event != null)
-                this._DataGridView.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellFormattingEventArgs e) => Event(sender, (DataGridViewCellFormattingEventArgs)e));
+                this._DataGridView.CellFormatting += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellFormattingEventHandler>("CellFormatting", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellFormattingEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellFormattingEventArgs e) => Event(sender, (DataGridViewCellFormattingEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(438)]
         public void Remove_CellFormatting(DataGridViewCellFormattingEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellFormatting -= new System.Windows.Forms.DataGridViewCellFormattingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellFormattingEventArgs e) => Event(sender, (DataGridViewCellFormattingEventArgs)e));
+                this._DataGridView.CellFormatting -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellFormattingEventHandler>("CellFormatting", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellFormattingEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellFormattingEventArgs e) => Event(sender, (DataGridViewCellFormattingEventArgs)e)));
         }
 
         /// <summary>
@@ -276,16 +276,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler adds nothing to CellLeave.
             if (Event != null)
-                this._DataGridView.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
+                this._DataGridView.CellLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellLeave", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(444)]
         public void Remove_CellLeave(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellLeave -= new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
+                this._DataGridView.CellLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellLeave", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(445)]
@@ -326,16 +326,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler adds nothing to CellMouseClick.
             if (Event != null)
-                this._DataGridView.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseClick", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(450)]
         public void Remove_CellMouseClick(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseClick -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseClick", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(451)]
@@ -374,16 +374,16 @@ namespace VallaRel.Windows.Forms
         public void Add_CellMouseDoubleClick(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseDoubleClick", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(456)]
         public void Remove_CellMouseDoubleClick(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseDoubleClick -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseDoubleClick", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(457)]
@@ -422,16 +422,16 @@ namespace VallaRel.Windows.Forms
         public void Add_CellMouseDown(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseDown", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(462)]
         public void Remove_CellMouseDown(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseDown -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseDown", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(463)]
@@ -470,16 +470,16 @@ namespace VallaRel.Windows.Forms
         public void Add_CellMouseEnter(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
+                this._DataGridView.CellMouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellMouseEnter", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(468)]
         public void Remove_CellMouseEnter(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseEnter -= new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
+                this._DataGridView.CellMouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellMouseEnter", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(469)]
@@ -517,16 +517,16 @@ namespace VallaRel.Windows.Forms
         public void Add_CellMouseLeave(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
+                this._DataGridView.CellMouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellMouseLeave", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(474)]
         public void Remove_CellMouseLeave(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseLeave -= new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
+                this._DataGridView.CellMouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellMouseLeave", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(475)]
@@ -565,16 +565,16 @@ namespace VallaRel.Windows.Forms
         public void Add_CellMouseMove(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseMove += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseMove", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(480)]
         public void Remove_CellMouseMove(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseMove -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseMove", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(481)]
@@ -612,16 +612,16 @@ namespace VallaRel.Windows.Forms
         public void Add_CellMouseUp(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseUp", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(486)]
         public void Remove_CellMouseUp(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellMouseUp -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
+                this._DataGridView.CellMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("CellMouseUp", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellMouseEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(487)]
@@ -662,16 +662,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler adds nothing to CellPainting.
             if (Event != null)
-                this._DataGridView.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) => Event(sender, (DataGridViewCellPaintingEventArgs)e));
+                this._DataGridView.CellPainting += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellPaintingEventHandler>("CellPainting", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellPaintingEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) => Event(sender, (DataGridViewCellPaintingEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(492)]
         public void Remove_CellPainting(DataGridViewCellPaintingEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellPainting -= new System.Windows.Forms.DataGridViewCellPaintingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) => Event(sender, (DataGridViewCellPaintingEventArgs)e));
+                this._DataGridView.CellPainting -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellPaintingEventHandler>("CellPainting", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellPaintingEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) => Event(sender, (DataGridViewCellPaintingEventArgs)e)));
         }
 
         /// <summary>
@@ -715,16 +715,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler adds nothing to CellParsing.
             if (Event != null)
-                this._DataGridView.CellParsing += new System.Windows.Forms.DataGridViewCellParsingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellParsingEventArgs e) => Event(sender, (DataGridViewCellParsingEventArgs)e));
+                this._DataGridView.CellParsing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellParsingEventHandler>("CellParsing", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellParsingEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellParsingEventArgs e) => Event(sender, (DataGridViewCellParsingEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(498)]
         public void Remove_CellParsing(DataGridViewCellParsingEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellParsing -= new System.Windows.Forms.DataGridViewCellParsingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellParsingEventArgs e) => Event(sender, (DataGridViewCellParsingEventArgs)e));
+                this._DataGridView.CellParsing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellParsingEventHandler>("CellParsing", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellParsingEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellParsingEventArgs e) => Event(sender, (DataGridViewCellParsingEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(499)]
@@ -764,16 +764,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler adds nothing to CellStateChanged.
             if (Event != null)
-                this._DataGridView.CellStateChanged += new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellStateChangedEventArgs e) => Event(sender, (DataGridViewCellStateChangedEventArgs)e));
+                this._DataGridView.CellStateChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellStateChangedEventHandler>("CellStateChanged", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellStateChangedEventArgs e) => Event(sender, (DataGridViewCellStateChangedEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(504)]
         public void Remove_CellStateChanged(DataGridViewCellStateChangedEventHandler Event)
         {
             if (Event != null)
-                this._DataGridView.CellStateChanged -= new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellStateChangedEventArgs e) => Event(sender, (DataGridViewCellStateChangedEventArgs)e));
+                this._DataGridView.CellStateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellStateChangedEventHandler>("CellStateChanged", this._DataGridView, Event, new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(
+                    (object sender, System.Windows.Forms.DataGridViewCellStateChangedEventArgs e) => Event(sender, (DataGridViewCellStateChangedEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(505)]

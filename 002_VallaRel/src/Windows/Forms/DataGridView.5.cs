@@ -13,7 +13,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The handler is wrapped in a lambda, so the grid's invocation list holds the
 				// wrapper, not the handler the host passed in.
-				_DataGridView.CellStyleChanged += (sender, e) => Event(sender, (DataGridViewCellEventArgs)e);
+				_DataGridView.CellStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellStyleChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellEventArgs)e));
 			}
 		}
 		
@@ -28,7 +28,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellStyleChanged -= (sender, e) => Event(sender, (DataGridViewCellEventArgs)e);
+				_DataGridView.CellStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellStyleChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellEventArgs)e));
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// The cast matches the style-content argument type this grid event carries.
-				_DataGridView.CellStyleContentChanged += (sender, e) => Event(sender, (DataGridViewCellStyleContentChangedEventArgs)e);
+				_DataGridView.CellStyleContentChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellStyleContentChangedEventHandler>("CellStyleContentChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellStyleContentChangedEventArgs)e));
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellStyleContentChanged -= (sender, e) => Event(sender, (DataGridViewCellStyleContentChangedEventArgs)e);
+				_DataGridView.CellStyleContentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellStyleContentChangedEventHandler>("CellStyleContentChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellStyleContentChangedEventArgs)e));
 			}
 		}
 		
@@ -143,7 +143,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellToolTipTextChanged += (sender, e) => Event(sender, (DataGridViewCellEventArgs)e);
+				_DataGridView.CellToolTipTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellToolTipTextChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellEventArgs)e));
 			}
 		}
 		
@@ -152,7 +152,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellToolTipTextChanged -= (sender, e) => Event(sender, (DataGridViewCellEventArgs)e);
+				_DataGridView.CellToolTipTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellToolTipTextChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellEventArgs)e));
 			}
 		}
 		
@@ -197,7 +197,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The wrapper passes the same argument object through. Anything the handler sets
 				// on it is seen by the grid after the handler returns.
-				_DataGridView.CellToolTipTextNeeded += (sender, e) => Event(sender, (DataGridViewCellToolTipTextNeededEventArgs)e);
+				_DataGridView.CellToolTipTextNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellToolTipTextNeededEventHandler>("CellToolTipTextNeeded", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellToolTipTextNeededEventArgs)e));
 			}
 		}
 		
@@ -206,7 +206,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellToolTipTextNeeded -= (sender, e) => Event(sender, (DataGridViewCellToolTipTextNeededEventArgs)e);
+				_DataGridView.CellToolTipTextNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellToolTipTextNeededEventHandler>("CellToolTipTextNeeded", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellToolTipTextNeededEventArgs)e));
 			}
 		}
 		
@@ -250,7 +250,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellValidated += (sender, e) => Event(sender, (DataGridViewCellEventArgs)e);
+				_DataGridView.CellValidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellValidated", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellEventArgs)e));
 			}
 		}
 		
@@ -259,7 +259,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellValidated -= (sender, e) => Event(sender, (DataGridViewCellEventArgs)e);
+				_DataGridView.CellValidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellValidated", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellEventArgs)e));
 			}
 		}
 		
@@ -301,7 +301,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The argument object is passed straight through, so a cancel set by the host
 				// handler reaches the grid.
-				_DataGridView.CellValidating += (sender, e) => Event(sender, (DataGridViewCellValidatingEventArgs)e);
+				_DataGridView.CellValidating += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellValidatingEventHandler>("CellValidating", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellValidatingEventArgs)e));
 			}
 		}
 		
@@ -310,7 +310,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellValidating -= (sender, e) => Event(sender, (DataGridViewCellValidatingEventArgs)e);
+				_DataGridView.CellValidating -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellValidatingEventHandler>("CellValidating", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellValidatingEventArgs)e));
 			}
 		}
 		
@@ -354,7 +354,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellValueChanged += (sender, e) => Event(sender, (DataGridViewCellEventArgs)e);
+				_DataGridView.CellValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellValueChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellEventArgs)e));
 			}
 		}
 		
@@ -363,7 +363,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellValueChanged -= (sender, e) => Event(sender, (DataGridViewCellEventArgs)e);
+				_DataGridView.CellValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellValueChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellEventArgs)e));
 			}
 		}
 		
@@ -406,7 +406,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The handler fills in the value on the argument object it receives. The wrapper
 				// passes that object through, so the grid reads what the handler wrote.
-				_DataGridView.CellValueNeeded += (sender, e) => Event(sender, (DataGridViewCellValueEventArgs)e);
+				_DataGridView.CellValueNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellValueEventHandler>("CellValueNeeded", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellValueEventArgs)e));
 			}
 		}
 		
@@ -415,7 +415,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellValueNeeded -= (sender, e) => Event(sender, (DataGridViewCellValueEventArgs)e);
+				_DataGridView.CellValueNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellValueEventHandler>("CellValueNeeded", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellValueEventArgs)e));
 			}
 		}
 		
@@ -455,7 +455,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellValuePushed += (sender, e) => Event(sender, (DataGridViewCellValueEventArgs)e);
+				_DataGridView.CellValuePushed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellValueEventHandler>("CellValuePushed", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellValueEventArgs)e));
 			}
 		}
 		
@@ -464,7 +464,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.CellValuePushed -= (sender, e) => Event(sender, (DataGridViewCellValueEventArgs)e);
+				_DataGridView.CellValuePushed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellValueEventHandler>("CellValuePushed", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewCellValueEventArgs)e));
 			}
 		}
 		
@@ -505,7 +505,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnAdded += (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnAdded", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -514,7 +514,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnAdded -= (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnAdded", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -558,7 +558,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnContextMenuStripChanged += (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnContextMenuStripChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -567,7 +567,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnContextMenuStripChanged -= (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnContextMenuStripChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -607,7 +607,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnDataPropertyNameChanged += (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnDataPropertyNameChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnDataPropertyNameChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -616,7 +616,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnDataPropertyNameChanged -= (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnDataPropertyNameChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnDataPropertyNameChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -656,7 +656,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnDefaultCellStyleChanged += (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnDefaultCellStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -665,7 +665,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnDefaultCellStyleChanged -= (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnDefaultCellStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -705,7 +705,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnDisplayIndexChanged += (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnDisplayIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnDisplayIndexChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -714,7 +714,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnDisplayIndexChanged -= (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e);
+				_DataGridView.ColumnDisplayIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnDisplayIndexChanged", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnEventArgs)e));
 			}
 		}
 		
@@ -757,7 +757,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The cast matches the divider double-click argument type that this grid event
 				// carries.
-				_DataGridView.ColumnDividerDoubleClick += (sender, e) => Event(sender, (DataGridViewColumnDividerDoubleClickEventArgs)e);
+				_DataGridView.ColumnDividerDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnDividerDoubleClickEventHandler>("ColumnDividerDoubleClick", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnDividerDoubleClickEventArgs)e));
 			}
 		}
 		
@@ -766,7 +766,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridView.ColumnDividerDoubleClick -= (sender, e) => Event(sender, (DataGridViewColumnDividerDoubleClickEventArgs)e);
+				_DataGridView.ColumnDividerDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnDividerDoubleClickEventHandler>("ColumnDividerDoubleClick", _DataGridView, Event, (sender, e) => Event(sender, (DataGridViewColumnDividerDoubleClickEventArgs)e));
 			}
 		}
 		

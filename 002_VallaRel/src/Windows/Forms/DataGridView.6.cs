@@ -43,12 +43,12 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call attaches a new wrapper. Adding the same handler twice makes it run
                 // twice for one event.
-                _DataGridView.ColumnDividerWidthChanged += (sender, e) =>
+                _DataGridView.ColumnDividerWidthChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnDividerWidthChanged", _DataGridView, Event, (sender, e) =>
                 {
                     // The cast is to the event's own argument type, so it cannot fail for
                     // arguments the grid raises.
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -57,10 +57,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnDividerWidthChanged -= (sender, e) =>
+                _DataGridView.ColumnDividerWidthChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnDividerWidthChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -102,10 +102,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnHeaderMouseClick += (sender, e) =>
+                _DataGridView.ColumnHeaderMouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("ColumnHeaderMouseClick", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewCellMouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -114,10 +114,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnHeaderMouseClick -= (sender, e) =>
+                _DataGridView.ColumnHeaderMouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("ColumnHeaderMouseClick", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewCellMouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -152,10 +152,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnHeaderMouseDoubleClick += (sender, e) =>
+                _DataGridView.ColumnHeaderMouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("ColumnHeaderMouseDoubleClick", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewCellMouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -164,10 +164,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnHeaderMouseDoubleClick -= (sender, e) =>
+                _DataGridView.ColumnHeaderMouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("ColumnHeaderMouseDoubleClick", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewCellMouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -204,10 +204,10 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is skipped, and each call adds another wrapper around the given
                 // handler.
-                _DataGridView.ColumnHeaderCellChanged += (sender, e) =>
+                _DataGridView.ColumnHeaderCellChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnHeaderCellChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -216,10 +216,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnHeaderCellChanged -= (sender, e) =>
+                _DataGridView.ColumnHeaderCellChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnHeaderCellChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -254,10 +254,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // Each call adds a separate wrapper, so repeated adds repeat the calls.
-                _DataGridView.ColumnMinimumWidthChanged += (sender, e) =>
+                _DataGridView.ColumnMinimumWidthChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnMinimumWidthChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -266,10 +266,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnMinimumWidthChanged -= (sender, e) =>
+                _DataGridView.ColumnMinimumWidthChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnMinimumWidthChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -304,10 +304,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.ColumnNameChanged += (sender, e) =>
+                _DataGridView.ColumnNameChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnNameChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -316,10 +316,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnNameChanged -= (sender, e) =>
+                _DataGridView.ColumnNameChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnNameChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -354,10 +354,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.ColumnRemoved += (sender, e) =>
+                _DataGridView.ColumnRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnRemoved", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -366,10 +366,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnRemoved -= (sender, e) =>
+                _DataGridView.ColumnRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnRemoved", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -404,10 +404,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.ColumnSortModeChanged += (sender, e) =>
+                _DataGridView.ColumnSortModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnSortModeChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -416,10 +416,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnSortModeChanged -= (sender, e) =>
+                _DataGridView.ColumnSortModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnSortModeChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -457,10 +457,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.ColumnStateChanged += (sender, e) =>
+                _DataGridView.ColumnStateChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnStateChangedEventHandler>("ColumnStateChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnStateChangedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -469,10 +469,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnStateChanged -= (sender, e) =>
+                _DataGridView.ColumnStateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnStateChangedEventHandler>("ColumnStateChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnStateChangedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -507,10 +507,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.ColumnToolTipTextChanged += (sender, e) =>
+                _DataGridView.ColumnToolTipTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnToolTipTextChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -519,10 +519,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnToolTipTextChanged -= (sender, e) =>
+                _DataGridView.ColumnToolTipTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnToolTipTextChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -557,10 +557,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.ColumnWidthChanged += (sender, e) =>
+                _DataGridView.ColumnWidthChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnWidthChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -569,10 +569,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.ColumnWidthChanged -= (sender, e) =>
+                _DataGridView.ColumnWidthChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewColumnEventHandler>("ColumnWidthChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewColumnEventArgs)e);
-                };
+                });
             }
         }
 
@@ -611,10 +611,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.CurrentCellChanged += (sender, e) =>
+                _DataGridView.CurrentCellChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentCellChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -623,10 +623,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.CurrentCellChanged -= (sender, e) =>
+                _DataGridView.CurrentCellChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentCellChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -661,10 +661,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.CurrentCellDirtyStateChanged += (sender, e) =>
+                _DataGridView.CurrentCellDirtyStateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentCellDirtyStateChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -673,10 +673,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.CurrentCellDirtyStateChanged -= (sender, e) =>
+                _DataGridView.CurrentCellDirtyStateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentCellDirtyStateChanged", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -714,10 +714,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper.
-                _DataGridView.DataBindingComplete += (sender, e) =>
+                _DataGridView.DataBindingComplete += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewBindingCompleteEventHandler>("DataBindingComplete", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewBindingCompleteEventArgs)e);
-                };
+                });
             }
         }
 
@@ -726,10 +726,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.DataBindingComplete -= (sender, e) =>
+                _DataGridView.DataBindingComplete -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewBindingCompleteEventHandler>("DataBindingComplete", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewBindingCompleteEventArgs)e);
-                };
+                });
             }
         }
 
@@ -769,10 +769,10 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored, and each non-null call adds a new wrapper around the
                 // given handler.
-                _DataGridView.DataError += (sender, e) =>
+                _DataGridView.DataError += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewDataErrorEventHandler>("DataError", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewDataErrorEventArgs)e);
-                };
+                });
             }
         }
 
@@ -781,10 +781,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridView.DataError -= (sender, e) =>
+                _DataGridView.DataError -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewDataErrorEventHandler>("DataError", _DataGridView, Event, (sender, e) =>
                 {
                     Event(sender, (DataGridViewDataErrorEventArgs)e);
-                };
+                });
             }
         }
     }

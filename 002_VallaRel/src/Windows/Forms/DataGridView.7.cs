@@ -59,13 +59,13 @@ public partial class DataGridView : IClrObject {
 	    // A null handler is ignored silently rather than wrapped. Wrapping a null would throw only
 	    // later, when the event fires.
 	    if (Event != null)
-	    	_DataGridView.DefaultValuesNeeded += (sender, e) => Event(sender, e);
+	    	_DataGridView.DefaultValuesNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("DefaultValuesNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(690)]
 	public void Remove_DefaultValuesNeeded(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.DefaultValuesNeeded -= (sender, e) => Event(sender, e);
+	    	_DataGridView.DefaultValuesNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("DefaultValuesNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(691)]
@@ -95,13 +95,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(695)]
 	public void Add_EditingControlShowing(DataGridViewEditingControlShowingEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.EditingControlShowing += (sender, e) => Event(sender, e);
+	    	_DataGridView.EditingControlShowing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewEditingControlShowingEventHandler>("EditingControlShowing", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(696)]
 	public void Remove_EditingControlShowing(DataGridViewEditingControlShowingEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.EditingControlShowing -= (sender, e) => Event(sender, e);
+	    	_DataGridView.EditingControlShowing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewEditingControlShowingEventHandler>("EditingControlShowing", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(697)]
@@ -131,13 +131,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(701)]
 	public void Add_NewRowNeeded(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.NewRowNeeded += (sender, e) => Event(sender, e);
+	    	_DataGridView.NewRowNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("NewRowNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(702)]
 	public void Remove_NewRowNeeded(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.NewRowNeeded -= (sender, e) => Event(sender, e);
+	    	_DataGridView.NewRowNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("NewRowNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(703)]
@@ -163,13 +163,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(707)]
 	public void Add_RowContextMenuStripChanged(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowContextMenuStripChanged += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowContextMenuStripChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(708)]
 	public void Remove_RowContextMenuStripChanged(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowContextMenuStripChanged -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowContextMenuStripChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(709)]
@@ -199,13 +199,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(713)]
 	public void Add_RowContextMenuStripNeeded(DataGridViewRowContextMenuStripNeededEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowContextMenuStripNeeded += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowContextMenuStripNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowContextMenuStripNeededEventHandler>("RowContextMenuStripNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(714)]
 	public void Remove_RowContextMenuStripNeeded(DataGridViewRowContextMenuStripNeededEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowContextMenuStripNeeded -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowContextMenuStripNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowContextMenuStripNeededEventHandler>("RowContextMenuStripNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(715)]
@@ -231,13 +231,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(719)]
 	public void Add_RowDefaultCellStyleChanged(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowDefaultCellStyleChanged += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowDefaultCellStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(720)]
 	public void Remove_RowDefaultCellStyleChanged(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowDefaultCellStyleChanged -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowDefaultCellStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(721)]
@@ -267,13 +267,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(725)]
 	public void Add_RowDirtyStateNeeded(QuestionEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowDirtyStateNeeded += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowDirtyStateNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QuestionEventHandler>("RowDirtyStateNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(726)]
 	public void Remove_RowDirtyStateNeeded(QuestionEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowDirtyStateNeeded -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowDirtyStateNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QuestionEventHandler>("RowDirtyStateNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(727)]
@@ -302,13 +302,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(731)]
 	public void Add_RowDividerDoubleClick(DataGridViewRowDividerDoubleClickEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowDividerDoubleClick += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowDividerDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowDividerDoubleClickEventHandler>("RowDividerDoubleClick", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(732)]
 	public void Remove_RowDividerDoubleClick(DataGridViewRowDividerDoubleClickEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowDividerDoubleClick -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowDividerDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowDividerDoubleClickEventHandler>("RowDividerDoubleClick", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(733)]
@@ -334,13 +334,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(737)]
 	public void Add_RowDividerHeightChanged(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowDividerHeightChanged += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowDividerHeightChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowDividerHeightChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(738)]
 	public void Remove_RowDividerHeightChanged(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowDividerHeightChanged -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowDividerHeightChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowDividerHeightChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(739)]
@@ -370,13 +370,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(743)]
 	public void Add_RowEnter(DataGridViewCellEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowEnter += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("RowEnter", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(744)]
 	public void Remove_RowEnter(DataGridViewCellEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowEnter -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("RowEnter", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(745)]
@@ -402,13 +402,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(749)]
 	public void Add_RowErrorTextChanged(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowErrorTextChanged += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowErrorTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowErrorTextChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(750)]
 	public void Remove_RowErrorTextChanged(DataGridViewRowEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowErrorTextChanged -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowErrorTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowErrorTextChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(751)]
@@ -438,13 +438,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(755)]
 	public void Add_RowErrorTextNeeded(DataGridViewRowErrorTextNeededEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowErrorTextNeeded += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowErrorTextNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowErrorTextNeededEventHandler>("RowErrorTextNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(756)]
 	public void Remove_RowErrorTextNeeded(DataGridViewRowErrorTextNeededEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowErrorTextNeeded -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowErrorTextNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowErrorTextNeededEventHandler>("RowErrorTextNeeded", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(757)]
@@ -474,13 +474,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(761)]
 	public void Add_RowHeaderMouseClick(DataGridViewCellMouseEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowHeaderMouseClick += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowHeaderMouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("RowHeaderMouseClick", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(762)]
 	public void Remove_RowHeaderMouseClick(DataGridViewCellMouseEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowHeaderMouseClick -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowHeaderMouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("RowHeaderMouseClick", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(763)]
@@ -510,13 +510,13 @@ public partial class DataGridView : IClrObject {
 	[DispId(767)]
 	public void Add_RowHeaderMouseDoubleClick(DataGridViewCellMouseEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowHeaderMouseDoubleClick += (sender, e) => Event(sender, e);
+	    	_DataGridView.RowHeaderMouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("RowHeaderMouseDoubleClick", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(768)]
 	public void Remove_RowHeaderMouseDoubleClick(DataGridViewCellMouseEventHandler Event) {
 	    if (Event != null)
-	    	_DataGridView.RowHeaderMouseDoubleClick -= (sender, e) => Event(sender, e);
+	    	_DataGridView.RowHeaderMouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellMouseEventHandler>("RowHeaderMouseDoubleClick", _DataGridView, Event, (sender, e) => Event(sender, e));
 	}
 	
 	[DispId(769)]

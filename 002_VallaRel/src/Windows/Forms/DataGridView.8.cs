@@ -19,25 +19,25 @@ namespace VallaRel.Windows.Forms
       // A null handler is ignored, so adding nothing is a no-op. Each non-null call adds one more
       // wrapper, so adding the same handler twice makes it run twice per event.
       if (Event != null)
-        _DataGridView.RowHeaderCellChanged += (sender, e)
+        _DataGridView.RowHeaderCellChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowHeaderCellChanged", _DataGridView, Event, (sender, e)
           =>
           {
             // The wrapper passes the grid's own event-args object through. Any property the
             // handler sets on it is seen by the grid after the handler returns. The casts only
             // restate the types the event already declares.
             Event((object)sender, (DataGridViewRowEventArgs)e);
-          };
+          });
     }
 
     [DispId(774)]
     public void Remove_RowHeaderCellChanged(DataGridViewRowEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowHeaderCellChanged -= (sender, e)
+        _DataGridView.RowHeaderCellChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowHeaderCellChanged", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowEventArgs)e);
-          };
+          });
     }
 
 
@@ -90,22 +90,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowHeightChanged(DataGridViewRowEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowHeightChanged += (sender, e)
+        _DataGridView.RowHeightChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowHeightChanged", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowEventArgs)e);
-          };
+          });
     }
 
     [DispId(780)]
     public void Remove_RowHeightChanged(DataGridViewRowEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowHeightChanged -= (sender, e)
+        _DataGridView.RowHeightChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowHeightChanged", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowEventArgs)e);
-          };
+          });
     }
 
 
@@ -142,24 +142,24 @@ namespace VallaRel.Windows.Forms
     public void Add_RowHeightInfoNeeded(DataGridViewRowHeightInfoNeededEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowHeightInfoNeeded += (sender, e)
+        _DataGridView.RowHeightInfoNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowHeightInfoNeededEventHandler>("RowHeightInfoNeeded", _DataGridView, Event, (sender, e)
           =>
           {
             // The handler's changes to e are not copied back. They take effect only because e is
             // the grid's own instance.
             Event((object)sender, (DataGridViewRowHeightInfoNeededEventArgs)e);
-          };
+          });
     }
 
     [DispId(786)]
     public void Remove_RowHeightInfoNeeded(DataGridViewRowHeightInfoNeededEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowHeightInfoNeeded -= (sender, e)
+        _DataGridView.RowHeightInfoNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowHeightInfoNeededEventHandler>("RowHeightInfoNeeded", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowHeightInfoNeededEventArgs)e);
-          };
+          });
     }
 
 
@@ -195,22 +195,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowHeightInfoPushed(DataGridViewRowHeightInfoPushedEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowHeightInfoPushed += (sender, e)
+        _DataGridView.RowHeightInfoPushed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowHeightInfoPushedEventHandler>("RowHeightInfoPushed", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowHeightInfoPushedEventArgs)e);
-          };
+          });
     }
 
     [DispId(792)]
     public void Remove_RowHeightInfoPushed(DataGridViewRowHeightInfoPushedEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowHeightInfoPushed -= (sender, e)
+        _DataGridView.RowHeightInfoPushed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowHeightInfoPushedEventHandler>("RowHeightInfoPushed", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowHeightInfoPushedEventArgs)e);
-          };
+          });
     }
 
 
@@ -246,22 +246,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowLeave(DataGridViewCellEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowLeave += (sender, e)
+        _DataGridView.RowLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("RowLeave", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewCellEventArgs)e);
-          };
+          });
     }
 
     [DispId(798)]
     public void Remove_RowLeave(DataGridViewCellEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowLeave -= (sender, e)
+        _DataGridView.RowLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("RowLeave", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewCellEventArgs)e);
-          };
+          });
     }
 
 
@@ -297,22 +297,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowMinimumHeightChanged(DataGridViewRowEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowMinimumHeightChanged += (sender, e)
+        _DataGridView.RowMinimumHeightChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowMinimumHeightChanged", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowEventArgs)e);
-          };
+          });
     }
 
     [DispId(804)]
     public void Remove_RowMinimumHeightChanged(DataGridViewRowEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowMinimumHeightChanged -= (sender, e)
+        _DataGridView.RowMinimumHeightChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowMinimumHeightChanged", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowEventArgs)e);
-          };
+          });
     }
 
 
@@ -348,22 +348,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowPostPaint(DataGridViewRowPostPaintEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowPostPaint += (sender, e)
+        _DataGridView.RowPostPaint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowPostPaintEventHandler>("RowPostPaint", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowPostPaintEventArgs)e);
-          };
+          });
     }
 
     [DispId(810)]
     public void Remove_RowPostPaint(DataGridViewRowPostPaintEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowPostPaint -= (sender, e)
+        _DataGridView.RowPostPaint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowPostPaintEventHandler>("RowPostPaint", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowPostPaintEventArgs)e);
-          };
+          });
     }
 
 
@@ -400,24 +400,24 @@ namespace VallaRel.Windows.Forms
     public void Add_RowPrePaint(DataGridViewRowPrePaintEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowPrePaint += (sender, e)
+        _DataGridView.RowPrePaint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowPrePaintEventHandler>("RowPrePaint", _DataGridView, Event, (sender, e)
           =>
           {
             // The host can change the painting only through this same e instance, which is why the
             // wrapper forwards e as it is.
             Event((object)sender, (DataGridViewRowPrePaintEventArgs)e);
-          };
+          });
     }
 
     [DispId(816)]
     public void Remove_RowPrePaint(DataGridViewRowPrePaintEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowPrePaint -= (sender, e)
+        _DataGridView.RowPrePaint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowPrePaintEventHandler>("RowPrePaint", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowPrePaintEventArgs)e);
-          };
+          });
     }
 
 
@@ -453,22 +453,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowsAdded(DataGridViewRowsAddedEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowsAdded += (sender, e)
+        _DataGridView.RowsAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowsAddedEventHandler>("RowsAdded", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowsAddedEventArgs)e);
-          };
+          });
     }
 
     [DispId(822)]
     public void Remove_RowsAdded(DataGridViewRowsAddedEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowsAdded -= (sender, e)
+        _DataGridView.RowsAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowsAddedEventHandler>("RowsAdded", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowsAddedEventArgs)e);
-          };
+          });
     }
 
 
@@ -503,22 +503,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowsRemoved(DataGridViewRowsRemovedEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowsRemoved += (sender, e)
+        _DataGridView.RowsRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowsRemovedEventHandler>("RowsRemoved", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowsRemovedEventArgs)e);
-          };
+          });
     }
 
     [DispId(828)]
     public void Remove_RowsRemoved(DataGridViewRowsRemovedEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowsRemoved -= (sender, e)
+        _DataGridView.RowsRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowsRemovedEventHandler>("RowsRemoved", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowsRemovedEventArgs)e);
-          };
+          });
     }
 
 
@@ -554,22 +554,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowStateChanged(DataGridViewRowStateChangedEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowStateChanged += (sender, e)
+        _DataGridView.RowStateChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowStateChangedEventHandler>("RowStateChanged", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowStateChangedEventArgs)e);
-          };
+          });
     }
 
     [DispId(834)]
     public void Remove_RowStateChanged(DataGridViewRowStateChangedEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowStateChanged -= (sender, e)
+        _DataGridView.RowStateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowStateChangedEventHandler>("RowStateChanged", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowStateChangedEventArgs)e);
-          };
+          });
     }
 
 
@@ -605,22 +605,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowUnshared(DataGridViewRowEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowUnshared += (sender, e)
+        _DataGridView.RowUnshared += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowUnshared", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowEventArgs)e);
-          };
+          });
     }
 
     [DispId(840)]
     public void Remove_RowUnshared(DataGridViewRowEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowUnshared -= (sender, e)
+        _DataGridView.RowUnshared -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("RowUnshared", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewRowEventArgs)e);
-          };
+          });
     }
 
 
@@ -656,22 +656,22 @@ namespace VallaRel.Windows.Forms
     public void Add_RowValidated(DataGridViewCellEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowValidated += (sender, e)
+        _DataGridView.RowValidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("RowValidated", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewCellEventArgs)e);
-          };
+          });
     }
 
     [DispId(846)]
     public void Remove_RowValidated(DataGridViewCellEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowValidated -= (sender, e)
+        _DataGridView.RowValidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("RowValidated", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewCellEventArgs)e);
-          };
+          });
     }
 
 
@@ -708,24 +708,24 @@ namespace VallaRel.Windows.Forms
     public void Add_RowValidating(DataGridViewCellCancelEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowValidating += (sender, e)
+        _DataGridView.RowValidating += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellCancelEventHandler>("RowValidating", _DataGridView, Event, (sender, e)
           =>
           {
             // The cancel flag reaches the grid only because e is the grid's own object, so this
             // wrapper must keep forwarding e rather than a new args instance.
             Event((object)sender, (DataGridViewCellCancelEventArgs)e);
-          };
+          });
     }
 
     [DispId(852)]
     public void Remove_RowValidating(DataGridViewCellCancelEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.RowValidating -= (sender, e)
+        _DataGridView.RowValidating -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellCancelEventHandler>("RowValidating", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (DataGridViewCellCancelEventArgs)e);
-          };
+          });
     }
 
 
@@ -762,22 +762,22 @@ namespace VallaRel.Windows.Forms
     public void Add_Scroll(ScrollEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.Scroll += (sender, e)
+        _DataGridView.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (ScrollEventArgs)e);
-          };
+          });
     }
 
     [DispId(858)]
     public void Remove_Scroll(ScrollEventHandler Event)
     {
       if (Event != null)
-        _DataGridView.Scroll -= (sender, e)
+        _DataGridView.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _DataGridView, Event, (sender, e)
           =>
           {
             Event((object)sender, (ScrollEventArgs)e);
-          };
+          });
     }
 
 
@@ -813,12 +813,12 @@ namespace VallaRel.Windows.Forms
     public void Add_SelectionChanged(EventHandler Event)
     {
       if (Event != null)
-        _DataGridView.SelectionChanged += (sender, e)
+        _DataGridView.SelectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectionChanged", _DataGridView, Event, (sender, e)
           =>
           {
             // The sender is the grid, so the host can query its selection through the sender.
             Event((object)sender, (EventArgs)e);
-          };
+          });
     }
 
   }

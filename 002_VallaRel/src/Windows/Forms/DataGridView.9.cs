@@ -16,7 +16,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseDown -= (sender, e) => Event(sender, e);
+                _DataGridView.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -74,7 +74,7 @@ namespace VallaRel.Windows.Forms
             // The wrapper forwards the grid as sender and passes the original event args through
             // unchanged.
             if(Event != null)
-                _DataGridView.MouseEnter += (sender, e) => Event(sender, e);
+                _DataGridView.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -82,7 +82,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseEnter(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseEnter -= (sender, e) => Event(sender, e);
+                _DataGridView.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -124,7 +124,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseLeave += (sender, e) => Event(sender, e);
+                _DataGridView.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -132,7 +132,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseLeave(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseLeave -= (sender, e) => Event(sender, e);
+                _DataGridView.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -170,7 +170,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseHover += (sender, e) => Event(sender, e);
+                _DataGridView.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -178,7 +178,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseHover(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseHover -= (sender, e) => Event(sender, e);
+                _DataGridView.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -216,7 +216,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseMove += (sender, e) => Event(sender, e);
+                _DataGridView.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -224,7 +224,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseMove -= (sender, e) => Event(sender, e);
+                _DataGridView.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -258,7 +258,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseUp += (sender, e) => Event(sender, e);
+                _DataGridView.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -266,7 +266,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseUp -= (sender, e) => Event(sender, e);
+                _DataGridView.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -304,7 +304,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(MouseEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseWheel += (sender, e) => Event(sender, e);
+                _DataGridView.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -312,7 +312,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseWheel(MouseEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.MouseWheel -= (sender, e) => Event(sender, e);
+                _DataGridView.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -350,7 +350,7 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.Move += (sender, e) => Event(sender, e);
+                _DataGridView.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -358,7 +358,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Move(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.Move -= (sender, e) => Event(sender, e);
+                _DataGridView.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -398,7 +398,7 @@ namespace VallaRel.Windows.Forms
             // The PreviewKeyDownEventArgs instance goes to the host unchanged. Setting IsInputKey
             // on it affects how WinForms routes the key.
             if(Event != null)
-                _DataGridView.PreviewKeyDown += (sender, e) => Event(sender, e);
+                _DataGridView.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -406,7 +406,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.PreviewKeyDown -= (sender, e) => Event(sender, e);
+                _DataGridView.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -444,7 +444,7 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.Resize += (sender, e) => Event(sender, e);
+                _DataGridView.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -452,7 +452,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Resize(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.Resize -= (sender, e) => Event(sender, e);
+                _DataGridView.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -490,7 +490,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(UICuesEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.ChangeUICues += (sender, e) => Event(sender, e);
+                _DataGridView.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -498,7 +498,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_ChangeUICues(UICuesEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.ChangeUICues -= (sender, e) => Event(sender, e);
+                _DataGridView.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -536,7 +536,7 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.SystemColorsChanged += (sender, e) => Event(sender, e);
+                _DataGridView.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -544,7 +544,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.SystemColorsChanged -= (sender, e) => Event(sender, e);
+                _DataGridView.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -584,7 +584,7 @@ namespace VallaRel.Windows.Forms
             // The CancelEventArgs object is shared with the host handler, so a Cancel set by the
             // host reaches WinForms.
             if(Event != null)
-                _DataGridView.Validating += (sender, e) => Event(sender, e);
+                _DataGridView.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -592,7 +592,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Validating(CancelEventHandler Event)
         {
             if(Event != null)
-                _DataGridView.Validating -= (sender, e) => Event(sender, e);
+                _DataGridView.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -633,7 +633,7 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.Validated += (sender, e) => Event(sender, e);
+                _DataGridView.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -641,7 +641,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Validated(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.Validated -= (sender, e) => Event(sender, e);
+                _DataGridView.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -679,7 +679,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.ParentChanged += (sender, e) => Event(sender, e);
+                _DataGridView.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -687,7 +687,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_ParentChanged(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.ParentChanged -= (sender, e) => Event(sender, e);
+                _DataGridView.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -724,7 +724,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.ImeModeChanged += (sender, e) => Event(sender, e);
+                _DataGridView.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -732,7 +732,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_ImeModeChanged(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.ImeModeChanged -= (sender, e) => Event(sender, e);
+                _DataGridView.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -772,7 +772,7 @@ namespace VallaRel.Windows.Forms
             // A managed subscription here keeps the handler reachable for as long as the grid is
             // alive.
             if(Event != null)
-                _DataGridView.Disposed += (sender, e) => Event(sender, e);
+                _DataGridView.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 
@@ -780,7 +780,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Disposed(EventHandler Event)
         {
             if(Event != null)
-                _DataGridView.Disposed -= (sender, e) => Event(sender, e);
+                _DataGridView.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridView, Event, (sender, e) => Event(sender, e));
 
         }
 

@@ -21,7 +21,7 @@ namespace VallaRel.Windows.Forms
 			// interop boundary.
 			if (Event!=null)
 			{
-				_DataGridView.SelectionChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.SelectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectionChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -81,7 +81,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The cast only restates the event's own argument type, so it cannot fail for this
 				// event.
-				_DataGridView.SortCompare += (sender,e)=> Event(sender,(DataGridViewSortCompareEventArgs)e);
+				_DataGridView.SortCompare += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewSortCompareEventHandler>("SortCompare", _DataGridView, Event, (sender,e)=> Event(sender,(DataGridViewSortCompareEventArgs)e));
 			}
 		}
 		
@@ -90,7 +90,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.SortCompare -= (sender,e)=> Event(sender,(DataGridViewSortCompareEventArgs)e);
+				_DataGridView.SortCompare -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewSortCompareEventHandler>("SortCompare", _DataGridView, Event, (sender,e)=> Event(sender,(DataGridViewSortCompareEventArgs)e));
 			}
 		}
 		
@@ -131,7 +131,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.Sorted += (sender,e)=> Event(sender,e);
+				_DataGridView.Sorted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Sorted", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -140,7 +140,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.Sorted -= (sender,e)=> Event(sender,e);
+				_DataGridView.Sorted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Sorted", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -173,7 +173,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.StyleChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -182,7 +182,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.StyleChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -219,7 +219,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.UserAddedRow += (sender,e)=> Event(sender,(DataGridViewRowEventArgs)e);
+				_DataGridView.UserAddedRow += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("UserAddedRow", _DataGridView, Event, (sender,e)=> Event(sender,(DataGridViewRowEventArgs)e));
 			}
 		}
 		
@@ -228,7 +228,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.UserAddedRow -= (sender,e)=> Event(sender,(DataGridViewRowEventArgs)e);
+				_DataGridView.UserAddedRow -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("UserAddedRow", _DataGridView, Event, (sender,e)=> Event(sender,(DataGridViewRowEventArgs)e));
 			}
 		}
 		
@@ -265,7 +265,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.UserDeletedRow += (sender,e)=> Event(sender,(DataGridViewRowEventArgs)e);
+				_DataGridView.UserDeletedRow += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowEventHandler>("UserDeletedRow", _DataGridView, Event, (sender,e)=> Event(sender,(DataGridViewRowEventArgs)e));
 			}
 		}
 		
@@ -274,7 +274,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.UserDeletedRow -= (sender,e)=> Event(sender,(DataGridViewRowEventArgs)e);
+				_DataGridView.UserDeletedRow -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowEventHandler>("UserDeletedRow", _DataGridView, Event, (sender,e)=> Event(sender,(DataGridViewRowEventArgs)e));
 			}
 		}
 		
@@ -311,7 +311,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.UserDeletingRow += (sender,e)=> Event(sender,(DataGridViewRowCancelEventArgs)e);
+				_DataGridView.UserDeletingRow += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewRowCancelEventHandler>("UserDeletingRow", _DataGridView, Event, (sender,e)=> Event(sender,(DataGridViewRowCancelEventArgs)e));
 			}
 		}
 		
@@ -320,7 +320,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.UserDeletingRow -= (sender,e)=> Event(sender,(DataGridViewRowCancelEventArgs)e);
+				_DataGridView.UserDeletingRow -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewRowCancelEventHandler>("UserDeletingRow", _DataGridView, Event, (sender,e)=> Event(sender,(DataGridViewRowCancelEventArgs)e));
 			}
 		}
 		
@@ -361,7 +361,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.AutoSizeChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -370,7 +370,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.AutoSizeChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -407,7 +407,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.BindingContextChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -416,7 +416,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.BindingContextChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -449,7 +449,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.CausesValidationChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -458,7 +458,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.CausesValidationChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -495,7 +495,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.ClientSizeChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -504,7 +504,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.ClientSizeChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -541,7 +541,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.ContextMenuChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -550,7 +550,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.ContextMenuChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -583,7 +583,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.ContextMenuStripChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -592,7 +592,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.ContextMenuStripChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -625,7 +625,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.CursorChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -634,7 +634,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.CursorChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -667,7 +667,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.DockChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -676,7 +676,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.DockChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -709,7 +709,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.EnabledChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -718,7 +718,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.EnabledChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -751,7 +751,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.LocationChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -760,7 +760,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.LocationChanged -= (sender,e)=> Event(sender,e);
+				_DataGridView.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
 		
@@ -797,7 +797,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event!=null)
 			{
-				_DataGridView.MarginChanged += (sender,e)=> Event(sender,e);
+				_DataGridView.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _DataGridView, Event, (sender,e)=> Event(sender,e));
 			}
 		}
     }

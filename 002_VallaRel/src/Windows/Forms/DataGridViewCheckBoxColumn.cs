@@ -119,12 +119,12 @@ namespace VallaRel.Windows.Forms
 		/// The handler is wrapped in a new lambda that forwards the sender and arguments unchanged.
 		/// A null handler is ignored, so nothing is attached for it.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(42)] public void Add_Disposed(VallaRel.EventHandler Event) { if (Event != null) { _DataGridViewCheckBoxColumn.Disposed += (object sender, System.EventArgs e) => { Event.Invoke(sender, e); } ; } }
+		[System.Runtime.InteropServices.DispIdAttribute(42)] public void Add_Disposed(VallaRel.EventHandler Event) { if (Event != null) { _DataGridViewCheckBoxColumn.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridViewCheckBoxColumn, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, e); }) ; } }
 		/// <summary>
 		/// The handler removed here is a new lambda built on this call, so it is a different
 		/// delegate instance from the one that Add_Disposed attached.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(43)] public void Remove_Disposed(VallaRel.EventHandler Event) { if (Event != null) { _DataGridViewCheckBoxColumn.Disposed -= (object sender, System.EventArgs e) => { Event.Invoke(sender, e); } ; } }
+		[System.Runtime.InteropServices.DispIdAttribute(43)] public void Remove_Disposed(VallaRel.EventHandler Event) { if (Event != null) { _DataGridViewCheckBoxColumn.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridViewCheckBoxColumn, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, e); }) ; } }
 		/// <summary>
 		/// This overload is for Delphi clients. The owning Delphi object and a raw function pointer
 		/// are handed to the shared callback registry under the event name "Disposed", keyed to the

@@ -311,13 +311,13 @@ namespace VallaRel.Windows.Forms
         [DispId(34)]public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                this._DataGridViewColumn.Disposed += (sender, e) => { Event(sender, (EventArgs)e); };
+                this._DataGridViewColumn.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._DataGridViewColumn, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(35)]public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                this._DataGridViewColumn.Disposed -= (sender, e) => { Event(sender, (EventArgs)e); };
+                this._DataGridViewColumn.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._DataGridViewColumn, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         /// <summary>

@@ -147,7 +147,7 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored. The lambda converts the native event args to the host's
 			// args type on every raise, and passes sender unchanged.
 			if (Event != null )
-				_DataGridViewColumnCollection.CollectionChanged += new System.ComponentModel.CollectionChangeEventHandler((sender,e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); }); 
+				_DataGridViewColumnCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataGridViewColumnCollection, Event, new System.ComponentModel.CollectionChangeEventHandler((sender,e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); })); 
 		}
 
 
@@ -156,7 +156,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored. Each call builds a new lambda around the handler.
 			if (Event != null )
-				_DataGridViewColumnCollection.CollectionChanged -= new System.ComponentModel.CollectionChangeEventHandler((sender,e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); }); 
+				_DataGridViewColumnCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataGridViewColumnCollection, Event, new System.ComponentModel.CollectionChangeEventHandler((sender,e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); })); 
 		}
 
 

@@ -718,11 +718,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridViewComboBoxColumn.Disposed += (global::System.EventHandler)((object sender, global::System.EventArgs e) =>
+				_DataGridViewComboBoxColumn.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridViewComboBoxColumn, Event, (global::System.EventHandler)((object sender, global::System.EventArgs e) =>
 				{
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
 		}
 
@@ -735,11 +735,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_DataGridViewComboBoxColumn.Disposed -= (global::System.EventHandler)((object sender, global::System.EventArgs e) =>
+				_DataGridViewComboBoxColumn.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridViewComboBoxColumn, Event, (global::System.EventHandler)((object sender, global::System.EventArgs e) =>
 				{
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
 		}
 

@@ -61,18 +61,18 @@ namespace VallaRel.Windows.Forms {
       if (Event != null) {
         // Every call attaches a new anonymous wrapper around the handler. Adding the same handler
         // twice makes it run twice per event.
-        _DataGridViewComboBoxEditingControl.BackgroundImageChanged += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(114)]
     public void Remove_BackgroundImageChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.BackgroundImageChanged -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -112,18 +112,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(119)]
     public void Add_BackgroundImageLayoutChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.BackgroundImageLayoutChanged += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(120)]
     public void Remove_BackgroundImageLayoutChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.BackgroundImageLayoutChanged -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -154,18 +154,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(125)]
     public void Add_PaddingChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.PaddingChanged += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(126)]
     public void Remove_PaddingChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.PaddingChanged -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -194,18 +194,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(131)]
     public void Add_DoubleClick(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DoubleClick += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(132)]
     public void Remove_DoubleClick(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DoubleClick -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -236,18 +236,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(137)]
     public void Add_DrawItem(DrawItemEventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DrawItem += delegate (System.Object sender, System.Windows.Forms.DrawItemEventArgs e) {
+        _DataGridViewComboBoxEditingControl.DrawItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.DrawItemEventArgs e) {
           Event(sender, (DrawItemEventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(138)]
     public void Remove_DrawItem(DrawItemEventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DrawItem -= delegate (System.Object sender, System.Windows.Forms.DrawItemEventArgs e) {
+        _DataGridViewComboBoxEditingControl.DrawItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.DrawItemEventArgs e) {
           Event(sender, (DrawItemEventArgs)e);
-        };
+        });
       }
     }
 
@@ -278,18 +278,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(143)]
     public void Add_DropDown(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DropDown += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DropDown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDown", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(144)]
     public void Remove_DropDown(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DropDown -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DropDown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDown", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -321,18 +321,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(149)]
     public void Add_MeasureItem(MeasureItemEventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.MeasureItem += delegate (System.Object sender, System.Windows.Forms.MeasureItemEventArgs e) {
+        _DataGridViewComboBoxEditingControl.MeasureItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MeasureItemEventArgs e) {
           Event(sender, (MeasureItemEventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(150)]
     public void Remove_MeasureItem(MeasureItemEventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.MeasureItem -= delegate (System.Object sender, System.Windows.Forms.MeasureItemEventArgs e) {
+        _DataGridViewComboBoxEditingControl.MeasureItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MeasureItemEventArgs e) {
           Event(sender, (MeasureItemEventArgs)e);
-        };
+        });
       }
     }
 
@@ -363,18 +363,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(155)]
     public void Add_SelectedIndexChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.SelectedIndexChanged += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.SelectedIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedIndexChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(156)]
     public void Remove_SelectedIndexChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.SelectedIndexChanged -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.SelectedIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedIndexChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -405,18 +405,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(161)]
     public void Add_SelectionChangeCommitted(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.SelectionChangeCommitted += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.SelectionChangeCommitted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectionChangeCommitted", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(162)]
     public void Remove_SelectionChangeCommitted(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.SelectionChangeCommitted -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.SelectionChangeCommitted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectionChangeCommitted", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -443,18 +443,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(167)]
     public void Add_DropDownStyleChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DropDownStyleChanged += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DropDownStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownStyleChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(168)]
     public void Remove_DropDownStyleChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DropDownStyleChanged -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DropDownStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownStyleChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -485,18 +485,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(173)]
     public void Add_Paint(PaintEventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.Paint += delegate (System.Object sender, System.Windows.Forms.PaintEventArgs e) {
+        _DataGridViewComboBoxEditingControl.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.PaintEventArgs e) {
           Event(sender, (PaintEventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(174)]
     public void Remove_Paint(PaintEventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.Paint -= delegate (System.Object sender, System.Windows.Forms.PaintEventArgs e) {
+        _DataGridViewComboBoxEditingControl.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.PaintEventArgs e) {
           Event(sender, (PaintEventArgs)e);
-        };
+        });
       }
     }
 
@@ -527,18 +527,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(179)]
     public void Add_TextUpdate(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.TextUpdate += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.TextUpdate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextUpdate", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(180)]
     public void Remove_TextUpdate(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.TextUpdate -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.TextUpdate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextUpdate", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -569,18 +569,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(185)]
     public void Add_DropDownClosed(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DropDownClosed += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DropDownClosed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownClosed", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(186)]
     public void Remove_DropDownClosed(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DropDownClosed -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DropDownClosed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -611,18 +611,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(191)]
     public void Add_DataSourceChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DataSourceChanged += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(192)]
     public void Remove_DataSourceChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DataSourceChanged -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -649,18 +649,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(197)]
     public void Add_DisplayMemberChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DisplayMemberChanged += delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DisplayMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayMemberChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
     [DispId(198)]
     public void Remove_DisplayMemberChanged(EventHandler Event) {
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.DisplayMemberChanged -= delegate (System.Object sender, System.EventArgs e) {
+        _DataGridViewComboBoxEditingControl.DisplayMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayMemberChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e) {
           Event(sender, (EventArgs)e);
-        };
+        });
       }
     }
 
@@ -693,9 +693,9 @@ namespace VallaRel.Windows.Forms {
     public void Add_Format(ListControlConvertEventHandler Event) {
       // A null Format handler is ignored, as with the other managed add members.
       if (Event != null) {
-        _DataGridViewComboBoxEditingControl.Format += delegate (System.Object sender, System.Windows.Forms.ListControlConvertEventArgs e) {
+        _DataGridViewComboBoxEditingControl.Format += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.ListControlConvertEventArgs e) {
           Event(sender, (ListControlConvertEventArgs)e);
-        };
+        });
       }
     }
 

@@ -15,7 +15,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored, so nothing is detached and no error is raised.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.Format -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.Format -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -77,7 +77,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
             // error. Each call subscribes a new lambda, so adding the same handler twice makes it
             // run twice per event.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.FormatInfoChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.FormatInfoChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatInfoChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -90,7 +90,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.FormatInfoChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.FormatInfoChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatInfoChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -155,7 +155,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
             // A null handler is ignored. Each call adds a separate lambda, so repeated adds give
             // repeated calls.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.FormatStringChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.FormatStringChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatStringChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -169,7 +169,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.FormatStringChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.FormatStringChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatStringChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -235,7 +235,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.FormattingEnabledChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.FormattingEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormattingEnabledChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -247,7 +247,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.FormattingEnabledChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.FormattingEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormattingEnabledChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -303,7 +303,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.ValueMemberChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.ValueMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueMemberChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -315,7 +315,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.ValueMemberChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.ValueMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueMemberChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -372,7 +372,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
             // A null handler is ignored. The sender is passed on as a plain object to fit the
             // host's handler signature.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.SelectedValueChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.SelectedValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedValueChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -384,7 +384,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.SelectedValueChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.SelectedValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedValueChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -439,7 +439,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.AutoSizeChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -450,7 +450,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.AutoSizeChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -501,7 +501,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.BackColorChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -512,7 +512,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.BackColorChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -563,7 +563,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.BindingContextChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -574,7 +574,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.BindingContextChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -625,7 +625,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.CausesValidationChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -636,7 +636,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.CausesValidationChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -687,7 +687,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.ClientSizeChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -698,7 +698,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.ClientSizeChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -749,7 +749,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.ContextMenuChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -760,7 +760,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.ContextMenuChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -811,7 +811,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.ContextMenuStripChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -822,7 +822,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.ContextMenuStripChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -873,7 +873,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.CursorChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -884,7 +884,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.CursorChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -935,7 +935,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.DockChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -946,7 +946,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.DockChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -997,7 +997,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.EnabledChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -1008,7 +1008,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.EnabledChanged -= (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
         
         /// <summary>
@@ -1060,7 +1060,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
             // A null handler is ignored. Each call adds a separate lambda, so repeated adds give
             // repeated calls.
             if(Event != null)
-             _DataGridViewComboBoxEditingControl.FontChanged += (sender, e) => Event((object)sender, e);
+             _DataGridViewComboBoxEditingControl.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DataGridViewComboBoxEditingControl, Event, (sender, e) => Event((object)sender, e));
         }
 }
 }

@@ -24,10 +24,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The event is detached from the wrapped control this partial class holds, not
                 // from this COM wrapper.
-                _DataGridViewComboBoxEditingControl.FontChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -83,12 +83,12 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored, so no wrapper is attached.
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.ForeColorChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     // The cast is an identity conversion; the arguments reach the host handler
                     // unchanged.
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -100,10 +100,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.ForeColorChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -148,10 +148,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.LocationChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -160,10 +160,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.LocationChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -204,10 +204,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MarginChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -216,10 +216,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MarginChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -256,10 +256,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.RegionChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -268,10 +268,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.RegionChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -304,10 +304,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.RightToLeftChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -316,10 +316,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.RightToLeftChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -356,10 +356,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.SizeChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -368,10 +368,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.SizeChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -404,10 +404,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.TabIndexChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -416,10 +416,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.TabIndexChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -452,10 +452,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.TabStopChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -464,10 +464,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.TabStopChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -504,10 +504,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.TextChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -516,10 +516,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.TextChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -552,10 +552,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.VisibleChanged += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -564,10 +564,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.VisibleChanged -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -604,10 +604,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.Click += delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -616,10 +616,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.Click -= delegate(object sender, System.EventArgs e) 
+                _DataGridViewComboBoxEditingControl.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.EventArgs e) 
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         
@@ -658,12 +658,12 @@ namespace VallaRel.Windows.Forms
             {
                 // The parameter type must be System.Windows.Forms.ControlEventArgs to match the
                 // control's event signature. Any other type does not compile.
-                _DataGridViewComboBoxEditingControl.ControlAdded += delegate(object sender, System.Windows.Forms.ControlEventArgs e) 
+                _DataGridViewComboBoxEditingControl.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) 
                 {
                     // The cast is an identity conversion, so the host handler receives the
                     // original arguments object.
                     Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         
@@ -672,10 +672,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.ControlAdded -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) 
+                _DataGridViewComboBoxEditingControl.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) 
                 {
                     Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         
@@ -708,10 +708,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.ControlRemoved += delegate(object sender, System.Windows.Forms.ControlEventArgs e) 
+                _DataGridViewComboBoxEditingControl.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) 
                 {
                     Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         
@@ -720,10 +720,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.ControlRemoved -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) 
+                _DataGridViewComboBoxEditingControl.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) 
                 {
                     Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         
@@ -762,13 +762,13 @@ namespace VallaRel.Windows.Forms
             {
                 // The anonymous method's parameters must be System.Windows.Forms.DragEventArgs so
                 // that it can attach to the control's DragDrop event.
-                _DataGridViewComboBoxEditingControl.DragDrop += delegate(object sender, System.Windows.Forms.DragEventArgs e) 
+                _DataGridViewComboBoxEditingControl.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) 
                 {
                     // The explicit cast to DragEventArgs_Forms is required here. Changing the
                     // delegate type without keeping a matching conversion stops this from
                     // compiling.
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         
@@ -777,10 +777,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e) 
+                _DataGridViewComboBoxEditingControl.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) 
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         
@@ -820,10 +820,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e) 
+                _DataGridViewComboBoxEditingControl.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) 
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         
@@ -832,10 +832,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e) 
+                _DataGridViewComboBoxEditingControl.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) 
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         
@@ -874,10 +874,10 @@ namespace VallaRel.Windows.Forms
             {
                 // DragOver can fire repeatedly while the pointer moves over the control, so a
                 // wrapper added here runs on every one of those events.
-                _DataGridViewComboBoxEditingControl.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e) 
+                _DataGridViewComboBoxEditingControl.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) 
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         
@@ -886,10 +886,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e) 
+                _DataGridViewComboBoxEditingControl.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGridViewComboBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) 
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 	}

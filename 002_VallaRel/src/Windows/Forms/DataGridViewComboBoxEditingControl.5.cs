@@ -63,20 +63,20 @@ namespace VallaRel.Windows.Forms
             // The handler is wrapped in a new System.EventHandler so the control's event gets a
             // delegate of the exact type it declares.
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.DragLeave += new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(402)]
         public  void Remove_DragLeave(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.DragLeave -= new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         /// <summary>
@@ -117,20 +117,20 @@ namespace VallaRel.Windows.Forms
             // The wrapper is needed because GiveFeedbackEventHandler_Forms is a separate delegate
             // type. It cannot be attached to the Windows Forms event directly.
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.GiveFeedback += new global::System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender,global::System.Windows.Forms.GiveFeedbackEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender,global::System.Windows.Forms.GiveFeedbackEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(408)]
         public  void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.GiveFeedback -= new global::System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender,global::System.Windows.Forms.GiveFeedbackEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender,global::System.Windows.Forms.GiveFeedbackEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         /// <summary>
@@ -171,20 +171,20 @@ namespace VallaRel.Windows.Forms
             // A null handler is skipped, the same way as in the other Add_ methods that take a
             // typed handler.
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.HandleCreated += new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(414)]
         public  void Remove_HandleCreated(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.HandleCreated -= new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(415)]
@@ -219,20 +219,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_HandleDestroyed(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.HandleDestroyed += new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(420)]
         public  void Remove_HandleDestroyed(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.HandleDestroyed -= new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(421)]
@@ -268,20 +268,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_HelpRequested(HelpEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.HelpRequested += new global::System.Windows.Forms.HelpEventHandler((System.Object sender,global::System.Windows.Forms.HelpEventArgs hlpevent) => 
+                _DataGridViewComboBoxEditingControl.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.HelpEventHandler((System.Object sender,global::System.Windows.Forms.HelpEventArgs hlpevent) => 
             	{
                  Event(sender,hlpevent);
-            	});
+            	}));
         }
 	
         [DispId(426)]
         public  void Remove_HelpRequested(HelpEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.HelpRequested -= new global::System.Windows.Forms.HelpEventHandler((System.Object sender,global::System.Windows.Forms.HelpEventArgs hlpevent) => 
+                _DataGridViewComboBoxEditingControl.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.HelpEventHandler((System.Object sender,global::System.Windows.Forms.HelpEventArgs hlpevent) => 
             	{
                  Event(sender,hlpevent);
-            	});
+            	}));
         }
 	
         [DispId(427)]
@@ -316,20 +316,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_Invalidated(InvalidateEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.Invalidated += new global::System.Windows.Forms.InvalidateEventHandler((System.Object sender,global::System.Windows.Forms.InvalidateEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.InvalidateEventHandler((System.Object sender,global::System.Windows.Forms.InvalidateEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(432)]
         public  void Remove_Invalidated(InvalidateEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.Invalidated -= new global::System.Windows.Forms.InvalidateEventHandler((System.Object sender,global::System.Windows.Forms.InvalidateEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.InvalidateEventHandler((System.Object sender,global::System.Windows.Forms.InvalidateEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(433)]
@@ -366,20 +366,20 @@ namespace VallaRel.Windows.Forms
             // The wrapper is needed because QueryContinueDragEventHandler_Forms is a separate
             // delegate type. It cannot be attached directly to the Windows Forms event.
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.QueryContinueDrag += new global::System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender,global::System.Windows.Forms.QueryContinueDragEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender,global::System.Windows.Forms.QueryContinueDragEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(438)]
         public  void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.QueryContinueDrag -= new global::System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender,global::System.Windows.Forms.QueryContinueDragEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender,global::System.Windows.Forms.QueryContinueDragEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(439)]
@@ -414,20 +414,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.QueryAccessibilityHelp += new global::System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender,global::System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender,global::System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(444)]
         public  void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.QueryAccessibilityHelp -= new global::System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender,global::System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender,global::System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(445)]
@@ -462,20 +462,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_Enter(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.Enter += new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(450)]
         public  void Remove_Enter(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.Enter -= new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(451)]
@@ -510,20 +510,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_GotFocus(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.GotFocus += new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(456)]
         public  void Remove_GotFocus(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.GotFocus -= new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(457)]
@@ -558,20 +558,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_KeyDown(KeyEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.KeyDown += new global::System.Windows.Forms.KeyEventHandler((System.Object sender,global::System.Windows.Forms.KeyEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.KeyEventHandler((System.Object sender,global::System.Windows.Forms.KeyEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(462)]
         public  void Remove_KeyDown(KeyEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.KeyDown -= new global::System.Windows.Forms.KeyEventHandler((System.Object sender,global::System.Windows.Forms.KeyEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.KeyEventHandler((System.Object sender,global::System.Windows.Forms.KeyEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(463)]
@@ -606,20 +606,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_KeyPress(KeyPressEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler((System.Object sender,global::System.Windows.Forms.KeyPressEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.KeyPressEventHandler((System.Object sender,global::System.Windows.Forms.KeyPressEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(468)]
         public  void Remove_KeyPress(KeyPressEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.KeyPress -= new global::System.Windows.Forms.KeyPressEventHandler((System.Object sender,global::System.Windows.Forms.KeyPressEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.KeyPressEventHandler((System.Object sender,global::System.Windows.Forms.KeyPressEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(469)]
@@ -653,20 +653,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_KeyUp(KeyEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.KeyUp += new global::System.Windows.Forms.KeyEventHandler((System.Object sender,global::System.Windows.Forms.KeyEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.KeyEventHandler((System.Object sender,global::System.Windows.Forms.KeyEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(474)]
         public  void Remove_KeyUp(KeyEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.KeyUp -= new global::System.Windows.Forms.KeyEventHandler((System.Object sender,global::System.Windows.Forms.KeyEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.KeyEventHandler((System.Object sender,global::System.Windows.Forms.KeyEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(475)]
@@ -701,20 +701,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_Layout(LayoutEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.Layout += new global::System.Windows.Forms.LayoutEventHandler((System.Object sender,global::System.Windows.Forms.LayoutEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.LayoutEventHandler((System.Object sender,global::System.Windows.Forms.LayoutEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(480)]
         public  void Remove_Layout(LayoutEventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.Layout -= new global::System.Windows.Forms.LayoutEventHandler((System.Object sender,global::System.Windows.Forms.LayoutEventArgs e) => 
+                _DataGridViewComboBoxEditingControl.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGridViewComboBoxEditingControl, Event, new global::System.Windows.Forms.LayoutEventHandler((System.Object sender,global::System.Windows.Forms.LayoutEventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(481)]
@@ -749,20 +749,20 @@ namespace VallaRel.Windows.Forms
         public  void Add_Leave(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.Leave += new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         [DispId(486)]
         public  void Remove_Leave(EventHandler Event )
         {
             if (Event != null)
-                _DataGridViewComboBoxEditingControl.Leave -= new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
+                _DataGridViewComboBoxEditingControl.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _DataGridViewComboBoxEditingControl, Event, new global::System.EventHandler((System.Object sender,global::System.EventArgs e) => 
             	{
                  Event(sender,e);
-            	});
+            	}));
         }
 	
         /// <summary>

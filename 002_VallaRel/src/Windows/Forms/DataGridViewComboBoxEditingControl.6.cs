@@ -19,12 +19,12 @@ namespace VallaRel.Windows.Forms
             // handler run twice per LostFocus.
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.LostFocus += delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         // The cast does nothing, because the wrapper's parameter already has the
                         // type the handler expects.
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(492)]
@@ -32,10 +32,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.LostFocus -= delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -86,10 +86,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseClick += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(498)]
@@ -97,10 +97,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseClick -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -136,10 +136,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseDoubleClick += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(504)]
@@ -147,10 +147,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseDoubleClick -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -186,10 +186,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseCaptureChanged += delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(510)]
@@ -197,10 +197,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseCaptureChanged -= delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -236,10 +236,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseDown += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(516)]
@@ -247,10 +247,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseDown -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -285,10 +285,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseEnter += delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(522)]
@@ -296,10 +296,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseEnter -= delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -334,10 +334,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseLeave += delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(528)]
@@ -345,10 +345,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseLeave -= delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -383,10 +383,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseHover += delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(534)]
@@ -394,10 +394,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseHover -= delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -432,10 +432,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseMove += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(540)]
@@ -443,10 +443,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseMove -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -481,10 +481,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseUp += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(546)]
@@ -492,10 +492,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseUp -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -530,10 +530,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseWheel += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(552)]
@@ -541,10 +541,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.MouseWheel -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _DataGridViewComboBoxEditingControl.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.MouseEventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -579,10 +579,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.Move += delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(558)]
@@ -590,10 +590,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.Move -= delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -628,10 +628,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.PreviewKeyDown += delegate (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _DataGridViewComboBoxEditingControl.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.PreviewKeyDownEventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(564)]
@@ -639,10 +639,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.PreviewKeyDown -= delegate (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _DataGridViewComboBoxEditingControl.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.PreviewKeyDownEventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -677,10 +677,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.Resize += delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(570)]
@@ -688,10 +688,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.Resize -= delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -725,10 +725,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.ChangeUICues += delegate (System.Object sender, System.Windows.Forms.UICuesEventArgs e)
+                _DataGridViewComboBoxEditingControl.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.UICuesEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.UICuesEventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(576)]
@@ -736,10 +736,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.ChangeUICues -= delegate (System.Object sender, System.Windows.Forms.UICuesEventArgs e)
+                _DataGridViewComboBoxEditingControl.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.Windows.Forms.UICuesEventArgs e)
                     {
                         Event(sender, (System.Windows.Forms.UICuesEventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>
@@ -774,10 +774,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.StyleChanged += delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         [DispId(582)]
@@ -785,10 +785,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DataGridViewComboBoxEditingControl.StyleChanged -= delegate (System.Object sender, System.EventArgs e)
+                _DataGridViewComboBoxEditingControl.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _DataGridViewComboBoxEditingControl, Event, delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (System.EventArgs)e);
-                    };
+                    });
             }
         }
         /// <summary>

@@ -36,12 +36,12 @@ IClrObject
 						// The host handler is wrapped in a lambda so the framework sender and
 						// arguments can be forwarded in the wrapper's handler signature.
 						_DataGridViewComboBoxEditingControl.SystemColorsChanged += 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							// The cast converts the framework EventArgs into the type the host
 							// handler expects.
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(588)]
@@ -50,10 +50,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.SystemColorsChanged -= 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(589)]
@@ -92,12 +92,12 @@ IClrObject
 						// converted arguments, so setting Cancel there is meant to stop focus from
 						// leaving the editing control.
 						_DataGridViewComboBoxEditingControl.Validating += 
-						new System.ComponentModel.CancelEventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGridViewComboBoxEditingControl, Event, new System.ComponentModel.CancelEventHandler((sender, e) => 
 						{
 							// The framework CancelEventArgs is converted into the wrapper type
 							// before invoking. The host never sees the framework type directly.
 							Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(594)]
@@ -106,10 +106,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.Validating -= 
-						new System.ComponentModel.CancelEventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGridViewComboBoxEditingControl, Event, new System.ComponentModel.CancelEventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(595)]
@@ -140,10 +140,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.Validated += 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(600)]
@@ -152,10 +152,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.Validated -= 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(601)]
@@ -184,10 +184,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.ParentChanged += 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(606)]
@@ -196,10 +196,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.ParentChanged -= 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(607)]
@@ -228,10 +228,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.ImeModeChanged += 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(612)]
@@ -240,10 +240,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.ImeModeChanged -= 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(613)]
@@ -274,10 +274,10 @@ IClrObject
 						// Disposed fires while the control is being torn down. Host callbacks
 						// should not call back into this wrapper expecting a live control.
 						_DataGridViewComboBoxEditingControl.Disposed += 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(618)]
@@ -286,10 +286,10 @@ IClrObject
 					if (Event != null)
 					{
 						_DataGridViewComboBoxEditingControl.Disposed -= 
-						new System.EventHandler((sender, e) => 
+						ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridViewComboBoxEditingControl, Event, new System.EventHandler((sender, e) => 
 						{
 							Event.Invoke(sender, (EventArgs)e);
-						});
+						}));
 					}
 		}
 		[DispId(619)]

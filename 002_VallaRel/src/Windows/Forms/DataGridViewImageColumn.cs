@@ -558,7 +558,7 @@ namespace VallaRel.Windows.Forms
                 return;
             // Attaches a new lambda that calls the host's handler with the sender and arguments of
             // the inner column's event.
-            _DataGridViewImageColumn.Disposed += (sender, e) => Event(sender, e);
+            _DataGridViewImageColumn.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridViewImageColumn, Event, (sender, e) => Event(sender, e));
         }
         [System.Runtime.InteropServices.DispId(40)]
         public void Remove_Disposed(EventHandler Event)
@@ -566,7 +566,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event == null)
                 return;
-            _DataGridViewImageColumn.Disposed -= (sender, e) => Event(sender, e);
+            _DataGridViewImageColumn.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridViewImageColumn, Event, (sender, e) => Event(sender, e));
         }
 
         [System.Runtime.InteropServices.DispId(41)]

@@ -125,18 +125,18 @@ namespace VallaRel.Windows.Forms
 		[DispId(2)]
 		public void Add_CollectionChanged(VallaRel.ComponentModel.CollectionChangeEventHandler Event)
 		{         if (Event != null)
-			_DataGridViewRowCollection.CollectionChanged += delegate (object sender, System.ComponentModel.CollectionChangeEventArgs e)
+			_DataGridViewRowCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataGridViewRowCollection, Event, delegate (object sender, System.ComponentModel.CollectionChangeEventArgs e)
 				{
 					Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); 
-				};	
+				});	
 		}
 		[DispId(3)]
 		public void Remove_CollectionChanged(VallaRel.ComponentModel.CollectionChangeEventHandler Event)
 		{         if (Event != null)
-			_DataGridViewRowCollection.CollectionChanged -= delegate (object sender, System.ComponentModel.CollectionChangeEventArgs e)
+			_DataGridViewRowCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataGridViewRowCollection, Event, delegate (object sender, System.ComponentModel.CollectionChangeEventArgs e)
 				{
 					Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); 
-				};	
+				});	
 		}
 		/// <summary>
 		/// Goes through the shared callback registry, keyed by the event name and the wrapped

@@ -517,10 +517,10 @@ namespace VallaRel.Windows.Forms
         return;
       // Each call subscribes a new closure over Event, so adding the same handler twice makes it
       // run twice when the column is disposed.
-      this._DataGridViewTextBoxColumn.Disposed += new System.EventHandler((object sender, System.EventArgs e) =>
+      this._DataGridViewTextBoxColumn.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._DataGridViewTextBoxColumn, Event, new System.EventHandler((object sender, System.EventArgs e) =>
       {
         Event.Invoke(sender, (EventArgs) e);
-      });
+      }));
     }
 
     [System.Runtime.InteropServices.DispId(36)]
@@ -528,10 +528,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event == null)
         return;
-      this._DataGridViewTextBoxColumn.Disposed -= new System.EventHandler((object sender, System.EventArgs e) =>
+      this._DataGridViewTextBoxColumn.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._DataGridViewTextBoxColumn, Event, new System.EventHandler((object sender, System.EventArgs e) =>
       {
         Event.Invoke(sender, (EventArgs) e);
-      });
+      }));
     }
 
     [System.Runtime.InteropServices.DispId(37)]

@@ -17,11 +17,11 @@ namespace VallaRel.Windows.Forms {
 			if(Event != null) {
 				// Each call attaches a new wrapper around the handler. Adding the same handler
 				// twice therefore makes it run twice for one event.
-				_DataGridViewTextBoxEditingControl.Enter += delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.EventArgs e) {
 					// The sender and arguments are passed through unchanged, so the handler sees
 					// the editing control itself as the sender, not this wrapper.
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -30,9 +30,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(396)]
 		public void Remove_Enter(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.Enter -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _DataGridViewTextBoxEditingControl, Event, new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -87,9 +87,9 @@ namespace VallaRel.Windows.Forms {
 		public void Add_GotFocus(EventHandler Event) {
 			// A null handler returns without attaching anything.
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.GotFocus += delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -98,9 +98,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(402)]
 		public void Remove_GotFocus(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.GotFocus -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _DataGridViewTextBoxEditingControl, Event, new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -136,9 +136,9 @@ namespace VallaRel.Windows.Forms {
 			// A null handler is ignored.
 			if(Event != null) {
 				// Each call adds a separate wrapper, so repeated adds cause repeated calls.
-				_DataGridViewTextBoxEditingControl.KeyDown += delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
+				_DataGridViewTextBoxEditingControl.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -147,9 +147,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(408)]
 		public void Remove_KeyDown(KeyEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.KeyDown -= new System.Windows.Forms.KeyEventHandler(delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
+				_DataGridViewTextBoxEditingControl.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGridViewTextBoxEditingControl, Event, new System.Windows.Forms.KeyEventHandler(delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -184,9 +184,9 @@ namespace VallaRel.Windows.Forms {
 			if(Event != null) {
 				// The wrapper forwards the same argument object, so a handler that sets Handled
 				// affects the control's own processing.
-				_DataGridViewTextBoxEditingControl.KeyPress += delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {
+				_DataGridViewTextBoxEditingControl.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -195,9 +195,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(414)]
 		public void Remove_KeyPress(KeyPressEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {
+				_DataGridViewTextBoxEditingControl.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGridViewTextBoxEditingControl, Event, new System.Windows.Forms.KeyPressEventHandler(delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -229,9 +229,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(419)]
 		public void Add_KeyUp(KeyEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
+				_DataGridViewTextBoxEditingControl.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -240,9 +240,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(420)]
 		public void Remove_KeyUp(KeyEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.KeyUp -= new System.Windows.Forms.KeyEventHandler(delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
+				_DataGridViewTextBoxEditingControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGridViewTextBoxEditingControl, Event, new System.Windows.Forms.KeyEventHandler(delegate(object sender, System.Windows.Forms.KeyEventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -275,9 +275,9 @@ namespace VallaRel.Windows.Forms {
 		public void Add_Layout(LayoutEventHandler Event) {
 			if(Event != null) {
 				// Each add attaches another wrapper, so handlers accumulate across calls.
-				_DataGridViewTextBoxEditingControl.Layout += delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {
+				_DataGridViewTextBoxEditingControl.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -286,9 +286,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(426)]
 		public void Remove_Layout(LayoutEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.Layout -= new System.Windows.Forms.LayoutEventHandler(delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {
+				_DataGridViewTextBoxEditingControl.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGridViewTextBoxEditingControl, Event, new System.Windows.Forms.LayoutEventHandler(delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -320,9 +320,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(431)]
 		public void Add_Leave(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.Leave += delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -331,9 +331,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(432)]
 		public void Remove_Leave(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.Leave -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _DataGridViewTextBoxEditingControl, Event, new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -365,9 +365,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(437)]
 		public void Add_LostFocus(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.LostFocus += delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -376,9 +376,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(438)]
 		public void Remove_LostFocus(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.LostFocus -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _DataGridViewTextBoxEditingControl, Event, new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -411,9 +411,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(443)]
 		public void Add_MouseDoubleClick(MouseEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseDoubleClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -422,9 +422,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(444)]
 		public void Remove_MouseDoubleClick(MouseEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler(delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGridViewTextBoxEditingControl, Event, new System.Windows.Forms.MouseEventHandler(delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -456,9 +456,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(449)]
 		public void Add_MouseCaptureChanged(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseCaptureChanged += delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -467,9 +467,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(450)]
 		public void Remove_MouseCaptureChanged(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseCaptureChanged -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _DataGridViewTextBoxEditingControl, Event, new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -502,9 +502,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(455)]
 		public void Add_MouseDown(MouseEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -513,9 +513,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(456)]
 		public void Remove_MouseDown(MouseEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseDown -= new System.Windows.Forms.MouseEventHandler(delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGridViewTextBoxEditingControl, Event, new System.Windows.Forms.MouseEventHandler(delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -547,9 +547,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(461)]
 		public void Add_MouseEnter(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseEnter += delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -558,9 +558,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(462)]
 		public void Remove_MouseEnter(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseEnter -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _DataGridViewTextBoxEditingControl, Event, new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -589,9 +589,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(467)]
 		public void Add_MouseLeave(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseLeave += delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -600,9 +600,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(468)]
 		public void Remove_MouseLeave(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseLeave -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _DataGridViewTextBoxEditingControl, Event, new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -631,9 +631,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(473)]
 		public void Add_MouseHover(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseHover += delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -642,9 +642,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(474)]
 		public void Remove_MouseHover(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseHover -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _DataGridViewTextBoxEditingControl, Event, new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -677,9 +677,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(479)]
 		public void Add_MouseMove(MouseEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseMove += delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -688,9 +688,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(480)]
 		public void Remove_MouseMove(MouseEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseMove -= new System.Windows.Forms.MouseEventHandler(delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DataGridViewTextBoxEditingControl, Event, new System.Windows.Forms.MouseEventHandler(delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}
@@ -723,9 +723,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(485)]
 		public void Add_MouseUp(MouseEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseUp += delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGridViewTextBoxEditingControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, e);
-				};
+				});
 			} else {
 				return;
 			}
@@ -734,9 +734,9 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(486)]
 		public void Remove_MouseUp(MouseEventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseUp -= new System.Windows.Forms.MouseEventHandler(delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DataGridViewTextBoxEditingControl, Event, new System.Windows.Forms.MouseEventHandler(delegate(object sender, System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, e);
-				});
+				}));
 			} else {
 				return;
 			}

@@ -1155,7 +1155,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(107)]
         public void Add_TextAlignChanged(EventHandler Event) {
             if (Event != null) {
-                _DataGridViewTextBoxEditingControl.TextAlignChanged += (sender, e) => Event(sender, e);
+                _DataGridViewTextBoxEditingControl.TextAlignChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextAlignChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -1165,7 +1165,7 @@ namespace VallaRel.Windows.Forms {
         [DispId(108)]
         public void Remove_TextAlignChanged(EventHandler Event) {
             if (Event != null) {
-                _DataGridViewTextBoxEditingControl.TextAlignChanged -= (sender, e) => Event(sender, e);
+                _DataGridViewTextBoxEditingControl.TextAlignChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextAlignChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => Event(sender, e));
             }
         }
     }

@@ -796,10 +796,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.BackColorChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -812,10 +812,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.BackColorChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -868,10 +868,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.BackgroundImageChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -880,10 +880,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.BackgroundImageChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -920,10 +920,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.BackgroundImageLayoutChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -932,10 +932,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.BackgroundImageLayoutChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -972,10 +972,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Click += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -984,10 +984,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Click -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1024,10 +1024,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DoubleClick += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1036,10 +1036,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DoubleClick -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1076,10 +1076,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ForeColorChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1088,10 +1088,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ForeColorChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1128,10 +1128,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.FormatChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.FormatChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1140,10 +1140,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.FormatChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.FormatChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1184,10 +1184,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Paint += delegate (object sender, System.Windows.Forms.PaintEventArgs e)
+                _DateTimePicker.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1196,10 +1196,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Paint -= delegate (object sender, System.Windows.Forms.PaintEventArgs e)
+                _DateTimePicker.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1236,10 +1236,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1248,10 +1248,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1288,10 +1288,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseDoubleClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1300,10 +1300,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseDoubleClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1340,10 +1340,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.PaddingChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1352,10 +1352,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.PaddingChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1392,10 +1392,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.TextChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1404,10 +1404,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.TextChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1448,10 +1448,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.CloseUp += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.CloseUp += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CloseUp", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1460,10 +1460,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.CloseUp -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.CloseUp -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CloseUp", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1500,10 +1500,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.RightToLeftLayoutChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1512,10 +1512,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.RightToLeftLayoutChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1555,10 +1555,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ValueChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1567,10 +1567,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ValueChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1607,10 +1607,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DropDown += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.DropDown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDown", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1619,10 +1619,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DropDown -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.DropDown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDown", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1659,10 +1659,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.AutoSizeChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1671,10 +1671,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.AutoSizeChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1711,10 +1711,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.BindingContextChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1723,10 +1723,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.BindingContextChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1763,10 +1763,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.CausesValidationChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1775,10 +1775,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.CausesValidationChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1815,10 +1815,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ClientSizeChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1827,10 +1827,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ClientSizeChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1867,10 +1867,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ContextMenuChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1879,10 +1879,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ContextMenuChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1919,10 +1919,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ContextMenuStripChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1931,10 +1931,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ContextMenuStripChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1971,10 +1971,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.CursorChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -1983,10 +1983,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.CursorChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2023,10 +2023,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DockChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2035,10 +2035,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DockChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2075,10 +2075,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.EnabledChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2087,10 +2087,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.EnabledChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2127,10 +2127,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.FontChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2139,10 +2139,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.FontChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2179,10 +2179,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.LocationChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2191,10 +2191,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.LocationChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2231,10 +2231,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MarginChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2243,10 +2243,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MarginChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2283,10 +2283,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.RegionChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2295,10 +2295,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.RegionChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2335,10 +2335,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.RightToLeftChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2347,10 +2347,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.RightToLeftChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2387,10 +2387,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.SizeChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2399,10 +2399,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.SizeChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2439,10 +2439,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.TabIndexChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2451,10 +2451,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.TabIndexChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2491,10 +2491,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.TabStopChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2503,10 +2503,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.TabStopChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2543,10 +2543,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.VisibleChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2555,10 +2555,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.VisibleChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2598,10 +2598,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ControlAdded += delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+                _DateTimePicker.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2610,10 +2610,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ControlAdded -= delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+                _DateTimePicker.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2650,10 +2650,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ControlRemoved += delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+                _DateTimePicker.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2662,10 +2662,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ControlRemoved -= delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+                _DateTimePicker.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2702,10 +2702,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DragDrop += delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _DateTimePicker.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -2714,10 +2714,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DragDrop -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _DateTimePicker.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -2754,10 +2754,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DragEnter += delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _DateTimePicker.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -2766,10 +2766,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DragEnter -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _DateTimePicker.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -2806,10 +2806,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DragOver += delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _DateTimePicker.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -2818,10 +2818,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DragOver -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _DateTimePicker.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event.Invoke(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -2858,10 +2858,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DragLeave += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2870,10 +2870,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.DragLeave -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2910,10 +2910,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.GiveFeedback += delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+                _DateTimePicker.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
                 {
                     Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -2922,10 +2922,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.GiveFeedback -= delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+                _DateTimePicker.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
                 {
                     Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -2965,10 +2965,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.HandleCreated += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -2977,10 +2977,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.HandleCreated -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3017,10 +3017,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.HandleDestroyed += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3029,10 +3029,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.HandleDestroyed -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3069,10 +3069,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.HelpRequested += delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+                _DateTimePicker.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent);
-                };
+                });
             }
         }
 		
@@ -3081,10 +3081,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.HelpRequested -= delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+                _DateTimePicker.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent);
-                };
+                });
             }
         }
 		
@@ -3121,10 +3121,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Invalidated += delegate (object sender, System.Windows.Forms.InvalidateEventArgs e)
+                _DateTimePicker.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.InvalidateEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3133,10 +3133,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Invalidated -= delegate (object sender, System.Windows.Forms.InvalidateEventArgs e)
+                _DateTimePicker.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.InvalidateEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3173,10 +3173,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.QueryContinueDrag += delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+                _DateTimePicker.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
                 {
                     Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -3185,10 +3185,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.QueryContinueDrag -= delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+                _DateTimePicker.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
                 {
                     Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
             }
         }
 		
@@ -3225,10 +3225,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.QueryAccessibilityHelp += delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+                _DateTimePicker.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3237,10 +3237,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.QueryAccessibilityHelp -= delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+                _DateTimePicker.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3277,10 +3277,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Enter += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3289,10 +3289,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Enter -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3329,10 +3329,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.GotFocus += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3341,10 +3341,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.GotFocus -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3381,10 +3381,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.KeyDown += delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _DateTimePicker.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3393,10 +3393,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.KeyDown -= delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _DateTimePicker.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3433,10 +3433,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.KeyPress += delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
+                _DateTimePicker.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3445,10 +3445,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.KeyPress -= delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
+                _DateTimePicker.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3485,10 +3485,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.KeyUp += delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _DateTimePicker.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3497,10 +3497,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.KeyUp -= delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _DateTimePicker.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3537,10 +3537,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Layout += delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
+                _DateTimePicker.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3549,10 +3549,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Layout -= delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
+                _DateTimePicker.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3589,10 +3589,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Leave += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3601,10 +3601,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Leave -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3641,10 +3641,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.LostFocus += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3653,10 +3653,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.LostFocus -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3693,10 +3693,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseCaptureChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3705,10 +3705,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseCaptureChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3745,10 +3745,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseDown += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3757,10 +3757,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseDown -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3797,10 +3797,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseEnter += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3809,10 +3809,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseEnter -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3849,10 +3849,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseLeave += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3861,10 +3861,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseLeave -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3901,10 +3901,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseHover += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3913,10 +3913,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseHover -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3953,10 +3953,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseMove += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -3965,10 +3965,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseMove -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4005,10 +4005,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseUp += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4017,10 +4017,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseUp -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4057,10 +4057,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseWheel += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4069,10 +4069,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.MouseWheel -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _DateTimePicker.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4109,10 +4109,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Move += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4121,10 +4121,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Move -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4161,10 +4161,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.PreviewKeyDown += delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _DateTimePicker.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4173,10 +4173,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.PreviewKeyDown -= delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _DateTimePicker.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4213,10 +4213,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Resize += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4225,10 +4225,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Resize -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4265,10 +4265,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ChangeUICues += delegate (object sender, System.Windows.Forms.UICuesEventArgs e)
+                _DateTimePicker.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.UICuesEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4277,10 +4277,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ChangeUICues -= delegate (object sender, System.Windows.Forms.UICuesEventArgs e)
+                _DateTimePicker.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DateTimePicker, Event, delegate (object sender, System.Windows.Forms.UICuesEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4317,10 +4317,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.StyleChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4329,10 +4329,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.StyleChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4369,10 +4369,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.SystemColorsChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4381,10 +4381,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.SystemColorsChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4426,10 +4426,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Validating += delegate (object sender, System.ComponentModel.CancelEventArgs e)
+                _DateTimePicker.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _DateTimePicker, Event, delegate (object sender, System.ComponentModel.CancelEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4438,10 +4438,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Validating -= delegate (object sender, System.ComponentModel.CancelEventArgs e)
+                _DateTimePicker.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _DateTimePicker, Event, delegate (object sender, System.ComponentModel.CancelEventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4478,10 +4478,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Validated += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4490,10 +4490,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Validated -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4530,10 +4530,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ParentChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4542,10 +4542,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ParentChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4582,10 +4582,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ImeModeChanged += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4594,10 +4594,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.ImeModeChanged -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4637,10 +4637,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Disposed += delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		
@@ -4649,10 +4649,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DateTimePicker.Disposed -= delegate (object sender, System.EventArgs e)
+                _DateTimePicker.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DateTimePicker, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event.Invoke(sender, (VallaRel.EventArgs)e);
-                };
+                });
             }
         }
 		

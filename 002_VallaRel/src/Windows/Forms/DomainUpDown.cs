@@ -509,7 +509,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A new forwarding lambda is made on each call, so adding the same handler twice
                 // makes it run twice for each event.
-                _DomainUpDown.PaddingChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -519,7 +519,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _DomainUpDown.PaddingChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -568,7 +568,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.SelectedItemChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.SelectedItemChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedItemChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -577,7 +577,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.SelectedItemChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.SelectedItemChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedItemChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -614,7 +614,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.AutoSizeChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -623,7 +623,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.AutoSizeChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -660,7 +660,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.BackgroundImageChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -669,7 +669,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.BackgroundImageChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -706,7 +706,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.BackgroundImageLayoutChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -715,7 +715,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.BackgroundImageLayoutChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -752,7 +752,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseEnter += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -761,7 +761,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseEnter -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -798,7 +798,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseLeave += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -807,7 +807,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseLeave -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -844,7 +844,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseHover += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -853,7 +853,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseHover -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -890,7 +890,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseMove += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -899,7 +899,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseMove -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -936,7 +936,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.AutoValidateChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.AutoValidateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -945,7 +945,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.AutoValidateChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.AutoValidateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -982,7 +982,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Scroll += (System.Object sender, System.Windows.Forms.ScrollEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.ScrollEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -991,7 +991,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Scroll -= (System.Object sender, System.Windows.Forms.ScrollEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.ScrollEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1028,7 +1028,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.BackColorChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1037,7 +1037,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.BackColorChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1074,7 +1074,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.BindingContextChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1083,7 +1083,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.BindingContextChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1120,7 +1120,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.CausesValidationChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1129,7 +1129,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.CausesValidationChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1166,7 +1166,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ClientSizeChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1175,7 +1175,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ClientSizeChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1212,7 +1212,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ContextMenuChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1221,7 +1221,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ContextMenuChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1258,7 +1258,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ContextMenuStripChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1267,7 +1267,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ContextMenuStripChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1304,7 +1304,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.CursorChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1313,7 +1313,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.CursorChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1350,7 +1350,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DockChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1359,7 +1359,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DockChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1396,7 +1396,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.EnabledChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1405,7 +1405,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.EnabledChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1442,7 +1442,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.FontChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1451,7 +1451,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.FontChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1488,7 +1488,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ForeColorChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1497,7 +1497,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ForeColorChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1534,7 +1534,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.LocationChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1543,7 +1543,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.LocationChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1580,7 +1580,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MarginChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1589,7 +1589,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MarginChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1626,7 +1626,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.RegionChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1635,7 +1635,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.RegionChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1672,7 +1672,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.RightToLeftChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1681,7 +1681,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.RightToLeftChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1718,7 +1718,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.SizeChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1727,7 +1727,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.SizeChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1764,7 +1764,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.TabIndexChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1773,7 +1773,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.TabIndexChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1810,7 +1810,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.TabStopChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1819,7 +1819,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.TabStopChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1856,7 +1856,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.TextChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1865,7 +1865,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.TextChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1902,7 +1902,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.VisibleChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1911,7 +1911,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.VisibleChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1948,7 +1948,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Click += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1957,7 +1957,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Click -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -1994,7 +1994,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ControlAdded += (System.Object sender, System.Windows.Forms.ControlEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2003,7 +2003,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ControlAdded -= (System.Object sender, System.Windows.Forms.ControlEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2040,7 +2040,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ControlRemoved += (System.Object sender, System.Windows.Forms.ControlEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2049,7 +2049,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ControlRemoved -= (System.Object sender, System.Windows.Forms.ControlEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2086,7 +2086,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DragDrop += (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2095,7 +2095,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DragDrop -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2132,7 +2132,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DragEnter += (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2141,7 +2141,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DragEnter -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2178,7 +2178,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DragOver += (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2187,7 +2187,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DragOver -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2224,7 +2224,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DragLeave += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2233,7 +2233,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DragLeave -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2270,7 +2270,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.GiveFeedback += (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2279,7 +2279,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.GiveFeedback -= (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2316,7 +2316,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.HandleCreated += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2325,7 +2325,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.HandleCreated -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2362,7 +2362,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.HandleDestroyed += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2371,7 +2371,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.HandleDestroyed -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2408,7 +2408,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.HelpRequested += (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event.Invoke(sender, hlpevent); };
+                _DomainUpDown.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event.Invoke(sender, hlpevent); });
             }
         }
 
@@ -2417,7 +2417,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.HelpRequested -= (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event.Invoke(sender, hlpevent); };
+                _DomainUpDown.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event.Invoke(sender, hlpevent); });
             }
         }
 
@@ -2454,7 +2454,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Invalidated += (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2463,7 +2463,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Invalidated -= (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2500,7 +2500,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Paint += (System.Object sender, System.Windows.Forms.PaintEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.PaintEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2509,7 +2509,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Paint -= (System.Object sender, System.Windows.Forms.PaintEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.PaintEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2546,7 +2546,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.QueryContinueDrag += (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2555,7 +2555,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.QueryContinueDrag -= (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2592,7 +2592,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.QueryAccessibilityHelp += (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2601,7 +2601,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.QueryAccessibilityHelp -= (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2638,7 +2638,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DoubleClick += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2647,7 +2647,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.DoubleClick -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2684,7 +2684,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Enter += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2693,7 +2693,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Enter -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2730,7 +2730,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.GotFocus += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2739,7 +2739,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.GotFocus -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2776,7 +2776,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.KeyDown += (System.Object sender, System.Windows.Forms.KeyEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.KeyEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2785,7 +2785,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.KeyDown -= (System.Object sender, System.Windows.Forms.KeyEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.KeyEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2822,7 +2822,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.KeyPress += (System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2831,7 +2831,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.KeyPress -= (System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2868,7 +2868,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.KeyUp += (System.Object sender, System.Windows.Forms.KeyEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.KeyEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2877,7 +2877,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.KeyUp -= (System.Object sender, System.Windows.Forms.KeyEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.KeyEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2914,7 +2914,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Layout += (System.Object sender, System.Windows.Forms.LayoutEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.LayoutEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2923,7 +2923,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Layout -= (System.Object sender, System.Windows.Forms.LayoutEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.LayoutEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2960,7 +2960,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Leave += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -2969,7 +2969,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Leave -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3006,7 +3006,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.LostFocus += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3015,7 +3015,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.LostFocus -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3052,7 +3052,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseClick += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3061,7 +3061,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseClick -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3098,7 +3098,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseDoubleClick += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3107,7 +3107,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseDoubleClick -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3144,7 +3144,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseCaptureChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3153,7 +3153,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseCaptureChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3190,7 +3190,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseDown += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3199,7 +3199,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseDown -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3236,7 +3236,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseUp += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3245,7 +3245,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseUp -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3282,7 +3282,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseWheel += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3291,7 +3291,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.MouseWheel -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3328,7 +3328,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Move += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3337,7 +3337,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Move -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3374,7 +3374,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.PreviewKeyDown += (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3383,7 +3383,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.PreviewKeyDown -= (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3420,7 +3420,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Resize += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3429,7 +3429,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Resize -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3466,7 +3466,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ChangeUICues += (System.Object sender, System.Windows.Forms.UICuesEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.UICuesEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3475,7 +3475,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ChangeUICues -= (System.Object sender, System.Windows.Forms.UICuesEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DomainUpDown, Event, (System.Object sender, System.Windows.Forms.UICuesEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3512,7 +3512,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.StyleChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3521,7 +3521,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.StyleChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3558,7 +3558,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.SystemColorsChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3567,7 +3567,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.SystemColorsChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3604,7 +3604,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Validating += (System.Object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _DomainUpDown, Event, (System.Object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3613,7 +3613,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Validating -= (System.Object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _DomainUpDown, Event, (System.Object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3650,7 +3650,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Validated += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3659,7 +3659,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Validated -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3696,7 +3696,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ParentChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3705,7 +3705,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ParentChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3742,7 +3742,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ImeModeChanged += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3751,7 +3751,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.ImeModeChanged -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3788,7 +3788,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Disposed += (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -3797,7 +3797,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _DomainUpDown.Disposed -= (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); };
+                _DomainUpDown.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DomainUpDown, Event, (System.Object sender, System.EventArgs e) => { Event.Invoke(sender, e); });
             }
         }
 

@@ -250,14 +250,14 @@ namespace VallaRel.Windows.Forms
     public void Add_RightToLeftChanged(EventHandler Event)
     {
       if (Event != null)
-        _ErrorProvider.RightToLeftChanged += (System.Object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); };
+        _ErrorProvider.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ErrorProvider, Event, (System.Object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); });
     }
 
     [System.Runtime.InteropServices.DispId(13)]
     public void Remove_RightToLeftChanged(EventHandler Event)
     {
       if (Event != null)
-        _ErrorProvider.RightToLeftChanged -= (System.Object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); };
+        _ErrorProvider.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ErrorProvider, Event, (System.Object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); });
     }
 
     /// <summary>
@@ -301,14 +301,14 @@ namespace VallaRel.Windows.Forms
     public void Add_Disposed(EventHandler Event)
     {
       if (Event != null)
-        _ErrorProvider.Disposed += (System.Object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); };
+        _ErrorProvider.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ErrorProvider, Event, (System.Object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); });
     }
 
     [System.Runtime.InteropServices.DispId(19)]
     public void Remove_Disposed(EventHandler Event)
     {
       if (Event != null)
-        _ErrorProvider.Disposed -= (System.Object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); };
+        _ErrorProvider.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ErrorProvider, Event, (System.Object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); });
     }
 
     [System.Runtime.InteropServices.DispId(20)]

@@ -16,9 +16,9 @@ namespace VallaRel.Windows.Forms
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.QueryAccessibilityHelp -= (queryAccessibilityHelpEventSender, queryAccessibilityHelpEventE) => Event(
+                _ComboBox.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ComboBox, Event, (queryAccessibilityHelpEventSender, queryAccessibilityHelpEventE) => Event(
                     queryAccessibilityHelpEventSender,
-                    (QueryAccessibilityHelpEventArgs)queryAccessibilityHelpEventE);
+                    (QueryAccessibilityHelpEventArgs)queryAccessibilityHelpEventE));
         }
 
         /// <summary>
@@ -88,18 +88,18 @@ namespace VallaRel.Windows.Forms
             // The cast to EventArgs matches the event's own argument type, so it never fails at
             // run time.
             if (Event != null)
-                _ComboBox.Enter += (enterEventSender, enterEventE) => Event(
+                _ComboBox.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ComboBox, Event, (enterEventSender, enterEventE) => Event(
                     enterEventSender,
-                    (EventArgs)enterEventE);
+                    (EventArgs)enterEventE));
         }
 
         [DispId(443)]
         public void Remove_Enter(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.Enter -= (enterEventSender, enterEventE) => Event(
+                _ComboBox.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ComboBox, Event, (enterEventSender, enterEventE) => Event(
                     enterEventSender,
-                    (EventArgs)enterEventE);
+                    (EventArgs)enterEventE));
         }
 
         /// <summary>
@@ -153,18 +153,18 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.GotFocus += (gotFocusEventSender, gotFocusEventE) => Event(
+                _ComboBox.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ComboBox, Event, (gotFocusEventSender, gotFocusEventE) => Event(
                     gotFocusEventSender,
-                    (EventArgs)gotFocusEventE);
+                    (EventArgs)gotFocusEventE));
         }
 
         [DispId(449)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.GotFocus -= (gotFocusEventSender, gotFocusEventE) => Event(
+                _ComboBox.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ComboBox, Event, (gotFocusEventSender, gotFocusEventE) => Event(
                     gotFocusEventSender,
-                    (EventArgs)gotFocusEventE);
+                    (EventArgs)gotFocusEventE));
         }
 
         /// <summary>
@@ -215,18 +215,18 @@ namespace VallaRel.Windows.Forms
         {
             // The cast to KeyEventArgs is an identity conversion on the already typed argument.
             if (Event != null)
-                _ComboBox.KeyDown += (keyDownEventSender, keyDownEventE) => Event(
+                _ComboBox.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ComboBox, Event, (keyDownEventSender, keyDownEventE) => Event(
                     keyDownEventSender,
-                    (KeyEventArgs)keyDownEventE);
+                    (KeyEventArgs)keyDownEventE));
         }
 
         [DispId(455)]
         public void Remove_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.KeyDown -= (keyDownEventSender, keyDownEventE) => Event(
+                _ComboBox.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ComboBox, Event, (keyDownEventSender, keyDownEventE) => Event(
                     keyDownEventSender,
-                    (KeyEventArgs)keyDownEventE);
+                    (KeyEventArgs)keyDownEventE));
         }
 
         /// <summary>
@@ -275,18 +275,18 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.KeyPress += (keyPressEventSender, keyPressEventE) => Event(
+                _ComboBox.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ComboBox, Event, (keyPressEventSender, keyPressEventE) => Event(
                     keyPressEventSender,
-                    (KeyPressEventArgs)keyPressEventE);
+                    (KeyPressEventArgs)keyPressEventE));
         }
 
         [DispId(461)]
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.KeyPress -= (keyPressEventSender, keyPressEventE) => Event(
+                _ComboBox.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ComboBox, Event, (keyPressEventSender, keyPressEventE) => Event(
                     keyPressEventSender,
-                    (KeyPressEventArgs)keyPressEventE);
+                    (KeyPressEventArgs)keyPressEventE));
         }
 
         /// <summary>
@@ -334,18 +334,18 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.KeyUp += (keyUpEventSender, keyUpEventE) => Event(
+                _ComboBox.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ComboBox, Event, (keyUpEventSender, keyUpEventE) => Event(
                     keyUpEventSender,
-                    (KeyEventArgs)keyUpEventE);
+                    (KeyEventArgs)keyUpEventE));
         }
 
         [DispId(467)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.KeyUp -= (keyUpEventSender, keyUpEventE) => Event(
+                _ComboBox.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ComboBox, Event, (keyUpEventSender, keyUpEventE) => Event(
                     keyUpEventSender,
-                    (KeyEventArgs)keyUpEventE);
+                    (KeyEventArgs)keyUpEventE));
         }
 
         /// <summary>
@@ -393,18 +393,18 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.Layout += (layoutEventSender, layoutEventE) => Event(
+                _ComboBox.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ComboBox, Event, (layoutEventSender, layoutEventE) => Event(
                     layoutEventSender,
-                    (LayoutEventArgs)layoutEventE);
+                    (LayoutEventArgs)layoutEventE));
         }
 
         [DispId(473)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.Layout -= (layoutEventSender, layoutEventE) => Event(
+                _ComboBox.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ComboBox, Event, (layoutEventSender, layoutEventE) => Event(
                     layoutEventSender,
-                    (LayoutEventArgs)layoutEventE);
+                    (LayoutEventArgs)layoutEventE));
         }
 
         /// <summary>
@@ -452,18 +452,18 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.Leave += (leaveEventSender, leaveEventE) => Event(
+                _ComboBox.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ComboBox, Event, (leaveEventSender, leaveEventE) => Event(
                     leaveEventSender,
-                    (EventArgs)leaveEventE);
+                    (EventArgs)leaveEventE));
         }
 
         [DispId(479)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.Leave -= (leaveEventSender, leaveEventE) => Event(
+                _ComboBox.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ComboBox, Event, (leaveEventSender, leaveEventE) => Event(
                     leaveEventSender,
-                    (EventArgs)leaveEventE);
+                    (EventArgs)leaveEventE));
         }
 
         /// <summary>
@@ -510,18 +510,18 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.LostFocus += (lostFocusEventSender, lostFocusEventE) => Event(
+                _ComboBox.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ComboBox, Event, (lostFocusEventSender, lostFocusEventE) => Event(
                     lostFocusEventSender,
-                    (EventArgs)lostFocusEventE);
+                    (EventArgs)lostFocusEventE));
         }
 
         [DispId(485)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.LostFocus -= (lostFocusEventSender, lostFocusEventE) => Event(
+                _ComboBox.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ComboBox, Event, (lostFocusEventSender, lostFocusEventE) => Event(
                     lostFocusEventSender,
-                    (EventArgs)lostFocusEventE);
+                    (EventArgs)lostFocusEventE));
         }
 
         /// <summary>
@@ -569,18 +569,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseClick += (mouseClickEventSender, mouseClickEventE) => Event(
+                _ComboBox.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ComboBox, Event, (mouseClickEventSender, mouseClickEventE) => Event(
                     mouseClickEventSender,
-                    (MouseEventArgs)mouseClickEventE);
+                    (MouseEventArgs)mouseClickEventE));
         }
 
         [DispId(491)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseClick -= (mouseClickEventSender, mouseClickEventE) => Event(
+                _ComboBox.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ComboBox, Event, (mouseClickEventSender, mouseClickEventE) => Event(
                     mouseClickEventSender,
-                    (MouseEventArgs)mouseClickEventE);
+                    (MouseEventArgs)mouseClickEventE));
         }
 
         /// <summary>
@@ -628,18 +628,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseDoubleClick += (mouseDoubleClickEventSender, mouseDoubleClickEventE) => Event(
+                _ComboBox.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ComboBox, Event, (mouseDoubleClickEventSender, mouseDoubleClickEventE) => Event(
                     mouseDoubleClickEventSender,
-                    (MouseEventArgs)mouseDoubleClickEventE);
+                    (MouseEventArgs)mouseDoubleClickEventE));
         }
 
         [DispId(497)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseDoubleClick -= (mouseDoubleClickEventSender, mouseDoubleClickEventE) => Event(
+                _ComboBox.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ComboBox, Event, (mouseDoubleClickEventSender, mouseDoubleClickEventE) => Event(
                     mouseDoubleClickEventSender,
-                    (MouseEventArgs)mouseDoubleClickEventE);
+                    (MouseEventArgs)mouseDoubleClickEventE));
         }
 
         /// <summary>
@@ -686,18 +686,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseCaptureChanged += (mouseCaptureChangedEventSender, mouseCaptureChangedEventE) => Event(
+                _ComboBox.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ComboBox, Event, (mouseCaptureChangedEventSender, mouseCaptureChangedEventE) => Event(
                     mouseCaptureChangedEventSender,
-                    (EventArgs)mouseCaptureChangedEventE);
+                    (EventArgs)mouseCaptureChangedEventE));
         }
 
         [DispId(503)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseCaptureChanged -= (mouseCaptureChangedEventSender, mouseCaptureChangedEventE) => Event(
+                _ComboBox.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ComboBox, Event, (mouseCaptureChangedEventSender, mouseCaptureChangedEventE) => Event(
                     mouseCaptureChangedEventSender,
-                    (EventArgs)mouseCaptureChangedEventE);
+                    (EventArgs)mouseCaptureChangedEventE));
         }
 
         /// <summary>
@@ -745,18 +745,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseDown += (mouseDownEventSender, mouseDownEventE) => Event(
+                _ComboBox.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ComboBox, Event, (mouseDownEventSender, mouseDownEventE) => Event(
                     mouseDownEventSender,
-                    (MouseEventArgs)mouseDownEventE);
+                    (MouseEventArgs)mouseDownEventE));
         }
 
         [DispId(509)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseDown -= (mouseDownEventSender, mouseDownEventE) => Event(
+                _ComboBox.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ComboBox, Event, (mouseDownEventSender, mouseDownEventE) => Event(
                     mouseDownEventSender,
-                    (MouseEventArgs)mouseDownEventE);
+                    (MouseEventArgs)mouseDownEventE));
         }
 
         /// <summary>
@@ -803,18 +803,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseEnter += (mouseEnterEventSender, mouseEnterEventE) => Event(
+                _ComboBox.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ComboBox, Event, (mouseEnterEventSender, mouseEnterEventE) => Event(
                     mouseEnterEventSender,
-                    (EventArgs)mouseEnterEventE);
+                    (EventArgs)mouseEnterEventE));
         }
 
         [DispId(515)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseEnter -= (mouseEnterEventSender, mouseEnterEventE) => Event(
+                _ComboBox.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ComboBox, Event, (mouseEnterEventSender, mouseEnterEventE) => Event(
                     mouseEnterEventSender,
-                    (EventArgs)mouseEnterEventE);
+                    (EventArgs)mouseEnterEventE));
         }
 
         /// <summary>
@@ -861,18 +861,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseLeave += (mouseLeaveEventSender, mouseLeaveEventE) => Event(
+                _ComboBox.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ComboBox, Event, (mouseLeaveEventSender, mouseLeaveEventE) => Event(
                     mouseLeaveEventSender,
-                    (EventArgs)mouseLeaveEventE);
+                    (EventArgs)mouseLeaveEventE));
         }
 
         [DispId(521)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseLeave -= (mouseLeaveEventSender, mouseLeaveEventE) => Event(
+                _ComboBox.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ComboBox, Event, (mouseLeaveEventSender, mouseLeaveEventE) => Event(
                     mouseLeaveEventSender,
-                    (EventArgs)mouseLeaveEventE);
+                    (EventArgs)mouseLeaveEventE));
         }
 
         /// <summary>
@@ -919,18 +919,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseHover += (mouseHoverEventSender, mouseHoverEventE) => Event(
+                _ComboBox.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ComboBox, Event, (mouseHoverEventSender, mouseHoverEventE) => Event(
                     mouseHoverEventSender,
-                    (EventArgs)mouseHoverEventE);
+                    (EventArgs)mouseHoverEventE));
         }
 
         [DispId(527)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseHover -= (mouseHoverEventSender, mouseHoverEventE) => Event(
+                _ComboBox.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ComboBox, Event, (mouseHoverEventSender, mouseHoverEventE) => Event(
                     mouseHoverEventSender,
-                    (EventArgs)mouseHoverEventE);
+                    (EventArgs)mouseHoverEventE));
         }
 
         /// <summary>
@@ -978,18 +978,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseMove += (mouseMoveEventSender, mouseMoveEventE) => Event(
+                _ComboBox.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ComboBox, Event, (mouseMoveEventSender, mouseMoveEventE) => Event(
                     mouseMoveEventSender,
-                    (MouseEventArgs)mouseMoveEventE);
+                    (MouseEventArgs)mouseMoveEventE));
         }
 
         [DispId(533)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseMove -= (mouseMoveEventSender, mouseMoveEventE) => Event(
+                _ComboBox.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ComboBox, Event, (mouseMoveEventSender, mouseMoveEventE) => Event(
                     mouseMoveEventSender,
-                    (MouseEventArgs)mouseMoveEventE);
+                    (MouseEventArgs)mouseMoveEventE));
         }
 
         /// <summary>
@@ -1037,18 +1037,18 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseUp += (mouseUpEventSender, mouseUpEventE) => Event(
+                _ComboBox.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ComboBox, Event, (mouseUpEventSender, mouseUpEventE) => Event(
                     mouseUpEventSender,
-                    (MouseEventArgs)mouseUpEventE);
+                    (MouseEventArgs)mouseUpEventE));
         }
 
         [DispId(539)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ComboBox.MouseUp -= (mouseUpEventSender, mouseUpEventE) => Event(
+                _ComboBox.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ComboBox, Event, (mouseUpEventSender, mouseUpEventE) => Event(
                     mouseUpEventSender,
-                    (MouseEventArgs)mouseUpEventE);
+                    (MouseEventArgs)mouseUpEventE));
         }
 
         /// <summary>

@@ -150,13 +150,13 @@ namespace VallaRel.Windows.Forms
       // A null handler is ignored rather than subscribed. Setting Cancel on the event arguments
       // keeps the dialog open after OK.
       if(Event !=null)
-        _FileDialog.FileOk += (sender, e) => {Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);};
+        _FileDialog.FileOk += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("FileOk", _FileDialog, Event, (sender, e) => {Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);});
     }
     [System.Runtime.InteropServices.DispId(22)]
     public void Remove_FileOk(VallaRel.ComponentModel.CancelEventHandler Event)
     {
       if(Event !=null)
-        _FileDialog.FileOk -= (sender, e) => {Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);};
+        _FileDialog.FileOk -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("FileOk", _FileDialog, Event, (sender, e) => {Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);});
     }
     [System.Runtime.InteropServices.DispId(23)]
     public void Add_FileOk(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -188,13 +188,13 @@ namespace VallaRel.Windows.Forms
     {
       // A null handler is ignored rather than subscribed.
       if(Event !=null)
-        _FileDialog.HelpRequest += (sender, e) => {Event((object)sender, (EventArgs)e);};
+        _FileDialog.HelpRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HelpRequest", _FileDialog, Event, (sender, e) => {Event((object)sender, (EventArgs)e);});
     }
     [System.Runtime.InteropServices.DispId(28)]
     public void Remove_HelpRequest(EventHandler Event)
     {
       if(Event !=null)
-        _FileDialog.HelpRequest -= (sender, e) => {Event((object)sender, (EventArgs)e);};
+        _FileDialog.HelpRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HelpRequest", _FileDialog, Event, (sender, e) => {Event((object)sender, (EventArgs)e);});
     }
     [System.Runtime.InteropServices.DispId(29)]
     public void Add_HelpRequest(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -222,13 +222,13 @@ namespace VallaRel.Windows.Forms
     {
       // A null handler is ignored. Disposed fires when Dispose below runs on the wrapped dialog.
       if(Event !=null)
-        _FileDialog.Disposed += (sender, e) => {Event((object)sender, (EventArgs)e);};
+        _FileDialog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _FileDialog, Event, (sender, e) => {Event((object)sender, (EventArgs)e);});
     }
     [System.Runtime.InteropServices.DispId(34)]
     public void Remove_Disposed(EventHandler Event)
     {
       if(Event !=null)
-        _FileDialog.Disposed -= (sender, e) => {Event((object)sender, (EventArgs)e);};
+        _FileDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _FileDialog, Event, (sender, e) => {Event((object)sender, (EventArgs)e);});
     }
     [System.Runtime.InteropServices.DispId(35)]
     public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)

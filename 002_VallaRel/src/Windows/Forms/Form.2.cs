@@ -49,8 +49,8 @@ namespace VallaRel.Windows.Forms
 		// conversion surfaces inside the form's event dispatch.
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).HelpButtonClicked += (sender, e) => 
-			Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e );
+			((System.Windows.Forms.Form)_Form).HelpButtonClicked += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e ));
 			}
 		#endregion
 		}
@@ -62,8 +62,8 @@ namespace VallaRel.Windows.Forms
 		// A null handler is ignored here just as on the add side.
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).HelpButtonClicked -= new System.ComponentModel.CancelEventHandler
-			((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e ));
+			((System.Windows.Forms.Form)_Form).HelpButtonClicked -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", ((System.Windows.Forms.Form)_Form), Event, new System.ComponentModel.CancelEventHandler
+			((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e )));
 			}
 		#endregion 
 		}
@@ -125,8 +125,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).MaximizedBoundsChanged += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).MaximizedBoundsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximizedBoundsChanged", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -137,8 +137,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).MaximizedBoundsChanged -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).MaximizedBoundsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximizedBoundsChanged", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -185,8 +185,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).MaximumSizeChanged += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).MaximumSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximumSizeChanged", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -197,8 +197,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).MaximumSizeChanged -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).MaximumSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximumSizeChanged", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -241,8 +241,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).MarginChanged += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -253,8 +253,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).MarginChanged -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -297,8 +297,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).MinimumSizeChanged += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).MinimumSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MinimumSizeChanged", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -309,8 +309,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).MinimumSizeChanged -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).MinimumSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MinimumSizeChanged", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -353,8 +353,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).TabIndexChanged += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -365,8 +365,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).TabIndexChanged -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -409,8 +409,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).TabStopChanged += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -421,8 +421,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).TabStopChanged -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -469,8 +469,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).Activated += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).Activated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Activated", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -481,8 +481,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).Activated -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).Activated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Activated", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -531,8 +531,8 @@ namespace VallaRel.Windows.Forms
 		// it to the VallaRel type on each raise before calling Event.
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).Closing += (sender, e) => 
-			Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e );
+			((System.Windows.Forms.Form)_Form).Closing += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Closing", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e ));
 			}
 		#endregion
 		}
@@ -543,8 +543,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).Closing -= new System.ComponentModel.CancelEventHandler
-			((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e ));
+			((System.Windows.Forms.Form)_Form).Closing -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Closing", ((System.Windows.Forms.Form)_Form), Event, new System.ComponentModel.CancelEventHandler
+			((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e )));
 			}
 		#endregion 
 		}
@@ -587,8 +587,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).Closed += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -599,8 +599,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).Closed -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -647,8 +647,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).Deactivate += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).Deactivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Deactivate", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -659,8 +659,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).Deactivate -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).Deactivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Deactivate", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -711,8 +711,8 @@ namespace VallaRel.Windows.Forms
 		// not imported, so the name does not bind to the WinForms type.
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).FormClosing += (sender, e) => 
-			Event(sender, (FormClosingEventArgs)e );
+			((System.Windows.Forms.Form)_Form).FormClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (FormClosingEventArgs)e ));
 			}
 		#endregion
 		}
@@ -723,8 +723,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).FormClosing -= new System.Windows.Forms.FormClosingEventHandler
-			((sender, e) => Event(sender, (FormClosingEventArgs)e ));
+			((System.Windows.Forms.Form)_Form).FormClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", ((System.Windows.Forms.Form)_Form), Event, new System.Windows.Forms.FormClosingEventHandler
+			((sender, e) => Event(sender, (FormClosingEventArgs)e )));
 			}
 		#endregion 
 		}
@@ -768,8 +768,8 @@ namespace VallaRel.Windows.Forms
 		// The same lookup rule applies to FormClosedEventArgs.
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).FormClosed += (sender, e) => 
-			Event(sender, (FormClosedEventArgs)e );
+			((System.Windows.Forms.Form)_Form).FormClosed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (FormClosedEventArgs)e ));
 			}
 		#endregion
 		}
@@ -780,8 +780,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).FormClosed -= new System.Windows.Forms.FormClosedEventHandler
-			((sender, e) => Event(sender, (FormClosedEventArgs)e ));
+			((System.Windows.Forms.Form)_Form).FormClosed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", ((System.Windows.Forms.Form)_Form), Event, new System.Windows.Forms.FormClosedEventHandler
+			((sender, e) => Event(sender, (FormClosedEventArgs)e )));
 			}
 		#endregion 
 		}
@@ -828,8 +828,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).Load += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -840,8 +840,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).Load -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -888,8 +888,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).MdiChildActivate += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).MdiChildActivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MdiChildActivate", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -900,8 +900,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).MdiChildActivate -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).MdiChildActivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MdiChildActivate", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -948,8 +948,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).MenuComplete += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).MenuComplete += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuComplete", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -960,8 +960,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).MenuComplete -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).MenuComplete -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuComplete", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -1004,8 +1004,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).MenuStart += (sender, e) => 
-			Event(sender, (EventArgs)e );
+			((System.Windows.Forms.Form)_Form).MenuStart += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuStart", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (EventArgs)e ));
 			}
 		#endregion
 		}
@@ -1016,8 +1016,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).MenuStart -= new System.EventHandler
-			((sender, e) => Event(sender, (EventArgs)e ));
+			((System.Windows.Forms.Form)_Form).MenuStart -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuStart", ((System.Windows.Forms.Form)_Form), Event, new System.EventHandler
+			((sender, e) => Event(sender, (EventArgs)e )));
 			}
 		#endregion 
 		}
@@ -1066,8 +1066,8 @@ namespace VallaRel.Windows.Forms
 		// FormClosingEventArgs, starting in the enclosing namespace.
 		if (Event != null)	
 			{
-			((System.Windows.Forms.Form)_Form).InputLanguageChanged += (sender, e) => 
-			Event(sender, (InputLanguageChangedEventArgs)e );
+			((System.Windows.Forms.Form)_Form).InputLanguageChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", ((System.Windows.Forms.Form)_Form), Event, (sender, e) => 
+			Event(sender, (InputLanguageChangedEventArgs)e ));
 			}
 		#endregion
 		}
@@ -1078,8 +1078,8 @@ namespace VallaRel.Windows.Forms
 		#region CodeGenerator 
 		if (Event != null)
 			{
-			((System.Windows.Forms.Form)_Form).InputLanguageChanged -= new System.Windows.Forms.InputLanguageChangedEventHandler
-			((sender, e) => Event(sender, (InputLanguageChangedEventArgs)e ));
+			((System.Windows.Forms.Form)_Form).InputLanguageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", ((System.Windows.Forms.Form)_Form), Event, new System.Windows.Forms.InputLanguageChangedEventHandler
+			((sender, e) => Event(sender, (InputLanguageChangedEventArgs)e )));
 			}
 		#endregion 
 		}

@@ -61,7 +61,7 @@ namespace VallaRel.Windows.Forms
 				// CancelEventArgs, so the handler can set Cancel to keep the current input
 				// language. The cast always succeeds, because the event already supplies that
 				// type.
-				_Form.InputLanguageChanging += (sender, e) => Event.Invoke(sender, (InputLanguageChangingEventArgs)e);				
+				_Form.InputLanguageChanging += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", _Form, Event, (sender, e) => Event.Invoke(sender, (InputLanguageChangingEventArgs)e));				
 			}
 		}
 		
@@ -70,7 +70,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.InputLanguageChanging -= (sender, e) => Event.Invoke(sender, (InputLanguageChangingEventArgs)e);				
+				_Form.InputLanguageChanging -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", _Form, Event, (sender, e) => Event.Invoke(sender, (InputLanguageChangingEventArgs)e));				
 			}
 		}
 		
@@ -108,7 +108,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The wrapper forwards sender and arguments unchanged, so the caller sees _Form as
 				// the sender.
-				_Form.RightToLeftLayoutChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -117,7 +117,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.RightToLeftLayoutChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -157,7 +157,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Windows Forms raises Shown only the first time the form is displayed. A handler
 				// added after that point never runs.
-				_Form.Shown += (sender, e) => Event.Invoke(sender, e);				
+				_Form.Shown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Shown", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -166,7 +166,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.Shown -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.Shown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Shown", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -205,7 +205,7 @@ namespace VallaRel.Windows.Forms
 				// ResizeBegin is raised when the user starts moving or resizing the form, not when
 				// Size or Location is set in code. ResizeEnd is the separate closing event and
 				// needs its own subscription.
-				_Form.ResizeBegin += (sender, e) => Event.Invoke(sender, e);				
+				_Form.ResizeBegin += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeBegin", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -214,7 +214,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.ResizeBegin -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.ResizeBegin -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeBegin", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -250,7 +250,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// ResizeEnd pairs with ResizeBegin and is likewise tied to a user move or resize.
 				// Each event keeps its own handler list.
-				_Form.ResizeEnd += (sender, e) => Event.Invoke(sender, e);				
+				_Form.ResizeEnd += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeEnd", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -259,7 +259,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.ResizeEnd -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.ResizeEnd -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeEnd", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -296,7 +296,7 @@ namespace VallaRel.Windows.Forms
 				// ScrollEventHandler already receives ScrollEventArgs, so this cast always
 				// succeeds. The arguments carry the scroll type and the old and new positions to
 				// the handler.
-				_Form.Scroll += (sender, e) => Event.Invoke(sender, (ScrollEventArgs)e);				
+				_Form.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _Form, Event, (sender, e) => Event.Invoke(sender, (ScrollEventArgs)e));				
 			}
 		}
 		
@@ -305,7 +305,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.Scroll -= (sender, e) => Event.Invoke(sender, (ScrollEventArgs)e);				
+				_Form.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _Form, Event, (sender, e) => Event.Invoke(sender, (ScrollEventArgs)e));				
 			}
 		}
 		
@@ -343,7 +343,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// BackColorChanged is subscribed on _Form itself. Handlers added here see only
 				// that form's changes, not those of its child controls.
-				_Form.BackColorChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -352,7 +352,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.BackColorChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -388,7 +388,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// BackgroundImageChanged and BackgroundImageLayoutChanged are separate events.
 				// Changing only the layout does not reach handlers added here.
-				_Form.BackgroundImageChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -397,7 +397,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.BackgroundImageChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -431,7 +431,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.BackgroundImageLayoutChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -440,7 +440,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.BackgroundImageLayoutChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -476,7 +476,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Adding a handler does not raise the event for the current BindingContext. It
 				// runs only on later changes.
-				_Form.BindingContextChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -485,7 +485,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.BindingContextChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -519,7 +519,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.CausesValidationChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -528,7 +528,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.CausesValidationChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -564,7 +564,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// ClientSizeChanged is subscribed separately from ResizeBegin and ResizeEnd, and
 				// handlers here get no begin/end bracketing.
-				_Form.ClientSizeChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -573,7 +573,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.ClientSizeChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -609,7 +609,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// ContextMenuChanged and ContextMenuStripChanged are subscribed independently. A
 				// caller watching both properties must add handlers through both methods.
-				_Form.ContextMenuChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -618,7 +618,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.ContextMenuChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -652,7 +652,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.ContextMenuStripChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -661,7 +661,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.ContextMenuStripChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -697,7 +697,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The handler receives the event after the Cursor value has already changed, so
 				// reading the property inside it gives the new cursor.
-				_Form.CursorChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -706,7 +706,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.CursorChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -742,7 +742,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Handlers added here only see later changes to Dock. Adding one reports nothing
 				// about the current value.
-				_Form.DockChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -751,7 +751,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.DockChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -787,7 +787,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// EnabledChanged is the last event in this block. Its ids end at 347, and a new
 				// event added after it should continue from 348 rather than reuse an existing id.
-				_Form.EnabledChanged += (sender, e) => Event.Invoke(sender, e);				
+				_Form.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		
@@ -796,7 +796,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_Form.EnabledChanged -= (sender, e) => Event.Invoke(sender, e);				
+				_Form.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _Form, Event, (sender, e) => Event.Invoke(sender, e));				
 			}
 		}
 		

@@ -22,12 +22,12 @@ namespace VallaRel.Windows.Forms
 			{
 				// Every call wraps the handler in a new closure. Adding the same handler twice
 				// therefore subscribes it twice, and it runs twice per change.
-				this._Form.FontChanged += ((object sender, global::System.EventArgs e) => {
+				this._Form.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					// The sender is forwarded exactly as _Form raised it, so the handler gets that
 					// object and not this wrapper.
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
 		}
 		[DispId(349)]
@@ -36,10 +36,10 @@ namespace VallaRel.Windows.Forms
 			  // As in the add method, a null handler is ignored.
 			  if (Event != null)
 			  {
-				  this._Form.FontChanged -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
 		}
@@ -85,10 +85,10 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored here, as in the other managed adds.
 			if (Event != null)
 			{
-				this._Form.ForeColorChanged += ((object sender, global::System.EventArgs e) => {
+				this._Form.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -97,10 +97,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.ForeColorChanged -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -135,10 +135,10 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored. Each call adds its own subscription.
 			if (Event != null)
 			{
-				this._Form.LocationChanged += ((object sender, global::System.EventArgs e) => {
+				this._Form.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -147,10 +147,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.LocationChanged -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -184,10 +184,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.RegionChanged += ((object sender, global::System.EventArgs e) => {
+				this._Form.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -196,10 +196,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.RegionChanged -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -233,10 +233,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.RightToLeftChanged += ((object sender, global::System.EventArgs e) => {
+				this._Form.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -245,10 +245,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.RightToLeftChanged -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -282,10 +282,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.SizeChanged += ((object sender, global::System.EventArgs e) => {
+				this._Form.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -294,10 +294,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.SizeChanged -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -331,10 +331,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.TextChanged += ((object sender, global::System.EventArgs e) => {
+				this._Form.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -343,10 +343,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.TextChanged -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -380,10 +380,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.VisibleChanged += ((object sender, global::System.EventArgs e) => {
+				this._Form.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -392,10 +392,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.VisibleChanged -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -429,10 +429,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.Click += ((object sender, global::System.EventArgs e) => {
+				this._Form.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -441,10 +441,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.Click -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -481,10 +481,10 @@ namespace VallaRel.Windows.Forms
 			{
 				// The handler's argument is typed as ControlEventArgs, the same type the form
 				// raises.
-				this._Form.ControlAdded += ((object sender, global::System.Windows.Forms.ControlEventArgs e) => {
+				this._Form.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._Form, Event, ((object sender, global::System.Windows.Forms.ControlEventArgs e) => {
 					Event(sender, (ControlEventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -493,10 +493,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.ControlAdded -= ((object sender, global::System.Windows.Forms.ControlEventArgs e) => {
+				  this._Form.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._Form, Event, ((object sender, global::System.Windows.Forms.ControlEventArgs e) => {
 				     Event(sender, (ControlEventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -533,10 +533,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.ControlRemoved += ((object sender, global::System.Windows.Forms.ControlEventArgs e) => {
+				this._Form.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._Form, Event, ((object sender, global::System.Windows.Forms.ControlEventArgs e) => {
 					Event(sender, (ControlEventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -545,10 +545,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.ControlRemoved -= ((object sender, global::System.Windows.Forms.ControlEventArgs e) => {
+				  this._Form.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._Form, Event, ((object sender, global::System.Windows.Forms.ControlEventArgs e) => {
 				     Event(sender, (ControlEventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -585,10 +585,10 @@ namespace VallaRel.Windows.Forms
 			{
 				// The form raises Windows Forms DragEventArgs, and the handler receives them typed
 				// as DragEventArgs_Forms.
-				this._Form.DragDrop += ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
+				this._Form.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._Form, Event, ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
 				}
-				);
+				));
 			}
         }
 
@@ -597,10 +597,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.DragDrop -= ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
+				  this._Form.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._Form, Event, ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
 				     Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -635,10 +635,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// The arguments are converted to DragEventArgs_Forms before the handler runs.
-				this._Form.DragEnter += ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
+				this._Form.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._Form, Event, ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
 				}
-				);
+				));
 			}
         }
 
@@ -647,10 +647,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.DragEnter -= ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
+				  this._Form.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._Form, Event, ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
 				     Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -684,10 +684,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.DragOver += ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
+				this._Form.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._Form, Event, ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
 				}
-				);
+				));
 			}
         }
 
@@ -696,10 +696,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.DragOver -= ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
+				  this._Form.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._Form, Event, ((object sender, global::System.Windows.Forms.DragEventArgs e) => {
 				     Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -734,10 +734,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.DragLeave += ((object sender, global::System.EventArgs e) => {
+				this._Form.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -746,10 +746,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.DragLeave -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -786,10 +786,10 @@ namespace VallaRel.Windows.Forms
 			{
 				// The form's GiveFeedbackEventArgs reach the handler typed as
 				// GiveFeedbackEventArgs_Forms.
-				this._Form.GiveFeedback += ((object sender, global::System.Windows.Forms.GiveFeedbackEventArgs e) => {
+				this._Form.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._Form, Event, ((object sender, global::System.Windows.Forms.GiveFeedbackEventArgs e) => {
 					Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);
 				}
-				);
+				));
 			}
         }
 
@@ -798,10 +798,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.GiveFeedback -= ((object sender, global::System.Windows.Forms.GiveFeedbackEventArgs e) => {
+				  this._Form.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._Form, Event, ((object sender, global::System.Windows.Forms.GiveFeedbackEventArgs e) => {
 				     Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -835,10 +835,10 @@ namespace VallaRel.Windows.Forms
         {
 			if (Event != null)
 			{
-				this._Form.HandleCreated += ((object sender, global::System.EventArgs e) => {
+				this._Form.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -847,10 +847,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.HandleCreated -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }
@@ -886,10 +886,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// A null handler is ignored. Each call adds its own subscription.
-				this._Form.HandleDestroyed += ((object sender, global::System.EventArgs e) => {
+				this._Form.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 					Event(sender, (EventArgs)e);
 				}
-				);
+				));
 			}
         }
 
@@ -898,10 +898,10 @@ namespace VallaRel.Windows.Forms
         {
 			  if (Event != null)
 			  {
-				  this._Form.HandleDestroyed -= ((object sender, global::System.EventArgs e) => {
+				  this._Form.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", this._Form, Event, ((object sender, global::System.EventArgs e) => {
 				     Event(sender, (EventArgs)e);
 				  }
-			      );
+			      ));
 			  }
 
         }

@@ -64,7 +64,7 @@ namespace VallaRel.Windows.Forms
                 // twice per event. The wrapper keeps Event reachable for as long as it stays in
                 // _Form's invocation list.
                 _Form.MouseDown +=
-                    delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _Form, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                         {
                             // sender is passed through unchanged, so the handler receives the
                             // object that raised the event on _Form, not this wrapper class. The
@@ -72,7 +72,7 @@ namespace VallaRel.Windows.Forms
                             // type. That conversion is defined elsewhere, and anything it throws
                             // surfaces from inside _Form's event dispatch.
                             Event(sender, (MouseEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -82,10 +82,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseDown -=
-                    delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _Form, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                         {
                             Event(sender, (MouseEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -127,10 +127,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseEnter +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -140,10 +140,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseEnter -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -177,10 +177,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseLeave +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -190,10 +190,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseLeave -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -227,10 +227,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseHover +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -240,10 +240,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseHover -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -277,10 +277,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseMove +=
-                    delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _Form, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                         {
                             Event(sender, (MouseEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -290,10 +290,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseMove -=
-                    delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _Form, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                         {
                             Event(sender, (MouseEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -327,10 +327,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseUp +=
-                    delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _Form, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                         {
                             Event(sender, (MouseEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -340,10 +340,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseUp -=
-                    delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _Form, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                         {
                             Event(sender, (MouseEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -381,10 +381,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseWheel +=
-                    delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _Form, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                         {
                             Event(sender, (MouseEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -394,10 +394,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseWheel -=
-                    delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _Form, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                         {
                             Event(sender, (MouseEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -431,10 +431,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Move +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -444,10 +444,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Move -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -486,12 +486,12 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.PreviewKeyDown +=
-                    delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _Form, Event, delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                         {
                             // The conversion from the framework's PreviewKeyDownEventArgs is
                             // defined outside this class.
                             Event(sender, (PreviewKeyDownEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -501,10 +501,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.PreviewKeyDown -=
-                    delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _Form, Event, delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                         {
                             Event(sender, (PreviewKeyDownEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -540,10 +540,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Resize +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -553,10 +553,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Resize -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -594,10 +594,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ChangeUICues +=
-                    delegate(System.Object sender, System.Windows.Forms.UICuesEventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _Form, Event, delegate(System.Object sender, System.Windows.Forms.UICuesEventArgs e)
                         {
                             Event(sender, (UICuesEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -607,10 +607,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ChangeUICues -=
-                    delegate(System.Object sender, System.Windows.Forms.UICuesEventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _Form, Event, delegate(System.Object sender, System.Windows.Forms.UICuesEventArgs e)
                         {
                             Event(sender, (UICuesEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -644,10 +644,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.StyleChanged +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -657,10 +657,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.StyleChanged -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -694,10 +694,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.SystemColorsChanged +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -707,10 +707,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.SystemColorsChanged -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -753,10 +753,10 @@ namespace VallaRel.Windows.Forms
                 // it on the object produced by the cast at 695, so cancellation reaches the form
                 // only if that object is the one the form reads.
                 _Form.Validating +=
-                    delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _Form, Event, delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
                         {
                             Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -766,10 +766,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Validating -=
-                    delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _Form, Event, delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
                         {
                             Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -807,10 +807,10 @@ namespace VallaRel.Windows.Forms
                 // Ids 648 to 653. Validated carries only EventArgs, so there is nothing to cancel
                 // here.
                 _Form.Validated +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -820,10 +820,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Validated -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -857,10 +857,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ParentChanged +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -870,10 +870,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ParentChanged -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -910,10 +910,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ImeModeChanged +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -923,10 +923,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ImeModeChanged -=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 
@@ -970,10 +970,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Disposed +=
-                    delegate(System.Object sender, System.EventArgs e)
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Form, Event, delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
-                        };
+                        });
             }
         }
 

@@ -89,12 +89,12 @@ namespace VallaRel.Windows.Forms
         {
             // The handler is wrapped in a lambda that forwards sender and args, so the wrapped
             // event calls the host's handler. A null handler is ignored.
-            if (Event != null) _GridColumnStylesCollection.CollectionChanged += (sender, e) => { Event(sender, e); };
+            if (Event != null) _GridColumnStylesCollection.CollectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _GridColumnStylesCollection, Event, (sender, e) => { Event(sender, e); });
         }
         [System.Runtime.InteropServices.DispId(9)]
         public void Remove_CollectionChanged(VallaRel.ComponentModel.CollectionChangeEventHandler Event)
         {
-            if (Event != null) _GridColumnStylesCollection.CollectionChanged -= (sender, e) => { Event(sender, e); };
+            if (Event != null) _GridColumnStylesCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _GridColumnStylesCollection, Event, (sender, e) => { Event(sender, e); });
         }
         [System.Runtime.InteropServices.DispId(10)]
         public void Add_CollectionChanged(IntPtr DelphiObject, IntPtr FunctionPointer)

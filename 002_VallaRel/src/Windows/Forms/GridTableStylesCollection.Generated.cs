@@ -53,13 +53,13 @@ namespace VallaRel.Windows.Forms // System.Windows.Forms.GridTableStylesCollecti
 			if (Event != null) {
 				// The wrapper's CollectionChangeEventArgs is built from the Windows Forms args on
 				// every raise.
-				_GridTableStylesCollection.CollectionChanged += (System.Object sender, System.ComponentModel.CollectionChangeEventArgs e) => Event((object)sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e);
+				_GridTableStylesCollection.CollectionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _GridTableStylesCollection, Event, (System.Object sender, System.ComponentModel.CollectionChangeEventArgs e) => Event((object)sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e));
 			}
 		} // Event System.Windows.Forms.GridTableStylesCollection.CollectionChanged
 		[DispId(8)]
 		public void Remove_CollectionChanged(VallaRel.ComponentModel.CollectionChangeEventHandler Event) {
 			if (Event != null) {
-				_GridTableStylesCollection.CollectionChanged -= (System.Object sender, System.ComponentModel.CollectionChangeEventArgs e) => Event((object)sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e);
+				_GridTableStylesCollection.CollectionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _GridTableStylesCollection, Event, (System.Object sender, System.ComponentModel.CollectionChangeEventArgs e) => Event((object)sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e));
 			}
 		} // Event System.Windows.Forms.GridTableStylesCollection.CollectionChanged
 		/// <summary>

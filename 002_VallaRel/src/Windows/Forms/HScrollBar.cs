@@ -975,14 +975,14 @@ namespace VallaRel.Windows.Forms
         public void Add_AutoSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.AutoSizeChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(81)]
         public void Remove_AutoSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.AutoSizeChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         /// <summary>
@@ -1028,14 +1028,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.BackColorChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(87)]
         public void Remove_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.BackColorChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(88)]
@@ -1068,14 +1068,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.BackgroundImageChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(93)]
         public void Remove_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.BackgroundImageChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(94)]
@@ -1108,14 +1108,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.BackgroundImageLayoutChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(99)]
         public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.BackgroundImageLayoutChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(100)]
@@ -1148,14 +1148,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ForeColorChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(105)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ForeColorChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(106)]
@@ -1188,14 +1188,14 @@ namespace VallaRel.Windows.Forms
         public void Add_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.FontChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(111)]
         public void Remove_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.FontChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(112)]
@@ -1228,14 +1228,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ImeModeChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(117)]
         public void Remove_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ImeModeChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(118)]
@@ -1268,14 +1268,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.TextChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(123)]
         public void Remove_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.TextChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(124)]
@@ -1308,14 +1308,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Click += (sender, e) => Event(sender, e);
+                _HScrollBar.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(129)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Click -= (sender, e) => Event(sender, e);
+                _HScrollBar.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(130)]
@@ -1348,14 +1348,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Paint += (sender, e) => Event(sender, e);
+                _HScrollBar.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(135)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Paint -= (sender, e) => Event(sender, e);
+                _HScrollBar.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(136)]
@@ -1388,14 +1388,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.DoubleClick += (sender, e) => Event(sender, e);
+                _HScrollBar.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(141)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.DoubleClick -= (sender, e) => Event(sender, e);
+                _HScrollBar.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(142)]
@@ -1428,14 +1428,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseClick += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(147)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseClick -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(148)]
@@ -1468,14 +1468,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseDoubleClick += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(153)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseDoubleClick -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(154)]
@@ -1508,14 +1508,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseDown += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(159)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseDown -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(160)]
@@ -1548,14 +1548,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseUp += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(165)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseUp -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(166)]
@@ -1588,14 +1588,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseMove += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(171)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseMove -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(172)]
@@ -1628,14 +1628,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Scroll(ScrollEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Scroll += (sender, e) => Event(sender, e);
+                _HScrollBar.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(177)]
         public void Remove_Scroll(ScrollEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Scroll -= (sender, e) => Event(sender, e);
+                _HScrollBar.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(178)]
@@ -1668,14 +1668,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ValueChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ValueChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.ValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(183)]
         public void Remove_ValueChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ValueChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.ValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(184)]
@@ -1708,14 +1708,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.BindingContextChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(189)]
         public void Remove_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.BindingContextChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(190)]
@@ -1748,14 +1748,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.CausesValidationChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(195)]
         public void Remove_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.CausesValidationChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(196)]
@@ -1788,14 +1788,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ClientSizeChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(201)]
         public void Remove_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ClientSizeChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(202)]
@@ -1828,14 +1828,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ContextMenuChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(207)]
         public void Remove_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ContextMenuChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(208)]
@@ -1868,14 +1868,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ContextMenuStripChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(213)]
         public void Remove_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ContextMenuStripChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(214)]
@@ -1908,14 +1908,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.CursorChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(219)]
         public void Remove_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.CursorChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(220)]
@@ -1948,14 +1948,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.DockChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(225)]
         public void Remove_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.DockChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(226)]
@@ -1988,14 +1988,14 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.EnabledChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(231)]
         public void Remove_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.EnabledChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(232)]
@@ -2028,14 +2028,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.LocationChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(237)]
         public void Remove_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.LocationChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(238)]
@@ -2068,14 +2068,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MarginChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(243)]
         public void Remove_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MarginChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(244)]
@@ -2108,14 +2108,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.RegionChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(249)]
         public void Remove_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.RegionChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(250)]
@@ -2148,14 +2148,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.RightToLeftChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(255)]
         public void Remove_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.RightToLeftChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(256)]
@@ -2188,14 +2188,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.SizeChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(261)]
         public void Remove_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.SizeChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(262)]
@@ -2228,14 +2228,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.TabIndexChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(267)]
         public void Remove_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.TabIndexChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(268)]
@@ -2268,14 +2268,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.TabStopChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(273)]
         public void Remove_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.TabStopChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(274)]
@@ -2308,14 +2308,14 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.VisibleChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(279)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.VisibleChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(280)]
@@ -2348,14 +2348,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ControlAdded += (sender, e) => Event(sender, e);
+                _HScrollBar.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(285)]
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ControlAdded -= (sender, e) => Event(sender, e);
+                _HScrollBar.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(286)]
@@ -2388,14 +2388,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ControlRemoved += (sender, e) => Event(sender, e);
+                _HScrollBar.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(291)]
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ControlRemoved -= (sender, e) => Event(sender, e);
+                _HScrollBar.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(292)]
@@ -2428,14 +2428,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.DragDrop += (sender, e) => Event(sender, e);
+                _HScrollBar.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(297)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.DragDrop -= (sender, e) => Event(sender, e);
+                _HScrollBar.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(298)]
@@ -2468,14 +2468,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.DragEnter += (sender, e) => Event(sender, e);
+                _HScrollBar.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(303)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.DragEnter -= (sender, e) => Event(sender, e);
+                _HScrollBar.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(304)]
@@ -2508,14 +2508,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.DragOver += (sender, e) => Event(sender, e);
+                _HScrollBar.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(309)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.DragOver -= (sender, e) => Event(sender, e);
+                _HScrollBar.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(310)]
@@ -2548,14 +2548,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.DragLeave += (sender, e) => Event(sender, e);
+                _HScrollBar.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(315)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.DragLeave -= (sender, e) => Event(sender, e);
+                _HScrollBar.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(316)]
@@ -2588,14 +2588,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.GiveFeedback += (sender, e) => Event(sender, e);
+                _HScrollBar.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(321)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.GiveFeedback -= (sender, e) => Event(sender, e);
+                _HScrollBar.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(322)]
@@ -2628,14 +2628,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.HandleCreated += (sender, e) => Event(sender, e);
+                _HScrollBar.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(327)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.HandleCreated -= (sender, e) => Event(sender, e);
+                _HScrollBar.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(328)]
@@ -2668,14 +2668,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.HandleDestroyed += (sender, e) => Event(sender, e);
+                _HScrollBar.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(333)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.HandleDestroyed -= (sender, e) => Event(sender, e);
+                _HScrollBar.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(334)]
@@ -2708,14 +2708,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.HelpRequested += (sender, e) => Event(sender, e);
+                _HScrollBar.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(339)]
         public void Remove_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.HelpRequested -= (sender, e) => Event(sender, e);
+                _HScrollBar.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(340)]
@@ -2748,14 +2748,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Invalidated += (sender, e) => Event(sender, e);
+                _HScrollBar.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(345)]
         public void Remove_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Invalidated -= (sender, e) => Event(sender, e);
+                _HScrollBar.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(346)]
@@ -2788,14 +2788,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.PaddingChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(351)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.PaddingChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(352)]
@@ -2828,14 +2828,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.QueryContinueDrag += (sender, e) => Event(sender, e);
+                _HScrollBar.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(357)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _HScrollBar.QueryContinueDrag -= (sender, e) => Event(sender, e);
+                _HScrollBar.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(358)]
@@ -2868,14 +2868,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.QueryAccessibilityHelp += (sender, e) => Event(sender, e);
+                _HScrollBar.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(363)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.QueryAccessibilityHelp -= (sender, e) => Event(sender, e);
+                _HScrollBar.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(364)]
@@ -2908,14 +2908,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Enter += (sender, e) => Event(sender, e);
+                _HScrollBar.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(369)]
         public void Remove_Enter(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Enter -= (sender, e) => Event(sender, e);
+                _HScrollBar.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(370)]
@@ -2948,14 +2948,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.GotFocus += (sender, e) => Event(sender, e);
+                _HScrollBar.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(375)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.GotFocus -= (sender, e) => Event(sender, e);
+                _HScrollBar.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(376)]
@@ -2988,14 +2988,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.KeyDown += (sender, e) => Event(sender, e);
+                _HScrollBar.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(381)]
         public void Remove_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.KeyDown -= (sender, e) => Event(sender, e);
+                _HScrollBar.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(382)]
@@ -3028,14 +3028,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.KeyPress += (sender, e) => Event(sender, e);
+                _HScrollBar.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(387)]
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.KeyPress -= (sender, e) => Event(sender, e);
+                _HScrollBar.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(388)]
@@ -3068,14 +3068,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.KeyUp += (sender, e) => Event(sender, e);
+                _HScrollBar.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(393)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.KeyUp -= (sender, e) => Event(sender, e);
+                _HScrollBar.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(394)]
@@ -3108,14 +3108,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Layout += (sender, e) => Event(sender, e);
+                _HScrollBar.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(399)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Layout -= (sender, e) => Event(sender, e);
+                _HScrollBar.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(400)]
@@ -3148,14 +3148,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Leave += (sender, e) => Event(sender, e);
+                _HScrollBar.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(405)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Leave -= (sender, e) => Event(sender, e);
+                _HScrollBar.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(406)]
@@ -3188,14 +3188,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.LostFocus += (sender, e) => Event(sender, e);
+                _HScrollBar.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(411)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.LostFocus -= (sender, e) => Event(sender, e);
+                _HScrollBar.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(412)]
@@ -3228,14 +3228,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseCaptureChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(417)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseCaptureChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(418)]
@@ -3268,14 +3268,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseEnter += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(423)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseEnter -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(424)]
@@ -3308,14 +3308,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseLeave += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(429)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseLeave -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(430)]
@@ -3348,14 +3348,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseHover += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(435)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseHover -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(436)]
@@ -3388,14 +3388,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseWheel += (sender, e) => Event(sender, e);
+                _HScrollBar.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(441)]
         public void Remove_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.MouseWheel -= (sender, e) => Event(sender, e);
+                _HScrollBar.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(442)]
@@ -3428,14 +3428,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Move += (sender, e) => Event(sender, e);
+                _HScrollBar.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(447)]
         public void Remove_Move(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Move -= (sender, e) => Event(sender, e);
+                _HScrollBar.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(448)]
@@ -3468,14 +3468,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.PreviewKeyDown += (sender, e) => Event(sender, e);
+                _HScrollBar.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(453)]
         public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.PreviewKeyDown -= (sender, e) => Event(sender, e);
+                _HScrollBar.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(454)]
@@ -3508,14 +3508,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Resize += (sender, e) => Event(sender, e);
+                _HScrollBar.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(459)]
         public void Remove_Resize(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Resize -= (sender, e) => Event(sender, e);
+                _HScrollBar.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(460)]
@@ -3548,14 +3548,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ChangeUICues += (sender, e) => Event(sender, e);
+                _HScrollBar.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(465)]
         public void Remove_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ChangeUICues -= (sender, e) => Event(sender, e);
+                _HScrollBar.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(466)]
@@ -3588,14 +3588,14 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.StyleChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(471)]
         public void Remove_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.StyleChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(472)]
@@ -3628,14 +3628,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.SystemColorsChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(477)]
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.SystemColorsChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(478)]
@@ -3668,14 +3668,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(CancelEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Validating += (sender, e) => Event(sender, e);
+                _HScrollBar.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(483)]
         public void Remove_Validating(CancelEventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Validating -= (sender, e) => Event(sender, e);
+                _HScrollBar.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(484)]
@@ -3708,14 +3708,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Validated += (sender, e) => Event(sender, e);
+                _HScrollBar.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(489)]
         public void Remove_Validated(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Validated -= (sender, e) => Event(sender, e);
+                _HScrollBar.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(490)]
@@ -3748,14 +3748,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ParentChanged += (sender, e) => Event(sender, e);
+                _HScrollBar.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(495)]
         public void Remove_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.ParentChanged -= (sender, e) => Event(sender, e);
+                _HScrollBar.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(496)]
@@ -3788,14 +3788,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Disposed += (sender, e) => Event(sender, e);
+                _HScrollBar.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(501)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _HScrollBar.Disposed -= (sender, e) => Event(sender, e);
+                _HScrollBar.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _HScrollBar, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(502)]

@@ -77,13 +77,13 @@ namespace VallaRel.Windows.Forms
             // A null handler is silently ignored rather than attached. The handler is called
             // through a new lambda, so the event holds that lambda, not the handler itself.
             if (Event != null)
-                _HtmlDocument.Click += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.Click += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Click", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(23)]
         public void Remove_Click(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.Click -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.Click -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Click", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(24)]
         public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -118,13 +118,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuShowing(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.ContextMenuShowing += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.ContextMenuShowing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("ContextMenuShowing", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(29)]
         public void Remove_ContextMenuShowing(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.ContextMenuShowing -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.ContextMenuShowing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("ContextMenuShowing", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(30)]
         public void Add_ContextMenuShowing(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -153,13 +153,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Focusing(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.Focusing += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.Focusing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Focusing", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(35)]
         public void Remove_Focusing(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.Focusing -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.Focusing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Focusing", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(36)]
         public void Add_Focusing(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -185,13 +185,13 @@ namespace VallaRel.Windows.Forms
         public void Add_LosingFocus(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.LosingFocus += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.LosingFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("LosingFocus", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(41)]
         public void Remove_LosingFocus(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.LosingFocus -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.LosingFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("LosingFocus", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(42)]
         public void Add_LosingFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -217,13 +217,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseDown += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseDown", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(47)]
         public void Remove_MouseDown(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseDown -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseDown", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(48)]
         public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -249,13 +249,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseLeave += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseLeave", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(53)]
         public void Remove_MouseLeave(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseLeave -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseLeave", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(54)]
         public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -281,13 +281,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseMove += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseMove", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(59)]
         public void Remove_MouseMove(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseMove -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseMove", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(60)]
         public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -313,13 +313,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseOver(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseOver += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseOver", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(65)]
         public void Remove_MouseOver(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseOver -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseOver", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(66)]
         public void Add_MouseOver(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -345,13 +345,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseUp += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseUp", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(71)]
         public void Remove_MouseUp(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.MouseUp -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseUp", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(72)]
         public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -377,13 +377,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Stop(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.Stop += (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.Stop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Stop", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(77)]
         public void Remove_Stop(HtmlElementEventHandler Event)
         {
             if (Event != null)
-                _HtmlDocument.Stop -= (sender, e) => Event ( sender, e ) ;
+                _HtmlDocument.Stop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Stop", _HtmlDocument, Event, (sender, e) => Event ( sender, e )) ;
         }
         [DispId(78)]
         public void Add_Stop(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -350,10 +350,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // The lambda converts the Windows Forms event args into the wrapper type before
                 // calling the caller's handler. The sender is passed through as the raw object.
-                _HtmlElement.Click += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.Click += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Click", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -361,10 +361,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Click( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.Click -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.Click -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Click", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -414,10 +414,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.DoubleClick += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("DoubleClick", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -425,10 +425,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DoubleClick( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.DoubleClick -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("DoubleClick", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -461,10 +461,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Drag( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.Drag += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.Drag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Drag", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -472,10 +472,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Drag( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.Drag -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.Drag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Drag", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -508,10 +508,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnd( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.DragEnd += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.DragEnd += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("DragEnd", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -519,10 +519,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragEnd( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.DragEnd -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.DragEnd -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("DragEnd", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -555,10 +555,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.DragLeave += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("DragLeave", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -566,10 +566,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragLeave( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.DragLeave -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("DragLeave", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -602,10 +602,10 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.DragOver += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("DragOver", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -613,10 +613,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragOver( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.DragOver -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("DragOver", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -649,10 +649,10 @@ namespace VallaRel.Windows.Forms
         public void Add_Focusing( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.Focusing += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.Focusing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Focusing", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -660,10 +660,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Focusing( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.Focusing -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.Focusing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Focusing", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -696,10 +696,10 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.GotFocus += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("GotFocus", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -707,10 +707,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_GotFocus( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.GotFocus -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("GotFocus", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -743,10 +743,10 @@ namespace VallaRel.Windows.Forms
         public void Add_LosingFocus( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.LosingFocus += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.LosingFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("LosingFocus", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -754,10 +754,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_LosingFocus( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.LosingFocus -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.LosingFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("LosingFocus", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -790,10 +790,10 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.LostFocus += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("LostFocus", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -801,10 +801,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_LostFocus( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.LostFocus -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("LostFocus", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -837,10 +837,10 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.KeyDown += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("KeyDown", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -848,10 +848,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyDown( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.KeyDown -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("KeyDown", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -884,10 +884,10 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.KeyPress += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("KeyPress", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -895,10 +895,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyPress( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.KeyPress -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("KeyPress", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -931,10 +931,10 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.KeyUp += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("KeyUp", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -942,10 +942,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyUp( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.KeyUp -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("KeyUp", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -978,10 +978,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseMove += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseMove", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -989,10 +989,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseMove( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseMove -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseMove", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1025,10 +1025,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseDown += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseDown", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1036,10 +1036,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseDown( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseDown -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseDown", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1072,10 +1072,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseOver( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseOver += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseOver", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1083,10 +1083,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseOver( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseOver -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseOver", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1119,10 +1119,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseUp += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseUp", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1130,10 +1130,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseUp( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseUp -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseUp", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1166,10 +1166,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseEnter += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseEnter", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1177,10 +1177,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseEnter( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseEnter -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseEnter", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1213,10 +1213,10 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseLeave += (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseLeave", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1224,10 +1224,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseLeave( HtmlElementEventHandler Event )
         {
             if (Event != null) {
-                _HtmlElement.MouseLeave -= (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
+                _HtmlElement.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("MouseLeave", _HtmlElement, Event, (object sender, global::System.Windows.Forms.HtmlElementEventArgs e) =>
                 {
                     Event(sender, (HtmlElementEventArgs)e);
-                };
+                });
             }
         }
 

@@ -227,10 +227,10 @@ namespace VallaRel.Windows.Forms
       if (Event != null)
       {
         // The event arguments pass to the handler through the wrapper type's implicit conversion.
-        _HtmlWindow.Error += delegate(object sender, System.Windows.Forms.HtmlElementErrorEventArgs e)
+        _HtmlWindow.Error += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementErrorEventHandler>("Error", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementErrorEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -243,10 +243,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Error -= delegate(object sender, System.Windows.Forms.HtmlElementErrorEventArgs e)
+        _HtmlWindow.Error -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementErrorEventHandler>("Error", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementErrorEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -293,10 +293,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.GotFocus += delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.GotFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("GotFocus", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -309,10 +309,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.GotFocus -= delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.GotFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("GotFocus", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -351,10 +351,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Load += delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.Load += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Load", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -366,10 +366,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Load -= delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.Load -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Load", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -405,10 +405,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.LostFocus += delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.LostFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("LostFocus", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -421,10 +421,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.LostFocus -= delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.LostFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("LostFocus", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -460,10 +460,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Resize += delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.Resize += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Resize", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -476,10 +476,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Resize -= delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.Resize -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Resize", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -515,10 +515,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Scroll += delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.Scroll += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Scroll", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -531,10 +531,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Scroll -= delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.Scroll -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Scroll", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -570,10 +570,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Unload += delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.Unload += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HtmlElementEventHandler>("Unload", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 
@@ -586,10 +586,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _HtmlWindow.Unload -= delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
+        _HtmlWindow.Unload -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HtmlElementEventHandler>("Unload", _HtmlWindow, Event, delegate(object sender, System.Windows.Forms.HtmlElementEventArgs e)
         {
           Event(sender, e);
-        };
+        });
       }
     }
 

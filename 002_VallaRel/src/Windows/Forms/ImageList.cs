@@ -229,7 +229,7 @@ namespace VallaRel.Windows.Forms
             
             // A null handler is ignored rather than subscribed.
             if (Event != null)
-                _ImageList.RecreateHandle += (sender, e) => Event((System.Object) sender, (System.EventArgs) e);
+                _ImageList.RecreateHandle += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RecreateHandle", _ImageList, Event, (sender, e) => Event((System.Object) sender, (System.EventArgs) e));
         }
 
         [System.Runtime.InteropServices.DispId(12)]
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Forms
             // The lambda here is a new delegate, not the one added earlier, so this removal finds
             // no match and the first subscription stays attached.
             if (Event != null)
-                _ImageList.RecreateHandle -= (sender, e) => Event((System.Object) sender, (System.EventArgs) e);
+                _ImageList.RecreateHandle -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RecreateHandle", _ImageList, Event, (sender, e) => Event((System.Object) sender, (System.EventArgs) e));
         }
 
         [System.Runtime.InteropServices.DispId(13)]
@@ -279,7 +279,7 @@ namespace VallaRel.Windows.Forms
             // As with RecreateHandle, a null handler is ignored and a wrapping lambda is
             // subscribed.
             if (Event != null)
-                _ImageList.Disposed += (sender, e) => Event((System.Object) sender, (System.EventArgs) e);
+                _ImageList.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ImageList, Event, (sender, e) => Event((System.Object) sender, (System.EventArgs) e));
         }
 
         [System.Runtime.InteropServices.DispId(18)]
@@ -289,7 +289,7 @@ namespace VallaRel.Windows.Forms
             // A fresh lambda again, so this does not detach the handler added through
             // Add_Disposed.
             if (Event != null)
-                _ImageList.Disposed -= (sender, e) => Event((System.Object) sender, (System.EventArgs) e);
+                _ImageList.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ImageList, Event, (sender, e) => Event((System.Object) sender, (System.EventArgs) e));
         }
 
         [System.Runtime.InteropServices.DispId(19)]

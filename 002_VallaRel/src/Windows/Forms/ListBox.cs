@@ -870,7 +870,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.BackgroundImageChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		/// <summary>
@@ -880,7 +880,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.BackgroundImageChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		/// <summary>
@@ -932,14 +932,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.BackgroundImageLayoutChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(113)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.BackgroundImageLayoutChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(114)]
@@ -974,14 +974,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.TextChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(119)]
 		public void Remove_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.TextChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(120)]
@@ -1012,14 +1012,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Click += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(125)]
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Click -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(126)]
@@ -1050,14 +1050,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseClick += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(131)]
 		public void Remove_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseClick -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(132)]
@@ -1088,14 +1088,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.PaddingChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(137)]
 		public void Remove_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.PaddingChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(138)]
@@ -1130,14 +1130,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Paint += (sender, e) => { Event((object)sender, (PaintEventArgs)e); };
+				_ListBox.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ListBox, Event, (sender, e) => { Event((object)sender, (PaintEventArgs)e); });
 		}
 
 		[DispId(143)]
 		public void Remove_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Paint -= (sender, e) => { Event((object)sender, (PaintEventArgs)e); };
+				_ListBox.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ListBox, Event, (sender, e) => { Event((object)sender, (PaintEventArgs)e); });
 		}
 
 		[DispId(144)]
@@ -1171,14 +1171,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DrawItem(DrawItemEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DrawItem += (sender, e) => { Event((object)sender, (DrawItemEventArgs)e); };
+				_ListBox.DrawItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _ListBox, Event, (sender, e) => { Event((object)sender, (DrawItemEventArgs)e); });
 		}
 
 		[DispId(149)]
 		public void Remove_DrawItem(DrawItemEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DrawItem -= (sender, e) => { Event((object)sender, (DrawItemEventArgs)e); };
+				_ListBox.DrawItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _ListBox, Event, (sender, e) => { Event((object)sender, (DrawItemEventArgs)e); });
 		}
 
 		[DispId(150)]
@@ -1212,14 +1212,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MeasureItem(MeasureItemEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MeasureItem += (sender, e) => { Event((object)sender, (MeasureItemEventArgs)e); };
+				_ListBox.MeasureItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _ListBox, Event, (sender, e) => { Event((object)sender, (MeasureItemEventArgs)e); });
 		}
 
 		[DispId(155)]
 		public void Remove_MeasureItem(MeasureItemEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MeasureItem -= (sender, e) => { Event((object)sender, (MeasureItemEventArgs)e); };
+				_ListBox.MeasureItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _ListBox, Event, (sender, e) => { Event((object)sender, (MeasureItemEventArgs)e); });
 		}
 
 		[DispId(156)]
@@ -1250,14 +1250,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SelectedIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.SelectedIndexChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.SelectedIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedIndexChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(161)]
 		public void Remove_SelectedIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.SelectedIndexChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.SelectedIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedIndexChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(162)]
@@ -1288,14 +1288,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DataSourceChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DataSourceChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(167)]
 		public void Remove_DataSourceChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DataSourceChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(168)]
@@ -1326,14 +1326,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DisplayMemberChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DisplayMemberChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DisplayMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayMemberChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(173)]
 		public void Remove_DisplayMemberChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DisplayMemberChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DisplayMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayMemberChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(174)]
@@ -1368,14 +1368,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Format(ListControlConvertEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Format += (sender, e) => { Event((object)sender, (ListControlConvertEventArgs)e); };
+				_ListBox.Format += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", _ListBox, Event, (sender, e) => { Event((object)sender, (ListControlConvertEventArgs)e); });
 		}
 
 		[DispId(179)]
 		public void Remove_Format(ListControlConvertEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Format -= (sender, e) => { Event((object)sender, (ListControlConvertEventArgs)e); };
+				_ListBox.Format -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", _ListBox, Event, (sender, e) => { Event((object)sender, (ListControlConvertEventArgs)e); });
 		}
 
 		[DispId(180)]
@@ -1406,14 +1406,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FormatInfoChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.FormatInfoChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.FormatInfoChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatInfoChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(185)]
 		public void Remove_FormatInfoChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.FormatInfoChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.FormatInfoChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatInfoChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(186)]
@@ -1444,14 +1444,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FormatStringChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.FormatStringChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.FormatStringChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatStringChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(191)]
 		public void Remove_FormatStringChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.FormatStringChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.FormatStringChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatStringChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(192)]
@@ -1482,14 +1482,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FormattingEnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.FormattingEnabledChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.FormattingEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormattingEnabledChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(197)]
 		public void Remove_FormattingEnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.FormattingEnabledChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.FormattingEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormattingEnabledChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(198)]
@@ -1520,14 +1520,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ValueMemberChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ValueMemberChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ValueMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueMemberChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(203)]
 		public void Remove_ValueMemberChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ValueMemberChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ValueMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueMemberChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(204)]
@@ -1558,14 +1558,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SelectedValueChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.SelectedValueChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.SelectedValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedValueChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(209)]
 		public void Remove_SelectedValueChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.SelectedValueChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.SelectedValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedValueChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(210)]
@@ -1596,14 +1596,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.AutoSizeChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(215)]
 		public void Remove_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.AutoSizeChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(216)]
@@ -1634,14 +1634,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.BackColorChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(221)]
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.BackColorChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(222)]
@@ -1672,14 +1672,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BindingContextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.BindingContextChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(227)]
 		public void Remove_BindingContextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.BindingContextChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(228)]
@@ -1710,14 +1710,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.CausesValidationChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(233)]
 		public void Remove_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.CausesValidationChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(234)]
@@ -1748,14 +1748,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ClientSizeChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(239)]
 		public void Remove_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ClientSizeChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(240)]
@@ -1786,14 +1786,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ContextMenuChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(245)]
 		public void Remove_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ContextMenuChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(246)]
@@ -1824,14 +1824,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ContextMenuStripChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(251)]
 		public void Remove_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ContextMenuStripChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(252)]
@@ -1862,14 +1862,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_CursorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.CursorChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(257)]
 		public void Remove_CursorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.CursorChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(258)]
@@ -1900,14 +1900,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DockChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DockChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(263)]
 		public void Remove_DockChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DockChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(264)]
@@ -1938,14 +1938,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.EnabledChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(269)]
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.EnabledChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(270)]
@@ -1976,14 +1976,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.FontChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(275)]
 		public void Remove_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.FontChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(276)]
@@ -2014,14 +2014,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ForeColorChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(281)]
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ForeColorChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(282)]
@@ -2052,14 +2052,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.LocationChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(287)]
 		public void Remove_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.LocationChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(288)]
@@ -2090,14 +2090,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MarginChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(293)]
 		public void Remove_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MarginChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(294)]
@@ -2128,14 +2128,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.RegionChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(299)]
 		public void Remove_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.RegionChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(300)]
@@ -2166,14 +2166,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.RightToLeftChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(305)]
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.RightToLeftChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(306)]
@@ -2204,14 +2204,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.SizeChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(311)]
 		public void Remove_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.SizeChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(312)]
@@ -2242,14 +2242,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.TabIndexChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(317)]
 		public void Remove_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.TabIndexChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(318)]
@@ -2280,14 +2280,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.TabStopChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(323)]
 		public void Remove_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.TabStopChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(324)]
@@ -2318,14 +2318,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.VisibleChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(329)]
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.VisibleChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(330)]
@@ -2356,14 +2356,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ControlAdded += (sender, e) => { Event((object)sender, (ControlEventArgs)e); };
+				_ListBox.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ListBox, Event, (sender, e) => { Event((object)sender, (ControlEventArgs)e); });
 		}
 
 		[DispId(335)]
 		public void Remove_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ControlAdded -= (sender, e) => { Event((object)sender, (ControlEventArgs)e); };
+				_ListBox.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ListBox, Event, (sender, e) => { Event((object)sender, (ControlEventArgs)e); });
 		}
 
 		[DispId(336)]
@@ -2394,14 +2394,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ControlRemoved += (sender, e) => { Event((object)sender, (ControlEventArgs)e); };
+				_ListBox.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ListBox, Event, (sender, e) => { Event((object)sender, (ControlEventArgs)e); });
 		}
 
 		[DispId(341)]
 		public void Remove_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ControlRemoved -= (sender, e) => { Event((object)sender, (ControlEventArgs)e); };
+				_ListBox.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ListBox, Event, (sender, e) => { Event((object)sender, (ControlEventArgs)e); });
 		}
 
 		[DispId(342)]
@@ -2435,14 +2435,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.DragDrop += (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_ListBox.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ListBox, Event, (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(347)]
 		public void Remove_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.DragDrop -= (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_ListBox.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ListBox, Event, (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(348)]
@@ -2473,14 +2473,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.DragEnter += (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_ListBox.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ListBox, Event, (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(353)]
 		public void Remove_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.DragEnter -= (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_ListBox.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ListBox, Event, (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(354)]
@@ -2511,14 +2511,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.DragOver += (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_ListBox.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ListBox, Event, (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(359)]
 		public void Remove_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.DragOver -= (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_ListBox.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ListBox, Event, (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(360)]
@@ -2549,14 +2549,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DragLeave += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(365)]
 		public void Remove_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DragLeave -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(366)]
@@ -2587,14 +2587,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.GiveFeedback += (sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); };
+				_ListBox.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ListBox, Event, (sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); });
 		}
 
 		[DispId(371)]
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.GiveFeedback -= (sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); };
+				_ListBox.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ListBox, Event, (sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); });
 		}
 
 		[DispId(372)]
@@ -2625,14 +2625,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleCreated(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.HandleCreated += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(377)]
 		public void Remove_HandleCreated(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.HandleCreated -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(378)]
@@ -2663,14 +2663,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleDestroyed(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.HandleDestroyed += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(383)]
 		public void Remove_HandleDestroyed(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.HandleDestroyed -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(384)]
@@ -2705,14 +2705,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.HelpRequested += (sender, hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); };
+				_ListBox.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ListBox, Event, (sender, hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); });
 		}
 
 		[DispId(389)]
 		public void Remove_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.HelpRequested -= (sender, hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); };
+				_ListBox.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ListBox, Event, (sender, hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); });
 		}
 
 		[DispId(390)]
@@ -2743,14 +2743,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Invalidated += (sender, e) => { Event((object)sender, (InvalidateEventArgs)e); };
+				_ListBox.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ListBox, Event, (sender, e) => { Event((object)sender, (InvalidateEventArgs)e); });
 		}
 
 		[DispId(395)]
 		public void Remove_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Invalidated -= (sender, e) => { Event((object)sender, (InvalidateEventArgs)e); };
+				_ListBox.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ListBox, Event, (sender, e) => { Event((object)sender, (InvalidateEventArgs)e); });
 		}
 
 		[DispId(396)]
@@ -2781,14 +2781,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.QueryContinueDrag += (sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); };
+				_ListBox.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ListBox, Event, (sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); });
 		}
 
 		[DispId(401)]
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ListBox.QueryContinueDrag -= (sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); };
+				_ListBox.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ListBox, Event, (sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); });
 		}
 
 		[DispId(402)]
@@ -2819,14 +2819,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.QueryAccessibilityHelp += (sender, e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); };
+				_ListBox.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ListBox, Event, (sender, e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); });
 		}
 
 		[DispId(407)]
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.QueryAccessibilityHelp -= (sender, e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); };
+				_ListBox.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ListBox, Event, (sender, e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); });
 		}
 
 		[DispId(408)]
@@ -2857,14 +2857,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DoubleClick += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(413)]
 		public void Remove_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.DoubleClick -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(414)]
@@ -2895,14 +2895,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Enter += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(419)]
 		public void Remove_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Enter -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(420)]
@@ -2933,14 +2933,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.GotFocus += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(425)]
 		public void Remove_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.GotFocus -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(426)]
@@ -2971,14 +2971,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.KeyDown += (sender, e) => { Event((object)sender, (KeyEventArgs)e); };
+				_ListBox.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ListBox, Event, (sender, e) => { Event((object)sender, (KeyEventArgs)e); });
 		}
 
 		[DispId(431)]
 		public void Remove_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.KeyDown -= (sender, e) => { Event((object)sender, (KeyEventArgs)e); };
+				_ListBox.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ListBox, Event, (sender, e) => { Event((object)sender, (KeyEventArgs)e); });
 		}
 
 		[DispId(432)]
@@ -3009,14 +3009,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.KeyPress += (sender, e) => { Event((object)sender, (KeyPressEventArgs)e); };
+				_ListBox.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ListBox, Event, (sender, e) => { Event((object)sender, (KeyPressEventArgs)e); });
 		}
 
 		[DispId(437)]
 		public void Remove_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.KeyPress -= (sender, e) => { Event((object)sender, (KeyPressEventArgs)e); };
+				_ListBox.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ListBox, Event, (sender, e) => { Event((object)sender, (KeyPressEventArgs)e); });
 		}
 
 		[DispId(438)]
@@ -3047,14 +3047,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.KeyUp += (sender, e) => { Event((object)sender, (KeyEventArgs)e); };
+				_ListBox.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ListBox, Event, (sender, e) => { Event((object)sender, (KeyEventArgs)e); });
 		}
 
 		[DispId(443)]
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.KeyUp -= (sender, e) => { Event((object)sender, (KeyEventArgs)e); };
+				_ListBox.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ListBox, Event, (sender, e) => { Event((object)sender, (KeyEventArgs)e); });
 		}
 
 		[DispId(444)]
@@ -3085,14 +3085,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Layout(LayoutEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Layout += (sender, e) => { Event((object)sender, (LayoutEventArgs)e); };
+				_ListBox.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ListBox, Event, (sender, e) => { Event((object)sender, (LayoutEventArgs)e); });
 		}
 
 		[DispId(449)]
 		public void Remove_Layout(LayoutEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Layout -= (sender, e) => { Event((object)sender, (LayoutEventArgs)e); };
+				_ListBox.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ListBox, Event, (sender, e) => { Event((object)sender, (LayoutEventArgs)e); });
 		}
 
 		[DispId(450)]
@@ -3123,14 +3123,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Leave += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(455)]
 		public void Remove_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Leave -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(456)]
@@ -3161,14 +3161,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.LostFocus += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(461)]
 		public void Remove_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.LostFocus -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(462)]
@@ -3199,14 +3199,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseDoubleClick += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(467)]
 		public void Remove_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseDoubleClick -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(468)]
@@ -3237,14 +3237,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseCaptureChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(473)]
 		public void Remove_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseCaptureChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(474)]
@@ -3275,14 +3275,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseDown += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(479)]
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseDown -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(480)]
@@ -3313,14 +3313,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseEnter += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(485)]
 		public void Remove_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseEnter -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(486)]
@@ -3351,14 +3351,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseLeave += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(491)]
 		public void Remove_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseLeave -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(492)]
@@ -3389,14 +3389,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseHover += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(497)]
 		public void Remove_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseHover -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(498)]
@@ -3427,14 +3427,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseMove += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(503)]
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseMove -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(504)]
@@ -3465,14 +3465,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseUp += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(509)]
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseUp -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(510)]
@@ -3503,14 +3503,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseWheel += (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(515)]
 		public void Remove_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.MouseWheel -= (sender, e) => { Event((object)sender, (MouseEventArgs)e); };
+				_ListBox.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ListBox, Event, (sender, e) => { Event((object)sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(516)]
@@ -3541,14 +3541,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Move(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Move += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(521)]
 		public void Remove_Move(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Move -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(522)]
@@ -3579,14 +3579,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.PreviewKeyDown += (sender, e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); };
+				_ListBox.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ListBox, Event, (sender, e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); });
 		}
 
 		[DispId(527)]
 		public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.PreviewKeyDown -= (sender, e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); };
+				_ListBox.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ListBox, Event, (sender, e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); });
 		}
 
 		[DispId(528)]
@@ -3617,14 +3617,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Resize(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Resize += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(533)]
 		public void Remove_Resize(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Resize -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(534)]
@@ -3655,14 +3655,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ChangeUICues += (sender, e) => { Event((object)sender, (UICuesEventArgs)e); };
+				_ListBox.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ListBox, Event, (sender, e) => { Event((object)sender, (UICuesEventArgs)e); });
 		}
 
 		[DispId(539)]
 		public void Remove_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ChangeUICues -= (sender, e) => { Event((object)sender, (UICuesEventArgs)e); };
+				_ListBox.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ListBox, Event, (sender, e) => { Event((object)sender, (UICuesEventArgs)e); });
 		}
 
 		[DispId(540)]
@@ -3693,14 +3693,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_StyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.StyleChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(545)]
 		public void Remove_StyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.StyleChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(546)]
@@ -3731,14 +3731,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.SystemColorsChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(551)]
 		public void Remove_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.SystemColorsChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(552)]
@@ -3773,14 +3773,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Validating += (sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+				_ListBox.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ListBox, Event, (sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
 		}
 
 		[DispId(557)]
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Validating -= (sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+				_ListBox.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ListBox, Event, (sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
 		}
 
 		[DispId(558)]
@@ -3811,14 +3811,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Validated += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(563)]
 		public void Remove_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Validated -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(564)]
@@ -3849,14 +3849,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ParentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ParentChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(569)]
 		public void Remove_ParentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ParentChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(570)]
@@ -3887,14 +3887,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ImeModeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ImeModeChanged += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(575)]
 		public void Remove_ImeModeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.ImeModeChanged -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(576)]
@@ -3929,14 +3929,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Disposed += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(581)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_ListBox.Disposed -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_ListBox.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ListBox, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(582)]

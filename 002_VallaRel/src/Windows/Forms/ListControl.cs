@@ -1206,14 +1206,14 @@ namespace VallaRel.Windows.Forms
 			// a new lambda that casts the WinForms args to the host-side args type before invoking
 			// the host handler.
 			if (Event != null)
-				this._ListControl.DataSourceChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(86)]
 		public void Remove_DataSourceChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DataSourceChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		/// <summary>
@@ -1262,14 +1262,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DisplayMemberChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DisplayMemberChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DisplayMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayMemberChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(92)]
 		public void Remove_DisplayMemberChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DisplayMemberChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DisplayMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayMemberChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(93)]
@@ -1305,14 +1305,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Format(ListControlConvertEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Format += new System.Windows.Forms.ListControlConvertEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ListControlConvertEventArgs)e));
+				this._ListControl.Format += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", this._ListControl, Event, new System.Windows.Forms.ListControlConvertEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ListControlConvertEventArgs)e)));
 		}
 
 		[DispId(98)]
 		public void Remove_Format(ListControlConvertEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Format -= new System.Windows.Forms.ListControlConvertEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ListControlConvertEventArgs)e));
+				this._ListControl.Format -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ListControlConvertEventHandler>("Format", this._ListControl, Event, new System.Windows.Forms.ListControlConvertEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ListControlConvertEventArgs)e)));
 		}
 
 		[DispId(99)]
@@ -1344,14 +1344,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FormatInfoChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.FormatInfoChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.FormatInfoChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatInfoChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(104)]
 		public void Remove_FormatInfoChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.FormatInfoChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.FormatInfoChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatInfoChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(105)]
@@ -1383,14 +1383,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FormatStringChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.FormatStringChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.FormatStringChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormatStringChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(110)]
 		public void Remove_FormatStringChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.FormatStringChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.FormatStringChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormatStringChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(111)]
@@ -1422,14 +1422,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FormattingEnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.FormattingEnabledChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.FormattingEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FormattingEnabledChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(116)]
 		public void Remove_FormattingEnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.FormattingEnabledChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.FormattingEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FormattingEnabledChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(117)]
@@ -1461,14 +1461,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ValueMemberChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ValueMemberChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ValueMemberChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueMemberChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(122)]
 		public void Remove_ValueMemberChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ValueMemberChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ValueMemberChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueMemberChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(123)]
@@ -1500,14 +1500,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SelectedValueChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.SelectedValueChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.SelectedValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedValueChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(128)]
 		public void Remove_SelectedValueChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.SelectedValueChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.SelectedValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedValueChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(129)]
@@ -1539,14 +1539,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.AutoSizeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(134)]
 		public void Remove_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.AutoSizeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(135)]
@@ -1578,14 +1578,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.BackColorChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(140)]
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.BackColorChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(141)]
@@ -1617,14 +1617,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.BackgroundImageChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(146)]
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.BackgroundImageChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(147)]
@@ -1656,14 +1656,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(152)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(153)]
@@ -1695,14 +1695,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BindingContextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.BindingContextChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(158)]
 		public void Remove_BindingContextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.BindingContextChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(159)]
@@ -1734,14 +1734,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.CausesValidationChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(164)]
 		public void Remove_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.CausesValidationChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(165)]
@@ -1773,14 +1773,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ClientSizeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(170)]
 		public void Remove_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ClientSizeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(171)]
@@ -1812,14 +1812,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ContextMenuChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(176)]
 		public void Remove_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ContextMenuChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(177)]
@@ -1851,14 +1851,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ContextMenuStripChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(182)]
 		public void Remove_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ContextMenuStripChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(183)]
@@ -1890,14 +1890,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_CursorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.CursorChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(188)]
 		public void Remove_CursorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.CursorChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(189)]
@@ -1929,14 +1929,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DockChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DockChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(194)]
 		public void Remove_DockChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DockChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(195)]
@@ -1968,14 +1968,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.EnabledChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(200)]
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.EnabledChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(201)]
@@ -2007,14 +2007,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.FontChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(206)]
 		public void Remove_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.FontChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(207)]
@@ -2046,14 +2046,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ForeColorChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(212)]
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ForeColorChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(213)]
@@ -2085,14 +2085,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.LocationChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(218)]
 		public void Remove_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.LocationChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(219)]
@@ -2124,14 +2124,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MarginChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(224)]
 		public void Remove_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MarginChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(225)]
@@ -2163,14 +2163,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.RegionChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(230)]
 		public void Remove_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.RegionChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(231)]
@@ -2202,14 +2202,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.RightToLeftChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(236)]
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.RightToLeftChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(237)]
@@ -2241,14 +2241,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.SizeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(242)]
 		public void Remove_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.SizeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(243)]
@@ -2280,14 +2280,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.TabIndexChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(248)]
 		public void Remove_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.TabIndexChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(249)]
@@ -2319,14 +2319,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.TabStopChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(254)]
 		public void Remove_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.TabStopChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(255)]
@@ -2358,14 +2358,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.TextChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(260)]
 		public void Remove_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.TextChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(261)]
@@ -2397,14 +2397,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.VisibleChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(266)]
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.VisibleChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(267)]
@@ -2436,14 +2436,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Click += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(272)]
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Click -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(273)]
@@ -2475,14 +2475,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ControlAdded += new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e));
+				this._ListControl.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._ListControl, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e)));
 		}
 
 		[DispId(278)]
 		public void Remove_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ControlAdded -= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e));
+				this._ListControl.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._ListControl, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e)));
 		}
 
 		[DispId(279)]
@@ -2514,14 +2514,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ControlRemoved += new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e));
+				this._ListControl.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._ListControl, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e)));
 		}
 
 		[DispId(284)]
 		public void Remove_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ControlRemoved -= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e));
+				this._ListControl.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._ListControl, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e)));
 		}
 
 		[DispId(285)]
@@ -2557,14 +2557,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+				this._ListControl.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ListControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
 		}
 
 		[DispId(290)]
 		public void Remove_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+				this._ListControl.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ListControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
 		}
 
 		[DispId(291)]
@@ -2596,14 +2596,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+				this._ListControl.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ListControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
 		}
 
 		[DispId(296)]
 		public void Remove_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+				this._ListControl.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ListControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
 		}
 
 		[DispId(297)]
@@ -2635,14 +2635,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+				this._ListControl.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ListControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
 		}
 
 		[DispId(302)]
 		public void Remove_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+				this._ListControl.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ListControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
 		}
 
 		[DispId(303)]
@@ -2674,14 +2674,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DragLeave += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(308)]
 		public void Remove_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DragLeave -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(309)]
@@ -2713,14 +2713,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e));
+				this._ListControl.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ListControl, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e)));
 		}
 
 		[DispId(314)]
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e));
+				this._ListControl.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ListControl, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e)));
 		}
 
 		[DispId(315)]
@@ -2752,14 +2752,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleCreated(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.HandleCreated += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(320)]
 		public void Remove_HandleCreated(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.HandleCreated -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(321)]
@@ -2791,14 +2791,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleDestroyed(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.HandleDestroyed += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(326)]
 		public void Remove_HandleDestroyed(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.HandleDestroyed -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(327)]
@@ -2834,14 +2834,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.HelpRequested += new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent));
+				this._ListControl.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._ListControl, Event, new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent)));
 		}
 
 		[DispId(332)]
 		public void Remove_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.HelpRequested -= new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent));
+				this._ListControl.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._ListControl, Event, new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent)));
 		}
 
 		[DispId(333)]
@@ -2873,14 +2873,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Invalidated += new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e));
+				this._ListControl.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._ListControl, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e)));
 		}
 
 		[DispId(338)]
 		public void Remove_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Invalidated -= new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e));
+				this._ListControl.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._ListControl, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e)));
 		}
 
 		[DispId(339)]
@@ -2912,14 +2912,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.PaddingChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(344)]
 		public void Remove_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.PaddingChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(345)]
@@ -2951,14 +2951,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e));
+				this._ListControl.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ListControl, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e)));
 		}
 
 		[DispId(350)]
 		public void Remove_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e));
+				this._ListControl.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ListControl, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e)));
 		}
 
 		[DispId(351)]
@@ -2989,14 +2989,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e));
+				this._ListControl.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ListControl, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e)));
 		}
 
 		[DispId(356)]
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._ListControl.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e));
+				this._ListControl.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ListControl, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e)));
 		}
 
 		[DispId(357)]
@@ -3028,14 +3028,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e));
+				this._ListControl.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ListControl, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e)));
 		}
 
 		[DispId(362)]
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e));
+				this._ListControl.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ListControl, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e)));
 		}
 
 		[DispId(363)]
@@ -3067,14 +3067,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DoubleClick += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(368)]
 		public void Remove_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.DoubleClick -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(369)]
@@ -3106,14 +3106,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Enter += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(374)]
 		public void Remove_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Enter -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(375)]
@@ -3145,14 +3145,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.GotFocus += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(380)]
 		public void Remove_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.GotFocus -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(381)]
@@ -3184,14 +3184,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.KeyDown += new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+				this._ListControl.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ListControl, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
 		}
 
 		[DispId(386)]
 		public void Remove_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.KeyDown -= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+				this._ListControl.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ListControl, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
 		}
 
 		[DispId(387)]
@@ -3223,14 +3223,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.KeyPress += new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e));
+				this._ListControl.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ListControl, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e)));
 		}
 
 		[DispId(392)]
 		public void Remove_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e));
+				this._ListControl.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ListControl, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e)));
 		}
 
 		[DispId(393)]
@@ -3262,14 +3262,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.KeyUp += new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+				this._ListControl.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ListControl, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
 		}
 
 		[DispId(398)]
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.KeyUp -= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+				this._ListControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ListControl, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
 		}
 
 		[DispId(399)]
@@ -3301,14 +3301,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Layout(LayoutEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Layout += new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e));
+				this._ListControl.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._ListControl, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e)));
 		}
 
 		[DispId(404)]
 		public void Remove_Layout(LayoutEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Layout -= new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e));
+				this._ListControl.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._ListControl, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e)));
 		}
 
 		[DispId(405)]
@@ -3340,14 +3340,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Leave += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(410)]
 		public void Remove_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Leave -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(411)]
@@ -3379,14 +3379,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.LostFocus += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(416)]
 		public void Remove_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.LostFocus -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(417)]
@@ -3417,14 +3417,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(422)]
 		public void Remove_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(423)]
@@ -3456,14 +3456,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(428)]
 		public void Remove_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(429)]
@@ -3495,14 +3495,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseCaptureChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(434)]
 		public void Remove_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseCaptureChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(435)]
@@ -3534,14 +3534,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(440)]
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(441)]
@@ -3573,14 +3573,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseEnter += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(446)]
 		public void Remove_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseEnter -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(447)]
@@ -3612,14 +3612,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseLeave += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(452)]
 		public void Remove_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseLeave -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(453)]
@@ -3651,14 +3651,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseHover += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(458)]
 		public void Remove_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseHover -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(459)]
@@ -3690,14 +3690,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(464)]
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(465)]
@@ -3729,14 +3729,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(470)]
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(471)]
@@ -3768,14 +3768,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseWheel += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(476)]
 		public void Remove_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.MouseWheel -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+				this._ListControl.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._ListControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
 		}
 
 		[DispId(477)]
@@ -3807,14 +3807,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Move(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Move += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(482)]
 		public void Remove_Move(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Move -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(483)]
@@ -3846,14 +3846,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e));
+				this._ListControl.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._ListControl, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e)));
 		}
 
 		[DispId(488)]
 		public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e));
+				this._ListControl.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._ListControl, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e)));
 		}
 
 		[DispId(489)]
@@ -3885,14 +3885,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Resize(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Resize += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(494)]
 		public void Remove_Resize(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Resize -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(495)]
@@ -3924,14 +3924,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e));
+				this._ListControl.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._ListControl, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e)));
 		}
 
 		[DispId(500)]
 		public void Remove_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e));
+				this._ListControl.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._ListControl, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e)));
 		}
 
 		[DispId(501)]
@@ -3963,14 +3963,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_StyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.StyleChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(506)]
 		public void Remove_StyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.StyleChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(507)]
@@ -4002,14 +4002,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.SystemColorsChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(512)]
 		public void Remove_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.SystemColorsChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(513)]
@@ -4045,14 +4045,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Validating += new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
+				this._ListControl.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ListControl, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e)));
 		}
 
 		[DispId(518)]
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Validating -= new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
+				this._ListControl.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ListControl, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e)));
 		}
 
 		[DispId(519)]
@@ -4084,14 +4084,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Validated += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(524)]
 		public void Remove_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Validated -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(525)]
@@ -4123,14 +4123,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ParentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ParentChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(530)]
 		public void Remove_ParentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ParentChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(531)]
@@ -4162,14 +4162,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ImeModeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ImeModeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(536)]
 		public void Remove_ImeModeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.ImeModeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(537)]
@@ -4205,14 +4205,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Disposed += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(542)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				this._ListControl.Disposed -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+				this._ListControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ListControl, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
 		}
 
 		[DispId(543)]

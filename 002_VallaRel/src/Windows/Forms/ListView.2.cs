@@ -33,7 +33,7 @@ namespace VallaRel.Windows.Forms
                 // A null handler is skipped silently, so the COM caller gets no error. Each call
                 // wraps the handler in a new lambda, so calling this twice makes the handler run
                 // twice per edit.
-                this._ListView.AfterLabelEdit += (sender, e) => { Event(sender, e); };
+                this._ListView.AfterLabelEdit += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LabelEditEventHandler>("AfterLabelEdit", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -46,7 +46,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.AfterLabelEdit -= (sender, e) => { Event(sender, e); };
+                this._ListView.AfterLabelEdit -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LabelEditEventHandler>("AfterLabelEdit", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -105,7 +105,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. Each call attaches a new wrapping lambda, so repeated
                 // calls stack up extra invocations of the same handler.
-                this._ListView.BeforeLabelEdit += (sender, e) => { Event(sender, e); };
+                this._ListView.BeforeLabelEdit += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LabelEditEventHandler>("BeforeLabelEdit", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -118,7 +118,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.BeforeLabelEdit -= (sender, e) => { Event(sender, e); };
+                this._ListView.BeforeLabelEdit -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LabelEditEventHandler>("BeforeLabelEdit", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -174,7 +174,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. Each call attaches one more wrapper, so a handler
                 // added twice runs twice for each cache request.
-                this._ListView.CacheVirtualItems += (sender, e) => { Event(sender, e); };
+                this._ListView.CacheVirtualItems += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.CacheVirtualItemsEventHandler>("CacheVirtualItems", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -187,7 +187,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.CacheVirtualItems -= (sender, e) => { Event(sender, e); };
+                this._ListView.CacheVirtualItems -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.CacheVirtualItemsEventHandler>("CacheVirtualItems", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -241,7 +241,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored. A new wrapper is attached on every call.
-                this._ListView.ColumnClick += (sender, e) => { Event(sender, e); };
+                this._ListView.ColumnClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ColumnClickEventHandler>("ColumnClick", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -254,7 +254,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ColumnClick -= (sender, e) => { Event(sender, e); };
+                this._ListView.ColumnClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ColumnClickEventHandler>("ColumnClick", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -309,7 +309,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. Every call adds a separate wrapper to
                 // ColumnReordered.
-                this._ListView.ColumnReordered += (sender, e) => { Event(sender, e); };
+                this._ListView.ColumnReordered += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ColumnReorderedEventHandler>("ColumnReordered", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -323,7 +323,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ColumnReordered -= (sender, e) => { Event(sender, e); };
+                this._ListView.ColumnReordered -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ColumnReorderedEventHandler>("ColumnReordered", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -377,7 +377,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. Every call adds a separate wrapper to
                 // ColumnWidthChanged.
-                this._ListView.ColumnWidthChanged += (sender, e) => { Event(sender, e); };
+                this._ListView.ColumnWidthChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ColumnWidthChangedEventHandler>("ColumnWidthChanged", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -390,7 +390,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ColumnWidthChanged -= (sender, e) => { Event(sender, e); };
+                this._ListView.ColumnWidthChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ColumnWidthChangedEventHandler>("ColumnWidthChanged", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -445,7 +445,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. Every call adds a separate wrapper to
                 // ColumnWidthChanging.
-                this._ListView.ColumnWidthChanging += (sender, e) => { Event(sender, e); };
+                this._ListView.ColumnWidthChanging += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ColumnWidthChangingEventHandler>("ColumnWidthChanging", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -458,7 +458,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ColumnWidthChanging -= (sender, e) => { Event(sender, e); };
+                this._ListView.ColumnWidthChanging -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ColumnWidthChangingEventHandler>("ColumnWidthChanging", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -512,7 +512,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. Each call adds a separate wrapper to
                 // DrawColumnHeader.
-                this._ListView.DrawColumnHeader += (sender, e) => { Event(sender, e); };
+                this._ListView.DrawColumnHeader += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawListViewColumnHeaderEventHandler>("DrawColumnHeader", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -525,7 +525,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.DrawColumnHeader -= (sender, e) => { Event(sender, e); };
+                this._ListView.DrawColumnHeader -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawListViewColumnHeaderEventHandler>("DrawColumnHeader", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -579,7 +579,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored. Each call adds a separate wrapper to DrawItem.
-                this._ListView.DrawItem += (sender, e) => { Event(sender, e); };
+                this._ListView.DrawItem += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawListViewItemEventHandler>("DrawItem", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -592,7 +592,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.DrawItem -= (sender, e) => { Event(sender, e); };
+                this._ListView.DrawItem -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawListViewItemEventHandler>("DrawItem", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -645,7 +645,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored. Each call adds a separate wrapper to DrawSubItem.
-                this._ListView.DrawSubItem += (sender, e) => { Event(sender, e); };
+                this._ListView.DrawSubItem += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawListViewSubItemEventHandler>("DrawSubItem", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -658,7 +658,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.DrawSubItem -= (sender, e) => { Event(sender, e); };
+                this._ListView.DrawSubItem -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawListViewSubItemEventHandler>("DrawSubItem", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -712,7 +712,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. ItemActivate uses the plain EventHandler signature,
                 // and each call adds one more wrapper.
-                this._ListView.ItemActivate += (sender, e) => { Event(sender, e); };
+                this._ListView.ItemActivate += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ItemActivate", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -725,7 +725,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ItemActivate -= (sender, e) => { Event(sender, e); };
+                this._ListView.ItemActivate -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ItemActivate", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -779,7 +779,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. Each call adds a separate wrapper to ItemCheck, which
                 // is a different event from ItemChecked below.
-                this._ListView.ItemCheck += (sender, e) => { Event(sender, e); };
+                this._ListView.ItemCheck += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ItemCheckEventHandler>("ItemCheck", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -792,7 +792,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ItemCheck -= (sender, e) => { Event(sender, e); };
+                this._ListView.ItemCheck -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ItemCheckEventHandler>("ItemCheck", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -846,7 +846,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored. Each call adds a separate wrapper to ItemChecked.
-                this._ListView.ItemChecked += (sender, e) => { Event(sender, e); };
+                this._ListView.ItemChecked += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ItemCheckedEventHandler>("ItemChecked", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -859,7 +859,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ItemChecked -= (sender, e) => { Event(sender, e); };
+                this._ListView.ItemChecked -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ItemCheckedEventHandler>("ItemChecked", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -912,7 +912,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored. Each call adds a separate wrapper to ItemDrag.
-                this._ListView.ItemDrag += (sender, e) => { Event(sender, e); };
+                this._ListView.ItemDrag += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ItemDragEventHandler>("ItemDrag", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -925,7 +925,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ItemDrag -= (sender, e) => { Event(sender, e); };
+                this._ListView.ItemDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ItemDragEventHandler>("ItemDrag", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -978,7 +978,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored. Each call adds a separate wrapper to ItemMouseHover.
-                this._ListView.ItemMouseHover += (sender, e) => { Event(sender, e); };
+                this._ListView.ItemMouseHover += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ListViewItemMouseHoverEventHandler>("ItemMouseHover", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -991,7 +991,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ItemMouseHover -= (sender, e) => { Event(sender, e); };
+                this._ListView.ItemMouseHover -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ListViewItemMouseHoverEventHandler>("ItemMouseHover", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -1045,7 +1045,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A null handler is ignored. Each call adds a separate wrapper to
                 // ItemSelectionChanged.
-                this._ListView.ItemSelectionChanged += (sender, e) => { Event(sender, e); };
+                this._ListView.ItemSelectionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ListViewItemSelectionChangedEventHandler>("ItemSelectionChanged", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }
@@ -1058,7 +1058,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._ListView.ItemSelectionChanged -= (sender, e) => { Event(sender, e); };
+                this._ListView.ItemSelectionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ListViewItemSelectionChangedEventHandler>("ItemSelectionChanged", this._ListView, Event, (sender, e) => { Event(sender, e); });
             }
 
         }

@@ -38,10 +38,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call wraps the handler in a new lambda. Adding the same handler twice
                 // therefore subscribes it twice, and it runs twice per raise.
-                _ListView.PaddingChanged += new System.EventHandler((sender, e) =>
+                _ListView.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -50,10 +50,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.PaddingChanged -= new System.EventHandler((sender, e) =>
+                _ListView.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -103,10 +103,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Paint handlers run on the UI thread during every repaint of the list view, so
                 // whatever the host does in them adds to redraw time.
-                _ListView.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) =>
+                _ListView.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ListView, Event, new System.Windows.Forms.PaintEventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -115,10 +115,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) =>
+                _ListView.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ListView, Event, new System.Windows.Forms.PaintEventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -159,10 +159,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call adds a fresh wrapper, so repeated adds give repeated calls per raise,
                 // as with the other managed-handler overloads.
-                _ListView.RetrieveVirtualItem += new System.Windows.Forms.RetrieveVirtualItemEventHandler((sender, e) =>
+                _ListView.RetrieveVirtualItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.RetrieveVirtualItemEventHandler>("RetrieveVirtualItem", _ListView, Event, new System.Windows.Forms.RetrieveVirtualItemEventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -171,10 +171,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.RetrieveVirtualItem -= new System.Windows.Forms.RetrieveVirtualItemEventHandler((sender, e) =>
+                _ListView.RetrieveVirtualItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.RetrieveVirtualItemEventHandler>("RetrieveVirtualItem", _ListView, Event, new System.Windows.Forms.RetrieveVirtualItemEventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -214,10 +214,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored. Any other handler gets its own wrapper per call.
-                _ListView.SearchForVirtualItem += new System.Windows.Forms.SearchForVirtualItemEventHandler((sender, e) =>
+                _ListView.SearchForVirtualItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.SearchForVirtualItemEventHandler>("SearchForVirtualItem", _ListView, Event, new System.Windows.Forms.SearchForVirtualItemEventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -226,10 +226,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.SearchForVirtualItem -= new System.Windows.Forms.SearchForVirtualItemEventHandler((sender, e) =>
+                _ListView.SearchForVirtualItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.SearchForVirtualItemEventHandler>("SearchForVirtualItem", _ListView, Event, new System.Windows.Forms.SearchForVirtualItemEventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -266,10 +266,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.SelectedIndexChanged += new System.EventHandler((sender, e) =>
+                _ListView.SelectedIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedIndexChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -278,10 +278,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.SelectedIndexChanged -= new System.EventHandler((sender, e) =>
+                _ListView.SelectedIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedIndexChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -321,10 +321,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A null handler is ignored. Every non-null call adds a new wrapper.
-                _ListView.VirtualItemsSelectionRangeChanged += new System.Windows.Forms.ListViewVirtualItemsSelectionRangeChangedEventHandler((sender, e) =>
+                _ListView.VirtualItemsSelectionRangeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ListViewVirtualItemsSelectionRangeChangedEventHandler>("VirtualItemsSelectionRangeChanged", _ListView, Event, new System.Windows.Forms.ListViewVirtualItemsSelectionRangeChangedEventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -333,10 +333,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.VirtualItemsSelectionRangeChanged -= new System.Windows.Forms.ListViewVirtualItemsSelectionRangeChangedEventHandler((sender, e) =>
+                _ListView.VirtualItemsSelectionRangeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ListViewVirtualItemsSelectionRangeChangedEventHandler>("VirtualItemsSelectionRangeChanged", _ListView, Event, new System.Windows.Forms.ListViewVirtualItemsSelectionRangeChangedEventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -375,10 +375,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.AutoSizeChanged += new System.EventHandler((sender, e) =>
+                _ListView.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -387,10 +387,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.AutoSizeChanged -= new System.EventHandler((sender, e) =>
+                _ListView.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -426,10 +426,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.BackColorChanged += new System.EventHandler((sender, e) =>
+                _ListView.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -438,10 +438,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.BackColorChanged -= new System.EventHandler((sender, e) =>
+                _ListView.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -474,10 +474,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.BackgroundImageChanged += new System.EventHandler((sender, e) =>
+                _ListView.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -486,10 +486,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.BackgroundImageChanged -= new System.EventHandler((sender, e) =>
+                _ListView.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -522,10 +522,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.BindingContextChanged += new System.EventHandler((sender, e) =>
+                _ListView.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -534,10 +534,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.BindingContextChanged -= new System.EventHandler((sender, e) =>
+                _ListView.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -570,10 +570,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.CausesValidationChanged += new System.EventHandler((sender, e) =>
+                _ListView.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -582,10 +582,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.CausesValidationChanged -= new System.EventHandler((sender, e) =>
+                _ListView.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -618,10 +618,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.ClientSizeChanged += new System.EventHandler((sender, e) =>
+                _ListView.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -630,10 +630,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.ClientSizeChanged -= new System.EventHandler((sender, e) =>
+                _ListView.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -670,10 +670,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.ContextMenuChanged += new System.EventHandler((sender, e) =>
+                _ListView.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -682,10 +682,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.ContextMenuChanged -= new System.EventHandler((sender, e) =>
+                _ListView.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -718,10 +718,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.ContextMenuStripChanged += new System.EventHandler((sender, e) =>
+                _ListView.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -730,10 +730,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.ContextMenuStripChanged -= new System.EventHandler((sender, e) =>
+                _ListView.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -766,10 +766,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.CursorChanged += new System.EventHandler((sender, e) =>
+                _ListView.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -778,10 +778,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.CursorChanged -= new System.EventHandler((sender, e) =>
+                _ListView.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -814,10 +814,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.DockChanged += new System.EventHandler((sender, e) =>
+                _ListView.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -826,10 +826,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.DockChanged -= new System.EventHandler((sender, e) =>
+                _ListView.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -862,10 +862,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.EnabledChanged += new System.EventHandler((sender, e) =>
+                _ListView.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -874,10 +874,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ListView.EnabledChanged -= new System.EventHandler((sender, e) =>
+                _ListView.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ListView, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 

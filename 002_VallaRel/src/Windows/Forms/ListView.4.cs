@@ -39,23 +39,23 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // Every call wraps the handler in a fresh lambda, so adding the same handler twice
                 // subscribes it twice and it runs twice per event.
-                _ListView.FontChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   // The cast leaves the arguments unchanged because they already have this type.
                   // It is kept so that every wrapper has the same shape as the drag wrappers,
                   // where the target type differs.
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(333)]
         public void Remove_FontChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.FontChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -99,20 +99,20 @@ namespace VallaRel.Windows.Forms
             // A null check guards every managed add wrapper in this class, so null is a no-op for
             // all of them.
             if (Event != null) {
-                _ListView.ForeColorChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(339)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.ForeColorChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(340)]
@@ -141,20 +141,20 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.LocationChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(345)]
         public void Remove_LocationChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.LocationChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(346)]
@@ -184,20 +184,20 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.MarginChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(351)]
         public void Remove_MarginChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.MarginChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(352)]
@@ -224,20 +224,20 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.RegionChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(357)]
         public void Remove_RegionChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.RegionChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(358)]
@@ -266,20 +266,20 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.RightToLeftChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(363)]
         public void Remove_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.RightToLeftChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(364)]
@@ -306,20 +306,20 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.SizeChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(369)]
         public void Remove_SizeChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.SizeChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(370)]
@@ -348,20 +348,20 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.TabIndexChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(375)]
         public void Remove_TabIndexChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.TabIndexChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(376)]
@@ -390,20 +390,20 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.TabStopChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(381)]
         public void Remove_TabStopChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.TabStopChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(382)]
@@ -430,20 +430,20 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.VisibleChanged += (System.Object sender, System.EventArgs e) =>
+                _ListView.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(387)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.VisibleChanged -= (System.Object sender, System.EventArgs e) =>
+                _ListView.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(388)]
@@ -472,20 +472,20 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // Click uses the plain handler type, so the wrapper passes the base event
                 // arguments through unchanged.
-                _ListView.Click += (System.Object sender, System.EventArgs e) =>
+                _ListView.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(393)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.Click -= (System.Object sender, System.EventArgs e) =>
+                _ListView.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(394)]
@@ -514,20 +514,20 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // Control added and removed events carry the child control in their arguments. The
                 // wrapper hands that object to the host's handler as it is.
-                _ListView.ControlAdded += (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
+                _ListView.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ListView, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
                 {
                   Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         [DispId(399)]
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null) {
-                _ListView.ControlAdded -= (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
+                _ListView.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ListView, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
                 {
                   Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         [DispId(400)]
@@ -556,20 +556,20 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null) {
-                _ListView.ControlRemoved += (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
+                _ListView.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ListView, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
                 {
                   Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         [DispId(405)]
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null) {
-                _ListView.ControlRemoved -= (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
+                _ListView.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ListView, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
                 {
                   Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         [DispId(406)]
@@ -599,22 +599,22 @@ namespace VallaRel.Windows.Forms
                 // The drag events expose the drag arguments through the _Forms types. The cast
                 // inside the wrapper converts the control's drag arguments to that type before the
                 // host's handler sees them.
-                _ListView.DragDrop += (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                _ListView.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ListView, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                   // Changes the host makes to the effect on these arguments are visible to the
                   // control only if the cast yields the same object rather than a copy.
                   Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(411)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null) {
-                _ListView.DragDrop -= (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                _ListView.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ListView, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                   Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(412)]
@@ -646,20 +646,20 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // Drag enter fires before any drag over, and the effect the host sets here is what
                 // the control starts from.
-                _ListView.DragEnter += (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                _ListView.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ListView, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                   Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(417)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null) {
-                _ListView.DragEnter -= (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                _ListView.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ListView, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                   Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(418)]
@@ -688,20 +688,20 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // Drag over fires repeatedly while the pointer moves over the control, and each
                 // firing runs one wrapper for every add call made.
-                _ListView.DragOver += (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                _ListView.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ListView, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                   Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(423)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null) {
-                _ListView.DragOver -= (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                _ListView.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ListView, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                   Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(424)]
@@ -730,20 +730,20 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // Drag leave uses the plain handler type, unlike the other drag events, because
                 // the control raises it with base event arguments.
-                _ListView.DragLeave += (System.Object sender, System.EventArgs e) =>
+                _ListView.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(429)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null) {
-                _ListView.DragLeave -= (System.Object sender, System.EventArgs e) =>
+                _ListView.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ListView, Event, (System.Object sender, System.EventArgs e) =>
                 {
                   Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(430)]
@@ -772,12 +772,12 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // Give feedback is raised on the drag source, so this wrapper runs only while this
                 // control is the one being dragged from.
-                _ListView.GiveFeedback += (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) =>
+                _ListView.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ListView, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) =>
                 {
                   // The cast to the _Forms feedback type is needed because the host's handler
                   // takes that type rather than the control's own feedback arguments.
                   Event(sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
             }
         }
     }

@@ -21,7 +21,7 @@ namespace VallaRel.Windows.Forms
       {
 				// The host's handler is wrapped so it receives the sender as a plain object and
 				// the arguments converted to the bridge's own feedback argument type.
-				_ListView.GiveFeedback -= (sender, e) => Event((object) sender, (GiveFeedbackEventArgs_Forms) e);
+				_ListView.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ListView, Event, (sender, e) => Event((object) sender, (GiveFeedbackEventArgs_Forms) e));
       }
 		}		
 
@@ -81,7 +81,7 @@ namespace VallaRel.Windows.Forms
       {
 				// The wrapper only widens the sender to object, and the event arguments are passed
 				// through unchanged.
-				_ListView.HandleCreated += (sender, e) => Event((object) sender, e);
+				_ListView.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -90,7 +90,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.HandleCreated -= (sender, e) => Event((object) sender, e);
+				_ListView.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -127,7 +127,7 @@ namespace VallaRel.Windows.Forms
       if (Event != null)
       {
 				// Handle-destroyed handlers are attached directly to the wrapped control.
-				_ListView.HandleDestroyed += (sender, e) => Event((object) sender, e);
+				_ListView.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -136,7 +136,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.HandleDestroyed -= (sender, e) => Event((object) sender, e);
+				_ListView.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -171,7 +171,7 @@ namespace VallaRel.Windows.Forms
       {
 				// The help arguments are passed straight through, so the host can set the handled
 				// flag on them.
-				_ListView.HelpRequested += (sender, hlpevent) => Event((object) sender, hlpevent);
+				_ListView.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ListView, Event, (sender, hlpevent) => Event((object) sender, hlpevent));
       }
 		}		
 
@@ -180,7 +180,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.HelpRequested -= (sender, hlpevent) => Event((object) sender, hlpevent);
+				_ListView.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ListView, Event, (sender, hlpevent) => Event((object) sender, hlpevent));
       }
 		}		
 
@@ -215,7 +215,7 @@ namespace VallaRel.Windows.Forms
       {
 				// The invalidated arguments carry the affected rectangle, which is forwarded as
 				// is.
-				_ListView.Invalidated += (sender, e) => Event((object) sender, e);
+				_ListView.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -224,7 +224,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.Invalidated -= (sender, e) => Event((object) sender, e);
+				_ListView.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -260,7 +260,7 @@ namespace VallaRel.Windows.Forms
 				// As with GiveFeedback, the arguments are converted to the bridge's own drag type
 				// before the host sees them, so the host never receives the Windows Forms type
 				// directly.
-				_ListView.QueryContinueDrag += (sender, e) => Event((object) sender, (QueryContinueDragEventArgs_Forms) e);
+				_ListView.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ListView, Event, (sender, e) => Event((object) sender, (QueryContinueDragEventArgs_Forms) e));
       }
 		}		
 
@@ -269,7 +269,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.QueryContinueDrag -= (sender, e) => Event((object) sender, (QueryContinueDragEventArgs_Forms) e);
+				_ListView.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ListView, Event, (sender, e) => Event((object) sender, (QueryContinueDragEventArgs_Forms) e));
       }
 		}		
 
@@ -304,7 +304,7 @@ namespace VallaRel.Windows.Forms
       {
 				// The accessibility help arguments are forwarded by reference. Changes the host
 				// makes to them are visible to the control.
-				_ListView.QueryAccessibilityHelp += (sender, e) => Event((object) sender, e);
+				_ListView.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -313,7 +313,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.QueryAccessibilityHelp -= (sender, e) => Event((object) sender, e);
+				_ListView.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -350,7 +350,7 @@ namespace VallaRel.Windows.Forms
       {
 				// DoubleClick and MouseDoubleClick are separate events. This one carries plain
 				// event arguments with no mouse position.
-				_ListView.DoubleClick += (sender, e) => Event((object) sender, e);
+				_ListView.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -359,7 +359,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.DoubleClick -= (sender, e) => Event((object) sender, e);
+				_ListView.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -394,7 +394,7 @@ namespace VallaRel.Windows.Forms
       {
 				// Enter and Leave follow the focus path through containers, while GotFocus and
 				// LostFocus concern the control itself. Each pair has its own handlers.
-				_ListView.Enter += (sender, e) => Event((object) sender, e);
+				_ListView.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -403,7 +403,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.Enter -= (sender, e) => Event((object) sender, e);
+				_ListView.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -436,7 +436,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.GotFocus += (sender, e) => Event((object) sender, e);
+				_ListView.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -445,7 +445,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.GotFocus -= (sender, e) => Event((object) sender, e);
+				_ListView.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -480,7 +480,7 @@ namespace VallaRel.Windows.Forms
       {
 				// The key arguments are forwarded by reference. A host that sets Handled or
 				// SuppressKeyPress affects how the control processes the key.
-				_ListView.KeyDown += (sender, e) => Event((object) sender, e);
+				_ListView.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -489,7 +489,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.KeyDown -= (sender, e) => Event((object) sender, e);
+				_ListView.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -524,7 +524,7 @@ namespace VallaRel.Windows.Forms
       {
 				// KeyPress carries the character produced rather than the key code, and it has its
 				// own handler type distinct from KeyDown and KeyUp.
-				_ListView.KeyPress += (sender, e) => Event((object) sender, e);
+				_ListView.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -533,7 +533,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.KeyPress -= (sender, e) => Event((object) sender, e);
+				_ListView.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -566,7 +566,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.KeyUp += (sender, e) => Event((object) sender, e);
+				_ListView.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -575,7 +575,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.KeyUp -= (sender, e) => Event((object) sender, e);
+				_ListView.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -610,7 +610,7 @@ namespace VallaRel.Windows.Forms
       {
 				// Layout handlers run during the control's layout pass and receive the layout
 				// arguments unchanged.
-				_ListView.Layout += (sender, e) => Event((object) sender, e);
+				_ListView.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -619,7 +619,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.Layout -= (sender, e) => Event((object) sender, e);
+				_ListView.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -652,7 +652,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.Leave += (sender, e) => Event((object) sender, e);
+				_ListView.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -661,7 +661,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.Leave -= (sender, e) => Event((object) sender, e);
+				_ListView.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -694,7 +694,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.LostFocus += (sender, e) => Event((object) sender, e);
+				_ListView.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -703,7 +703,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.LostFocus -= (sender, e) => Event((object) sender, e);
+				_ListView.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -738,7 +738,7 @@ namespace VallaRel.Windows.Forms
       {
 				// Mouse click handlers receive the button, click count and position from the
 				// forwarded arguments.
-				_ListView.MouseClick += (sender, e) => Event((object) sender, e);
+				_ListView.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -747,7 +747,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.MouseClick -= (sender, e) => Event((object) sender, e);
+				_ListView.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -782,7 +782,7 @@ namespace VallaRel.Windows.Forms
       {
 				// The MouseDoubleClick group ends with the typed add and remove pair. The next
 				// dispatch ID after this block is 538.
-				_ListView.MouseDoubleClick += (sender, e) => Event((object) sender, e);
+				_ListView.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 
@@ -791,7 +791,7 @@ namespace VallaRel.Windows.Forms
 		{
       if (Event != null)
       {
-				_ListView.MouseDoubleClick -= (sender, e) => Event((object) sender, e);
+				_ListView.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ListView, Event, (sender, e) => Event((object) sender, e));
       }
 		}		
 	}

@@ -60,7 +60,7 @@ namespace VallaRel.Windows.Forms
             // NullReferenceException when the event fires, not at subscribe time.
             if (Event!=null)
                 {
-                _ListView.MouseCaptureChanged += new System.EventHandler
+                _ListView.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
@@ -68,7 +68,7 @@ namespace VallaRel.Windows.Forms
                     // list view itself as sender.
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -81,13 +81,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseCaptureChanged -= new System.EventHandler
+                _ListView.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -128,13 +128,13 @@ namespace VallaRel.Windows.Forms
                 {
                 // The explicit delegate type is needed because a lambda has no type of its own to
                 // subscribe with.
-                _ListView.MouseDown += new System.Windows.Forms.MouseEventHandler
+                _ListView.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ListView, Event, new System.Windows.Forms.MouseEventHandler
                 (
                 (object sender, System.Windows.Forms.MouseEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -144,13 +144,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseDown -= new System.Windows.Forms.MouseEventHandler
+                _ListView.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ListView, Event, new System.Windows.Forms.MouseEventHandler
                 (
                 (object sender, System.Windows.Forms.MouseEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -184,13 +184,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseEnter += new System.EventHandler
+                _ListView.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -200,13 +200,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseEnter -= new System.EventHandler
+                _ListView.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -240,13 +240,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseLeave += new System.EventHandler
+                _ListView.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -256,13 +256,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseLeave -= new System.EventHandler
+                _ListView.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -296,13 +296,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseHover += new System.EventHandler
+                _ListView.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -312,13 +312,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseHover -= new System.EventHandler
+                _ListView.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -352,13 +352,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseMove += new System.Windows.Forms.MouseEventHandler
+                _ListView.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ListView, Event, new System.Windows.Forms.MouseEventHandler
                 (
                 (object sender, System.Windows.Forms.MouseEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -368,13 +368,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseMove -= new System.Windows.Forms.MouseEventHandler
+                _ListView.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ListView, Event, new System.Windows.Forms.MouseEventHandler
                 (
                 (object sender, System.Windows.Forms.MouseEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -408,13 +408,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseUp += new System.Windows.Forms.MouseEventHandler
+                _ListView.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ListView, Event, new System.Windows.Forms.MouseEventHandler
                 (
                 (object sender, System.Windows.Forms.MouseEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -424,13 +424,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseUp -= new System.Windows.Forms.MouseEventHandler
+                _ListView.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ListView, Event, new System.Windows.Forms.MouseEventHandler
                 (
                 (object sender, System.Windows.Forms.MouseEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -468,13 +468,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseWheel += new System.Windows.Forms.MouseEventHandler
+                _ListView.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ListView, Event, new System.Windows.Forms.MouseEventHandler
                 (
                 (object sender, System.Windows.Forms.MouseEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -484,13 +484,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.MouseWheel -= new System.Windows.Forms.MouseEventHandler
+                _ListView.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ListView, Event, new System.Windows.Forms.MouseEventHandler
                 (
                 (object sender, System.Windows.Forms.MouseEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -528,13 +528,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.Move += new System.EventHandler
+                _ListView.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -544,13 +544,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.Move -= new System.EventHandler
+                _ListView.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -589,7 +589,7 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler
+                _ListView.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ListView, Event, new System.Windows.Forms.PreviewKeyDownEventHandler
                 (
                 (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) =>
                     {
@@ -597,7 +597,7 @@ namespace VallaRel.Windows.Forms
                     // visible to Windows Forms after this returns.
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -607,13 +607,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler
+                _ListView.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ListView, Event, new System.Windows.Forms.PreviewKeyDownEventHandler
                 (
                 (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -651,13 +651,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.Resize += new System.EventHandler
+                _ListView.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -667,13 +667,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.Resize -= new System.EventHandler
+                _ListView.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -710,13 +710,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.ChangeUICues += new System.Windows.Forms.UICuesEventHandler
+                _ListView.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ListView, Event, new System.Windows.Forms.UICuesEventHandler
                 (
                 (object sender, System.Windows.Forms.UICuesEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -726,13 +726,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler
+                _ListView.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ListView, Event, new System.Windows.Forms.UICuesEventHandler
                 (
                 (object sender, System.Windows.Forms.UICuesEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -770,13 +770,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.StyleChanged += new System.EventHandler
+                _ListView.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -786,13 +786,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.StyleChanged -= new System.EventHandler
+                _ListView.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -830,13 +830,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.SystemColorsChanged += new System.EventHandler
+                _ListView.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -846,13 +846,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.SystemColorsChanged -= new System.EventHandler
+                _ListView.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -890,7 +890,7 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.Validating += new System.ComponentModel.CancelEventHandler
+                _ListView.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ListView, Event, new System.ComponentModel.CancelEventHandler
                 (
                 (object sender, System.ComponentModel.CancelEventArgs e) =>
                     {
@@ -898,7 +898,7 @@ namespace VallaRel.Windows.Forms
                     // would be lost.
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -908,13 +908,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.Validating -= new System.ComponentModel.CancelEventHandler
+                _ListView.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ListView, Event, new System.ComponentModel.CancelEventHandler
                 (
                 (object sender, System.ComponentModel.CancelEventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -955,13 +955,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.Validated += new System.EventHandler
+                _ListView.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -971,13 +971,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.Validated -= new System.EventHandler
+                _ListView.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -1015,13 +1015,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.ParentChanged += new System.EventHandler
+                _ListView.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 
@@ -1031,13 +1031,13 @@ namespace VallaRel.Windows.Forms
             {
             if (Event!=null)
                 {
-                _ListView.ParentChanged -= new System.EventHandler
+                _ListView.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ListView, Event, new System.EventHandler
                 (
                 (object sender, System.EventArgs e) =>
                     {
                     Event(sender,e);
                     }
-                );
+                ));
                 }
             }
 

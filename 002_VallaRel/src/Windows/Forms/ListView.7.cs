@@ -25,14 +25,14 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call attaches a new anonymous delegate, so registering the same host
                 // handler twice makes it run twice for each event.
-                _ListView.ImeModeChanged += new System.EventHandler(
+                _ListView.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ListView, Event, new System.EventHandler(
                     delegate (System.Object sender, System.EventArgs e)
                    {
                        // Runs on whatever thread the control raises ImeModeChanged on, with the
                        // control as sender.
                        Event(sender, (EventArgs)e);
                    }
-                   );
+                   ));
             }
         }
 
@@ -42,12 +42,12 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ListView.ImeModeChanged -= new System.EventHandler(
+                _ListView.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ListView, Event, new System.EventHandler(
                     delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 
@@ -99,12 +99,12 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call attaches a new anonymous delegate, so registering the same host
                 // handler twice makes it run twice when the control is disposed.
-                _ListView.Disposed += new System.EventHandler(
+                _ListView.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ListView, Event, new System.EventHandler(
                     delegate (System.Object sender, System.EventArgs e)
                    {
                        Event(sender, (EventArgs)e);
                    }
-                   );
+                   ));
             }
         }
 
@@ -114,12 +114,12 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ListView.Disposed -= new System.EventHandler(
+                _ListView.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ListView, Event, new System.EventHandler(
                     delegate (System.Object sender, System.EventArgs e)
                     {
                         Event(sender, (EventArgs)e);
                     }
-                    );
+                    ));
             }
         }
 

@@ -1526,10 +1526,10 @@ namespace VallaRel.Windows.Forms
       {
         // The forwarding lambda passes the original sender, the inner control rather than this
         // wrapper, and passes the event arguments on unchanged.
-        _ListView.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) =>
+        _ListView.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ListView, Event, new System.EventHandler((sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        });
+        }));
       }
     }
 
@@ -1538,10 +1538,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ListView.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) =>
+        _ListView.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ListView, Event, new System.EventHandler((sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        });
+        }));
       }
     }
 
@@ -1594,10 +1594,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ListView.RightToLeftLayoutChanged += new System.EventHandler((sender, e) =>
+        _ListView.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _ListView, Event, new System.EventHandler((sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        });
+        }));
       }
     }
 
@@ -1606,10 +1606,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ListView.RightToLeftLayoutChanged -= new System.EventHandler((sender, e) =>
+        _ListView.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _ListView, Event, new System.EventHandler((sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        });
+        }));
       }
     }
 
@@ -1659,10 +1659,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ListView.TextChanged += new System.EventHandler((sender, e) =>
+        _ListView.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ListView, Event, new System.EventHandler((sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        });
+        }));
       }
     }
 
@@ -1671,10 +1671,10 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _ListView.TextChanged -= new System.EventHandler((sender, e) =>
+        _ListView.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ListView, Event, new System.EventHandler((sender, e) =>
         {
           Event(sender, (EventArgs)e);
-        });
+        }));
       }
     }
 

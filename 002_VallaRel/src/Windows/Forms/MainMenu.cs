@@ -201,14 +201,14 @@ namespace VallaRel.Windows.Forms
         {
 			// A null handler is ignored rather than subscribed.
 			if (Event != null)
-				_MainMenu.Collapse += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_MainMenu.Collapse += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Collapse", _MainMenu, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(11)]
         public void Remove_Collapse(EventHandler Event)
         {
 			if (Event != null)
-				_MainMenu.Collapse -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_MainMenu.Collapse -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Collapse", _MainMenu, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(12)]
@@ -246,14 +246,14 @@ namespace VallaRel.Windows.Forms
         {
 			// A null handler is ignored rather than subscribed.
 			if (Event != null)
-				_MainMenu.Disposed += (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_MainMenu.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _MainMenu, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(17)]
         public void Remove_Disposed(EventHandler Event)
         {
 			if (Event != null)
-				_MainMenu.Disposed -= (sender, e) => { Event((object)sender, (EventArgs)e); };
+				_MainMenu.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _MainMenu, Event, (sender, e) => { Event((object)sender, (EventArgs)e); });
 		}
 
 		[DispId(18)]

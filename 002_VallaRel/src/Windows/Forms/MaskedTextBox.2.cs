@@ -75,10 +75,10 @@ namespace VallaRel.Windows.Forms
                 // The handler is wrapped in a lambda, so the control holds the wrapper rather than
                 // the caller's delegate. Each call attaches one more wrapper, so adding the same
                 // handler twice makes it fire twice.
-                _MaskedTextBox.BindingContextChanged += (sender, e) =>
+                _MaskedTextBox.BindingContextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
         }
     
@@ -91,10 +91,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.BindingContextChanged -= (sender, e) =>
+                _MaskedTextBox.BindingContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -152,10 +152,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.CausesValidationChanged += (sender, e) =>
+                _MaskedTextBox.CausesValidationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -164,10 +164,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.CausesValidationChanged -= (sender, e) =>
+                _MaskedTextBox.CausesValidationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -209,10 +209,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ClientSizeChanged += (sender, e) =>
+                _MaskedTextBox.ClientSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
     }
     
@@ -221,10 +221,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ClientSizeChanged -= (sender, e) =>
+                _MaskedTextBox.ClientSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -266,10 +266,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ContextMenuChanged += (sender, e) =>
+                _MaskedTextBox.ContextMenuChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -278,10 +278,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ContextMenuChanged -= (sender, e) =>
+                _MaskedTextBox.ContextMenuChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -325,10 +325,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ContextMenuStripChanged += (sender, e) =>
+                _MaskedTextBox.ContextMenuStripChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
     }
     
@@ -337,10 +337,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ContextMenuStripChanged -= (sender, e) =>
+                _MaskedTextBox.ContextMenuStripChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -382,10 +382,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.CursorChanged += (sender, e) =>
+                _MaskedTextBox.CursorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -394,10 +394,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.CursorChanged -= (sender, e) =>
+                _MaskedTextBox.CursorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -436,10 +436,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.DockChanged += (sender, e) =>
+                _MaskedTextBox.DockChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -448,10 +448,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.DockChanged -= (sender, e) =>
+                _MaskedTextBox.DockChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -491,10 +491,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.EnabledChanged += (sender, e) =>
+                _MaskedTextBox.EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -503,10 +503,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.EnabledChanged -= (sender, e) =>
+                _MaskedTextBox.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -546,10 +546,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.FontChanged += (sender, e) =>
+                _MaskedTextBox.FontChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -558,10 +558,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.FontChanged -= (sender, e) =>
+                _MaskedTextBox.FontChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -602,10 +602,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ForeColorChanged += (sender, e) =>
+                _MaskedTextBox.ForeColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -614,10 +614,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ForeColorChanged -= (sender, e) =>
+                _MaskedTextBox.ForeColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -658,10 +658,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.LocationChanged += (sender, e) =>
+                _MaskedTextBox.LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -670,10 +670,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.LocationChanged -= (sender, e) =>
+                _MaskedTextBox.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -712,10 +712,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MarginChanged += (sender, e) =>
+                _MaskedTextBox.MarginChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -724,10 +724,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MarginChanged -= (sender, e) =>
+                _MaskedTextBox.MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -766,10 +766,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.RegionChanged += (sender, e) =>
+                _MaskedTextBox.RegionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -778,10 +778,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.RegionChanged -= (sender, e) =>
+                _MaskedTextBox.RegionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -820,10 +820,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.RightToLeftChanged += (sender, e) =>
+                _MaskedTextBox.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -832,10 +832,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.RightToLeftChanged -= (sender, e) =>
+                _MaskedTextBox.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -874,10 +874,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.SizeChanged += (sender, e) =>
+                _MaskedTextBox.SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -886,10 +886,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.SizeChanged -= (sender, e) =>
+                _MaskedTextBox.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -928,10 +928,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.TabIndexChanged += (sender, e) =>
+                _MaskedTextBox.TabIndexChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -940,10 +940,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.TabIndexChanged -= (sender, e) =>
+                _MaskedTextBox.TabIndexChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     
@@ -982,10 +982,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.TabStopChanged += (sender, e) =>
+                _MaskedTextBox.TabStopChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
         }
 }
     
@@ -994,10 +994,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.TabStopChanged -= (sender, e) =>
+                _MaskedTextBox.TabStopChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _MaskedTextBox, Event, (sender, e) =>
                                                   {
                                                       Event(sender, (EventArgs) e);
-                                                  };
+                                                  });
             }
         }
     

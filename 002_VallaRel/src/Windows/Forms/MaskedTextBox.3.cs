@@ -15,12 +15,12 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Enter += (sender, e) =>
+                _MaskedTextBox.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _MaskedTextBox, Event, (sender, e) =>
                 {
                     // The wrapper forwards sender and arguments unchanged, so the handler sees the
                     // inner control as sender, not this wrapper class.
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -34,10 +34,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Enter -= (sender, e) =>
+                _MaskedTextBox.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -94,10 +94,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.GotFocus += (sender, e) =>
+                _MaskedTextBox.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -106,10 +106,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.GotFocus -= (sender, e) =>
+                _MaskedTextBox.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -146,10 +146,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.KeyDown += (sender, e) =>
+                _MaskedTextBox.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -158,10 +158,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.KeyDown -= (sender, e) =>
+                _MaskedTextBox.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -198,10 +198,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.KeyPress += (sender, e) =>
+                _MaskedTextBox.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -210,10 +210,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.KeyPress -= (sender, e) =>
+                _MaskedTextBox.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -249,10 +249,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.KeyUp += (sender, e) =>
+                _MaskedTextBox.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -261,10 +261,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.KeyUp -= (sender, e) =>
+                _MaskedTextBox.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -300,10 +300,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Layout += (sender, e) =>
+                _MaskedTextBox.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -312,10 +312,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Layout -= (sender, e) =>
+                _MaskedTextBox.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -351,10 +351,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Leave += (sender, e) =>
+                _MaskedTextBox.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -363,10 +363,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Leave -= (sender, e) =>
+                _MaskedTextBox.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -402,10 +402,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.LostFocus += (sender, e) =>
+                _MaskedTextBox.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -414,10 +414,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.LostFocus -= (sender, e) =>
+                _MaskedTextBox.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -454,10 +454,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseDoubleClick += (sender, e) =>
+                _MaskedTextBox.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -466,10 +466,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseDoubleClick -= (sender, e) =>
+                _MaskedTextBox.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -506,10 +506,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseCaptureChanged += (sender, e) =>
+                _MaskedTextBox.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -518,10 +518,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseCaptureChanged -= (sender, e) =>
+                _MaskedTextBox.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -557,10 +557,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseDown += (sender, e) =>
+                _MaskedTextBox.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -569,10 +569,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseDown -= (sender, e) =>
+                _MaskedTextBox.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -608,10 +608,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseEnter += (sender, e) =>
+                _MaskedTextBox.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -620,10 +620,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseEnter -= (sender, e) =>
+                _MaskedTextBox.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -656,10 +656,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseLeave += (sender, e) =>
+                _MaskedTextBox.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -668,10 +668,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseLeave -= (sender, e) =>
+                _MaskedTextBox.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -704,10 +704,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseHover += (sender, e) =>
+                _MaskedTextBox.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -716,10 +716,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseHover -= (sender, e) =>
+                _MaskedTextBox.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -755,10 +755,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseMove += (sender, e) =>
+                _MaskedTextBox.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -767,10 +767,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseMove -= (sender, e) =>
+                _MaskedTextBox.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -803,10 +803,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseUp += (sender, e) =>
+                _MaskedTextBox.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -815,10 +815,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseUp -= (sender, e) =>
+                _MaskedTextBox.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -855,10 +855,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseWheel += (sender, e) =>
+                _MaskedTextBox.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -867,10 +867,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.MouseWheel -= (sender, e) =>
+                _MaskedTextBox.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 

@@ -25,10 +25,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The managed handler is wrapped in a new lambda, so the subscription on the
                 // control is a separate delegate instance from the one passed in.
-                _MaskedTextBox.Move += (sender, e) =>
+                _MaskedTextBox.Move += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(529)]
@@ -36,10 +36,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Move -= (sender, e) =>
+                _MaskedTextBox.Move -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -87,10 +87,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The cast is a no-op for the Windows Forms args type. It keeps the same wrapping
                 // shape as the other events.
-                _MaskedTextBox.PreviewKeyDown += (sender, e) =>
+                _MaskedTextBox.PreviewKeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
-                };
+                });
             }
         }
         [DispId(535)]
@@ -98,10 +98,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.PreviewKeyDown -= (sender, e) =>
+                _MaskedTextBox.PreviewKeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
-                };
+                });
             }
         }
         [DispId(536)]
@@ -131,10 +131,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Resize += (sender, e) =>
+                _MaskedTextBox.Resize += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(541)]
@@ -142,10 +142,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Resize -= (sender, e) =>
+                _MaskedTextBox.Resize -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(542)]
@@ -173,10 +173,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ChangeUICues += (sender, e) =>
+                _MaskedTextBox.ChangeUICues += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (UICuesEventArgs)e);
-                };
+                });
             }
         }
         [DispId(547)]
@@ -184,10 +184,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ChangeUICues -= (sender, e) =>
+                _MaskedTextBox.ChangeUICues -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (UICuesEventArgs)e);
-                };
+                });
             }
         }
         [DispId(548)]
@@ -215,10 +215,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.StyleChanged += (sender, e) =>
+                _MaskedTextBox.StyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(553)]
@@ -226,10 +226,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.StyleChanged -= (sender, e) =>
+                _MaskedTextBox.StyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(554)]
@@ -257,10 +257,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.SystemColorsChanged += (sender, e) =>
+                _MaskedTextBox.SystemColorsChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(559)]
@@ -268,10 +268,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.SystemColorsChanged -= (sender, e) =>
+                _MaskedTextBox.SystemColorsChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(560)]
@@ -306,10 +306,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Validating runs before Validated. Setting Cancel on the args stops Validated
                 // from firing and keeps focus on the control.
-                _MaskedTextBox.Validating += (sender, e) =>
+                _MaskedTextBox.Validating += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                };
+                });
             }
         }
         [DispId(565)]
@@ -317,10 +317,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Validating -= (sender, e) =>
+                _MaskedTextBox.Validating -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                };
+                });
             }
         }
         [DispId(566)]
@@ -353,10 +353,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Validated += (sender, e) =>
+                _MaskedTextBox.Validated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(571)]
@@ -364,10 +364,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Validated -= (sender, e) =>
+                _MaskedTextBox.Validated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(572)]
@@ -395,10 +395,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ParentChanged += (sender, e) =>
+                _MaskedTextBox.ParentChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(577)]
@@ -406,10 +406,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ParentChanged -= (sender, e) =>
+                _MaskedTextBox.ParentChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(578)]
@@ -437,10 +437,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ImeModeChanged += (sender, e) =>
+                _MaskedTextBox.ImeModeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(583)]
@@ -448,10 +448,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.ImeModeChanged -= (sender, e) =>
+                _MaskedTextBox.ImeModeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(584)]
@@ -483,10 +483,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Disposed += (sender, e) =>
+                _MaskedTextBox.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(589)]
@@ -494,10 +494,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _MaskedTextBox.Disposed -= (sender, e) =>
+                _MaskedTextBox.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _MaskedTextBox, Event, (sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(590)]

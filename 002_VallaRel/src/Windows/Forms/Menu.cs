@@ -173,13 +173,13 @@ namespace VallaRel.Windows.Forms
     [DispId(0x00000009)]
     public void Add_Disposed(EventHandler Event)
     {
-      if (Event != null) this._Menu.Disposed += (System.EventHandler)((object sender, System.EventArgs e) => { Event(sender, e); });
+      if (Event != null) this._Menu.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._Menu, Event, (System.EventHandler)((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(0x0000000a)]
     public void Remove_Disposed(EventHandler Event)
     {
-      if (Event != null) this._Menu.Disposed -= (System.EventHandler)((object sender, System.EventArgs e) => { Event(sender, e); });
+      if (Event != null) this._Menu.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._Menu, Event, (System.EventHandler)((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
     
     /// <summary>

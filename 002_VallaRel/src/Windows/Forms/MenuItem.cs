@@ -289,15 +289,15 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored rather than subscribed. Each call adds a new lambda, so
             // adding the same handler twice makes it run twice per click.
-            if ((object)Event != null) _MenuItem.Click += new System.EventHandler((System.Object sender, System.EventArgs e)
-            => { Event.Invoke((object)sender, (EventArgs)e); });
+            if ((object)Event != null) _MenuItem.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _MenuItem, Event, new System.EventHandler((System.Object sender, System.EventArgs e)
+            => { Event.Invoke((object)sender, (EventArgs)e); }));
         }
 
         [DispId(27)]
         public void Remove_Click(EventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.Click -= new System.EventHandler((System.Object sender, System.EventArgs e)
-            => { Event.Invoke((object)sender, (EventArgs)e); });
+            if ((object)Event != null) _MenuItem.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _MenuItem, Event, new System.EventHandler((System.Object sender, System.EventArgs e)
+            => { Event.Invoke((object)sender, (EventArgs)e); }));
         }
 
         /// <summary>
@@ -341,15 +341,15 @@ namespace VallaRel.Windows.Forms
         [DispId(32)]
         public void Add_DrawItem(DrawItemEventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.DrawItem += new System.Windows.Forms.DrawItemEventHandler((System.Object sender, System.Windows.Forms.DrawItemEventArgs e)
-            => { Event.Invoke((object)sender, (DrawItemEventArgs)e); });
+            if ((object)Event != null) _MenuItem.DrawItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _MenuItem, Event, new System.Windows.Forms.DrawItemEventHandler((System.Object sender, System.Windows.Forms.DrawItemEventArgs e)
+            => { Event.Invoke((object)sender, (DrawItemEventArgs)e); }));
         }
 
         [DispId(33)]
         public void Remove_DrawItem(DrawItemEventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.DrawItem -= new System.Windows.Forms.DrawItemEventHandler((System.Object sender, System.Windows.Forms.DrawItemEventArgs e)
-            => { Event.Invoke((object)sender, (DrawItemEventArgs)e); });
+            if ((object)Event != null) _MenuItem.DrawItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawItemEventHandler>("DrawItem", _MenuItem, Event, new System.Windows.Forms.DrawItemEventHandler((System.Object sender, System.Windows.Forms.DrawItemEventArgs e)
+            => { Event.Invoke((object)sender, (DrawItemEventArgs)e); }));
         }
 
         [DispId(34)]
@@ -383,15 +383,15 @@ namespace VallaRel.Windows.Forms
         [DispId(38)]
         public void Add_MeasureItem(VallaRel.Windows.Forms.MeasureItemEventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler((System.Object sender, System.Windows.Forms.MeasureItemEventArgs e)
-            => { Event.Invoke((object)sender, (MeasureItemEventArgs)e); });
+            if ((object)Event != null) _MenuItem.MeasureItem += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _MenuItem, Event, new System.Windows.Forms.MeasureItemEventHandler((System.Object sender, System.Windows.Forms.MeasureItemEventArgs e)
+            => { Event.Invoke((object)sender, (MeasureItemEventArgs)e); }));
         }
 
         [DispId(39)]
         public void Remove_MeasureItem(VallaRel.Windows.Forms.MeasureItemEventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.MeasureItem -= new System.Windows.Forms.MeasureItemEventHandler((System.Object sender, System.Windows.Forms.MeasureItemEventArgs e)
-            => { Event.Invoke((object)sender, (MeasureItemEventArgs)e); });
+            if ((object)Event != null) _MenuItem.MeasureItem -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MeasureItemEventHandler>("MeasureItem", _MenuItem, Event, new System.Windows.Forms.MeasureItemEventHandler((System.Object sender, System.Windows.Forms.MeasureItemEventArgs e)
+            => { Event.Invoke((object)sender, (MeasureItemEventArgs)e); }));
         }
 
         [DispId(40)]
@@ -425,15 +425,15 @@ namespace VallaRel.Windows.Forms
         [DispId(44)]
         public void Add_Popup(EventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.Popup += new System.EventHandler((System.Object sender, System.EventArgs e)
-            => { Event.Invoke((object)sender, (EventArgs)e); });
+            if ((object)Event != null) _MenuItem.Popup += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Popup", _MenuItem, Event, new System.EventHandler((System.Object sender, System.EventArgs e)
+            => { Event.Invoke((object)sender, (EventArgs)e); }));
         }
 
         [DispId(45)]
         public void Remove_Popup(EventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.Popup -= new System.EventHandler((System.Object sender, System.EventArgs e)
-            => { Event.Invoke((object)sender, (EventArgs)e); });
+            if ((object)Event != null) _MenuItem.Popup -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Popup", _MenuItem, Event, new System.EventHandler((System.Object sender, System.EventArgs e)
+            => { Event.Invoke((object)sender, (EventArgs)e); }));
         }
 
         [DispId(46)]
@@ -463,15 +463,15 @@ namespace VallaRel.Windows.Forms
         [DispId(50)]
         public void Add_Select(EventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.Select += new System.EventHandler((System.Object sender, System.EventArgs e)
-            => { Event.Invoke((object)sender, (EventArgs)e); });
+            if ((object)Event != null) _MenuItem.Select += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Select", _MenuItem, Event, new System.EventHandler((System.Object sender, System.EventArgs e)
+            => { Event.Invoke((object)sender, (EventArgs)e); }));
         }
 
         [DispId(51)]
         public void Remove_Select(EventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.Select -= new System.EventHandler((System.Object sender, System.EventArgs e)
-            => { Event.Invoke((object)sender, (EventArgs)e); });
+            if ((object)Event != null) _MenuItem.Select -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Select", _MenuItem, Event, new System.EventHandler((System.Object sender, System.EventArgs e)
+            => { Event.Invoke((object)sender, (EventArgs)e); }));
         }
 
         [DispId(52)]
@@ -505,15 +505,15 @@ namespace VallaRel.Windows.Forms
         [DispId(56)]
         public void Add_Disposed(EventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.Disposed += new System.EventHandler((System.Object sender, System.EventArgs e)
-            => { Event.Invoke((object)sender, (EventArgs)e); });
+            if ((object)Event != null) _MenuItem.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _MenuItem, Event, new System.EventHandler((System.Object sender, System.EventArgs e)
+            => { Event.Invoke((object)sender, (EventArgs)e); }));
         }
 
         [DispId(57)]
         public void Remove_Disposed(EventHandler Event)
         {
-            if ((object)Event != null) _MenuItem.Disposed -= new System.EventHandler((System.Object sender, System.EventArgs e)
-            => { Event.Invoke((object)sender, (EventArgs)e); });
+            if ((object)Event != null) _MenuItem.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _MenuItem, Event, new System.EventHandler((System.Object sender, System.EventArgs e)
+            => { Event.Invoke((object)sender, (EventArgs)e); }));
         }
 
         [DispId(58)]

@@ -19,7 +19,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.BackgroundImageLayoutChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs after the BackgroundImageLayout property changes.
@@ -72,7 +72,7 @@ namespace VallaRel.Windows.Forms
       // cast to EventArgs does not change the argument, because the event already supplies that
       // type.
       if (Event != null)
-         _MenuStrip.BindingContextChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs after the binding context changes.
@@ -81,7 +81,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_BindingContextChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.BindingContextChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs after the binding context changes.
@@ -133,7 +133,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.ClientSizeChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.ClientSize property value changes.
@@ -142,7 +142,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ClientSizeChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.ClientSizeChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.ClientSize property value changes.
@@ -186,7 +186,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.ContextMenuChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.ContextMenu property changes.
@@ -195,7 +195,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ContextMenuChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.ContextMenuChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.ContextMenu property changes.
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.ContextMenuStripChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.ContextMenuStrip property changes.
@@ -248,7 +248,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ContextMenuStripChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.ContextMenuStripChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.ContextMenuStrip property changes.
@@ -292,7 +292,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.DockChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Dock property value changes.
@@ -301,7 +301,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_DockChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.DockChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Dock property value changes.
@@ -344,7 +344,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.EnabledChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Enabled property value changes.
@@ -353,7 +353,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_EnabledChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.EnabledChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Enabled property value changes.
@@ -396,7 +396,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.FontChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Font property value changes.
@@ -405,7 +405,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_FontChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.FontChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Font property value changes.
@@ -448,7 +448,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.LocationChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Location property value changes.
@@ -457,7 +457,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_LocationChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.LocationChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Location property value changes.
@@ -500,7 +500,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.MarginChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Margin property value changes.
@@ -509,7 +509,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_MarginChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.MarginChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Margin property value changes.
@@ -552,7 +552,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.RegionChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the value of the System.Windows.Forms.Control.Region property changes.
@@ -561,7 +561,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_RegionChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.RegionChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the value of the System.Windows.Forms.Control.Region property changes.
@@ -604,7 +604,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.RightToLeftChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the value of the System.Windows.Forms.Control.RightToLeft property changes.
@@ -613,7 +613,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_RightToLeftChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.RightToLeftChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the value of the System.Windows.Forms.Control.RightToLeft property changes.
@@ -656,7 +656,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.SizeChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Size property value changes.
@@ -665,7 +665,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_SizeChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.SizeChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Size property value changes.
@@ -709,7 +709,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.TabIndexChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.TabIndex property values change.
@@ -718,7 +718,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_TabIndexChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.TabIndexChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.TabIndex property values change.
@@ -761,7 +761,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.TabStopChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.TabStop property values change.
@@ -770,7 +770,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_TabStopChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.TabStopChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.TabStop property values change.
@@ -813,7 +813,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.TextChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Text property value changes.
@@ -822,7 +822,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_TextChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.TextChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Text property value changes.
@@ -865,7 +865,7 @@ namespace VallaRel.Windows.Forms
     {
       // Null is skipped. Each add wraps the handler in a new lambda, so duplicate adds stack up.
       if (Event != null)
-         _MenuStrip.VisibleChanged += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Visible property value changes.
@@ -874,7 +874,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_VisibleChanged(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.VisibleChanged -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the System.Windows.Forms.Control.Visible property value changes.
@@ -919,7 +919,7 @@ namespace VallaRel.Windows.Forms
       // Each call wraps the handler in a new lambda, so adding the same handler twice subscribes
       // it twice and a click then runs it twice.
       if (Event != null)
-         _MenuStrip.Click += (s, a) => Event(s, (EventArgs)a);
+         _MenuStrip.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the control is clicked.
@@ -928,7 +928,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_Click(EventHandler Event)
     {
       if (Event != null)
-        _MenuStrip.Click -= (s, a) => Event(s, (EventArgs)a);
+        _MenuStrip.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _MenuStrip, Event, (s, a) => Event(s, (EventArgs)a));
     }
     /// <summary>
     ///Occurs when the control is clicked.

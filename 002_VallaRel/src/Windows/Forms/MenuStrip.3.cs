@@ -56,7 +56,7 @@ namespace VallaRel.Windows.Forms
              {
                // The wrapper casts the framework's DragEventArgs to the bridge's own argument type
                // before calling the handler, so the caller only ever sees DragEventArgs_Forms.
-               _MenuStrip.DragDrop += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+               _MenuStrip.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
              }
            }
            
@@ -66,7 +66,7 @@ namespace VallaRel.Windows.Forms
            // As with adding, a null handler is silently ignored.
            if (Event != null)
            {
-             _MenuStrip.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+             _MenuStrip.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
            }
            }
 
@@ -113,7 +113,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+               _MenuStrip.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
              }
            }
            
@@ -122,7 +122,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+             _MenuStrip.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
            }
            }
 
@@ -158,7 +158,7 @@ namespace VallaRel.Windows.Forms
              if (Event != null)
              {
                // DragOver reuses the DragEnter and DragDrop argument conversion.
-               _MenuStrip.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+               _MenuStrip.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
              }
            }
            
@@ -167,7 +167,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+             _MenuStrip.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
            }
            }
 
@@ -204,7 +204,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.DragLeave += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+               _MenuStrip.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
              }
            }
            
@@ -213,7 +213,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.DragLeave -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+             _MenuStrip.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
            }
            }
 
@@ -250,7 +250,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.GiveFeedback += delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+               _MenuStrip.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
              }
            }
            
@@ -259,7 +259,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+             _MenuStrip.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
            }
            }
 
@@ -296,7 +296,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.HandleCreated += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+               _MenuStrip.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
              }
            }
            
@@ -305,7 +305,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.HandleCreated -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+             _MenuStrip.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
            }
            }
 
@@ -342,7 +342,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.HandleDestroyed += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+               _MenuStrip.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
              }
            }
            
@@ -351,7 +351,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.HandleDestroyed -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+             _MenuStrip.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
            }
            }
 
@@ -388,7 +388,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.HelpRequested += delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); };
+               _MenuStrip.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); });
              }
            }
            
@@ -397,7 +397,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.HelpRequested -= delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); };
+             _MenuStrip.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); });
            }
            }
 
@@ -433,7 +433,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.Invalidated += delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); };
+               _MenuStrip.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); });
              }
            }
            
@@ -442,7 +442,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.Invalidated -= delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); };
+             _MenuStrip.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); });
            }
            }
 
@@ -475,7 +475,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.PaddingChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+               _MenuStrip.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
              }
            }
            
@@ -484,7 +484,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.PaddingChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+             _MenuStrip.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
            }
            }
 
@@ -521,7 +521,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.Paint += delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); };
+               _MenuStrip.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); });
              }
            }
            
@@ -530,7 +530,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.Paint -= delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); };
+             _MenuStrip.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); });
            }
            }
 
@@ -567,7 +567,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.QueryContinueDrag += delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); };
+               _MenuStrip.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); });
              }
            }
            
@@ -576,7 +576,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.QueryContinueDrag -= delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); };
+             _MenuStrip.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); });
            }
            }
 
@@ -613,7 +613,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.QueryAccessibilityHelp += delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); };
+               _MenuStrip.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); });
              }
            }
            
@@ -622,7 +622,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.QueryAccessibilityHelp -= delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); };
+             _MenuStrip.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); });
            }
            }
 
@@ -655,7 +655,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.DoubleClick += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+               _MenuStrip.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
              }
            }
            
@@ -664,7 +664,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.DoubleClick -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+             _MenuStrip.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
            }
            }
 
@@ -701,7 +701,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.Enter += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+               _MenuStrip.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
              }
            }
            
@@ -710,7 +710,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.Enter -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+             _MenuStrip.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
            }
            }
 
@@ -743,7 +743,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.GotFocus += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+               _MenuStrip.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
              }
            }
            
@@ -752,7 +752,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.GotFocus -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+             _MenuStrip.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _MenuStrip, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
            }
            }
 
@@ -789,7 +789,7 @@ namespace VallaRel.Windows.Forms
            {
              if (Event != null)
              {
-               _MenuStrip.KeyDown += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); };
+               _MenuStrip.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); });
              }
            }
            
@@ -798,7 +798,7 @@ namespace VallaRel.Windows.Forms
            {
            if (Event != null)
            {
-             _MenuStrip.KeyDown -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); };
+             _MenuStrip.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _MenuStrip, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); });
            }
            }
 

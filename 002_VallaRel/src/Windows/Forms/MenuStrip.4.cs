@@ -50,8 +50,8 @@ namespace VallaRel.Windows.Forms
             // The handler is wrapped in an anonymous method that forwards sender and arguments
             // unchanged. The wrapper, not the caller's handler, is what the control stores.
             if (Event != null)
-                _MenuStrip.KeyPress += delegate (System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -61,8 +61,8 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.KeyPress -= delegate (System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -112,16 +112,16 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.KeyUp += delegate (System.Object sender, System.Windows.Forms.KeyEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.KeyEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(442)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.KeyUp -= delegate (System.Object sender, System.Windows.Forms.KeyEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.KeyEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -159,16 +159,16 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Layout += delegate (System.Object sender, System.Windows.Forms.LayoutEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.LayoutEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(448)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Layout -= delegate (System.Object sender, System.Windows.Forms.LayoutEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.LayoutEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -206,16 +206,16 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Leave += delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(454)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Leave -= delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -252,16 +252,16 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.LostFocus += delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(460)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.LostFocus -= delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -299,16 +299,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseClick += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(466)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseClick -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -345,16 +345,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseDoubleClick += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(472)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseDoubleClick -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -391,16 +391,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseCaptureChanged += delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(478)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseCaptureChanged -= delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -437,16 +437,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseDown += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(484)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseDown -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -483,16 +483,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseEnter += delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(490)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseEnter -= delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -529,16 +529,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseLeave += delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(496)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseLeave -= delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -575,16 +575,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseHover += delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(502)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseHover -= delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -621,16 +621,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseMove += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(508)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseMove -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -667,16 +667,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseUp += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(514)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseUp -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -713,16 +713,16 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseWheel += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(520)]
         public void Remove_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.MouseWheel -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -759,16 +759,16 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Move += delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(526)]
         public void Remove_Move(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Move -= delegate (System.Object sender, System.EventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _MenuStrip, Event, delegate (System.Object sender, System.EventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>
@@ -805,16 +805,16 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.PreviewKeyDown += delegate (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                { Event(sender, e); });
         }
 
         [DispId(532)]
         public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.PreviewKeyDown -= delegate (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
-                { Event(sender, e); };
+                _MenuStrip.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _MenuStrip, Event, delegate (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                { Event(sender, e); });
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ namespace VallaRel.Windows.Forms
             // fires. The lambda casts the arguments to the handler's argument type before passing
             // them on.
             if (Event != null)
-                _MenuStrip.Resize += (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(538)]
@@ -49,7 +49,7 @@ namespace VallaRel.Windows.Forms
             // The null check mirrors the Add call, so a null handler never reaches the event
             // accessor.
             if (Event != null)
-                _MenuStrip.Resize -= (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         /// <summary>
@@ -94,14 +94,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.ChangeUICues += (sender, e) => Event(sender, (UICuesEventArgs)e);
+                _MenuStrip.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _MenuStrip, Event, (sender, e) => Event(sender, (UICuesEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(544)]
         public void Remove_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.ChangeUICues -= (sender, e) => Event(sender, (UICuesEventArgs)e);
+                _MenuStrip.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _MenuStrip, Event, (sender, e) => Event(sender, (UICuesEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(545)]
@@ -135,14 +135,14 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.StyleChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(550)]
         public void Remove_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.StyleChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(551)]
@@ -176,14 +176,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.SystemColorsChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(556)]
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.SystemColorsChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(557)]
@@ -219,14 +219,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Validating += (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                _MenuStrip.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _MenuStrip, Event, (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(562)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Validating -= (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                _MenuStrip.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _MenuStrip, Event, (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
         }
 
         /// <summary>
@@ -264,14 +264,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Validated += (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(568)]
         public void Remove_Validated(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Validated -= (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(569)]
@@ -305,14 +305,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.ParentChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(574)]
         public void Remove_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.ParentChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(575)]
@@ -346,14 +346,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.ImeModeChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(580)]
         public void Remove_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.ImeModeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(581)]
@@ -388,14 +388,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(586)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _MenuStrip.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+                _MenuStrip.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _MenuStrip, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         /// <summary>

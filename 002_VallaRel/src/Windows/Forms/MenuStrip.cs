@@ -64,12 +64,12 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored without error, so the host can pass an empty event without
             // checking first.
             if (Event!=null)
-                _MenuStrip.CausesValidationChanged += delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  // The control's own sender and arguments are passed straight through to the
                  // host's handler, unchanged.
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -78,10 +78,10 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored here as well, matching the Add method.
             if (Event!=null)
-                _MenuStrip.CausesValidationChanged -= delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -127,10 +127,10 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored without error.
             if (Event!=null)
-                _MenuStrip.ControlAdded += delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
+                _MenuStrip.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -138,10 +138,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ControlAdded -= delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
+                _MenuStrip.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -179,10 +179,10 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.CursorChanged += delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -190,10 +190,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_CursorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.CursorChanged -= delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -231,10 +231,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ControlRemoved += delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
+                _MenuStrip.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -242,10 +242,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ControlRemoved -= delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
+                _MenuStrip.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -283,10 +283,10 @@ namespace VallaRel.Windows.Forms
         public void Add_EndDrag(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.EndDrag += delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.EndDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndDrag", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -294,10 +294,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_EndDrag(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.EndDrag -= delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.EndDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndDrag", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -334,10 +334,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ForeColorChanged += delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -345,10 +345,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ForeColorChanged -= delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -386,10 +386,10 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemAdded(ToolStripItemEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemAdded += delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e)
+                _MenuStrip.ItemAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -397,10 +397,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ItemAdded(ToolStripItemEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemAdded -= delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e)
+                _MenuStrip.ItemAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -440,10 +440,10 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored. Each non-null call adds another wrapper, so repeated
             // calls produce repeated click notifications.
             if (Event!=null)
-                _MenuStrip.ItemClicked += delegate(Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
+                _MenuStrip.ItemClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -451,10 +451,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ItemClicked(ToolStripItemClickedEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemClicked -= delegate(Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
+                _MenuStrip.ItemClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -491,14 +491,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemRemoved(ToolStripItemEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemRemoved += delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e){Event(sender, e);};
+                _MenuStrip.ItemRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e){Event(sender, e);});
         }
         
         [DispId(178)]
         public void Remove_ItemRemoved(ToolStripItemEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemRemoved -=  delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e){Event(sender, e);};
+                _MenuStrip.ItemRemoved -=  ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e){Event(sender, e);});
         }
         
 
@@ -535,14 +535,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LayoutCompleted(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.LayoutCompleted += delegate(System.Object sender, System.EventArgs e){Event(sender, e);};
+                _MenuStrip.LayoutCompleted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutCompleted", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e){Event(sender, e);});
         }
         
         [DispId(184)]
         public void Remove_LayoutCompleted(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.LayoutCompleted -=  delegate(System.Object sender, System.EventArgs e){Event(sender, e);};
+                _MenuStrip.LayoutCompleted -=  ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutCompleted", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e){Event(sender, e);});
         }
         
 
@@ -578,10 +578,10 @@ namespace VallaRel.Windows.Forms
         public void Add_LayoutStyleChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.LayoutStyleChanged += delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.LayoutStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutStyleChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -589,10 +589,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_LayoutStyleChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.LayoutStyleChanged -= delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.LayoutStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutStyleChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -631,10 +631,10 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored without error.
             if (Event!=null)
-                _MenuStrip.PaintGrip += delegate(Object sender, System.Windows.Forms.PaintEventArgs e)
+                _MenuStrip.PaintGrip += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.PaintEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -642,10 +642,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_PaintGrip(PaintEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.PaintGrip -= delegate(Object sender, System.Windows.Forms.PaintEventArgs e)
+                _MenuStrip.PaintGrip -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.PaintEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -682,14 +682,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RendererChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.RendererChanged += delegate(System.Object sender, System.EventArgs e){Event(sender, e);};
+                _MenuStrip.RendererChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e){Event(sender, e);});
         }
         
         [DispId(202)]
         public void Remove_RendererChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.RendererChanged -= delegate(System.Object sender, System.EventArgs e){Event(sender, e);};
+                _MenuStrip.RendererChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e){Event(sender, e);});
         }
         
 
@@ -727,10 +727,10 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds one more wrapper around the handler.
             if (Event!=null)
-                _MenuStrip.Scroll += delegate(Object sender, System.Windows.Forms.ScrollEventArgs e)
+                _MenuStrip.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ScrollEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -738,10 +738,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Scroll(ScrollEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.Scroll -= delegate(Object sender, System.Windows.Forms.ScrollEventArgs e)
+                _MenuStrip.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _MenuStrip, Event, delegate(Object sender, System.Windows.Forms.ScrollEventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         
@@ -779,14 +779,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.BackColorChanged += delegate(System.Object sender, System.EventArgs e){Event(sender, e);};
+                _MenuStrip.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e){Event(sender, e);});
         }
         
         [DispId(214)]
         public void Remove_BackColorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.BackColorChanged -= delegate(System.Object sender, System.EventArgs e){Event(sender, e);};
+                _MenuStrip.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e){Event(sender, e);});
         }
         
 
@@ -822,14 +822,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.BackgroundImageChanged += delegate(System.Object sender, System.EventArgs e){Event(sender, e);};
+                _MenuStrip.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e){Event(sender, e);});
         }
         
         [DispId(220)]
         public void Remove_BackgroundImageChanged(EventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.BackgroundImageChanged -= delegate(System.Object sender, System.EventArgs e){Event(sender, e);};
+                _MenuStrip.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e){Event(sender, e);});
         }
         
 
@@ -867,10 +867,10 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored without error, matching every other typed Add method.
             if (Event!=null)
-                _MenuStrip.BackgroundImageLayoutChanged += delegate(System.Object sender, System.EventArgs e)
+                _MenuStrip.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _MenuStrip, Event, delegate(System.Object sender, System.EventArgs e)
                  {
                  Event(sender, e);
-                 }
+                 })
 ;
         }
         #endregion

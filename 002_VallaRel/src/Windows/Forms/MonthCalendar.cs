@@ -519,14 +519,14 @@ public VallaRel.ComponentModel.IContainer Container
 /// twice.
 /// </summary>
 [DispId(97)]
-public void Add_BackgroundImageChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_BackgroundImageChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 /// <summary>
 /// The -= here is given a new anonymous delegate, built the same way as the one in Add. It is
 /// passed to the event unchanged.
 /// </summary>
 [DispId(98)]
-public void Remove_BackgroundImageChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_BackgroundImageChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 /// <summary>
 /// Registers a host callback under the event name "BackgroundImageChanged" for this control. The
@@ -557,10 +557,10 @@ public void Add_BackgroundImageChanged(IntPtr DelphiObject, Delegate ADelegate){
 public void Remove_BackgroundImageChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, ADelegate); }
      
 [DispId(103)]
-public void Add_BackgroundImageLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageLayoutChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_BackgroundImageLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageLayoutChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(104)]
-public void Remove_BackgroundImageLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageLayoutChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_BackgroundImageLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageLayoutChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(105)]
 public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -575,10 +575,10 @@ public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, Delegate ADele
 public void Remove_BackgroundImageLayoutChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, ADelegate); }
      
 [DispId(109)]
-public void Add_ImeModeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ImeModeChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_ImeModeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ImeModeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(110)]
-public void Remove_ImeModeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ImeModeChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_ImeModeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ImeModeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(111)]
 public void Add_ImeModeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -593,10 +593,10 @@ public void Add_ImeModeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRe
 public void Remove_ImeModeChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MonthCalendar, ADelegate); }
      
 [DispId(115)]
-public void Add_PaddingChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.PaddingChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_PaddingChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.PaddingChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(116)]
-public void Remove_PaddingChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.PaddingChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_PaddingChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.PaddingChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(117)]
 public void Add_PaddingChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -611,10 +611,10 @@ public void Add_PaddingChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRe
 public void Remove_PaddingChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _MonthCalendar, ADelegate); }
      
 [DispId(121)]
-public void Add_TextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TextChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_TextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(122)]
-public void Remove_TextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TextChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_TextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(123)]
 public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -629,10 +629,10 @@ public void Add_TextChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.C
 public void Remove_TextChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _MonthCalendar, ADelegate); }
      
 [DispId(127)]
-public void Add_Click(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Click += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_Click(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Click += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(128)]
-public void Remove_Click(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Click -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_Click(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Click -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(129)]
 public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -651,10 +651,10 @@ public void Remove_Click(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instanc
 /// converted to the wrapper type before the handler runs.
 /// </summary>
 [DispId(133)]
-public void Add_DateChanged(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateChanged += delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }; } }
+public void Add_DateChanged(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DateRangeEventHandler>("DateChanged", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }); } }
 
 [DispId(134)]
-public void Remove_DateChanged(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateChanged -= delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }; } }
+public void Remove_DateChanged(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DateRangeEventHandler>("DateChanged", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }); } }
 
 /// <summary>
 /// Like every host registration, the string must equal the event name on the control.
@@ -672,10 +672,10 @@ public void Add_DateChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.C
 public void Remove_DateChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateChanged", _MonthCalendar, ADelegate); }
      
 [DispId(139)]
-public void Add_DateSelected(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateSelected += delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }; } }
+public void Add_DateSelected(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateSelected += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DateRangeEventHandler>("DateSelected", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }); } }
 
 [DispId(140)]
-public void Remove_DateSelected(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateSelected -= delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }; } }
+public void Remove_DateSelected(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateSelected -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DateRangeEventHandler>("DateSelected", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }); } }
 
 [DispId(141)]
 public void Add_DateSelected(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DateSelected", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -690,10 +690,10 @@ public void Add_DateSelected(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.
 public void Remove_DateSelected(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateSelected", _MonthCalendar, ADelegate); }
      
 [DispId(145)]
-public void Add_DoubleClick(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DoubleClick += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_DoubleClick(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(146)]
-public void Remove_DoubleClick(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DoubleClick -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_DoubleClick(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(147)]
 public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -708,10 +708,10 @@ public void Add_DoubleClick(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.C
 public void Remove_DoubleClick(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _MonthCalendar, ADelegate); }
      
 [DispId(151)]
-public void Add_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Add_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(152)]
-public void Remove_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Remove_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(153)]
 public void Add_MouseClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -726,10 +726,10 @@ public void Add_MouseClick(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Cl
 public void Remove_MouseClick(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _MonthCalendar, ADelegate); }
      
 [DispId(157)]
-public void Add_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDoubleClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Add_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(158)]
-public void Remove_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDoubleClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Remove_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(159)]
 public void Add_MouseDoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -744,10 +744,10 @@ public void Add_MouseDoubleClick(IntPtr DelphiObject, Delegate ADelegate){ Valla
 public void Remove_MouseDoubleClick(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _MonthCalendar, ADelegate); }
      
 [DispId(163)]
-public void Add_Paint(VallaRel.Windows.Forms.PaintEventHandler Event){ if (Event != null) {_MonthCalendar.Paint += delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }; } }
+public void Add_Paint(VallaRel.Windows.Forms.PaintEventHandler Event){ if (Event != null) {_MonthCalendar.Paint += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }); } }
 
 [DispId(164)]
-public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event){ if (Event != null) {_MonthCalendar.Paint -= delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }; } }
+public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event){ if (Event != null) {_MonthCalendar.Paint -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }); } }
 
 [DispId(165)]
 public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -762,10 +762,10 @@ public void Add_Paint(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEven
 public void Remove_Paint(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _MonthCalendar, ADelegate); }
      
 [DispId(169)]
-public void Add_RightToLeftLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftLayoutChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_RightToLeftLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftLayoutChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(170)]
-public void Remove_RightToLeftLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftLayoutChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_RightToLeftLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftLayoutChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(171)]
 public void Add_RightToLeftLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -780,10 +780,10 @@ public void Add_RightToLeftLayoutChanged(IntPtr DelphiObject, Delegate ADelegate
 public void Remove_RightToLeftLayoutChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, ADelegate); }
      
 [DispId(175)]
-public void Add_AutoSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.AutoSizeChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_AutoSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.AutoSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(176)]
-public void Remove_AutoSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.AutoSizeChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_AutoSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.AutoSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(177)]
 public void Add_AutoSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -798,10 +798,10 @@ public void Add_AutoSizeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaR
 public void Remove_AutoSizeChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _MonthCalendar, ADelegate); }
      
 [DispId(181)]
-public void Add_BackColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackColorChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_BackColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(182)]
-public void Remove_BackColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackColorChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_BackColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(183)]
 public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -816,10 +816,10 @@ public void Add_BackColorChanged(IntPtr DelphiObject, Delegate ADelegate){ Valla
 public void Remove_BackColorChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _MonthCalendar, ADelegate); }
      
 [DispId(187)]
-public void Add_BindingContextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BindingContextChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_BindingContextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BindingContextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(188)]
-public void Remove_BindingContextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BindingContextChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_BindingContextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BindingContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(189)]
 public void Add_BindingContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -834,10 +834,10 @@ public void Add_BindingContextChanged(IntPtr DelphiObject, Delegate ADelegate){ 
 public void Remove_BindingContextChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _MonthCalendar, ADelegate); }
      
 [DispId(193)]
-public void Add_CausesValidationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CausesValidationChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_CausesValidationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CausesValidationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(194)]
-public void Remove_CausesValidationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CausesValidationChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_CausesValidationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CausesValidationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(195)]
 public void Add_CausesValidationChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -852,10 +852,10 @@ public void Add_CausesValidationChanged(IntPtr DelphiObject, Delegate ADelegate)
 public void Remove_CausesValidationChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _MonthCalendar, ADelegate); }
      
 [DispId(199)]
-public void Add_ClientSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ClientSizeChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_ClientSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ClientSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(200)]
-public void Remove_ClientSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ClientSizeChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_ClientSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ClientSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(201)]
 public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -870,10 +870,10 @@ public void Add_ClientSizeChanged(IntPtr DelphiObject, Delegate ADelegate){ Vall
 public void Remove_ClientSizeChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _MonthCalendar, ADelegate); }
      
 [DispId(205)]
-public void Add_ContextMenuChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_ContextMenuChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(206)]
-public void Remove_ContextMenuChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_ContextMenuChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(207)]
 public void Add_ContextMenuChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -888,10 +888,10 @@ public void Add_ContextMenuChanged(IntPtr DelphiObject, Delegate ADelegate){ Val
 public void Remove_ContextMenuChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _MonthCalendar, ADelegate); }
      
 [DispId(211)]
-public void Add_ContextMenuStripChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuStripChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_ContextMenuStripChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuStripChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(212)]
-public void Remove_ContextMenuStripChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuStripChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_ContextMenuStripChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuStripChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(213)]
 public void Add_ContextMenuStripChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -906,10 +906,10 @@ public void Add_ContextMenuStripChanged(IntPtr DelphiObject, Delegate ADelegate)
 public void Remove_ContextMenuStripChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, ADelegate); }
      
 [DispId(217)]
-public void Add_CursorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CursorChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_CursorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CursorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(218)]
-public void Remove_CursorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CursorChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_CursorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CursorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(219)]
 public void Add_CursorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -924,10 +924,10 @@ public void Add_CursorChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel
 public void Remove_CursorChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _MonthCalendar, ADelegate); }
      
 [DispId(223)]
-public void Add_DockChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DockChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_DockChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DockChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(224)]
-public void Remove_DockChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DockChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_DockChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DockChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(225)]
 public void Add_DockChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -942,10 +942,10 @@ public void Add_DockChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.C
 public void Remove_DockChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _MonthCalendar, ADelegate); }
      
 [DispId(229)]
-public void Add_EnabledChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.EnabledChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_EnabledChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(230)]
-public void Remove_EnabledChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.EnabledChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_EnabledChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(231)]
 public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -960,10 +960,10 @@ public void Add_EnabledChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRe
 public void Remove_EnabledChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _MonthCalendar, ADelegate); }
      
 [DispId(235)]
-public void Add_FontChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.FontChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_FontChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.FontChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(236)]
-public void Remove_FontChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.FontChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_FontChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.FontChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(237)]
 public void Add_FontChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -978,10 +978,10 @@ public void Add_FontChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.C
 public void Remove_FontChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _MonthCalendar, ADelegate); }
      
 [DispId(241)]
-public void Add_ForeColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ForeColorChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_ForeColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ForeColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(242)]
-public void Remove_ForeColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ForeColorChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_ForeColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ForeColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(243)]
 public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -996,10 +996,10 @@ public void Add_ForeColorChanged(IntPtr DelphiObject, Delegate ADelegate){ Valla
 public void Remove_ForeColorChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _MonthCalendar, ADelegate); }
      
 [DispId(247)]
-public void Add_LocationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LocationChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_LocationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(248)]
-public void Remove_LocationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LocationChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_LocationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(249)]
 public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1014,10 +1014,10 @@ public void Add_LocationChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaR
 public void Remove_LocationChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _MonthCalendar, ADelegate); }
      
 [DispId(253)]
-public void Add_MarginChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MarginChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_MarginChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MarginChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(254)]
-public void Remove_MarginChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MarginChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_MarginChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(255)]
 public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1032,10 +1032,10 @@ public void Add_MarginChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel
 public void Remove_MarginChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _MonthCalendar, ADelegate); }
      
 [DispId(259)]
-public void Add_RegionChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RegionChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_RegionChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RegionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(260)]
-public void Remove_RegionChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RegionChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_RegionChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RegionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(261)]
 public void Add_RegionChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1050,10 +1050,10 @@ public void Add_RegionChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel
 public void Remove_RegionChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _MonthCalendar, ADelegate); }
      
 [DispId(265)]
-public void Add_RightToLeftChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_RightToLeftChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(266)]
-public void Remove_RightToLeftChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_RightToLeftChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(267)]
 public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1068,10 +1068,10 @@ public void Add_RightToLeftChanged(IntPtr DelphiObject, Delegate ADelegate){ Val
 public void Remove_RightToLeftChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _MonthCalendar, ADelegate); }
      
 [DispId(271)]
-public void Add_SizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SizeChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_SizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(272)]
-public void Remove_SizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SizeChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_SizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(273)]
 public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1086,10 +1086,10 @@ public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.C
 public void Remove_SizeChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _MonthCalendar, ADelegate); }
      
 [DispId(277)]
-public void Add_TabIndexChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabIndexChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_TabIndexChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabIndexChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(278)]
-public void Remove_TabIndexChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabIndexChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_TabIndexChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabIndexChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(279)]
 public void Add_TabIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1104,10 +1104,10 @@ public void Add_TabIndexChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaR
 public void Remove_TabIndexChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _MonthCalendar, ADelegate); }
      
 [DispId(283)]
-public void Add_TabStopChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabStopChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_TabStopChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabStopChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(284)]
-public void Remove_TabStopChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabStopChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_TabStopChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabStopChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(285)]
 public void Add_TabStopChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1122,10 +1122,10 @@ public void Add_TabStopChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRe
 public void Remove_TabStopChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _MonthCalendar, ADelegate); }
      
 [DispId(289)]
-public void Add_VisibleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.VisibleChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_VisibleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.VisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(290)]
-public void Remove_VisibleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.VisibleChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_VisibleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.VisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(291)]
 public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1140,10 +1140,10 @@ public void Add_VisibleChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRe
 public void Remove_VisibleChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _MonthCalendar, ADelegate); }
      
 [DispId(295)]
-public void Add_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlAdded += delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }; } }
+public void Add_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlAdded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }); } }
 
 [DispId(296)]
-public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlAdded -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }; } }
+public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlAdded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }); } }
 
 [DispId(297)]
 public void Add_ControlAdded(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1158,10 +1158,10 @@ public void Add_ControlAdded(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.
 public void Remove_ControlAdded(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _MonthCalendar, ADelegate); }
      
 [DispId(301)]
-public void Add_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlRemoved += delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }; } }
+public void Add_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlRemoved += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }); } }
 
 [DispId(302)]
-public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlRemoved -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }; } }
+public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlRemoved -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }); } }
 
 [DispId(303)]
 public void Add_ControlRemoved(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1180,10 +1180,10 @@ public void Remove_ControlRemoved(Delegate ADelegate){ VallaRel.ClrEventCallback
 /// used as it stands.
 /// </summary>
 [DispId(307)]
-public void Add_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragDrop += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
+public void Add_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragDrop += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }); } }
 
 [DispId(308)]
-public void Remove_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
+public void Remove_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragDrop -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }); } }
 
 [DispId(309)]
 public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1198,10 +1198,10 @@ public void Add_DragDrop(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrE
 public void Remove_DragDrop(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _MonthCalendar, ADelegate); }
      
 [DispId(313)]
-public void Add_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
+public void Add_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }); } }
 
 [DispId(314)]
-public void Remove_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
+public void Remove_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }); } }
 
 [DispId(315)]
 public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1216,10 +1216,10 @@ public void Add_DragEnter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Clr
 public void Remove_DragEnter(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _MonthCalendar, ADelegate); }
      
 [DispId(319)]
-public void Add_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
+public void Add_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragOver += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }); } }
 
 [DispId(320)]
-public void Remove_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
+public void Remove_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragOver -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }); } }
 
 [DispId(321)]
 public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1234,10 +1234,10 @@ public void Add_DragOver(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrE
 public void Remove_DragOver(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _MonthCalendar, ADelegate); }
      
 [DispId(325)]
-public void Add_DragLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DragLeave += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_DragLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DragLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(326)]
-public void Remove_DragLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DragLeave -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_DragLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DragLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(327)]
 public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1252,10 +1252,10 @@ public void Add_DragLeave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Clr
 public void Remove_DragLeave(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _MonthCalendar, ADelegate); }
      
 [DispId(331)]
-public void Add_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.GiveFeedback += delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); }; } }
+public void Add_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.GiveFeedback += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); }); } }
 
 [DispId(332)]
-public void Remove_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); }; } }
+public void Remove_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.GiveFeedback -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); }); } }
 
 [DispId(333)]
 public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1270,10 +1270,10 @@ public void Add_GiveFeedback(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.
 public void Remove_GiveFeedback(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _MonthCalendar, ADelegate); }
      
 [DispId(337)]
-public void Add_HandleCreated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleCreated += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_HandleCreated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleCreated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(338)]
-public void Remove_HandleCreated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleCreated -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_HandleCreated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleCreated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(339)]
 public void Add_HandleCreated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1288,10 +1288,10 @@ public void Add_HandleCreated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel
 public void Remove_HandleCreated(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _MonthCalendar, ADelegate); }
      
 [DispId(343)]
-public void Add_HandleDestroyed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleDestroyed += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_HandleDestroyed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleDestroyed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(344)]
-public void Remove_HandleDestroyed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleDestroyed -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_HandleDestroyed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleDestroyed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(345)]
 public void Add_HandleDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1310,10 +1310,10 @@ public void Remove_HandleDestroyed(Delegate ADelegate){ VallaRel.ClrEventCallbac
 /// conversion is the same.
 /// </summary>
 [DispId(349)]
-public void Add_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event){ if (Event != null) {_MonthCalendar.HelpRequested += delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); }; } }
+public void Add_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event){ if (Event != null) {_MonthCalendar.HelpRequested += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); }); } }
 
 [DispId(350)]
-public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event){ if (Event != null) {_MonthCalendar.HelpRequested -= delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); }; } }
+public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event){ if (Event != null) {_MonthCalendar.HelpRequested -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); }); } }
 
 [DispId(351)]
 public void Add_HelpRequested(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1328,10 +1328,10 @@ public void Add_HelpRequested(IntPtr DelphiObject, Delegate ADelegate){ VallaRel
 public void Remove_HelpRequested(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _MonthCalendar, ADelegate); }
      
 [DispId(355)]
-public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event){ if (Event != null) {_MonthCalendar.Invalidated += delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }; } }
+public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event){ if (Event != null) {_MonthCalendar.Invalidated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }); } }
 
 [DispId(356)]
-public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event){ if (Event != null) {_MonthCalendar.Invalidated -= delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }; } }
+public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event){ if (Event != null) {_MonthCalendar.Invalidated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }); } }
 
 [DispId(357)]
 public void Add_Invalidated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1346,10 +1346,10 @@ public void Add_Invalidated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.C
 public void Remove_Invalidated(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _MonthCalendar, ADelegate); }
      
 [DispId(361)]
-public void Add_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.QueryContinueDrag += delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); }; } }
+public void Add_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.QueryContinueDrag += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); }); } }
 
 [DispId(362)]
-public void Remove_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.QueryContinueDrag -= delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); }; } }
+public void Remove_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.QueryContinueDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); }); } }
 
 [DispId(363)]
 public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1364,10 +1364,10 @@ public void Add_QueryContinueDrag(IntPtr DelphiObject, Delegate ADelegate){ Vall
 public void Remove_QueryContinueDrag(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _MonthCalendar, ADelegate); }
      
 [DispId(367)]
-public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event){ if (Event != null) {_MonthCalendar.QueryAccessibilityHelp += delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }; } }
+public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event){ if (Event != null) {_MonthCalendar.QueryAccessibilityHelp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }); } }
 
 [DispId(368)]
-public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event){ if (Event != null) {_MonthCalendar.QueryAccessibilityHelp -= delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }; } }
+public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event){ if (Event != null) {_MonthCalendar.QueryAccessibilityHelp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }); } }
 
 [DispId(369)]
 public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1382,10 +1382,10 @@ public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, Delegate ADelegate){
 public void Remove_QueryAccessibilityHelp(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, ADelegate); }
      
 [DispId(373)]
-public void Add_Enter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Enter += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_Enter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Enter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(374)]
-public void Remove_Enter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Enter -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_Enter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Enter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(375)]
 public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1400,10 +1400,10 @@ public void Add_Enter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEven
 public void Remove_Enter(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _MonthCalendar, ADelegate); }
      
 [DispId(379)]
-public void Add_GotFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.GotFocus += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_GotFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.GotFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(380)]
-public void Remove_GotFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.GotFocus -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_GotFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.GotFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(381)]
 public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1418,10 +1418,10 @@ public void Add_GotFocus(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrE
 public void Remove_GotFocus(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _MonthCalendar, ADelegate); }
      
 [DispId(385)]
-public void Add_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyDown += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }; } }
+public void Add_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }); } }
 
 [DispId(386)]
-public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyDown -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }; } }
+public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }); } }
 
 [DispId(387)]
 public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1436,10 +1436,10 @@ public void Add_KeyDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEv
 public void Remove_KeyDown(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _MonthCalendar, ADelegate); }
      
 [DispId(391)]
-public void Add_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event){ if (Event != null) {_MonthCalendar.KeyPress += delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e); }; } }
+public void Add_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event){ if (Event != null) {_MonthCalendar.KeyPress += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e); }); } }
 
 [DispId(392)]
-public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event){ if (Event != null) {_MonthCalendar.KeyPress -= delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e); }; } }
+public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event){ if (Event != null) {_MonthCalendar.KeyPress -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e); }); } }
 
 [DispId(393)]
 public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1454,10 +1454,10 @@ public void Add_KeyPress(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrE
 public void Remove_KeyPress(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _MonthCalendar, ADelegate); }
      
 [DispId(397)]
-public void Add_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }; } }
+public void Add_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }); } }
 
 [DispId(398)]
-public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyUp -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }; } }
+public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }); } }
 
 [DispId(399)]
 public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1472,10 +1472,10 @@ public void Add_KeyUp(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEven
 public void Remove_KeyUp(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _MonthCalendar, ADelegate); }
      
 [DispId(403)]
-public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event){ if (Event != null) {_MonthCalendar.Layout += delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }; } }
+public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event){ if (Event != null) {_MonthCalendar.Layout += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }); } }
 
 [DispId(404)]
-public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event){ if (Event != null) {_MonthCalendar.Layout -= delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }; } }
+public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event){ if (Event != null) {_MonthCalendar.Layout -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }); } }
 
 [DispId(405)]
 public void Add_Layout(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1490,10 +1490,10 @@ public void Add_Layout(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEve
 public void Remove_Layout(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _MonthCalendar, ADelegate); }
      
 [DispId(409)]
-public void Add_Leave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Leave += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_Leave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Leave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(410)]
-public void Remove_Leave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Leave -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_Leave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Leave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(411)]
 public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1508,10 +1508,10 @@ public void Add_Leave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEven
 public void Remove_Leave(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _MonthCalendar, ADelegate); }
      
 [DispId(415)]
-public void Add_LostFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LostFocus += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_LostFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LostFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(416)]
-public void Remove_LostFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LostFocus -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_LostFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LostFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(417)]
 public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1526,10 +1526,10 @@ public void Add_LostFocus(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Clr
 public void Remove_LostFocus(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _MonthCalendar, ADelegate); }
      
 [DispId(421)]
-public void Add_MouseCaptureChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseCaptureChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_MouseCaptureChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseCaptureChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(422)]
-public void Remove_MouseCaptureChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseCaptureChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_MouseCaptureChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseCaptureChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(423)]
 public void Add_MouseCaptureChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1544,10 +1544,10 @@ public void Add_MouseCaptureChanged(IntPtr DelphiObject, Delegate ADelegate){ Va
 public void Remove_MouseCaptureChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, ADelegate); }
      
 [DispId(427)]
-public void Add_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Add_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(428)]
-public void Remove_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDown -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Remove_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(429)]
 public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1562,10 +1562,10 @@ public void Add_MouseDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Clr
 public void Remove_MouseDown(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _MonthCalendar, ADelegate); }
      
 [DispId(433)]
-public void Add_MouseEnter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseEnter += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_MouseEnter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(434)]
-public void Remove_MouseEnter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseEnter -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_MouseEnter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(435)]
 public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1580,10 +1580,10 @@ public void Add_MouseEnter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Cl
 public void Remove_MouseEnter(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _MonthCalendar, ADelegate); }
      
 [DispId(439)]
-public void Add_MouseLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseLeave += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_MouseLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(440)]
-public void Remove_MouseLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseLeave -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_MouseLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(441)]
 public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1598,10 +1598,10 @@ public void Add_MouseLeave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Cl
 public void Remove_MouseLeave(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _MonthCalendar, ADelegate); }
      
 [DispId(445)]
-public void Add_MouseHover(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseHover += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_MouseHover(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseHover += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(446)]
-public void Remove_MouseHover(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseHover -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_MouseHover(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseHover -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(447)]
 public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1616,10 +1616,10 @@ public void Add_MouseHover(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Cl
 public void Remove_MouseHover(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _MonthCalendar, ADelegate); }
      
 [DispId(451)]
-public void Add_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseMove += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Add_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseMove += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(452)]
-public void Remove_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseMove -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Remove_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseMove -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(453)]
 public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1634,10 +1634,10 @@ public void Add_MouseMove(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Clr
 public void Remove_MouseMove(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _MonthCalendar, ADelegate); }
      
 [DispId(457)]
-public void Add_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseUp += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Add_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(458)]
-public void Remove_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseUp -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Remove_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(459)]
 public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1652,10 +1652,10 @@ public void Add_MouseUp(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEv
 public void Remove_MouseUp(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _MonthCalendar, ADelegate); }
      
 [DispId(463)]
-public void Add_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseWheel += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Add_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseWheel += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(464)]
-public void Remove_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseWheel -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
+public void Remove_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseWheel -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }); } }
 
 [DispId(465)]
 public void Add_MouseWheel(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1670,10 +1670,10 @@ public void Add_MouseWheel(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Cl
 public void Remove_MouseWheel(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _MonthCalendar, ADelegate); }
      
 [DispId(469)]
-public void Add_Move(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Move += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_Move(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Move += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(470)]
-public void Remove_Move(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Move -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_Move(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Move -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(471)]
 public void Add_Move(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1688,10 +1688,10 @@ public void Add_Move(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEvent
 public void Remove_Move(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MonthCalendar, ADelegate); }
      
 [DispId(475)]
-public void Add_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event){ if (Event != null) {_MonthCalendar.PreviewKeyDown += delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); }; } }
+public void Add_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event){ if (Event != null) {_MonthCalendar.PreviewKeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); }); } }
 
 [DispId(476)]
-public void Remove_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event){ if (Event != null) {_MonthCalendar.PreviewKeyDown -= delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); }; } }
+public void Remove_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event){ if (Event != null) {_MonthCalendar.PreviewKeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); }); } }
 
 [DispId(477)]
 public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1706,10 +1706,10 @@ public void Add_PreviewKeyDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRe
 public void Remove_PreviewKeyDown(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MonthCalendar, ADelegate); }
      
 [DispId(481)]
-public void Add_Resize(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Resize += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_Resize(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Resize += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(482)]
-public void Remove_Resize(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Resize -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_Resize(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Resize -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(483)]
 public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1724,10 +1724,10 @@ public void Add_Resize(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEve
 public void Remove_Resize(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MonthCalendar, ADelegate); }
      
 [DispId(487)]
-public void Add_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event){ if (Event != null) {_MonthCalendar.ChangeUICues += delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); }; } }
+public void Add_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event){ if (Event != null) {_MonthCalendar.ChangeUICues += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); }); } }
 
 [DispId(488)]
-public void Remove_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event){ if (Event != null) {_MonthCalendar.ChangeUICues -= delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); }; } }
+public void Remove_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event){ if (Event != null) {_MonthCalendar.ChangeUICues -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _MonthCalendar, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); }); } }
 
 [DispId(489)]
 public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1742,10 +1742,10 @@ public void Add_ChangeUICues(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.
 public void Remove_ChangeUICues(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MonthCalendar, ADelegate); }
      
 [DispId(493)]
-public void Add_StyleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.StyleChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_StyleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.StyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(494)]
-public void Remove_StyleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.StyleChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_StyleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.StyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(495)]
 public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1760,10 +1760,10 @@ public void Add_StyleChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.
 public void Remove_StyleChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MonthCalendar, ADelegate); }
      
 [DispId(499)]
-public void Add_SystemColorsChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SystemColorsChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_SystemColorsChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SystemColorsChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(500)]
-public void Remove_SystemColorsChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SystemColorsChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_SystemColorsChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SystemColorsChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(501)]
 public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1782,10 +1782,10 @@ public void Remove_SystemColorsChanged(Delegate ADelegate){ VallaRel.ClrEventCal
 /// the control depends on the conversion, which this code does not do.
 /// </summary>
 [DispId(505)]
-public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event){ if (Event != null) {_MonthCalendar.Validating += delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); }; } }
+public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event){ if (Event != null) {_MonthCalendar.Validating += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _MonthCalendar, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); }); } }
 
 [DispId(506)]
-public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event){ if (Event != null) {_MonthCalendar.Validating -= delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); }; } }
+public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event){ if (Event != null) {_MonthCalendar.Validating -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _MonthCalendar, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); }); } }
 
 [DispId(507)]
 public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1800,10 +1800,10 @@ public void Add_Validating(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Cl
 public void Remove_Validating(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MonthCalendar, ADelegate); }
      
 [DispId(511)]
-public void Add_Validated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Validated += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_Validated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Validated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(512)]
-public void Remove_Validated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Validated -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_Validated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Validated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(513)]
 public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1818,10 +1818,10 @@ public void Add_Validated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Clr
 public void Remove_Validated(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MonthCalendar, ADelegate); }
      
 [DispId(517)]
-public void Add_ParentChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ParentChanged += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_ParentChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ParentChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(518)]
-public void Remove_ParentChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ParentChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_ParentChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ParentChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(519)]
 public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
@@ -1839,10 +1839,10 @@ public void Remove_ParentChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks
 /// Disposed can be subscribed through any of the three forms, like the other events.
 /// </summary>
 [DispId(523)]
-public void Add_Disposed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Disposed += delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Add_Disposed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(524)]
-public void Remove_Disposed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Disposed -= delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }; } }
+public void Remove_Disposed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 [DispId(525)]
 public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MonthCalendar, DelphiObject, FunctionPointer); }

@@ -1054,10 +1054,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.AutoSizeChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event((object)sender, (EventArgs)e);                   
-                };
+                });
            }
         }
         [DispId(85)]
@@ -1065,10 +1065,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.AutoSizeChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         /// <summary>
@@ -1113,10 +1113,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.KeyUp += delegate(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+               _Panel.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.KeyEventArgs e)
                {
                    Event((object)sender, (KeyEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(91)]
@@ -1124,10 +1124,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.KeyUp -= delegate(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+               _Panel.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.KeyEventArgs e)
                {
                    Event((object)sender, (KeyEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(92)]
@@ -1155,10 +1155,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.KeyDown += delegate(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+               _Panel.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.KeyEventArgs e)
                {
                    Event((object)sender, (KeyEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(97)]
@@ -1166,10 +1166,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.KeyDown -= delegate(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+               _Panel.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.KeyEventArgs e)
                {
                    Event((object)sender, (KeyEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(98)]
@@ -1197,10 +1197,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.KeyPress += delegate(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+               _Panel.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
                {
                    Event((object)sender, (KeyPressEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(103)]
@@ -1208,10 +1208,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.KeyPress -= delegate(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+               _Panel.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
                {
                    Event((object)sender, (KeyPressEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(104)]
@@ -1239,10 +1239,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.TextChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(109)]
@@ -1250,10 +1250,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.TextChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(110)]
@@ -1285,10 +1285,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Scroll += delegate(System.Object sender, System.Windows.Forms.ScrollEventArgs e)
+               _Panel.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.ScrollEventArgs e)
                {
                    Event((object)sender, (ScrollEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(115)]
@@ -1296,10 +1296,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Scroll -= delegate(System.Object sender, System.Windows.Forms.ScrollEventArgs e)
+               _Panel.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.ScrollEventArgs e)
                {
                    Event((object)sender, (ScrollEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(116)]
@@ -1327,10 +1327,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.BackColorChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(121)]
@@ -1338,10 +1338,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.BackColorChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(122)]
@@ -1369,10 +1369,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.BackgroundImageChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(127)]
@@ -1380,10 +1380,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.BackgroundImageChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(128)]
@@ -1411,10 +1411,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.BackgroundImageLayoutChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(133)]
@@ -1422,10 +1422,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.BackgroundImageLayoutChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(134)]
@@ -1453,10 +1453,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.BindingContextChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(139)]
@@ -1464,10 +1464,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.BindingContextChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(140)]
@@ -1495,10 +1495,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.CausesValidationChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(145)]
@@ -1506,10 +1506,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.CausesValidationChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(146)]
@@ -1537,10 +1537,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ClientSizeChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(151)]
@@ -1548,10 +1548,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ClientSizeChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(152)]
@@ -1579,10 +1579,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ContextMenuChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(157)]
@@ -1590,10 +1590,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ContextMenuChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(158)]
@@ -1621,10 +1621,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ContextMenuStripChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(163)]
@@ -1632,10 +1632,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ContextMenuStripChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(164)]
@@ -1663,10 +1663,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.CursorChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(169)]
@@ -1674,10 +1674,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.CursorChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(170)]
@@ -1705,10 +1705,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DockChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(175)]
@@ -1716,10 +1716,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DockChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(176)]
@@ -1747,10 +1747,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.EnabledChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(181)]
@@ -1758,10 +1758,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.EnabledChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(182)]
@@ -1789,10 +1789,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.FontChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(187)]
@@ -1800,10 +1800,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.FontChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(188)]
@@ -1831,10 +1831,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ForeColorChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(193)]
@@ -1842,10 +1842,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ForeColorChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(194)]
@@ -1873,10 +1873,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.LocationChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(199)]
@@ -1884,10 +1884,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.LocationChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(200)]
@@ -1915,10 +1915,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MarginChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(205)]
@@ -1926,10 +1926,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MarginChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(206)]
@@ -1957,10 +1957,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.RegionChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(211)]
@@ -1968,10 +1968,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.RegionChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(212)]
@@ -1999,10 +1999,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.RightToLeftChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(217)]
@@ -2010,10 +2010,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.RightToLeftChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(218)]
@@ -2041,10 +2041,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.SizeChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(223)]
@@ -2052,10 +2052,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.SizeChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(224)]
@@ -2083,10 +2083,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.TabIndexChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(229)]
@@ -2094,10 +2094,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.TabIndexChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(230)]
@@ -2125,10 +2125,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.TabStopChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(235)]
@@ -2136,10 +2136,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.TabStopChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(236)]
@@ -2167,10 +2167,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.VisibleChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(241)]
@@ -2178,10 +2178,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.VisibleChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(242)]
@@ -2209,10 +2209,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Click += delegate(System.Object sender, System.EventArgs e)
+               _Panel.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(247)]
@@ -2220,10 +2220,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Click -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(248)]
@@ -2251,10 +2251,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ControlAdded += delegate(System.Object sender, System.Windows.Forms.ControlEventArgs e)
+               _Panel.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.ControlEventArgs e)
                {
                    Event((object)sender, (ControlEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(253)]
@@ -2262,10 +2262,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ControlAdded -= delegate(System.Object sender, System.Windows.Forms.ControlEventArgs e)
+               _Panel.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.ControlEventArgs e)
                {
                    Event((object)sender, (ControlEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(254)]
@@ -2293,10 +2293,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ControlRemoved += delegate(System.Object sender, System.Windows.Forms.ControlEventArgs e)
+               _Panel.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.ControlEventArgs e)
                {
                    Event((object)sender, (ControlEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(259)]
@@ -2304,10 +2304,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ControlRemoved -= delegate(System.Object sender, System.Windows.Forms.ControlEventArgs e)
+               _Panel.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.ControlEventArgs e)
                {
                    Event((object)sender, (ControlEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(260)]
@@ -2339,10 +2339,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DragDrop += delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
+               _Panel.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
                {
                    Event((object)sender, (DragEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(265)]
@@ -2350,10 +2350,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DragDrop -= delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
+               _Panel.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
                {
                    Event((object)sender, (DragEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(266)]
@@ -2381,10 +2381,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DragEnter += delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
+               _Panel.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
                {
                    Event((object)sender, (DragEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(271)]
@@ -2392,10 +2392,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DragEnter -= delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
+               _Panel.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
                {
                    Event((object)sender, (DragEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(272)]
@@ -2423,10 +2423,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DragOver += delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
+               _Panel.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
                {
                    Event((object)sender, (DragEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(277)]
@@ -2434,10 +2434,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DragOver -= delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
+               _Panel.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.DragEventArgs e)
                {
                    Event((object)sender, (DragEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(278)]
@@ -2465,10 +2465,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DragLeave += delegate(System.Object sender, System.EventArgs e)
+               _Panel.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(283)]
@@ -2476,10 +2476,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DragLeave -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(284)]
@@ -2507,10 +2507,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.GiveFeedback += delegate(System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+               _Panel.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
                {
                    Event((object)sender, (GiveFeedbackEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(289)]
@@ -2518,10 +2518,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.GiveFeedback -= delegate(System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+               _Panel.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
                {
                    Event((object)sender, (GiveFeedbackEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(290)]
@@ -2549,10 +2549,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.HandleCreated += delegate(System.Object sender, System.EventArgs e)
+               _Panel.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(295)]
@@ -2560,10 +2560,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.HandleCreated -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(296)]
@@ -2591,10 +2591,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.HandleDestroyed += delegate(System.Object sender, System.EventArgs e)
+               _Panel.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(301)]
@@ -2602,10 +2602,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.HandleDestroyed -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(302)]
@@ -2637,10 +2637,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.HelpRequested += delegate(System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+               _Panel.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent)
                {
                    Event((object)sender, (HelpEventArgs)hlpevent);                   
-               };
+               });
            }
         }
         [DispId(307)]
@@ -2648,10 +2648,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.HelpRequested -= delegate(System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+               _Panel.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent)
                {
                    Event((object)sender, (HelpEventArgs)hlpevent);                   
-               };
+               });
            }
         }
         [DispId(308)]
@@ -2679,10 +2679,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Invalidated += delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
+               _Panel.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
                {
                    Event((object)sender, (InvalidateEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(313)]
@@ -2690,10 +2690,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Invalidated -= delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
+               _Panel.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
                {
                    Event((object)sender, (InvalidateEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(314)]
@@ -2721,10 +2721,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.PaddingChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(319)]
@@ -2732,10 +2732,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.PaddingChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(320)]
@@ -2763,10 +2763,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Paint += delegate(System.Object sender, System.Windows.Forms.PaintEventArgs e)
+               _Panel.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.PaintEventArgs e)
                {
                    Event((object)sender, (PaintEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(325)]
@@ -2774,10 +2774,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Paint -= delegate(System.Object sender, System.Windows.Forms.PaintEventArgs e)
+               _Panel.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.PaintEventArgs e)
                {
                    Event((object)sender, (PaintEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(326)]
@@ -2805,10 +2805,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.QueryContinueDrag += delegate(System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+               _Panel.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
                {
                    Event((object)sender, (QueryContinueDragEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(331)]
@@ -2816,10 +2816,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.QueryContinueDrag -= delegate(System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+               _Panel.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
                {
                    Event((object)sender, (QueryContinueDragEventArgs_Forms)e);                   
-               };
+               });
            }
         }
         [DispId(332)]
@@ -2847,10 +2847,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.QueryAccessibilityHelp += delegate(System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+               _Panel.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
                {
                    Event((object)sender, (QueryAccessibilityHelpEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(337)]
@@ -2858,10 +2858,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.QueryAccessibilityHelp -= delegate(System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+               _Panel.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
                {
                    Event((object)sender, (QueryAccessibilityHelpEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(338)]
@@ -2889,10 +2889,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DoubleClick += delegate(System.Object sender, System.EventArgs e)
+               _Panel.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(343)]
@@ -2900,10 +2900,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.DoubleClick -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(344)]
@@ -2931,10 +2931,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Enter += delegate(System.Object sender, System.EventArgs e)
+               _Panel.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(349)]
@@ -2942,10 +2942,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Enter -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(350)]
@@ -2973,10 +2973,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.GotFocus += delegate(System.Object sender, System.EventArgs e)
+               _Panel.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(355)]
@@ -2984,10 +2984,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.GotFocus -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(356)]
@@ -3015,10 +3015,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Layout += delegate(System.Object sender, System.Windows.Forms.LayoutEventArgs e)
+               _Panel.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.LayoutEventArgs e)
                {
                    Event((object)sender, (LayoutEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(361)]
@@ -3026,10 +3026,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Layout -= delegate(System.Object sender, System.Windows.Forms.LayoutEventArgs e)
+               _Panel.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.LayoutEventArgs e)
                {
                    Event((object)sender, (LayoutEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(362)]
@@ -3057,10 +3057,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Leave += delegate(System.Object sender, System.EventArgs e)
+               _Panel.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(367)]
@@ -3068,10 +3068,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Leave -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(368)]
@@ -3099,10 +3099,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.LostFocus += delegate(System.Object sender, System.EventArgs e)
+               _Panel.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(373)]
@@ -3110,10 +3110,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.LostFocus -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(374)]
@@ -3141,10 +3141,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseClick += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(379)]
@@ -3152,10 +3152,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseClick -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(380)]
@@ -3183,10 +3183,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseDoubleClick += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(385)]
@@ -3194,10 +3194,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseDoubleClick -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(386)]
@@ -3225,10 +3225,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseCaptureChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(391)]
@@ -3236,10 +3236,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseCaptureChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(392)]
@@ -3267,10 +3267,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseDown += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(397)]
@@ -3278,10 +3278,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseDown -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(398)]
@@ -3309,10 +3309,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseEnter += delegate(System.Object sender, System.EventArgs e)
+               _Panel.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(403)]
@@ -3320,10 +3320,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseEnter -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(404)]
@@ -3351,10 +3351,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseLeave += delegate(System.Object sender, System.EventArgs e)
+               _Panel.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(409)]
@@ -3362,10 +3362,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseLeave -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(410)]
@@ -3393,10 +3393,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseHover += delegate(System.Object sender, System.EventArgs e)
+               _Panel.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(415)]
@@ -3404,10 +3404,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseHover -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(416)]
@@ -3435,10 +3435,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseMove += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(421)]
@@ -3446,10 +3446,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseMove -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(422)]
@@ -3477,10 +3477,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseUp += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(427)]
@@ -3488,10 +3488,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseUp -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(428)]
@@ -3519,10 +3519,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseWheel += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(433)]
@@ -3530,10 +3530,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.MouseWheel -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+               _Panel.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                {
                    Event((object)sender, (MouseEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(434)]
@@ -3561,10 +3561,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Move += delegate(System.Object sender, System.EventArgs e)
+               _Panel.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(439)]
@@ -3572,10 +3572,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Move -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(440)]
@@ -3603,10 +3603,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.PreviewKeyDown += delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+               _Panel.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                {
                    Event((object)sender, (PreviewKeyDownEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(445)]
@@ -3614,10 +3614,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.PreviewKeyDown -= delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+               _Panel.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                {
                    Event((object)sender, (PreviewKeyDownEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(446)]
@@ -3645,10 +3645,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Resize += delegate(System.Object sender, System.EventArgs e)
+               _Panel.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(451)]
@@ -3656,10 +3656,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Resize -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(452)]
@@ -3687,10 +3687,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ChangeUICues += delegate(System.Object sender, System.Windows.Forms.UICuesEventArgs e)
+               _Panel.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.UICuesEventArgs e)
                {
                    Event((object)sender, (UICuesEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(457)]
@@ -3698,10 +3698,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ChangeUICues -= delegate(System.Object sender, System.Windows.Forms.UICuesEventArgs e)
+               _Panel.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _Panel, Event, delegate(System.Object sender, System.Windows.Forms.UICuesEventArgs e)
                {
                    Event((object)sender, (UICuesEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(458)]
@@ -3729,10 +3729,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.StyleChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(463)]
@@ -3740,10 +3740,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.StyleChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(464)]
@@ -3771,10 +3771,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.SystemColorsChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(469)]
@@ -3782,10 +3782,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.SystemColorsChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(470)]
@@ -3817,10 +3817,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Validating += delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
+               _Panel.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _Panel, Event, delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
                {
                    Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(475)]
@@ -3828,10 +3828,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Validating -= delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
+               _Panel.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _Panel, Event, delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
                {
                    Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(476)]
@@ -3859,10 +3859,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Validated += delegate(System.Object sender, System.EventArgs e)
+               _Panel.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(481)]
@@ -3870,10 +3870,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Validated -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(482)]
@@ -3901,10 +3901,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ParentChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(487)]
@@ -3912,10 +3912,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ParentChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(488)]
@@ -3943,10 +3943,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ImeModeChanged += delegate(System.Object sender, System.EventArgs e)
+               _Panel.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(493)]
@@ -3954,10 +3954,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.ImeModeChanged -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(494)]
@@ -3989,10 +3989,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Disposed += delegate(System.Object sender, System.EventArgs e)
+               _Panel.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(499)]
@@ -4000,10 +4000,10 @@ namespace VallaRel.Windows.Forms
        {
            if (Event != null)
            {
-               _Panel.Disposed -= delegate(System.Object sender, System.EventArgs e)
+               _Panel.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Panel, Event, delegate(System.Object sender, System.EventArgs e)
                {
                    Event((object)sender, (EventArgs)e);                   
-               };
+               });
            }
         }
         [DispId(500)]

@@ -1165,10 +1165,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The host handler is wrapped in a lambda that converts the event arguments to the
                 // bridge's EventArgs type before calling it.
-                _PictureBox.CausesValidationChanged += ((sender, e) =>
+                _PictureBox.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1178,10 +1178,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.CausesValidationChanged -= ((sender, e) =>
+                _PictureBox.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1231,10 +1231,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ForeColorChanged += ((sender, e) =>
+                _PictureBox.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1244,10 +1244,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ForeColorChanged -= ((sender, e) =>
+                _PictureBox.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1291,10 +1291,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.FontChanged += ((sender, e) =>
+                _PictureBox.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1304,10 +1304,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.FontChanged -= ((sender, e) =>
+                _PictureBox.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1351,10 +1351,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ImeModeChanged += ((sender, e) =>
+                _PictureBox.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1364,10 +1364,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ImeModeChanged -= ((sender, e) =>
+                _PictureBox.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1413,10 +1413,10 @@ namespace VallaRel.Windows.Forms
             {
                 // LoadCompleted fires for asynchronous loads started by LoadAsync or by setting
                 // ImageLocation when WaitOnLoad is false.
-                _PictureBox.LoadCompleted += ((sender, e) =>
+                _PictureBox.LoadCompleted += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.AsyncCompletedEventHandler>("LoadCompleted", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.ComponentModel.AsyncCompletedEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1426,10 +1426,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.LoadCompleted -= ((sender, e) =>
+                _PictureBox.LoadCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.AsyncCompletedEventHandler>("LoadCompleted", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.ComponentModel.AsyncCompletedEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1474,10 +1474,10 @@ namespace VallaRel.Windows.Forms
             if ((Event != null))
             {
                 // Progress events are raised only during asynchronous loads.
-                _PictureBox.LoadProgressChanged += ((sender, e) =>
+                _PictureBox.LoadProgressChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.ProgressChangedEventHandler>("LoadProgressChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.ComponentModel.ProgressChangedEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1487,10 +1487,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.LoadProgressChanged -= ((sender, e) =>
+                _PictureBox.LoadProgressChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.ProgressChangedEventHandler>("LoadProgressChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.ComponentModel.ProgressChangedEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1534,10 +1534,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.RightToLeftChanged += ((sender, e) =>
+                _PictureBox.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1547,10 +1547,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.RightToLeftChanged -= ((sender, e) =>
+                _PictureBox.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1594,10 +1594,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.SizeModeChanged += ((sender, e) =>
+                _PictureBox.SizeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeModeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1607,10 +1607,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.SizeModeChanged -= ((sender, e) =>
+                _PictureBox.SizeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeModeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1654,10 +1654,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.TabStopChanged += ((sender, e) =>
+                _PictureBox.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1667,10 +1667,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.TabStopChanged -= ((sender, e) =>
+                _PictureBox.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1714,10 +1714,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.TabIndexChanged += ((sender, e) =>
+                _PictureBox.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1727,10 +1727,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.TabIndexChanged -= ((sender, e) =>
+                _PictureBox.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1774,10 +1774,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.TextChanged += ((sender, e) =>
+                _PictureBox.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1787,10 +1787,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.TextChanged -= ((sender, e) =>
+                _PictureBox.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1834,10 +1834,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Enter += ((sender, e) =>
+                _PictureBox.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1847,10 +1847,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Enter -= ((sender, e) =>
+                _PictureBox.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1894,10 +1894,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.KeyUp += ((sender, e) =>
+                _PictureBox.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.KeyEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1907,10 +1907,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.KeyUp -= ((sender, e) =>
+                _PictureBox.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.KeyEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1954,10 +1954,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.KeyDown += ((sender, e) =>
+                _PictureBox.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.KeyEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -1967,10 +1967,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.KeyDown -= ((sender, e) =>
+                _PictureBox.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.KeyEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2014,10 +2014,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.KeyPress += ((sender, e) =>
+                _PictureBox.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.KeyPressEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2027,10 +2027,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.KeyPress -= ((sender, e) =>
+                _PictureBox.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.KeyPressEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2074,10 +2074,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Leave += ((sender, e) =>
+                _PictureBox.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2087,10 +2087,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Leave -= ((sender, e) =>
+                _PictureBox.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2134,10 +2134,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.AutoSizeChanged += ((sender, e) =>
+                _PictureBox.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2147,10 +2147,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.AutoSizeChanged -= ((sender, e) =>
+                _PictureBox.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2194,10 +2194,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.BackColorChanged += ((sender, e) =>
+                _PictureBox.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2207,10 +2207,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.BackColorChanged -= ((sender, e) =>
+                _PictureBox.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2254,10 +2254,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.BackgroundImageChanged += ((sender, e) =>
+                _PictureBox.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2267,10 +2267,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.BackgroundImageChanged -= ((sender, e) =>
+                _PictureBox.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2314,10 +2314,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.BackgroundImageLayoutChanged += ((sender, e) =>
+                _PictureBox.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2327,10 +2327,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.BackgroundImageLayoutChanged -= ((sender, e) =>
+                _PictureBox.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2374,10 +2374,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.BindingContextChanged += ((sender, e) =>
+                _PictureBox.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2387,10 +2387,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.BindingContextChanged -= ((sender, e) =>
+                _PictureBox.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2434,10 +2434,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ClientSizeChanged += ((sender, e) =>
+                _PictureBox.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2447,10 +2447,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ClientSizeChanged -= ((sender, e) =>
+                _PictureBox.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2494,10 +2494,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ContextMenuChanged += ((sender, e) =>
+                _PictureBox.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2507,10 +2507,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ContextMenuChanged -= ((sender, e) =>
+                _PictureBox.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2554,10 +2554,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ContextMenuStripChanged += ((sender, e) =>
+                _PictureBox.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2567,10 +2567,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ContextMenuStripChanged -= ((sender, e) =>
+                _PictureBox.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2614,10 +2614,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.CursorChanged += ((sender, e) =>
+                _PictureBox.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2627,10 +2627,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.CursorChanged -= ((sender, e) =>
+                _PictureBox.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2674,10 +2674,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DockChanged += ((sender, e) =>
+                _PictureBox.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2687,10 +2687,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DockChanged -= ((sender, e) =>
+                _PictureBox.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2734,10 +2734,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.EnabledChanged += ((sender, e) =>
+                _PictureBox.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2747,10 +2747,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.EnabledChanged -= ((sender, e) =>
+                _PictureBox.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2794,10 +2794,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.LocationChanged += ((sender, e) =>
+                _PictureBox.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2807,10 +2807,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.LocationChanged -= ((sender, e) =>
+                _PictureBox.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2854,10 +2854,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MarginChanged += ((sender, e) =>
+                _PictureBox.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2867,10 +2867,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MarginChanged -= ((sender, e) =>
+                _PictureBox.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2914,10 +2914,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.RegionChanged += ((sender, e) =>
+                _PictureBox.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2927,10 +2927,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.RegionChanged -= ((sender, e) =>
+                _PictureBox.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2974,10 +2974,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.SizeChanged += ((sender, e) =>
+                _PictureBox.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -2987,10 +2987,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.SizeChanged -= ((sender, e) =>
+                _PictureBox.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3034,10 +3034,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.VisibleChanged += ((sender, e) =>
+                _PictureBox.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3047,10 +3047,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.VisibleChanged -= ((sender, e) =>
+                _PictureBox.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3094,10 +3094,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Click += ((sender, e) =>
+                _PictureBox.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3107,10 +3107,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Click -= ((sender, e) =>
+                _PictureBox.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3154,10 +3154,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ControlAdded += ((sender, e) =>
+                _PictureBox.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.ControlEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3167,10 +3167,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ControlAdded -= ((sender, e) =>
+                _PictureBox.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.ControlEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3214,10 +3214,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ControlRemoved += ((sender, e) =>
+                _PictureBox.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.ControlEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3227,10 +3227,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ControlRemoved -= ((sender, e) =>
+                _PictureBox.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.ControlEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3274,10 +3274,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DragDrop += ((sender, e) =>
+                _PictureBox.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((DragEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3287,10 +3287,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DragDrop -= ((sender, e) =>
+                _PictureBox.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((DragEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3334,10 +3334,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DragEnter += ((sender, e) =>
+                _PictureBox.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((DragEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3347,10 +3347,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DragEnter -= ((sender, e) =>
+                _PictureBox.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((DragEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3394,10 +3394,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DragOver += ((sender, e) =>
+                _PictureBox.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((DragEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3407,10 +3407,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DragOver -= ((sender, e) =>
+                _PictureBox.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((DragEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3454,10 +3454,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DragLeave += ((sender, e) =>
+                _PictureBox.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3467,10 +3467,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DragLeave -= ((sender, e) =>
+                _PictureBox.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3514,10 +3514,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.GiveFeedback += ((sender, e) =>
+                _PictureBox.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((GiveFeedbackEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3527,10 +3527,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.GiveFeedback -= ((sender, e) =>
+                _PictureBox.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((GiveFeedbackEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3574,10 +3574,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.HandleCreated += ((sender, e) =>
+                _PictureBox.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3587,10 +3587,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.HandleCreated -= ((sender, e) =>
+                _PictureBox.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3634,10 +3634,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.HandleDestroyed += ((sender, e) =>
+                _PictureBox.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3647,10 +3647,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.HandleDestroyed -= ((sender, e) =>
+                _PictureBox.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3696,10 +3696,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The lambda's parameter is named hlpevent only to match the HelpEventHandler
                 // signature. The conversion is the same as in the other wrappers.
-                _PictureBox.HelpRequested += ((sender, hlpevent) =>
+                _PictureBox.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _PictureBox, Event, ((sender, hlpevent) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.HelpEventArgs)(hlpevent)));
-                            });
+                            }));
             }
         }
         
@@ -3709,10 +3709,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.HelpRequested -= ((sender, hlpevent) =>
+                _PictureBox.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _PictureBox, Event, ((sender, hlpevent) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.HelpEventArgs)(hlpevent)));
-                            });
+                            }));
             }
         }
         
@@ -3756,10 +3756,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Invalidated += ((sender, e) =>
+                _PictureBox.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.InvalidateEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3769,10 +3769,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Invalidated -= ((sender, e) =>
+                _PictureBox.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.InvalidateEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3816,10 +3816,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.PaddingChanged += ((sender, e) =>
+                _PictureBox.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3829,10 +3829,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.PaddingChanged -= ((sender, e) =>
+                _PictureBox.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3876,10 +3876,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Paint += ((sender, e) =>
+                _PictureBox.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.PaintEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3889,10 +3889,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Paint -= ((sender, e) =>
+                _PictureBox.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.PaintEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3936,10 +3936,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.QueryContinueDrag += ((sender, e) =>
+                _PictureBox.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((QueryContinueDragEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3949,10 +3949,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.QueryContinueDrag -= ((sender, e) =>
+                _PictureBox.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((QueryContinueDragEventArgs_Forms)(e)));
-                            });
+                            }));
             }
         }
         
@@ -3996,10 +3996,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.QueryAccessibilityHelp += ((sender, e) =>
+                _PictureBox.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4009,10 +4009,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.QueryAccessibilityHelp -= ((sender, e) =>
+                _PictureBox.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4056,10 +4056,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DoubleClick += ((sender, e) =>
+                _PictureBox.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4069,10 +4069,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.DoubleClick -= ((sender, e) =>
+                _PictureBox.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4116,10 +4116,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.GotFocus += ((sender, e) =>
+                _PictureBox.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4129,10 +4129,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.GotFocus -= ((sender, e) =>
+                _PictureBox.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4179,10 +4179,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Layout += ((sender, e) =>
+                _PictureBox.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.LayoutEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4191,10 +4191,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Layout -= ((sender, e) =>
+                _PictureBox.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.LayoutEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4235,10 +4235,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.LostFocus += ((sender, e) =>
+                _PictureBox.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4248,10 +4248,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.LostFocus -= ((sender, e) =>
+                _PictureBox.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4295,10 +4295,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseClick += ((sender, e) =>
+                _PictureBox.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4308,10 +4308,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseClick -= ((sender, e) =>
+                _PictureBox.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4355,10 +4355,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseDoubleClick += ((sender, e) =>
+                _PictureBox.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4368,10 +4368,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseDoubleClick -= ((sender, e) =>
+                _PictureBox.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4415,10 +4415,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseCaptureChanged += ((sender, e) =>
+                _PictureBox.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4428,10 +4428,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseCaptureChanged -= ((sender, e) =>
+                _PictureBox.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4475,10 +4475,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseDown += ((sender, e) =>
+                _PictureBox.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4488,10 +4488,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseDown -= ((sender, e) =>
+                _PictureBox.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4535,10 +4535,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseEnter += ((sender, e) =>
+                _PictureBox.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4548,10 +4548,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseEnter -= ((sender, e) =>
+                _PictureBox.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4595,10 +4595,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseLeave += ((sender, e) =>
+                _PictureBox.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4608,10 +4608,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseLeave -= ((sender, e) =>
+                _PictureBox.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4655,10 +4655,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseHover += ((sender, e) =>
+                _PictureBox.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4668,10 +4668,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseHover -= ((sender, e) =>
+                _PictureBox.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4715,10 +4715,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseMove += ((sender, e) =>
+                _PictureBox.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4728,10 +4728,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseMove -= ((sender, e) =>
+                _PictureBox.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4775,10 +4775,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseUp += ((sender, e) =>
+                _PictureBox.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4788,10 +4788,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseUp -= ((sender, e) =>
+                _PictureBox.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4835,10 +4835,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseWheel += ((sender, e) =>
+                _PictureBox.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4848,10 +4848,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.MouseWheel -= ((sender, e) =>
+                _PictureBox.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.MouseEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4895,10 +4895,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Move += ((sender, e) =>
+                _PictureBox.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4908,10 +4908,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Move -= ((sender, e) =>
+                _PictureBox.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4955,10 +4955,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.PreviewKeyDown += ((sender, e) =>
+                _PictureBox.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.PreviewKeyDownEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -4968,10 +4968,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.PreviewKeyDown -= ((sender, e) =>
+                _PictureBox.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.PreviewKeyDownEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5015,10 +5015,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Resize += ((sender, e) =>
+                _PictureBox.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5028,10 +5028,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Resize -= ((sender, e) =>
+                _PictureBox.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5075,10 +5075,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ChangeUICues += ((sender, e) =>
+                _PictureBox.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.UICuesEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5088,10 +5088,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ChangeUICues -= ((sender, e) =>
+                _PictureBox.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.Windows.Forms.UICuesEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5135,10 +5135,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.StyleChanged += ((sender, e) =>
+                _PictureBox.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5148,10 +5148,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.StyleChanged -= ((sender, e) =>
+                _PictureBox.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5195,10 +5195,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.SystemColorsChanged += ((sender, e) =>
+                _PictureBox.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5208,10 +5208,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.SystemColorsChanged -= ((sender, e) =>
+                _PictureBox.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5258,10 +5258,10 @@ namespace VallaRel.Windows.Forms
                 // The CancelEventArgs instance is converted before it is passed on. Whether a
                 // Cancel set by the host reaches the control depends on that conversion sharing
                 // the original object.
-                _PictureBox.Validating += ((sender, e) =>
+                _PictureBox.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.ComponentModel.CancelEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5271,10 +5271,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Validating -= ((sender, e) =>
+                _PictureBox.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.ComponentModel.CancelEventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5318,10 +5318,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Validated += ((sender, e) =>
+                _PictureBox.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5331,10 +5331,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Validated -= ((sender, e) =>
+                _PictureBox.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5378,10 +5378,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ParentChanged += ((sender, e) =>
+                _PictureBox.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5391,10 +5391,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.ParentChanged -= ((sender, e) =>
+                _PictureBox.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5440,10 +5440,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Disposed is raised from within Dispose, so the handler runs while the control is
                 // being torn down.
-                _PictureBox.Disposed += ((sender, e) =>
+                _PictureBox.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         
@@ -5453,10 +5453,10 @@ namespace VallaRel.Windows.Forms
         {
             if ((Event != null))
             {
-                _PictureBox.Disposed -= ((sender, e) =>
+                _PictureBox.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _PictureBox, Event, ((sender, e) =>
                             {
                                 Event(sender, ((VallaRel.EventArgs)(e)));
-                            });
+                            }));
             }
         }
         

@@ -96,10 +96,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.AutoSizeChanged += (sender, e) =>
+                this._PrintPreviewDialog.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -111,10 +111,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.AutoSizeChanged -= (sender, e) =>
+                this._PrintPreviewDialog.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                }; 
+                }); 
             }
         }
 
@@ -166,10 +166,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.AutoValidateChanged += (sender, e) =>
+                this._PrintPreviewDialog.AutoValidateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -178,10 +178,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.AutoValidateChanged -= (sender, e) =>
+                this._PrintPreviewDialog.AutoValidateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -224,10 +224,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.BackColorChanged += (sender, e) =>
+                this._PrintPreviewDialog.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -236,10 +236,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.BackColorChanged -= (sender, e) =>
+                this._PrintPreviewDialog.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -278,10 +278,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.ContextMenuStripChanged += (sender, e) =>
+                this._PrintPreviewDialog.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -290,10 +290,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.ContextMenuStripChanged -= (sender, e) =>
+                this._PrintPreviewDialog.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -332,10 +332,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.MaximumSizeChanged += (sender, e) =>
+                this._PrintPreviewDialog.MaximumSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximumSizeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -344,10 +344,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.MaximumSizeChanged -= (sender, e) =>
+                this._PrintPreviewDialog.MaximumSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximumSizeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -383,10 +383,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.MarginChanged += (sender, e) =>
+                this._PrintPreviewDialog.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -398,10 +398,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.MarginChanged -= (sender, e) =>
+                this._PrintPreviewDialog.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -440,10 +440,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.MinimumSizeChanged += (sender, e) =>
+                this._PrintPreviewDialog.MinimumSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MinimumSizeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -452,10 +452,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.MinimumSizeChanged -= (sender, e) =>
+                this._PrintPreviewDialog.MinimumSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MinimumSizeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -494,10 +494,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.PaddingChanged += (sender, e) =>
+                this._PrintPreviewDialog.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -506,10 +506,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.PaddingChanged -= (sender, e) =>
+                this._PrintPreviewDialog.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -548,10 +548,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.SizeChanged += (sender, e) =>
+                this._PrintPreviewDialog.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -560,10 +560,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.SizeChanged -= (sender, e) =>
+                this._PrintPreviewDialog.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -602,10 +602,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.CausesValidationChanged += (sender, e) =>
+                this._PrintPreviewDialog.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -614,10 +614,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.CausesValidationChanged -= (sender, e) =>
+                this._PrintPreviewDialog.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -656,10 +656,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.EnabledChanged += (sender, e) =>
+                this._PrintPreviewDialog.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -671,10 +671,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.EnabledChanged -= (sender, e) =>
+                this._PrintPreviewDialog.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -710,10 +710,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.LocationChanged += (sender, e) =>
+                this._PrintPreviewDialog.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -722,10 +722,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.LocationChanged -= (sender, e) =>
+                this._PrintPreviewDialog.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -767,10 +767,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.CursorChanged += (sender, e) =>
+                this._PrintPreviewDialog.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -779,10 +779,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.CursorChanged -= (sender, e) =>
+                this._PrintPreviewDialog.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -818,10 +818,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.BackgroundImageChanged += (sender, e) =>
+                this._PrintPreviewDialog.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -830,10 +830,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.BackgroundImageChanged -= (sender, e) =>
+                this._PrintPreviewDialog.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -872,10 +872,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.BackgroundImageLayoutChanged += (sender, e) =>
+                this._PrintPreviewDialog.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -884,10 +884,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.BackgroundImageLayoutChanged -= (sender, e) =>
+                this._PrintPreviewDialog.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -925,10 +925,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.ImeModeChanged += (sender, e) =>
+                this._PrintPreviewDialog.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -940,10 +940,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._PrintPreviewDialog.ImeModeChanged -= (sender, e) =>
+                this._PrintPreviewDialog.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._PrintPreviewDialog, Event, (sender, e) =>
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 

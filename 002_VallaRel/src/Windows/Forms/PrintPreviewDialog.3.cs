@@ -48,7 +48,7 @@ namespace VallaRel.Windows.Forms
                 // The lambda captures the handler and adapts it to the dialog's own event
                 // signature. Every call adds another wrapper, so adding the same handler twice
                 // makes it run twice per event.
-                _PrintPreviewDialog.VisibleChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(226)]
@@ -56,7 +56,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.VisibleChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(227)]
@@ -93,7 +93,7 @@ namespace VallaRel.Windows.Forms
             // null handler would throw once the event is raised.
             if (Event != null)
             {
-                _PrintPreviewDialog.ForeColorChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(232)]
@@ -101,7 +101,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.ForeColorChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(233)]
@@ -129,7 +129,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.RightToLeftChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(238)]
@@ -137,7 +137,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.RightToLeftChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(239)]
@@ -167,7 +167,7 @@ namespace VallaRel.Windows.Forms
             {
                 // RightToLeftLayoutChanged is a separate event from RightToLeftChanged. Each has
                 // its own name string and its own six dispatch identifiers.
-                _PrintPreviewDialog.RightToLeftLayoutChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(244)]
@@ -175,7 +175,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.RightToLeftLayoutChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(245)]
@@ -203,7 +203,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.TabStopChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(250)]
@@ -211,7 +211,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.TabStopChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(251)]
@@ -241,7 +241,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.TextChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(256)]
@@ -249,7 +249,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.TextChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(257)]
@@ -277,7 +277,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.DockChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(262)]
@@ -285,7 +285,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.DockChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(263)]
@@ -313,7 +313,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.FontChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(268)]
@@ -321,7 +321,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.FontChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(269)]
@@ -351,7 +351,7 @@ namespace VallaRel.Windows.Forms
             {
                 // ContextMenuChanged keeps the same six-method layout as the change events above
                 // it, with identifiers 273 to 278.
-                _PrintPreviewDialog.ContextMenuChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(274)]
@@ -359,7 +359,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.ContextMenuChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(275)]
@@ -392,7 +392,7 @@ namespace VallaRel.Windows.Forms
                 // The dialog raises this event with System.ComponentModel.CancelEventArgs. The
                 // wrapper casts them to the VallaRel CancelEventArgs type that the host's handler
                 // declares.
-                _PrintPreviewDialog.HelpButtonClicked += (object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+                _PrintPreviewDialog.HelpButtonClicked += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", _PrintPreviewDialog, Event, (object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
             }
         }
         [DispId(280)]
@@ -400,7 +400,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.HelpButtonClicked -= (object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+                _PrintPreviewDialog.HelpButtonClicked -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", _PrintPreviewDialog, Event, (object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
             }
         }
         [DispId(281)]
@@ -432,7 +432,7 @@ namespace VallaRel.Windows.Forms
             {
                 // MaximizedBoundsChanged is a Form event, not a Control event, and uses the same
                 // EventHandler wrapper as the control change events.
-                _PrintPreviewDialog.MaximizedBoundsChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.MaximizedBoundsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximizedBoundsChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(286)]
@@ -440,7 +440,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.MaximizedBoundsChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.MaximizedBoundsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximizedBoundsChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(287)]
@@ -468,7 +468,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.TabIndexChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(292)]
@@ -476,7 +476,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.TabIndexChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(293)]
@@ -506,7 +506,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Activated and Deactivate use different names, not Activated and Deactivated. The
                 // name strings below must follow the dialog's event names exactly.
-                _PrintPreviewDialog.Activated += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.Activated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Activated", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(298)]
@@ -514,7 +514,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.Activated -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.Activated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Activated", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(299)]
@@ -544,7 +544,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The cast gives the host's handler its declared VallaRel CancelEventArgs type.
                 // This is also the object the handler sees when it inspects the cancel flag.
-                _PrintPreviewDialog.Closing += (object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+                _PrintPreviewDialog.Closing += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Closing", _PrintPreviewDialog, Event, (object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
             }
         }
         [DispId(304)]
@@ -552,7 +552,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.Closing -= (object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+                _PrintPreviewDialog.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Closing", _PrintPreviewDialog, Event, (object sender, System.ComponentModel.CancelEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
             }
         }
         [DispId(305)]
@@ -584,7 +584,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Closed takes plain EventArgs, so it cannot cancel. Any cancellation has to
                 // happen in a Closing or FormClosing handler.
-                _PrintPreviewDialog.Closed += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(310)]
@@ -592,7 +592,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.Closed -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(311)]
@@ -620,7 +620,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.Deactivate += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.Deactivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Deactivate", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(316)]
@@ -628,7 +628,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PrintPreviewDialog.Deactivate -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+                _PrintPreviewDialog.Deactivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Deactivate", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
             }
         }
         [DispId(317)]
@@ -662,7 +662,7 @@ namespace VallaRel.Windows.Forms
                 // The dialog raises FormClosing with System.Windows.Forms.FormClosingEventArgs.
                 // These also carry the close reason, and the cast keeps the handler's declared
                 // argument type.
-                _PrintPreviewDialog.FormClosing += (object sender, System.Windows.Forms.FormClosingEventArgs e) => { Event.Invoke(sender, (FormClosingEventArgs)e); };
+                _PrintPreviewDialog.FormClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.FormClosingEventArgs e) => { Event.Invoke(sender, (FormClosingEventArgs)e); });
             }
         }
 

@@ -13,7 +13,7 @@ namespace VallaRel.Windows.Forms
 			// checking first.
 			if(Event != null)
 			{
-				_PrintPreviewDialog.FormClosing -= (object sender, System.Windows.Forms.FormClosingEventArgs e) => Event(sender, (FormClosingEventArgs)e);
+				_PrintPreviewDialog.FormClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.FormClosingEventArgs e) => Event(sender, (FormClosingEventArgs)e));
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace VallaRel.Windows.Forms
 				// long as this subscription stays on the event. The cast turns the framework's
 				// args into this namespace's FormClosedEventArgs, which is a separate type, so a
 				// conversion between the two has to stay defined.
-				_PrintPreviewDialog.FormClosed += (object sender, System.Windows.Forms.FormClosedEventArgs e) => Event(sender, (FormClosedEventArgs)e);
+				_PrintPreviewDialog.FormClosed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.FormClosedEventArgs e) => Event(sender, (FormClosedEventArgs)e));
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.FormClosed -= (object sender, System.Windows.Forms.FormClosedEventArgs e) => Event(sender, (FormClosedEventArgs)e);
+				_PrintPreviewDialog.FormClosed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.FormClosedEventArgs e) => Event(sender, (FormClosedEventArgs)e));
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Load is raised once, before the dialog is first displayed, so a handler has to
 				// be attached before the dialog is shown to see it.
-				_PrintPreviewDialog.Load += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.Load -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// MdiChildActivate is raised when an MDI child of this form is activated or
 				// closed. A dialog that hosts no MDI children never raises it.
-				_PrintPreviewDialog.MdiChildActivate += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.MdiChildActivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MdiChildActivate", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.MdiChildActivate -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.MdiChildActivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MdiChildActivate", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// MenuComplete pairs with MenuStart and is raised when the form's menu loses
 				// focus.
-				_PrintPreviewDialog.MenuComplete += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.MenuComplete += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuComplete", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.MenuComplete -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.MenuComplete -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuComplete", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// MenuStart is raised when the form's menu receives focus. MenuComplete follows
 				// when it leaves.
-				_PrintPreviewDialog.MenuStart += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.MenuStart += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuStart", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -261,7 +261,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.MenuStart -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.MenuStart -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuStart", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace VallaRel.Windows.Forms
 				// InputLanguageChanged is raised after the input language has changed, while
 				// InputLanguageChanging is raised before. The cast turns the args into this
 				// namespace's InputLanguageChangedEventArgs.
-				_PrintPreviewDialog.InputLanguageChanged += (object sender, System.Windows.Forms.InputLanguageChangedEventArgs e) => Event(sender, (InputLanguageChangedEventArgs)e);
+				_PrintPreviewDialog.InputLanguageChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.InputLanguageChangedEventArgs e) => Event(sender, (InputLanguageChangedEventArgs)e));
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.InputLanguageChanged -= (object sender, System.Windows.Forms.InputLanguageChangedEventArgs e) => Event(sender, (InputLanguageChangedEventArgs)e);
+				_PrintPreviewDialog.InputLanguageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.InputLanguageChangedEventArgs e) => Event(sender, (InputLanguageChangedEventArgs)e));
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace VallaRel.Windows.Forms
 				// InputLanguageChanging is raised before the change takes effect. The cast turns
 				// the args into this namespace's InputLanguageChangingEventArgs, so a conversion
 				// between the two must exist.
-				_PrintPreviewDialog.InputLanguageChanging += (object sender, System.Windows.Forms.InputLanguageChangingEventArgs e) => Event(sender, (InputLanguageChangingEventArgs)e);
+				_PrintPreviewDialog.InputLanguageChanging += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.InputLanguageChangingEventArgs e) => Event(sender, (InputLanguageChangingEventArgs)e));
 			}
 		}
 
@@ -353,7 +353,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.InputLanguageChanging -= (object sender, System.Windows.Forms.InputLanguageChangingEventArgs e) => Event(sender, (InputLanguageChangingEventArgs)e);
+				_PrintPreviewDialog.InputLanguageChanging -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.InputLanguageChangingEventArgs e) => Event(sender, (InputLanguageChangingEventArgs)e));
 			}
 		}
 
@@ -389,7 +389,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Shown is raised only the first time the dialog is displayed, after Load. Hiding
 				// and showing it again does not raise it again.
-				_PrintPreviewDialog.Shown += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.Shown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Shown", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.Shown -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.Shown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Shown", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// ResizeBegin is raised once when the user starts dragging to move or resize the
 				// window, not for each size step. ClientSizeChanged covers the individual steps.
-				_PrintPreviewDialog.ResizeBegin += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.ResizeBegin += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeBegin", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -443,7 +443,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.ResizeBegin -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.ResizeBegin -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeBegin", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -479,7 +479,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// ResizeEnd is raised once when that drag finishes. A resize made in code raises
 				// neither ResizeBegin nor ResizeEnd.
-				_PrintPreviewDialog.ResizeEnd += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.ResizeEnd += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeEnd", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -488,7 +488,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.ResizeEnd -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.ResizeEnd -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeEnd", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -524,7 +524,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The cast turns the framework's ScrollEventArgs into this namespace's
 				// ScrollEventArgs, so a conversion between the two must exist.
-				_PrintPreviewDialog.Scroll += (object sender, System.Windows.Forms.ScrollEventArgs e) => Event(sender, (ScrollEventArgs)e);
+				_PrintPreviewDialog.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.ScrollEventArgs e) => Event(sender, (ScrollEventArgs)e));
 			}
 		}
 
@@ -533,7 +533,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.Scroll -= (object sender, System.Windows.Forms.ScrollEventArgs e) => Event(sender, (ScrollEventArgs)e);
+				_PrintPreviewDialog.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.ScrollEventArgs e) => Event(sender, (ScrollEventArgs)e));
 			}
 		}
 
@@ -569,7 +569,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// BindingContextChanged is raised when the form's BindingContext changes, which
 				// includes changes inherited from a parent.
-				_PrintPreviewDialog.BindingContextChanged += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -578,7 +578,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.BindingContextChanged -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -614,7 +614,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// ClientSizeChanged is raised for every change to the client area, including
 				// changes made in code and each step of a user drag.
-				_PrintPreviewDialog.ClientSizeChanged += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -623,7 +623,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.ClientSizeChanged -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -658,7 +658,7 @@ namespace VallaRel.Windows.Forms
 			if(Event != null)
 			{
 				// RegionChanged is raised when the form's Region property is set.
-				_PrintPreviewDialog.RegionChanged += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -667,7 +667,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.RegionChanged -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -701,7 +701,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.Click += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -710,7 +710,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.Click -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+				_PrintPreviewDialog.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _PrintPreviewDialog, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -747,7 +747,7 @@ namespace VallaRel.Windows.Forms
 				// ControlAdded is raised for controls added to the dialog's own Controls
 				// collection, not for controls nested deeper. The cast turns the args into this
 				// namespace's ControlEventArgs.
-				_PrintPreviewDialog.ControlAdded += (object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, (ControlEventArgs)e);
+				_PrintPreviewDialog.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, (ControlEventArgs)e));
 			}
 		}
 
@@ -756,7 +756,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				_PrintPreviewDialog.ControlAdded -= (object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, (ControlEventArgs)e);
+				_PrintPreviewDialog.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _PrintPreviewDialog, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, (ControlEventArgs)e));
 			}
 		}
 

@@ -20,14 +20,14 @@ namespace VallaRel.Windows.Forms {
 				// The wrapper converts the Windows Forms argument to the parameter type of the
 				// host's handler before the call, so the host never receives the library type
 				// directly.
-				_PrintPreviewDialog.ControlRemoved += delegate(object sender , System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); };
+				_PrintPreviewDialog.ControlRemoved += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); });
 			}
 		}
 
 		[DispId(424)]
 		public void Remove_ControlRemoved(ControlEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.ControlRemoved -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); };
+				_PrintPreviewDialog.ControlRemoved -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); });
 			}
 		}
 
@@ -70,14 +70,14 @@ namespace VallaRel.Windows.Forms {
 			if (Event != null) {
 				// The argument is converted to DragEventArgs_Forms, the type the host's handler
 				// takes.
-				_PrintPreviewDialog.DragDrop += delegate(object sender , System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				_PrintPreviewDialog.DragDrop += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
 		[DispId(430)]
 		public void Remove_DragDrop(DragEventHandler_Forms Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				_PrintPreviewDialog.DragDrop -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -108,14 +108,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(435)]
 		public void Add_DragEnter(DragEventHandler_Forms Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.DragEnter += delegate(object sender , System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				_PrintPreviewDialog.DragEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
 		[DispId(436)]
 		public void Remove_DragEnter(DragEventHandler_Forms Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				_PrintPreviewDialog.DragEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -147,14 +147,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(441)]
 		public void Add_DragOver(DragEventHandler_Forms Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.DragOver += delegate(object sender , System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				_PrintPreviewDialog.DragOver += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
 		[DispId(442)]
 		public void Remove_DragOver(DragEventHandler_Forms Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				_PrintPreviewDialog.DragOver -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -187,14 +187,14 @@ namespace VallaRel.Windows.Forms {
 			if (Event != null) {
 				// The cast to EventArgs is an identity conversion, since the dialog already raises
 				// System.EventArgs.
-				_PrintPreviewDialog.DragLeave += delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.DragLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _PrintPreviewDialog, Event, delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
 		[DispId(448)]
 		public void Remove_DragLeave(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.DragLeave -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.DragLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _PrintPreviewDialog, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
@@ -225,14 +225,14 @@ namespace VallaRel.Windows.Forms {
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) {
 			if (Event != null) {
 				// The argument is converted to GiveFeedbackEventArgs_Forms for the host's handler.
-				_PrintPreviewDialog.GiveFeedback += delegate(object sender , System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+				_PrintPreviewDialog.GiveFeedback += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
 			}
 		}
 
 		[DispId(454)]
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+				_PrintPreviewDialog.GiveFeedback -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
 			}
 		}
 
@@ -263,14 +263,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(459)]
 		public void Add_HandleCreated(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.HandleCreated += delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.HandleCreated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _PrintPreviewDialog, Event, delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
 		[DispId(460)]
 		public void Remove_HandleCreated(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.HandleCreated -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.HandleCreated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _PrintPreviewDialog, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
@@ -301,14 +301,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(465)]
 		public void Add_HandleDestroyed(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.HandleDestroyed += delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.HandleDestroyed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _PrintPreviewDialog, Event, delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
 		[DispId(466)]
 		public void Remove_HandleDestroyed(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.HandleDestroyed -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.HandleDestroyed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _PrintPreviewDialog, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
@@ -339,14 +339,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(471)]
 		public void Add_HelpRequested(HelpEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.HelpRequested += delegate(object sender , System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); };
+				_PrintPreviewDialog.HelpRequested += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); });
 			}
 		}
 
 		[DispId(472)]
 		public void Remove_HelpRequested(HelpEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.HelpRequested -= delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); };
+				_PrintPreviewDialog.HelpRequested -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); });
 			}
 		}
 
@@ -377,14 +377,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(477)]
 		public void Add_Invalidated(InvalidateEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.Invalidated += delegate(object sender , System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); };
+				_PrintPreviewDialog.Invalidated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); });
 			}
 		}
 
 		[DispId(478)]
 		public void Remove_Invalidated(InvalidateEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.Invalidated -= delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); };
+				_PrintPreviewDialog.Invalidated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); });
 			}
 		}
 
@@ -415,14 +415,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(483)]
 		public void Add_Paint(PaintEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.Paint += delegate(object sender , System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); };
+				_PrintPreviewDialog.Paint += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); });
 			}
 		}
 
 		[DispId(484)]
 		public void Remove_Paint(PaintEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.Paint -= delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); };
+				_PrintPreviewDialog.Paint -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); });
 			}
 		}
 
@@ -453,14 +453,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(489)]
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.QueryContinueDrag += delegate(object sender , System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); };
+				_PrintPreviewDialog.QueryContinueDrag += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); });
 			}
 		}
 
 		[DispId(490)]
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.QueryContinueDrag -= delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); };
+				_PrintPreviewDialog.QueryContinueDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); });
 			}
 		}
 
@@ -491,14 +491,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(495)]
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.QueryAccessibilityHelp += delegate(object sender , System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); };
+				_PrintPreviewDialog.QueryAccessibilityHelp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); });
 			}
 		}
 
 		[DispId(496)]
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.QueryAccessibilityHelp -= delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); };
+				_PrintPreviewDialog.QueryAccessibilityHelp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _PrintPreviewDialog, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); });
 			}
 		}
 
@@ -528,14 +528,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(501)]
 		public void Add_DoubleClick(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.DoubleClick += delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.DoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _PrintPreviewDialog, Event, delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
 		[DispId(502)]
 		public void Remove_DoubleClick(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.DoubleClick -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.DoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _PrintPreviewDialog, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
@@ -566,14 +566,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(507)]
 		public void Add_Enter(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.Enter += delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.Enter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _PrintPreviewDialog, Event, delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
 		[DispId(508)]
 		public void Remove_Enter(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.Enter -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.Enter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _PrintPreviewDialog, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
@@ -604,14 +604,14 @@ namespace VallaRel.Windows.Forms {
 		[DispId(513)]
 		public void Add_GotFocus(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.GotFocus += delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.GotFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _PrintPreviewDialog, Event, delegate(object sender , System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
 		[DispId(514)]
 		public void Remove_GotFocus(EventHandler Event) {
 			if (Event != null) {
-				_PrintPreviewDialog.GotFocus -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				_PrintPreviewDialog.GotFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _PrintPreviewDialog, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 			}
 		}
 
@@ -642,7 +642,7 @@ namespace VallaRel.Windows.Forms {
 		public void Add_KeyDown(KeyEventHandler Event) {
 			// A null handler is again ignored rather than attached.
 			if (Event != null) {
-				_PrintPreviewDialog.KeyDown += delegate(object sender , System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); };
+				_PrintPreviewDialog.KeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PrintPreviewDialog, Event, delegate(object sender , System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); });
 			}
 		}
 	}

@@ -22,8 +22,8 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored rather than raising an exception. The lambda built below
             // is a new object on every call.
             if (Event != null)
-                _PrintPreviewDialog.KeyDown -= new System.Windows.Forms.KeyEventHandler(
-                    (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PrintPreviewDialog, Event, new System.Windows.Forms.KeyEventHandler(
+                    (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); }));
         }
         
         /// <summary>
@@ -96,8 +96,8 @@ namespace VallaRel.Windows.Forms
             // is attached, and it passes on the sender that Windows Forms supplies, which is the
             // inner dialog rather than this wrapper object.
             if (Event != null)
-                _PrintPreviewDialog.KeyPress += new System.Windows.Forms.KeyPressEventHandler(
-                    (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _PrintPreviewDialog, Event, new System.Windows.Forms.KeyPressEventHandler(
+                    (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, e); }));
         }
 
         /// <summary>
@@ -107,8 +107,8 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(
-                    (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _PrintPreviewDialog, Event, new System.Windows.Forms.KeyPressEventHandler(
+                    (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, e); }));
         }
         
         /// <summary>
@@ -171,16 +171,16 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored. Otherwise the wrapper forwards sender and KeyEventArgs
             // unchanged.
             if (Event != null)
-                _PrintPreviewDialog.KeyUp += new System.Windows.Forms.KeyEventHandler(
-                    (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _PrintPreviewDialog, Event, new System.Windows.Forms.KeyEventHandler(
+                    (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(532)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.KeyUp -= new System.Windows.Forms.KeyEventHandler(
-                    (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _PrintPreviewDialog, Event, new System.Windows.Forms.KeyEventHandler(
+                    (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); }));
         }
         
         /// <summary>
@@ -235,16 +235,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.Layout += new System.Windows.Forms.LayoutEventHandler(
-                    (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _PrintPreviewDialog, Event, new System.Windows.Forms.LayoutEventHandler(
+                    (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(538)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.Layout -= new System.Windows.Forms.LayoutEventHandler(
-                    (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _PrintPreviewDialog, Event, new System.Windows.Forms.LayoutEventHandler(
+                    (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, e); }));
         }
         
         /// <summary>
@@ -298,16 +298,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.Leave += new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(544)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.Leave -= new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
         
         /// <summary>
@@ -361,16 +361,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.LostFocus += new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(550)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.LostFocus -= new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
         
         /// <summary>
@@ -424,16 +424,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseClick += new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(556)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseClick -= new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -487,16 +487,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(562)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
         
         /// <summary>
@@ -550,16 +550,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseCaptureChanged += new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(568)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseCaptureChanged -= new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -613,16 +613,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseDown += new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(574)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseDown -= new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -676,16 +676,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseEnter += new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(580)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseEnter -= new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -738,16 +738,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseLeave += new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(586)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseLeave -= new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -800,16 +800,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseHover += new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(592)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseHover -= new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -863,16 +863,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseMove += new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(598)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseMove -= new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -925,16 +925,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseUp += new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(604)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseUp -= new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -987,16 +987,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.MouseWheel += new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(610)]
         public void Remove_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.MouseWheel -= new System.Windows.Forms.MouseEventHandler(
-                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _PrintPreviewDialog, Event, new System.Windows.Forms.MouseEventHandler(
+                    (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>
@@ -1050,16 +1050,16 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds a separate wrapper.
             if (Event != null)
-                _PrintPreviewDialog.Move += new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [System.Runtime.InteropServices.DispId(616)]
         public void Remove_Move(EventHandler Event)
         {
             if (Event != null)
-                _PrintPreviewDialog.Move -= new System.EventHandler(
-                    (object sender, System.EventArgs e) => { Event(sender, e); });
+                _PrintPreviewDialog.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _PrintPreviewDialog, Event, new System.EventHandler(
+                    (object sender, System.EventArgs e) => { Event(sender, e); }));
         }
                 
         /// <summary>

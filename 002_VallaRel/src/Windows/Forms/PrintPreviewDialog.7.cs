@@ -18,14 +18,14 @@ namespace VallaRel.Windows.Forms
        // A null handler is ignored without error. The dialog only sees a lambda that calls the
        // handler with the sender typed as object and the arguments converted to the VallaRel type.
        if (Event != null) 
-      _PrintPreviewDialog.PreviewKeyDown += (sender, e) => Event((object)sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e);
+      _PrintPreviewDialog.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e));
     }
 
     [DispId(622)]
     public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.PreviewKeyDown -= (sender, e) => Event((object)sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e);
+       _PrintPreviewDialog.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e));
     }
 
     /// <summary>
@@ -75,14 +75,14 @@ namespace VallaRel.Windows.Forms
     public void Add_Resize(EventHandler Event)
     {
        if (Event != null) 
-      _PrintPreviewDialog.Resize += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+      _PrintPreviewDialog.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(628)]
     public void Remove_Resize(EventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.Resize -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+       _PrintPreviewDialog.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     /// <summary>
@@ -120,14 +120,14 @@ namespace VallaRel.Windows.Forms
     public void Add_ChangeUICues(UICuesEventHandler Event)
     {
        if (Event != null) 
-      _PrintPreviewDialog.ChangeUICues += (sender, e) => Event((object)sender, (VallaRel.Windows.Forms.UICuesEventArgs)e);
+      _PrintPreviewDialog.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Forms.UICuesEventArgs)e));
     }
 
     [DispId(634)]
     public void Remove_ChangeUICues(UICuesEventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.ChangeUICues -= (sender, e) => Event((object)sender, (VallaRel.Windows.Forms.UICuesEventArgs)e);
+       _PrintPreviewDialog.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Forms.UICuesEventArgs)e));
     }
 
     [DispId(635)]
@@ -157,14 +157,14 @@ namespace VallaRel.Windows.Forms
     public void Add_StyleChanged(EventHandler Event)
     {
        if (Event != null) 
-      _PrintPreviewDialog.StyleChanged += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+      _PrintPreviewDialog.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(640)]
     public void Remove_StyleChanged(EventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.StyleChanged -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+       _PrintPreviewDialog.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(641)]
@@ -194,14 +194,14 @@ namespace VallaRel.Windows.Forms
     public void Add_SystemColorsChanged(EventHandler Event)
     {
        if (Event != null) 
-      _PrintPreviewDialog.SystemColorsChanged += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+      _PrintPreviewDialog.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(646)]
     public void Remove_SystemColorsChanged(EventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.SystemColorsChanged -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+       _PrintPreviewDialog.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(647)]
@@ -235,14 +235,14 @@ namespace VallaRel.Windows.Forms
     public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
     {
        if (Event != null) 
-      _PrintPreviewDialog.Validating += (sender, e) => Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+      _PrintPreviewDialog.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e));
     }
 
     [DispId(652)]
     public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.Validating -= (sender, e) => Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+       _PrintPreviewDialog.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e));
     }
 
     /// <summary>
@@ -276,14 +276,14 @@ namespace VallaRel.Windows.Forms
     public void Add_Validated(EventHandler Event)
     {
        if (Event != null) 
-      _PrintPreviewDialog.Validated += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+      _PrintPreviewDialog.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(658)]
     public void Remove_Validated(EventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.Validated -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+       _PrintPreviewDialog.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(659)]
@@ -313,14 +313,14 @@ namespace VallaRel.Windows.Forms
     public void Add_ParentChanged(EventHandler Event)
     {
        if (Event != null) 
-      _PrintPreviewDialog.ParentChanged += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+      _PrintPreviewDialog.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(664)]
     public void Remove_ParentChanged(EventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.ParentChanged -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+       _PrintPreviewDialog.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(665)]
@@ -354,14 +354,14 @@ namespace VallaRel.Windows.Forms
     public void Add_Disposed(EventHandler Event)
     {
        if (Event != null) 
-      _PrintPreviewDialog.Disposed += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+      _PrintPreviewDialog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     [DispId(670)]
     public void Remove_Disposed(EventHandler Event)
     {
        if (Event != null) 
-       _PrintPreviewDialog.Disposed -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+       _PrintPreviewDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _PrintPreviewDialog, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
     }
 
     /// <summary>

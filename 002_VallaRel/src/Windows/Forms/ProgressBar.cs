@@ -401,7 +401,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The host handler is reached through a new lambda, which relays the sender and
                 // arguments unchanged. A null handler is ignored.
-                _ProgressBar.BackgroundImageChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -413,7 +413,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.BackgroundImageChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -462,7 +462,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.BackgroundImageLayoutChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -474,7 +474,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.BackgroundImageLayoutChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -516,7 +516,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.CausesValidationChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -528,7 +528,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.CausesValidationChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -570,7 +570,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.FontChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -582,7 +582,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.FontChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -624,7 +624,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ImeModeChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -636,7 +636,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ImeModeChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -678,7 +678,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.PaddingChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -690,7 +690,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.PaddingChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -732,7 +732,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.RightToLeftLayoutChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -744,7 +744,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.RightToLeftLayoutChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -786,7 +786,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.TabStopChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -798,7 +798,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.TabStopChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -840,7 +840,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.TextChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -852,7 +852,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.TextChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -894,7 +894,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DoubleClick += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -906,7 +906,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DoubleClick -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -950,7 +950,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Mouse-event handlers use the same relay pattern, with the Windows Forms mouse
                 // delegate and argument types.
-                _ProgressBar.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -962,7 +962,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1004,7 +1004,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.KeyUp += new System.Windows.Forms.KeyEventHandler((object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ProgressBar, Event, new System.Windows.Forms.KeyEventHandler((object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1016,7 +1016,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.KeyUp -= new System.Windows.Forms.KeyEventHandler((object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ProgressBar, Event, new System.Windows.Forms.KeyEventHandler((object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1058,7 +1058,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.KeyDown += new System.Windows.Forms.KeyEventHandler((object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ProgressBar, Event, new System.Windows.Forms.KeyEventHandler((object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1070,7 +1070,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.KeyDown -= new System.Windows.Forms.KeyEventHandler((object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ProgressBar, Event, new System.Windows.Forms.KeyEventHandler((object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1112,7 +1112,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.KeyPress += new System.Windows.Forms.KeyPressEventHandler((object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ProgressBar, Event, new System.Windows.Forms.KeyPressEventHandler((object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1124,7 +1124,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ProgressBar, Event, new System.Windows.Forms.KeyPressEventHandler((object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1166,7 +1166,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Enter += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1178,7 +1178,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Enter -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1220,7 +1220,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Leave += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1232,7 +1232,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Leave -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1274,7 +1274,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Paint += new System.Windows.Forms.PaintEventHandler((object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ProgressBar, Event, new System.Windows.Forms.PaintEventHandler((object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1286,7 +1286,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Paint -= new System.Windows.Forms.PaintEventHandler((object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ProgressBar, Event, new System.Windows.Forms.PaintEventHandler((object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1328,7 +1328,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.AutoSizeChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1340,7 +1340,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.AutoSizeChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1382,7 +1382,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.BackColorChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1394,7 +1394,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.BackColorChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1436,7 +1436,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.BindingContextChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1448,7 +1448,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.BindingContextChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1490,7 +1490,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ClientSizeChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1502,7 +1502,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ClientSizeChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1544,7 +1544,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ContextMenuChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1556,7 +1556,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ContextMenuChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1598,7 +1598,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ContextMenuStripChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1610,7 +1610,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ContextMenuStripChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1652,7 +1652,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.CursorChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1664,7 +1664,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.CursorChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1706,7 +1706,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DockChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1718,7 +1718,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DockChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1760,7 +1760,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.EnabledChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1772,7 +1772,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.EnabledChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1814,7 +1814,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ForeColorChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1826,7 +1826,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ForeColorChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1868,7 +1868,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.LocationChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1880,7 +1880,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.LocationChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1922,7 +1922,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MarginChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1934,7 +1934,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MarginChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1976,7 +1976,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.RegionChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -1988,7 +1988,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.RegionChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2030,7 +2030,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.RightToLeftChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2042,7 +2042,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.RightToLeftChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2084,7 +2084,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.SizeChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2096,7 +2096,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.SizeChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2138,7 +2138,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.TabIndexChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2150,7 +2150,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.TabIndexChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2192,7 +2192,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.VisibleChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2204,7 +2204,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.VisibleChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2246,7 +2246,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Click += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2258,7 +2258,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Click -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2300,7 +2300,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ControlAdded += new System.Windows.Forms.ControlEventHandler((object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ProgressBar, Event, new System.Windows.Forms.ControlEventHandler((object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2312,7 +2312,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ControlAdded -= new System.Windows.Forms.ControlEventHandler((object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ProgressBar, Event, new System.Windows.Forms.ControlEventHandler((object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2354,7 +2354,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ControlRemoved += new System.Windows.Forms.ControlEventHandler((object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ProgressBar, Event, new System.Windows.Forms.ControlEventHandler((object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2366,7 +2366,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ControlRemoved -= new System.Windows.Forms.ControlEventHandler((object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ProgressBar, Event, new System.Windows.Forms.ControlEventHandler((object sender, System.Windows.Forms.ControlEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2408,7 +2408,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DragDrop += new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ProgressBar, Event, new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2420,7 +2420,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DragDrop -= new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ProgressBar, Event, new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2462,7 +2462,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DragEnter += new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ProgressBar, Event, new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2474,7 +2474,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DragEnter -= new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ProgressBar, Event, new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2516,7 +2516,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DragOver += new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ProgressBar, Event, new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2528,7 +2528,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DragOver -= new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ProgressBar, Event, new System.Windows.Forms.DragEventHandler((object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2570,7 +2570,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DragLeave += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2582,7 +2582,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.DragLeave -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2624,7 +2624,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ProgressBar, Event, new System.Windows.Forms.GiveFeedbackEventHandler((object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2636,7 +2636,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ProgressBar, Event, new System.Windows.Forms.GiveFeedbackEventHandler((object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2678,7 +2678,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.HandleCreated += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2690,7 +2690,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.HandleCreated -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2732,7 +2732,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.HandleDestroyed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2744,7 +2744,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.HandleDestroyed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2788,7 +2788,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The lambda's parameter is named hlpevent here, but it is relayed in the same way
                 // as the others.
-                _ProgressBar.HelpRequested += new System.Windows.Forms.HelpEventHandler((object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event(sender, hlpevent); return; });
+                _ProgressBar.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ProgressBar, Event, new System.Windows.Forms.HelpEventHandler((object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event(sender, hlpevent); return; }));
             }
         }
 
@@ -2800,7 +2800,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.HelpRequested -= new System.Windows.Forms.HelpEventHandler((object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event(sender, hlpevent); return; });
+                _ProgressBar.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ProgressBar, Event, new System.Windows.Forms.HelpEventHandler((object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event(sender, hlpevent); return; }));
             }
         }
 
@@ -2842,7 +2842,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Invalidated += new System.Windows.Forms.InvalidateEventHandler((object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ProgressBar, Event, new System.Windows.Forms.InvalidateEventHandler((object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2854,7 +2854,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Invalidated -= new System.Windows.Forms.InvalidateEventHandler((object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ProgressBar, Event, new System.Windows.Forms.InvalidateEventHandler((object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2896,7 +2896,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ProgressBar, Event, new System.Windows.Forms.QueryContinueDragEventHandler((object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2908,7 +2908,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ProgressBar, Event, new System.Windows.Forms.QueryContinueDragEventHandler((object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2950,7 +2950,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ProgressBar, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -2962,7 +2962,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ProgressBar, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3004,7 +3004,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.GotFocus += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3016,7 +3016,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.GotFocus -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3058,7 +3058,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Layout += new System.Windows.Forms.LayoutEventHandler((object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ProgressBar, Event, new System.Windows.Forms.LayoutEventHandler((object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3070,7 +3070,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Layout -= new System.Windows.Forms.LayoutEventHandler((object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ProgressBar, Event, new System.Windows.Forms.LayoutEventHandler((object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3112,7 +3112,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.LostFocus += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3124,7 +3124,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.LostFocus -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3166,7 +3166,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseClick += new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3178,7 +3178,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseClick -= new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3220,7 +3220,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseCaptureChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3232,7 +3232,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseCaptureChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3274,7 +3274,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseDown += new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3286,7 +3286,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseDown -= new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3328,7 +3328,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseEnter += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3340,7 +3340,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseEnter -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3382,7 +3382,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseLeave += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3394,7 +3394,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseLeave -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3436,7 +3436,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseHover += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3448,7 +3448,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseHover -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3490,7 +3490,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseMove += new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3502,7 +3502,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseMove -= new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3544,7 +3544,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseUp += new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3556,7 +3556,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseUp -= new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3598,7 +3598,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseWheel += new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3610,7 +3610,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.MouseWheel -= new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ProgressBar, Event, new System.Windows.Forms.MouseEventHandler((object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3652,7 +3652,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Move += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3664,7 +3664,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Move -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3706,7 +3706,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ProgressBar, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3718,7 +3718,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ProgressBar, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3760,7 +3760,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Resize += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3772,7 +3772,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Resize -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3814,7 +3814,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((object sender, System.Windows.Forms.UICuesEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ProgressBar, Event, new System.Windows.Forms.UICuesEventHandler((object sender, System.Windows.Forms.UICuesEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3826,7 +3826,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((object sender, System.Windows.Forms.UICuesEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ProgressBar, Event, new System.Windows.Forms.UICuesEventHandler((object sender, System.Windows.Forms.UICuesEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3868,7 +3868,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.StyleChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3880,7 +3880,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.StyleChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3922,7 +3922,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.SystemColorsChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3934,7 +3934,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.SystemColorsChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3979,7 +3979,7 @@ namespace VallaRel.Windows.Forms
                 // Relays the framework cancel event to the wrapper cancel handler. Any effect of
                 // the handler on e.Cancel reaches the control only if the handler mutates this
                 // same argument object.
-                _ProgressBar.Validating += new System.ComponentModel.CancelEventHandler((object sender, System.ComponentModel.CancelEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ProgressBar, Event, new System.ComponentModel.CancelEventHandler((object sender, System.ComponentModel.CancelEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -3991,7 +3991,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Validating -= new System.ComponentModel.CancelEventHandler((object sender, System.ComponentModel.CancelEventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ProgressBar, Event, new System.ComponentModel.CancelEventHandler((object sender, System.ComponentModel.CancelEventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -4033,7 +4033,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Validated += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -4045,7 +4045,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Validated -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -4087,7 +4087,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ParentChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -4099,7 +4099,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.ParentChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -4141,7 +4141,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Disposed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 
@@ -4153,7 +4153,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ProgressBar.Disposed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; });
+                _ProgressBar.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ProgressBar, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); return; }));
             }
         }
 

@@ -73,11 +73,11 @@ namespace VallaRel.Windows.Forms
 			// fresh anonymous method, so adding the same handler twice makes it run twice for each
 			// event.
 			if (Event != null) {
-				_PropertyGrid.BackgroundImageChanged += delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					// The Forms EventArgs is converted to the VallaRel type on every raise. The
 					// sender is passed through unchanged as the Forms grid.
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -86,9 +86,9 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored here, as in the matching Add overload.
 			if (Event != null) {
-				_PropertyGrid.BackgroundImageChanged -= delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -137,9 +137,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// This follows the same pattern as BackgroundImageChanged: nothing is attached for
 				// null, and each call adds a new wrapper.
-				_PropertyGrid.BackgroundImageLayoutChanged += delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -147,9 +147,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackgroundImageLayoutChanged (EventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.BackgroundImageLayoutChanged -= delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -183,9 +183,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// This follows the same pattern as BackgroundImageChanged: nothing is attached for
 				// null, and each call adds a new wrapper.
-				_PropertyGrid.ForeColorChanged += delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -193,9 +193,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ForeColorChanged (EventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.ForeColorChanged -= delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -229,9 +229,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// This follows the same pattern as BackgroundImageChanged: nothing is attached for
 				// null, and each call adds a new wrapper.
-				_PropertyGrid.PaddingChanged += delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -239,9 +239,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PaddingChanged (EventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.PaddingChanged -= delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -275,9 +275,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// This follows the same pattern as BackgroundImageChanged: nothing is attached for
 				// null, and each call adds a new wrapper.
-				_PropertyGrid.TextChanged += delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -285,9 +285,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TextChanged (EventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.TextChanged -= delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -321,9 +321,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// Key events carry the Forms KeyEventArgs. It is converted to the VallaRel
 				// KeyEventArgs on each raise.
-				_PropertyGrid.KeyDown += delegate (Object sender, global::System.Windows.Forms.KeyEventArgs e) {
+				_PropertyGrid.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.KeyEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.KeyEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -331,9 +331,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyDown (KeyEventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.KeyDown -= delegate (Object sender, global::System.Windows.Forms.KeyEventArgs e) {
+				_PropertyGrid.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.KeyEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.KeyEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -367,9 +367,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// KeyPress has its own argument type. It is converted to the VallaRel
 				// KeyPressEventArgs rather than to KeyEventArgs.
-				_PropertyGrid.KeyPress += delegate (Object sender, global::System.Windows.Forms.KeyPressEventArgs e) {
+				_PropertyGrid.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.KeyPressEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -377,9 +377,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyPress (KeyPressEventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.KeyPress -= delegate (Object sender, global::System.Windows.Forms.KeyPressEventArgs e) {
+				_PropertyGrid.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.KeyPressEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -412,9 +412,9 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null) {
 				// KeyUp uses the same KeyEventArgs conversion as KeyDown.
-				_PropertyGrid.KeyUp += delegate (Object sender, global::System.Windows.Forms.KeyEventArgs e) {
+				_PropertyGrid.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.KeyEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.KeyEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -422,9 +422,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyUp (KeyEventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.KeyUp -= delegate (Object sender, global::System.Windows.Forms.KeyEventArgs e) {
+				_PropertyGrid.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.KeyEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.KeyEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -458,9 +458,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// Mouse button and move events carry MouseEventArgs, which are converted to the
 				// VallaRel type on each raise.
-				_PropertyGrid.MouseDown += delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
+				_PropertyGrid.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -468,9 +468,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseDown (MouseEventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.MouseDown -= delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
+				_PropertyGrid.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -503,9 +503,9 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null) {
 				// MouseUp uses the same MouseEventArgs conversion as MouseDown.
-				_PropertyGrid.MouseUp += delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
+				_PropertyGrid.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -513,9 +513,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseUp (MouseEventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.MouseUp -= delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
+				_PropertyGrid.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -548,9 +548,9 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null) {
 				// MouseMove uses the same MouseEventArgs conversion as MouseDown.
-				_PropertyGrid.MouseMove += delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
+				_PropertyGrid.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -558,9 +558,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseMove (MouseEventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.MouseMove -= delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
+				_PropertyGrid.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _PropertyGrid, Event, delegate (Object sender, global::System.Windows.Forms.MouseEventArgs e) {
 					Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -593,9 +593,9 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null) {
 				// MouseEnter and MouseLeave carry plain EventArgs, not MouseEventArgs.
-				_PropertyGrid.MouseEnter += delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -603,9 +603,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseEnter (EventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.MouseEnter -= delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -638,9 +638,9 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null) {
 				// MouseLeave carries plain EventArgs, the same as MouseEnter.
-				_PropertyGrid.MouseLeave += delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -648,9 +648,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseLeave (EventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.MouseLeave -= delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -684,9 +684,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// The Forms PropertyValueChangedEventArgs is converted to the VallaRel type before
 				// the host handler sees it.
-				_PropertyGrid.PropertyValueChanged += delegate (Object s, global::System.Windows.Forms.PropertyValueChangedEventArgs e) {
+				_PropertyGrid.PropertyValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PropertyValueChangedEventHandler>("PropertyValueChanged", _PropertyGrid, Event, delegate (Object s, global::System.Windows.Forms.PropertyValueChangedEventArgs e) {
 					Event(s, (VallaRel.Windows.Forms.PropertyValueChangedEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -694,9 +694,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PropertyValueChanged (PropertyValueChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.PropertyValueChanged -= delegate (Object s, global::System.Windows.Forms.PropertyValueChangedEventArgs e) {
+				_PropertyGrid.PropertyValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PropertyValueChangedEventHandler>("PropertyValueChanged", _PropertyGrid, Event, delegate (Object s, global::System.Windows.Forms.PropertyValueChangedEventArgs e) {
 					Event(s, (VallaRel.Windows.Forms.PropertyValueChangedEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -730,9 +730,9 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// The Forms PropertyTabChangedEventArgs is converted to the VallaRel type before
 				// the host handler sees it.
-				_PropertyGrid.PropertyTabChanged += delegate (Object s, global::System.Windows.Forms.PropertyTabChangedEventArgs e) {
+				_PropertyGrid.PropertyTabChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PropertyTabChangedEventHandler>("PropertyTabChanged", _PropertyGrid, Event, delegate (Object s, global::System.Windows.Forms.PropertyTabChangedEventArgs e) {
 					Event(s, (VallaRel.Windows.Forms.PropertyTabChangedEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -740,9 +740,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PropertyTabChanged (PropertyTabChangedEventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.PropertyTabChanged -= delegate (Object s, global::System.Windows.Forms.PropertyTabChangedEventArgs e) {
+				_PropertyGrid.PropertyTabChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PropertyTabChangedEventHandler>("PropertyTabChanged", _PropertyGrid, Event, delegate (Object s, global::System.Windows.Forms.PropertyTabChangedEventArgs e) {
 					Event(s, (VallaRel.Windows.Forms.PropertyTabChangedEventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -775,9 +775,9 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null) {
 				// PropertySortChanged carries plain EventArgs, so it uses the basic EventHandler.
-				_PropertyGrid.PropertySortChanged += delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.PropertySortChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PropertySortChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 
@@ -785,9 +785,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PropertySortChanged (EventHandler Event)
 		{
 			if (Event != null) {
-				_PropertyGrid.PropertySortChanged -= delegate (Object sender, global::System.EventArgs e) {
+				_PropertyGrid.PropertySortChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PropertySortChanged", _PropertyGrid, Event, delegate (Object sender, global::System.EventArgs e) {
 					Event(sender, (VallaRel.EventArgs) e);
-				};
+				});
 			}
 		}
 

@@ -24,12 +24,12 @@ namespace VallaRel.Windows.Forms
             {
                 // The caller's handler is wrapped in a new lambda, so the subscription on the
                 // control holds that lambda rather than the handler passed in.
-                _PropertyGrid.RegionChanged += (sender, e) =>
+                _PropertyGrid.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     // The casts only restate the types the control's event already supplies, and
                     // the handler runs with the control as sender.
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -42,10 +42,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The lambda built here is a new instance. It is not the same object that
                 // Add_RegionChanged attached.
-                _PropertyGrid.RegionChanged -= (sender, e) =>
+                _PropertyGrid.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -97,10 +97,10 @@ namespace VallaRel.Windows.Forms
             // A null handler is skipped, so nothing is attached.
             if (Event != null)
             {
-                _PropertyGrid.RightToLeftChanged += (sender, e) =>
+                _PropertyGrid.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(328)]
@@ -110,10 +110,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The lambda is freshly created for this call, just as it is in the matching add
                 // method.
-                _PropertyGrid.RightToLeftChanged -= (sender, e) =>
+                _PropertyGrid.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(329)]
@@ -146,10 +146,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.SizeChanged += (sender, e) =>
+                _PropertyGrid.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(334)]
@@ -157,10 +157,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.SizeChanged -= (sender, e) =>
+                _PropertyGrid.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(335)]
@@ -194,10 +194,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.TabIndexChanged += (sender, e) =>
+                _PropertyGrid.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(340)]
@@ -205,10 +205,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.TabIndexChanged -= (sender, e) =>
+                _PropertyGrid.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(341)]
@@ -242,10 +242,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.TabStopChanged += (sender, e) =>
+                _PropertyGrid.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(346)]
@@ -253,10 +253,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.TabStopChanged -= (sender, e) =>
+                _PropertyGrid.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(347)]
@@ -288,10 +288,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.VisibleChanged += (sender, e) =>
+                _PropertyGrid.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(352)]
@@ -299,10 +299,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.VisibleChanged -= (sender, e) =>
+                _PropertyGrid.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(353)]
@@ -334,10 +334,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Click += (sender, e) =>
+                _PropertyGrid.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(358)]
@@ -345,10 +345,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Click -= (sender, e) =>
+                _PropertyGrid.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(359)]
@@ -382,12 +382,12 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.ControlAdded += (sender, e) =>
+                _PropertyGrid.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _PropertyGrid, Event, (sender, e) =>
                 {
                     // The ControlEventArgs cast keeps the child-control argument typed for the
                     // caller's handler.
                     Event((object)sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         [DispId(364)]
@@ -395,10 +395,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.ControlAdded -= (sender, e) =>
+                _PropertyGrid.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         [DispId(365)]
@@ -430,10 +430,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.ControlRemoved += (sender, e) =>
+                _PropertyGrid.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         [DispId(370)]
@@ -441,10 +441,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.ControlRemoved -= (sender, e) =>
+                _PropertyGrid.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
         [DispId(371)]
@@ -476,12 +476,12 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DragDrop += (sender, e) =>
+                _PropertyGrid.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _PropertyGrid, Event, (sender, e) =>
                 {
                     // The handler receives the control's drag event argument through the
                     // DragEventArgs_Forms cast.
                     Event((object)sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(376)]
@@ -489,10 +489,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DragDrop -= (sender, e) =>
+                _PropertyGrid.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(377)]
@@ -524,10 +524,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DragEnter += (sender, e) =>
+                _PropertyGrid.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(382)]
@@ -535,10 +535,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DragEnter -= (sender, e) =>
+                _PropertyGrid.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(383)]
@@ -570,10 +570,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DragOver += (sender, e) =>
+                _PropertyGrid.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(388)]
@@ -581,10 +581,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DragOver -= (sender, e) =>
+                _PropertyGrid.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(389)]
@@ -616,10 +616,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DragLeave += (sender, e) =>
+                _PropertyGrid.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(394)]
@@ -627,10 +627,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DragLeave -= (sender, e) =>
+                _PropertyGrid.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(395)]
@@ -662,10 +662,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.GiveFeedback += (sender, e) =>
+                _PropertyGrid.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(400)]
@@ -673,10 +673,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.GiveFeedback -= (sender, e) =>
+                _PropertyGrid.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
             }
         }
         [DispId(401)]
@@ -708,10 +708,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.HandleCreated += (sender, e) =>
+                _PropertyGrid.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(406)]
@@ -719,10 +719,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.HandleCreated -= (sender, e) =>
+                _PropertyGrid.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(407)]
@@ -754,10 +754,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.HandleDestroyed += (sender, e) =>
+                _PropertyGrid.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(412)]
@@ -765,10 +765,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.HandleDestroyed -= (sender, e) =>
+                _PropertyGrid.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
             }
         }
         [DispId(413)]
@@ -802,10 +802,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The second lambda parameter is named hlpevent, and it is cast to HelpEventArgs
                 // before it is passed on.
-                _PropertyGrid.HelpRequested += (sender, hlpevent) =>
+                _PropertyGrid.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _PropertyGrid, Event, (sender, hlpevent) =>
                 {
                     Event((object)sender, (HelpEventArgs)hlpevent);
-                };
+                });
             }
         }
         [DispId(418)]
@@ -813,10 +813,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.HelpRequested -= (sender, hlpevent) =>
+                _PropertyGrid.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _PropertyGrid, Event, (sender, hlpevent) =>
                 {
                     Event((object)sender, (HelpEventArgs)hlpevent);
-                };
+                });
             }
         }
         [DispId(419)]

@@ -30,14 +30,14 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored rather than attached. The handler is wrapped in a lambda
             // that casts the event arguments to the type the host expects.
             if (Event != null)
-                this._PropertyGrid.Resize += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(526)]
         public void Remove_Resize(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.Resize -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(527)]
@@ -77,14 +77,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.ChangeUICues += (sender, e) => Event.Invoke(sender, (UICuesEventArgs)e);
+                this._PropertyGrid.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (UICuesEventArgs)e));
         }
 
         [DispId(532)]
         public void Remove_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.ChangeUICues -= (sender, e) => Event.Invoke(sender, (UICuesEventArgs)e);
+                this._PropertyGrid.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (UICuesEventArgs)e));
         }
 
         [DispId(533)]
@@ -117,14 +117,14 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.StyleChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(538)]
         public void Remove_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.StyleChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(539)]
@@ -155,14 +155,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.SystemColorsChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(544)]
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.SystemColorsChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(545)]
@@ -196,14 +196,14 @@ namespace VallaRel.Windows.Forms
             // Whether cancelling takes effect depends on that conversion keeping a link to the
             // original arguments.
             if (Event != null)
-                this._PropertyGrid.Validating += (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                this._PropertyGrid.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
         }
 
         [DispId(550)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.Validating -= (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                this._PropertyGrid.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
         }
 
         [DispId(551)]
@@ -236,14 +236,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.Validated += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(556)]
         public void Remove_Validated(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.Validated -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(557)]
@@ -274,14 +274,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.ParentChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(562)]
         public void Remove_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.ParentChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(563)]
@@ -312,14 +312,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.ImeModeChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(568)]
         public void Remove_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.ImeModeChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(569)]
@@ -350,14 +350,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.Disposed += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(574)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                this._PropertyGrid.Disposed -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                this._PropertyGrid.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._PropertyGrid, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(575)]

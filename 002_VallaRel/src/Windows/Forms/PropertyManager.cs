@@ -133,14 +133,14 @@ namespace VallaRel.Windows.Forms
         {
             // The lambda is the handler actually attached; it casts the framework arguments to the
             // VallaRel BindingCompleteEventArgs before calling the host handler.
-            if (Event != null) _PropertyManager.BindingComplete += (object sender, System.Windows.Forms.BindingCompleteEventArgs e) => { Event.Invoke(sender, (BindingCompleteEventArgs)e); };
+            if (Event != null) _PropertyManager.BindingComplete += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _PropertyManager, Event, (object sender, System.Windows.Forms.BindingCompleteEventArgs e) => { Event.Invoke(sender, (BindingCompleteEventArgs)e); });
         }
         [DispId(7)]
         public void Remove_BindingComplete(BindingCompleteEventHandler Event)
         {
             // A new lambda instance never equals the one attached in Add, so this -= matches
             // nothing and the handler is not detached.
-            if (Event != null) _PropertyManager.BindingComplete -= (object sender, System.Windows.Forms.BindingCompleteEventArgs e) => { Event.Invoke(sender, (BindingCompleteEventArgs)e); };
+            if (Event != null) _PropertyManager.BindingComplete -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _PropertyManager, Event, (object sender, System.Windows.Forms.BindingCompleteEventArgs e) => { Event.Invoke(sender, (BindingCompleteEventArgs)e); });
         }
         [DispId(8)]
         public void Add_BindingComplete(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -176,14 +176,14 @@ namespace VallaRel.Windows.Forms
         {
             // Each Add call attaches another lambda, so adding the same handler twice makes it run
             // twice.
-            if (Event != null) _PropertyManager.CurrentChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+            if (Event != null) _PropertyManager.CurrentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(13)]
         public void Remove_CurrentChanged(EventHandler Event)
         {
             // This removal has the same limit as Remove_BindingComplete: the new lambda does not
             // match the attached one.
-            if (Event != null) _PropertyManager.CurrentChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+            if (Event != null) _PropertyManager.CurrentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(14)]
         public void Add_CurrentChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -211,13 +211,13 @@ namespace VallaRel.Windows.Forms
         {
             // CurrentItemChanged and CurrentChanged are separate framework events, each with its
             // own registration.
-            if (Event != null) _PropertyManager.CurrentItemChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+            if (Event != null) _PropertyManager.CurrentItemChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentItemChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(19)]
         public void Remove_CurrentItemChanged(EventHandler Event)
         {
             // This does not detach the handler, because the lambda here is a new instance.
-            if (Event != null) _PropertyManager.CurrentItemChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+            if (Event != null) _PropertyManager.CurrentItemChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentItemChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(20)]
         public void Add_CurrentItemChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -245,13 +245,13 @@ namespace VallaRel.Windows.Forms
         {
             // Arguments are cast to the VallaRel BindingManagerDataErrorEventArgs so the host
             // handler receives the wrapper type.
-            if (Event != null) _PropertyManager.DataError += (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e) => { Event.Invoke(sender, (BindingManagerDataErrorEventArgs)e); };
+            if (Event != null) _PropertyManager.DataError += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", _PropertyManager, Event, (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e) => { Event.Invoke(sender, (BindingManagerDataErrorEventArgs)e); });
         }
         [DispId(25)]
         public void Remove_DataError(BindingManagerDataErrorEventHandler Event)
         {
             // This does not detach the handler, because the lambda here is a new instance.
-            if (Event != null) _PropertyManager.DataError -= (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e) => { Event.Invoke(sender, (BindingManagerDataErrorEventArgs)e); };
+            if (Event != null) _PropertyManager.DataError -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", _PropertyManager, Event, (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e) => { Event.Invoke(sender, (BindingManagerDataErrorEventArgs)e); });
         }
         [DispId(26)]
         public void Add_DataError(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
@@ -277,13 +277,13 @@ namespace VallaRel.Windows.Forms
         [DispId(30)]
         public void Add_PositionChanged(EventHandler Event)
         {
-            if (Event != null) _PropertyManager.PositionChanged += (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+            if (Event != null) _PropertyManager.PositionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PositionChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(31)]
         public void Remove_PositionChanged(EventHandler Event)
         {
             // This does not detach the handler, because the lambda here is a new instance.
-            if (Event != null) _PropertyManager.PositionChanged -= (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); };
+            if (Event != null) _PropertyManager.PositionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PositionChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(32)]
         public void Add_PositionChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)

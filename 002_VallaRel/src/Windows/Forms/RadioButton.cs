@@ -1181,9 +1181,9 @@ namespace VallaRel.Windows.Forms
         /// object pointer.
         /// </summary>
         [DispId(92)]
-        public void Add_AppearanceChanged(EventHandler Event) { if (Event != null) { _RadioButton.AppearanceChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_AppearanceChanged(EventHandler Event) { if (Event != null) { _RadioButton.AppearanceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AppearanceChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(93)]
-        public void Remove_AppearanceChanged(EventHandler Event) { if (Event != null) { _RadioButton.AppearanceChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_AppearanceChanged(EventHandler Event) { if (Event != null) { _RadioButton.AppearanceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AppearanceChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         /// <summary>
         /// The string must equal the native event name exactly, because the callback registry looks
         /// the event up by this name on the wrapped control. A misspelled name is not caught by the
@@ -1206,9 +1206,9 @@ namespace VallaRel.Windows.Forms
         [DispId(97)]
         public void Remove_AppearanceChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("AppearanceChanged", _RadioButton, ADelegate); }
         [DispId(98)]
-        public void Add_DoubleClick(EventHandler Event) { if (Event != null) { _RadioButton.DoubleClick += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_DoubleClick(EventHandler Event) { if (Event != null) { _RadioButton.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(99)]
-        public void Remove_DoubleClick(EventHandler Event) { if (Event != null) { _RadioButton.DoubleClick -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_DoubleClick(EventHandler Event) { if (Event != null) { _RadioButton.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(100)]
         public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(101)]
@@ -1222,9 +1222,9 @@ namespace VallaRel.Windows.Forms
         /// call, so the host handler receives wrapped arguments.
         /// </summary>
         [DispId(104)]
-        public void Add_MouseDoubleClick(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Add_MouseDoubleClick(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(105)]
-        public void Remove_MouseDoubleClick(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Remove_MouseDoubleClick(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(106)]
         public void Add_MouseDoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(107)]
@@ -1238,9 +1238,9 @@ namespace VallaRel.Windows.Forms
         /// button being checked and the one in the same group being cleared.
         /// </summary>
         [DispId(110)]
-        public void Add_CheckedChanged(EventHandler Event) { if (Event != null) { _RadioButton.CheckedChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_CheckedChanged(EventHandler Event) { if (Event != null) { _RadioButton.CheckedChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckedChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(111)]
-        public void Remove_CheckedChanged(EventHandler Event) { if (Event != null) { _RadioButton.CheckedChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_CheckedChanged(EventHandler Event) { if (Event != null) { _RadioButton.CheckedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckedChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(112)]
         public void Add_CheckedChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("CheckedChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(113)]
@@ -1250,9 +1250,9 @@ namespace VallaRel.Windows.Forms
         [DispId(115)]
         public void Remove_CheckedChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckedChanged", _RadioButton, ADelegate); }
         [DispId(116)]
-        public void Add_AutoSizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.AutoSizeChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_AutoSizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(117)]
-        public void Remove_AutoSizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.AutoSizeChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_AutoSizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(118)]
         public void Add_AutoSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(119)]
@@ -1262,9 +1262,9 @@ namespace VallaRel.Windows.Forms
         [DispId(121)]
         public void Remove_AutoSizeChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _RadioButton, ADelegate); }
         [DispId(122)]
-        public void Add_ImeModeChanged(EventHandler Event) { if (Event != null) { _RadioButton.ImeModeChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_ImeModeChanged(EventHandler Event) { if (Event != null) { _RadioButton.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(123)]
-        public void Remove_ImeModeChanged(EventHandler Event) { if (Event != null) { _RadioButton.ImeModeChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_ImeModeChanged(EventHandler Event) { if (Event != null) { _RadioButton.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(124)]
         public void Add_ImeModeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(125)]
@@ -1274,9 +1274,9 @@ namespace VallaRel.Windows.Forms
         [DispId(127)]
         public void Remove_ImeModeChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _RadioButton, ADelegate); }
         [DispId(128)]
-        public void Add_BackColorChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackColorChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_BackColorChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(129)]
-        public void Remove_BackColorChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackColorChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_BackColorChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(130)]
         public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(131)]
@@ -1286,9 +1286,9 @@ namespace VallaRel.Windows.Forms
         [DispId(133)]
         public void Remove_BackColorChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _RadioButton, ADelegate); }
         [DispId(134)]
-        public void Add_BackgroundImageChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackgroundImageChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_BackgroundImageChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(135)]
-        public void Remove_BackgroundImageChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackgroundImageChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_BackgroundImageChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(136)]
         public void Add_BackgroundImageChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(137)]
@@ -1298,9 +1298,9 @@ namespace VallaRel.Windows.Forms
         [DispId(139)]
         public void Remove_BackgroundImageChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _RadioButton, ADelegate); }
         [DispId(140)]
-        public void Add_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); ; } }
+        public void Add_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); ; } }
         [DispId(141)]
-        public void Remove_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) { _RadioButton.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(142)]
         public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(143)]
@@ -1310,9 +1310,9 @@ namespace VallaRel.Windows.Forms
         [DispId(145)]
         public void Remove_BackgroundImageLayoutChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _RadioButton, ADelegate); }
         [DispId(146)]
-        public void Add_BindingContextChanged(EventHandler Event) { if (Event != null) { _RadioButton.BindingContextChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_BindingContextChanged(EventHandler Event) { if (Event != null) { _RadioButton.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(147)]
-        public void Remove_BindingContextChanged(EventHandler Event) { if (Event != null) { _RadioButton.BindingContextChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_BindingContextChanged(EventHandler Event) { if (Event != null) { _RadioButton.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(148)]
         public void Add_BindingContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(149)]
@@ -1322,9 +1322,9 @@ namespace VallaRel.Windows.Forms
         [DispId(151)]
         public void Remove_BindingContextChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _RadioButton, ADelegate); }
         [DispId(152)]
-        public void Add_CausesValidationChanged(EventHandler Event) { if (Event != null) { _RadioButton.CausesValidationChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_CausesValidationChanged(EventHandler Event) { if (Event != null) { _RadioButton.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(153)]
-        public void Remove_CausesValidationChanged(EventHandler Event) { if (Event != null) { _RadioButton.CausesValidationChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_CausesValidationChanged(EventHandler Event) { if (Event != null) { _RadioButton.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(154)]
         public void Add_CausesValidationChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(155)]
@@ -1334,9 +1334,9 @@ namespace VallaRel.Windows.Forms
         [DispId(157)]
         public void Remove_CausesValidationChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _RadioButton, ADelegate); }
         [DispId(158)]
-        public void Add_ClientSizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.ClientSizeChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_ClientSizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(159)]
-        public void Remove_ClientSizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.ClientSizeChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_ClientSizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(160)]
         public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(161)]
@@ -1346,9 +1346,9 @@ namespace VallaRel.Windows.Forms
         [DispId(163)]
         public void Remove_ClientSizeChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _RadioButton, ADelegate); }
         [DispId(164)]
-        public void Add_ContextMenuChanged(EventHandler Event) { if (Event != null) { _RadioButton.ContextMenuChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_ContextMenuChanged(EventHandler Event) { if (Event != null) { _RadioButton.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(165)]
-        public void Remove_ContextMenuChanged(EventHandler Event) { if (Event != null) { _RadioButton.ContextMenuChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_ContextMenuChanged(EventHandler Event) { if (Event != null) { _RadioButton.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(166)]
         public void Add_ContextMenuChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(167)]
@@ -1358,9 +1358,9 @@ namespace VallaRel.Windows.Forms
         [DispId(169)]
         public void Remove_ContextMenuChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _RadioButton, ADelegate); }
         [DispId(170)]
-        public void Add_ContextMenuStripChanged(EventHandler Event) { if (Event != null) { _RadioButton.ContextMenuStripChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_ContextMenuStripChanged(EventHandler Event) { if (Event != null) { _RadioButton.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(171)]
-        public void Remove_ContextMenuStripChanged(EventHandler Event) { if (Event != null) { _RadioButton.ContextMenuStripChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_ContextMenuStripChanged(EventHandler Event) { if (Event != null) { _RadioButton.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(172)]
         public void Add_ContextMenuStripChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(173)]
@@ -1370,9 +1370,9 @@ namespace VallaRel.Windows.Forms
         [DispId(175)]
         public void Remove_ContextMenuStripChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _RadioButton, ADelegate); }
         [DispId(176)]
-        public void Add_CursorChanged(EventHandler Event) { if (Event != null) { _RadioButton.CursorChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_CursorChanged(EventHandler Event) { if (Event != null) { _RadioButton.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(177)]
-        public void Remove_CursorChanged(EventHandler Event) { if (Event != null) { _RadioButton.CursorChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_CursorChanged(EventHandler Event) { if (Event != null) { _RadioButton.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(178)]
         public void Add_CursorChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(179)]
@@ -1382,9 +1382,9 @@ namespace VallaRel.Windows.Forms
         [DispId(181)]
         public void Remove_CursorChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _RadioButton, ADelegate); }
         [DispId(182)]
-        public void Add_DockChanged(EventHandler Event) { if (Event != null) { _RadioButton.DockChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_DockChanged(EventHandler Event) { if (Event != null) { _RadioButton.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(183)]
-        public void Remove_DockChanged(EventHandler Event) { if (Event != null) { _RadioButton.DockChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_DockChanged(EventHandler Event) { if (Event != null) { _RadioButton.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(184)]
         public void Add_DockChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(185)]
@@ -1394,9 +1394,9 @@ namespace VallaRel.Windows.Forms
         [DispId(187)]
         public void Remove_DockChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _RadioButton, ADelegate); }
         [DispId(188)]
-        public void Add_EnabledChanged(EventHandler Event) { if (Event != null) { _RadioButton.EnabledChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_EnabledChanged(EventHandler Event) { if (Event != null) { _RadioButton.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(189)]
-        public void Remove_EnabledChanged(EventHandler Event) { if (Event != null) { _RadioButton.EnabledChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_EnabledChanged(EventHandler Event) { if (Event != null) { _RadioButton.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(190)]
         public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(191)]
@@ -1406,9 +1406,9 @@ namespace VallaRel.Windows.Forms
         [DispId(193)]
         public void Remove_EnabledChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _RadioButton, ADelegate); }
         [DispId(194)]
-        public void Add_FontChanged(EventHandler Event) { if (Event != null) { _RadioButton.FontChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_FontChanged(EventHandler Event) { if (Event != null) { _RadioButton.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(195)]
-        public void Remove_FontChanged(EventHandler Event) { if (Event != null) { _RadioButton.FontChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_FontChanged(EventHandler Event) { if (Event != null) { _RadioButton.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(196)]
         public void Add_FontChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(197)]
@@ -1418,9 +1418,9 @@ namespace VallaRel.Windows.Forms
         [DispId(199)]
         public void Remove_FontChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _RadioButton, ADelegate); }
         [DispId(200)]
-        public void Add_ForeColorChanged(EventHandler Event) { if (Event != null) { _RadioButton.ForeColorChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_ForeColorChanged(EventHandler Event) { if (Event != null) { _RadioButton.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(201)]
-        public void Remove_ForeColorChanged(EventHandler Event) { if (Event != null) { _RadioButton.ForeColorChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_ForeColorChanged(EventHandler Event) { if (Event != null) { _RadioButton.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(202)]
         public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(203)]
@@ -1430,9 +1430,9 @@ namespace VallaRel.Windows.Forms
         [DispId(205)]
         public void Remove_ForeColorChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _RadioButton, ADelegate); }
         [DispId(206)]
-        public void Add_LocationChanged(EventHandler Event) { if (Event != null) { _RadioButton.LocationChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_LocationChanged(EventHandler Event) { if (Event != null) { _RadioButton.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(207)]
-        public void Remove_LocationChanged(EventHandler Event) { if (Event != null) { _RadioButton.LocationChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_LocationChanged(EventHandler Event) { if (Event != null) { _RadioButton.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(208)]
         public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(209)]
@@ -1442,9 +1442,9 @@ namespace VallaRel.Windows.Forms
         [DispId(211)]
         public void Remove_LocationChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _RadioButton, ADelegate); }
         [DispId(212)]
-        public void Add_MarginChanged(EventHandler Event) { if (Event != null) { _RadioButton.MarginChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_MarginChanged(EventHandler Event) { if (Event != null) { _RadioButton.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(213)]
-        public void Remove_MarginChanged(EventHandler Event) { if (Event != null) { _RadioButton.MarginChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_MarginChanged(EventHandler Event) { if (Event != null) { _RadioButton.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(214)]
         public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(215)]
@@ -1454,9 +1454,9 @@ namespace VallaRel.Windows.Forms
         [DispId(217)]
         public void Remove_MarginChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _RadioButton, ADelegate); }
         [DispId(218)]
-        public void Add_RegionChanged(EventHandler Event) { if (Event != null) { _RadioButton.RegionChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_RegionChanged(EventHandler Event) { if (Event != null) { _RadioButton.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(219)]
-        public void Remove_RegionChanged(EventHandler Event) { if (Event != null) { _RadioButton.RegionChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_RegionChanged(EventHandler Event) { if (Event != null) { _RadioButton.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(220)]
         public void Add_RegionChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(221)]
@@ -1466,9 +1466,9 @@ namespace VallaRel.Windows.Forms
         [DispId(223)]
         public void Remove_RegionChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _RadioButton, ADelegate); }
         [DispId(224)]
-        public void Add_RightToLeftChanged(EventHandler Event) { if (Event != null) { _RadioButton.RightToLeftChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_RightToLeftChanged(EventHandler Event) { if (Event != null) { _RadioButton.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(225)]
-        public void Remove_RightToLeftChanged(EventHandler Event) { if (Event != null) { _RadioButton.RightToLeftChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_RightToLeftChanged(EventHandler Event) { if (Event != null) { _RadioButton.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(226)]
         public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(227)]
@@ -1478,9 +1478,9 @@ namespace VallaRel.Windows.Forms
         [DispId(229)]
         public void Remove_RightToLeftChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _RadioButton, ADelegate); }
         [DispId(230)]
-        public void Add_SizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.SizeChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_SizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(231)]
-        public void Remove_SizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.SizeChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_SizeChanged(EventHandler Event) { if (Event != null) { _RadioButton.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(232)]
         public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(233)]
@@ -1490,9 +1490,9 @@ namespace VallaRel.Windows.Forms
         [DispId(235)]
         public void Remove_SizeChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _RadioButton, ADelegate); }
         [DispId(236)]
-        public void Add_TabIndexChanged(EventHandler Event) { if (Event != null) { _RadioButton.TabIndexChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_TabIndexChanged(EventHandler Event) { if (Event != null) { _RadioButton.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(237)]
-        public void Remove_TabIndexChanged(EventHandler Event) { if (Event != null) { _RadioButton.TabIndexChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_TabIndexChanged(EventHandler Event) { if (Event != null) { _RadioButton.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(238)]
         public void Add_TabIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(239)]
@@ -1502,9 +1502,9 @@ namespace VallaRel.Windows.Forms
         [DispId(241)]
         public void Remove_TabIndexChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _RadioButton, ADelegate); }
         [DispId(242)]
-        public void Add_TabStopChanged(EventHandler Event) { if (Event != null) { _RadioButton.TabStopChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_TabStopChanged(EventHandler Event) { if (Event != null) { _RadioButton.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(243)]
-        public void Remove_TabStopChanged(EventHandler Event) { if (Event != null) { _RadioButton.TabStopChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_TabStopChanged(EventHandler Event) { if (Event != null) { _RadioButton.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(244)]
         public void Add_TabStopChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(245)]
@@ -1514,9 +1514,9 @@ namespace VallaRel.Windows.Forms
         [DispId(247)]
         public void Remove_TabStopChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _RadioButton, ADelegate); }
         [DispId(248)]
-        public void Add_TextChanged(EventHandler Event) { if (Event != null) { _RadioButton.TextChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_TextChanged(EventHandler Event) { if (Event != null) { _RadioButton.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(249)]
-        public void Remove_TextChanged(EventHandler Event) { if (Event != null) { _RadioButton.TextChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_TextChanged(EventHandler Event) { if (Event != null) { _RadioButton.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(250)]
         public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(251)]
@@ -1526,9 +1526,9 @@ namespace VallaRel.Windows.Forms
         [DispId(253)]
         public void Remove_TextChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _RadioButton, ADelegate); }
         [DispId(254)]
-        public void Add_VisibleChanged(EventHandler Event) { if (Event != null) { _RadioButton.VisibleChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_VisibleChanged(EventHandler Event) { if (Event != null) { _RadioButton.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(255)]
-        public void Remove_VisibleChanged(EventHandler Event) { if (Event != null) { _RadioButton.VisibleChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_VisibleChanged(EventHandler Event) { if (Event != null) { _RadioButton.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(256)]
         public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(257)]
@@ -1538,9 +1538,9 @@ namespace VallaRel.Windows.Forms
         [DispId(259)]
         public void Remove_VisibleChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _RadioButton, ADelegate); }
         [DispId(260)]
-        public void Add_Click(EventHandler Event) { if (Event != null) { _RadioButton.Click += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_Click(EventHandler Event) { if (Event != null) { _RadioButton.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(261)]
-        public void Remove_Click(EventHandler Event) { if (Event != null) { _RadioButton.Click -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_Click(EventHandler Event) { if (Event != null) { _RadioButton.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(262)]
         public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(263)]
@@ -1554,9 +1554,9 @@ namespace VallaRel.Windows.Forms
         /// converted on each call.
         /// </summary>
         [DispId(266)]
-        public void Add_ControlAdded(ControlEventHandler Event) { if (Event != null) { _RadioButton.ControlAdded += new System.Windows.Forms.ControlEventHandler((sender, e) => { Event.Invoke(sender, (ControlEventArgs)e); return; }); } }
+        public void Add_ControlAdded(ControlEventHandler Event) { if (Event != null) { _RadioButton.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _RadioButton, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => { Event.Invoke(sender, (ControlEventArgs)e); return; })); } }
         [DispId(267)]
-        public void Remove_ControlAdded(ControlEventHandler Event) { if (Event != null) { _RadioButton.ControlAdded -= new System.Windows.Forms.ControlEventHandler((sender, e) => { Event.Invoke(sender, (ControlEventArgs)e); return; }); } }
+        public void Remove_ControlAdded(ControlEventHandler Event) { if (Event != null) { _RadioButton.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _RadioButton, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => { Event.Invoke(sender, (ControlEventArgs)e); return; })); } }
         [DispId(268)]
         public void Add_ControlAdded(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(269)]
@@ -1566,9 +1566,9 @@ namespace VallaRel.Windows.Forms
         [DispId(271)]
         public void Remove_ControlAdded(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _RadioButton, ADelegate); }
         [DispId(272)]
-        public void Add_ControlRemoved(ControlEventHandler Event) { if (Event != null) { _RadioButton.ControlRemoved += new System.Windows.Forms.ControlEventHandler((sender, e) => { Event.Invoke(sender, (ControlEventArgs)e); return; }); } }
+        public void Add_ControlRemoved(ControlEventHandler Event) { if (Event != null) { _RadioButton.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _RadioButton, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => { Event.Invoke(sender, (ControlEventArgs)e); return; })); } }
         [DispId(273)]
-        public void Remove_ControlRemoved(ControlEventHandler Event) { if (Event != null) { _RadioButton.ControlRemoved -= new System.Windows.Forms.ControlEventHandler((sender, e) => { Event.Invoke(sender, (ControlEventArgs)e); return; }); } }
+        public void Remove_ControlRemoved(ControlEventHandler Event) { if (Event != null) { _RadioButton.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _RadioButton, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => { Event.Invoke(sender, (ControlEventArgs)e); return; })); } }
         [DispId(274)]
         public void Add_ControlRemoved(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(275)]
@@ -1582,9 +1582,9 @@ namespace VallaRel.Windows.Forms
         /// the native drag arguments before the host handler runs.
         /// </summary>
         [DispId(278)]
-        public void Add_DragDrop(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; }); } }
+        public void Add_DragDrop(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _RadioButton, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; })); } }
         [DispId(279)]
-        public void Remove_DragDrop(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; }); } }
+        public void Remove_DragDrop(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _RadioButton, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; })); } }
         [DispId(280)]
         public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(281)]
@@ -1594,9 +1594,9 @@ namespace VallaRel.Windows.Forms
         [DispId(283)]
         public void Remove_DragDrop(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _RadioButton, ADelegate); }
         [DispId(284)]
-        public void Add_DragEnter(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; }); } }
+        public void Add_DragEnter(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _RadioButton, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; })); } }
         [DispId(285)]
-        public void Remove_DragEnter(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; }); } }
+        public void Remove_DragEnter(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _RadioButton, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; })); } }
         [DispId(286)]
         public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(287)]
@@ -1606,9 +1606,9 @@ namespace VallaRel.Windows.Forms
         [DispId(289)]
         public void Remove_DragEnter(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _RadioButton, ADelegate); }
         [DispId(290)]
-        public void Add_DragOver(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; }); } }
+        public void Add_DragOver(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _RadioButton, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; })); } }
         [DispId(291)]
-        public void Remove_DragOver(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; }); } }
+        public void Remove_DragOver(DragEventHandler_Forms Event) { if (Event != null) { _RadioButton.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _RadioButton, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event.Invoke(sender, (DragEventArgs_Forms)e); return; })); } }
         [DispId(292)]
         public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(293)]
@@ -1618,9 +1618,9 @@ namespace VallaRel.Windows.Forms
         [DispId(295)]
         public void Remove_DragOver(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _RadioButton, ADelegate); }
         [DispId(296)]
-        public void Add_DragLeave(EventHandler Event) { if (Event != null) { _RadioButton.DragLeave += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_DragLeave(EventHandler Event) { if (Event != null) { _RadioButton.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(297)]
-        public void Remove_DragLeave(EventHandler Event) { if (Event != null) { _RadioButton.DragLeave -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_DragLeave(EventHandler Event) { if (Event != null) { _RadioButton.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(298)]
         public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(299)]
@@ -1630,9 +1630,9 @@ namespace VallaRel.Windows.Forms
         [DispId(301)]
         public void Remove_DragLeave(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _RadioButton, ADelegate); }
         [DispId(302)]
-        public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) { _RadioButton.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => { Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e); return; }); } }
+        public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) { _RadioButton.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _RadioButton, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => { Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e); return; })); } }
         [DispId(303)]
-        public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) { _RadioButton.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => { Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e); return; }); } }
+        public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) { _RadioButton.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _RadioButton, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => { Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e); return; })); } }
         [DispId(304)]
         public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(305)]
@@ -1642,9 +1642,9 @@ namespace VallaRel.Windows.Forms
         [DispId(307)]
         public void Remove_GiveFeedback(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _RadioButton, ADelegate); }
         [DispId(308)]
-        public void Add_HandleCreated(EventHandler Event) { if (Event != null) { _RadioButton.HandleCreated += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_HandleCreated(EventHandler Event) { if (Event != null) { _RadioButton.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(309)]
-        public void Remove_HandleCreated(EventHandler Event) { if (Event != null) { _RadioButton.HandleCreated -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_HandleCreated(EventHandler Event) { if (Event != null) { _RadioButton.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(310)]
         public void Add_HandleCreated(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(311)]
@@ -1654,9 +1654,9 @@ namespace VallaRel.Windows.Forms
         [DispId(313)]
         public void Remove_HandleCreated(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _RadioButton, ADelegate); }
         [DispId(314)]
-        public void Add_HandleDestroyed(EventHandler Event) { if (Event != null) { _RadioButton.HandleDestroyed += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_HandleDestroyed(EventHandler Event) { if (Event != null) { _RadioButton.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(315)]
-        public void Remove_HandleDestroyed(EventHandler Event) { if (Event != null) { _RadioButton.HandleDestroyed -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_HandleDestroyed(EventHandler Event) { if (Event != null) { _RadioButton.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(316)]
         public void Add_HandleDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(317)]
@@ -1670,9 +1670,9 @@ namespace VallaRel.Windows.Forms
         /// HelpEventArgs in the same way as the other events.
         /// </summary>
         [DispId(320)]
-        public void Add_HelpRequested(HelpEventHandler Event) { if (Event != null) { _RadioButton.HelpRequested += new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => { Event.Invoke(sender, (HelpEventArgs)hlpevent); return; }); } }
+        public void Add_HelpRequested(HelpEventHandler Event) { if (Event != null) { _RadioButton.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _RadioButton, Event, new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => { Event.Invoke(sender, (HelpEventArgs)hlpevent); return; })); } }
         [DispId(321)]
-        public void Remove_HelpRequested(HelpEventHandler Event) { if (Event != null) { _RadioButton.HelpRequested -= new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => { Event.Invoke(sender, (HelpEventArgs)hlpevent); return; }); } }
+        public void Remove_HelpRequested(HelpEventHandler Event) { if (Event != null) { _RadioButton.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _RadioButton, Event, new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => { Event.Invoke(sender, (HelpEventArgs)hlpevent); return; })); } }
         [DispId(322)]
         public void Add_HelpRequested(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(323)]
@@ -1682,9 +1682,9 @@ namespace VallaRel.Windows.Forms
         [DispId(325)]
         public void Remove_HelpRequested(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _RadioButton, ADelegate); }
         [DispId(326)]
-        public void Add_Invalidated(InvalidateEventHandler Event) { if (Event != null) { _RadioButton.Invalidated += new System.Windows.Forms.InvalidateEventHandler((sender, e) => { Event.Invoke(sender, (InvalidateEventArgs)e); return; }); } }
+        public void Add_Invalidated(InvalidateEventHandler Event) { if (Event != null) { _RadioButton.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _RadioButton, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => { Event.Invoke(sender, (InvalidateEventArgs)e); return; })); } }
         [DispId(327)]
-        public void Remove_Invalidated(InvalidateEventHandler Event) { if (Event != null) { _RadioButton.Invalidated -= new System.Windows.Forms.InvalidateEventHandler((sender, e) => { Event.Invoke(sender, (InvalidateEventArgs)e); return; }); } }
+        public void Remove_Invalidated(InvalidateEventHandler Event) { if (Event != null) { _RadioButton.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _RadioButton, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => { Event.Invoke(sender, (InvalidateEventArgs)e); return; })); } }
         [DispId(328)]
         public void Add_Invalidated(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(329)]
@@ -1694,9 +1694,9 @@ namespace VallaRel.Windows.Forms
         [DispId(331)]
         public void Remove_Invalidated(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _RadioButton, ADelegate); }
         [DispId(332)]
-        public void Add_PaddingChanged(EventHandler Event) { if (Event != null) { _RadioButton.PaddingChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_PaddingChanged(EventHandler Event) { if (Event != null) { _RadioButton.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(333)]
-        public void Remove_PaddingChanged(EventHandler Event) { if (Event != null) { _RadioButton.PaddingChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_PaddingChanged(EventHandler Event) { if (Event != null) { _RadioButton.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(334)]
         public void Add_PaddingChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(335)]
@@ -1706,9 +1706,9 @@ namespace VallaRel.Windows.Forms
         [DispId(337)]
         public void Remove_PaddingChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _RadioButton, ADelegate); }
         [DispId(338)]
-        public void Add_Paint(PaintEventHandler Event) { if (Event != null) { _RadioButton.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) => { Event.Invoke(sender, (PaintEventArgs)e); return; }); } }
+        public void Add_Paint(PaintEventHandler Event) { if (Event != null) { _RadioButton.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _RadioButton, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => { Event.Invoke(sender, (PaintEventArgs)e); return; })); } }
         [DispId(339)]
-        public void Remove_Paint(PaintEventHandler Event) { if (Event != null) { _RadioButton.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) => { Event.Invoke(sender, (PaintEventArgs)e); return; }); } }
+        public void Remove_Paint(PaintEventHandler Event) { if (Event != null) { _RadioButton.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _RadioButton, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => { Event.Invoke(sender, (PaintEventArgs)e); return; })); } }
         [DispId(340)]
         public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(341)]
@@ -1718,9 +1718,9 @@ namespace VallaRel.Windows.Forms
         [DispId(343)]
         public void Remove_Paint(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _RadioButton, ADelegate); }
         [DispId(344)]
-        public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) { _RadioButton.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => { Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e); return; }); } }
+        public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) { _RadioButton.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _RadioButton, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => { Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e); return; })); } }
         [DispId(345)]
-        public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) { _RadioButton.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => { Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e); return; }); } }
+        public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) { _RadioButton.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _RadioButton, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => { Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e); return; })); } }
         [DispId(346)]
         public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(347)]
@@ -1730,9 +1730,9 @@ namespace VallaRel.Windows.Forms
         [DispId(349)]
         public void Remove_QueryContinueDrag(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _RadioButton, ADelegate); }
         [DispId(350)]
-        public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) { if (Event != null) { _RadioButton.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler( (sender, e) => { Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e); return; } ); } }
+        public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) { if (Event != null) { _RadioButton.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _RadioButton, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler( (sender, e) => { Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e); return; } )); } }
         [DispId(351)]
-        public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) { if (Event != null) { _RadioButton.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler( (sender, e) => { Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e); return; } ); } }
+        public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) { if (Event != null) { _RadioButton.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _RadioButton, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler( (sender, e) => { Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e); return; } )); } }
         [DispId(352)]
         public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(353)]
@@ -1742,9 +1742,9 @@ namespace VallaRel.Windows.Forms
         [DispId(355)]
         public void Remove_QueryAccessibilityHelp(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _RadioButton, ADelegate); }
         [DispId(356)]
-        public void Add_Enter(EventHandler Event) { if (Event != null) { _RadioButton.Enter += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_Enter(EventHandler Event) { if (Event != null) { _RadioButton.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(357)]
-        public void Remove_Enter(EventHandler Event) { if (Event != null) { _RadioButton.Enter -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_Enter(EventHandler Event) { if (Event != null) { _RadioButton.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(358)]
         public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(359)]
@@ -1754,9 +1754,9 @@ namespace VallaRel.Windows.Forms
         [DispId(361)]
         public void Remove_Enter(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _RadioButton, ADelegate); }
         [DispId(362)]
-        public void Add_GotFocus(EventHandler Event) { if (Event != null) { _RadioButton.GotFocus += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_GotFocus(EventHandler Event) { if (Event != null) { _RadioButton.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(363)]
-        public void Remove_GotFocus(EventHandler Event) { if (Event != null) { _RadioButton.GotFocus -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_GotFocus(EventHandler Event) { if (Event != null) { _RadioButton.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(364)]
         public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(365)]
@@ -1766,9 +1766,9 @@ namespace VallaRel.Windows.Forms
         [DispId(367)]
         public void Remove_GotFocus(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _RadioButton, ADelegate); }
         [DispId(368)]
-        public void Add_KeyDown(KeyEventHandler Event) { if (Event != null) { _RadioButton.KeyDown += new System.Windows.Forms.KeyEventHandler((sender, e) => { Event.Invoke(sender, (KeyEventArgs)e); return; }); } }
+        public void Add_KeyDown(KeyEventHandler Event) { if (Event != null) { _RadioButton.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _RadioButton, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => { Event.Invoke(sender, (KeyEventArgs)e); return; })); } }
         [DispId(369)]
-        public void Remove_KeyDown(KeyEventHandler Event) { if (Event != null) { _RadioButton.KeyDown -= new System.Windows.Forms.KeyEventHandler((sender, e) => { Event.Invoke(sender, (KeyEventArgs)e); return; }); } }
+        public void Remove_KeyDown(KeyEventHandler Event) { if (Event != null) { _RadioButton.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _RadioButton, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => { Event.Invoke(sender, (KeyEventArgs)e); return; })); } }
         [DispId(370)]
         public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(371)]
@@ -1778,9 +1778,9 @@ namespace VallaRel.Windows.Forms
         [DispId(373)]
         public void Remove_KeyDown(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _RadioButton, ADelegate); }
         [DispId(374)]
-        public void Add_KeyPress(KeyPressEventHandler Event) { if (Event != null) { _RadioButton.KeyPress += new System.Windows.Forms.KeyPressEventHandler((sender, e) => { Event.Invoke(sender, (KeyPressEventArgs)e); return; }); } }
+        public void Add_KeyPress(KeyPressEventHandler Event) { if (Event != null) { _RadioButton.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _RadioButton, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => { Event.Invoke(sender, (KeyPressEventArgs)e); return; })); } }
         [DispId(375)]
-        public void Remove_KeyPress(KeyPressEventHandler Event) { if (Event != null) { _RadioButton.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((sender, e) => { Event.Invoke(sender, (KeyPressEventArgs)e); return; }); } }
+        public void Remove_KeyPress(KeyPressEventHandler Event) { if (Event != null) { _RadioButton.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _RadioButton, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => { Event.Invoke(sender, (KeyPressEventArgs)e); return; })); } }
         [DispId(376)]
         public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(377)]
@@ -1790,9 +1790,9 @@ namespace VallaRel.Windows.Forms
         [DispId(379)]
         public void Remove_KeyPress(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _RadioButton, ADelegate); }
         [DispId(380)]
-        public void Add_KeyUp(KeyEventHandler Event) { if (Event != null) { _RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler((sender, e) => { Event.Invoke(sender, (KeyEventArgs)e); return; }); } }
+        public void Add_KeyUp(KeyEventHandler Event) { if (Event != null) { _RadioButton.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _RadioButton, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => { Event.Invoke(sender, (KeyEventArgs)e); return; })); } }
         [DispId(381)]
-        public void Remove_KeyUp(KeyEventHandler Event) { if (Event != null) { _RadioButton.KeyUp -= new System.Windows.Forms.KeyEventHandler((sender, e) => { Event.Invoke(sender, (KeyEventArgs)e); return; }); } }
+        public void Remove_KeyUp(KeyEventHandler Event) { if (Event != null) { _RadioButton.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _RadioButton, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => { Event.Invoke(sender, (KeyEventArgs)e); return; })); } }
         [DispId(382)]
         public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(383)]
@@ -1802,9 +1802,9 @@ namespace VallaRel.Windows.Forms
         [DispId(385)]
         public void Remove_KeyUp(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _RadioButton, ADelegate); }
         [DispId(386)]
-        public void Add_Layout(LayoutEventHandler Event) { if (Event != null) { _RadioButton.Layout += new System.Windows.Forms.LayoutEventHandler((sender, e) => { Event.Invoke(sender, (LayoutEventArgs)e); return; }); } }
+        public void Add_Layout(LayoutEventHandler Event) { if (Event != null) { _RadioButton.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _RadioButton, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => { Event.Invoke(sender, (LayoutEventArgs)e); return; })); } }
         [DispId(387)]
-        public void Remove_Layout(LayoutEventHandler Event) { if (Event != null) { _RadioButton.Layout -= new System.Windows.Forms.LayoutEventHandler((sender, e) => { Event.Invoke(sender, (LayoutEventArgs)e); return; }); } }
+        public void Remove_Layout(LayoutEventHandler Event) { if (Event != null) { _RadioButton.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _RadioButton, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => { Event.Invoke(sender, (LayoutEventArgs)e); return; })); } }
         [DispId(388)]
         public void Add_Layout(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(389)]
@@ -1814,9 +1814,9 @@ namespace VallaRel.Windows.Forms
         [DispId(391)]
         public void Remove_Layout(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _RadioButton, ADelegate); }
         [DispId(392)]
-        public void Add_Leave(EventHandler Event) { if (Event != null) { _RadioButton.Leave += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_Leave(EventHandler Event) { if (Event != null) { _RadioButton.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(393)]
-        public void Remove_Leave(EventHandler Event) { if (Event != null) { _RadioButton.Leave -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_Leave(EventHandler Event) { if (Event != null) { _RadioButton.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(394)]
         public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(395)]
@@ -1826,9 +1826,9 @@ namespace VallaRel.Windows.Forms
         [DispId(397)]
         public void Remove_Leave(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _RadioButton, ADelegate); }
         [DispId(398)]
-        public void Add_LostFocus(EventHandler Event) { if (Event != null) { _RadioButton.LostFocus += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_LostFocus(EventHandler Event) { if (Event != null) { _RadioButton.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(399)]
-        public void Remove_LostFocus(EventHandler Event) { if (Event != null) { _RadioButton.LostFocus -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_LostFocus(EventHandler Event) { if (Event != null) { _RadioButton.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(400)]
         public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(401)]
@@ -1838,9 +1838,9 @@ namespace VallaRel.Windows.Forms
         [DispId(403)]
         public void Remove_LostFocus(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _RadioButton, ADelegate); }
         [DispId(404)]
-        public void Add_MouseClick(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseClick += new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Add_MouseClick(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(405)]
-        public void Remove_MouseClick(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Remove_MouseClick(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(406)]
         public void Add_MouseClick(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(407)]
@@ -1850,9 +1850,9 @@ namespace VallaRel.Windows.Forms
         [DispId(409)]
         public void Remove_MouseClick(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _RadioButton, ADelegate); }
         [DispId(410)]
-        public void Add_MouseCaptureChanged(EventHandler Event) { if (Event != null) { _RadioButton.MouseCaptureChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_MouseCaptureChanged(EventHandler Event) { if (Event != null) { _RadioButton.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(411)]
-        public void Remove_MouseCaptureChanged(EventHandler Event) { if (Event != null) { _RadioButton.MouseCaptureChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_MouseCaptureChanged(EventHandler Event) { if (Event != null) { _RadioButton.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(412)]
         public void Add_MouseCaptureChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(413)]
@@ -1862,9 +1862,9 @@ namespace VallaRel.Windows.Forms
         [DispId(415)]
         public void Remove_MouseCaptureChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _RadioButton, ADelegate); }
         [DispId(416)]
-        public void Add_MouseDown(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Add_MouseDown(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(417)]
-        public void Remove_MouseDown(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Remove_MouseDown(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(418)]
         public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(419)]
@@ -1874,9 +1874,9 @@ namespace VallaRel.Windows.Forms
         [DispId(421)]
         public void Remove_MouseDown(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _RadioButton, ADelegate); }
         [DispId(422)]
-        public void Add_MouseEnter(EventHandler Event) { if (Event != null) { _RadioButton.MouseEnter += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_MouseEnter(EventHandler Event) { if (Event != null) { _RadioButton.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(423)]
-        public void Remove_MouseEnter(EventHandler Event) { if (Event != null) { _RadioButton.MouseEnter -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_MouseEnter(EventHandler Event) { if (Event != null) { _RadioButton.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(424)]
         public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(425)]
@@ -1886,9 +1886,9 @@ namespace VallaRel.Windows.Forms
         [DispId(427)]
         public void Remove_MouseEnter(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _RadioButton, ADelegate); }
         [DispId(428)]
-        public void Add_MouseLeave(EventHandler Event) { if (Event != null) { _RadioButton.MouseLeave += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_MouseLeave(EventHandler Event) { if (Event != null) { _RadioButton.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(429)]
-        public void Remove_MouseLeave(EventHandler Event) { if (Event != null) { _RadioButton.MouseLeave -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_MouseLeave(EventHandler Event) { if (Event != null) { _RadioButton.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(430)]
         public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(431)]
@@ -1898,9 +1898,9 @@ namespace VallaRel.Windows.Forms
         [DispId(433)]
         public void Remove_MouseLeave(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _RadioButton, ADelegate); }
         [DispId(434)]
-        public void Add_MouseHover(EventHandler Event) { if (Event != null) { _RadioButton.MouseHover += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_MouseHover(EventHandler Event) { if (Event != null) { _RadioButton.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(435)]
-        public void Remove_MouseHover(EventHandler Event) { if (Event != null) { _RadioButton.MouseHover -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_MouseHover(EventHandler Event) { if (Event != null) { _RadioButton.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(436)]
         public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(437)]
@@ -1910,9 +1910,9 @@ namespace VallaRel.Windows.Forms
         [DispId(439)]
         public void Remove_MouseHover(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _RadioButton, ADelegate); }
         [DispId(440)]
-        public void Add_MouseMove(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Add_MouseMove(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(441)]
-        public void Remove_MouseMove(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Remove_MouseMove(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(442)]
         public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(443)]
@@ -1922,9 +1922,9 @@ namespace VallaRel.Windows.Forms
         [DispId(445)]
         public void Remove_MouseMove(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _RadioButton, ADelegate); }
         [DispId(446)]
-        public void Add_MouseUp(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Add_MouseUp(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(447)]
-        public void Remove_MouseUp(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Remove_MouseUp(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(448)]
         public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(449)]
@@ -1934,9 +1934,9 @@ namespace VallaRel.Windows.Forms
         [DispId(451)]
         public void Remove_MouseUp(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _RadioButton, ADelegate); }
         [DispId(452)]
-        public void Add_MouseWheel(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseWheel += new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Add_MouseWheel(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(453)]
-        public void Remove_MouseWheel(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseWheel -= new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; }); } }
+        public void Remove_MouseWheel(MouseEventHandler Event) { if (Event != null) { _RadioButton.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _RadioButton, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => { Event.Invoke(sender, (MouseEventArgs)e); return; })); } }
         [DispId(454)]
         public void Add_MouseWheel(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(455)]
@@ -1946,9 +1946,9 @@ namespace VallaRel.Windows.Forms
         [DispId(457)]
         public void Remove_MouseWheel(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _RadioButton, ADelegate); }
         [DispId(458)]
-        public void Add_Move(EventHandler Event) { if (Event != null) { _RadioButton.Move += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_Move(EventHandler Event) { if (Event != null) { _RadioButton.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(459)]
-        public void Remove_Move(EventHandler Event) { if (Event != null) { _RadioButton.Move -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_Move(EventHandler Event) { if (Event != null) { _RadioButton.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(460)]
         public void Add_Move(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(461)]
@@ -1958,9 +1958,9 @@ namespace VallaRel.Windows.Forms
         [DispId(463)]
         public void Remove_Move(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _RadioButton, ADelegate); }
         [DispId(464)]
-        public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event) { if (Event != null) { _RadioButton.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => { Event.Invoke(sender, (PreviewKeyDownEventArgs)e); return; }); } }
+        public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event) { if (Event != null) { _RadioButton.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _RadioButton, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => { Event.Invoke(sender, (PreviewKeyDownEventArgs)e); return; })); } }
         [DispId(465)]
-        public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event) { if (Event != null) { _RadioButton.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => { Event.Invoke(sender, (PreviewKeyDownEventArgs)e); return; }); } }
+        public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event) { if (Event != null) { _RadioButton.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _RadioButton, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => { Event.Invoke(sender, (PreviewKeyDownEventArgs)e); return; })); } }
         [DispId(466)]
         public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(467)]
@@ -1970,9 +1970,9 @@ namespace VallaRel.Windows.Forms
         [DispId(469)]
         public void Remove_PreviewKeyDown(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _RadioButton, ADelegate); }
         [DispId(470)]
-        public void Add_Resize(EventHandler Event) { if (Event != null) { _RadioButton.Resize += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_Resize(EventHandler Event) { if (Event != null) { _RadioButton.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(471)]
-        public void Remove_Resize(EventHandler Event) { if (Event != null) { _RadioButton.Resize -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_Resize(EventHandler Event) { if (Event != null) { _RadioButton.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(472)]
         public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(473)]
@@ -1982,9 +1982,9 @@ namespace VallaRel.Windows.Forms
         [DispId(475)]
         public void Remove_Resize(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _RadioButton, ADelegate); }
         [DispId(476)]
-        public void Add_ChangeUICues(UICuesEventHandler Event) { if (Event != null) { _RadioButton.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((sender, e) => { Event.Invoke(sender, (UICuesEventArgs)e); return; }); } }
+        public void Add_ChangeUICues(UICuesEventHandler Event) { if (Event != null) { _RadioButton.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _RadioButton, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => { Event.Invoke(sender, (UICuesEventArgs)e); return; })); } }
         [DispId(477)]
-        public void Remove_ChangeUICues(UICuesEventHandler Event) { if (Event != null) { _RadioButton.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((sender, e) => { Event.Invoke(sender, (UICuesEventArgs)e); return; }); } }
+        public void Remove_ChangeUICues(UICuesEventHandler Event) { if (Event != null) { _RadioButton.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _RadioButton, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => { Event.Invoke(sender, (UICuesEventArgs)e); return; })); } }
         [DispId(478)]
         public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(479)]
@@ -1994,9 +1994,9 @@ namespace VallaRel.Windows.Forms
         [DispId(481)]
         public void Remove_ChangeUICues(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _RadioButton, ADelegate); }
         [DispId(482)]
-        public void Add_StyleChanged(EventHandler Event) { if (Event != null) { _RadioButton.StyleChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_StyleChanged(EventHandler Event) { if (Event != null) { _RadioButton.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(483)]
-        public void Remove_StyleChanged(EventHandler Event) { if (Event != null) { _RadioButton.StyleChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_StyleChanged(EventHandler Event) { if (Event != null) { _RadioButton.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(484)]
         public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(485)]
@@ -2006,9 +2006,9 @@ namespace VallaRel.Windows.Forms
         [DispId(487)]
         public void Remove_StyleChanged(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _RadioButton, ADelegate); }
         [DispId(488)]
-        public void Add_SystemColorsChanged(EventHandler Event) { if (Event != null) { _RadioButton.SystemColorsChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_SystemColorsChanged(EventHandler Event) { if (Event != null) { _RadioButton.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(489)]
-        public void Remove_SystemColorsChanged(EventHandler Event) { if (Event != null) { _RadioButton.SystemColorsChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_SystemColorsChanged(EventHandler Event) { if (Event != null) { _RadioButton.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(490)]
         public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(491)]
@@ -2022,9 +2022,9 @@ namespace VallaRel.Windows.Forms
         /// from moving only if the conversion writes the value back to the native arguments.
         /// </summary>
         [DispId(494)]
-        public void Add_Validating(CancelEventHandler Event) { if (Event != null) { _RadioButton.Validating += new System.ComponentModel.CancelEventHandler((sender, e) => { Event.Invoke(sender, (CancelEventArgs)e); return; }); } }
+        public void Add_Validating(CancelEventHandler Event) { if (Event != null) { _RadioButton.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _RadioButton, Event, new System.ComponentModel.CancelEventHandler((sender, e) => { Event.Invoke(sender, (CancelEventArgs)e); return; })); } }
         [DispId(495)]
-        public void Remove_Validating(CancelEventHandler Event) { if (Event != null) { _RadioButton.Validating -= new System.ComponentModel.CancelEventHandler((sender, e) => { Event.Invoke(sender, (CancelEventArgs)e); return; }); } }
+        public void Remove_Validating(CancelEventHandler Event) { if (Event != null) { _RadioButton.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _RadioButton, Event, new System.ComponentModel.CancelEventHandler((sender, e) => { Event.Invoke(sender, (CancelEventArgs)e); return; })); } }
         [DispId(496)]
         public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(497)]
@@ -2034,9 +2034,9 @@ namespace VallaRel.Windows.Forms
         [DispId(499)]
         public void Remove_Validating(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _RadioButton, ADelegate); }
         [DispId(500)]
-        public void Add_Validated(EventHandler Event) { if (Event != null) { _RadioButton.Validated += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_Validated(EventHandler Event) { if (Event != null) { _RadioButton.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(501)]
-        public void Remove_Validated(EventHandler Event) { if (Event != null) { _RadioButton.Validated -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_Validated(EventHandler Event) { if (Event != null) { _RadioButton.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(502)]
         public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(503)]
@@ -2046,9 +2046,9 @@ namespace VallaRel.Windows.Forms
         [DispId(505)]
         public void Remove_Validated(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _RadioButton, ADelegate); }
         [DispId(506)]
-        public void Add_ParentChanged(EventHandler Event) { if (Event != null) { _RadioButton.ParentChanged += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_ParentChanged(EventHandler Event) { if (Event != null) { _RadioButton.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(507)]
-        public void Remove_ParentChanged(EventHandler Event) { if (Event != null) { _RadioButton.ParentChanged -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_ParentChanged(EventHandler Event) { if (Event != null) { _RadioButton.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(508)]
         public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(509)]
@@ -2062,9 +2062,9 @@ namespace VallaRel.Windows.Forms
         /// members of this wrapper after that.
         /// </summary>
         [DispId(512)]
-        public void Add_Disposed(EventHandler Event) { if (Event != null) { _RadioButton.Disposed += new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Add_Disposed(EventHandler Event) { if (Event != null) { _RadioButton.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(513)]
-        public void Remove_Disposed(EventHandler Event) { if (Event != null) { _RadioButton.Disposed -= new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; }); } }
+        public void Remove_Disposed(EventHandler Event) { if (Event != null) { _RadioButton.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _RadioButton, Event, new System.EventHandler((sender, e) => { Event.Invoke(sender, (EventArgs)e); return; })); } }
         [DispId(514)]
         public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _RadioButton, DelphiObject, FunctionPointer); }
         [DispId(515)]

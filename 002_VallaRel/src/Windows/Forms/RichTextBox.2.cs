@@ -20,7 +20,7 @@ namespace VallaRel.Windows.Forms
 				// The host's handler is wrapped in a lambda of the Windows Forms delegate type,
 				// because the event accepts only that type. The control then passes its sender and
 				// event args straight through to the host.
-				_RichTextBox.ContentsResized += new System.Windows.Forms.ContentsResizedEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.ContentsResized += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ContentsResizedEventHandler>("ContentsResized", _RichTextBox, Event, new System.Windows.Forms.ContentsResizedEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -30,7 +30,7 @@ namespace VallaRel.Windows.Forms
 			// As in the Add method, a null handler returns without touching the event.
 			if (Event != null)
 			{
-				_RichTextBox.ContentsResized -= new System.Windows.Forms.ContentsResizedEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.ContentsResized -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ContentsResizedEventHandler>("ContentsResized", _RichTextBox, Event, new System.Windows.Forms.ContentsResizedEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -75,7 +75,7 @@ namespace VallaRel.Windows.Forms
 				// Drag events use the host's DragEventHandler_Forms type. It is adapted to the
 				// Windows Forms DragEventHandler, and the same DragEventArgs instance is forwarded
 				// to the host.
-				_RichTextBox.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _RichTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _RichTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -119,7 +119,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// Same adaptation as DragDrop, for the moment a drag first enters the control.
-				_RichTextBox.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _RichTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _RichTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -164,7 +164,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// DragLeave carries plain EventArgs, so the host supplies a System.EventHandler
 				// rather than a drag handler type.
-				_RichTextBox.DragLeave += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -173,7 +173,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.DragLeave -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -209,7 +209,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// DragOver is raised repeatedly while a drag moves over the control, so the host's
 				// handler runs once per raise.
-				_RichTextBox.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _RichTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _RichTextBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -254,7 +254,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The host's GiveFeedback handler is adapted to the Windows Forms delegate. The
 				// args object is forwarded as-is.
-				_RichTextBox.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _RichTextBox, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -263,7 +263,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _RichTextBox, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -299,7 +299,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The host's QueryContinueDrag handler is adapted to the Windows Forms delegate.
 				// The args object is forwarded as-is.
-				_RichTextBox.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _RichTextBox, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -308,7 +308,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _RichTextBox, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -343,7 +343,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// HScroll carries plain EventArgs.
-				_RichTextBox.HScroll += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.HScroll += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HScroll", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -352,7 +352,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.HScroll -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.HScroll -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HScroll", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -388,7 +388,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The host's LinkClickedEventHandler is adapted to the Windows Forms delegate. The
 				// LinkClickedEventArgs is forwarded unchanged.
-				_RichTextBox.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.LinkClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LinkClickedEventHandler>("LinkClicked", _RichTextBox, Event, new System.Windows.Forms.LinkClickedEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -397,7 +397,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.LinkClicked -= new System.Windows.Forms.LinkClickedEventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.LinkClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LinkClickedEventHandler>("LinkClicked", _RichTextBox, Event, new System.Windows.Forms.LinkClickedEventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -432,7 +432,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// ImeChange carries plain EventArgs.
-				_RichTextBox.ImeChange += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.ImeChange += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeChange", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -441,7 +441,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.ImeChange -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.ImeChange -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeChange", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -476,7 +476,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// Protected carries plain EventArgs.
-				_RichTextBox.Protected += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.Protected += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Protected", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.Protected -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.Protected -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Protected", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -520,7 +520,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// SelectionChanged carries plain EventArgs.
-				_RichTextBox.SelectionChanged += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.SelectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectionChanged", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -529,7 +529,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.SelectionChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.SelectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectionChanged", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -564,7 +564,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// VScroll carries plain EventArgs.
-				_RichTextBox.VScroll += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.VScroll += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VScroll", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -573,7 +573,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.VScroll -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.VScroll -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VScroll", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -608,7 +608,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// AcceptsTabChanged carries plain EventArgs.
-				_RichTextBox.AcceptsTabChanged += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.AcceptsTabChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AcceptsTabChanged", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -617,7 +617,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.AcceptsTabChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.AcceptsTabChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AcceptsTabChanged", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -652,7 +652,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// AutoSizeChanged carries plain EventArgs.
-				_RichTextBox.AutoSizeChanged += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -661,7 +661,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.AutoSizeChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -696,7 +696,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// BorderStyleChanged carries plain EventArgs.
-				_RichTextBox.BorderStyleChanged += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.BorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BorderStyleChanged", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -705,7 +705,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.BorderStyleChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.BorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BorderStyleChanged", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	
@@ -740,7 +740,7 @@ namespace VallaRel.Windows.Forms
 			if (Event != null)
 			{
 				// Click carries plain EventArgs. This group closes the DispId range at 231.
-				_RichTextBox.Click += new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 
@@ -749,7 +749,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_RichTextBox.Click -= new System.EventHandler((sender, e) => Event(sender, e));
+				_RichTextBox.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _RichTextBox, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 			}
 		}
 	

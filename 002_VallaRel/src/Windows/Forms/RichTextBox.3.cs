@@ -20,7 +20,7 @@ namespace VallaRel.Windows.Forms
       // A null handler is silently ignored rather than attached. Each call wraps the handler in a
       // new lambda, so adding the same handler twice makes it run twice per click.
       if (Event != null)
-        this._RichTextBox.MouseClick += (sender,e) => Event(sender,e);
+        this._RichTextBox.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -29,7 +29,7 @@ namespace VallaRel.Windows.Forms
      {
       // A null handler is ignored here as well, so removing null is a no-op.
       if (Event != null)
-        this._RichTextBox.MouseClick -= (sender,e) => Event(sender,e);
+        this._RichTextBox.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -89,7 +89,7 @@ namespace VallaRel.Windows.Forms
      {
       // A null handler is ignored. A non-null handler is wrapped anew on each call.
       if (Event != null)
-        this._RichTextBox.HideSelectionChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.HideSelectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HideSelectionChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -97,7 +97,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_HideSelectionChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.HideSelectionChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.HideSelectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HideSelectionChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -136,7 +136,7 @@ namespace VallaRel.Windows.Forms
     public void Add_ModifiedChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ModifiedChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.ModifiedChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ModifiedChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -144,7 +144,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ModifiedChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ModifiedChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.ModifiedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ModifiedChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -185,7 +185,7 @@ namespace VallaRel.Windows.Forms
     public void Add_MultilineChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.MultilineChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.MultilineChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MultilineChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -193,7 +193,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_MultilineChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.MultilineChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.MultilineChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MultilineChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -230,7 +230,7 @@ namespace VallaRel.Windows.Forms
     public void Add_PaddingChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.PaddingChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -238,7 +238,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_PaddingChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.PaddingChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -275,7 +275,7 @@ namespace VallaRel.Windows.Forms
     public void Add_ReadOnlyChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ReadOnlyChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -283,7 +283,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ReadOnlyChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ReadOnlyChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -323,7 +323,7 @@ namespace VallaRel.Windows.Forms
       // The wrapper forwards the PaintEventArgs it is given, so the handler draws with the same
       // Graphics the control supplies for this paint pass.
       if (Event != null)
-        this._RichTextBox.Paint += (sender,e) => Event(sender,e);
+        this._RichTextBox.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -331,7 +331,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_Paint(PaintEventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.Paint -= (sender,e) => Event(sender,e);
+        this._RichTextBox.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -372,7 +372,7 @@ namespace VallaRel.Windows.Forms
     public void Add_BackColorChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.BackColorChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -380,7 +380,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_BackColorChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.BackColorChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -417,7 +417,7 @@ namespace VallaRel.Windows.Forms
     public void Add_BindingContextChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.BindingContextChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -425,7 +425,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_BindingContextChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.BindingContextChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -462,7 +462,7 @@ namespace VallaRel.Windows.Forms
     public void Add_CausesValidationChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.CausesValidationChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -470,7 +470,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_CausesValidationChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.CausesValidationChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -507,7 +507,7 @@ namespace VallaRel.Windows.Forms
     public void Add_ClientSizeChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ClientSizeChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -515,7 +515,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ClientSizeChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ClientSizeChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -553,7 +553,7 @@ namespace VallaRel.Windows.Forms
     public void Add_ContextMenuChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ContextMenuChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -561,7 +561,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ContextMenuChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ContextMenuChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -599,7 +599,7 @@ namespace VallaRel.Windows.Forms
     public void Add_ContextMenuStripChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ContextMenuStripChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -607,7 +607,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ContextMenuStripChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ContextMenuStripChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -644,7 +644,7 @@ namespace VallaRel.Windows.Forms
     public void Add_CursorChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.CursorChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -652,7 +652,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_CursorChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.CursorChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -689,7 +689,7 @@ namespace VallaRel.Windows.Forms
     public void Add_DockChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.DockChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -697,7 +697,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_DockChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.DockChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -734,7 +734,7 @@ namespace VallaRel.Windows.Forms
     public void Add_EnabledChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.EnabledChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -742,7 +742,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_EnabledChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.EnabledChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -779,7 +779,7 @@ namespace VallaRel.Windows.Forms
     public void Add_FontChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.FontChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -787,7 +787,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_FontChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.FontChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -827,7 +827,7 @@ namespace VallaRel.Windows.Forms
      {
       // As elsewhere, a null handler is ignored and each call attaches a fresh wrapper.
       if (Event != null)
-        this._RichTextBox.ForeColorChanged += (sender,e) => Event(sender,e);
+        this._RichTextBox.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 
@@ -835,7 +835,7 @@ namespace VallaRel.Windows.Forms
     public void Remove_ForeColorChanged(EventHandler Event)
      {
       if (Event != null)
-        this._RichTextBox.ForeColorChanged -= (sender,e) => Event(sender,e);
+        this._RichTextBox.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._RichTextBox, Event, (sender,e) => Event(sender,e));
      }
 
 

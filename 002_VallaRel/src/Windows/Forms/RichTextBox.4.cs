@@ -59,14 +59,14 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. Without this check, the wrapper would be attached anyway
 			// and throw a NullReferenceException the first time the event is raised.
 			if(Event != null)
-			_RichTextBox.LocationChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(341)]
 		public void Remove_LocationChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.LocationChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		/// <summary>
@@ -101,14 +101,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MarginChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.MarginChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(347)]
 		public void Remove_MarginChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.MarginChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(348)]
@@ -139,14 +139,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RegionChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.RegionChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(353)]
 		public void Remove_RegionChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.RegionChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(354)]
@@ -177,14 +177,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.RightToLeftChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(359)]
 		public void Remove_RightToLeftChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.RightToLeftChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(360)]
@@ -215,14 +215,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SizeChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.SizeChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(365)]
 		public void Remove_SizeChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.SizeChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(366)]
@@ -253,14 +253,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabIndexChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.TabIndexChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(371)]
 		public void Remove_TabIndexChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.TabIndexChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(372)]
@@ -291,14 +291,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabStopChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.TabStopChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(377)]
 		public void Remove_TabStopChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.TabStopChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(378)]
@@ -329,14 +329,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.TextChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(383)]
 		public void Remove_TextChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.TextChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(384)]
@@ -367,14 +367,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_VisibleChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.VisibleChanged += (sender,  e) => Event(sender,  e);
+			_RichTextBox.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(389)]
 		public void Remove_VisibleChanged (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.VisibleChanged -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(390)]
@@ -410,14 +410,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlAdded (ControlEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.ControlAdded += (sender,  e) => Event(sender,  e);
+			_RichTextBox.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(395)]
 		public void Remove_ControlAdded (ControlEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.ControlAdded -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(396)]
@@ -451,14 +451,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlRemoved (ControlEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.ControlRemoved += (sender,  e) => Event(sender,  e);
+			_RichTextBox.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(401)]
 		public void Remove_ControlRemoved (ControlEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.ControlRemoved -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(402)]
@@ -493,14 +493,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleCreated (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.HandleCreated += (sender,  e) => Event(sender,  e);
+			_RichTextBox.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(407)]
 		public void Remove_HandleCreated (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.HandleCreated -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(408)]
@@ -536,14 +536,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleDestroyed (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.HandleDestroyed += (sender,  e) => Event(sender,  e);
+			_RichTextBox.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(413)]
 		public void Remove_HandleDestroyed (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.HandleDestroyed -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(414)]
@@ -580,14 +580,14 @@ namespace VallaRel.Windows.Forms
 			// The lambda parameter name differs from the other wrappers, but it binds the same
 			// way. Only the HelpEventHandler signature matters here.
 			if(Event != null)
-			_RichTextBox.HelpRequested += (sender,  hlpevent) => Event(sender,  hlpevent);
+			_RichTextBox.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _RichTextBox, Event, (sender,  hlpevent) => Event(sender,  hlpevent));
 		}
 
 		[DispId(419)]
 		public void Remove_HelpRequested (HelpEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.HelpRequested -= (sender,  hlpevent) => Event(sender,  hlpevent);
+			_RichTextBox.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _RichTextBox, Event, (sender,  hlpevent) => Event(sender,  hlpevent));
 		}
 
 		[DispId(420)]
@@ -622,14 +622,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Invalidated (InvalidateEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.Invalidated += (sender,  e) => Event(sender,  e);
+			_RichTextBox.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(425)]
 		public void Remove_Invalidated (InvalidateEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.Invalidated -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(426)]
@@ -664,14 +664,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryAccessibilityHelp (QueryAccessibilityHelpEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.QueryAccessibilityHelp += (sender,  e) => Event(sender,  e);
+			_RichTextBox.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(431)]
 		public void Remove_QueryAccessibilityHelp (QueryAccessibilityHelpEventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.QueryAccessibilityHelp -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(432)]
@@ -702,14 +702,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.DoubleClick += (sender,  e) => Event(sender,  e);
+			_RichTextBox.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		[DispId(437)]
 		public void Remove_DoubleClick (EventHandler Event)
 		{
 			if(Event != null)
-			_RichTextBox.DoubleClick -= (sender,  e) => Event(sender,  e);
+			_RichTextBox.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _RichTextBox, Event, (sender,  e) => Event(sender,  e));
 		}
 
 		/// <summary>

@@ -52,13 +52,13 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped rather than subscribed, so passing null adds nothing. The
 			// lambda captures Event, which keeps that delegate reachable for as long as the
 			// control holds the subscription.
-			if(Event != null) _RichTextBox.Enter += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(443)]
 		public void Remove_Enter(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.Enter -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		/// <summary>
@@ -103,13 +103,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(448)]
 		public void Add_GotFocus(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.GotFocus += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(449)]
 		public void Remove_GotFocus(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.GotFocus -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(450)]
@@ -144,13 +144,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(454)]
 		public void Add_KeyDown(KeyEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.KeyDown += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(455)]
 		public void Remove_KeyDown(KeyEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.KeyDown -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(456)]
@@ -184,13 +184,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(460)]
 		public void Add_KeyPress(KeyPressEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.KeyPress += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(461)]
 		public void Remove_KeyPress(KeyPressEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.KeyPress -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(462)]
@@ -220,13 +220,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(466)]
 		public void Add_KeyUp(KeyEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.KeyUp += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(467)]
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.KeyUp -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(468)]
@@ -260,13 +260,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(472)]
 		public void Add_Layout(LayoutEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.Layout += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(473)]
 		public void Remove_Layout(LayoutEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.Layout -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(474)]
@@ -296,13 +296,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(478)]
 		public void Add_Leave(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.Leave += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(479)]
 		public void Remove_Leave(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.Leave -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(480)]
@@ -336,13 +336,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(484)]
 		public void Add_LostFocus(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.LostFocus += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(485)]
 		public void Remove_LostFocus(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.LostFocus -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(486)]
@@ -376,13 +376,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(490)]
 		public void Add_MouseDoubleClick(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseDoubleClick += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(491)]
 		public void Remove_MouseDoubleClick(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseDoubleClick -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(492)]
@@ -416,13 +416,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(496)]
 		public void Add_MouseCaptureChanged(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseCaptureChanged += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(497)]
 		public void Remove_MouseCaptureChanged(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseCaptureChanged -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(498)]
@@ -456,13 +456,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(502)]
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseDown += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(503)]
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseDown -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(504)]
@@ -492,13 +492,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(508)]
 		public void Add_MouseEnter(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseEnter += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(509)]
 		public void Remove_MouseEnter(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseEnter -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(510)]
@@ -528,13 +528,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(514)]
 		public void Add_MouseLeave(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseLeave += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(515)]
 		public void Remove_MouseLeave(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseLeave -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(516)]
@@ -568,13 +568,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(520)]
 		public void Add_MouseHover(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseHover += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(521)]
 		public void Remove_MouseHover(EventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseHover -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(522)]
@@ -608,13 +608,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(526)]
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseMove += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(527)]
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseMove -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(528)]
@@ -644,13 +644,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(532)]
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseUp += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(533)]
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseUp -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(534)]
@@ -684,13 +684,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(538)]
 		public void Add_MouseWheel(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseWheel += (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(539)]
 		public void Remove_MouseWheel(MouseEventHandler Event)
 		{
-			if(Event != null) _RichTextBox.MouseWheel -= (sender, e) => { Event(sender, e); };
+			if(Event != null) _RichTextBox.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _RichTextBox, Event, (sender, e) => { Event(sender, e); });
 		}
 
 		[DispId(540)]

@@ -40,7 +40,7 @@ namespace VallaRel.Windows.Forms
             }
             // The lambda adapts the control's EventArgs to the wrapper's VallaRel.EventArgs type,
             // so the host receives the wrapper type and not the framework one.
-            _RichTextBox.Move += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(545)]
@@ -50,7 +50,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.Move -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace VallaRel.Windows.Forms
             }
             // The handler receives the framework PreviewKeyDownEventArgs, so the host sees the
             // same key data the control reports.
-            _RichTextBox.PreviewKeyDown += (sender, e) => Event((object)sender, (PreviewKeyDownEventArgs)e);
+            _RichTextBox.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _RichTextBox, Event, (sender, e) => Event((object)sender, (PreviewKeyDownEventArgs)e));
         }
 
         [DispId(551)]
@@ -107,7 +107,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.PreviewKeyDown -= (sender, e) => Event((object)sender, (PreviewKeyDownEventArgs)e);
+            _RichTextBox.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _RichTextBox, Event, (sender, e) => Event((object)sender, (PreviewKeyDownEventArgs)e));
         }
 
         [DispId(552)]
@@ -145,7 +145,7 @@ namespace VallaRel.Windows.Forms
             }
             // Resize fires after the control's size changes, so the host can read the new bounds
             // inside the callback.
-            _RichTextBox.Resize += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(557)]
@@ -155,7 +155,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.Resize -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(558)]
@@ -190,7 +190,7 @@ namespace VallaRel.Windows.Forms
                 return;
             }
             // UICuesEventArgs is passed through as the framework type, with no wrapper conversion.
-            _RichTextBox.ChangeUICues += (sender, e) => Event((object)sender, (UICuesEventArgs)e);
+            _RichTextBox.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _RichTextBox, Event, (sender, e) => Event((object)sender, (UICuesEventArgs)e));
         }
 
         [DispId(563)]
@@ -200,7 +200,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.ChangeUICues -= (sender, e) => Event((object)sender, (UICuesEventArgs)e);
+            _RichTextBox.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _RichTextBox, Event, (sender, e) => Event((object)sender, (UICuesEventArgs)e));
         }
 
         [DispId(564)]
@@ -236,7 +236,7 @@ namespace VallaRel.Windows.Forms
             }
             // StyleChanged follows the same adaptation rule as Move: the framework EventArgs is
             // cast to VallaRel.EventArgs.
-            _RichTextBox.StyleChanged += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(569)]
@@ -246,7 +246,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.StyleChanged -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(570)]
@@ -280,7 +280,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.SystemColorsChanged += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(575)]
@@ -290,7 +290,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.SystemColorsChanged -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(576)]
@@ -326,7 +326,7 @@ namespace VallaRel.Windows.Forms
             }
             // The host handler gets the wrapper CancelEventArgs. Whether setting Cancel there
             // reaches the control's validation depends on that cast keeping the same object.
-            _RichTextBox.Validating += (sender, e) => Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+            _RichTextBox.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e));
         }
 
         [DispId(581)]
@@ -336,7 +336,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.Validating -= (sender, e) => Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+            _RichTextBox.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e));
         }
 
         [DispId(582)]
@@ -373,7 +373,7 @@ namespace VallaRel.Windows.Forms
                 return;
             }
             // Validated fires only after Validating finishes without being cancelled.
-            _RichTextBox.Validated += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(587)]
@@ -383,7 +383,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.Validated -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(588)]
@@ -417,7 +417,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.ParentChanged += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(593)]
@@ -427,7 +427,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.ParentChanged -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(594)]
@@ -461,7 +461,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.ImeModeChanged += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(599)]
@@ -471,7 +471,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.ImeModeChanged -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(600)]
@@ -507,7 +507,7 @@ namespace VallaRel.Windows.Forms
             }
             // Disposed fires while the control is being torn down. The host must not call back
             // into this wrapper's control from it.
-            _RichTextBox.Disposed += (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(605)]
@@ -517,7 +517,7 @@ namespace VallaRel.Windows.Forms
             {
                 return;
             }
-            _RichTextBox.Disposed -= (sender, e) => Event((object)sender, (VallaRel.EventArgs)e);
+            _RichTextBox.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _RichTextBox, Event, (sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(606)]

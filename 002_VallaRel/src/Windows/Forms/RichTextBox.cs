@@ -231,8 +231,8 @@ namespace VallaRel.Windows.Forms
         /// A null handler is ignored rather than subscribed. The lambda forwards the control as
         /// sender, so the handler sees the inner System.Windows.Forms control, not this wrapper.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(118)] public void Add_BackgroundImageChanged(EventHandler Event) { if (Event != null) _RichTextBox.BackgroundImageChanged += (sender, e) => { Event(sender, e); }; }
-        [System.Runtime.InteropServices.DispId(119)] public void Remove_BackgroundImageChanged(EventHandler Event) { if (Event != null) _RichTextBox.BackgroundImageChanged -= (sender, e) => { Event(sender, e); }; }
+        [System.Runtime.InteropServices.DispId(118)] public void Add_BackgroundImageChanged(EventHandler Event) { if (Event != null) _RichTextBox.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _RichTextBox, Event, (sender, e) => { Event(sender, e); }); }
+        [System.Runtime.InteropServices.DispId(119)] public void Remove_BackgroundImageChanged(EventHandler Event) { if (Event != null) _RichTextBox.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _RichTextBox, Event, (sender, e) => { Event(sender, e); }); }
 
         /// <summary>
         /// The event name string must spell the control's event exactly, since it is the only thing
@@ -259,8 +259,8 @@ namespace VallaRel.Windows.Forms
         /// A null handler is ignored. The sender reaching the handler is the inner control, not
         /// this wrapper.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(124)] public void Add_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) _RichTextBox.BackgroundImageLayoutChanged += (sender, e) => { Event(sender, e); }; }
-        [System.Runtime.InteropServices.DispId(125)] public void Remove_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) _RichTextBox.BackgroundImageLayoutChanged -= (sender, e) => { Event(sender, e); }; }
+        [System.Runtime.InteropServices.DispId(124)] public void Add_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) _RichTextBox.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _RichTextBox, Event, (sender, e) => { Event(sender, e); }); }
+        [System.Runtime.InteropServices.DispId(125)] public void Remove_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) _RichTextBox.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _RichTextBox, Event, (sender, e) => { Event(sender, e); }); }
 
         /// <summary>
         /// The event name differs from the overloads above by one word. Copying these lines for

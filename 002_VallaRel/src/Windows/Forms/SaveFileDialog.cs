@@ -187,7 +187,7 @@ namespace VallaRel.Windows.Forms
         return;
       // Subscribes a new lambda that converts the event args to the host type before calling the
       // host handler.
-      this._SaveFileDialog.FileOk += (System.ComponentModel.CancelEventHandler) ((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e));
+      this._SaveFileDialog.FileOk += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("FileOk", this._SaveFileDialog, Event, (System.ComponentModel.CancelEventHandler) ((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e)));
     }
     [DispId(23)]
     public void Remove_FileOk(VallaRel.ComponentModel.CancelEventHandler Event)
@@ -195,7 +195,7 @@ namespace VallaRel.Windows.Forms
       // A null handler is ignored.
       if (Event == null)
         return;
-      this._SaveFileDialog.FileOk -= (System.ComponentModel.CancelEventHandler) ((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e));
+      this._SaveFileDialog.FileOk -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("FileOk", this._SaveFileDialog, Event, (System.ComponentModel.CancelEventHandler) ((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e)));
     }
     /// <summary>
     /// Registers a native callback, keyed by event name and this dialog, through the shared
@@ -222,14 +222,14 @@ namespace VallaRel.Windows.Forms
       if (Event == null)
         return;
       // Wraps the host handler so the toolkit EventArgs are converted to the host type.
-      this._SaveFileDialog.HelpRequest += (System.EventHandler) ((sender, e) => Event(sender, (VallaRel.EventArgs) e));
+      this._SaveFileDialog.HelpRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HelpRequest", this._SaveFileDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, (VallaRel.EventArgs) e)));
     }
     [DispId(29)]
     public void Remove_HelpRequest(VallaRel.EventHandler Event)
     {
       if (Event == null)
         return;
-      this._SaveFileDialog.HelpRequest -= (System.EventHandler) ((sender, e) => Event(sender, (VallaRel.EventArgs) e));
+      this._SaveFileDialog.HelpRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HelpRequest", this._SaveFileDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, (VallaRel.EventArgs) e)));
     }
     /// <summary>
     /// The string "HelpRequest" must match the toolkit event name used by the registry.
@@ -248,14 +248,14 @@ namespace VallaRel.Windows.Forms
       // A null handler is ignored.
       if (Event == null)
         return;
-      this._SaveFileDialog.Disposed += (System.EventHandler) ((sender, e) => Event(sender, (VallaRel.EventArgs) e));
+      this._SaveFileDialog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._SaveFileDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, (VallaRel.EventArgs) e)));
     }
     [DispId(35)]
     public void Remove_Disposed(VallaRel.EventHandler Event)
     {
       if (Event == null)
         return;
-      this._SaveFileDialog.Disposed -= (System.EventHandler) ((sender, e) => Event(sender, (VallaRel.EventArgs) e));
+      this._SaveFileDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._SaveFileDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, (VallaRel.EventArgs) e)));
     }
     /// <summary>
     /// Native callback for disposal, keyed by the name "Disposed" and this dialog.

@@ -1143,7 +1143,7 @@ namespace VallaRel.Windows.Forms
         public void Add_Scroll(ScrollEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Scroll += (object sender, System.Windows.Forms.ScrollEventArgs e) => { Event((object)sender, (ScrollEventArgs)e); };
+                this._ScrollableControl.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", this._ScrollableControl, Event, (object sender, System.Windows.Forms.ScrollEventArgs e) => { Event((object)sender, (ScrollEventArgs)e); });
         }
 
         /// <summary>
@@ -1154,7 +1154,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Scroll(ScrollEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Scroll -= (object sender, System.Windows.Forms.ScrollEventArgs e) => { Event((object)sender, (ScrollEventArgs)e); };
+                this._ScrollableControl.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", this._ScrollableControl, Event, (object sender, System.Windows.Forms.ScrollEventArgs e) => { Event((object)sender, (ScrollEventArgs)e); });
         }
 
         /// <summary>
@@ -1206,14 +1206,14 @@ namespace VallaRel.Windows.Forms
         public void Add_AutoSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.AutoSizeChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(89)]
         public void Remove_AutoSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.AutoSizeChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         /// <summary>
@@ -1248,14 +1248,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.BackColorChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(95)]
         public void Remove_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.BackColorChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(96)]
@@ -1286,14 +1286,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.BackgroundImageChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(101)]
         public void Remove_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.BackgroundImageChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(102)]
@@ -1324,14 +1324,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.BackgroundImageLayoutChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(107)]
         public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.BackgroundImageLayoutChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(108)]
@@ -1362,14 +1362,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.BindingContextChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(113)]
         public void Remove_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.BindingContextChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(114)]
@@ -1400,14 +1400,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.CausesValidationChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(119)]
         public void Remove_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.CausesValidationChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(120)]
@@ -1438,14 +1438,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ClientSizeChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(125)]
         public void Remove_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ClientSizeChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(126)]
@@ -1476,14 +1476,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ContextMenuChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(131)]
         public void Remove_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ContextMenuChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(132)]
@@ -1514,14 +1514,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ContextMenuStripChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(137)]
         public void Remove_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ContextMenuStripChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(138)]
@@ -1552,14 +1552,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.CursorChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(143)]
         public void Remove_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.CursorChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(144)]
@@ -1590,14 +1590,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.DockChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(149)]
         public void Remove_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.DockChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(150)]
@@ -1628,14 +1628,14 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.EnabledChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(155)]
         public void Remove_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.EnabledChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(156)]
@@ -1666,14 +1666,14 @@ namespace VallaRel.Windows.Forms
         public void Add_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.FontChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(161)]
         public void Remove_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.FontChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(162)]
@@ -1704,14 +1704,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ForeColorChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(167)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ForeColorChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(168)]
@@ -1742,14 +1742,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.LocationChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(173)]
         public void Remove_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.LocationChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(174)]
@@ -1780,14 +1780,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MarginChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(179)]
         public void Remove_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MarginChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(180)]
@@ -1818,14 +1818,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.RegionChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(185)]
         public void Remove_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.RegionChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(186)]
@@ -1856,14 +1856,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.RightToLeftChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(191)]
         public void Remove_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.RightToLeftChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(192)]
@@ -1894,14 +1894,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.SizeChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(197)]
         public void Remove_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.SizeChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(198)]
@@ -1932,14 +1932,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.TabIndexChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(203)]
         public void Remove_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.TabIndexChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(204)]
@@ -1970,14 +1970,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.TabStopChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(209)]
         public void Remove_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.TabStopChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(210)]
@@ -2008,14 +2008,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.TextChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(215)]
         public void Remove_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.TextChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(216)]
@@ -2046,14 +2046,14 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.VisibleChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(221)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.VisibleChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(222)]
@@ -2084,14 +2084,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Click += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(227)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Click -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(228)]
@@ -2125,14 +2125,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ControlAdded += (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); };
+                this._ScrollableControl.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._ScrollableControl, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); });
         }
 
         [DispId(233)]
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ControlAdded -= (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); };
+                this._ScrollableControl.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._ScrollableControl, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); });
         }
 
         [DispId(234)]
@@ -2163,14 +2163,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ControlRemoved += (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); };
+                this._ScrollableControl.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._ScrollableControl, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); });
         }
 
         [DispId(239)]
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ControlRemoved -= (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); };
+                this._ScrollableControl.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._ScrollableControl, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); });
         }
 
         [DispId(240)]
@@ -2205,14 +2205,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.DragDrop += (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+                this._ScrollableControl.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ScrollableControl, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(245)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.DragDrop -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+                this._ScrollableControl.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ScrollableControl, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(246)]
@@ -2243,14 +2243,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.DragEnter += (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+                this._ScrollableControl.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ScrollableControl, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(251)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.DragEnter -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+                this._ScrollableControl.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ScrollableControl, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(252)]
@@ -2281,14 +2281,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.DragOver += (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+                this._ScrollableControl.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ScrollableControl, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(257)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.DragOver -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+                this._ScrollableControl.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ScrollableControl, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(258)]
@@ -2319,14 +2319,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.DragLeave += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(263)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.DragLeave -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(264)]
@@ -2357,14 +2357,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.GiveFeedback += (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); };
+                this._ScrollableControl.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ScrollableControl, Event, (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); });
         }
 
         [DispId(269)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.GiveFeedback -= (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); };
+                this._ScrollableControl.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ScrollableControl, Event, (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); });
         }
 
         [DispId(270)]
@@ -2395,14 +2395,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.HandleCreated += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(275)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.HandleCreated -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(276)]
@@ -2433,14 +2433,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.HandleDestroyed += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(281)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.HandleDestroyed -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(282)]
@@ -2475,14 +2475,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.HelpRequested += (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); };
+                this._ScrollableControl.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._ScrollableControl, Event, (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); });
         }
 
         [DispId(287)]
         public void Remove_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.HelpRequested -= (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); };
+                this._ScrollableControl.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._ScrollableControl, Event, (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); });
         }
 
         [DispId(288)]
@@ -2513,14 +2513,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Invalidated += (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event((object)sender, (InvalidateEventArgs)e); };
+                this._ScrollableControl.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._ScrollableControl, Event, (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event((object)sender, (InvalidateEventArgs)e); });
         }
 
         [DispId(293)]
         public void Remove_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Invalidated -= (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event((object)sender, (InvalidateEventArgs)e); };
+                this._ScrollableControl.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._ScrollableControl, Event, (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event((object)sender, (InvalidateEventArgs)e); });
         }
 
         [DispId(294)]
@@ -2551,14 +2551,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.PaddingChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(299)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.PaddingChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(300)]
@@ -2593,14 +2593,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Paint += (object sender, System.Windows.Forms.PaintEventArgs e) => { Event((object)sender, (PaintEventArgs)e); };
+                this._ScrollableControl.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ScrollableControl, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event((object)sender, (PaintEventArgs)e); });
         }
 
         [DispId(305)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Paint -= (object sender, System.Windows.Forms.PaintEventArgs e) => { Event((object)sender, (PaintEventArgs)e); };
+                this._ScrollableControl.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ScrollableControl, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event((object)sender, (PaintEventArgs)e); });
         }
 
         [DispId(306)]
@@ -2631,14 +2631,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.QueryContinueDrag += (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); };
+                this._ScrollableControl.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ScrollableControl, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); });
         }
 
         [DispId(311)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                this._ScrollableControl.QueryContinueDrag -= (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); };
+                this._ScrollableControl.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ScrollableControl, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); });
         }
 
         [DispId(312)]
@@ -2669,14 +2669,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.QueryAccessibilityHelp += (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); };
+                this._ScrollableControl.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ScrollableControl, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); });
         }
 
         [DispId(317)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.QueryAccessibilityHelp -= (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); };
+                this._ScrollableControl.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ScrollableControl, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); });
         }
 
         [DispId(318)]
@@ -2707,14 +2707,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.DoubleClick += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(323)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.DoubleClick -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(324)]
@@ -2745,14 +2745,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Enter += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(329)]
         public void Remove_Enter(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Enter -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(330)]
@@ -2783,14 +2783,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.GotFocus += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(335)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.GotFocus -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(336)]
@@ -2821,14 +2821,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.KeyDown += (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); };
+                this._ScrollableControl.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ScrollableControl, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); });
         }
 
         [DispId(341)]
         public void Remove_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.KeyDown -= (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); };
+                this._ScrollableControl.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ScrollableControl, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); });
         }
 
         [DispId(342)]
@@ -2859,14 +2859,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.KeyPress += (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event((object)sender, (KeyPressEventArgs)e); };
+                this._ScrollableControl.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ScrollableControl, Event, (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event((object)sender, (KeyPressEventArgs)e); });
         }
 
         [DispId(347)]
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.KeyPress -= (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event((object)sender, (KeyPressEventArgs)e); };
+                this._ScrollableControl.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ScrollableControl, Event, (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event((object)sender, (KeyPressEventArgs)e); });
         }
 
         [DispId(348)]
@@ -2897,14 +2897,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.KeyUp += (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); };
+                this._ScrollableControl.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ScrollableControl, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); });
         }
 
         [DispId(353)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.KeyUp -= (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); };
+                this._ScrollableControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ScrollableControl, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); });
         }
 
         [DispId(354)]
@@ -2935,14 +2935,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Layout += (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event((object)sender, (LayoutEventArgs)e); };
+                this._ScrollableControl.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._ScrollableControl, Event, (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event((object)sender, (LayoutEventArgs)e); });
         }
 
         [DispId(359)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Layout -= (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event((object)sender, (LayoutEventArgs)e); };
+                this._ScrollableControl.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._ScrollableControl, Event, (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event((object)sender, (LayoutEventArgs)e); });
         }
 
         [DispId(360)]
@@ -2973,14 +2973,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Leave += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(365)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Leave -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(366)]
@@ -3011,14 +3011,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.LostFocus += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(371)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.LostFocus -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(372)]
@@ -3049,14 +3049,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseClick += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(377)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseClick -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(378)]
@@ -3087,14 +3087,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseDoubleClick += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(383)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseDoubleClick -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(384)]
@@ -3125,14 +3125,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseCaptureChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(389)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseCaptureChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(390)]
@@ -3163,14 +3163,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseDown += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(395)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseDown -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(396)]
@@ -3201,14 +3201,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseEnter += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(401)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseEnter -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(402)]
@@ -3239,14 +3239,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseLeave += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(407)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseLeave -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(408)]
@@ -3277,14 +3277,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseHover += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(413)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseHover -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(414)]
@@ -3315,14 +3315,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseMove += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(419)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseMove -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(420)]
@@ -3353,14 +3353,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseUp += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(425)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseUp -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(426)]
@@ -3391,14 +3391,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseWheel += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(431)]
         public void Remove_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.MouseWheel -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+                this._ScrollableControl.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._ScrollableControl, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
         }
 
         [DispId(432)]
@@ -3429,14 +3429,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Move += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(437)]
         public void Remove_Move(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Move -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(438)]
@@ -3467,14 +3467,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.PreviewKeyDown += (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); };
+                this._ScrollableControl.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._ScrollableControl, Event, (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); });
         }
 
         [DispId(443)]
         public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.PreviewKeyDown -= (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); };
+                this._ScrollableControl.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._ScrollableControl, Event, (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); });
         }
 
         [DispId(444)]
@@ -3505,14 +3505,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Resize += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(449)]
         public void Remove_Resize(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Resize -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(450)]
@@ -3543,14 +3543,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ChangeUICues += (object sender, System.Windows.Forms.UICuesEventArgs e) => { Event((object)sender, (UICuesEventArgs)e); };
+                this._ScrollableControl.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._ScrollableControl, Event, (object sender, System.Windows.Forms.UICuesEventArgs e) => { Event((object)sender, (UICuesEventArgs)e); });
         }
 
         [DispId(455)]
         public void Remove_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ChangeUICues -= (object sender, System.Windows.Forms.UICuesEventArgs e) => { Event((object)sender, (UICuesEventArgs)e); };
+                this._ScrollableControl.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._ScrollableControl, Event, (object sender, System.Windows.Forms.UICuesEventArgs e) => { Event((object)sender, (UICuesEventArgs)e); });
         }
 
         [DispId(456)]
@@ -3581,14 +3581,14 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.StyleChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(461)]
         public void Remove_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.StyleChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(462)]
@@ -3619,14 +3619,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.SystemColorsChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(467)]
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.SystemColorsChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(468)]
@@ -3661,14 +3661,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Validating += (object sender, System.ComponentModel.CancelEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+                this._ScrollableControl.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ScrollableControl, Event, (object sender, System.ComponentModel.CancelEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
         }
 
         [DispId(473)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Validating -= (object sender, System.ComponentModel.CancelEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+                this._ScrollableControl.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ScrollableControl, Event, (object sender, System.ComponentModel.CancelEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
         }
 
         [DispId(474)]
@@ -3699,14 +3699,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Validated += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(479)]
         public void Remove_Validated(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Validated -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(480)]
@@ -3737,14 +3737,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ParentChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(485)]
         public void Remove_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ParentChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(486)]
@@ -3775,14 +3775,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ImeModeChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(491)]
         public void Remove_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.ImeModeChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(492)]
@@ -3817,14 +3817,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Disposed += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(497)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                this._ScrollableControl.Disposed -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+                this._ScrollableControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ScrollableControl, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
         }
 
         [DispId(498)]

@@ -724,7 +724,7 @@ namespace VallaRel.Windows.Forms
 			{ 
 				// Every call adds one more forwarding handler, so adding the same Event twice
 				// makes it run twice per notification.
-				_StatusStrip.PaddingChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.PaddingChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -736,7 +736,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.PaddingChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.PaddingChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -786,7 +786,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.AutoSizeChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.AutoSizeChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -795,7 +795,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.AutoSizeChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.AutoSizeChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -826,7 +826,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BeginDrag +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BeginDrag +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BeginDrag", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -835,7 +835,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BeginDrag -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BeginDrag -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BeginDrag", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -866,7 +866,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.CausesValidationChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.CausesValidationChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -875,7 +875,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.CausesValidationChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.CausesValidationChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -909,7 +909,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ControlAdded +=delegate(object sender, System.Windows.Forms.ControlEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ControlAdded +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -918,7 +918,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ControlAdded -=delegate(object sender, System.Windows.Forms.ControlEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ControlAdded -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -949,7 +949,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.CursorChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.CursorChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -958,7 +958,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.CursorChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.CursorChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -989,7 +989,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ControlRemoved +=delegate(object sender, System.Windows.Forms.ControlEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ControlRemoved +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -998,7 +998,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ControlRemoved -=delegate(object sender, System.Windows.Forms.ControlEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ControlRemoved -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1029,7 +1029,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.EndDrag +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.EndDrag +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndDrag", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1038,7 +1038,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.EndDrag -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.EndDrag -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndDrag", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1069,7 +1069,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ForeColorChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ForeColorChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1078,7 +1078,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ForeColorChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ForeColorChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1112,7 +1112,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ItemAdded +=delegate(object sender, System.Windows.Forms.ToolStripItemEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ItemAdded +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ToolStripItemEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1121,7 +1121,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ItemAdded -=delegate(object sender, System.Windows.Forms.ToolStripItemEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ItemAdded -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ToolStripItemEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1156,7 +1156,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ItemClicked +=delegate(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ItemClicked +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1165,7 +1165,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ItemClicked -=delegate(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ItemClicked -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1196,7 +1196,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ItemRemoved +=delegate(object sender, System.Windows.Forms.ToolStripItemEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ItemRemoved +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ToolStripItemEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1205,7 +1205,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ItemRemoved -=delegate(object sender, System.Windows.Forms.ToolStripItemEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ItemRemoved -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ToolStripItemEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1236,7 +1236,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.LayoutCompleted +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.LayoutCompleted +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutCompleted", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1245,7 +1245,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.LayoutCompleted -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.LayoutCompleted -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutCompleted", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1276,7 +1276,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.LayoutStyleChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.LayoutStyleChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutStyleChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1285,7 +1285,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.LayoutStyleChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.LayoutStyleChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutStyleChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1320,7 +1320,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.PaintGrip +=delegate(object sender, System.Windows.Forms.PaintEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.PaintGrip +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1329,7 +1329,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.PaintGrip -=delegate(object sender, System.Windows.Forms.PaintEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.PaintGrip -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1360,7 +1360,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.RendererChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.RendererChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1369,7 +1369,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.RendererChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.RendererChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1400,7 +1400,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Scroll +=delegate(object sender, System.Windows.Forms.ScrollEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Scroll +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ScrollEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1409,7 +1409,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Scroll -=delegate(object sender, System.Windows.Forms.ScrollEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Scroll -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.ScrollEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1440,7 +1440,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BackColorChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BackColorChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1449,7 +1449,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BackColorChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BackColorChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1480,7 +1480,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BackgroundImageChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BackgroundImageChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1489,7 +1489,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BackgroundImageChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BackgroundImageChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1520,7 +1520,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BackgroundImageLayoutChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BackgroundImageLayoutChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1529,7 +1529,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BackgroundImageLayoutChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BackgroundImageLayoutChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1560,7 +1560,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BindingContextChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BindingContextChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1569,7 +1569,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.BindingContextChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.BindingContextChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1600,7 +1600,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ClientSizeChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ClientSizeChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1609,7 +1609,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ClientSizeChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ClientSizeChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1640,7 +1640,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ContextMenuChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ContextMenuChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1649,7 +1649,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ContextMenuChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ContextMenuChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1680,7 +1680,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ContextMenuStripChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ContextMenuStripChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1689,7 +1689,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ContextMenuStripChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ContextMenuStripChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1720,7 +1720,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DockChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DockChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1729,7 +1729,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DockChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DockChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1760,7 +1760,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.EnabledChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.EnabledChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1769,7 +1769,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.EnabledChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.EnabledChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1800,7 +1800,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.FontChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.FontChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1809,7 +1809,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.FontChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.FontChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1840,7 +1840,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.LocationChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.LocationChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1849,7 +1849,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.LocationChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.LocationChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1880,7 +1880,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MarginChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MarginChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1889,7 +1889,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MarginChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MarginChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1920,7 +1920,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.RegionChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.RegionChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1929,7 +1929,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.RegionChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.RegionChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1960,7 +1960,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.RightToLeftChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.RightToLeftChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -1969,7 +1969,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.RightToLeftChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.RightToLeftChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2000,7 +2000,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.SizeChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.SizeChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2009,7 +2009,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.SizeChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.SizeChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2040,7 +2040,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.TabIndexChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.TabIndexChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2049,7 +2049,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.TabIndexChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.TabIndexChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2080,7 +2080,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.TabStopChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.TabStopChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2089,7 +2089,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.TabStopChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.TabStopChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2120,7 +2120,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.TextChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.TextChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2129,7 +2129,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.TextChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.TextChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2160,7 +2160,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.VisibleChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.VisibleChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2169,7 +2169,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.VisibleChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.VisibleChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2200,7 +2200,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Click +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Click +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2209,7 +2209,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Click -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Click -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2240,7 +2240,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DragDrop +=delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DragDrop +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2249,7 +2249,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DragDrop -=delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DragDrop -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2280,7 +2280,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DragEnter +=delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DragEnter +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2289,7 +2289,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DragEnter -=delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DragEnter -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2320,7 +2320,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DragOver +=delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DragOver +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2329,7 +2329,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DragOver -=delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DragOver -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2360,7 +2360,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DragLeave +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DragLeave +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2369,7 +2369,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DragLeave -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DragLeave -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2400,7 +2400,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.GiveFeedback +=delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.GiveFeedback +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2409,7 +2409,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.GiveFeedback -=delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.GiveFeedback -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2440,7 +2440,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.HandleCreated +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.HandleCreated +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2449,7 +2449,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.HandleCreated -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.HandleCreated -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2480,7 +2480,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.HandleDestroyed +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.HandleDestroyed +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2489,7 +2489,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.HandleDestroyed -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.HandleDestroyed -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2524,7 +2524,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.HelpRequested +=delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) {  Event(sender, hlpevent);  };
+				_StatusStrip.HelpRequested +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) {  Event(sender, hlpevent);  });
 			} 
 			
 		} 
@@ -2533,7 +2533,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.HelpRequested -=delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) {  Event(sender, hlpevent);  };
+				_StatusStrip.HelpRequested -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) {  Event(sender, hlpevent);  });
 			} 
 			
 		} 
@@ -2564,7 +2564,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Invalidated +=delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Invalidated +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2573,7 +2573,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Invalidated -=delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Invalidated -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2604,7 +2604,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Paint +=delegate(object sender, System.Windows.Forms.PaintEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Paint +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2613,7 +2613,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Paint -=delegate(object sender, System.Windows.Forms.PaintEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Paint -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2644,7 +2644,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.QueryContinueDrag +=delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.QueryContinueDrag +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2653,7 +2653,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.QueryContinueDrag -=delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.QueryContinueDrag -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2684,7 +2684,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.QueryAccessibilityHelp +=delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.QueryAccessibilityHelp +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2693,7 +2693,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.QueryAccessibilityHelp -=delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.QueryAccessibilityHelp -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2724,7 +2724,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DoubleClick +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DoubleClick +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2733,7 +2733,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.DoubleClick -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.DoubleClick -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2764,7 +2764,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Enter +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Enter +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2773,7 +2773,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Enter -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Enter -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2804,7 +2804,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.GotFocus +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.GotFocus +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2813,7 +2813,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.GotFocus -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.GotFocus -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2844,7 +2844,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.KeyDown +=delegate(object sender, System.Windows.Forms.KeyEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.KeyDown +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2853,7 +2853,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.KeyDown -=delegate(object sender, System.Windows.Forms.KeyEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.KeyDown -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2884,7 +2884,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.KeyPress +=delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.KeyPress +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2893,7 +2893,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.KeyPress -=delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.KeyPress -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2924,7 +2924,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.KeyUp +=delegate(object sender, System.Windows.Forms.KeyEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.KeyUp +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2933,7 +2933,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.KeyUp -=delegate(object sender, System.Windows.Forms.KeyEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.KeyUp -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2964,7 +2964,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Layout +=delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Layout +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -2973,7 +2973,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Layout -=delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Layout -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3004,7 +3004,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Leave +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Leave +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3013,7 +3013,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Leave -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Leave -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3044,7 +3044,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.LostFocus +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.LostFocus +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3053,7 +3053,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.LostFocus -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.LostFocus -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3084,7 +3084,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseClick +=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseClick +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3093,7 +3093,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseClick -=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseClick -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3124,7 +3124,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseDoubleClick +=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseDoubleClick +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3133,7 +3133,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseDoubleClick -=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseDoubleClick -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3164,7 +3164,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseCaptureChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseCaptureChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3173,7 +3173,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseCaptureChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseCaptureChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3204,7 +3204,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseDown +=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseDown +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3213,7 +3213,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseDown -=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseDown -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3244,7 +3244,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseEnter +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseEnter +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3253,7 +3253,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseEnter -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseEnter -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3284,7 +3284,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseLeave +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseLeave +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3293,7 +3293,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseLeave -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseLeave -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3324,7 +3324,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseHover +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseHover +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3333,7 +3333,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseHover -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseHover -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3364,7 +3364,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseMove +=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseMove +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3373,7 +3373,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseMove -=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseMove -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3404,7 +3404,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseUp +=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseUp +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3413,7 +3413,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseUp -=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseUp -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3444,7 +3444,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseWheel +=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseWheel +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3453,7 +3453,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.MouseWheel -=delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.MouseWheel -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3484,7 +3484,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Move +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Move +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3493,7 +3493,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Move -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Move -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3524,7 +3524,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.PreviewKeyDown +=delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.PreviewKeyDown +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3533,7 +3533,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.PreviewKeyDown -=delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.PreviewKeyDown -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3564,7 +3564,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Resize +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Resize +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3573,7 +3573,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Resize -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Resize -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3604,7 +3604,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ChangeUICues +=delegate(object sender, System.Windows.Forms.UICuesEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ChangeUICues +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3613,7 +3613,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ChangeUICues -=delegate(object sender, System.Windows.Forms.UICuesEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ChangeUICues -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _StatusStrip, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3644,7 +3644,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.StyleChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.StyleChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3653,7 +3653,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.StyleChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.StyleChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3684,7 +3684,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.SystemColorsChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.SystemColorsChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3693,7 +3693,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.SystemColorsChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.SystemColorsChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3728,7 +3728,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Validating +=delegate(object sender, System.ComponentModel.CancelEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Validating +=ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _StatusStrip, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3737,7 +3737,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Validating -=delegate(object sender, System.ComponentModel.CancelEventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Validating -=ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _StatusStrip, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3768,7 +3768,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Validated +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Validated +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3777,7 +3777,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Validated -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Validated -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3808,7 +3808,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ParentChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ParentChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3817,7 +3817,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ParentChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ParentChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3848,7 +3848,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ImeModeChanged +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ImeModeChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3857,7 +3857,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.ImeModeChanged -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.ImeModeChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3892,7 +3892,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Disposed +=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Disposed +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 
@@ -3901,7 +3901,7 @@ namespace VallaRel.Windows.Forms
 		{ 
 			if (Event != null) 
 			{ 
-				_StatusStrip.Disposed -=delegate(object sender, System.EventArgs e) {  Event(sender, e);  };
+				_StatusStrip.Disposed -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _StatusStrip, Event, delegate(object sender, System.EventArgs e) {  Event(sender, e);  });
 			} 
 			
 		} 

@@ -1352,8 +1352,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.AvailableChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(68)]
@@ -1362,8 +1362,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.AvailableChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         /// <summary>
@@ -1428,8 +1428,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.BackColorChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(74)]
@@ -1438,8 +1438,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.BackColorChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(75)]
@@ -1487,8 +1487,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.Click += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(80)]
@@ -1497,8 +1497,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.Click -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(81)]
@@ -1546,8 +1546,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DisplayStyleChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(86)]
@@ -1556,8 +1556,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DisplayStyleChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(87)]
@@ -1605,8 +1605,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DoubleClick += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(92)]
@@ -1615,8 +1615,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DoubleClick -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(93)]
@@ -1668,8 +1668,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DragDrop += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(98)]
@@ -1678,8 +1678,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DragDrop -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(99)]
@@ -1727,8 +1727,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DragEnter += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(104)]
@@ -1737,8 +1737,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DragEnter -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(105)]
@@ -1786,8 +1786,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DragOver += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(110)]
@@ -1796,8 +1796,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DragOver -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(111)]
@@ -1845,8 +1845,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DragLeave += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(116)]
@@ -1855,8 +1855,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.DragLeave -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(117)]
@@ -1904,8 +1904,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.EnabledChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(122)]
@@ -1914,8 +1914,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.EnabledChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(123)]
@@ -1963,8 +1963,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.ForeColorChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(128)]
@@ -1973,8 +1973,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.ForeColorChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(129)]
@@ -2022,8 +2022,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.GiveFeedback += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(134)]
@@ -2032,8 +2032,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.GiveFeedback -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(135)]
@@ -2081,8 +2081,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.LocationChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(140)]
@@ -2091,8 +2091,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.LocationChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(141)]
@@ -2140,8 +2140,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseDown += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(146)]
@@ -2150,8 +2150,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseDown -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(147)]
@@ -2199,8 +2199,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseEnter += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(152)]
@@ -2209,8 +2209,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseEnter -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(153)]
@@ -2258,8 +2258,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseLeave += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(158)]
@@ -2268,8 +2268,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseLeave -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(159)]
@@ -2317,8 +2317,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseHover += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(164)]
@@ -2327,8 +2327,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseHover -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(165)]
@@ -2376,8 +2376,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseMove += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(170)]
@@ -2386,8 +2386,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseMove -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(171)]
@@ -2435,8 +2435,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseUp += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(176)]
@@ -2445,8 +2445,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.MouseUp -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(177)]
@@ -2494,8 +2494,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.OwnerChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(182)]
@@ -2504,8 +2504,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.OwnerChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(183)]
@@ -2553,8 +2553,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.Paint += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(188)]
@@ -2563,8 +2563,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.Paint -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(189)]
@@ -2612,8 +2612,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.QueryContinueDrag += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(194)]
@@ -2622,8 +2622,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.QueryContinueDrag -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(195)]
@@ -2671,8 +2671,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.QueryAccessibilityHelp += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(200)]
@@ -2681,8 +2681,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.QueryAccessibilityHelp -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(201)]
@@ -2730,8 +2730,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.RightToLeftChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(206)]
@@ -2740,8 +2740,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.RightToLeftChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(207)]
@@ -2789,8 +2789,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.TextChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(212)]
@@ -2799,8 +2799,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.TextChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(213)]
@@ -2848,8 +2848,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.VisibleChanged += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(218)]
@@ -2858,8 +2858,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.VisibleChanged -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(219)]
@@ -2907,8 +2907,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.Disposed += (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(224)]
@@ -2917,8 +2917,8 @@ namespace VallaRel.Windows.Forms
         (VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _ToolStripStatusLabel.Disposed -= (sender, e) =>
-            Event.Invoke(sender, e);
+                _ToolStripStatusLabel.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripStatusLabel, Event, (sender, e) =>
+            Event.Invoke(sender, e));
         }
 
         [DispId(225)]

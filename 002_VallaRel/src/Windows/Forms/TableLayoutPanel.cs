@@ -1084,8 +1084,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored and nothing is subscribed.
 			if (Event != null)
-				_TableLayoutPanel.CellPaint += new System.Windows.Forms.TableLayoutCellPaintEventHandler(
-				(object sender, System.Windows.Forms.TableLayoutCellPaintEventArgs e ) => { Event((object) sender, (TableLayoutCellPaintEventArgs) e); } );
+				_TableLayoutPanel.CellPaint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TableLayoutCellPaintEventHandler>("CellPaint", _TableLayoutPanel, Event, new System.Windows.Forms.TableLayoutCellPaintEventHandler(
+				(object sender, System.Windows.Forms.TableLayoutCellPaintEventArgs e ) => { Event((object) sender, (TableLayoutCellPaintEventArgs) e); } ));
 						
 		}
 		
@@ -1095,8 +1095,8 @@ namespace VallaRel.Windows.Forms
 			// A fresh lambda is built here, so the delegate removed is a different object from the
 			// one added by Add_CellPaint.
 			if (Event != null)
-				_TableLayoutPanel.CellPaint -= new System.Windows.Forms.TableLayoutCellPaintEventHandler(
-				(object sender, System.Windows.Forms.TableLayoutCellPaintEventArgs e ) => { Event((object) sender, (TableLayoutCellPaintEventArgs) e); } );
+				_TableLayoutPanel.CellPaint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TableLayoutCellPaintEventHandler>("CellPaint", _TableLayoutPanel, Event, new System.Windows.Forms.TableLayoutCellPaintEventHandler(
+				(object sender, System.Windows.Forms.TableLayoutCellPaintEventArgs e ) => { Event((object) sender, (TableLayoutCellPaintEventArgs) e); } ));
 						
 		}
 		
@@ -1138,8 +1138,8 @@ namespace VallaRel.Windows.Forms
 			// The same null guard and adapting lambda pattern applies to every typed Add_ and
 			// Remove_ pair below.
 			if (Event != null)
-				_TableLayoutPanel.AutoSizeChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1147,8 +1147,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.AutoSizeChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1182,8 +1182,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.KeyUp += new System.Windows.Forms.KeyEventHandler(
-				(object sender, System.Windows.Forms.KeyEventArgs e ) => { Event((object) sender, (KeyEventArgs) e); } );
+				_TableLayoutPanel.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TableLayoutPanel, Event, new System.Windows.Forms.KeyEventHandler(
+				(object sender, System.Windows.Forms.KeyEventArgs e ) => { Event((object) sender, (KeyEventArgs) e); } ));
 						
 		}
 		
@@ -1191,8 +1191,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.KeyUp -= new System.Windows.Forms.KeyEventHandler(
-				(object sender, System.Windows.Forms.KeyEventArgs e ) => { Event((object) sender, (KeyEventArgs) e); } );
+				_TableLayoutPanel.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TableLayoutPanel, Event, new System.Windows.Forms.KeyEventHandler(
+				(object sender, System.Windows.Forms.KeyEventArgs e ) => { Event((object) sender, (KeyEventArgs) e); } ));
 						
 		}
 		
@@ -1224,8 +1224,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.KeyDown += new System.Windows.Forms.KeyEventHandler(
-				(object sender, System.Windows.Forms.KeyEventArgs e ) => { Event((object) sender, (KeyEventArgs) e); } );
+				_TableLayoutPanel.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TableLayoutPanel, Event, new System.Windows.Forms.KeyEventHandler(
+				(object sender, System.Windows.Forms.KeyEventArgs e ) => { Event((object) sender, (KeyEventArgs) e); } ));
 						
 		}
 		
@@ -1233,8 +1233,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.KeyDown -= new System.Windows.Forms.KeyEventHandler(
-				(object sender, System.Windows.Forms.KeyEventArgs e ) => { Event((object) sender, (KeyEventArgs) e); } );
+				_TableLayoutPanel.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TableLayoutPanel, Event, new System.Windows.Forms.KeyEventHandler(
+				(object sender, System.Windows.Forms.KeyEventArgs e ) => { Event((object) sender, (KeyEventArgs) e); } ));
 						
 		}
 		
@@ -1266,8 +1266,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(
-				(object sender, System.Windows.Forms.KeyPressEventArgs e ) => { Event((object) sender, (KeyPressEventArgs) e); } );
+				_TableLayoutPanel.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TableLayoutPanel, Event, new System.Windows.Forms.KeyPressEventHandler(
+				(object sender, System.Windows.Forms.KeyPressEventArgs e ) => { Event((object) sender, (KeyPressEventArgs) e); } ));
 						
 		}
 		
@@ -1275,8 +1275,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(
-				(object sender, System.Windows.Forms.KeyPressEventArgs e ) => { Event((object) sender, (KeyPressEventArgs) e); } );
+				_TableLayoutPanel.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TableLayoutPanel, Event, new System.Windows.Forms.KeyPressEventHandler(
+				(object sender, System.Windows.Forms.KeyPressEventArgs e ) => { Event((object) sender, (KeyPressEventArgs) e); } ));
 						
 		}
 		
@@ -1308,8 +1308,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.TextChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1317,8 +1317,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.TextChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1350,8 +1350,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Scroll(ScrollEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Scroll += new System.Windows.Forms.ScrollEventHandler(
-				(object sender, System.Windows.Forms.ScrollEventArgs e ) => { Event((object) sender, (ScrollEventArgs) e); } );
+				_TableLayoutPanel.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _TableLayoutPanel, Event, new System.Windows.Forms.ScrollEventHandler(
+				(object sender, System.Windows.Forms.ScrollEventArgs e ) => { Event((object) sender, (ScrollEventArgs) e); } ));
 						
 		}
 		
@@ -1359,8 +1359,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Scroll(ScrollEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Scroll -= new System.Windows.Forms.ScrollEventHandler(
-				(object sender, System.Windows.Forms.ScrollEventArgs e ) => { Event((object) sender, (ScrollEventArgs) e); } );
+				_TableLayoutPanel.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _TableLayoutPanel, Event, new System.Windows.Forms.ScrollEventHandler(
+				(object sender, System.Windows.Forms.ScrollEventArgs e ) => { Event((object) sender, (ScrollEventArgs) e); } ));
 						
 		}
 		
@@ -1392,8 +1392,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.BackColorChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1401,8 +1401,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.BackColorChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1434,8 +1434,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.BackgroundImageChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1443,8 +1443,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.BackgroundImageChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1476,8 +1476,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.BackgroundImageLayoutChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1485,8 +1485,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.BackgroundImageLayoutChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1518,8 +1518,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_BindingContextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.BindingContextChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1527,8 +1527,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BindingContextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.BindingContextChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1560,8 +1560,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.CausesValidationChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1569,8 +1569,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.CausesValidationChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1602,8 +1602,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ClientSizeChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1611,8 +1611,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ClientSizeChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1644,8 +1644,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ContextMenuChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1653,8 +1653,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ContextMenuChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1686,8 +1686,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ContextMenuStripChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1695,8 +1695,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ContextMenuStripChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1728,8 +1728,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_CursorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.CursorChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1737,8 +1737,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_CursorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.CursorChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1770,8 +1770,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DockChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DockChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1779,8 +1779,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DockChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DockChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1812,8 +1812,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.EnabledChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1821,8 +1821,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.EnabledChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1854,8 +1854,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.FontChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1863,8 +1863,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.FontChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1896,8 +1896,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ForeColorChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1905,8 +1905,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ForeColorChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1938,8 +1938,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.LocationChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1947,8 +1947,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.LocationChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1980,8 +1980,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MarginChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -1989,8 +1989,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MarginChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2022,8 +2022,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.RegionChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2031,8 +2031,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.RegionChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2064,8 +2064,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.RightToLeftChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2073,8 +2073,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.RightToLeftChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2106,8 +2106,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.SizeChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2115,8 +2115,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.SizeChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2148,8 +2148,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.TabIndexChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2157,8 +2157,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.TabIndexChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2190,8 +2190,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.TabStopChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2199,8 +2199,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.TabStopChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2232,8 +2232,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.VisibleChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2241,8 +2241,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.VisibleChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2274,8 +2274,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Click += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2283,8 +2283,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Click -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2316,8 +2316,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ControlAdded += new System.Windows.Forms.ControlEventHandler(
-				(object sender, System.Windows.Forms.ControlEventArgs e ) => { Event((object) sender, (ControlEventArgs) e); } );
+				_TableLayoutPanel.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TableLayoutPanel, Event, new System.Windows.Forms.ControlEventHandler(
+				(object sender, System.Windows.Forms.ControlEventArgs e ) => { Event((object) sender, (ControlEventArgs) e); } ));
 						
 		}
 		
@@ -2325,8 +2325,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ControlAdded -= new System.Windows.Forms.ControlEventHandler(
-				(object sender, System.Windows.Forms.ControlEventArgs e ) => { Event((object) sender, (ControlEventArgs) e); } );
+				_TableLayoutPanel.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TableLayoutPanel, Event, new System.Windows.Forms.ControlEventHandler(
+				(object sender, System.Windows.Forms.ControlEventArgs e ) => { Event((object) sender, (ControlEventArgs) e); } ));
 						
 		}
 		
@@ -2358,8 +2358,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ControlRemoved += new System.Windows.Forms.ControlEventHandler(
-				(object sender, System.Windows.Forms.ControlEventArgs e ) => { Event((object) sender, (ControlEventArgs) e); } );
+				_TableLayoutPanel.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TableLayoutPanel, Event, new System.Windows.Forms.ControlEventHandler(
+				(object sender, System.Windows.Forms.ControlEventArgs e ) => { Event((object) sender, (ControlEventArgs) e); } ));
 						
 		}
 		
@@ -2367,8 +2367,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ControlRemoved -= new System.Windows.Forms.ControlEventHandler(
-				(object sender, System.Windows.Forms.ControlEventArgs e ) => { Event((object) sender, (ControlEventArgs) e); } );
+				_TableLayoutPanel.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TableLayoutPanel, Event, new System.Windows.Forms.ControlEventHandler(
+				(object sender, System.Windows.Forms.ControlEventArgs e ) => { Event((object) sender, (ControlEventArgs) e); } ));
 						
 		}
 		
@@ -2400,8 +2400,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DragDrop += new System.Windows.Forms.DragEventHandler(
-				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } );
+				_TableLayoutPanel.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TableLayoutPanel, Event, new System.Windows.Forms.DragEventHandler(
+				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2409,8 +2409,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DragDrop -= new System.Windows.Forms.DragEventHandler(
-				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } );
+				_TableLayoutPanel.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TableLayoutPanel, Event, new System.Windows.Forms.DragEventHandler(
+				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2442,8 +2442,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DragEnter += new System.Windows.Forms.DragEventHandler(
-				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } );
+				_TableLayoutPanel.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TableLayoutPanel, Event, new System.Windows.Forms.DragEventHandler(
+				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2451,8 +2451,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DragEnter -= new System.Windows.Forms.DragEventHandler(
-				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } );
+				_TableLayoutPanel.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TableLayoutPanel, Event, new System.Windows.Forms.DragEventHandler(
+				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2484,8 +2484,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DragOver += new System.Windows.Forms.DragEventHandler(
-				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } );
+				_TableLayoutPanel.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TableLayoutPanel, Event, new System.Windows.Forms.DragEventHandler(
+				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2493,8 +2493,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DragOver -= new System.Windows.Forms.DragEventHandler(
-				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } );
+				_TableLayoutPanel.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TableLayoutPanel, Event, new System.Windows.Forms.DragEventHandler(
+				(object sender, System.Windows.Forms.DragEventArgs e ) => { Event((object) sender, (DragEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2526,8 +2526,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DragLeave += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2535,8 +2535,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DragLeave -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2568,8 +2568,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler(
-				(object sender, System.Windows.Forms.GiveFeedbackEventArgs e ) => { Event((object) sender, (GiveFeedbackEventArgs_Forms) e); } );
+				_TableLayoutPanel.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TableLayoutPanel, Event, new System.Windows.Forms.GiveFeedbackEventHandler(
+				(object sender, System.Windows.Forms.GiveFeedbackEventArgs e ) => { Event((object) sender, (GiveFeedbackEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2577,8 +2577,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler(
-				(object sender, System.Windows.Forms.GiveFeedbackEventArgs e ) => { Event((object) sender, (GiveFeedbackEventArgs_Forms) e); } );
+				_TableLayoutPanel.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TableLayoutPanel, Event, new System.Windows.Forms.GiveFeedbackEventHandler(
+				(object sender, System.Windows.Forms.GiveFeedbackEventArgs e ) => { Event((object) sender, (GiveFeedbackEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2610,8 +2610,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleCreated(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.HandleCreated += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2619,8 +2619,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_HandleCreated(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.HandleCreated -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2652,8 +2652,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleDestroyed(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.HandleDestroyed += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2661,8 +2661,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_HandleDestroyed(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.HandleDestroyed -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2696,8 +2696,8 @@ namespace VallaRel.Windows.Forms
 			// HelpRequested keeps the platform parameter name, hlpevent, but is otherwise adapted
 			// like the other events.
 			if (Event != null)
-				_TableLayoutPanel.HelpRequested += new System.Windows.Forms.HelpEventHandler(
-				(object sender, System.Windows.Forms.HelpEventArgs hlpevent ) => { Event((object) sender, (HelpEventArgs) hlpevent); } );
+				_TableLayoutPanel.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TableLayoutPanel, Event, new System.Windows.Forms.HelpEventHandler(
+				(object sender, System.Windows.Forms.HelpEventArgs hlpevent ) => { Event((object) sender, (HelpEventArgs) hlpevent); } ));
 						
 		}
 		
@@ -2705,8 +2705,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.HelpRequested -= new System.Windows.Forms.HelpEventHandler(
-				(object sender, System.Windows.Forms.HelpEventArgs hlpevent ) => { Event((object) sender, (HelpEventArgs) hlpevent); } );
+				_TableLayoutPanel.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TableLayoutPanel, Event, new System.Windows.Forms.HelpEventHandler(
+				(object sender, System.Windows.Forms.HelpEventArgs hlpevent ) => { Event((object) sender, (HelpEventArgs) hlpevent); } ));
 						
 		}
 		
@@ -2738,8 +2738,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Invalidated += new System.Windows.Forms.InvalidateEventHandler(
-				(object sender, System.Windows.Forms.InvalidateEventArgs e ) => { Event((object) sender, (InvalidateEventArgs) e); } );
+				_TableLayoutPanel.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TableLayoutPanel, Event, new System.Windows.Forms.InvalidateEventHandler(
+				(object sender, System.Windows.Forms.InvalidateEventArgs e ) => { Event((object) sender, (InvalidateEventArgs) e); } ));
 						
 		}
 		
@@ -2747,8 +2747,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Invalidated -= new System.Windows.Forms.InvalidateEventHandler(
-				(object sender, System.Windows.Forms.InvalidateEventArgs e ) => { Event((object) sender, (InvalidateEventArgs) e); } );
+				_TableLayoutPanel.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TableLayoutPanel, Event, new System.Windows.Forms.InvalidateEventHandler(
+				(object sender, System.Windows.Forms.InvalidateEventArgs e ) => { Event((object) sender, (InvalidateEventArgs) e); } ));
 						
 		}
 		
@@ -2780,8 +2780,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.PaddingChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2789,8 +2789,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.PaddingChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2822,8 +2822,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Paint += new System.Windows.Forms.PaintEventHandler(
-				(object sender, System.Windows.Forms.PaintEventArgs e ) => { Event((object) sender, (PaintEventArgs) e); } );
+				_TableLayoutPanel.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TableLayoutPanel, Event, new System.Windows.Forms.PaintEventHandler(
+				(object sender, System.Windows.Forms.PaintEventArgs e ) => { Event((object) sender, (PaintEventArgs) e); } ));
 						
 		}
 		
@@ -2831,8 +2831,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Paint -= new System.Windows.Forms.PaintEventHandler(
-				(object sender, System.Windows.Forms.PaintEventArgs e ) => { Event((object) sender, (PaintEventArgs) e); } );
+				_TableLayoutPanel.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TableLayoutPanel, Event, new System.Windows.Forms.PaintEventHandler(
+				(object sender, System.Windows.Forms.PaintEventArgs e ) => { Event((object) sender, (PaintEventArgs) e); } ));
 						
 		}
 		
@@ -2864,8 +2864,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler(
-				(object sender, System.Windows.Forms.QueryContinueDragEventArgs e ) => { Event((object) sender, (QueryContinueDragEventArgs_Forms) e); } );
+				_TableLayoutPanel.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TableLayoutPanel, Event, new System.Windows.Forms.QueryContinueDragEventHandler(
+				(object sender, System.Windows.Forms.QueryContinueDragEventArgs e ) => { Event((object) sender, (QueryContinueDragEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2873,8 +2873,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler(
-				(object sender, System.Windows.Forms.QueryContinueDragEventArgs e ) => { Event((object) sender, (QueryContinueDragEventArgs_Forms) e); } );
+				_TableLayoutPanel.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TableLayoutPanel, Event, new System.Windows.Forms.QueryContinueDragEventHandler(
+				(object sender, System.Windows.Forms.QueryContinueDragEventArgs e ) => { Event((object) sender, (QueryContinueDragEventArgs_Forms) e); } ));
 						
 		}
 		
@@ -2906,8 +2906,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
-				(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e ) => { Event((object) sender, (QueryAccessibilityHelpEventArgs) e); } );
+				_TableLayoutPanel.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TableLayoutPanel, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
+				(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e ) => { Event((object) sender, (QueryAccessibilityHelpEventArgs) e); } ));
 						
 		}
 		
@@ -2915,8 +2915,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
-				(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e ) => { Event((object) sender, (QueryAccessibilityHelpEventArgs) e); } );
+				_TableLayoutPanel.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TableLayoutPanel, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler(
+				(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e ) => { Event((object) sender, (QueryAccessibilityHelpEventArgs) e); } ));
 						
 		}
 		
@@ -2948,8 +2948,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DoubleClick += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2957,8 +2957,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.DoubleClick -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2990,8 +2990,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Enter += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -2999,8 +2999,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Enter -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3032,8 +3032,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.GotFocus += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3041,8 +3041,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.GotFocus -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3074,8 +3074,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Layout(LayoutEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Layout += new System.Windows.Forms.LayoutEventHandler(
-				(object sender, System.Windows.Forms.LayoutEventArgs e ) => { Event((object) sender, (LayoutEventArgs) e); } );
+				_TableLayoutPanel.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TableLayoutPanel, Event, new System.Windows.Forms.LayoutEventHandler(
+				(object sender, System.Windows.Forms.LayoutEventArgs e ) => { Event((object) sender, (LayoutEventArgs) e); } ));
 						
 		}
 		
@@ -3083,8 +3083,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Layout(LayoutEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Layout -= new System.Windows.Forms.LayoutEventHandler(
-				(object sender, System.Windows.Forms.LayoutEventArgs e ) => { Event((object) sender, (LayoutEventArgs) e); } );
+				_TableLayoutPanel.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TableLayoutPanel, Event, new System.Windows.Forms.LayoutEventHandler(
+				(object sender, System.Windows.Forms.LayoutEventArgs e ) => { Event((object) sender, (LayoutEventArgs) e); } ));
 						
 		}
 		
@@ -3116,8 +3116,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Leave += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3125,8 +3125,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Leave -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3158,8 +3158,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.LostFocus += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3167,8 +3167,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.LostFocus -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3200,8 +3200,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseClick += new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3209,8 +3209,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseClick -= new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3242,8 +3242,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3251,8 +3251,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3284,8 +3284,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseCaptureChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3293,8 +3293,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseCaptureChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3326,8 +3326,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3335,8 +3335,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseDown -= new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3368,8 +3368,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseEnter += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3377,8 +3377,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseEnter -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3410,8 +3410,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseLeave += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3419,8 +3419,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseLeave -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3452,8 +3452,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseHover += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3461,8 +3461,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseHover -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3494,8 +3494,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3503,8 +3503,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseMove -= new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3536,8 +3536,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseUp += new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3545,8 +3545,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseUp -= new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3578,8 +3578,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseWheel += new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3587,8 +3587,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.MouseWheel -= new System.Windows.Forms.MouseEventHandler(
-				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } );
+				_TableLayoutPanel.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TableLayoutPanel, Event, new System.Windows.Forms.MouseEventHandler(
+				(object sender, System.Windows.Forms.MouseEventArgs e ) => { Event((object) sender, (MouseEventArgs) e); } ));
 						
 		}
 		
@@ -3620,8 +3620,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Move(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Move += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3629,8 +3629,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Move(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Move -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3662,8 +3662,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(
-				(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e ) => { Event((object) sender, (PreviewKeyDownEventArgs) e); } );
+				_TableLayoutPanel.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TableLayoutPanel, Event, new System.Windows.Forms.PreviewKeyDownEventHandler(
+				(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e ) => { Event((object) sender, (PreviewKeyDownEventArgs) e); } ));
 						
 		}
 		
@@ -3671,8 +3671,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler(
-				(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e ) => { Event((object) sender, (PreviewKeyDownEventArgs) e); } );
+				_TableLayoutPanel.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TableLayoutPanel, Event, new System.Windows.Forms.PreviewKeyDownEventHandler(
+				(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e ) => { Event((object) sender, (PreviewKeyDownEventArgs) e); } ));
 						
 		}
 		
@@ -3704,8 +3704,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Resize(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Resize += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3713,8 +3713,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Resize(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Resize -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3746,8 +3746,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ChangeUICues += new System.Windows.Forms.UICuesEventHandler(
-				(object sender, System.Windows.Forms.UICuesEventArgs e ) => { Event((object) sender, (UICuesEventArgs) e); } );
+				_TableLayoutPanel.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TableLayoutPanel, Event, new System.Windows.Forms.UICuesEventHandler(
+				(object sender, System.Windows.Forms.UICuesEventArgs e ) => { Event((object) sender, (UICuesEventArgs) e); } ));
 						
 		}
 		
@@ -3755,8 +3755,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler(
-				(object sender, System.Windows.Forms.UICuesEventArgs e ) => { Event((object) sender, (UICuesEventArgs) e); } );
+				_TableLayoutPanel.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TableLayoutPanel, Event, new System.Windows.Forms.UICuesEventHandler(
+				(object sender, System.Windows.Forms.UICuesEventArgs e ) => { Event((object) sender, (UICuesEventArgs) e); } ));
 						
 		}
 		
@@ -3788,8 +3788,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_StyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.StyleChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3797,8 +3797,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_StyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.StyleChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3830,8 +3830,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.SystemColorsChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3839,8 +3839,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.SystemColorsChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3872,8 +3872,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Validating += new System.ComponentModel.CancelEventHandler(
-				(object sender, System.ComponentModel.CancelEventArgs e ) => { Event((object) sender, (VallaRel.ComponentModel.CancelEventArgs) e); } );
+				_TableLayoutPanel.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _TableLayoutPanel, Event, new System.ComponentModel.CancelEventHandler(
+				(object sender, System.ComponentModel.CancelEventArgs e ) => { Event((object) sender, (VallaRel.ComponentModel.CancelEventArgs) e); } ));
 						
 		}
 		
@@ -3881,8 +3881,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Validating -= new System.ComponentModel.CancelEventHandler(
-				(object sender, System.ComponentModel.CancelEventArgs e ) => { Event((object) sender, (VallaRel.ComponentModel.CancelEventArgs) e); } );
+				_TableLayoutPanel.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _TableLayoutPanel, Event, new System.ComponentModel.CancelEventHandler(
+				(object sender, System.ComponentModel.CancelEventArgs e ) => { Event((object) sender, (VallaRel.ComponentModel.CancelEventArgs) e); } ));
 						
 		}
 		
@@ -3914,8 +3914,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Validated += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3923,8 +3923,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Validated -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3956,8 +3956,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ParentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ParentChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3965,8 +3965,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ParentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ParentChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -3998,8 +3998,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ImeModeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ImeModeChanged += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -4007,8 +4007,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ImeModeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.ImeModeChanged -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -4042,8 +4042,8 @@ namespace VallaRel.Windows.Forms
 			// Disposed is raised when the panel itself is disposed, including through this
 			// wrapper's Dispose.
 			if (Event != null)
-				_TableLayoutPanel.Disposed += new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		
@@ -4051,8 +4051,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_TableLayoutPanel.Disposed -= new System.EventHandler(
-				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } );
+				_TableLayoutPanel.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _TableLayoutPanel, Event, new System.EventHandler(
+				(object sender, System.EventArgs e ) => { Event((object) sender, (EventArgs) e); } ));
 						
 		}
 		

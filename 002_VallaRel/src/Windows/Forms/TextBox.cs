@@ -1348,7 +1348,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Each add wraps the host handler in a new lambda that only forwards sender and
 				// arguments.
-				_TextBox.TextAlignChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.TextAlignChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextAlignChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1357,7 +1357,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.TextAlignChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.TextAlignChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextAlignChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1404,7 +1404,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.AcceptsTabChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.AcceptsTabChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AcceptsTabChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1413,7 +1413,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.AcceptsTabChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.AcceptsTabChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AcceptsTabChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1446,7 +1446,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.AutoSizeChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.AutoSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1455,7 +1455,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.AutoSizeChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.AutoSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1488,7 +1488,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BackgroundImageChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BackgroundImageChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1497,7 +1497,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BackgroundImageChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BackgroundImageChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1530,7 +1530,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BackgroundImageLayoutChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BackgroundImageLayoutChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1539,7 +1539,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BackgroundImageLayoutChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BackgroundImageLayoutChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1572,7 +1572,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BorderStyleChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BorderStyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BorderStyleChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1581,7 +1581,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BorderStyleChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BorderStyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BorderStyleChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1614,7 +1614,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Click += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Click += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1623,7 +1623,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Click -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Click -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1660,7 +1660,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseClick += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -1669,7 +1669,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseClick -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -1702,7 +1702,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.HideSelectionChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.HideSelectionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HideSelectionChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1711,7 +1711,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.HideSelectionChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.HideSelectionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HideSelectionChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1744,7 +1744,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ModifiedChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ModifiedChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ModifiedChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1753,7 +1753,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ModifiedChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ModifiedChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ModifiedChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1786,7 +1786,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MultilineChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MultilineChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MultilineChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1795,7 +1795,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MultilineChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MultilineChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MultilineChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1828,7 +1828,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.PaddingChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.PaddingChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1837,7 +1837,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.PaddingChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.PaddingChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1870,7 +1870,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ReadOnlyChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ReadOnlyChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1879,7 +1879,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ReadOnlyChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ReadOnlyChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1912,7 +1912,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Paint += (object sender, System.Windows.Forms.PaintEventArgs e) => { Event((object)sender, (PaintEventArgs)e); };
+				_TextBox.Paint += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TextBox, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event((object)sender, (PaintEventArgs)e); });
 			}
 		}
 
@@ -1921,7 +1921,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Paint -= (object sender, System.Windows.Forms.PaintEventArgs e) => { Event((object)sender, (PaintEventArgs)e); };
+				_TextBox.Paint -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TextBox, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event((object)sender, (PaintEventArgs)e); });
 			}
 		}
 
@@ -1954,7 +1954,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BackColorChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BackColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1963,7 +1963,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BackColorChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BackColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -1996,7 +1996,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BindingContextChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BindingContextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2005,7 +2005,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.BindingContextChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.BindingContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2038,7 +2038,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.CausesValidationChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.CausesValidationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2047,7 +2047,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.CausesValidationChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.CausesValidationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2080,7 +2080,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ClientSizeChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ClientSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2089,7 +2089,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ClientSizeChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ClientSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2122,7 +2122,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ContextMenuChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ContextMenuChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2131,7 +2131,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ContextMenuChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ContextMenuChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2164,7 +2164,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ContextMenuStripChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ContextMenuStripChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2173,7 +2173,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ContextMenuStripChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ContextMenuStripChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2206,7 +2206,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.CursorChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.CursorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2215,7 +2215,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.CursorChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.CursorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2248,7 +2248,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DockChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.DockChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2257,7 +2257,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DockChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.DockChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2290,7 +2290,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.EnabledChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2299,7 +2299,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.EnabledChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2332,7 +2332,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.FontChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.FontChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2341,7 +2341,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.FontChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.FontChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2374,7 +2374,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ForeColorChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ForeColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2383,7 +2383,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ForeColorChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ForeColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2416,7 +2416,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.LocationChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2425,7 +2425,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.LocationChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2458,7 +2458,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MarginChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MarginChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2467,7 +2467,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MarginChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2500,7 +2500,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.RegionChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.RegionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2509,7 +2509,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.RegionChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.RegionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2542,7 +2542,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.RightToLeftChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2551,7 +2551,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.RightToLeftChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2584,7 +2584,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.SizeChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2593,7 +2593,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.SizeChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2626,7 +2626,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.TabIndexChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.TabIndexChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2635,7 +2635,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.TabIndexChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.TabIndexChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2668,7 +2668,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.TabStopChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.TabStopChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2677,7 +2677,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.TabStopChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.TabStopChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2710,7 +2710,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.TextChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.TextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2719,7 +2719,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.TextChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.TextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2752,7 +2752,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.VisibleChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.VisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2761,7 +2761,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.VisibleChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.VisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -2794,7 +2794,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ControlAdded += (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); };
+				_TextBox.ControlAdded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TextBox, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); });
 			}
 		}
 
@@ -2803,7 +2803,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ControlAdded -= (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); };
+				_TextBox.ControlAdded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TextBox, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); });
 			}
 		}
 
@@ -2836,7 +2836,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ControlRemoved += (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); };
+				_TextBox.ControlRemoved += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TextBox, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); });
 			}
 		}
 
@@ -2845,7 +2845,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ControlRemoved -= (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); };
+				_TextBox.ControlRemoved -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TextBox, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => { Event((object)sender, (ControlEventArgs)e); });
 			}
 		}
 
@@ -2882,7 +2882,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DragDrop += (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_TextBox.DragDrop += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TextBox, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -2891,7 +2891,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DragDrop -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_TextBox.DragDrop -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TextBox, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -2924,7 +2924,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DragEnter += (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_TextBox.DragEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TextBox, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -2933,7 +2933,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DragEnter -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_TextBox.DragEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TextBox, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -2966,7 +2966,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DragOver += (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_TextBox.DragOver += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TextBox, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -2975,7 +2975,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DragOver -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); };
+				_TextBox.DragOver -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TextBox, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event((object)sender, (DragEventArgs_Forms)e); });
 			}
 		}
 
@@ -3008,7 +3008,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DragLeave += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.DragLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3017,7 +3017,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DragLeave -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.DragLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3050,7 +3050,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.GiveFeedback += (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); };
+				_TextBox.GiveFeedback += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TextBox, Event, (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); });
 			}
 		}
 
@@ -3059,7 +3059,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.GiveFeedback -= (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); };
+				_TextBox.GiveFeedback -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TextBox, Event, (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); });
 			}
 		}
 
@@ -3092,7 +3092,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.HandleCreated += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.HandleCreated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3101,7 +3101,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.HandleCreated -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.HandleCreated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3134,7 +3134,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.HandleDestroyed += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.HandleDestroyed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3143,7 +3143,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.HandleDestroyed -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.HandleDestroyed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3180,7 +3180,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.HelpRequested += (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); };
+				_TextBox.HelpRequested += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TextBox, Event, (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); });
 			}
 		}
 
@@ -3189,7 +3189,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.HelpRequested -= (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); };
+				_TextBox.HelpRequested -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TextBox, Event, (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event((object)sender, (HelpEventArgs)hlpevent); });
 			}
 		}
 
@@ -3222,7 +3222,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Invalidated += (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event((object)sender, (InvalidateEventArgs)e); };
+				_TextBox.Invalidated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TextBox, Event, (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event((object)sender, (InvalidateEventArgs)e); });
 			}
 		}
 
@@ -3231,7 +3231,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Invalidated -= (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event((object)sender, (InvalidateEventArgs)e); };
+				_TextBox.Invalidated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TextBox, Event, (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event((object)sender, (InvalidateEventArgs)e); });
 			}
 		}
 
@@ -3264,7 +3264,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.QueryContinueDrag += (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); };
+				_TextBox.QueryContinueDrag += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TextBox, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); });
 			}
 		}
 
@@ -3273,7 +3273,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.QueryContinueDrag -= (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); };
+				_TextBox.QueryContinueDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TextBox, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); });
 			}
 		}
 
@@ -3306,7 +3306,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.QueryAccessibilityHelp += (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); };
+				_TextBox.QueryAccessibilityHelp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TextBox, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); });
 			}
 		}
 
@@ -3315,7 +3315,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.QueryAccessibilityHelp -= (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); };
+				_TextBox.QueryAccessibilityHelp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TextBox, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e); });
 			}
 		}
 
@@ -3348,7 +3348,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DoubleClick += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.DoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3357,7 +3357,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.DoubleClick -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.DoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3390,7 +3390,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Enter += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Enter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3399,7 +3399,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Enter -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Enter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3432,7 +3432,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.GotFocus += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.GotFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3441,7 +3441,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.GotFocus -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.GotFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3474,7 +3474,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.KeyDown += (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); };
+				_TextBox.KeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TextBox, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); });
 			}
 		}
 
@@ -3483,7 +3483,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.KeyDown -= (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); };
+				_TextBox.KeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TextBox, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); });
 			}
 		}
 
@@ -3516,7 +3516,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.KeyPress += (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event((object)sender, (KeyPressEventArgs)e); };
+				_TextBox.KeyPress += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TextBox, Event, (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event((object)sender, (KeyPressEventArgs)e); });
 			}
 		}
 
@@ -3525,7 +3525,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.KeyPress -= (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event((object)sender, (KeyPressEventArgs)e); };
+				_TextBox.KeyPress -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TextBox, Event, (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event((object)sender, (KeyPressEventArgs)e); });
 			}
 		}
 
@@ -3558,7 +3558,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.KeyUp += (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); };
+				_TextBox.KeyUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TextBox, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); });
 			}
 		}
 
@@ -3567,7 +3567,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.KeyUp -= (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); };
+				_TextBox.KeyUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TextBox, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event((object)sender, (KeyEventArgs)e); });
 			}
 		}
 
@@ -3600,7 +3600,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Layout += (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event((object)sender, (LayoutEventArgs)e); };
+				_TextBox.Layout += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TextBox, Event, (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event((object)sender, (LayoutEventArgs)e); });
 			}
 		}
 
@@ -3609,7 +3609,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Layout -= (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event((object)sender, (LayoutEventArgs)e); };
+				_TextBox.Layout -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TextBox, Event, (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event((object)sender, (LayoutEventArgs)e); });
 			}
 		}
 
@@ -3642,7 +3642,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Leave += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Leave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3651,7 +3651,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Leave -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Leave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3684,7 +3684,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.LostFocus += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.LostFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3693,7 +3693,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.LostFocus -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.LostFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3726,7 +3726,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseDoubleClick += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseDoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -3735,7 +3735,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseDoubleClick -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseDoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -3768,7 +3768,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseCaptureChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MouseCaptureChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3777,7 +3777,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseCaptureChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MouseCaptureChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3810,7 +3810,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseDown += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -3819,7 +3819,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseDown -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -3852,7 +3852,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseEnter += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MouseEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3861,7 +3861,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseEnter -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MouseEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3894,7 +3894,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseLeave += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MouseLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3903,7 +3903,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseLeave -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MouseLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3936,7 +3936,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseHover += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MouseHover += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3945,7 +3945,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseHover -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.MouseHover -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -3978,7 +3978,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseMove += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseMove += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -3987,7 +3987,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseMove -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseMove -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -4020,7 +4020,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseUp += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -4029,7 +4029,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseUp -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -4062,7 +4062,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseWheel += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseWheel += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -4071,7 +4071,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.MouseWheel -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); };
+				_TextBox.MouseWheel -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TextBox, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event((object)sender, (MouseEventArgs)e); });
 			}
 		}
 
@@ -4104,7 +4104,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Move += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Move += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4113,7 +4113,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Move -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Move -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4146,7 +4146,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.PreviewKeyDown += (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); };
+				_TextBox.PreviewKeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TextBox, Event, (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); });
 			}
 		}
 
@@ -4155,7 +4155,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.PreviewKeyDown -= (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); };
+				_TextBox.PreviewKeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TextBox, Event, (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) => { Event((object)sender, (PreviewKeyDownEventArgs)e); });
 			}
 		}
 
@@ -4188,7 +4188,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Resize += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Resize += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4197,7 +4197,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Resize -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Resize -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4230,7 +4230,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ChangeUICues += (object sender, System.Windows.Forms.UICuesEventArgs e) => { Event((object)sender, (UICuesEventArgs)e); };
+				_TextBox.ChangeUICues += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TextBox, Event, (object sender, System.Windows.Forms.UICuesEventArgs e) => { Event((object)sender, (UICuesEventArgs)e); });
 			}
 		}
 
@@ -4239,7 +4239,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ChangeUICues -= (object sender, System.Windows.Forms.UICuesEventArgs e) => { Event((object)sender, (UICuesEventArgs)e); };
+				_TextBox.ChangeUICues -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TextBox, Event, (object sender, System.Windows.Forms.UICuesEventArgs e) => { Event((object)sender, (UICuesEventArgs)e); });
 			}
 		}
 
@@ -4272,7 +4272,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.StyleChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.StyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4281,7 +4281,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.StyleChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.StyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4314,7 +4314,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.SystemColorsChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.SystemColorsChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4323,7 +4323,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.SystemColorsChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.SystemColorsChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4360,7 +4360,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Validating += (object sender, System.ComponentModel.CancelEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+				_TextBox.Validating += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _TextBox, Event, (object sender, System.ComponentModel.CancelEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
 			}
 		}
 
@@ -4369,7 +4369,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Validating -= (object sender, System.ComponentModel.CancelEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+				_TextBox.Validating -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _TextBox, Event, (object sender, System.ComponentModel.CancelEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
 			}
 		}
 
@@ -4402,7 +4402,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Validated += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Validated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4411,7 +4411,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Validated -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Validated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4444,7 +4444,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ParentChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ParentChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4453,7 +4453,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ParentChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ParentChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4486,7 +4486,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ImeModeChanged += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ImeModeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4495,7 +4495,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.ImeModeChanged -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.ImeModeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4531,7 +4531,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Disposed += (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 
@@ -4540,7 +4540,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBox.Disposed -= (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); };
+				_TextBox.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _TextBox, Event, (object sender, System.EventArgs e) => { Event((object)sender, (EventArgs)e); });
 			}
 		}
 

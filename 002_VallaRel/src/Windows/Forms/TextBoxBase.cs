@@ -1498,10 +1498,10 @@ namespace VallaRel.Windows.Forms
 			{
 				// Each call attaches a new forwarding lambda. Adding the same handler twice makes
 				// it run twice per event.
-				_TextBoxBase.AcceptsTabChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.AcceptsTabChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AcceptsTabChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1513,10 +1513,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.AcceptsTabChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.AcceptsTabChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AcceptsTabChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1571,10 +1571,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.AutoSizeChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1586,10 +1586,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.AutoSizeChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1637,10 +1637,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BackgroundImageChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1652,10 +1652,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BackgroundImageChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1703,10 +1703,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1718,10 +1718,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1769,10 +1769,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BorderStyleChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.BorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BorderStyleChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1784,10 +1784,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BorderStyleChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.BorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BorderStyleChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1835,10 +1835,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Click += new System.EventHandler((sender, e) =>
+				_TextBoxBase.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1850,10 +1850,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Click -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1901,10 +1901,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseClick += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1916,10 +1916,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseClick -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1967,10 +1967,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.HideSelectionChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.HideSelectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HideSelectionChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -1982,10 +1982,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.HideSelectionChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.HideSelectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HideSelectionChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2033,10 +2033,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ModifiedChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.ModifiedChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ModifiedChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2048,10 +2048,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ModifiedChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.ModifiedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ModifiedChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2099,10 +2099,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MultilineChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.MultilineChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MultilineChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2114,10 +2114,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MultilineChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.MultilineChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MultilineChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2165,10 +2165,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.PaddingChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2180,10 +2180,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.PaddingChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2231,10 +2231,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ReadOnlyChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2246,10 +2246,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ReadOnlyChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2297,10 +2297,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) =>
+				_TextBoxBase.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TextBoxBase, Event, new System.Windows.Forms.PaintEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2312,10 +2312,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) =>
+				_TextBoxBase.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TextBoxBase, Event, new System.Windows.Forms.PaintEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2363,10 +2363,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BackColorChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2378,10 +2378,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BackColorChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2429,10 +2429,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BindingContextChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2444,10 +2444,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.BindingContextChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2495,10 +2495,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.CausesValidationChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2510,10 +2510,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.CausesValidationChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2561,10 +2561,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ClientSizeChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2576,10 +2576,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ClientSizeChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2627,10 +2627,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ContextMenuChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2642,10 +2642,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ContextMenuChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2693,10 +2693,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ContextMenuStripChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2708,10 +2708,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ContextMenuStripChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2759,10 +2759,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.CursorChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2774,10 +2774,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.CursorChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2825,10 +2825,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DockChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2840,10 +2840,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DockChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2891,10 +2891,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.EnabledChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2906,10 +2906,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.EnabledChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2957,10 +2957,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.FontChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -2972,10 +2972,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.FontChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3023,10 +3023,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ForeColorChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3038,10 +3038,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ForeColorChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3089,10 +3089,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.LocationChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3104,10 +3104,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.LocationChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3155,10 +3155,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MarginChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3170,10 +3170,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MarginChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3221,10 +3221,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.RegionChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3236,10 +3236,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.RegionChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3287,10 +3287,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.RightToLeftChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3302,10 +3302,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.RightToLeftChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3353,10 +3353,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.SizeChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3368,10 +3368,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.SizeChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3419,10 +3419,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.TabIndexChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3434,10 +3434,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.TabIndexChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3485,10 +3485,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.TabStopChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3500,10 +3500,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.TabStopChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3551,10 +3551,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.TextChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3566,10 +3566,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.TextChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3617,10 +3617,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.VisibleChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3632,10 +3632,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.VisibleChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3683,10 +3683,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ControlAdded += new System.Windows.Forms.ControlEventHandler((sender, e) =>
+				_TextBoxBase.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TextBoxBase, Event, new System.Windows.Forms.ControlEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3698,10 +3698,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ControlAdded -= new System.Windows.Forms.ControlEventHandler((sender, e) =>
+				_TextBoxBase.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TextBoxBase, Event, new System.Windows.Forms.ControlEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3749,10 +3749,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ControlRemoved += new System.Windows.Forms.ControlEventHandler((sender, e) =>
+				_TextBoxBase.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TextBoxBase, Event, new System.Windows.Forms.ControlEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3764,10 +3764,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ControlRemoved -= new System.Windows.Forms.ControlEventHandler((sender, e) =>
+				_TextBoxBase.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TextBoxBase, Event, new System.Windows.Forms.ControlEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3815,10 +3815,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) =>
+				_TextBoxBase.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TextBoxBase, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3830,10 +3830,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) =>
+				_TextBoxBase.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TextBoxBase, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3881,10 +3881,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) =>
+				_TextBoxBase.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TextBoxBase, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3896,10 +3896,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) =>
+				_TextBoxBase.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TextBoxBase, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3947,10 +3947,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) =>
+				_TextBoxBase.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TextBoxBase, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -3962,10 +3962,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) =>
+				_TextBoxBase.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TextBoxBase, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4013,10 +4013,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DragLeave += new System.EventHandler((sender, e) =>
+				_TextBoxBase.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4028,10 +4028,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DragLeave -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4079,10 +4079,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) =>
+				_TextBoxBase.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TextBoxBase, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4094,10 +4094,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) =>
+				_TextBoxBase.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TextBoxBase, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4145,10 +4145,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.HandleCreated += new System.EventHandler((sender, e) =>
+				_TextBoxBase.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4160,10 +4160,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.HandleCreated -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4211,10 +4211,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.HandleDestroyed += new System.EventHandler((sender, e) =>
+				_TextBoxBase.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4226,10 +4226,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.HandleDestroyed -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4277,10 +4277,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.HelpRequested += new System.Windows.Forms.HelpEventHandler((sender, e) =>
+				_TextBoxBase.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TextBoxBase, Event, new System.Windows.Forms.HelpEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4292,10 +4292,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.HelpRequested -= new System.Windows.Forms.HelpEventHandler((sender, e) =>
+				_TextBoxBase.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TextBoxBase, Event, new System.Windows.Forms.HelpEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4343,10 +4343,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Invalidated += new System.Windows.Forms.InvalidateEventHandler((sender, e) =>
+				_TextBoxBase.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TextBoxBase, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4358,10 +4358,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Invalidated -= new System.Windows.Forms.InvalidateEventHandler((sender, e) =>
+				_TextBoxBase.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TextBoxBase, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4412,10 +4412,10 @@ namespace VallaRel.Windows.Forms
 				// The handler can set the event's drag action, and the control reads that action
 				// after the handlers return. A host handler that changes it affects the drag in
 				// progress.
-				_TextBoxBase.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) =>
+				_TextBoxBase.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TextBoxBase, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4427,10 +4427,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) =>
+				_TextBoxBase.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TextBoxBase, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4478,10 +4478,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) =>
+				_TextBoxBase.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TextBoxBase, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4493,10 +4493,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) =>
+				_TextBoxBase.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TextBoxBase, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4544,10 +4544,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DoubleClick += new System.EventHandler((sender, e) =>
+				_TextBoxBase.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4559,10 +4559,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.DoubleClick -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4610,10 +4610,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Enter += new System.EventHandler((sender, e) =>
+				_TextBoxBase.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4625,10 +4625,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Enter -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4676,10 +4676,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.GotFocus += new System.EventHandler((sender, e) =>
+				_TextBoxBase.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4691,10 +4691,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.GotFocus -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4742,10 +4742,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.KeyDown += new System.Windows.Forms.KeyEventHandler((sender, e) =>
+				_TextBoxBase.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TextBoxBase, Event, new System.Windows.Forms.KeyEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4757,10 +4757,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.KeyDown -= new System.Windows.Forms.KeyEventHandler((sender, e) =>
+				_TextBoxBase.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TextBoxBase, Event, new System.Windows.Forms.KeyEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4808,10 +4808,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.KeyPress += new System.Windows.Forms.KeyPressEventHandler((sender, e) =>
+				_TextBoxBase.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TextBoxBase, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4823,10 +4823,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((sender, e) =>
+				_TextBoxBase.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TextBoxBase, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4874,10 +4874,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.KeyUp += new System.Windows.Forms.KeyEventHandler((sender, e) =>
+				_TextBoxBase.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TextBoxBase, Event, new System.Windows.Forms.KeyEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4889,10 +4889,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.KeyUp -= new System.Windows.Forms.KeyEventHandler((sender, e) =>
+				_TextBoxBase.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TextBoxBase, Event, new System.Windows.Forms.KeyEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4940,10 +4940,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Layout += new System.Windows.Forms.LayoutEventHandler((sender, e) =>
+				_TextBoxBase.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TextBoxBase, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -4955,10 +4955,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Layout -= new System.Windows.Forms.LayoutEventHandler((sender, e) =>
+				_TextBoxBase.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TextBoxBase, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5006,10 +5006,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Leave += new System.EventHandler((sender, e) =>
+				_TextBoxBase.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5021,10 +5021,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Leave -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5072,10 +5072,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.LostFocus += new System.EventHandler((sender, e) =>
+				_TextBoxBase.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5087,10 +5087,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.LostFocus -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5138,10 +5138,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5153,10 +5153,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5204,10 +5204,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseCaptureChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5219,10 +5219,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseCaptureChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5270,10 +5270,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5285,10 +5285,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5336,10 +5336,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseEnter += new System.EventHandler((sender, e) =>
+				_TextBoxBase.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5351,10 +5351,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseEnter -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5402,10 +5402,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseLeave += new System.EventHandler((sender, e) =>
+				_TextBoxBase.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5417,10 +5417,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseLeave -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5468,10 +5468,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseHover += new System.EventHandler((sender, e) =>
+				_TextBoxBase.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5483,10 +5483,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseHover -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5534,10 +5534,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5549,10 +5549,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5600,10 +5600,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5615,10 +5615,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5666,10 +5666,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseWheel += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5681,10 +5681,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.MouseWheel -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+				_TextBoxBase.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TextBoxBase, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5732,10 +5732,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Move += new System.EventHandler((sender, e) =>
+				_TextBoxBase.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5747,10 +5747,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Move -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5798,10 +5798,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) =>
+				_TextBoxBase.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TextBoxBase, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5813,10 +5813,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) =>
+				_TextBoxBase.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TextBoxBase, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5864,10 +5864,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Resize += new System.EventHandler((sender, e) =>
+				_TextBoxBase.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5879,10 +5879,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Resize -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5930,10 +5930,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((sender, e) =>
+				_TextBoxBase.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TextBoxBase, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5945,10 +5945,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((sender, e) =>
+				_TextBoxBase.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TextBoxBase, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -5996,10 +5996,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.StyleChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6011,10 +6011,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.StyleChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6062,10 +6062,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.SystemColorsChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6077,10 +6077,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.SystemColorsChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6130,10 +6130,10 @@ namespace VallaRel.Windows.Forms
 			{
 				// The event's Cancel flag is read by the control after the handlers return.
 				// Setting it in the host handler keeps focus from moving.
-				_TextBoxBase.Validating += new System.ComponentModel.CancelEventHandler((sender, e) =>
+				_TextBoxBase.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _TextBoxBase, Event, new System.ComponentModel.CancelEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6145,10 +6145,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Validating -= new System.ComponentModel.CancelEventHandler((sender, e) =>
+				_TextBoxBase.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _TextBoxBase, Event, new System.ComponentModel.CancelEventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6196,10 +6196,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Validated += new System.EventHandler((sender, e) =>
+				_TextBoxBase.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6211,10 +6211,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Validated -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6262,10 +6262,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ParentChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6277,10 +6277,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ParentChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6328,10 +6328,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ImeModeChanged += new System.EventHandler((sender, e) =>
+				_TextBoxBase.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6343,10 +6343,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.ImeModeChanged -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6394,10 +6394,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Disposed += new System.EventHandler((sender, e) =>
+				_TextBoxBase.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 
@@ -6409,10 +6409,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_TextBoxBase.Disposed -= new System.EventHandler((sender, e) =>
+				_TextBoxBase.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _TextBoxBase, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, e);
-				});
+				}));
 			}
 		}
 

@@ -125,7 +125,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored rather than subscribed. The sender passed on is the
             // wrapped timer, not this wrapper.
             if (Event != null)
-                _Timer.Tick += (sender, e) => Event(sender, (EventArgs)e);
+                _Timer.Tick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Tick", _Timer, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Tick(EventHandler Event)
         {
             if (Event != null)
-                _Timer.Tick -= (sender, e) => Event(sender, (EventArgs)e);
+                _Timer.Tick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Tick", _Timer, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         ///<summary>
@@ -187,7 +187,7 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _Timer.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+                _Timer.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Timer, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _Timer.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+                _Timer.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Timer, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         ///<summary>

@@ -270,13 +270,13 @@ namespace VallaRel.Windows.Forms
     [DispId(0x00000011)]
     public void Add_Disposed(EventHandler Event)
     {
-      if (Event != null) this._ToolBarButton.Disposed += (System.EventHandler)((object sender, System.EventArgs e) => { Event(sender, e); });
+      if (Event != null) this._ToolBarButton.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._ToolBarButton, Event, (System.EventHandler)((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
 
     [DispId(0x00000012)]
     public void Remove_Disposed(EventHandler Event)
     {
-      if (Event != null) this._ToolBarButton.Disposed -= (System.EventHandler)((object sender, System.EventArgs e) => { Event(sender, e); });
+      if (Event != null) this._ToolBarButton.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ToolBarButton, Event, (System.EventHandler)((object sender, System.EventArgs e) => { Event(sender, e); }));
     }
       
     /// <summary>

@@ -522,12 +522,12 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored. The lambda adapts the framework signature to the wrapper
 			// handler type by casting sender and args.
-			if(Event != null) {_ToolBar.AutoSizeChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(87)]
 		public void Remove_AutoSizeChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.AutoSizeChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(88)]
 		public void Add_AutoSizeChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -552,12 +552,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(92)]
 		public void Add_BackColorChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.BackColorChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(93)]
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.BackColorChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(94)]
 		public void Add_BackColorChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -582,12 +582,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(98)]
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.BackgroundImageChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(99)]
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.BackgroundImageChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(100)]
 		public void Add_BackgroundImageChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -612,12 +612,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(104)]
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.BackgroundImageLayoutChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(105)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.BackgroundImageLayoutChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(106)]
 		public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -642,12 +642,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(110)]
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ForeColorChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(111)]
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ForeColorChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(112)]
 		public void Add_ForeColorChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -672,12 +672,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(116)]
 		public void Add_ImeModeChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ImeModeChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(117)]
 		public void Remove_ImeModeChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ImeModeChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(118)]
 		public void Add_ImeModeChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -702,12 +702,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(122)]
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.RightToLeftChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(123)]
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.RightToLeftChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(124)]
 		public void Add_RightToLeftChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -732,12 +732,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(128)]
 		public void Add_TextChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.TextChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(129)]
 		public void Remove_TextChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.TextChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(130)]
 		public void Add_TextChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -764,12 +764,12 @@ namespace VallaRel.Windows.Forms
 		{
 			// The handler receives ToolBarButtonClickEventArgs converted from the framework args,
 			// which carry the button that was clicked.
-			if(Event != null) {_ToolBar.ButtonClick += (new System.Windows.Forms.ToolBarButtonClickEventHandler((sender, e) => { Event((object)sender, (ToolBarButtonClickEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ButtonClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolBarButtonClickEventHandler>("ButtonClick", _ToolBar, Event, (new System.Windows.Forms.ToolBarButtonClickEventHandler((sender, e) => { Event((object)sender, (ToolBarButtonClickEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(135)]
 		public void Remove_ButtonClick(ToolBarButtonClickEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ButtonClick -= (new System.Windows.Forms.ToolBarButtonClickEventHandler((sender, e) => { Event((object)sender, (ToolBarButtonClickEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ButtonClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolBarButtonClickEventHandler>("ButtonClick", _ToolBar, Event, (new System.Windows.Forms.ToolBarButtonClickEventHandler((sender, e) => { Event((object)sender, (ToolBarButtonClickEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(136)]
 		public void Add_ButtonClick(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -795,12 +795,12 @@ namespace VallaRel.Windows.Forms
 		public void Add_ButtonDropDown(ToolBarButtonClickEventHandler Event)
 		{
 			// Uses the same handler and args type as ButtonClick. Only the event name differs.
-			if(Event != null) {_ToolBar.ButtonDropDown += (new System.Windows.Forms.ToolBarButtonClickEventHandler((sender, e) => { Event((object)sender, (ToolBarButtonClickEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ButtonDropDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolBarButtonClickEventHandler>("ButtonDropDown", _ToolBar, Event, (new System.Windows.Forms.ToolBarButtonClickEventHandler((sender, e) => { Event((object)sender, (ToolBarButtonClickEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(141)]
 		public void Remove_ButtonDropDown(ToolBarButtonClickEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ButtonDropDown -= (new System.Windows.Forms.ToolBarButtonClickEventHandler((sender, e) => { Event((object)sender, (ToolBarButtonClickEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ButtonDropDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolBarButtonClickEventHandler>("ButtonDropDown", _ToolBar, Event, (new System.Windows.Forms.ToolBarButtonClickEventHandler((sender, e) => { Event((object)sender, (ToolBarButtonClickEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(142)]
 		public void Add_ButtonDropDown(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -827,12 +827,12 @@ namespace VallaRel.Windows.Forms
 		{
 			// The PaintEventArgs cast gives the host a wrapper over the framework paint args for
 			// this paint pass.
-			if(Event != null) {_ToolBar.Paint += (new System.Windows.Forms.PaintEventHandler((sender, e) => { Event((object)sender, (PaintEventArgs)e);}));}
+			if(Event != null) {_ToolBar.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolBar, Event, (new System.Windows.Forms.PaintEventHandler((sender, e) => { Event((object)sender, (PaintEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(147)]
 		public void Remove_Paint(PaintEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Paint -= (new System.Windows.Forms.PaintEventHandler((sender, e) => { Event((object)sender, (PaintEventArgs)e);}));}
+			if(Event != null) {_ToolBar.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolBar, Event, (new System.Windows.Forms.PaintEventHandler((sender, e) => { Event((object)sender, (PaintEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(148)]
 		public void Add_Paint(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -857,12 +857,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(152)]
 		public void Add_BindingContextChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.BindingContextChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(153)]
 		public void Remove_BindingContextChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.BindingContextChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(154)]
 		public void Add_BindingContextChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -887,12 +887,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(158)]
 		public void Add_CausesValidationChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.CausesValidationChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(159)]
 		public void Remove_CausesValidationChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.CausesValidationChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(160)]
 		public void Add_CausesValidationChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -917,12 +917,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(164)]
 		public void Add_ClientSizeChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ClientSizeChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(165)]
 		public void Remove_ClientSizeChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ClientSizeChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(166)]
 		public void Add_ClientSizeChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -947,12 +947,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(170)]
 		public void Add_ContextMenuChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ContextMenuChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(171)]
 		public void Remove_ContextMenuChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ContextMenuChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(172)]
 		public void Add_ContextMenuChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -977,12 +977,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(176)]
 		public void Add_ContextMenuStripChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ContextMenuStripChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(177)]
 		public void Remove_ContextMenuStripChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ContextMenuStripChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(178)]
 		public void Add_ContextMenuStripChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1007,12 +1007,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(182)]
 		public void Add_CursorChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.CursorChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(183)]
 		public void Remove_CursorChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.CursorChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(184)]
 		public void Add_CursorChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1037,12 +1037,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(188)]
 		public void Add_DockChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.DockChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(189)]
 		public void Remove_DockChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.DockChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(190)]
 		public void Add_DockChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1067,12 +1067,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(194)]
 		public void Add_EnabledChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.EnabledChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(195)]
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.EnabledChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(196)]
 		public void Add_EnabledChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1097,12 +1097,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(200)]
 		public void Add_FontChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.FontChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(201)]
 		public void Remove_FontChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.FontChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(202)]
 		public void Add_FontChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1127,12 +1127,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(206)]
 		public void Add_LocationChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.LocationChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(207)]
 		public void Remove_LocationChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.LocationChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(208)]
 		public void Add_LocationChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1157,12 +1157,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(212)]
 		public void Add_MarginChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MarginChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(213)]
 		public void Remove_MarginChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MarginChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(214)]
 		public void Add_MarginChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1187,12 +1187,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(218)]
 		public void Add_RegionChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.RegionChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(219)]
 		public void Remove_RegionChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.RegionChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(220)]
 		public void Add_RegionChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1217,12 +1217,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(224)]
 		public void Add_SizeChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.SizeChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(225)]
 		public void Remove_SizeChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.SizeChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(226)]
 		public void Add_SizeChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1247,12 +1247,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(230)]
 		public void Add_TabIndexChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.TabIndexChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(231)]
 		public void Remove_TabIndexChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.TabIndexChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(232)]
 		public void Add_TabIndexChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1277,12 +1277,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(236)]
 		public void Add_TabStopChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.TabStopChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(237)]
 		public void Remove_TabStopChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.TabStopChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(238)]
 		public void Add_TabStopChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1307,12 +1307,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(242)]
 		public void Add_VisibleChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.VisibleChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(243)]
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.VisibleChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(244)]
 		public void Add_VisibleChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1337,12 +1337,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(248)]
 		public void Add_Click(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Click += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(249)]
 		public void Remove_Click(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Click -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(250)]
 		public void Add_Click(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1367,12 +1367,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(254)]
 		public void Add_ControlAdded(ControlEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ControlAdded += (new System.Windows.Forms.ControlEventHandler((sender, e) => { Event((object)sender, (ControlEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolBar, Event, (new System.Windows.Forms.ControlEventHandler((sender, e) => { Event((object)sender, (ControlEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(255)]
 		public void Remove_ControlAdded(ControlEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ControlAdded -= (new System.Windows.Forms.ControlEventHandler((sender, e) => { Event((object)sender, (ControlEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolBar, Event, (new System.Windows.Forms.ControlEventHandler((sender, e) => { Event((object)sender, (ControlEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(256)]
 		public void Add_ControlAdded(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1397,12 +1397,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(260)]
 		public void Add_ControlRemoved(ControlEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ControlRemoved += (new System.Windows.Forms.ControlEventHandler((sender, e) => { Event((object)sender, (ControlEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolBar, Event, (new System.Windows.Forms.ControlEventHandler((sender, e) => { Event((object)sender, (ControlEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(261)]
 		public void Remove_ControlRemoved(ControlEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ControlRemoved -= (new System.Windows.Forms.ControlEventHandler((sender, e) => { Event((object)sender, (ControlEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolBar, Event, (new System.Windows.Forms.ControlEventHandler((sender, e) => { Event((object)sender, (ControlEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(262)]
 		public void Add_ControlRemoved(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1429,12 +1429,12 @@ namespace VallaRel.Windows.Forms
 		{
 			// Drag args are cast to the _Forms variant of the wrapper type, which keeps them apart
 			// from other drag args of the same name.
-			if(Event != null) {_ToolBar.DragDrop += (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolBar, Event, (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(267)]
 		public void Remove_DragDrop(DragEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.DragDrop -= (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolBar, Event, (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(268)]
 		public void Add_DragDrop(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1459,12 +1459,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(272)]
 		public void Add_DragEnter(DragEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.DragEnter += (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolBar, Event, (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(273)]
 		public void Remove_DragEnter(DragEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.DragEnter -= (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolBar, Event, (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(274)]
 		public void Add_DragEnter(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1489,12 +1489,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(278)]
 		public void Add_DragOver(DragEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.DragOver += (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolBar, Event, (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(279)]
 		public void Remove_DragOver(DragEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.DragOver -= (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolBar, Event, (new System.Windows.Forms.DragEventHandler((sender, e) => { Event((object)sender, (DragEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(280)]
 		public void Add_DragOver(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1519,12 +1519,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(284)]
 		public void Add_DragLeave(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.DragLeave += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(285)]
 		public void Remove_DragLeave(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.DragLeave -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(286)]
 		public void Add_DragLeave(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1549,12 +1549,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(290)]
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.GiveFeedback += (new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolBar, Event, (new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(291)]
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.GiveFeedback -= (new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolBar, Event, (new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(292)]
 		public void Add_GiveFeedback(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1579,12 +1579,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(296)]
 		public void Add_HandleCreated(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.HandleCreated += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(297)]
 		public void Remove_HandleCreated(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.HandleCreated -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(298)]
 		public void Add_HandleCreated(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1609,12 +1609,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(302)]
 		public void Add_HandleDestroyed(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.HandleDestroyed += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(303)]
 		public void Remove_HandleDestroyed(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.HandleDestroyed -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(304)]
 		public void Add_HandleDestroyed(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1639,12 +1639,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(308)]
 		public void Add_HelpRequested(HelpEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.HelpRequested += (new System.Windows.Forms.HelpEventHandler((sender, e) => { Event((object)sender, (HelpEventArgs)e);}));}
+			if(Event != null) {_ToolBar.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolBar, Event, (new System.Windows.Forms.HelpEventHandler((sender, e) => { Event((object)sender, (HelpEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(309)]
 		public void Remove_HelpRequested(HelpEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.HelpRequested -= (new System.Windows.Forms.HelpEventHandler((sender, e) => { Event((object)sender, (HelpEventArgs)e);}));}
+			if(Event != null) {_ToolBar.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolBar, Event, (new System.Windows.Forms.HelpEventHandler((sender, e) => { Event((object)sender, (HelpEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(310)]
 		public void Add_HelpRequested(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1669,12 +1669,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(314)]
 		public void Add_Invalidated(InvalidateEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Invalidated += (new System.Windows.Forms.InvalidateEventHandler((sender, e) => { Event((object)sender, (InvalidateEventArgs)e);}));}
+			if(Event != null) {_ToolBar.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolBar, Event, (new System.Windows.Forms.InvalidateEventHandler((sender, e) => { Event((object)sender, (InvalidateEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(315)]
 		public void Remove_Invalidated(InvalidateEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Invalidated -= (new System.Windows.Forms.InvalidateEventHandler((sender, e) => { Event((object)sender, (InvalidateEventArgs)e);}));}
+			if(Event != null) {_ToolBar.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolBar, Event, (new System.Windows.Forms.InvalidateEventHandler((sender, e) => { Event((object)sender, (InvalidateEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(316)]
 		public void Add_Invalidated(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1699,12 +1699,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(320)]
 		public void Add_PaddingChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.PaddingChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(321)]
 		public void Remove_PaddingChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.PaddingChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(322)]
 		public void Add_PaddingChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1729,12 +1729,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(326)]
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.QueryContinueDrag += (new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolBar, Event, (new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(327)]
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
-			if(Event != null) {_ToolBar.QueryContinueDrag -= (new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e);}));}
+			if(Event != null) {_ToolBar.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolBar, Event, (new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(328)]
 		public void Add_QueryContinueDrag(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1759,12 +1759,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(332)]
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.QueryAccessibilityHelp += (new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e);}));}
+			if(Event != null) {_ToolBar.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolBar, Event, (new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(333)]
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.QueryAccessibilityHelp -= (new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e);}));}
+			if(Event != null) {_ToolBar.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolBar, Event, (new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => { Event((object)sender, (QueryAccessibilityHelpEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(334)]
 		public void Add_QueryAccessibilityHelp(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1789,12 +1789,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(338)]
 		public void Add_DoubleClick(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.DoubleClick += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(339)]
 		public void Remove_DoubleClick(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.DoubleClick -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(340)]
 		public void Add_DoubleClick(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1819,12 +1819,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(344)]
 		public void Add_Enter(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Enter += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(345)]
 		public void Remove_Enter(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Enter -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(346)]
 		public void Add_Enter(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1849,12 +1849,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(350)]
 		public void Add_GotFocus(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.GotFocus += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(351)]
 		public void Remove_GotFocus(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.GotFocus -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(352)]
 		public void Add_GotFocus(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1879,12 +1879,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(356)]
 		public void Add_KeyDown(KeyEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.KeyDown += (new System.Windows.Forms.KeyEventHandler((sender, e) => { Event((object)sender, (KeyEventArgs)e);}));}
+			if(Event != null) {_ToolBar.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolBar, Event, (new System.Windows.Forms.KeyEventHandler((sender, e) => { Event((object)sender, (KeyEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(357)]
 		public void Remove_KeyDown(KeyEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.KeyDown -= (new System.Windows.Forms.KeyEventHandler((sender, e) => { Event((object)sender, (KeyEventArgs)e);}));}
+			if(Event != null) {_ToolBar.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolBar, Event, (new System.Windows.Forms.KeyEventHandler((sender, e) => { Event((object)sender, (KeyEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(358)]
 		public void Add_KeyDown(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1909,12 +1909,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(362)]
 		public void Add_KeyPress(KeyPressEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.KeyPress += (new System.Windows.Forms.KeyPressEventHandler((sender, e) => { Event((object)sender, (KeyPressEventArgs)e);}));}
+			if(Event != null) {_ToolBar.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolBar, Event, (new System.Windows.Forms.KeyPressEventHandler((sender, e) => { Event((object)sender, (KeyPressEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(363)]
 		public void Remove_KeyPress(KeyPressEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.KeyPress -= (new System.Windows.Forms.KeyPressEventHandler((sender, e) => { Event((object)sender, (KeyPressEventArgs)e);}));}
+			if(Event != null) {_ToolBar.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolBar, Event, (new System.Windows.Forms.KeyPressEventHandler((sender, e) => { Event((object)sender, (KeyPressEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(364)]
 		public void Add_KeyPress(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1939,12 +1939,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(368)]
 		public void Add_KeyUp(KeyEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.KeyUp += (new System.Windows.Forms.KeyEventHandler((sender, e) => { Event((object)sender, (KeyEventArgs)e);}));}
+			if(Event != null) {_ToolBar.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolBar, Event, (new System.Windows.Forms.KeyEventHandler((sender, e) => { Event((object)sender, (KeyEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(369)]
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.KeyUp -= (new System.Windows.Forms.KeyEventHandler((sender, e) => { Event((object)sender, (KeyEventArgs)e);}));}
+			if(Event != null) {_ToolBar.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolBar, Event, (new System.Windows.Forms.KeyEventHandler((sender, e) => { Event((object)sender, (KeyEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(370)]
 		public void Add_KeyUp(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1969,12 +1969,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(374)]
 		public void Add_Layout(LayoutEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Layout += (new System.Windows.Forms.LayoutEventHandler((sender, e) => { Event((object)sender, (LayoutEventArgs)e);}));}
+			if(Event != null) {_ToolBar.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolBar, Event, (new System.Windows.Forms.LayoutEventHandler((sender, e) => { Event((object)sender, (LayoutEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(375)]
 		public void Remove_Layout(LayoutEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Layout -= (new System.Windows.Forms.LayoutEventHandler((sender, e) => { Event((object)sender, (LayoutEventArgs)e);}));}
+			if(Event != null) {_ToolBar.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolBar, Event, (new System.Windows.Forms.LayoutEventHandler((sender, e) => { Event((object)sender, (LayoutEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(376)]
 		public void Add_Layout(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -1999,12 +1999,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(380)]
 		public void Add_Leave(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Leave += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(381)]
 		public void Remove_Leave(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Leave -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(382)]
 		public void Add_Leave(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2029,12 +2029,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(386)]
 		public void Add_LostFocus(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.LostFocus += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(387)]
 		public void Remove_LostFocus(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.LostFocus -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(388)]
 		public void Add_LostFocus(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2059,12 +2059,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(392)]
 		public void Add_MouseClick(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseClick += (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(393)]
 		public void Remove_MouseClick(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseClick -= (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(394)]
 		public void Add_MouseClick(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2089,12 +2089,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(398)]
 		public void Add_MouseDoubleClick(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseDoubleClick += (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(399)]
 		public void Remove_MouseDoubleClick(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseDoubleClick -= (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(400)]
 		public void Add_MouseDoubleClick(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2119,12 +2119,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(404)]
 		public void Add_MouseCaptureChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseCaptureChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(405)]
 		public void Remove_MouseCaptureChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseCaptureChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(406)]
 		public void Add_MouseCaptureChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2149,12 +2149,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(410)]
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseDown += (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(411)]
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseDown -= (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(412)]
 		public void Add_MouseDown(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2179,12 +2179,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(416)]
 		public void Add_MouseEnter(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseEnter += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(417)]
 		public void Remove_MouseEnter(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseEnter -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(418)]
 		public void Add_MouseEnter(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2209,12 +2209,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(422)]
 		public void Add_MouseLeave(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseLeave += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(423)]
 		public void Remove_MouseLeave(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseLeave -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(424)]
 		public void Add_MouseLeave(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2239,12 +2239,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(428)]
 		public void Add_MouseHover(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseHover += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(429)]
 		public void Remove_MouseHover(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseHover -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(430)]
 		public void Add_MouseHover(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2269,12 +2269,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(434)]
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseMove += (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(435)]
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseMove -= (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(436)]
 		public void Add_MouseMove(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2299,12 +2299,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(440)]
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseUp += (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(441)]
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseUp -= (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(442)]
 		public void Add_MouseUp(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2329,12 +2329,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(446)]
 		public void Add_MouseWheel(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseWheel += (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(447)]
 		public void Remove_MouseWheel(MouseEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.MouseWheel -= (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);}));}
+			if(Event != null) {_ToolBar.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolBar, Event, (new System.Windows.Forms.MouseEventHandler((sender, e) => { Event((object)sender, (MouseEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(448)]
 		public void Add_MouseWheel(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2359,12 +2359,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(452)]
 		public void Add_Move(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Move += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(453)]
 		public void Remove_Move(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Move -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(454)]
 		public void Add_Move(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2389,12 +2389,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(458)]
 		public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.PreviewKeyDown += (new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => { Event((object)sender, (PreviewKeyDownEventArgs)e);}));}
+			if(Event != null) {_ToolBar.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolBar, Event, (new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => { Event((object)sender, (PreviewKeyDownEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(459)]
 		public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.PreviewKeyDown -= (new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => { Event((object)sender, (PreviewKeyDownEventArgs)e);}));}
+			if(Event != null) {_ToolBar.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolBar, Event, (new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => { Event((object)sender, (PreviewKeyDownEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(460)]
 		public void Add_PreviewKeyDown(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2419,12 +2419,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(464)]
 		public void Add_Resize(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Resize += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(465)]
 		public void Remove_Resize(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Resize -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(466)]
 		public void Add_Resize(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2449,12 +2449,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(470)]
 		public void Add_ChangeUICues(UICuesEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ChangeUICues += (new System.Windows.Forms.UICuesEventHandler((sender, e) => { Event((object)sender, (UICuesEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolBar, Event, (new System.Windows.Forms.UICuesEventHandler((sender, e) => { Event((object)sender, (UICuesEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(471)]
 		public void Remove_ChangeUICues(UICuesEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ChangeUICues -= (new System.Windows.Forms.UICuesEventHandler((sender, e) => { Event((object)sender, (UICuesEventArgs)e);}));}
+			if(Event != null) {_ToolBar.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolBar, Event, (new System.Windows.Forms.UICuesEventHandler((sender, e) => { Event((object)sender, (UICuesEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(472)]
 		public void Add_ChangeUICues(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2479,12 +2479,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(476)]
 		public void Add_StyleChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.StyleChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(477)]
 		public void Remove_StyleChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.StyleChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(478)]
 		public void Add_StyleChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2509,12 +2509,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(482)]
 		public void Add_SystemColorsChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.SystemColorsChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(483)]
 		public void Remove_SystemColorsChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.SystemColorsChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(484)]
 		public void Add_SystemColorsChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2541,12 +2541,12 @@ namespace VallaRel.Windows.Forms
 		{
 			// The args go to the host as VallaRel CancelEventArgs. Whether setting Cancel there
 			// reaches the framework args depends on that conversion.
-			if(Event != null) {_ToolBar.Validating += (new System.ComponentModel.CancelEventHandler((sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);}));}
+			if(Event != null) {_ToolBar.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolBar, Event, (new System.ComponentModel.CancelEventHandler((sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(489)]
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Validating -= (new System.ComponentModel.CancelEventHandler((sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);}));}
+			if(Event != null) {_ToolBar.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolBar, Event, (new System.ComponentModel.CancelEventHandler((sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(490)]
 		public void Add_Validating(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2571,12 +2571,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(494)]
 		public void Add_Validated(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Validated += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(495)]
 		public void Remove_Validated(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Validated -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(496)]
 		public void Add_Validated(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2601,12 +2601,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(500)]
 		public void Add_ParentChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ParentChanged += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(501)]
 		public void Remove_ParentChanged(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.ParentChanged -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(502)]
 		public void Add_ParentChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
@@ -2631,12 +2631,12 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(506)]
 		public void Add_Disposed(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Disposed += (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(507)]
 		public void Remove_Disposed(EventHandler Event)
 		{
-			if(Event != null) {_ToolBar.Disposed -= (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}));}
+			if(Event != null) {_ToolBar.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolBar, Event, (new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})));}
 		}
 		[System.Runtime.InteropServices.DispId(508)]
 		public void Add_Disposed(IntPtr DelphiObject,IntPtr FunctionPointer)

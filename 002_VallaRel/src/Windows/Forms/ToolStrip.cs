@@ -1336,7 +1336,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored rather than subscribed. The handler is wrapped in a lambda
             // to adapt the library's delegate type to System.EventHandler.
             if (Event != null)
-                _ToolStrip.AutoSizeChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(105)]
@@ -1345,7 +1345,7 @@ namespace VallaRel.Windows.Forms
             // Builds a new lambda to pair with the one created in Add_AutoSizeChanged. A null
             // handler returns without doing anything.
             if (Event != null)
-                _ToolStrip.AutoSizeChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         /// <summary>
@@ -1397,14 +1397,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BeginDrag(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BeginDrag += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BeginDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BeginDrag", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(111)]
         public void Remove_BeginDrag(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BeginDrag -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BeginDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BeginDrag", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(112)]
@@ -1435,14 +1435,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.CausesValidationChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(117)]
         public void Remove_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.CausesValidationChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(118)]
@@ -1477,14 +1477,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ControlAdded += new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStrip, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(123)]
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ControlAdded -= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStrip, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(124)]
@@ -1515,14 +1515,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.CursorChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(129)]
         public void Remove_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.CursorChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(130)]
@@ -1553,14 +1553,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ControlRemoved += new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStrip, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(135)]
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ControlRemoved -= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStrip, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(136)]
@@ -1591,14 +1591,14 @@ namespace VallaRel.Windows.Forms
         public void Add_EndDrag(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.EndDrag += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.EndDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndDrag", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(141)]
         public void Remove_EndDrag(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.EndDrag -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.EndDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndDrag", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(142)]
@@ -1629,14 +1629,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ForeColorChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(147)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ForeColorChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(148)]
@@ -1667,14 +1667,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemAdded(ToolStripItemEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ItemAdded += new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ItemAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _ToolStrip, Event, new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(153)]
         public void Remove_ItemAdded(ToolStripItemEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ItemAdded -= new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ItemAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _ToolStrip, Event, new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(154)]
@@ -1709,14 +1709,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemClicked(ToolStripItemClickedEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ItemClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _ToolStrip, Event, new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(159)]
         public void Remove_ItemClicked(ToolStripItemClickedEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ItemClicked -= new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ItemClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _ToolStrip, Event, new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(160)]
@@ -1747,14 +1747,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemRemoved(ToolStripItemEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ItemRemoved += new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ItemRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _ToolStrip, Event, new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(165)]
         public void Remove_ItemRemoved(ToolStripItemEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ItemRemoved -= new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ItemRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _ToolStrip, Event, new System.Windows.Forms.ToolStripItemEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(166)]
@@ -1785,14 +1785,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LayoutCompleted(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.LayoutCompleted += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.LayoutCompleted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutCompleted", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(171)]
         public void Remove_LayoutCompleted(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.LayoutCompleted -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.LayoutCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutCompleted", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(172)]
@@ -1823,14 +1823,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LayoutStyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.LayoutStyleChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.LayoutStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutStyleChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(177)]
         public void Remove_LayoutStyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.LayoutStyleChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.LayoutStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutStyleChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(178)]
@@ -1861,14 +1861,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PaintGrip(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.PaintGrip += new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.PaintGrip += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _ToolStrip, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(183)]
         public void Remove_PaintGrip(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.PaintGrip -= new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.PaintGrip -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _ToolStrip, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(184)]
@@ -1899,14 +1899,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RendererChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.RendererChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.RendererChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(189)]
         public void Remove_RendererChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.RendererChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.RendererChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(190)]
@@ -1937,14 +1937,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Scroll(ScrollEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Scroll += new System.Windows.Forms.ScrollEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStrip, Event, new System.Windows.Forms.ScrollEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(195)]
         public void Remove_Scroll(ScrollEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Scroll -= new System.Windows.Forms.ScrollEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStrip, Event, new System.Windows.Forms.ScrollEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(196)]
@@ -1975,14 +1975,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BackColorChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(201)]
         public void Remove_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BackColorChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(202)]
@@ -2013,14 +2013,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BackgroundImageChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(207)]
         public void Remove_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BackgroundImageChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(208)]
@@ -2051,14 +2051,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(213)]
         public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(214)]
@@ -2089,14 +2089,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BindingContextChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(219)]
         public void Remove_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.BindingContextChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(220)]
@@ -2127,14 +2127,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ClientSizeChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(225)]
         public void Remove_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ClientSizeChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(226)]
@@ -2165,14 +2165,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ContextMenuChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(231)]
         public void Remove_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ContextMenuChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(232)]
@@ -2203,14 +2203,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ContextMenuStripChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(237)]
         public void Remove_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ContextMenuStripChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(238)]
@@ -2241,14 +2241,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.DockChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(243)]
         public void Remove_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.DockChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(244)]
@@ -2279,14 +2279,14 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.EnabledChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(249)]
         public void Remove_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.EnabledChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(250)]
@@ -2317,14 +2317,14 @@ namespace VallaRel.Windows.Forms
         public void Add_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.FontChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(255)]
         public void Remove_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.FontChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(256)]
@@ -2355,14 +2355,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.LocationChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(261)]
         public void Remove_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.LocationChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(262)]
@@ -2393,14 +2393,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MarginChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(267)]
         public void Remove_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MarginChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(268)]
@@ -2431,14 +2431,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.RegionChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(273)]
         public void Remove_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.RegionChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(274)]
@@ -2469,14 +2469,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.RightToLeftChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(279)]
         public void Remove_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.RightToLeftChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(280)]
@@ -2507,14 +2507,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.SizeChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(285)]
         public void Remove_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.SizeChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(286)]
@@ -2545,14 +2545,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.TabIndexChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(291)]
         public void Remove_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.TabIndexChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(292)]
@@ -2583,14 +2583,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.TabStopChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(297)]
         public void Remove_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.TabStopChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(298)]
@@ -2621,14 +2621,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.TextChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(303)]
         public void Remove_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.TextChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(304)]
@@ -2659,14 +2659,14 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.VisibleChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(309)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.VisibleChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(310)]
@@ -2697,14 +2697,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Click += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(315)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Click -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(316)]
@@ -2739,14 +2739,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStrip, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(321)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStrip, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(322)]
@@ -2777,14 +2777,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStrip, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(327)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStrip, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(328)]
@@ -2815,14 +2815,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStrip, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(333)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStrip, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(334)]
@@ -2853,14 +2853,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.DragLeave += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(339)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.DragLeave -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(340)]
@@ -2891,14 +2891,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStrip, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(345)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStrip, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(346)]
@@ -2929,14 +2929,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.HandleCreated += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(351)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.HandleCreated -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(352)]
@@ -2967,14 +2967,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.HandleDestroyed += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(357)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.HandleDestroyed -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(358)]
@@ -3005,14 +3005,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.HelpRequested += new System.Windows.Forms.HelpEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolStrip, Event, new System.Windows.Forms.HelpEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(363)]
         public void Remove_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.HelpRequested -= new System.Windows.Forms.HelpEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolStrip, Event, new System.Windows.Forms.HelpEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(364)]
@@ -3043,14 +3043,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Invalidated += new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolStrip, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(369)]
         public void Remove_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Invalidated -= new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolStrip, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(370)]
@@ -3081,14 +3081,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.PaddingChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(375)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.PaddingChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(376)]
@@ -3119,14 +3119,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStrip, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(381)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStrip, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(382)]
@@ -3157,14 +3157,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStrip, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(387)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStrip.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStrip, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(388)]
@@ -3195,14 +3195,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStrip, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(393)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStrip, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(394)]
@@ -3233,14 +3233,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.DoubleClick += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(399)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.DoubleClick -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(400)]
@@ -3271,14 +3271,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Enter += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(405)]
         public void Remove_Enter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Enter -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(406)]
@@ -3309,14 +3309,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.GotFocus += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(411)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.GotFocus -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(412)]
@@ -3347,14 +3347,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.KeyDown += new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStrip, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(417)]
         public void Remove_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.KeyDown -= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStrip, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(418)]
@@ -3385,14 +3385,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.KeyPress += new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStrip, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(423)]
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStrip, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(424)]
@@ -3423,14 +3423,14 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.KeyUp += new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStrip, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(429)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.KeyUp -= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStrip, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(430)]
@@ -3461,14 +3461,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Layout += new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolStrip, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(435)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Layout -= new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolStrip, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(436)]
@@ -3499,14 +3499,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Leave += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(441)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Leave -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(442)]
@@ -3537,14 +3537,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.LostFocus += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(447)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.LostFocus -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(448)]
@@ -3575,14 +3575,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(453)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(454)]
@@ -3613,14 +3613,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(459)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(460)]
@@ -3651,14 +3651,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseCaptureChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(465)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseCaptureChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(466)]
@@ -3689,14 +3689,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(471)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(472)]
@@ -3727,14 +3727,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseEnter += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(477)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseEnter -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(478)]
@@ -3765,14 +3765,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseLeave += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(483)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseLeave -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(484)]
@@ -3803,14 +3803,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseHover += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(489)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseHover -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(490)]
@@ -3841,14 +3841,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(495)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(496)]
@@ -3879,14 +3879,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(501)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(502)]
@@ -3917,14 +3917,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseWheel += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(507)]
         public void Remove_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.MouseWheel -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStrip, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(508)]
@@ -3955,14 +3955,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Move += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(513)]
         public void Remove_Move(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Move -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(514)]
@@ -3993,14 +3993,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStrip, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(519)]
         public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStrip, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(520)]
@@ -4031,14 +4031,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Resize += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(525)]
         public void Remove_Resize(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Resize -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(526)]
@@ -4069,14 +4069,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolStrip, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(531)]
         public void Remove_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolStrip, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(532)]
@@ -4107,14 +4107,14 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.StyleChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(537)]
         public void Remove_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.StyleChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(538)]
@@ -4145,14 +4145,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.SystemColorsChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(543)]
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.SystemColorsChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(544)]
@@ -4187,14 +4187,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Validating += new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStrip, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(549)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Validating -= new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStrip, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(550)]
@@ -4225,14 +4225,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Validated += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(555)]
         public void Remove_Validated(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Validated -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(556)]
@@ -4263,14 +4263,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ParentChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(561)]
         public void Remove_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ParentChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(562)]
@@ -4301,14 +4301,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ImeModeChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(567)]
         public void Remove_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.ImeModeChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(568)]
@@ -4339,14 +4339,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Disposed += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(573)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStrip.Disposed -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStrip.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }
 
         [System.Runtime.InteropServices.DispId(574)]

@@ -524,14 +524,14 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored rather than attached.
             if (Event != null)
-                _ToolStripButton.CheckedChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.CheckedChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckedChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(62)]
         public void Remove_CheckedChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.CheckedChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.CheckedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckedChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         /// <summary>
@@ -576,14 +576,14 @@ namespace VallaRel.Windows.Forms
         public void Add_CheckStateChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.CheckStateChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.CheckStateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckStateChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(68)]
         public void Remove_CheckStateChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.CheckStateChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.CheckStateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckStateChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(69)]
@@ -616,14 +616,14 @@ namespace VallaRel.Windows.Forms
         public void Add_AvailableChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.AvailableChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(74)]
         public void Remove_AvailableChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.AvailableChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(75)]
@@ -656,14 +656,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.BackColorChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(80)]
         public void Remove_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.BackColorChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(81)]
@@ -696,14 +696,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.Click += (sender, e) => Event(sender, e);
+                _ToolStripButton.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(86)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.Click -= (sender, e) => Event(sender, e);
+                _ToolStripButton.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(87)]
@@ -734,14 +734,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DisplayStyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.DisplayStyleChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(92)]
         public void Remove_DisplayStyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.DisplayStyleChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(93)]
@@ -774,14 +774,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.DoubleClick += (sender, e) => Event(sender, e);
+                _ToolStripButton.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(98)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.DoubleClick -= (sender, e) => Event(sender, e);
+                _ToolStripButton.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(99)]
@@ -817,14 +817,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.DragDrop += (sender, e) => Event(sender, e);
+                _ToolStripButton.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(104)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.DragDrop -= (sender, e) => Event(sender, e);
+                _ToolStripButton.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(105)]
@@ -856,14 +856,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.DragEnter += (sender, e) => Event(sender, e);
+                _ToolStripButton.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(110)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.DragEnter -= (sender, e) => Event(sender, e);
+                _ToolStripButton.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(111)]
@@ -895,14 +895,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.DragOver += (sender, e) => Event(sender, e);
+                _ToolStripButton.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(116)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.DragOver -= (sender, e) => Event(sender, e);
+                _ToolStripButton.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(117)]
@@ -934,14 +934,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.DragLeave += (sender, e) => Event(sender, e);
+                _ToolStripButton.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(122)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.DragLeave -= (sender, e) => Event(sender, e);
+                _ToolStripButton.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(123)]
@@ -973,14 +973,14 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.EnabledChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(128)]
         public void Remove_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.EnabledChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(129)]
@@ -1013,14 +1013,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.ForeColorChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(134)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.ForeColorChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(135)]
@@ -1053,14 +1053,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.GiveFeedback += (sender, e) => Event(sender, e);
+                _ToolStripButton.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(140)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.GiveFeedback -= (sender, e) => Event(sender, e);
+                _ToolStripButton.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(141)]
@@ -1092,14 +1092,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.LocationChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(146)]
         public void Remove_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.LocationChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(147)]
@@ -1132,14 +1132,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseDown += (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(152)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseDown -= (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(153)]
@@ -1171,14 +1171,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseEnter += (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(158)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseEnter -= (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(159)]
@@ -1210,14 +1210,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseLeave += (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(164)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseLeave -= (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(165)]
@@ -1249,14 +1249,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseHover += (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(170)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseHover -= (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(171)]
@@ -1288,14 +1288,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseMove += (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(176)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseMove -= (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(177)]
@@ -1327,14 +1327,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseUp += (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(182)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.MouseUp -= (sender, e) => Event(sender, e);
+                _ToolStripButton.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(183)]
@@ -1366,14 +1366,14 @@ namespace VallaRel.Windows.Forms
         public void Add_OwnerChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.OwnerChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(188)]
         public void Remove_OwnerChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.OwnerChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(189)]
@@ -1408,14 +1408,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.Paint += (sender, e) => Event(sender, e);
+                _ToolStripButton.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(194)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.Paint -= (sender, e) => Event(sender, e);
+                _ToolStripButton.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(195)]
@@ -1446,14 +1446,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.QueryContinueDrag += (sender, e) => Event(sender, e);
+                _ToolStripButton.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(200)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripButton.QueryContinueDrag -= (sender, e) => Event(sender, e);
+                _ToolStripButton.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(201)]
@@ -1486,14 +1486,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.QueryAccessibilityHelp += (sender, e) => Event(sender, e);
+                _ToolStripButton.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(206)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.QueryAccessibilityHelp -= (sender, e) => Event(sender, e);
+                _ToolStripButton.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(207)]
@@ -1527,14 +1527,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.RightToLeftChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(212)]
         public void Remove_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.RightToLeftChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(213)]
@@ -1567,14 +1567,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.TextChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(218)]
         public void Remove_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.TextChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(219)]
@@ -1606,14 +1606,14 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.VisibleChanged += (sender, e) => Event(sender, e);
+                _ToolStripButton.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(224)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.VisibleChanged -= (sender, e) => Event(sender, e);
+                _ToolStripButton.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(225)]
@@ -1650,14 +1650,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.Disposed += (sender, e) => Event(sender, e);
+                _ToolStripButton.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(230)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripButton.Disposed -= (sender, e) => Event(sender, e);
+                _ToolStripButton.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripButton, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(231)]

@@ -610,19 +610,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DoubleClick(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DoubleClick += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(83)]
 	    public void Remove_DoubleClick(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DoubleClick -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    /// <summary>
 	    /// Native-callback form. The event name string must match the event's name on the wrapped
@@ -665,19 +665,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DropDown(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DropDown += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DropDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDown", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(89)]
 	    public void Remove_DropDown(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DropDown -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DropDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDown", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(90)]
 	    public void Add_DropDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -703,19 +703,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DropDownClosed(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DropDownClosed += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DropDownClosed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownClosed", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(95)]
 	    public void Remove_DropDownClosed(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DropDownClosed -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DropDownClosed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(96)]
 	    public void Add_DropDownClosed(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -741,19 +741,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DropDownStyleChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DropDownStyleChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DropDownStyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownStyleChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(101)]
 	    public void Remove_DropDownStyleChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DropDownStyleChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DropDownStyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownStyleChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(102)]
 	    public void Add_DropDownStyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -779,19 +779,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_SelectedIndexChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.SelectedIndexChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.SelectedIndexChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SelectedIndexChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(107)]
 	    public void Remove_SelectedIndexChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.SelectedIndexChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.SelectedIndexChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectedIndexChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(108)]
 	    public void Add_SelectedIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -817,19 +817,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_TextUpdate(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.TextUpdate += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.TextUpdate += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextUpdate", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(113)]
 	    public void Remove_TextUpdate(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.TextUpdate -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.TextUpdate -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextUpdate", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(114)]
 	    public void Add_TextUpdate(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -855,19 +855,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DisplayStyleChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DisplayStyleChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DisplayStyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(119)]
 	    public void Remove_DisplayStyleChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DisplayStyleChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DisplayStyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(120)]
 	    public void Add_DisplayStyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -893,19 +893,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_Enter(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Enter += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Enter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(125)]
 	    public void Remove_Enter(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Enter -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Enter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(126)]
 	    public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -931,19 +931,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_GotFocus(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.GotFocus += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.GotFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(131)]
 	    public void Remove_GotFocus(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.GotFocus -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.GotFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(132)]
 	    public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -969,19 +969,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_Leave(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Leave += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Leave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(137)]
 	    public void Remove_Leave(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Leave -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Leave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(138)]
 	    public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1007,19 +1007,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_LostFocus(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.LostFocus += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.LostFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(143)]
 	    public void Remove_LostFocus(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.LostFocus -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.LostFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(144)]
 	    public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1048,19 +1048,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_KeyDown(KeyEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler((sender, e) =>
+	            this._ToolStripComboBox.KeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ToolStripComboBox, Event, new System.Windows.Forms.KeyEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(149)]
 	    public void Remove_KeyDown(KeyEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.KeyDown -= new System.Windows.Forms.KeyEventHandler((sender, e) =>
+	            this._ToolStripComboBox.KeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ToolStripComboBox, Event, new System.Windows.Forms.KeyEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(150)]
 	    public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1086,19 +1086,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_KeyPress(KeyPressEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler((sender, e) =>
+	            this._ToolStripComboBox.KeyPress += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ToolStripComboBox, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(155)]
 	    public void Remove_KeyPress(KeyPressEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((sender, e) =>
+	            this._ToolStripComboBox.KeyPress -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ToolStripComboBox, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(156)]
 	    public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1124,19 +1124,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_KeyUp(KeyEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.KeyUp += new System.Windows.Forms.KeyEventHandler((sender, e) =>
+	            this._ToolStripComboBox.KeyUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ToolStripComboBox, Event, new System.Windows.Forms.KeyEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(161)]
 	    public void Remove_KeyUp(KeyEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.KeyUp -= new System.Windows.Forms.KeyEventHandler((sender, e) =>
+	            this._ToolStripComboBox.KeyUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ToolStripComboBox, Event, new System.Windows.Forms.KeyEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(162)]
 	    public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1166,19 +1166,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Validating += new System.ComponentModel.CancelEventHandler((sender, e) =>
+	            this._ToolStripComboBox.Validating += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ToolStripComboBox, Event, new System.ComponentModel.CancelEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(167)]
 	    public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Validating -= new System.ComponentModel.CancelEventHandler((sender, e) =>
+	            this._ToolStripComboBox.Validating -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ToolStripComboBox, Event, new System.ComponentModel.CancelEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(168)]
 	    public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1204,19 +1204,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_Validated(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Validated += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Validated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(173)]
 	    public void Remove_Validated(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Validated -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Validated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(174)]
 	    public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1242,19 +1242,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_AvailableChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.AvailableChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.AvailableChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(179)]
 	    public void Remove_AvailableChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.AvailableChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.AvailableChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(180)]
 	    public void Add_AvailableChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1280,19 +1280,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_BackColorChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.BackColorChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.BackColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(185)]
 	    public void Remove_BackColorChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.BackColorChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.BackColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(186)]
 	    public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1318,19 +1318,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_Click(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Click += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Click += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(191)]
 	    public void Remove_Click(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Click -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Click -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(192)]
 	    public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1360,19 +1360,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DragDrop(DragEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) =>
+	            this._ToolStripComboBox.DragDrop += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ToolStripComboBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(197)]
 	    public void Remove_DragDrop(DragEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) =>
+	            this._ToolStripComboBox.DragDrop -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ToolStripComboBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(198)]
 	    public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1398,19 +1398,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DragEnter(DragEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) =>
+	            this._ToolStripComboBox.DragEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ToolStripComboBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(203)]
 	    public void Remove_DragEnter(DragEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) =>
+	            this._ToolStripComboBox.DragEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ToolStripComboBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(204)]
 	    public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1436,19 +1436,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DragOver(DragEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) =>
+	            this._ToolStripComboBox.DragOver += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ToolStripComboBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(209)]
 	    public void Remove_DragOver(DragEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) =>
+	            this._ToolStripComboBox.DragOver -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ToolStripComboBox, Event, new System.Windows.Forms.DragEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(210)]
 	    public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1474,19 +1474,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_DragLeave(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DragLeave += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DragLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(215)]
 	    public void Remove_DragLeave(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.DragLeave -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.DragLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(216)]
 	    public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1512,19 +1512,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_EnabledChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.EnabledChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(221)]
 	    public void Remove_EnabledChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.EnabledChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(222)]
 	    public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1550,19 +1550,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_ForeColorChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.ForeColorChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.ForeColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(227)]
 	    public void Remove_ForeColorChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.ForeColorChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.ForeColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(228)]
 	    public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1588,19 +1588,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) =>
+	            this._ToolStripComboBox.GiveFeedback += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ToolStripComboBox, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(233)]
 	    public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) =>
+	            this._ToolStripComboBox.GiveFeedback -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ToolStripComboBox, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(234)]
 	    public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1626,19 +1626,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_LocationChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.LocationChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(239)]
 	    public void Remove_LocationChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.LocationChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(240)]
 	    public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1664,19 +1664,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_MouseDown(MouseEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ToolStripComboBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(245)]
 	    public void Remove_MouseDown(MouseEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ToolStripComboBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(246)]
 	    public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1702,19 +1702,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_MouseEnter(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseEnter += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(251)]
 	    public void Remove_MouseEnter(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseEnter -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(252)]
 	    public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1740,19 +1740,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_MouseLeave(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseLeave += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(257)]
 	    public void Remove_MouseLeave(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseLeave -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(258)]
 	    public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1778,19 +1778,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_MouseHover(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseHover += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseHover += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(263)]
 	    public void Remove_MouseHover(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseHover -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseHover -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(264)]
 	    public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1816,19 +1816,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_MouseMove(MouseEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseMove += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ToolStripComboBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(269)]
 	    public void Remove_MouseMove(MouseEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseMove -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ToolStripComboBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(270)]
 	    public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1854,19 +1854,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_MouseUp(MouseEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ToolStripComboBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(275)]
 	    public void Remove_MouseUp(MouseEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) =>
+	            this._ToolStripComboBox.MouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ToolStripComboBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(276)]
 	    public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1892,19 +1892,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_OwnerChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.OwnerChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.OwnerChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(281)]
 	    public void Remove_OwnerChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.OwnerChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.OwnerChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(282)]
 	    public void Add_OwnerChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1934,19 +1934,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_Paint(PaintEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) =>
+	            this._ToolStripComboBox.Paint += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ToolStripComboBox, Event, new System.Windows.Forms.PaintEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(287)]
 	    public void Remove_Paint(PaintEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) =>
+	            this._ToolStripComboBox.Paint -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ToolStripComboBox, Event, new System.Windows.Forms.PaintEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(288)]
 	    public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -1972,19 +1972,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) =>
+	            this._ToolStripComboBox.QueryContinueDrag += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ToolStripComboBox, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(293)]
 	    public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) =>
+	            this._ToolStripComboBox.QueryContinueDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ToolStripComboBox, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(294)]
 	    public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -2010,19 +2010,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) =>
+	            this._ToolStripComboBox.QueryAccessibilityHelp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ToolStripComboBox, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(299)]
 	    public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) =>
+	            this._ToolStripComboBox.QueryAccessibilityHelp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ToolStripComboBox, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(300)]
 	    public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -2048,19 +2048,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RightToLeftChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.RightToLeftChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(305)]
 	    public void Remove_RightToLeftChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.RightToLeftChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(306)]
 	    public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -2086,19 +2086,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_TextChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.TextChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.TextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(311)]
 	    public void Remove_TextChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.TextChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.TextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(312)]
 	    public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -2124,19 +2124,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_VisibleChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.VisibleChanged += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.VisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(317)]
 	    public void Remove_VisibleChanged(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.VisibleChanged -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.VisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(318)]
 	    public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -2166,19 +2166,19 @@ namespace VallaRel.Windows.Forms
 	    public void Add_Disposed(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Disposed += new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(323)]
 	    public void Remove_Disposed(EventHandler Event)
 	    {
 	        if (Event != null)
-	            this._ToolStripComboBox.Disposed -= new System.EventHandler((sender, e) =>
+	            this._ToolStripComboBox.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ToolStripComboBox, Event, new System.EventHandler((sender, e) =>
 	            {
 	                Event.Invoke(sender, e);
-	            });
+	            }));
 	    }
 	    [DispId(324)]
 	    public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -339,13 +339,13 @@ namespace VallaRel.Windows.Forms
             // The lambda converts the WinForms event args into the wrapper type before calling the
             // host handler. The cast relies on a conversion operator defined on that wrapper type.
             if (Event!=null)
-                _ToolStripContentPanel.AutoSizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.AutoSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(87)]
         public void Remove_AutoSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.AutoSizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.AutoSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         /// <summary>
@@ -386,13 +386,13 @@ namespace VallaRel.Windows.Forms
         public void Add_CausesValidationChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.CausesValidationChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.CausesValidationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(93)]
         public void Remove_CausesValidationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.CausesValidationChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.CausesValidationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(94)]
@@ -420,13 +420,13 @@ namespace VallaRel.Windows.Forms
         public void Add_DockChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.DockChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.DockChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(99)]
         public void Remove_DockChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.DockChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.DockChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(100)]
@@ -454,13 +454,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Load(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Load += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Load += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(105)]
         public void Remove_Load(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Load -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Load -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(106)]
@@ -488,13 +488,13 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.LocationChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(111)]
         public void Remove_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.LocationChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(112)]
@@ -522,13 +522,13 @@ namespace VallaRel.Windows.Forms
         public void Add_TabIndexChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.TabIndexChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.TabIndexChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(117)]
         public void Remove_TabIndexChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.TabIndexChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.TabIndexChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(118)]
@@ -556,13 +556,13 @@ namespace VallaRel.Windows.Forms
         public void Add_TabStopChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.TabStopChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.TabStopChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(123)]
         public void Remove_TabStopChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.TabStopChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.TabStopChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(124)]
@@ -590,13 +590,13 @@ namespace VallaRel.Windows.Forms
         public void Add_RendererChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.RendererChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.RendererChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(129)]
         public void Remove_RendererChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.RendererChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.RendererChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(130)]
@@ -628,13 +628,13 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.KeyUp += (sender, e) => Event(sender, (KeyEventArgs)e);
+                _ToolStripContentPanel.KeyUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (KeyEventArgs)e));
         }
         [DispId(135)]
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.KeyUp -= (sender, e) => Event(sender, (KeyEventArgs)e);
+                _ToolStripContentPanel.KeyUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (KeyEventArgs)e));
         }
 
         [DispId(136)]
@@ -662,13 +662,13 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyDown(KeyEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.KeyDown += (sender, e) => Event(sender, (KeyEventArgs)e);
+                _ToolStripContentPanel.KeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (KeyEventArgs)e));
         }
         [DispId(141)]
         public void Remove_KeyDown(KeyEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.KeyDown -= (sender, e) => Event(sender, (KeyEventArgs)e);
+                _ToolStripContentPanel.KeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (KeyEventArgs)e));
         }
 
         [DispId(142)]
@@ -696,13 +696,13 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(KeyPressEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.KeyPress += (sender, e) => Event(sender, (KeyPressEventArgs)e);
+                _ToolStripContentPanel.KeyPress += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (KeyPressEventArgs)e));
         }
         [DispId(147)]
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.KeyPress -= (sender, e) => Event(sender, (KeyPressEventArgs)e);
+                _ToolStripContentPanel.KeyPress -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (KeyPressEventArgs)e));
         }
 
         [DispId(148)]
@@ -730,13 +730,13 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.TextChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.TextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(153)]
         public void Remove_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.TextChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.TextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(154)]
@@ -764,13 +764,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Scroll(ScrollEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Scroll += (sender, e) => Event(sender, (ScrollEventArgs)e);
+                _ToolStripContentPanel.Scroll += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (ScrollEventArgs)e));
         }
         [DispId(159)]
         public void Remove_Scroll(ScrollEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Scroll -= (sender, e) => Event(sender, (ScrollEventArgs)e);
+                _ToolStripContentPanel.Scroll -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (ScrollEventArgs)e));
         }
 
         [DispId(160)]
@@ -798,13 +798,13 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.BackColorChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.BackColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(165)]
         public void Remove_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.BackColorChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.BackColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(166)]
@@ -832,13 +832,13 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.BackgroundImageChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.BackgroundImageChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(171)]
         public void Remove_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.BackgroundImageChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.BackgroundImageChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(172)]
@@ -866,13 +866,13 @@ namespace VallaRel.Windows.Forms
         public void Add_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.BackgroundImageLayoutChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.BackgroundImageLayoutChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(177)]
         public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.BackgroundImageLayoutChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.BackgroundImageLayoutChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(178)]
@@ -900,13 +900,13 @@ namespace VallaRel.Windows.Forms
         public void Add_BindingContextChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.BindingContextChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.BindingContextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(183)]
         public void Remove_BindingContextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.BindingContextChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.BindingContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(184)]
@@ -934,13 +934,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ClientSizeChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ClientSizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ClientSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(189)]
         public void Remove_ClientSizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ClientSizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ClientSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(190)]
@@ -968,13 +968,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ContextMenuChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ContextMenuChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(195)]
         public void Remove_ContextMenuChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ContextMenuChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ContextMenuChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(196)]
@@ -1002,13 +1002,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ContextMenuStripChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ContextMenuStripChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(201)]
         public void Remove_ContextMenuStripChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ContextMenuStripChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ContextMenuStripChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(202)]
@@ -1036,13 +1036,13 @@ namespace VallaRel.Windows.Forms
         public void Add_CursorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.CursorChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.CursorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(207)]
         public void Remove_CursorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.CursorChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.CursorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(208)]
@@ -1070,13 +1070,13 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.EnabledChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(213)]
         public void Remove_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.EnabledChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(214)]
@@ -1104,13 +1104,13 @@ namespace VallaRel.Windows.Forms
         public void Add_FontChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.FontChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.FontChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(219)]
         public void Remove_FontChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.FontChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.FontChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(220)]
@@ -1138,13 +1138,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ForeColorChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ForeColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(225)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ForeColorChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ForeColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(226)]
@@ -1172,13 +1172,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MarginChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MarginChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MarginChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(231)]
         public void Remove_MarginChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MarginChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(232)]
@@ -1206,13 +1206,13 @@ namespace VallaRel.Windows.Forms
         public void Add_RegionChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.RegionChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.RegionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(237)]
         public void Remove_RegionChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.RegionChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.RegionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(238)]
@@ -1240,13 +1240,13 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.RightToLeftChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(243)]
         public void Remove_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.RightToLeftChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(244)]
@@ -1274,13 +1274,13 @@ namespace VallaRel.Windows.Forms
         public void Add_SizeChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.SizeChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(249)]
         public void Remove_SizeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.SizeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(250)]
@@ -1308,13 +1308,13 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.VisibleChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.VisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(255)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.VisibleChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.VisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(256)]
@@ -1342,13 +1342,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Click += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Click += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(261)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Click -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Click -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(262)]
@@ -1376,13 +1376,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlAdded(ControlEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ControlAdded += (sender, e) => Event(sender, (ControlEventArgs)e);
+                _ToolStripContentPanel.ControlAdded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (ControlEventArgs)e));
         }
         [DispId(267)]
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ControlAdded -= (sender, e) => Event(sender, (ControlEventArgs)e);
+                _ToolStripContentPanel.ControlAdded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (ControlEventArgs)e));
         }
 
         [DispId(268)]
@@ -1410,13 +1410,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ControlRemoved += (sender, e) => Event(sender, (ControlEventArgs)e);
+                _ToolStripContentPanel.ControlRemoved += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (ControlEventArgs)e));
         }
         [DispId(273)]
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ControlRemoved -= (sender, e) => Event(sender, (ControlEventArgs)e);
+                _ToolStripContentPanel.ControlRemoved -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (ControlEventArgs)e));
         }
 
         [DispId(274)]
@@ -1444,13 +1444,13 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.DragDrop += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripContentPanel.DragDrop += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
         [DispId(279)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.DragDrop -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripContentPanel.DragDrop -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(280)]
@@ -1478,13 +1478,13 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.DragEnter += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripContentPanel.DragEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
         [DispId(285)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.DragEnter -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripContentPanel.DragEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(286)]
@@ -1512,13 +1512,13 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.DragOver += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripContentPanel.DragOver += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
         [DispId(291)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.DragOver -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripContentPanel.DragOver -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(292)]
@@ -1546,13 +1546,13 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.DragLeave += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.DragLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(297)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.DragLeave -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.DragLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(298)]
@@ -1580,13 +1580,13 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.GiveFeedback += (sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e);
+                _ToolStripContentPanel.GiveFeedback += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e));
         }
         [DispId(303)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.GiveFeedback -= (sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e);
+                _ToolStripContentPanel.GiveFeedback -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e));
         }
 
         [DispId(304)]
@@ -1614,13 +1614,13 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.HandleCreated += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.HandleCreated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(309)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.HandleCreated -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.HandleCreated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(310)]
@@ -1648,13 +1648,13 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.HandleDestroyed += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.HandleDestroyed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(315)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.HandleDestroyed -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.HandleDestroyed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(316)]
@@ -1686,13 +1686,13 @@ namespace VallaRel.Windows.Forms
         public void Add_HelpRequested(HelpEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.HelpRequested += (sender, hlpevent) => Event(sender, (HelpEventArgs)hlpevent);
+                _ToolStripContentPanel.HelpRequested += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolStripContentPanel, Event, (sender, hlpevent) => Event(sender, (HelpEventArgs)hlpevent));
         }
         [DispId(321)]
         public void Remove_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.HelpRequested -= (sender, hlpevent) => Event(sender, (HelpEventArgs)hlpevent);
+                _ToolStripContentPanel.HelpRequested -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolStripContentPanel, Event, (sender, hlpevent) => Event(sender, (HelpEventArgs)hlpevent));
         }
 
         [DispId(322)]
@@ -1720,13 +1720,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(InvalidateEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Invalidated += (sender, e) => Event(sender, (InvalidateEventArgs)e);
+                _ToolStripContentPanel.Invalidated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (InvalidateEventArgs)e));
         }
         [DispId(327)]
         public void Remove_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Invalidated -= (sender, e) => Event(sender, (InvalidateEventArgs)e);
+                _ToolStripContentPanel.Invalidated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (InvalidateEventArgs)e));
         }
 
         [DispId(328)]
@@ -1754,13 +1754,13 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.PaddingChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.PaddingChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(333)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.PaddingChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.PaddingChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(334)]
@@ -1788,13 +1788,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(PaintEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Paint += (sender, e) => Event(sender, (PaintEventArgs)e);
+                _ToolStripContentPanel.Paint += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (PaintEventArgs)e));
         }
         [DispId(339)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Paint -= (sender, e) => Event(sender, (PaintEventArgs)e);
+                _ToolStripContentPanel.Paint -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (PaintEventArgs)e));
         }
 
         [DispId(340)]
@@ -1822,13 +1822,13 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.QueryContinueDrag += (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e);
+                _ToolStripContentPanel.QueryContinueDrag += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e));
         }
         [DispId(345)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.QueryContinueDrag -= (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e);
+                _ToolStripContentPanel.QueryContinueDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e));
         }
 
         [DispId(346)]
@@ -1856,13 +1856,13 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.QueryAccessibilityHelp += (sender, e) => Event(sender,(QueryAccessibilityHelpEventArgs)e);
+                _ToolStripContentPanel.QueryAccessibilityHelp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripContentPanel, Event, (sender, e) => Event(sender,(QueryAccessibilityHelpEventArgs)e));
         }
         [DispId(351)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.QueryAccessibilityHelp -= (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e);
+                _ToolStripContentPanel.QueryAccessibilityHelp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e));
         }
 
         [DispId(352)]
@@ -1890,13 +1890,13 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.DoubleClick += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.DoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(357)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.DoubleClick -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.DoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(358)]
@@ -1924,13 +1924,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Enter += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Enter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(363)]
         public void Remove_Enter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Enter -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Enter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(364)]
@@ -1958,13 +1958,13 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.GotFocus += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.GotFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(369)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.GotFocus -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.GotFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(370)]
@@ -1992,13 +1992,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Layout += (sender, e) => Event(sender, (LayoutEventArgs)e);
+                _ToolStripContentPanel.Layout += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (LayoutEventArgs)e));
         }
         [DispId(375)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Layout -= (sender, e) => Event(sender, (LayoutEventArgs)e);
+                _ToolStripContentPanel.Layout -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (LayoutEventArgs)e));
         }
 
         [DispId(376)]
@@ -2026,13 +2026,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Leave += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Leave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(381)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Leave -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Leave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(382)]
@@ -2060,13 +2060,13 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.LostFocus += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.LostFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(387)]
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.LostFocus -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.LostFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(388)]
@@ -2093,13 +2093,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseClick += (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
         [DispId(393)]
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseClick -= (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
 
         [DispId(394)]
@@ -2127,13 +2127,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseDoubleClick += (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseDoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
         [DispId(399)]
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseDoubleClick -= (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseDoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
 
         [DispId(400)]
@@ -2161,13 +2161,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseCaptureChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MouseCaptureChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(405)]
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseCaptureChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MouseCaptureChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(406)]
@@ -2195,13 +2195,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseDown += (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
         [DispId(411)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseDown -= (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
 
         [DispId(412)]
@@ -2229,13 +2229,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseEnter += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MouseEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(417)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseEnter -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MouseEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(418)]
@@ -2263,13 +2263,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseLeave += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MouseLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(423)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseLeave -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MouseLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(424)]
@@ -2297,13 +2297,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseHover += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MouseHover += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(429)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseHover -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.MouseHover -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(430)]
@@ -2331,13 +2331,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseMove += (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseMove += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
         [DispId(435)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseMove -= (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseMove -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
 
         [DispId(436)]
@@ -2365,13 +2365,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseUp += (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
         [DispId(441)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseUp -= (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
 
         [DispId(442)]
@@ -2399,13 +2399,13 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseWheel(MouseEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.MouseWheel += (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseWheel += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
         [DispId(447)]
         public void Remove_MouseWheel(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.MouseWheel -= (sender, e) => Event(sender, (MouseEventArgs)e);
+                _ToolStripContentPanel.MouseWheel -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
         }
 
         [DispId(448)]
@@ -2433,13 +2433,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Move += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Move += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(453)]
         public void Remove_Move(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Move -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Move -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(454)]
@@ -2467,13 +2467,13 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.PreviewKeyDown += (sender, e) => Event(sender, (PreviewKeyDownEventArgs)e);
+                _ToolStripContentPanel.PreviewKeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (PreviewKeyDownEventArgs)e));
         }
         [DispId(459)]
         public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.PreviewKeyDown -= (sender, e) => Event(sender, (PreviewKeyDownEventArgs)e);
+                _ToolStripContentPanel.PreviewKeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (PreviewKeyDownEventArgs)e));
         }
 
         [DispId(460)]
@@ -2500,13 +2500,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Resize += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Resize += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(465)]
         public void Remove_Resize(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Resize -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Resize -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(466)]
@@ -2534,13 +2534,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ChangeUICues += (sender,e) => Event(sender, (UICuesEventArgs)e);
+                _ToolStripContentPanel.ChangeUICues += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolStripContentPanel, Event, (sender,e) => Event(sender, (UICuesEventArgs)e));
         }
         [DispId(471)]
         public void Remove_ChangeUICues(UICuesEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ChangeUICues -= (sender, e) => Event(sender, (UICuesEventArgs)e);
+                _ToolStripContentPanel.ChangeUICues -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (UICuesEventArgs)e));
         }
 
         [DispId(472)]
@@ -2568,13 +2568,13 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.StyleChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.StyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(477)]
         public void Remove_StyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.StyleChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.StyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(478)]
@@ -2602,13 +2602,13 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.SystemColorsChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.SystemColorsChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(483)]
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.SystemColorsChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.SystemColorsChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(484)]
@@ -2640,13 +2640,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Validating += (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                _ToolStripContentPanel.Validating += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
         }
         [DispId(489)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Validating -= (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                _ToolStripContentPanel.Validating -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
         }
 
         [DispId(490)]
@@ -2674,13 +2674,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Validated += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Validated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(495)]
         public void Remove_Validated(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Validated -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Validated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(496)]
@@ -2708,13 +2708,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ParentChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ParentChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(501)]
         public void Remove_ParentChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ParentChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ParentChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(502)]
@@ -2742,13 +2742,13 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.ImeModeChanged += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ImeModeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(507)]
         public void Remove_ImeModeChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.ImeModeChanged -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.ImeModeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(508)]
@@ -2780,13 +2780,13 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
         [DispId(513)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+                _ToolStripContentPanel.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripContentPanel, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispId(514)]

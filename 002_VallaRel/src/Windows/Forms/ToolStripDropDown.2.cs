@@ -19,10 +19,10 @@ namespace VallaRel.Windows.Forms
 			// exception crossing the interop boundary.
 			if (Event != null)
 			{
-				_ToolStripDropDown.Leave -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -81,12 +81,12 @@ namespace VallaRel.Windows.Forms
 			// If Event is null, nothing is subscribed and no error is raised.
 			if (Event != null)
 			{
-				_ToolStripDropDown.Opening += (object sender, System.ComponentModel.CancelEventArgs e) =>
+				_ToolStripDropDown.Opening += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Opening", _ToolStripDropDown, Event, (object sender, System.ComponentModel.CancelEventArgs e) =>
 				{
 					// The System.ComponentModel.CancelEventArgs raised by the control is cast to
 					// the VallaRel type before the caller's handler is invoked.
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -95,10 +95,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Opening -= (object sender, System.ComponentModel.CancelEventArgs e) =>
+				_ToolStripDropDown.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Opening", _ToolStripDropDown, Event, (object sender, System.ComponentModel.CancelEventArgs e) =>
 				{
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -141,10 +141,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Opened += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -153,10 +153,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Opened -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -194,10 +194,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.RegionChanged += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -206,10 +206,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.RegionChanged -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -246,10 +246,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Scroll += (object sender, System.Windows.Forms.ScrollEventArgs e) =>
+				_ToolStripDropDown.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStripDropDown, Event, (object sender, System.Windows.Forms.ScrollEventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -258,10 +258,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Scroll -= (object sender, System.Windows.Forms.ScrollEventArgs e) =>
+				_ToolStripDropDown.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStripDropDown, Event, (object sender, System.Windows.Forms.ScrollEventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -294,10 +294,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.StyleChanged += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -306,10 +306,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.StyleChanged -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -346,10 +346,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TabStopChanged += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -358,10 +358,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TabStopChanged -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -394,10 +394,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TextChanged += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -406,10 +406,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TextChanged -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -442,10 +442,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TabIndexChanged += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -454,10 +454,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TabIndexChanged -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -494,10 +494,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Validated += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -506,10 +506,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Validated -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -546,10 +546,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Validating += (object sender, System.ComponentModel.CancelEventArgs e) =>
+				_ToolStripDropDown.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripDropDown, Event, (object sender, System.ComponentModel.CancelEventArgs e) =>
 				{
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -558,10 +558,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Validating -= (object sender, System.ComponentModel.CancelEventArgs e) =>
+				_ToolStripDropDown.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripDropDown, Event, (object sender, System.ComponentModel.CancelEventArgs e) =>
 				{
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -594,10 +594,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.AutoSizeChanged += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -606,10 +606,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.AutoSizeChanged -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -642,10 +642,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.BeginDrag += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.BeginDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BeginDrag", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -654,10 +654,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.BeginDrag -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.BeginDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BeginDrag", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -690,10 +690,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.CausesValidationChanged += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -702,10 +702,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.CausesValidationChanged -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -742,10 +742,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.ControlAdded += (object sender, System.Windows.Forms.ControlEventArgs e) =>
+				_ToolStripDropDown.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStripDropDown, Event, (object sender, System.Windows.Forms.ControlEventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -754,10 +754,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.ControlAdded -= (object sender, System.Windows.Forms.ControlEventArgs e) =>
+				_ToolStripDropDown.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStripDropDown, Event, (object sender, System.Windows.Forms.ControlEventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -790,10 +790,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.CursorChanged += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -802,10 +802,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.CursorChanged -= (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -838,10 +838,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.ControlRemoved += (object sender, System.Windows.Forms.ControlEventArgs e) =>
+				_ToolStripDropDown.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStripDropDown, Event, (object sender, System.Windows.Forms.ControlEventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -850,10 +850,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.ControlRemoved -= (object sender, System.Windows.Forms.ControlEventArgs e) =>
+				_ToolStripDropDown.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStripDropDown, Event, (object sender, System.Windows.Forms.ControlEventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -890,10 +890,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.EndDrag += (object sender, System.EventArgs e) =>
+				_ToolStripDropDown.EndDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndDrag", _ToolStripDropDown, Event, (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 	}

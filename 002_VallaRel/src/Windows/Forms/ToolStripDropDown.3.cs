@@ -15,9 +15,9 @@ public partial class ToolStripDropDown : IClrObject
 		if (Event != null) {
 			// The wrapper passes the sender through unchanged and casts the Windows Forms
 			// DragEventArgs to DragEventArgs_Forms before the caller's handler sees it.
-			this._ToolStripDropDown.DragDrop += (sender, e) => {
+			this._ToolStripDropDown.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (DragEventArgs_Forms)e);
-			};
+			});
 		}
 	}
 
@@ -30,9 +30,9 @@ public partial class ToolStripDropDown : IClrObject
 	{
 		// A null handler is ignored here as well, matching the Add overload.
 		if (Event != null) {
-			this._ToolStripDropDown.DragDrop -= (sender, e) => {
+			this._ToolStripDropDown.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (DragEventArgs_Forms)e);
-			};
+			});
 		}
 	}
 	
@@ -87,9 +87,9 @@ public partial class ToolStripDropDown : IClrObject
 		if (Event != null) {
 			// The cast converts the Windows Forms drag arguments to the DragEventArgs_Forms type
 			// that the handler expects.
-			this._ToolStripDropDown.DragEnter += (sender, e) => {
+			this._ToolStripDropDown.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (DragEventArgs_Forms)e);
-			};
+			});
 		}
 	}
 
@@ -97,9 +97,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_DragEnter(DragEventHandler_Forms Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.DragEnter -= (sender, e) => {
+			this._ToolStripDropDown.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (DragEventArgs_Forms)e);
-			};
+			});
 		}
 	}
 	
@@ -136,9 +136,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. Each call adds another wrapper, so duplicates fire more than
 		// once.
 		if (Event != null) {
-			this._ToolStripDropDown.DragOver += (sender, e) => {
+			this._ToolStripDropDown.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (DragEventArgs_Forms)e);
-			};
+			});
 		}
 	}
 
@@ -146,9 +146,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_DragOver(DragEventHandler_Forms Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.DragOver -= (sender, e) => {
+			this._ToolStripDropDown.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (DragEventArgs_Forms)e);
-			};
+			});
 		}
 	}
 	
@@ -185,9 +185,9 @@ public partial class ToolStripDropDown : IClrObject
 		// DragLeave carries plain EventArgs, so no cast is needed and the arguments pass straight
 		// through. A null handler is ignored.
 		if (Event != null) {
-			this._ToolStripDropDown.DragLeave += (sender, e) => {
+			this._ToolStripDropDown.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 
@@ -195,9 +195,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_DragLeave(EventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.DragLeave -= (sender, e) => {
+			this._ToolStripDropDown.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 	
@@ -234,9 +234,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. Each call attaches a separate wrapper around the same
 		// handler.
 		if (Event != null) {
-			this._ToolStripDropDown.HandleCreated += (sender, e) => {
+			this._ToolStripDropDown.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 
@@ -244,9 +244,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_HandleCreated(EventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.HandleCreated -= (sender, e) => {
+			this._ToolStripDropDown.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 	
@@ -282,9 +282,9 @@ public partial class ToolStripDropDown : IClrObject
 	{
 		// A null handler is ignored. Each call attaches a separate wrapper.
 		if (Event != null) {
-			this._ToolStripDropDown.HandleDestroyed += (sender, e) => {
+			this._ToolStripDropDown.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 
@@ -292,9 +292,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_HandleDestroyed(EventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.HandleDestroyed -= (sender, e) => {
+			this._ToolStripDropDown.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 	
@@ -331,9 +331,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. The wrapper casts the arguments to the InvalidateEventArgs
 		// type named in this namespace's handler.
 		if (Event != null) {
-			this._ToolStripDropDown.Invalidated += (sender, e) => {
+			this._ToolStripDropDown.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (InvalidateEventArgs)e);
-			};
+			});
 		}
 	}
 
@@ -341,9 +341,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_Invalidated(InvalidateEventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.Invalidated -= (sender, e) => {
+			this._ToolStripDropDown.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (InvalidateEventArgs)e);
-			};
+			});
 		}
 	}
 	
@@ -378,9 +378,9 @@ public partial class ToolStripDropDown : IClrObject
 	{
 		// A null handler is ignored. The plain EventArgs are passed through without conversion.
 		if (Event != null) {
-			this._ToolStripDropDown.PaddingChanged += (sender, e) => {
+			this._ToolStripDropDown.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 
@@ -388,9 +388,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_PaddingChanged(EventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.PaddingChanged -= (sender, e) => {
+			this._ToolStripDropDown.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 	
@@ -427,9 +427,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. The wrapper casts the arguments to the PaintEventArgs type
 		// that the handler declares.
 		if (Event != null) {
-			this._ToolStripDropDown.Paint += (sender, e) => {
+			this._ToolStripDropDown.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (PaintEventArgs)e);
-			};
+			});
 		}
 	}
 
@@ -437,9 +437,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_Paint(PaintEventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.Paint -= (sender, e) => {
+			this._ToolStripDropDown.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (PaintEventArgs)e);
-			};
+			});
 		}
 	}
 	
@@ -475,9 +475,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. The arguments are cast to QueryContinueDragEventArgs_Forms
 		// before the handler is called.
 		if (Event != null) {
-			this._ToolStripDropDown.QueryContinueDrag += (sender, e) => {
+			this._ToolStripDropDown.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (QueryContinueDragEventArgs_Forms)e);
-			};
+			});
 		}
 	}
 
@@ -485,9 +485,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.QueryContinueDrag -= (sender, e) => {
+			this._ToolStripDropDown.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (QueryContinueDragEventArgs_Forms)e);
-			};
+			});
 		}
 	}
 	
@@ -524,9 +524,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. The arguments are cast to the QueryAccessibilityHelpEventArgs
 		// type that the handler expects.
 		if (Event != null) {
-			this._ToolStripDropDown.QueryAccessibilityHelp += (sender, e) => {
+			this._ToolStripDropDown.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (QueryAccessibilityHelpEventArgs)e);
-			};
+			});
 		}
 	}
 
@@ -534,9 +534,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.QueryAccessibilityHelp -= (sender, e) => {
+			this._ToolStripDropDown.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (QueryAccessibilityHelpEventArgs)e);
-			};
+			});
 		}
 	}
 	
@@ -573,9 +573,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. The plain EventArgs pass through, and repeated adds fire
 		// repeatedly.
 		if (Event != null) {
-			this._ToolStripDropDown.DoubleClick += (sender, e) => {
+			this._ToolStripDropDown.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 
@@ -583,9 +583,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_DoubleClick(EventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.DoubleClick -= (sender, e) => {
+			this._ToolStripDropDown.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 	
@@ -621,9 +621,9 @@ public partial class ToolStripDropDown : IClrObject
 	{
 		// A null handler is ignored. Each call attaches a separate wrapper.
 		if (Event != null) {
-			this._ToolStripDropDown.GotFocus += (sender, e) => {
+			this._ToolStripDropDown.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 
@@ -631,9 +631,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_GotFocus(EventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.GotFocus -= (sender, e) => {
+			this._ToolStripDropDown.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 	
@@ -669,9 +669,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. The arguments are cast to the LayoutEventArgs type that the
 		// handler declares.
 		if (Event != null) {
-			this._ToolStripDropDown.Layout += (sender, e) => {
+			this._ToolStripDropDown.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (LayoutEventArgs)e);
-			};
+			});
 		}
 	}
 
@@ -679,9 +679,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_Layout(LayoutEventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.Layout -= (sender, e) => {
+			this._ToolStripDropDown.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (LayoutEventArgs)e);
-			};
+			});
 		}
 	}
 	
@@ -716,9 +716,9 @@ public partial class ToolStripDropDown : IClrObject
 	{
 		// A null handler is ignored. Each call attaches a separate wrapper.
 		if (Event != null) {
-			this._ToolStripDropDown.LostFocus += (sender, e) => {
+			this._ToolStripDropDown.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 
@@ -726,9 +726,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_LostFocus(EventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.LostFocus -= (sender, e) => {
+			this._ToolStripDropDown.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 	}
 	
@@ -764,9 +764,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. The arguments are cast to the MouseEventArgs type that the
 		// handler expects.
 		if (Event != null) {
-			this._ToolStripDropDown.MouseClick += (sender, e) => {
+			this._ToolStripDropDown.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (MouseEventArgs)e);
-			};
+			});
 		}
 	}
 
@@ -774,9 +774,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_MouseClick(MouseEventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.MouseClick -= (sender, e) => {
+			this._ToolStripDropDown.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (MouseEventArgs)e);
-			};
+			});
 		}
 	}
 	
@@ -812,9 +812,9 @@ public partial class ToolStripDropDown : IClrObject
 		// A null handler is ignored. MouseDoubleClick uses the same MouseEventArgs cast as
 		// MouseClick.
 		if (Event != null) {
-			this._ToolStripDropDown.MouseDoubleClick += (sender, e) => {
+			this._ToolStripDropDown.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (MouseEventArgs)e);
-			};
+			});
 		}
 	}
 
@@ -822,9 +822,9 @@ public partial class ToolStripDropDown : IClrObject
 	public void Remove_MouseDoubleClick(MouseEventHandler Event)
 	{
 		if (Event != null) {
-			this._ToolStripDropDown.MouseDoubleClick -= (sender, e) => {
+			this._ToolStripDropDown.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._ToolStripDropDown, Event, (sender, e) => {
 				Event(sender, (MouseEventArgs)e);
-			};
+			});
 		}
 	}
 	

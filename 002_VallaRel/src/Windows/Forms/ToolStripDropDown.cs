@@ -56,7 +56,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The host handler is wrapped in a lambda that forwards sender and args unchanged.
 				// The casts only restate the types the event already supplies.
-				this._ToolStripDropDown.BindingContextChanged += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -69,7 +69,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.BindingContextChanged -= (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -133,7 +133,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// UICuesEventArgs is passed through as received, so the host handler sees the same
 				// cue flags the control reports.
-				this._ToolStripDropDown.ChangeUICues += (sender,e) => Event((object)sender,(UICuesEventArgs)e);
+				this._ToolStripDropDown.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(UICuesEventArgs)e));
 			}
 		}
 		
@@ -145,7 +145,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ChangeUICues -= (sender,e) => Event((object)sender,(UICuesEventArgs)e);
+				this._ToolStripDropDown.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(UICuesEventArgs)e));
 			}
 		}
 		
@@ -198,7 +198,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ContextMenuChanged += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -211,7 +211,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ContextMenuChanged -= (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -266,7 +266,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ContextMenuStripChanged += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -279,7 +279,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ContextMenuStripChanged -= (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -333,7 +333,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.DockChanged += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -345,7 +345,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.DockChanged -= (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -397,7 +397,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Closed carries ToolStripDropDownClosedEventArgs, which the wrapper forwards
 				// untouched to the typed host handler.
-				this._ToolStripDropDown.Closed += (sender,e) => Event((object)sender,(ToolStripDropDownClosedEventArgs)e);
+				this._ToolStripDropDown.Closed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripDropDownClosedEventHandler>("Closed", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(ToolStripDropDownClosedEventArgs)e));
 			}
 		}
 		
@@ -409,7 +409,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.Closed -= (sender,e) => Event((object)sender,(ToolStripDropDownClosedEventArgs)e);
+				this._ToolStripDropDown.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripDropDownClosedEventHandler>("Closed", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(ToolStripDropDownClosedEventArgs)e));
 			}
 		}
 		
@@ -461,7 +461,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Closing is raised before the drop-down closes. Its args object is passed through
 				// by reference, so any change the host handler makes to it is seen by the control.
-				this._ToolStripDropDown.Closing += (sender,e) => Event((object)sender,(ToolStripDropDownClosingEventArgs)e);
+				this._ToolStripDropDown.Closing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripDropDownClosingEventHandler>("Closing", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(ToolStripDropDownClosingEventArgs)e));
 			}
 		}
 		
@@ -473,7 +473,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.Closing -= (sender,e) => Event((object)sender,(ToolStripDropDownClosingEventArgs)e);
+				this._ToolStripDropDown.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripDropDownClosingEventHandler>("Closing", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(ToolStripDropDownClosingEventArgs)e));
 			}
 		}
 		
@@ -523,7 +523,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.Enter += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -535,7 +535,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.Enter -= (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -584,7 +584,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.FontChanged += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -596,7 +596,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.FontChanged -= (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -645,7 +645,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ForeColorChanged += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -657,7 +657,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ForeColorChanged -= (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -710,7 +710,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// The handler and args types carry a _Forms suffix, and this lambda casts to that
 				// type as it stands.
-				this._ToolStripDropDown.GiveFeedback += (sender,e) => Event((object)sender,(GiveFeedbackEventArgs_Forms)e);
+				this._ToolStripDropDown.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(GiveFeedbackEventArgs_Forms)e));
 			}
 		}
 		
@@ -723,7 +723,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.GiveFeedback -= (sender,e) => Event((object)sender,(GiveFeedbackEventArgs_Forms)e);
+				this._ToolStripDropDown.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(GiveFeedbackEventArgs_Forms)e));
 			}
 		}
 		
@@ -780,7 +780,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// HelpRequested forwards HelpEventArgs unchanged, including its handled state, to
 				// the host handler.
-				this._ToolStripDropDown.HelpRequested += (sender,e) => Event((object)sender,(HelpEventArgs)e);
+				this._ToolStripDropDown.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(HelpEventArgs)e));
 			}
 		}
 		
@@ -792,7 +792,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.HelpRequested -= (sender,e) => Event((object)sender,(HelpEventArgs)e);
+				this._ToolStripDropDown.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(HelpEventArgs)e));
 			}
 		}
 		
@@ -842,7 +842,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ImeModeChanged += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -855,7 +855,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.ImeModeChanged -= (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 		
@@ -911,7 +911,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// KeyEventArgs is forwarded as the same instance, so changes the host handler
 				// makes to it reach the control.
-				this._ToolStripDropDown.KeyDown += (sender,e) => Event((object)sender,(KeyEventArgs)e);
+				this._ToolStripDropDown.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(KeyEventArgs)e));
 			}
 		}
 		
@@ -923,7 +923,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.KeyDown -= (sender,e) => Event((object)sender,(KeyEventArgs)e);
+				this._ToolStripDropDown.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(KeyEventArgs)e));
 			}
 		}
 		
@@ -975,7 +975,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// KeyPress uses KeyPressEventArgs, not KeyEventArgs, so it needs a handler type
 				// distinct from KeyDown and KeyUp.
-				this._ToolStripDropDown.KeyPress += (sender,e) => Event((object)sender,(KeyPressEventArgs)e);
+				this._ToolStripDropDown.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(KeyPressEventArgs)e));
 			}
 		}
 		
@@ -987,7 +987,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.KeyPress -= (sender,e) => Event((object)sender,(KeyPressEventArgs)e);
+				this._ToolStripDropDown.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(KeyPressEventArgs)e));
 			}
 		}
 		
@@ -1038,7 +1038,7 @@ namespace VallaRel.Windows.Forms
 			// A null KeyUp handler is skipped.
 			if (Event != null)
 			{
-				this._ToolStripDropDown.KeyUp += (sender,e) => Event((object)sender,(KeyEventArgs)e);
+				this._ToolStripDropDown.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(KeyEventArgs)e));
 			}
 		}
 		
@@ -1050,7 +1050,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				this._ToolStripDropDown.KeyUp -= (sender,e) => Event((object)sender,(KeyEventArgs)e);
+				this._ToolStripDropDown.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(KeyEventArgs)e));
 			}
 		}
 		
@@ -1102,7 +1102,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Leave has no Remove or native registration overloads in this part of the class.
 				// Only the managed subscription is shown.
-				this._ToolStripDropDown.Leave += (sender,e) => Event((object)sender,(EventArgs)e);
+				this._ToolStripDropDown.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._ToolStripDropDown, Event, (sender,e) => Event((object)sender,(EventArgs)e));
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored, and no call reaches the control's event.
             if (Event != null)
             {
-                _ToolStripDropDown.EndDrag -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.EndDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndDrag", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -66,7 +66,7 @@ namespace VallaRel.Windows.Forms
                 // The handler is wrapped in a new lambda that forwards sender and e unchanged.
                 // Each call attaches another wrapper, so adding the same handler twice makes it
                 // run twice per event.
-                _ToolStripDropDown.ItemAdded += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.ItemAdded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -76,7 +76,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.ItemAdded -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.ItemAdded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -122,7 +122,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call adds a fresh forwarding lambda, so repeated adds of one handler each
                 // fire on every click.
-                _ToolStripDropDown.ItemClicked += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.ItemClicked += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -132,7 +132,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.ItemClicked -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.ItemClicked -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -175,7 +175,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // Each call attaches a separate wrapper around the handler.
-                _ToolStripDropDown.ItemRemoved += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.ItemRemoved += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -185,7 +185,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.ItemRemoved -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.ItemRemoved -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -226,7 +226,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // Each call attaches a separate wrapper; duplicates fire once per add.
-                _ToolStripDropDown.LayoutCompleted += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.LayoutCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutCompleted", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -236,7 +236,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.LayoutCompleted -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.LayoutCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutCompleted", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -276,7 +276,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.LayoutStyleChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.LayoutStyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutStyleChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -286,7 +286,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.LayoutStyleChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.LayoutStyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutStyleChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -328,7 +328,7 @@ namespace VallaRel.Windows.Forms
             {
                 // PaintGrip passes a PaintEventArgs, so the handler type is PaintEventHandler
                 // rather than EventHandler.
-                _ToolStripDropDown.PaintGrip += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.PaintGrip += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -338,7 +338,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.PaintGrip -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.PaintGrip -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -378,7 +378,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.RendererChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.RendererChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -388,7 +388,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.RendererChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.RendererChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -428,7 +428,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.BackColorChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.BackColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -438,7 +438,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.BackColorChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.BackColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -478,7 +478,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.ClientSizeChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.ClientSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -488,7 +488,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.ClientSizeChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.ClientSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -528,7 +528,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.EnabledChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -538,7 +538,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.EnabledChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -578,7 +578,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.LocationChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -588,7 +588,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.LocationChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -628,7 +628,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.MarginChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.MarginChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -638,7 +638,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MarginChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -678,7 +678,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.RightToLeftChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -688,7 +688,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.RightToLeftChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -728,7 +728,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.SizeChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -738,7 +738,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.SizeChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -778,7 +778,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripDropDown.VisibleChanged += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.VisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -788,7 +788,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.VisibleChanged -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.VisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -830,7 +830,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call attaches a separate wrapper, so adding one handler twice makes it run
                 // twice per click.
-                _ToolStripDropDown.Click += (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.Click += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 
@@ -840,7 +840,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.Click -= (sender, e) => { Event(sender, e); };
+                _ToolStripDropDown.Click -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripDropDown, Event, (sender, e) => { Event(sender, e); });
             }
         }
 

@@ -823,17 +823,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x40)]
         public void Add_DropDownClosed(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DropDownClosed += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DropDownClosed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownClosed", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x41)]
         public void Remove_DropDownClosed(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DropDownClosed -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DropDownClosed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -874,17 +874,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x46)]
         public void Add_DropDownOpening(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DropDownOpening += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DropDownOpening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpening", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x47)]
         public void Remove_DropDownOpening(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DropDownOpening -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DropDownOpening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpening", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x48)]
@@ -910,17 +910,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x4C)]
         public void Add_DropDownOpened(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DropDownOpened += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DropDownOpened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpened", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x4D)]
         public void Remove_DropDownOpened(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DropDownOpened -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DropDownOpened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpened", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x4E)]
@@ -950,17 +950,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x52)]
         public void Add_DropDownItemClicked(ToolStripItemClickedEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DropDownItemClicked += delegate (System.Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) {
+                _ToolStripDropDownButton.DropDownItemClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) {
                     Event(sender, (ToolStripItemClickedEventArgs)e);
-                };
+                });
         }
 
         [DispId(0x53)]
         public void Remove_DropDownItemClicked(ToolStripItemClickedEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DropDownItemClicked -= delegate (System.Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) {
+                _ToolStripDropDownButton.DropDownItemClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) {
                     Event(sender, (ToolStripItemClickedEventArgs)e);
-                };
+                });
         }
 
         [DispId(0x54)]
@@ -986,17 +986,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x58)]
         public void Add_AvailableChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.AvailableChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x59)]
         public void Remove_AvailableChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.AvailableChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x5A)]
@@ -1022,17 +1022,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x5E)]
         public void Add_BackColorChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.BackColorChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x5F)]
         public void Remove_BackColorChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.BackColorChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x60)]
@@ -1058,17 +1058,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x64)]
         public void Add_Click(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.Click += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x65)]
         public void Remove_Click(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.Click -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x66)]
@@ -1094,17 +1094,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x6A)]
         public void Add_DisplayStyleChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DisplayStyleChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x6B)]
         public void Remove_DisplayStyleChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DisplayStyleChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x6C)]
@@ -1130,17 +1130,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x70)]
         public void Add_DoubleClick(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DoubleClick += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x71)]
         public void Remove_DoubleClick(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DoubleClick -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x72)]
@@ -1170,17 +1170,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x76)]
         public void Add_DragDrop(DragEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DragDrop += delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
+                _ToolStripDropDownButton.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0x77)]
         public void Remove_DragDrop(DragEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DragDrop -= delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
+                _ToolStripDropDownButton.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0x78)]
@@ -1206,17 +1206,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x7C)]
         public void Add_DragEnter(DragEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DragEnter += delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
+                _ToolStripDropDownButton.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0x7D)]
         public void Remove_DragEnter(DragEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DragEnter -= delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
+                _ToolStripDropDownButton.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0x7E)]
@@ -1242,17 +1242,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x82)]
         public void Add_DragOver(DragEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DragOver += delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
+                _ToolStripDropDownButton.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0x83)]
         public void Remove_DragOver(DragEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DragOver -= delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
+                _ToolStripDropDownButton.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.DragEventArgs e) {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0x84)]
@@ -1278,17 +1278,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x88)]
         public void Add_DragLeave(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DragLeave += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x89)]
         public void Remove_DragLeave(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.DragLeave -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x8A)]
@@ -1314,17 +1314,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x8E)]
         public void Add_EnabledChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.EnabledChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x8F)]
         public void Remove_EnabledChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.EnabledChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x90)]
@@ -1350,17 +1350,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x94)]
         public void Add_ForeColorChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.ForeColorChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x95)]
         public void Remove_ForeColorChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.ForeColorChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0x96)]
@@ -1386,17 +1386,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0x9A)]
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.GiveFeedback += delegate (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {
+                _ToolStripDropDownButton.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {
                     Event(sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0x9B)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.GiveFeedback -= delegate (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {
+                _ToolStripDropDownButton.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) {
                     Event(sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0x9C)]
@@ -1422,17 +1422,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xA0)]
         public void Add_LocationChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.LocationChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xA1)]
         public void Remove_LocationChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.LocationChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xA2)]
@@ -1458,17 +1458,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xA6)]
         public void Add_MouseDown(MouseEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseDown += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
+                _ToolStripDropDownButton.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xA7)]
         public void Remove_MouseDown(MouseEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseDown -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
+                _ToolStripDropDownButton.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xA8)]
@@ -1494,17 +1494,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xAC)]
         public void Add_MouseEnter(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseEnter += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xAD)]
         public void Remove_MouseEnter(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseEnter -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xAE)]
@@ -1530,17 +1530,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xB2)]
         public void Add_MouseLeave(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseLeave += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xB3)]
         public void Remove_MouseLeave(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseLeave -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xB4)]
@@ -1566,17 +1566,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xB8)]
         public void Add_MouseHover(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseHover += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xB9)]
         public void Remove_MouseHover(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseHover -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xBA)]
@@ -1602,17 +1602,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xBE)]
         public void Add_MouseMove(MouseEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseMove += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
+                _ToolStripDropDownButton.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xBF)]
         public void Remove_MouseMove(MouseEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseMove -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
+                _ToolStripDropDownButton.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xC0)]
@@ -1638,17 +1638,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xC4)]
         public void Add_MouseUp(MouseEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseUp += delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
+                _ToolStripDropDownButton.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xC5)]
         public void Remove_MouseUp(MouseEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.MouseUp -= delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
+                _ToolStripDropDownButton.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.MouseEventArgs e) {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xC6)]
@@ -1674,17 +1674,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xCA)]
         public void Add_OwnerChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.OwnerChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xCB)]
         public void Remove_OwnerChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.OwnerChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xCC)]
@@ -1710,17 +1710,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xD0)]
         public void Add_Paint(PaintEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.Paint += delegate (System.Object sender, System.Windows.Forms.PaintEventArgs e) {
+                _ToolStripDropDownButton.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.PaintEventArgs e) {
                     Event(sender, (PaintEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xD1)]
         public void Remove_Paint(PaintEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.Paint -= delegate (System.Object sender, System.Windows.Forms.PaintEventArgs e) {
+                _ToolStripDropDownButton.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.PaintEventArgs e) {
                     Event(sender, (PaintEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xD2)]
@@ -1746,17 +1746,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xD6)]
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.QueryContinueDrag += delegate (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {
+                _ToolStripDropDownButton.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {
                     Event(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0xD7)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) {
             if (Event != null)
-                _ToolStripDropDownButton.QueryContinueDrag -= delegate (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {
+                _ToolStripDropDownButton.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) {
                     Event(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
         }
 
         [DispId(0xD8)]
@@ -1782,17 +1782,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xDC)]
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.QueryAccessibilityHelp += delegate (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {
+                _ToolStripDropDownButton.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {
                     Event(sender, (QueryAccessibilityHelpEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xDD)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.QueryAccessibilityHelp -= delegate (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {
+                _ToolStripDropDownButton.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) {
                     Event(sender, (QueryAccessibilityHelpEventArgs)e);
-                };
+                });
         }
 
         [DispId(0xDE)]
@@ -1818,17 +1818,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xE2)]
         public void Add_RightToLeftChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.RightToLeftChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xE3)]
         public void Remove_RightToLeftChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.RightToLeftChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xE4)]
@@ -1854,17 +1854,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xE8)]
         public void Add_TextChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.TextChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xE9)]
         public void Remove_TextChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.TextChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xEA)]
@@ -1890,17 +1890,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xEE)]
         public void Add_VisibleChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.VisibleChanged += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xEF)]
         public void Remove_VisibleChanged(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.VisibleChanged -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xF0)]
@@ -1929,17 +1929,17 @@ namespace VallaRel.Windows.Forms
         [DispId(0xF4)]
         public void Add_Disposed(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.Disposed += delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xF5)]
         public void Remove_Disposed(EventHandler Event) {
             if (Event != null)
-                _ToolStripDropDownButton.Disposed -= delegate (System.Object sender, System.EventArgs e) {
+                _ToolStripDropDownButton.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripDropDownButton, Event, delegate (System.Object sender, System.EventArgs e) {
                     Event(sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(0xF6)]

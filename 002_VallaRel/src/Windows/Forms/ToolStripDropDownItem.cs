@@ -918,9 +918,9 @@ namespace VallaRel.Windows.Forms
 			// Skipping null keeps a lambda that would call a null delegate from being attached.
 			if (Event != null)
 
-				_ToolStripDropDownItem.DropDownClosed += new System.EventHandler(
+				_ToolStripDropDownItem.DropDownClosed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownClosed", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -933,9 +933,9 @@ namespace VallaRel.Windows.Forms
 			// The removal builds a new lambda around the handler before detaching it.
 			if (Event != null)
 
-				_ToolStripDropDownItem.DropDownClosed -= new System.EventHandler(
+				_ToolStripDropDownItem.DropDownClosed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1008,9 +1008,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DropDownOpening += new System.EventHandler(
+				_ToolStripDropDownItem.DropDownOpening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpening", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1022,9 +1022,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DropDownOpening -= new System.EventHandler(
+				_ToolStripDropDownItem.DropDownOpening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpening", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1078,9 +1078,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DropDownOpened += new System.EventHandler(
+				_ToolStripDropDownItem.DropDownOpened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpened", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1092,9 +1092,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DropDownOpened -= new System.EventHandler(
+				_ToolStripDropDownItem.DropDownOpened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpened", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1153,9 +1153,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DropDownItemClicked += new ToolStripItemClickedEventHandler_(
+				_ToolStripDropDownItem.DropDownItemClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", _ToolStripDropDownItem, Event, new ToolStripItemClickedEventHandler_(
 
-					(sender, e) => Event(sender, (ToolStripItemClickedEventArgs)e));
+					(sender, e) => Event(sender, (ToolStripItemClickedEventArgs)e)));
 
 		}
 
@@ -1167,9 +1167,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DropDownItemClicked -= new ToolStripItemClickedEventHandler_(
+				_ToolStripDropDownItem.DropDownItemClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", _ToolStripDropDownItem, Event, new ToolStripItemClickedEventHandler_(
 
-					(sender, e) => Event(sender, (ToolStripItemClickedEventArgs)e));
+					(sender, e) => Event(sender, (ToolStripItemClickedEventArgs)e)));
 
 		}
 
@@ -1223,9 +1223,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.AvailableChanged += new System.EventHandler(
+				_ToolStripDropDownItem.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1237,9 +1237,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.AvailableChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1293,9 +1293,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.BackColorChanged += new System.EventHandler(
+				_ToolStripDropDownItem.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1307,9 +1307,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.BackColorChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1363,9 +1363,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.Click += new System.EventHandler(
+				_ToolStripDropDownItem.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1377,9 +1377,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.Click -= new System.EventHandler(
+				_ToolStripDropDownItem.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1433,9 +1433,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DisplayStyleChanged += new System.EventHandler(
+				_ToolStripDropDownItem.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1447,9 +1447,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DisplayStyleChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1503,9 +1503,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DoubleClick += new System.EventHandler(
+				_ToolStripDropDownItem.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1517,9 +1517,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DoubleClick -= new System.EventHandler(
+				_ToolStripDropDownItem.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1578,9 +1578,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DragDrop += new DragEventHandler_Forms_(
+				_ToolStripDropDownItem.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripDropDownItem, Event, new DragEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (DragEventArgs_Forms)e));
+					(sender, e) => Event(sender, (DragEventArgs_Forms)e)));
 
 		}
 
@@ -1592,9 +1592,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DragDrop -= new DragEventHandler_Forms_(
+				_ToolStripDropDownItem.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripDropDownItem, Event, new DragEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (DragEventArgs_Forms)e));
+					(sender, e) => Event(sender, (DragEventArgs_Forms)e)));
 
 		}
 
@@ -1649,9 +1649,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DragEnter += new DragEventHandler_Forms_(
+				_ToolStripDropDownItem.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripDropDownItem, Event, new DragEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (DragEventArgs_Forms)e));
+					(sender, e) => Event(sender, (DragEventArgs_Forms)e)));
 
 		}
 
@@ -1663,9 +1663,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DragEnter -= new DragEventHandler_Forms_(
+				_ToolStripDropDownItem.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripDropDownItem, Event, new DragEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (DragEventArgs_Forms)e));
+					(sender, e) => Event(sender, (DragEventArgs_Forms)e)));
 
 		}
 
@@ -1720,9 +1720,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DragOver += new DragEventHandler_Forms_(
+				_ToolStripDropDownItem.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripDropDownItem, Event, new DragEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (DragEventArgs_Forms)e));
+					(sender, e) => Event(sender, (DragEventArgs_Forms)e)));
 
 		}
 
@@ -1734,9 +1734,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DragOver -= new DragEventHandler_Forms_(
+				_ToolStripDropDownItem.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripDropDownItem, Event, new DragEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (DragEventArgs_Forms)e));
+					(sender, e) => Event(sender, (DragEventArgs_Forms)e)));
 
 		}
 
@@ -1790,9 +1790,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DragLeave += new System.EventHandler(
+				_ToolStripDropDownItem.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1804,9 +1804,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.DragLeave -= new System.EventHandler(
+				_ToolStripDropDownItem.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1860,9 +1860,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.EnabledChanged += new System.EventHandler(
+				_ToolStripDropDownItem.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1874,9 +1874,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.EnabledChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1930,9 +1930,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.ForeColorChanged += new System.EventHandler(
+				_ToolStripDropDownItem.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -1944,9 +1944,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.ForeColorChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2005,9 +2005,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.GiveFeedback += new GiveFeedbackEventHandler_Forms_(
+				_ToolStripDropDownItem.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripDropDownItem, Event, new GiveFeedbackEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e));
+					(sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e)));
 
 		}
 
@@ -2019,9 +2019,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.GiveFeedback -= new GiveFeedbackEventHandler_Forms_(
+				_ToolStripDropDownItem.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripDropDownItem, Event, new GiveFeedbackEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e));
+					(sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e)));
 
 		}
 
@@ -2075,9 +2075,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.LocationChanged += new System.EventHandler(
+				_ToolStripDropDownItem.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2089,9 +2089,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.LocationChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2150,9 +2150,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseDown += new MouseEventHandler_(
+				_ToolStripDropDownItem.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripDropDownItem, Event, new MouseEventHandler_(
 
-					(sender, e) => Event(sender, (MouseEventArgs)e));
+					(sender, e) => Event(sender, (MouseEventArgs)e)));
 
 		}
 
@@ -2164,9 +2164,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseDown -= new MouseEventHandler_(
+				_ToolStripDropDownItem.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripDropDownItem, Event, new MouseEventHandler_(
 
-					(sender, e) => Event(sender, (MouseEventArgs)e));
+					(sender, e) => Event(sender, (MouseEventArgs)e)));
 
 		}
 
@@ -2220,9 +2220,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseEnter += new System.EventHandler(
+				_ToolStripDropDownItem.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2234,9 +2234,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseEnter -= new System.EventHandler(
+				_ToolStripDropDownItem.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2290,9 +2290,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseLeave += new System.EventHandler(
+				_ToolStripDropDownItem.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2304,9 +2304,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseLeave -= new System.EventHandler(
+				_ToolStripDropDownItem.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2360,9 +2360,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseHover += new System.EventHandler(
+				_ToolStripDropDownItem.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2374,9 +2374,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseHover -= new System.EventHandler(
+				_ToolStripDropDownItem.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2431,9 +2431,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseMove += new MouseEventHandler_(
+				_ToolStripDropDownItem.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripDropDownItem, Event, new MouseEventHandler_(
 
-					(sender, e) => Event(sender, (MouseEventArgs)e));
+					(sender, e) => Event(sender, (MouseEventArgs)e)));
 
 		}
 
@@ -2445,9 +2445,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseMove -= new MouseEventHandler_(
+				_ToolStripDropDownItem.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripDropDownItem, Event, new MouseEventHandler_(
 
-					(sender, e) => Event(sender, (MouseEventArgs)e));
+					(sender, e) => Event(sender, (MouseEventArgs)e)));
 
 		}
 
@@ -2502,9 +2502,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseUp += new MouseEventHandler_(
+				_ToolStripDropDownItem.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripDropDownItem, Event, new MouseEventHandler_(
 
-					(sender, e) => Event(sender, (MouseEventArgs)e));
+					(sender, e) => Event(sender, (MouseEventArgs)e)));
 
 		}
 
@@ -2516,9 +2516,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.MouseUp -= new MouseEventHandler_(
+				_ToolStripDropDownItem.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripDropDownItem, Event, new MouseEventHandler_(
 
-					(sender, e) => Event(sender, (MouseEventArgs)e));
+					(sender, e) => Event(sender, (MouseEventArgs)e)));
 
 		}
 
@@ -2572,9 +2572,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.OwnerChanged += new System.EventHandler(
+				_ToolStripDropDownItem.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2586,9 +2586,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.OwnerChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2646,9 +2646,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.Paint += new PaintEventHandler_(
+				_ToolStripDropDownItem.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripDropDownItem, Event, new PaintEventHandler_(
 
-					(sender, e) => Event(sender, (PaintEventArgs)e));
+					(sender, e) => Event(sender, (PaintEventArgs)e)));
 
 		}
 
@@ -2660,9 +2660,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.Paint -= new PaintEventHandler_(
+				_ToolStripDropDownItem.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripDropDownItem, Event, new PaintEventHandler_(
 
-					(sender, e) => Event(sender, (PaintEventArgs)e));
+					(sender, e) => Event(sender, (PaintEventArgs)e)));
 
 		}
 
@@ -2721,9 +2721,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.QueryContinueDrag += new QueryContinueDragEventHandler_Forms_(
+				_ToolStripDropDownItem.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripDropDownItem, Event, new QueryContinueDragEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e));
+					(sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e)));
 
 		}
 
@@ -2735,9 +2735,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.QueryContinueDrag -= new QueryContinueDragEventHandler_Forms_(
+				_ToolStripDropDownItem.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripDropDownItem, Event, new QueryContinueDragEventHandler_Forms_(
 
-					(sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e));
+					(sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e)));
 
 		}
 
@@ -2792,9 +2792,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.QueryAccessibilityHelp += new QueryAccessibilityHelpEventHandler_(
+				_ToolStripDropDownItem.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripDropDownItem, Event, new QueryAccessibilityHelpEventHandler_(
 
-					(sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e));
+					(sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e)));
 
 		}
 
@@ -2806,9 +2806,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.QueryAccessibilityHelp -= new QueryAccessibilityHelpEventHandler_(
+				_ToolStripDropDownItem.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripDropDownItem, Event, new QueryAccessibilityHelpEventHandler_(
 
-					(sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e));
+					(sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e)));
 
 		}
 
@@ -2862,9 +2862,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.RightToLeftChanged += new System.EventHandler(
+				_ToolStripDropDownItem.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2876,9 +2876,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.RightToLeftChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2932,9 +2932,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.TextChanged += new System.EventHandler(
+				_ToolStripDropDownItem.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -2946,9 +2946,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.TextChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -3002,9 +3002,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.VisibleChanged += new System.EventHandler(
+				_ToolStripDropDownItem.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -3016,9 +3016,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.VisibleChanged -= new System.EventHandler(
+				_ToolStripDropDownItem.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -3075,9 +3075,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.Disposed += new System.EventHandler(
+				_ToolStripDropDownItem.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 
@@ -3089,9 +3089,9 @@ namespace VallaRel.Windows.Forms
 
 			if (Event != null)
 
-				_ToolStripDropDownItem.Disposed -= new System.EventHandler(
+				_ToolStripDropDownItem.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripDropDownItem, Event, new System.EventHandler(
 
-					(sender, e) => Event(sender, (EventArgs)e));
+					(sender, e) => Event(sender, (EventArgs)e)));
 
 		}
 

@@ -35,13 +35,13 @@ namespace VallaRel.Windows.Forms {
          if ( Event != null ) {
             // Each call wraps the handler in a new lambda, so adding the same handler twice
             // subscribes it twice, and it then runs twice per event.
-            _ToolStripDropDownMenu.BackgroundImageLayoutChanged += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 120 )]
       public void Remove_BackgroundImageLayoutChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.BackgroundImageLayoutChanged -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 121 )]
@@ -63,13 +63,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 125 )]
       public void Add_BindingContextChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.BindingContextChanged += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 126 )]
       public void Remove_BindingContextChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.BindingContextChanged -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 127 )]
@@ -93,13 +93,13 @@ namespace VallaRel.Windows.Forms {
          // UICuesEventArgs is forwarded unchanged, so the host reads the cue flags from the
          // original event data.
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ChangeUICues += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 132 )]
       public void Remove_ChangeUICues( UICuesEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ChangeUICues -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 133 )]
@@ -121,13 +121,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 137 )]
       public void Add_ContextMenuChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ContextMenuChanged += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 138 )]
       public void Remove_ContextMenuChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ContextMenuChanged -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 139 )]
@@ -149,13 +149,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 143 )]
       public void Add_ContextMenuStripChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ContextMenuStripChanged += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 144 )]
       public void Remove_ContextMenuStripChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ContextMenuStripChanged -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 145 )]
@@ -177,13 +177,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 149 )]
       public void Add_DockChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.DockChanged += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 150 )]
       public void Remove_DockChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.DockChanged -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 151 )]
@@ -205,13 +205,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 155 )]
       public void Add_Closed( ToolStripDropDownClosedEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.Closed += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.Closed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripDropDownClosedEventHandler>("Closed", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 156 )]
       public void Remove_Closed( ToolStripDropDownClosedEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.Closed -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripDropDownClosedEventHandler>("Closed", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 157 )]
@@ -235,13 +235,13 @@ namespace VallaRel.Windows.Forms {
          // Closing args are passed by reference to the same object the menu reads afterward, so a
          // handler that sets Cancel can keep the drop-down open.
          if ( Event != null ) {
-            _ToolStripDropDownMenu.Closing += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.Closing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripDropDownClosingEventHandler>("Closing", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 162 )]
       public void Remove_Closing( ToolStripDropDownClosingEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.Closing -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripDropDownClosingEventHandler>("Closing", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 163 )]
@@ -263,13 +263,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 167 )]
       public void Add_Enter( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.Enter += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 168 )]
       public void Remove_Enter( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.Enter -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 169 )]
@@ -291,13 +291,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 173 )]
       public void Add_FontChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.FontChanged += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 174 )]
       public void Remove_FontChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.FontChanged -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 175 )]
@@ -319,13 +319,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 179 )]
       public void Add_ForeColorChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ForeColorChanged += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 180 )]
       public void Remove_ForeColorChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ForeColorChanged -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 181 )]
@@ -351,13 +351,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 185 )]
       public void Add_GiveFeedback( GiveFeedbackEventHandler_Forms Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.GiveFeedback += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 186 )]
       public void Remove_GiveFeedback( GiveFeedbackEventHandler_Forms Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.GiveFeedback -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 187 )]
@@ -381,13 +381,13 @@ namespace VallaRel.Windows.Forms {
          if ( Event != null ) {
             // The second lambda parameter is named to match the help event data. It is forwarded
             // unchanged, so a handler that sets Handled affects later processing.
-            _ToolStripDropDownMenu.HelpRequested += ( sender, hlpevent ) => Event( sender, hlpevent );
+            _ToolStripDropDownMenu.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolStripDropDownMenu, Event, ( sender, hlpevent ) => Event( sender, hlpevent ));
          }
       }
       [DispId( 192 )]
       public void Remove_HelpRequested( HelpEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.HelpRequested -= ( sender, hlpevent ) => Event( sender, hlpevent );
+            _ToolStripDropDownMenu.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolStripDropDownMenu, Event, ( sender, hlpevent ) => Event( sender, hlpevent ));
          }
       }
       [DispId( 193 )]
@@ -409,13 +409,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 197 )]
       public void Add_ImeModeChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ImeModeChanged += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 198 )]
       public void Remove_ImeModeChanged( EventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.ImeModeChanged -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 199 )]
@@ -437,13 +437,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 203 )]
       public void Add_KeyDown( KeyEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.KeyDown += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 204 )]
       public void Remove_KeyDown( KeyEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.KeyDown -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 205 )]
@@ -465,13 +465,13 @@ namespace VallaRel.Windows.Forms {
       [DispId( 209 )]
       public void Add_KeyPress( KeyPressEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.KeyPress += ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 210 )]
       public void Remove_KeyPress( KeyPressEventHandler Event ) {
          if ( Event != null ) {
-            _ToolStripDropDownMenu.KeyPress -= ( sender, e ) => Event( sender, e );
+            _ToolStripDropDownMenu.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStripDropDownMenu, Event, ( sender, e ) => Event( sender, e ));
          }
       }
       [DispId( 211 )]

@@ -49,12 +49,12 @@ namespace VallaRel.Windows.Forms
 			if (Event == null) return; //$codegen$
 			// The wrapper closure captures Event, so the control keeps the caller's handler alive
 			// for as long as the subscription stands.
-			_ToolStripDropDownMenu.KeyUp += (sender, e) =>
+			_ToolStripDropDownMenu.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				// The sender is passed through unchanged, so the handler sees the control itself
 				// and not this wrapper.
 				Event(sender, (KeyEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -62,10 +62,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.KeyUp -= (sender, e) =>
+			_ToolStripDropDownMenu.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (KeyEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -111,10 +111,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_Leave(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Leave += (sender, e) =>
+			_ToolStripDropDownMenu.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -122,10 +122,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Leave(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Leave -= (sender, e) =>
+			_ToolStripDropDownMenu.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -166,12 +166,12 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler returns before any subscription is made.
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Opening += (sender, e) =>
+			_ToolStripDropDownMenu.Opening += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Opening", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				// The cast runs on every Opening raise, so the arguments the control passes must
 				// be of this type at run time.
 				Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -179,10 +179,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Opening(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Opening -= (sender, e) =>
+			_ToolStripDropDownMenu.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Opening", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -221,10 +221,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_Opened(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Opened += (sender, e) =>
+			_ToolStripDropDownMenu.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -232,10 +232,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Opened(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Opened -= (sender, e) =>
+			_ToolStripDropDownMenu.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -271,10 +271,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_RegionChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.RegionChanged += (sender, e) =>
+			_ToolStripDropDownMenu.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -282,10 +282,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_RegionChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.RegionChanged -= (sender, e) =>
+			_ToolStripDropDownMenu.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -320,10 +320,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_Scroll(ScrollEventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Scroll += (sender, e) =>
+			_ToolStripDropDownMenu.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (ScrollEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -331,10 +331,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Scroll(ScrollEventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Scroll -= (sender, e) =>
+			_ToolStripDropDownMenu.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (ScrollEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -373,10 +373,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_StyleChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.StyleChanged += (sender, e) =>
+			_ToolStripDropDownMenu.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -384,10 +384,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_StyleChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.StyleChanged -= (sender, e) =>
+			_ToolStripDropDownMenu.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -423,10 +423,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabStopChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.TabStopChanged += (sender, e) =>
+			_ToolStripDropDownMenu.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -434,10 +434,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TabStopChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.TabStopChanged -= (sender, e) =>
+			_ToolStripDropDownMenu.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -472,10 +472,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.TextChanged += (sender, e) =>
+			_ToolStripDropDownMenu.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -483,10 +483,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TextChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.TextChanged -= (sender, e) =>
+			_ToolStripDropDownMenu.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -518,10 +518,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabIndexChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.TabIndexChanged += (sender, e) =>
+			_ToolStripDropDownMenu.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -529,10 +529,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TabIndexChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.TabIndexChanged -= (sender, e) =>
+			_ToolStripDropDownMenu.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -567,10 +567,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validated(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Validated += (sender, e) =>
+			_ToolStripDropDownMenu.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -578,10 +578,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Validated(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Validated -= (sender, e) =>
+			_ToolStripDropDownMenu.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -617,10 +617,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Validating += (sender, e) =>
+			_ToolStripDropDownMenu.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -628,10 +628,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.Validating -= (sender, e) =>
+			_ToolStripDropDownMenu.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -671,10 +671,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.AutoSizeChanged += (sender, e) =>
+			_ToolStripDropDownMenu.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -682,10 +682,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.AutoSizeChanged -= (sender, e) =>
+			_ToolStripDropDownMenu.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -720,10 +720,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_BeginDrag(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.BeginDrag += (sender, e) =>
+			_ToolStripDropDownMenu.BeginDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BeginDrag", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -731,10 +731,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BeginDrag(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.BeginDrag -= (sender, e) =>
+			_ToolStripDropDownMenu.BeginDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BeginDrag", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -769,10 +769,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.CausesValidationChanged += (sender, e) =>
+			_ToolStripDropDownMenu.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -780,10 +780,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.CausesValidationChanged -= (sender, e) =>
+			_ToolStripDropDownMenu.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -818,10 +818,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.ControlAdded += (sender, e) =>
+			_ToolStripDropDownMenu.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (ControlEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -829,10 +829,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.ControlAdded -= (sender, e) =>
+			_ToolStripDropDownMenu.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (ControlEventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 
@@ -871,10 +871,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_CursorChanged(EventHandler Event)
 		{
 			if (Event == null) return; //$codegen$
-			_ToolStripDropDownMenu.CursorChanged += (sender, e) =>
+			_ToolStripDropDownMenu.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ToolStripDropDownMenu, Event, (sender, e) =>
 			{
 				Event(sender, (EventArgs)e);//$codegen$Event
-			} //$codegen$
+			}) //$codegen$
 			;
 		}
 	}

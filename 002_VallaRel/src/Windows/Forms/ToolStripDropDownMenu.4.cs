@@ -31,12 +31,12 @@ namespace VallaRel.Windows.Forms
                 return;
             // Each call subscribes a new lambda that forwards to the host's handler. Adding the
             // same handler twice therefore makes it run twice for every LostFocus.
-            _ToolStripDropDownMenu.LostFocus += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 // The cast only restates the static type of e. The host receives the control as
                 // sender, not this wrapper.
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(510)]
@@ -46,10 +46,10 @@ namespace VallaRel.Windows.Forms
             // error.
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.LostFocus -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         /// <summary>
@@ -102,10 +102,10 @@ namespace VallaRel.Windows.Forms
                 return;
             // MouseClick passes MouseEventArgs, so the host handler receives the button, click
             // count and position unchanged.
-            _ToolStripDropDownMenu.MouseClick += (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(516)]
@@ -113,10 +113,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseClick -= (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(517)]
@@ -152,10 +152,10 @@ namespace VallaRel.Windows.Forms
             if (Event == null)
                 return;
             // Each Add wraps the handler again, so repeated Adds stack invocations.
-            _ToolStripDropDownMenu.MouseDoubleClick += (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(522)]
@@ -163,10 +163,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseDoubleClick -= (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(523)]
@@ -201,10 +201,10 @@ namespace VallaRel.Windows.Forms
                 return;
             // MouseCaptureChanged carries plain EventArgs, so the host gets no extra data beyond
             // the sender.
-            _ToolStripDropDownMenu.MouseCaptureChanged += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(528)]
@@ -212,10 +212,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseCaptureChanged -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(529)]
@@ -249,10 +249,10 @@ namespace VallaRel.Windows.Forms
             if (Event == null)
                 return;
             // MouseDown forwards the same MouseEventArgs instance the control raised.
-            _ToolStripDropDownMenu.MouseDown += (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(534)]
@@ -260,10 +260,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseDown -= (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(535)]
@@ -297,10 +297,10 @@ namespace VallaRel.Windows.Forms
             if (Event == null)
                 return;
             // MouseEnter carries plain EventArgs.
-            _ToolStripDropDownMenu.MouseEnter += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(540)]
@@ -308,10 +308,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseEnter -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(541)]
@@ -344,10 +344,10 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseLeave += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(546)]
@@ -355,10 +355,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseLeave -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(547)]
@@ -391,10 +391,10 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseHover += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(552)]
@@ -402,10 +402,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseHover -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(553)]
@@ -440,10 +440,10 @@ namespace VallaRel.Windows.Forms
                 return;
             // MouseMove can fire many times per second, and each one crosses into the host's
             // handler.
-            _ToolStripDropDownMenu.MouseMove += (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(558)]
@@ -451,10 +451,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseMove -= (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(559)]
@@ -487,10 +487,10 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseUp += (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(564)]
@@ -498,10 +498,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseUp -= (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(565)]
@@ -535,10 +535,10 @@ namespace VallaRel.Windows.Forms
             if (Event == null)
                 return;
             // MouseWheel forwards the MouseEventArgs, whose Delta holds the wheel movement.
-            _ToolStripDropDownMenu.MouseWheel += (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(570)]
@@ -546,10 +546,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.MouseWheel -= (System.Windows.Forms.MouseEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStripDropDownMenu, Event, (System.Windows.Forms.MouseEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (MouseEventArgs)e);
-            });
+            }));
         }
 
         [DispId(571)]
@@ -583,10 +583,10 @@ namespace VallaRel.Windows.Forms
             if (Event == null)
                 return;
             // Move fires when the control's location changes, and the sender is the control.
-            _ToolStripDropDownMenu.Move += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(576)]
@@ -594,10 +594,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.Move -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(577)]
@@ -632,10 +632,10 @@ namespace VallaRel.Windows.Forms
                 return;
             // PreviewKeyDown passes PreviewKeyDownEventArgs. A handler that sets IsInputKey on it
             // changes how the control treats that key, because the same instance is forwarded.
-            _ToolStripDropDownMenu.PreviewKeyDown += (System.Windows.Forms.PreviewKeyDownEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStripDropDownMenu, Event, (System.Windows.Forms.PreviewKeyDownEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (PreviewKeyDownEventArgs)e);
-            });
+            }));
         }
 
         [DispId(582)]
@@ -643,10 +643,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.PreviewKeyDown -= (System.Windows.Forms.PreviewKeyDownEventHandler)((sender, e) =>
+            _ToolStripDropDownMenu.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStripDropDownMenu, Event, (System.Windows.Forms.PreviewKeyDownEventHandler)((sender, e) =>
             {
                 Event.Invoke(sender, (PreviewKeyDownEventArgs)e);
-            });
+            }));
         }
 
         [DispId(583)]
@@ -683,10 +683,10 @@ namespace VallaRel.Windows.Forms
                 return;
             // Resize fires whenever the control's size changes, so the host handler should not
             // resize the control itself.
-            _ToolStripDropDownMenu.Resize += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(588)]
@@ -694,10 +694,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.Resize -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(589)]
@@ -731,10 +731,10 @@ namespace VallaRel.Windows.Forms
             if (Event == null)
                 return;
             // SystemColorsChanged carries plain EventArgs.
-            _ToolStripDropDownMenu.SystemColorsChanged += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(594)]
@@ -742,10 +742,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.SystemColorsChanged -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(595)]
@@ -779,10 +779,10 @@ namespace VallaRel.Windows.Forms
             if (Event == null)
                 return;
             // ParentChanged carries plain EventArgs. The new parent is read from the sender.
-            _ToolStripDropDownMenu.ParentChanged += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(600)]
@@ -790,10 +790,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.ParentChanged -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(601)]
@@ -828,10 +828,10 @@ namespace VallaRel.Windows.Forms
                 return;
             // Disposed is raised as the control is disposed. A host handler should not use the
             // control's members after that point.
-            _ToolStripDropDownMenu.Disposed += (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
 
         [DispId(606)]
@@ -839,10 +839,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _ToolStripDropDownMenu.Disposed -= (System.EventHandler) ((sender, e) =>
+            _ToolStripDropDownMenu.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripDropDownMenu, Event, (System.EventHandler) ((sender, e) =>
             {
                 Event.Invoke(sender, (EventArgs)e);
-            });
+            }));
         }
     }
 }

@@ -742,7 +742,7 @@ namespace VallaRel.Windows.Forms
 			{
 				// Each call subscribes a new lambda around the handler. Adding the same handler
 				// twice makes it run twice per change.
-				_ToolStripDropDownMenu.BackgroundImageChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+				_ToolStripDropDownMenu.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ToolStripDropDownMenu, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
 			}
 		}
 		
@@ -752,7 +752,7 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, as in the Add member.
 			if(Event != null)
 			{
-				_ToolStripDropDownMenu.BackgroundImageChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+				_ToolStripDropDownMenu.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ToolStripDropDownMenu, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e));
 			}
 		}
 		

@@ -847,10 +847,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null) {
-				_ToolStripDropDown.BackgroundImageChanged += delegate(System.Object sender, System.EventArgs e)
+				_ToolStripDropDown.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ToolStripDropDown, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event.Invoke(sender, e);
-				};
+				});
 			}
 		}
 
@@ -858,10 +858,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null) {
-				_ToolStripDropDown.BackgroundImageChanged -= delegate(System.Object sender, System.EventArgs e)
+				_ToolStripDropDown.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ToolStripDropDown, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event.Invoke(sender, e);
-				};
+				});
 			}
 		}
 
@@ -910,10 +910,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null) {
-				_ToolStripDropDown.BackgroundImageLayoutChanged += delegate(System.Object sender, System.EventArgs e)
+				_ToolStripDropDown.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStripDropDown, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event.Invoke(sender, e);
-				};
+				});
 			}
 		}
 
@@ -921,10 +921,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null) {
-				_ToolStripDropDown.BackgroundImageLayoutChanged -= delegate(System.Object sender, System.EventArgs e)
+				_ToolStripDropDown.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStripDropDown, Event, delegate(System.Object sender, System.EventArgs e)
 				{
 					Event.Invoke(sender, e);
-				};
+				});
 			}
 		}
 

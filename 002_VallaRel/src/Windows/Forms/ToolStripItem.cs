@@ -847,7 +847,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_AvailableChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.AvailableChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(59)]
@@ -856,7 +856,7 @@ namespace VallaRel.Windows.Forms
 			// This subtracts a newly created lambda, not the one that was added in
 			// Add_AvailableChanged.
 			if (Event != null)
-				_ToolStripItem.AvailableChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		/// <summary>
@@ -903,14 +903,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.BackColorChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(65)]
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.BackColorChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(66)]
@@ -941,14 +941,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.Click += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(71)]
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.Click -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(72)]
@@ -979,14 +979,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DisplayStyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DisplayStyleChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(77)]
 		public void Remove_DisplayStyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DisplayStyleChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(78)]
@@ -1017,14 +1017,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DoubleClick += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(83)]
 		public void Remove_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DoubleClick -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(84)]
@@ -1059,14 +1059,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DragDrop += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+				_ToolStripItem.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripItem, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(89)]
 		public void Remove_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DragDrop -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+				_ToolStripItem.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripItem, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(90)]
@@ -1097,14 +1097,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DragEnter += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+				_ToolStripItem.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripItem, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(95)]
 		public void Remove_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DragEnter -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+				_ToolStripItem.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripItem, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(96)]
@@ -1135,14 +1135,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DragOver += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+				_ToolStripItem.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripItem, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(101)]
 		public void Remove_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DragOver -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+				_ToolStripItem.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripItem, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(102)]
@@ -1173,14 +1173,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DragLeave += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(107)]
 		public void Remove_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.DragLeave -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(108)]
@@ -1211,14 +1211,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.EnabledChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(113)]
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.EnabledChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(114)]
@@ -1249,14 +1249,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.ForeColorChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(119)]
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.ForeColorChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(120)]
@@ -1291,14 +1291,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.GiveFeedback += (sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e);
+				_ToolStripItem.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripItem, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(125)]
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.GiveFeedback -= (sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e);
+				_ToolStripItem.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripItem, Event, (sender, e) => Event(sender, (GiveFeedbackEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(126)]
@@ -1329,14 +1329,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.LocationChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(131)]
 		public void Remove_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.LocationChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(132)]
@@ -1371,14 +1371,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseDown += (sender, e) => Event(sender, (MouseEventArgs)e);
+				_ToolStripItem.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripItem, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(137)]
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseDown -= (sender, e) => Event(sender, (MouseEventArgs)e);
+				_ToolStripItem.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripItem, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(138)]
@@ -1409,14 +1409,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseEnter += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(143)]
 		public void Remove_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseEnter -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(144)]
@@ -1447,14 +1447,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseLeave += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(149)]
 		public void Remove_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseLeave -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(150)]
@@ -1485,14 +1485,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseHover += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(155)]
 		public void Remove_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseHover -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(156)]
@@ -1523,14 +1523,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseMove += (sender, e) => Event(sender, (MouseEventArgs)e);
+				_ToolStripItem.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripItem, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(161)]
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseMove -= (sender, e) => Event(sender, (MouseEventArgs)e);
+				_ToolStripItem.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripItem, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(162)]
@@ -1561,14 +1561,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseUp += (sender, e) => Event(sender, (MouseEventArgs)e);
+				_ToolStripItem.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripItem, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(167)]
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.MouseUp -= (sender, e) => Event(sender, (MouseEventArgs)e);
+				_ToolStripItem.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripItem, Event, (sender, e) => Event(sender, (MouseEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(168)]
@@ -1599,14 +1599,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_OwnerChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.OwnerChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(173)]
 		public void Remove_OwnerChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.OwnerChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(174)]
@@ -1641,14 +1641,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.Paint += (sender, e) => Event(sender, (PaintEventArgs)e);
+				_ToolStripItem.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripItem, Event, (sender, e) => Event(sender, (PaintEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(179)]
 		public void Remove_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.Paint -= (sender, e) => Event(sender, (PaintEventArgs)e);
+				_ToolStripItem.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripItem, Event, (sender, e) => Event(sender, (PaintEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(180)]
@@ -1683,14 +1683,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.QueryContinueDrag += (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e);
+				_ToolStripItem.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripItem, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(185)]
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripItem.QueryContinueDrag -= (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e);
+				_ToolStripItem.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripItem, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(186)]
@@ -1725,14 +1725,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.QueryAccessibilityHelp += (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e);
+				_ToolStripItem.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripItem, Event, (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(191)]
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.QueryAccessibilityHelp -= (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e);
+				_ToolStripItem.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripItem, Event, (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(192)]
@@ -1763,14 +1763,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.RightToLeftChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(197)]
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.RightToLeftChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(198)]
@@ -1801,14 +1801,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.TextChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(203)]
 		public void Remove_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.TextChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(204)]
@@ -1839,14 +1839,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.VisibleChanged += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(209)]
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.VisibleChanged -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(210)]
@@ -1881,14 +1881,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(215)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripItem.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+				_ToolStripItem.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}
 
 		[System.Runtime.InteropServices.DispId(216)]

@@ -364,10 +364,10 @@ namespace VallaRel.Windows.Forms
             {
 			    // Each call subscribes a new closure, so adding the same handler twice makes it
 			    // run twice per event. A null handler is ignored rather than subscribed.
-			    _ToolStripOverflowButton.DropDownClosed += (sender, e) =>
+			    _ToolStripOverflowButton.DropDownClosed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownClosed", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(65)]
@@ -377,10 +377,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The closure built here is a fresh delegate instance, distinct from the one
                 // created in the matching Add call.
-                _ToolStripOverflowButton.DropDownClosed -= (sender, e) =>
+                _ToolStripOverflowButton.DropDownClosed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(66)]
@@ -416,10 +416,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.DropDownOpening += (sender, e) =>
+			    _ToolStripOverflowButton.DropDownOpening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpening", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(71)]
@@ -427,10 +427,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DropDownOpening -= (sender, e) =>
+                _ToolStripOverflowButton.DropDownOpening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpening", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(72)]
@@ -460,10 +460,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.DropDownOpened += (sender, e) =>
+			    _ToolStripOverflowButton.DropDownOpened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpened", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(77)]
@@ -471,10 +471,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DropDownOpened -= (sender, e) =>
+                _ToolStripOverflowButton.DropDownOpened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpened", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(78)]
@@ -502,12 +502,12 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.DropDownItemClicked += (sender, e) =>
+			    _ToolStripOverflowButton.DropDownItemClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	// The event arguments identify which drop-down item was clicked; sender is the
 			    	// raising control, not this wrapper.
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(83)]
@@ -515,10 +515,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DropDownItemClicked -= (sender, e) =>
+                _ToolStripOverflowButton.DropDownItemClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(84)]
@@ -548,10 +548,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.AvailableChanged += (sender, e) =>
+			    _ToolStripOverflowButton.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(89)]
@@ -559,10 +559,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.AvailableChanged -= (sender, e) =>
+                _ToolStripOverflowButton.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(90)]
@@ -590,10 +590,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.BackColorChanged += (sender, e) =>
+			    _ToolStripOverflowButton.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(95)]
@@ -601,10 +601,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.BackColorChanged -= (sender, e) =>
+                _ToolStripOverflowButton.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(96)]
@@ -632,10 +632,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.Click += (sender, e) =>
+			    _ToolStripOverflowButton.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(101)]
@@ -643,10 +643,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.Click -= (sender, e) =>
+                _ToolStripOverflowButton.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(102)]
@@ -674,10 +674,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.DisplayStyleChanged += (sender, e) =>
+			    _ToolStripOverflowButton.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(107)]
@@ -685,10 +685,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DisplayStyleChanged -= (sender, e) =>
+                _ToolStripOverflowButton.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(108)]
@@ -716,10 +716,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.DoubleClick += (sender, e) =>
+			    _ToolStripOverflowButton.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(113)]
@@ -727,10 +727,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DoubleClick -= (sender, e) =>
+                _ToolStripOverflowButton.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(114)]
@@ -760,10 +760,10 @@ namespace VallaRel.Windows.Forms
             {
 			    // Drop effects set by handlers on the arguments are seen by WinForms because the
 			    // closure forwards the original arguments unchanged.
-			    _ToolStripOverflowButton.DragDrop += (sender, e) =>
+			    _ToolStripOverflowButton.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(119)]
@@ -771,10 +771,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DragDrop -= (sender, e) =>
+                _ToolStripOverflowButton.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(120)]
@@ -802,10 +802,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.DragEnter += (sender, e) =>
+			    _ToolStripOverflowButton.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(125)]
@@ -813,10 +813,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DragEnter -= (sender, e) =>
+                _ToolStripOverflowButton.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(126)]
@@ -844,10 +844,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.DragOver += (sender, e) =>
+			    _ToolStripOverflowButton.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(131)]
@@ -855,10 +855,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DragOver -= (sender, e) =>
+                _ToolStripOverflowButton.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(132)]
@@ -886,10 +886,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.DragLeave += (sender, e) =>
+			    _ToolStripOverflowButton.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(137)]
@@ -897,10 +897,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.DragLeave -= (sender, e) =>
+                _ToolStripOverflowButton.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(138)]
@@ -928,10 +928,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.EnabledChanged += (sender, e) =>
+			    _ToolStripOverflowButton.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(143)]
@@ -939,10 +939,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.EnabledChanged -= (sender, e) =>
+                _ToolStripOverflowButton.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(144)]
@@ -970,10 +970,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.ForeColorChanged += (sender, e) =>
+			    _ToolStripOverflowButton.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(149)]
@@ -981,10 +981,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.ForeColorChanged -= (sender, e) =>
+                _ToolStripOverflowButton.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(150)]
@@ -1014,10 +1014,10 @@ namespace VallaRel.Windows.Forms
             {
 			    // Handlers can change cursor feedback through the same arguments object that
 			    // WinForms reads after they return.
-			    _ToolStripOverflowButton.GiveFeedback += (sender, e) =>
+			    _ToolStripOverflowButton.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(155)]
@@ -1025,10 +1025,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.GiveFeedback -= (sender, e) =>
+                _ToolStripOverflowButton.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(156)]
@@ -1056,10 +1056,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.LocationChanged += (sender, e) =>
+			    _ToolStripOverflowButton.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(161)]
@@ -1067,10 +1067,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.LocationChanged -= (sender, e) =>
+                _ToolStripOverflowButton.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(162)]
@@ -1098,10 +1098,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.MouseDown += (sender, e) =>
+			    _ToolStripOverflowButton.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(167)]
@@ -1109,10 +1109,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.MouseDown -= (sender, e) =>
+                _ToolStripOverflowButton.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(168)]
@@ -1140,10 +1140,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.MouseEnter += (sender, e) =>
+			    _ToolStripOverflowButton.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(173)]
@@ -1151,10 +1151,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.MouseEnter -= (sender, e) =>
+                _ToolStripOverflowButton.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(174)]
@@ -1182,10 +1182,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.MouseLeave += (sender, e) =>
+			    _ToolStripOverflowButton.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(179)]
@@ -1193,10 +1193,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.MouseLeave -= (sender, e) =>
+                _ToolStripOverflowButton.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(180)]
@@ -1224,10 +1224,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.MouseHover += (sender, e) =>
+			    _ToolStripOverflowButton.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(185)]
@@ -1235,10 +1235,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.MouseHover -= (sender, e) =>
+                _ToolStripOverflowButton.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(186)]
@@ -1266,10 +1266,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.MouseMove += (sender, e) =>
+			    _ToolStripOverflowButton.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(191)]
@@ -1277,10 +1277,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.MouseMove -= (sender, e) =>
+                _ToolStripOverflowButton.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(192)]
@@ -1308,10 +1308,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.MouseUp += (sender, e) =>
+			    _ToolStripOverflowButton.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(197)]
@@ -1319,10 +1319,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.MouseUp -= (sender, e) =>
+                _ToolStripOverflowButton.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(198)]
@@ -1352,10 +1352,10 @@ namespace VallaRel.Windows.Forms
             {
 			    // This fires when the owning tool strip changes, which also happens when the
 			    // button is reparented through the Owner setter.
-			    _ToolStripOverflowButton.OwnerChanged += (sender, e) =>
+			    _ToolStripOverflowButton.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(203)]
@@ -1363,10 +1363,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.OwnerChanged -= (sender, e) =>
+                _ToolStripOverflowButton.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(204)]
@@ -1396,10 +1396,10 @@ namespace VallaRel.Windows.Forms
             {
 			    // The paint arguments are only valid during the event, so handlers must not keep
 			    // the Graphics object after returning.
-			    _ToolStripOverflowButton.Paint += (sender, e) =>
+			    _ToolStripOverflowButton.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(209)]
@@ -1407,10 +1407,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.Paint -= (sender, e) =>
+                _ToolStripOverflowButton.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(210)]
@@ -1440,10 +1440,10 @@ namespace VallaRel.Windows.Forms
             {
 			    // Handlers may set the drag action on the event arguments; the closure passes the
 			    // same arguments object through, so those changes reach WinForms.
-			    _ToolStripOverflowButton.QueryContinueDrag += (sender, e) =>
+			    _ToolStripOverflowButton.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(215)]
@@ -1451,10 +1451,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.QueryContinueDrag -= (sender, e) =>
+                _ToolStripOverflowButton.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(216)]
@@ -1484,10 +1484,10 @@ namespace VallaRel.Windows.Forms
             {
 			    // Any help information set on the arguments by the handler is read back by
 			    // WinForms after the call.
-			    _ToolStripOverflowButton.QueryAccessibilityHelp += (sender, e) =>
+			    _ToolStripOverflowButton.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(221)]
@@ -1495,10 +1495,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.QueryAccessibilityHelp -= (sender, e) =>
+                _ToolStripOverflowButton.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(222)]
@@ -1526,10 +1526,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.RightToLeftChanged += (sender, e) =>
+			    _ToolStripOverflowButton.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(227)]
@@ -1537,10 +1537,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.RightToLeftChanged -= (sender, e) =>
+                _ToolStripOverflowButton.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(228)]
@@ -1568,10 +1568,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.TextChanged += (sender, e) =>
+			    _ToolStripOverflowButton.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(233)]
@@ -1579,10 +1579,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.TextChanged -= (sender, e) =>
+                _ToolStripOverflowButton.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(234)]
@@ -1610,10 +1610,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.VisibleChanged += (sender, e) =>
+			    _ToolStripOverflowButton.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(239)]
@@ -1621,10 +1621,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.VisibleChanged -= (sender, e) =>
+                _ToolStripOverflowButton.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(240)]
@@ -1652,10 +1652,10 @@ namespace VallaRel.Windows.Forms
 		{
 		    if (Event != null)
             {
-			    _ToolStripOverflowButton.Disposed += (sender, e) =>
+			    _ToolStripOverflowButton.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripOverflowButton, Event, (sender, e) =>
 			    {
 			    	Event(sender, e);
-			    };
+			    });
             }
 		}
 	    [DispId(245)]
@@ -1663,10 +1663,10 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                _ToolStripOverflowButton.Disposed -= (sender, e) =>
+                _ToolStripOverflowButton.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);
-                };
+                });
             }
 		}
 	    [DispId(246)]

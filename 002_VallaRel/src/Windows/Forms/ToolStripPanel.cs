@@ -665,7 +665,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.AutoSizeChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -675,7 +675,7 @@ namespace VallaRel.Windows.Forms {
       // A null handler is ignored.
       if (Event!=null)
       {
-        _ToolStripPanel.AutoSizeChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -720,7 +720,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.RendererChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.RendererChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -729,7 +729,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.RendererChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.RendererChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -762,7 +762,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.TabIndexChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -771,7 +771,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.TabIndexChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -804,7 +804,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.TabStopChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -813,7 +813,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.TabStopChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -846,7 +846,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.TextChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -855,7 +855,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.TextChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -888,7 +888,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.AutoValidateChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.AutoValidateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -897,7 +897,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.AutoValidateChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.AutoValidateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -934,7 +934,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Scroll += delegate(object sender, System.Windows.Forms.ScrollEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.ScrollEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -943,7 +943,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Scroll -= delegate(object sender, System.Windows.Forms.ScrollEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.ScrollEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -976,7 +976,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.BackColorChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -985,7 +985,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.BackColorChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1018,7 +1018,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.BackgroundImageChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1027,7 +1027,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.BackgroundImageChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1060,7 +1060,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.BackgroundImageLayoutChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1069,7 +1069,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.BackgroundImageLayoutChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1102,7 +1102,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.BindingContextChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1111,7 +1111,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.BindingContextChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1144,7 +1144,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.CausesValidationChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1153,7 +1153,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.CausesValidationChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1186,7 +1186,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ClientSizeChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1195,7 +1195,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ClientSizeChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1228,7 +1228,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ContextMenuChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1237,7 +1237,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ContextMenuChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1270,7 +1270,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ContextMenuStripChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1279,7 +1279,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ContextMenuStripChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1312,7 +1312,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.CursorChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1321,7 +1321,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.CursorChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1354,7 +1354,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DockChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1363,7 +1363,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DockChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1396,7 +1396,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.EnabledChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1405,7 +1405,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.EnabledChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1438,7 +1438,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.FontChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1447,7 +1447,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.FontChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1480,7 +1480,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ForeColorChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1489,7 +1489,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ForeColorChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1522,7 +1522,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.LocationChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1531,7 +1531,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.LocationChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1564,7 +1564,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MarginChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1573,7 +1573,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MarginChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1606,7 +1606,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.RegionChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1615,7 +1615,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.RegionChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1648,7 +1648,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.RightToLeftChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1657,7 +1657,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.RightToLeftChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1690,7 +1690,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.SizeChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1699,7 +1699,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.SizeChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1732,7 +1732,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.VisibleChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1741,7 +1741,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.VisibleChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1774,7 +1774,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Click += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1783,7 +1783,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Click -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1819,7 +1819,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ControlAdded += delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1828,7 +1828,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ControlAdded -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1861,7 +1861,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ControlRemoved += delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1870,7 +1870,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ControlRemoved -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1907,7 +1907,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DragDrop += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1916,7 +1916,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1949,7 +1949,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1958,7 +1958,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -1991,7 +1991,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2000,7 +2000,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2033,7 +2033,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DragLeave += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2042,7 +2042,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DragLeave -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2075,7 +2075,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.GiveFeedback += delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2084,7 +2084,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2117,7 +2117,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.HandleCreated += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2126,7 +2126,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.HandleCreated -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2159,7 +2159,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.HandleDestroyed += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2168,7 +2168,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.HandleDestroyed -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2205,7 +2205,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.HelpRequested += delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event( sender, hlpevent ); } ;
+        _ToolStripPanel.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event( sender, hlpevent ); }) ;
       } 
     }
 
@@ -2214,7 +2214,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.HelpRequested -= delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event( sender, hlpevent ); } ;
+        _ToolStripPanel.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event( sender, hlpevent ); }) ;
       } 
     }
 
@@ -2247,7 +2247,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Invalidated += delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2256,7 +2256,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Invalidated -= delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2289,7 +2289,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.PaddingChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2298,7 +2298,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.PaddingChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2331,7 +2331,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Paint += delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2340,7 +2340,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Paint -= delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2373,7 +2373,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.QueryContinueDrag += delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2382,7 +2382,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.QueryContinueDrag -= delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2415,7 +2415,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.QueryAccessibilityHelp += delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2424,7 +2424,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.QueryAccessibilityHelp -= delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2457,7 +2457,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DoubleClick += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2466,7 +2466,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.DoubleClick -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2499,7 +2499,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Enter += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2508,7 +2508,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Enter -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2541,7 +2541,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.GotFocus += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2550,7 +2550,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.GotFocus -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2583,7 +2583,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.KeyDown += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2592,7 +2592,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.KeyDown -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2625,7 +2625,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.KeyPress += delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2634,7 +2634,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.KeyPress -= delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2667,7 +2667,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2676,7 +2676,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.KeyUp -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2709,7 +2709,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Layout += delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2718,7 +2718,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Layout -= delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2751,7 +2751,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Leave += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2760,7 +2760,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Leave -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2793,7 +2793,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.LostFocus += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2802,7 +2802,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.LostFocus -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2835,7 +2835,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2844,7 +2844,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2877,7 +2877,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseDoubleClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2886,7 +2886,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseDoubleClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2919,7 +2919,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseCaptureChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2928,7 +2928,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseCaptureChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2961,7 +2961,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -2970,7 +2970,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseDown -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3003,7 +3003,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseEnter += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3012,7 +3012,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseEnter -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3045,7 +3045,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseLeave += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3054,7 +3054,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseLeave -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3087,7 +3087,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseHover += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3096,7 +3096,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseHover -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3129,7 +3129,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseMove += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3138,7 +3138,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseMove -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3171,7 +3171,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseUp += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3180,7 +3180,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseUp -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3213,7 +3213,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseWheel += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3222,7 +3222,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.MouseWheel -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3255,7 +3255,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Move += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3264,7 +3264,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Move -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3297,7 +3297,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.PreviewKeyDown += delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3306,7 +3306,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.PreviewKeyDown -= delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3339,7 +3339,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Resize += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3348,7 +3348,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Resize -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3381,7 +3381,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ChangeUICues += delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3390,7 +3390,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ChangeUICues -= delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ToolStripPanel, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3423,7 +3423,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.StyleChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3432,7 +3432,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.StyleChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3465,7 +3465,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.SystemColorsChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3474,7 +3474,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.SystemColorsChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3511,7 +3511,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Validating += delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripPanel, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3520,7 +3520,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Validating -= delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripPanel, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3553,7 +3553,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Validated += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3562,7 +3562,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Validated -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3595,7 +3595,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ParentChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3604,7 +3604,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ParentChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3637,7 +3637,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ImeModeChanged += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3646,7 +3646,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.ImeModeChanged -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3683,7 +3683,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Disposed += delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 
@@ -3692,7 +3692,7 @@ namespace VallaRel.Windows.Forms {
     {
       if (Event!=null)
       {
-        _ToolStripPanel.Disposed -= delegate(object sender, System.EventArgs e) { Event( sender, e ); } ;
+        _ToolStripPanel.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripPanel, Event, delegate(object sender, System.EventArgs e) { Event( sender, e ); }) ;
       } 
     }
 

@@ -178,11 +178,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripPanelRow.Disposed += delegate(object sender, global::System.EventArgs e)
+				_ToolStripPanelRow.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripPanelRow, Event, delegate(object sender, global::System.EventArgs e)
 				{
 					Event((global::System.Object)sender, (global::VallaRel.EventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 		/// <summary>
@@ -194,11 +194,11 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripPanelRow.Disposed -= delegate(object sender, global::System.EventArgs e)
+				_ToolStripPanelRow.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripPanelRow, Event, delegate(object sender, global::System.EventArgs e)
 				{
 					Event((global::System.Object)sender, (global::VallaRel.EventArgs)e);
 					return;
-				};
+				});
 			}
 		}
 		/// <summary>

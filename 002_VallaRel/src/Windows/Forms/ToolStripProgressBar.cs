@@ -1057,8 +1057,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.KeyDown += new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);});
+				_ToolStripProgressBar.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStripProgressBar, Event, new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);}));
 		}
 
 
@@ -1066,8 +1066,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.KeyDown -= new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);});
+				_ToolStripProgressBar.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _ToolStripProgressBar, Event, new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);}));
 		}
 		
 		
@@ -1121,8 +1121,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.KeyPress += new System.Windows.Forms.KeyPressEventHandler((System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);});
+				_ToolStripProgressBar.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStripProgressBar, Event, new System.Windows.Forms.KeyPressEventHandler((System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);}));
 		}
 
 
@@ -1130,8 +1130,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);});
+				_ToolStripProgressBar.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ToolStripProgressBar, Event, new System.Windows.Forms.KeyPressEventHandler((System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);}));
 		}
 		
 		
@@ -1173,8 +1173,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.KeyUp += new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);});
+				_ToolStripProgressBar.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStripProgressBar, Event, new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);}));
 		}
 
 
@@ -1182,8 +1182,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.KeyUp -= new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);});
+				_ToolStripProgressBar.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ToolStripProgressBar, Event, new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);}));
 		}
 		
 		
@@ -1223,8 +1223,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.LocationChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1232,8 +1232,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.LocationChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1269,8 +1269,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_OwnerChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.OwnerChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1278,8 +1278,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_OwnerChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.OwnerChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1315,8 +1315,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.RightToLeftLayoutChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1324,8 +1324,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_RightToLeftLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.RightToLeftLayoutChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1361,8 +1361,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.TextChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1370,8 +1370,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.TextChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1407,8 +1407,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Validated += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1416,8 +1416,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Validated -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1457,8 +1457,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Validating += new System.ComponentModel.CancelEventHandler((System.Object sender, System.ComponentModel.CancelEventArgs e) => {
-				Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);});
+				_ToolStripProgressBar.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripProgressBar, Event, new System.ComponentModel.CancelEventHandler((System.Object sender, System.ComponentModel.CancelEventArgs e) => {
+				Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);}));
 		}
 
 
@@ -1466,8 +1466,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Validating -= new System.ComponentModel.CancelEventHandler((System.Object sender, System.ComponentModel.CancelEventArgs e) => {
-				Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);});
+				_ToolStripProgressBar.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ToolStripProgressBar, Event, new System.ComponentModel.CancelEventHandler((System.Object sender, System.ComponentModel.CancelEventArgs e) => {
+				Event((object)sender, (VallaRel.ComponentModel.CancelEventArgs)e);}));
 		}
 		
 		
@@ -1503,8 +1503,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DisplayStyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DisplayStyleChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1512,8 +1512,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DisplayStyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DisplayStyleChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1549,8 +1549,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Enter += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1558,8 +1558,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Enter -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1595,8 +1595,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.GotFocus += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1604,8 +1604,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.GotFocus -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1641,8 +1641,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Leave += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1650,8 +1650,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Leave -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1687,8 +1687,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.LostFocus += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1696,8 +1696,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.LostFocus -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1733,8 +1733,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_AvailableChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.AvailableChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1742,8 +1742,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_AvailableChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.AvailableChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1779,8 +1779,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.BackColorChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1788,8 +1788,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.BackColorChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1825,8 +1825,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Click += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1834,8 +1834,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Click -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1871,8 +1871,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DoubleClick += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -1880,8 +1880,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DoubleClick -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -1921,8 +1921,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DragDrop += new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);});
+				_ToolStripProgressBar.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripProgressBar, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);}));
 		}
 
 
@@ -1930,8 +1930,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DragDrop -= new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);});
+				_ToolStripProgressBar.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripProgressBar, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);}));
 		}
 		
 		
@@ -1967,8 +1967,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DragEnter += new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);});
+				_ToolStripProgressBar.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripProgressBar, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);}));
 		}
 
 
@@ -1976,8 +1976,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DragEnter -= new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);});
+				_ToolStripProgressBar.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripProgressBar, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);}));
 		}
 		
 		
@@ -2013,8 +2013,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DragOver += new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);});
+				_ToolStripProgressBar.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripProgressBar, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);}));
 		}
 
 
@@ -2022,8 +2022,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DragOver -= new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);});
+				_ToolStripProgressBar.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripProgressBar, Event, new System.Windows.Forms.DragEventHandler((System.Object sender, System.Windows.Forms.DragEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);}));
 		}
 		
 		
@@ -2059,8 +2059,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DragLeave += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2068,8 +2068,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.DragLeave -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -2105,8 +2105,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.EnabledChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2114,8 +2114,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.EnabledChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -2151,8 +2151,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.ForeColorChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2160,8 +2160,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.ForeColorChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -2200,8 +2200,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);});
+				_ToolStripProgressBar.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripProgressBar, Event, new System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);}));
 		}
 
 
@@ -2209,8 +2209,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);});
+				_ToolStripProgressBar.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripProgressBar, Event, new System.Windows.Forms.GiveFeedbackEventHandler((System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);}));
 		}
 		
 		
@@ -2249,8 +2249,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseDown += new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);});
+				_ToolStripProgressBar.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripProgressBar, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);}));
 		}
 
 
@@ -2258,8 +2258,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseDown -= new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);});
+				_ToolStripProgressBar.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripProgressBar, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);}));
 		}
 		
 		
@@ -2295,8 +2295,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseEnter += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2304,8 +2304,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseEnter -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -2341,8 +2341,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseLeave += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2350,8 +2350,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseLeave -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -2387,8 +2387,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseHover += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2396,8 +2396,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseHover -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -2433,8 +2433,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseMove += new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);});
+				_ToolStripProgressBar.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripProgressBar, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);}));
 		}
 
 
@@ -2442,8 +2442,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseMove -= new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);});
+				_ToolStripProgressBar.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripProgressBar, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);}));
 		}
 		
 		
@@ -2479,8 +2479,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseUp += new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);});
+				_ToolStripProgressBar.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripProgressBar, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);}));
 		}
 
 
@@ -2488,8 +2488,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.MouseUp -= new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);});
+				_ToolStripProgressBar.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripProgressBar, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender, System.Windows.Forms.MouseEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.MouseEventArgs)e);}));
 		}
 		
 		
@@ -2528,8 +2528,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Paint += new System.Windows.Forms.PaintEventHandler((System.Object sender, System.Windows.Forms.PaintEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.PaintEventArgs)e);});
+				_ToolStripProgressBar.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripProgressBar, Event, new System.Windows.Forms.PaintEventHandler((System.Object sender, System.Windows.Forms.PaintEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.PaintEventArgs)e);}));
 		}
 
 
@@ -2537,8 +2537,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Paint -= new System.Windows.Forms.PaintEventHandler((System.Object sender, System.Windows.Forms.PaintEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.PaintEventArgs)e);});
+				_ToolStripProgressBar.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripProgressBar, Event, new System.Windows.Forms.PaintEventHandler((System.Object sender, System.Windows.Forms.PaintEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.PaintEventArgs)e);}));
 		}
 		
 		
@@ -2578,8 +2578,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);});
+				_ToolStripProgressBar.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripProgressBar, Event, new System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);}));
 		}
 
 
@@ -2587,8 +2587,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);});
+				_ToolStripProgressBar.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripProgressBar, Event, new System.Windows.Forms.QueryContinueDragEventHandler((System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);}));
 		}
 		
 		
@@ -2628,8 +2628,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);});
+				_ToolStripProgressBar.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripProgressBar, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);}));
 		}
 
 
@@ -2637,8 +2637,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);});
+				_ToolStripProgressBar.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripProgressBar, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => {
+				Event((object)sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);}));
 		}
 		
 		
@@ -2674,8 +2674,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.RightToLeftChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2683,8 +2683,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.RightToLeftChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -2720,8 +2720,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.VisibleChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2729,8 +2729,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.VisibleChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		
@@ -2770,8 +2770,8 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Disposed += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 
 
@@ -2779,8 +2779,8 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				_ToolStripProgressBar.Disposed -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.EventArgs)e);});
+				_ToolStripProgressBar.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripProgressBar, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				Event((object)sender, (VallaRel.EventArgs)e);}));
 		}
 		
 		

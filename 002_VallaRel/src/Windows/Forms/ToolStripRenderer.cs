@@ -63,10 +63,10 @@ namespace VallaRel.Windows.Forms
         /// calling the managed handler.
         /// </summary>
         [DispId(0)]
-        public void Add_RenderArrow(ToolStripArrowRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderArrow += (object sender, System.Windows.Forms.ToolStripArrowRenderEventArgs e) => Event((object)sender, (ToolStripArrowRenderEventArgs)e); }
+        public void Add_RenderArrow(ToolStripArrowRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderArrow += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripArrowRenderEventHandler>("RenderArrow", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripArrowRenderEventArgs e) => Event((object)sender, (ToolStripArrowRenderEventArgs)e)); }
 
         [DispId(1)]
-        public void Remove_RenderArrow(ToolStripArrowRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderArrow -= (object sender, System.Windows.Forms.ToolStripArrowRenderEventArgs e) => Event((object)sender, (ToolStripArrowRenderEventArgs)e); }
+        public void Remove_RenderArrow(ToolStripArrowRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderArrow -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripArrowRenderEventHandler>("RenderArrow", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripArrowRenderEventArgs e) => Event((object)sender, (ToolStripArrowRenderEventArgs)e)); }
 
         /// <summary>
         /// The string is the key under which the callback is stored for this renderer. The matching
@@ -105,10 +105,10 @@ namespace VallaRel.Windows.Forms
         /// overloads and Delegate overloads each use the event name as their key.
         /// </summary>
         [DispId(6)]
-        public void Add_RenderToolStripBackground(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripBackground += (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e); }
+        public void Add_RenderToolStripBackground(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderToolStripBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e)); }
 
         [DispId(7)]
-        public void Remove_RenderToolStripBackground(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripBackground -= (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e); }
+        public void Remove_RenderToolStripBackground(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderToolStripBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e)); }
 
         /// <summary>
         /// The key string must stay identical across the Add and Remove overloads of this event.
@@ -131,10 +131,10 @@ namespace VallaRel.Windows.Forms
         /// ToolStripPanelRenderEventArgs rather than the general ToolStripRenderEventArgs.
         /// </summary>
         [DispId(12)]
-        public void Add_RenderToolStripPanelBackground(ToolStripPanelRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripPanelBackground += (object sender, System.Windows.Forms.ToolStripPanelRenderEventArgs e) => Event((object)sender, (ToolStripPanelRenderEventArgs)e); }
+        public void Add_RenderToolStripPanelBackground(ToolStripPanelRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripPanelBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripPanelRenderEventHandler>("RenderToolStripPanelBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripPanelRenderEventArgs e) => Event((object)sender, (ToolStripPanelRenderEventArgs)e)); }
 
         [DispId(13)]
-        public void Remove_RenderToolStripPanelBackground(ToolStripPanelRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripPanelBackground -= (object sender, System.Windows.Forms.ToolStripPanelRenderEventArgs e) => Event((object)sender, (ToolStripPanelRenderEventArgs)e); }
+        public void Remove_RenderToolStripPanelBackground(ToolStripPanelRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripPanelBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripPanelRenderEventHandler>("RenderToolStripPanelBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripPanelRenderEventArgs e) => Event((object)sender, (ToolStripPanelRenderEventArgs)e)); }
 
         [DispId(14)]
         public void Add_RenderToolStripPanelBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderToolStripPanelBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -154,10 +154,10 @@ namespace VallaRel.Windows.Forms
         /// argument types.
         /// </summary>
         [DispId(18)]
-        public void Add_RenderToolStripContentPanelBackground(ToolStripContentPanelRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripContentPanelBackground += (object sender, System.Windows.Forms.ToolStripContentPanelRenderEventArgs e) => Event((object)sender, (ToolStripContentPanelRenderEventArgs)e); }
+        public void Add_RenderToolStripContentPanelBackground(ToolStripContentPanelRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripContentPanelBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripContentPanelRenderEventHandler>("RenderToolStripContentPanelBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripContentPanelRenderEventArgs e) => Event((object)sender, (ToolStripContentPanelRenderEventArgs)e)); }
 
         [DispId(19)]
-        public void Remove_RenderToolStripContentPanelBackground(ToolStripContentPanelRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripContentPanelBackground -= (object sender, System.Windows.Forms.ToolStripContentPanelRenderEventArgs e) => Event((object)sender, (ToolStripContentPanelRenderEventArgs)e); }
+        public void Remove_RenderToolStripContentPanelBackground(ToolStripContentPanelRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripContentPanelBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripContentPanelRenderEventHandler>("RenderToolStripContentPanelBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripContentPanelRenderEventArgs e) => Event((object)sender, (ToolStripContentPanelRenderEventArgs)e)); }
 
         [DispId(20)]
         public void Add_RenderToolStripContentPanelBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderToolStripContentPanelBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -177,10 +177,10 @@ namespace VallaRel.Windows.Forms
         /// managed handler can be attached to several of these events.
         /// </summary>
         [DispId(24)]
-        public void Add_RenderToolStripBorder(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripBorder += (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e); }
+        public void Add_RenderToolStripBorder(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripBorder += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderToolStripBorder", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e)); }
 
         [DispId(25)]
-        public void Remove_RenderToolStripBorder(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripBorder -= (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e); }
+        public void Remove_RenderToolStripBorder(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripBorder -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderToolStripBorder", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e)); }
 
         [DispId(26)]
         public void Add_RenderToolStripBorder(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderToolStripBorder", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -201,10 +201,10 @@ namespace VallaRel.Windows.Forms
         /// its own name string.
         /// </summary>
         [DispId(30)]
-        public void Add_RenderButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderButtonBackground += (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Add_RenderButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderButtonBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderButtonBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(31)]
-        public void Remove_RenderButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderButtonBackground -= (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Remove_RenderButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderButtonBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderButtonBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(32)]
         public void Add_RenderButtonBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderButtonBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -220,10 +220,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(36)]
-        public void Add_RenderDropDownButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderDropDownButtonBackground += (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Add_RenderDropDownButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderDropDownButtonBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderDropDownButtonBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(37)]
-        public void Remove_RenderDropDownButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderDropDownButtonBackground -= (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Remove_RenderDropDownButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderDropDownButtonBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderDropDownButtonBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(38)]
         public void Add_RenderDropDownButtonBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderDropDownButtonBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -239,10 +239,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(42)]
-        public void Add_RenderOverflowButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderOverflowButtonBackground += (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Add_RenderOverflowButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderOverflowButtonBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderOverflowButtonBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(43)]
-        public void Remove_RenderOverflowButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderOverflowButtonBackground -= (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Remove_RenderOverflowButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderOverflowButtonBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderOverflowButtonBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(44)]
         public void Add_RenderOverflowButtonBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderOverflowButtonBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -262,10 +262,10 @@ namespace VallaRel.Windows.Forms
         /// event further down, which uses ToolStripRenderEventArgs.
         /// </summary>
         [DispId(48)]
-        public void Add_RenderGrip(ToolStripGripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderGrip += (object sender, System.Windows.Forms.ToolStripGripRenderEventArgs e) => Event((object)sender, (ToolStripGripRenderEventArgs)e); }
+        public void Add_RenderGrip(ToolStripGripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderGrip += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripGripRenderEventHandler>("RenderGrip", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripGripRenderEventArgs e) => Event((object)sender, (ToolStripGripRenderEventArgs)e)); }
 
         [DispId(49)]
-        public void Remove_RenderGrip(ToolStripGripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderGrip -= (object sender, System.Windows.Forms.ToolStripGripRenderEventArgs e) => Event((object)sender, (ToolStripGripRenderEventArgs)e); }
+        public void Remove_RenderGrip(ToolStripGripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderGrip -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripGripRenderEventHandler>("RenderGrip", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripGripRenderEventArgs e) => Event((object)sender, (ToolStripGripRenderEventArgs)e)); }
 
         [DispId(50)]
         public void Add_RenderGrip(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderGrip", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -281,10 +281,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(54)]
-        public void Add_RenderItemBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemBackground += (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Add_RenderItemBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderItemBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(55)]
-        public void Remove_RenderItemBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemBackground -= (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Remove_RenderItemBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderItemBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(56)]
         public void Add_RenderItemBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderItemBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -304,10 +304,10 @@ namespace VallaRel.Windows.Forms
         /// under different keys.
         /// </summary>
         [DispId(60)]
-        public void Add_RenderItemImage(ToolStripItemImageRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemImage += (object sender, System.Windows.Forms.ToolStripItemImageRenderEventArgs e) => Event((object)sender, (ToolStripItemImageRenderEventArgs)e); }
+        public void Add_RenderItemImage(ToolStripItemImageRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemImage += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemImageRenderEventHandler>("RenderItemImage", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemImageRenderEventArgs e) => Event((object)sender, (ToolStripItemImageRenderEventArgs)e)); }
 
         [DispId(61)]
-        public void Remove_RenderItemImage(ToolStripItemImageRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemImage -= (object sender, System.Windows.Forms.ToolStripItemImageRenderEventArgs e) => Event((object)sender, (ToolStripItemImageRenderEventArgs)e); }
+        public void Remove_RenderItemImage(ToolStripItemImageRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemImage -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemImageRenderEventHandler>("RenderItemImage", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemImageRenderEventArgs e) => Event((object)sender, (ToolStripItemImageRenderEventArgs)e)); }
 
         [DispId(62)]
         public void Add_RenderItemImage(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderItemImage", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -323,10 +323,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(66)]
-        public void Add_RenderItemCheck(ToolStripItemImageRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemCheck += (object sender, System.Windows.Forms.ToolStripItemImageRenderEventArgs e) => Event((object)sender, (ToolStripItemImageRenderEventArgs)e); }
+        public void Add_RenderItemCheck(ToolStripItemImageRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemCheck += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemImageRenderEventHandler>("RenderItemCheck", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemImageRenderEventArgs e) => Event((object)sender, (ToolStripItemImageRenderEventArgs)e)); }
 
         [DispId(67)]
-        public void Remove_RenderItemCheck(ToolStripItemImageRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemCheck -= (object sender, System.Windows.Forms.ToolStripItemImageRenderEventArgs e) => Event((object)sender, (ToolStripItemImageRenderEventArgs)e); }
+        public void Remove_RenderItemCheck(ToolStripItemImageRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemCheck -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemImageRenderEventHandler>("RenderItemCheck", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemImageRenderEventArgs e) => Event((object)sender, (ToolStripItemImageRenderEventArgs)e)); }
 
         [DispId(68)]
         public void Add_RenderItemCheck(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderItemCheck", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -346,10 +346,10 @@ namespace VallaRel.Windows.Forms
         /// form of those arguments.
         /// </summary>
         [DispId(72)]
-        public void Add_RenderItemText(ToolStripItemTextRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemText += (object sender, System.Windows.Forms.ToolStripItemTextRenderEventArgs e) => Event((object)sender, (ToolStripItemTextRenderEventArgs)e); }
+        public void Add_RenderItemText(ToolStripItemTextRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemText += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemTextRenderEventHandler>("RenderItemText", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemTextRenderEventArgs e) => Event((object)sender, (ToolStripItemTextRenderEventArgs)e)); }
 
         [DispId(73)]
-        public void Remove_RenderItemText(ToolStripItemTextRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemText -= (object sender, System.Windows.Forms.ToolStripItemTextRenderEventArgs e) => Event((object)sender, (ToolStripItemTextRenderEventArgs)e); }
+        public void Remove_RenderItemText(ToolStripItemTextRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderItemText -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemTextRenderEventHandler>("RenderItemText", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemTextRenderEventArgs e) => Event((object)sender, (ToolStripItemTextRenderEventArgs)e)); }
 
         [DispId(74)]
         public void Add_RenderItemText(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderItemText", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -365,10 +365,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(78)]
-        public void Add_RenderImageMargin(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderImageMargin += (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e); }
+        public void Add_RenderImageMargin(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderImageMargin += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderImageMargin", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e)); }
 
         [DispId(79)]
-        public void Remove_RenderImageMargin(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderImageMargin -= (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e); }
+        public void Remove_RenderImageMargin(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderImageMargin -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderImageMargin", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e)); }
 
         [DispId(80)]
         public void Add_RenderImageMargin(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderImageMargin", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -384,10 +384,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(84)]
-        public void Add_RenderLabelBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderLabelBackground += (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Add_RenderLabelBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderLabelBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderLabelBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(85)]
-        public void Remove_RenderLabelBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderLabelBackground -= (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Remove_RenderLabelBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderLabelBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderLabelBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(86)]
         public void Add_RenderLabelBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderLabelBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -403,10 +403,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(90)]
-        public void Add_RenderMenuItemBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderMenuItemBackground += (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Add_RenderMenuItemBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderMenuItemBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderMenuItemBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(91)]
-        public void Remove_RenderMenuItemBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderMenuItemBackground -= (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Remove_RenderMenuItemBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderMenuItemBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderMenuItemBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(92)]
         public void Add_RenderMenuItemBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderMenuItemBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -422,10 +422,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(96)]
-        public void Add_RenderToolStripStatusLabelBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripStatusLabelBackground += (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Add_RenderToolStripStatusLabelBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripStatusLabelBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderToolStripStatusLabelBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(97)]
-        public void Remove_RenderToolStripStatusLabelBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripStatusLabelBackground -= (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Remove_RenderToolStripStatusLabelBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderToolStripStatusLabelBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderToolStripStatusLabelBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(98)]
         public void Add_RenderToolStripStatusLabelBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderToolStripStatusLabelBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -444,10 +444,10 @@ namespace VallaRel.Windows.Forms
         /// The sizing grip event uses the general ToolStripRenderEventHandler, unlike RenderGrip.
         /// </summary>
         [DispId(102)]
-        public void Add_RenderStatusStripSizingGrip(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderStatusStripSizingGrip += (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e); }
+        public void Add_RenderStatusStripSizingGrip(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderStatusStripSizingGrip += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderStatusStripSizingGrip", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e)); }
 
         [DispId(103)]
-        public void Remove_RenderStatusStripSizingGrip(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderStatusStripSizingGrip -= (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e); }
+        public void Remove_RenderStatusStripSizingGrip(ToolStripRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderStatusStripSizingGrip -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderStatusStripSizingGrip", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripRenderEventArgs e) => Event((object)sender, (ToolStripRenderEventArgs)e)); }
 
         [DispId(104)]
         public void Add_RenderStatusStripSizingGrip(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderStatusStripSizingGrip", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -463,10 +463,10 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(108)]
-        public void Add_RenderSplitButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderSplitButtonBackground += (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Add_RenderSplitButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderSplitButtonBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderSplitButtonBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(109)]
-        public void Remove_RenderSplitButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderSplitButtonBackground -= (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e); }
+        public void Remove_RenderSplitButtonBackground(ToolStripItemRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderSplitButtonBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderSplitButtonBackground", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripItemRenderEventArgs e) => Event((object)sender, (ToolStripItemRenderEventArgs)e)); }
 
         [DispId(110)]
         public void Add_RenderSplitButtonBackground(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderSplitButtonBackground", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);
@@ -485,10 +485,10 @@ namespace VallaRel.Windows.Forms
         /// The separator event has its own argument type, ToolStripSeparatorRenderEventArgs.
         /// </summary>
         [DispId(114)]
-        public void Add_RenderSeparator(ToolStripSeparatorRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderSeparator += (object sender, System.Windows.Forms.ToolStripSeparatorRenderEventArgs e) => Event((object)sender, (ToolStripSeparatorRenderEventArgs)e); }
+        public void Add_RenderSeparator(ToolStripSeparatorRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderSeparator += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripSeparatorRenderEventHandler>("RenderSeparator", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripSeparatorRenderEventArgs e) => Event((object)sender, (ToolStripSeparatorRenderEventArgs)e)); }
 
         [DispId(115)]
-        public void Remove_RenderSeparator(ToolStripSeparatorRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderSeparator -= (object sender, System.Windows.Forms.ToolStripSeparatorRenderEventArgs e) => Event((object)sender, (ToolStripSeparatorRenderEventArgs)e); }
+        public void Remove_RenderSeparator(ToolStripSeparatorRenderEventHandler Event) { if (null != Event) _ToolStripRenderer.RenderSeparator -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripSeparatorRenderEventHandler>("RenderSeparator", _ToolStripRenderer, Event, (object sender, System.Windows.Forms.ToolStripSeparatorRenderEventArgs e) => Event((object)sender, (ToolStripSeparatorRenderEventArgs)e)); }
 
         [DispId(116)]
         public void Add_RenderSeparator(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RenderSeparator", (object)_ToolStripRenderer, DelphiObject, FunctionPointer);

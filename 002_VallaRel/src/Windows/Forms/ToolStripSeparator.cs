@@ -485,7 +485,7 @@ public class ToolStripSeparator:IClrObject
 		{
 			// A fresh lambda is attached, so the host delegate is reached through this closure and
 			// is not stored on the event directly.
-			_ToolStripSeparator.EnabledChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.EnabledChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -494,7 +494,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.EnabledChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.EnabledChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -533,7 +533,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DisplayStyleChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DisplayStyleChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -542,7 +542,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DisplayStyleChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DisplayStyleChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -575,7 +575,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.TextChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.TextChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -584,7 +584,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.TextChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.TextChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -617,7 +617,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.AvailableChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.AvailableChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -626,7 +626,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.AvailableChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.AvailableChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -659,7 +659,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.BackColorChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.BackColorChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -668,7 +668,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.BackColorChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.BackColorChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -701,7 +701,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.Click+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.Click+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -710,7 +710,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.Click-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.Click-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -743,7 +743,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DoubleClick+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DoubleClick+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -752,7 +752,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DoubleClick-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DoubleClick-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -785,7 +785,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DragDrop+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DragDrop+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -794,7 +794,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DragDrop-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DragDrop-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -827,7 +827,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DragEnter+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DragEnter+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -836,7 +836,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DragEnter-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DragEnter-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -869,7 +869,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DragOver+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DragOver+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -878,7 +878,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DragOver-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DragOver-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -911,7 +911,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DragLeave+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DragLeave+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -920,7 +920,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.DragLeave-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.DragLeave-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -953,7 +953,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.ForeColorChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.ForeColorChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -962,7 +962,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.ForeColorChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.ForeColorChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -995,7 +995,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.GiveFeedback+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.GiveFeedback+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1004,7 +1004,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.GiveFeedback-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.GiveFeedback-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1037,7 +1037,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.LocationChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.LocationChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1046,7 +1046,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.LocationChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.LocationChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1079,7 +1079,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseDown+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseDown+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1088,7 +1088,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseDown-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseDown-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1121,7 +1121,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseEnter+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseEnter+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1130,7 +1130,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseEnter-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseEnter-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1163,7 +1163,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseLeave+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseLeave+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1172,7 +1172,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseLeave-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseLeave-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1205,7 +1205,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseHover+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseHover+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1214,7 +1214,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseHover-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseHover-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1247,7 +1247,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseMove+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseMove+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1256,7 +1256,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseMove-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseMove-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1289,7 +1289,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseUp+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseUp+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1298,7 +1298,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.MouseUp-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.MouseUp-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1331,7 +1331,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.OwnerChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.OwnerChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1340,7 +1340,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.OwnerChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.OwnerChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1373,7 +1373,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.Paint+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.Paint+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1382,7 +1382,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.Paint-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.Paint-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1415,7 +1415,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.QueryContinueDrag+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.QueryContinueDrag+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1424,7 +1424,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.QueryContinueDrag-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.QueryContinueDrag-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1457,7 +1457,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.QueryAccessibilityHelp+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.QueryAccessibilityHelp+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1466,7 +1466,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.QueryAccessibilityHelp-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.QueryAccessibilityHelp-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1499,7 +1499,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.RightToLeftChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.RightToLeftChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1508,7 +1508,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.RightToLeftChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.RightToLeftChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1541,7 +1541,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.VisibleChanged+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.VisibleChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1550,7 +1550,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.VisibleChanged-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.VisibleChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1583,7 +1583,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.Disposed+=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.Disposed+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 
@@ -1592,7 +1592,7 @@ public class ToolStripSeparator:IClrObject
 	{
 		if (Event!=null)
 		{
-			_ToolStripSeparator.Disposed-=(sender, e) => { Event(sender, e); };
+			_ToolStripSeparator.Disposed-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripSeparator, Event, (sender, e) => { Event(sender, e); });
 		}
 	}
 

@@ -889,7 +889,7 @@ namespace VallaRel.Windows.Forms
         {
         // A null handler is ignored. Each call subscribes a new lambda around the given handler,
         // so adding the same handler twice makes it run twice per click.
-        if (Event != null) this._ToolStripSplitButton.ButtonClick += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.ButtonClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ButtonClick", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -900,7 +900,7 @@ namespace VallaRel.Windows.Forms
         {
         // The removal builds a new lambda of the same shape. It is a separate delegate instance
         // from the one passed to the matching Add call.
-        if (Event != null) this._ToolStripSplitButton.ButtonClick -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.ButtonClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ButtonClick", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -958,7 +958,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(78)]
       public void Add_ButtonDoubleClick(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.ButtonDoubleClick += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.ButtonDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ButtonDoubleClick", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -967,7 +967,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(79)]
       public void Remove_ButtonDoubleClick(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.ButtonDoubleClick -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.ButtonDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ButtonDoubleClick", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1016,7 +1016,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(84)]
       public void Add_DefaultItemChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DefaultItemChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DefaultItemChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DefaultItemChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1025,7 +1025,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(85)]
       public void Remove_DefaultItemChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DefaultItemChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DefaultItemChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DefaultItemChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1074,7 +1074,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(90)]
       public void Add_DropDownClosed(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DropDownClosed += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DropDownClosed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownClosed", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1083,7 +1083,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(91)]
       public void Remove_DropDownClosed(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DropDownClosed -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DropDownClosed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1132,7 +1132,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(96)]
       public void Add_DropDownOpening(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DropDownOpening += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DropDownOpening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpening", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1141,7 +1141,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(97)]
       public void Remove_DropDownOpening(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DropDownOpening -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DropDownOpening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpening", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1190,7 +1190,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(102)]
       public void Add_DropDownOpened(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DropDownOpened += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DropDownOpened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpened", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1199,7 +1199,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(103)]
       public void Remove_DropDownOpened(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DropDownOpened -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DropDownOpened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpened", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1250,7 +1250,7 @@ namespace VallaRel.Windows.Forms
         {
         // The event arguments are converted to the library's ToolStripItemClickedEventArgs, so the
         // host receives the clicked item in wrapped form.
-        if (Event != null) this._ToolStripSplitButton.DropDownItemClicked += (object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) => { Event(sender, (ToolStripItemClickedEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DropDownItemClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) => { Event(sender, (ToolStripItemClickedEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1259,7 +1259,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(109)]
       public void Remove_DropDownItemClicked(ToolStripItemClickedEventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DropDownItemClicked -= (object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) => { Event(sender, (ToolStripItemClickedEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DropDownItemClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e) => { Event(sender, (ToolStripItemClickedEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1308,7 +1308,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(114)]
       public void Add_AvailableChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.AvailableChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1317,7 +1317,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(115)]
       public void Remove_AvailableChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.AvailableChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1366,7 +1366,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(120)]
       public void Add_BackColorChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.BackColorChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1375,7 +1375,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(121)]
       public void Remove_BackColorChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.BackColorChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1424,7 +1424,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(126)]
       public void Add_Click(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.Click += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1433,7 +1433,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(127)]
       public void Remove_Click(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.Click -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1482,7 +1482,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(132)]
       public void Add_DisplayStyleChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DisplayStyleChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1491,7 +1491,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(133)]
       public void Remove_DisplayStyleChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DisplayStyleChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1540,7 +1540,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(138)]
       public void Add_DoubleClick(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DoubleClick += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1549,7 +1549,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(139)]
       public void Remove_DoubleClick(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DoubleClick -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1600,7 +1600,7 @@ namespace VallaRel.Windows.Forms
         {
         // The drag arguments are converted to the library's DragEventArgs_Forms type before the
         // host handler sees them.
-        if (Event != null) this._ToolStripSplitButton.DragDrop += (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -1609,7 +1609,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(145)]
       public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DragDrop -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -1658,7 +1658,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(150)]
       public void Add_DragEnter(DragEventHandler_Forms Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DragEnter += (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -1667,7 +1667,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(151)]
       public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DragEnter -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -1716,7 +1716,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(156)]
       public void Add_DragOver(DragEventHandler_Forms Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DragOver += (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -1725,7 +1725,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(157)]
       public void Remove_DragOver(DragEventHandler_Forms Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DragOver -= (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.DragEventArgs e) => { Event(sender, (DragEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -1774,7 +1774,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(162)]
       public void Add_DragLeave(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DragLeave += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1783,7 +1783,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(163)]
       public void Remove_DragLeave(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.DragLeave -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1832,7 +1832,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(168)]
       public void Add_EnabledChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.EnabledChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1841,7 +1841,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(169)]
       public void Remove_EnabledChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.EnabledChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1890,7 +1890,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(174)]
       public void Add_ForeColorChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.ForeColorChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1899,7 +1899,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(175)]
       public void Remove_ForeColorChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.ForeColorChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -1948,7 +1948,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(180)]
       public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
-        if (Event != null) this._ToolStripSplitButton.GiveFeedback += (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, (GiveFeedbackEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, (GiveFeedbackEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -1957,7 +1957,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(181)]
       public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
-        if (Event != null) this._ToolStripSplitButton.GiveFeedback -= (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, (GiveFeedbackEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => { Event(sender, (GiveFeedbackEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -2006,7 +2006,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(186)]
       public void Add_LocationChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.LocationChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2015,7 +2015,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(187)]
       public void Remove_LocationChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.LocationChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2066,7 +2066,7 @@ namespace VallaRel.Windows.Forms
         {
         // The mouse arguments are converted to the library's MouseEventArgs type before the host
         // handler runs.
-        if (Event != null) this._ToolStripSplitButton.MouseDown += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2075,7 +2075,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(193)]
       public void Remove_MouseDown(MouseEventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseDown -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2124,7 +2124,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(198)]
       public void Add_MouseEnter(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseEnter += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2133,7 +2133,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(199)]
       public void Remove_MouseEnter(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseEnter -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2182,7 +2182,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(204)]
       public void Add_MouseLeave(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseLeave += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2191,7 +2191,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(205)]
       public void Remove_MouseLeave(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseLeave -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2240,7 +2240,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(210)]
       public void Add_MouseHover(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseHover += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2249,7 +2249,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(211)]
       public void Remove_MouseHover(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseHover -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2298,7 +2298,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(216)]
       public void Add_MouseMove(MouseEventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseMove += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2307,7 +2307,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(217)]
       public void Remove_MouseMove(MouseEventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseMove -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2356,7 +2356,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(222)]
       public void Add_MouseUp(MouseEventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseUp += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2365,7 +2365,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(223)]
       public void Remove_MouseUp(MouseEventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.MouseUp -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender, (MouseEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2414,7 +2414,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(228)]
       public void Add_OwnerChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.OwnerChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2423,7 +2423,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(229)]
       public void Remove_OwnerChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.OwnerChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2474,7 +2474,7 @@ namespace VallaRel.Windows.Forms
         {
         // The paint arguments are converted for the host handler, and its graphics object is only
         // usable while the handler runs.
-        if (Event != null) this._ToolStripSplitButton.Paint += (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (PaintEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (PaintEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2483,7 +2483,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(235)]
       public void Remove_Paint(PaintEventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.Paint -= (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (PaintEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (PaintEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2534,7 +2534,7 @@ namespace VallaRel.Windows.Forms
         {
         // The host handler receives the converted QueryContinueDrag arguments while the drag is in
         // progress.
-        if (Event != null) this._ToolStripSplitButton.QueryContinueDrag += (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, (QueryContinueDragEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, (QueryContinueDragEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -2543,7 +2543,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(241)]
       public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
-        if (Event != null) this._ToolStripSplitButton.QueryContinueDrag -= (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, (QueryContinueDragEventArgs_Forms)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender, (QueryContinueDragEventArgs_Forms)(e)); }); 
         }
 
       /// <summary>
@@ -2594,7 +2594,7 @@ namespace VallaRel.Windows.Forms
         {
         // The accessibility help arguments are converted to the library's type before the handler
         // runs.
-        if (Event != null) this._ToolStripSplitButton.QueryAccessibilityHelp += (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, (QueryAccessibilityHelpEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, (QueryAccessibilityHelpEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2603,7 +2603,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(247)]
       public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.QueryAccessibilityHelp -= (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, (QueryAccessibilityHelpEventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ToolStripSplitButton, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender, (QueryAccessibilityHelpEventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2652,7 +2652,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(252)]
       public void Add_RightToLeftChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.RightToLeftChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2661,7 +2661,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(253)]
       public void Remove_RightToLeftChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.RightToLeftChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2710,7 +2710,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(258)]
       public void Add_TextChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.TextChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2719,7 +2719,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(259)]
       public void Remove_TextChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.TextChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2768,7 +2768,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(264)]
       public void Add_VisibleChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.VisibleChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2777,7 +2777,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(265)]
       public void Remove_VisibleChanged(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.VisibleChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2828,7 +2828,7 @@ namespace VallaRel.Windows.Forms
         {
         // A Disposed handler runs while the button is being torn down, so other members of this
         // wrapper may already fail at that point.
-        if (Event != null) this._ToolStripSplitButton.Disposed += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>
@@ -2837,7 +2837,7 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(271)]
       public void Remove_Disposed(EventHandler Event)
         {
-        if (Event != null) this._ToolStripSplitButton.Disposed -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }; 
+        if (Event != null) this._ToolStripSplitButton.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 
       /// <summary>

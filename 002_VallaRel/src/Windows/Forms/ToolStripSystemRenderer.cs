@@ -119,14 +119,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderArrow(VallaRel.Windows.Forms.ToolStripArrowRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderArrow += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderArrow += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripArrowRenderEventHandler>("RenderArrow", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(1)]
 	    public void Remove_RenderArrow(VallaRel.Windows.Forms.ToolStripArrowRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderArrow -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderArrow -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripArrowRenderEventHandler>("RenderArrow", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    /// <summary>
@@ -179,14 +179,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderToolStripBackground(VallaRel.Windows.Forms.ToolStripRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderToolStripBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderToolStripBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(7)]
 	    public void Remove_RenderToolStripBackground(VallaRel.Windows.Forms.ToolStripRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderToolStripBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderToolStripBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(8)]
@@ -220,14 +220,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderToolStripPanelBackground(VallaRel.Windows.Forms.ToolStripPanelRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderToolStripPanelBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripPanelBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripPanelRenderEventHandler>("RenderToolStripPanelBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(13)]
 	    public void Remove_RenderToolStripPanelBackground(VallaRel.Windows.Forms.ToolStripPanelRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderToolStripPanelBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripPanelBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripPanelRenderEventHandler>("RenderToolStripPanelBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(14)]
@@ -261,14 +261,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderToolStripContentPanelBackground(VallaRel.Windows.Forms.ToolStripContentPanelRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderToolStripContentPanelBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripContentPanelBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripContentPanelRenderEventHandler>("RenderToolStripContentPanelBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(19)]
 	    public void Remove_RenderToolStripContentPanelBackground(VallaRel.Windows.Forms.ToolStripContentPanelRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderToolStripContentPanelBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripContentPanelBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripContentPanelRenderEventHandler>("RenderToolStripContentPanelBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(20)]
@@ -303,14 +303,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderToolStripBorder(VallaRel.Windows.Forms.ToolStripRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderToolStripBorder += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripBorder += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderToolStripBorder", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(25)]
 	    public void Remove_RenderToolStripBorder(VallaRel.Windows.Forms.ToolStripRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderToolStripBorder -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripBorder -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderToolStripBorder", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(26)]
@@ -345,14 +345,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderButtonBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderButtonBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderButtonBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderButtonBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(31)]
 	    public void Remove_RenderButtonBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderButtonBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderButtonBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderButtonBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(32)]
@@ -383,14 +383,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderDropDownButtonBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderDropDownButtonBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderDropDownButtonBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderDropDownButtonBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(37)]
 	    public void Remove_RenderDropDownButtonBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderDropDownButtonBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderDropDownButtonBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderDropDownButtonBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(38)]
@@ -421,14 +421,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderOverflowButtonBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderOverflowButtonBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderOverflowButtonBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderOverflowButtonBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(43)]
 	    public void Remove_RenderOverflowButtonBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderOverflowButtonBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderOverflowButtonBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderOverflowButtonBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(44)]
@@ -462,14 +462,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderGrip(VallaRel.Windows.Forms.ToolStripGripRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderGrip += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderGrip += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripGripRenderEventHandler>("RenderGrip", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(49)]
 	    public void Remove_RenderGrip(VallaRel.Windows.Forms.ToolStripGripRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderGrip -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderGrip -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripGripRenderEventHandler>("RenderGrip", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(50)]
@@ -500,14 +500,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderItemBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderItemBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderItemBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderItemBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(55)]
 	    public void Remove_RenderItemBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderItemBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderItemBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderItemBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(56)]
@@ -542,14 +542,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderItemImage(VallaRel.Windows.Forms.ToolStripItemImageRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderItemImage += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderItemImage += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemImageRenderEventHandler>("RenderItemImage", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(61)]
 	    public void Remove_RenderItemImage(VallaRel.Windows.Forms.ToolStripItemImageRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderItemImage -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderItemImage -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemImageRenderEventHandler>("RenderItemImage", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(62)]
@@ -580,14 +580,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderItemCheck(VallaRel.Windows.Forms.ToolStripItemImageRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderItemCheck += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderItemCheck += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemImageRenderEventHandler>("RenderItemCheck", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(67)]
 	    public void Remove_RenderItemCheck(VallaRel.Windows.Forms.ToolStripItemImageRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderItemCheck -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderItemCheck -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemImageRenderEventHandler>("RenderItemCheck", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(68)]
@@ -621,14 +621,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderItemText(VallaRel.Windows.Forms.ToolStripItemTextRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderItemText += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderItemText += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemTextRenderEventHandler>("RenderItemText", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(73)]
 	    public void Remove_RenderItemText(VallaRel.Windows.Forms.ToolStripItemTextRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderItemText -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderItemText -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemTextRenderEventHandler>("RenderItemText", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(74)]
@@ -659,14 +659,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderImageMargin(VallaRel.Windows.Forms.ToolStripRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderImageMargin += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderImageMargin += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderImageMargin", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(79)]
 	    public void Remove_RenderImageMargin(VallaRel.Windows.Forms.ToolStripRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderImageMargin -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderImageMargin -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderImageMargin", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(80)]
@@ -697,14 +697,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderLabelBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderLabelBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderLabelBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderLabelBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(85)]
 	    public void Remove_RenderLabelBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderLabelBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderLabelBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderLabelBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(86)]
@@ -735,14 +735,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderMenuItemBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderMenuItemBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderMenuItemBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderMenuItemBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(91)]
 	    public void Remove_RenderMenuItemBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderMenuItemBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderMenuItemBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderMenuItemBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(92)]
@@ -773,14 +773,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderToolStripStatusLabelBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderToolStripStatusLabelBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripStatusLabelBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderToolStripStatusLabelBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(97)]
 	    public void Remove_RenderToolStripStatusLabelBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderToolStripStatusLabelBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderToolStripStatusLabelBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderToolStripStatusLabelBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(98)]
@@ -811,14 +811,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderStatusStripSizingGrip(VallaRel.Windows.Forms.ToolStripRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderStatusStripSizingGrip += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderStatusStripSizingGrip += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderStatusStripSizingGrip", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(103)]
 	    public void Remove_RenderStatusStripSizingGrip(VallaRel.Windows.Forms.ToolStripRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderStatusStripSizingGrip -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderStatusStripSizingGrip -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripRenderEventHandler>("RenderStatusStripSizingGrip", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(104)]
@@ -849,14 +849,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderSplitButtonBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderSplitButtonBackground += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderSplitButtonBackground += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderSplitButtonBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(109)]
 	    public void Remove_RenderSplitButtonBackground(VallaRel.Windows.Forms.ToolStripItemRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderSplitButtonBackground -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderSplitButtonBackground -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemRenderEventHandler>("RenderSplitButtonBackground", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(110)]
@@ -890,14 +890,14 @@ namespace VallaRel.Windows.Forms
 	    public void Add_RenderSeparator(VallaRel.Windows.Forms.ToolStripSeparatorRenderEventHandler Event)
         {
             if(Event != null)
-                _ToolStripSystemRenderer.RenderSeparator += (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderSeparator += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripSeparatorRenderEventHandler>("RenderSeparator", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 	
 	    [System.Runtime.InteropServices.DispId(115)]
 	    public void Remove_RenderSeparator(VallaRel.Windows.Forms.ToolStripSeparatorRenderEventHandler Event)
         {
             if (Event != null)
-                _ToolStripSystemRenderer.RenderSeparator -= (sender, e) => Event(sender, e);
+                _ToolStripSystemRenderer.RenderSeparator -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripSeparatorRenderEventHandler>("RenderSeparator", _ToolStripSystemRenderer, Event, (sender, e) => Event(sender, e));
         }
 
 	    [System.Runtime.InteropServices.DispId(116)]

@@ -1231,10 +1231,10 @@ namespace VallaRel.Windows.Forms
 			{
 				// The handler is wrapped in a new anonymous method, so the toolkit's invocation
 				// list holds the wrapper and not the handler that was passed in.
-				this._ToolStripTextBox.AcceptsTabChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.AcceptsTabChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AcceptsTabChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1245,10 +1245,10 @@ namespace VallaRel.Windows.Forms
 			{
 				// The anonymous method below is a new delegate instance, distinct from the one
 				// created in the matching Add call.
-				this._ToolStripTextBox.AcceptsTabChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.AcceptsTabChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AcceptsTabChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1296,10 +1296,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.BorderStyleChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.BorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BorderStyleChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1308,10 +1308,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.BorderStyleChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.BorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BorderStyleChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1344,10 +1344,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.HideSelectionChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.HideSelectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HideSelectionChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1356,10 +1356,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.HideSelectionChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.HideSelectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HideSelectionChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1392,10 +1392,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.ModifiedChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.ModifiedChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ModifiedChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1404,10 +1404,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.ModifiedChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.ModifiedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ModifiedChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1440,10 +1440,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MultilineChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.MultilineChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MultilineChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1452,10 +1452,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MultilineChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.MultilineChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MultilineChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1488,10 +1488,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.ReadOnlyChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1500,10 +1500,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.ReadOnlyChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1536,10 +1536,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.TextBoxTextAlignChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.TextBoxTextAlignChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextBoxTextAlignChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1548,10 +1548,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.TextBoxTextAlignChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.TextBoxTextAlignChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextBoxTextAlignChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1584,10 +1584,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DisplayStyleChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1596,10 +1596,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DisplayStyleChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1632,10 +1632,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Enter += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1644,10 +1644,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Enter -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1680,10 +1680,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.GotFocus += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1692,10 +1692,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.GotFocus -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1728,10 +1728,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Leave += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1740,10 +1740,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Leave -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1776,10 +1776,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.LostFocus += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1788,10 +1788,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.LostFocus -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1828,10 +1828,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.KeyDown += delegate(object sender, System.Windows.Forms.KeyEventArgs e)
+				this._ToolStripTextBox.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.KeyEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1840,10 +1840,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.KeyDown -= delegate(object sender, System.Windows.Forms.KeyEventArgs e)
+				this._ToolStripTextBox.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.KeyEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1879,10 +1879,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.KeyPress += delegate(object sender, System.Windows.Forms.KeyPressEventArgs e)
+				this._ToolStripTextBox.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.KeyPressEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1891,10 +1891,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.KeyPress -= delegate(object sender, System.Windows.Forms.KeyPressEventArgs e)
+				this._ToolStripTextBox.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.KeyPressEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1927,10 +1927,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs e)
+				this._ToolStripTextBox.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.KeyEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1939,10 +1939,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.KeyUp -= delegate(object sender, System.Windows.Forms.KeyEventArgs e)
+				this._ToolStripTextBox.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.KeyEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1979,13 +1979,13 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Validating += delegate(object sender, System.ComponentModel.CancelEventArgs e)
+				this._ToolStripTextBox.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ToolStripTextBox, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e)
 				{
 					// The toolkit's cancel arguments are converted to the library type before the
 					// call. The toolkit reads Cancel from its own argument object after this
 					// handler returns.
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -1994,10 +1994,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Validating -= delegate(object sender, System.ComponentModel.CancelEventArgs e)
+				this._ToolStripTextBox.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ToolStripTextBox, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e)
 				{
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2030,10 +2030,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Validated += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2042,10 +2042,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Validated -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2078,10 +2078,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.AvailableChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2090,10 +2090,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.AvailableChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2126,10 +2126,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.BackColorChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2138,10 +2138,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.BackColorChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2174,10 +2174,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Click += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2186,10 +2186,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Click -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2222,10 +2222,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DoubleClick += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2234,10 +2234,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DoubleClick -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2274,12 +2274,12 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DragDrop += delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				this._ToolStripTextBox.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					// The toolkit drag arguments are converted for the host. Effect is read back
 					// by the toolkit from its own argument object after this handler returns.
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -2288,10 +2288,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				this._ToolStripTextBox.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -2324,10 +2324,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				this._ToolStripTextBox.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -2336,10 +2336,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				this._ToolStripTextBox.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -2372,10 +2372,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				this._ToolStripTextBox.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -2384,10 +2384,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
+				this._ToolStripTextBox.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -2420,10 +2420,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DragLeave += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2432,10 +2432,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.DragLeave -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2468,10 +2468,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.EnabledChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2480,10 +2480,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.EnabledChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2516,10 +2516,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.ForeColorChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2528,10 +2528,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.ForeColorChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2568,10 +2568,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.GiveFeedback += delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+				this._ToolStripTextBox.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -2580,10 +2580,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+				this._ToolStripTextBox.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -2616,10 +2616,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.LocationChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2628,10 +2628,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.LocationChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2664,10 +2664,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+				this._ToolStripTextBox.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2676,10 +2676,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseDown -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+				this._ToolStripTextBox.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2712,10 +2712,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseEnter += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2724,10 +2724,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseEnter -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2760,10 +2760,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseLeave += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2772,10 +2772,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseLeave -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2808,10 +2808,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseHover += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2820,10 +2820,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseHover -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2856,10 +2856,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseMove += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+				this._ToolStripTextBox.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2868,10 +2868,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseMove -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+				this._ToolStripTextBox.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2904,10 +2904,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseUp += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+				this._ToolStripTextBox.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2916,10 +2916,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.MouseUp -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+				this._ToolStripTextBox.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.MouseEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2952,10 +2952,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.OwnerChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -2964,10 +2964,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.OwnerChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3004,10 +3004,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Paint += delegate(object sender, System.Windows.Forms.PaintEventArgs e)
+				this._ToolStripTextBox.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.PaintEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3016,10 +3016,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Paint -= delegate(object sender, System.Windows.Forms.PaintEventArgs e)
+				this._ToolStripTextBox.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.PaintEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3056,10 +3056,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.QueryContinueDrag += delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+				this._ToolStripTextBox.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -3068,10 +3068,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.QueryContinueDrag -= delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+				this._ToolStripTextBox.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
 				{
 					Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms) e);
-				};
+				});
 			}
 		}
 		
@@ -3104,10 +3104,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.QueryAccessibilityHelp += delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+				this._ToolStripTextBox.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.QueryAccessibilityHelpEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3116,10 +3116,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.QueryAccessibilityHelp -= delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+				this._ToolStripTextBox.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ToolStripTextBox, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
 				{
 					Event(sender, (System.Windows.Forms.QueryAccessibilityHelpEventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3152,10 +3152,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.RightToLeftChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3164,10 +3164,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.RightToLeftChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3200,10 +3200,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.TextChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3212,10 +3212,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.TextChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3248,10 +3248,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.VisibleChanged += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3260,10 +3260,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.VisibleChanged -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3300,10 +3300,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Disposed += delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		
@@ -3312,10 +3312,10 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				this._ToolStripTextBox.Disposed -= delegate(object sender, System.EventArgs e)
+				this._ToolStripTextBox.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);
-				};
+				});
 			}
 		}
 		

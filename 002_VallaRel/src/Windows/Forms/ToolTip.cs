@@ -272,7 +272,7 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored instead of subscribing a callback that would throw when
 			// the event fires.
 			if (Event != null)
-			_ToolTip.Draw += new System.Windows.Forms.DrawToolTipEventHandler(
+			_ToolTip.Draw += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawToolTipEventHandler>("Draw", _ToolTip, Event, new System.Windows.Forms.DrawToolTipEventHandler(
 
 				  (sender, e) =>
 				  {
@@ -281,21 +281,21 @@ namespace VallaRel.Windows.Forms
 					  Event((object)sender, (VallaRel.Windows.Forms.DrawToolTipEventArgs)e);
 				  }
 
-				 );
+				 ));
 		}
 
 		[DispId(20)]
 		public void Remove_Draw(VallaRel.Windows.Forms.DrawToolTipEventHandler Event)
 		{
 			if (Event != null)
-			_ToolTip.Draw -= new System.Windows.Forms.DrawToolTipEventHandler(
+			_ToolTip.Draw -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawToolTipEventHandler>("Draw", _ToolTip, Event, new System.Windows.Forms.DrawToolTipEventHandler(
 
 				  (sender, e) =>
 				  {
 					  Event((object)sender, (VallaRel.Windows.Forms.DrawToolTipEventArgs)e);
 				  }
 
-				 );
+				 ));
 		}
 
 		[DispId(21)]
@@ -328,28 +328,28 @@ namespace VallaRel.Windows.Forms
 		public void Add_Popup(VallaRel.Windows.Forms.PopupEventHandler Event)
 		{
 			if (Event != null)
-			_ToolTip.Popup += new System.Windows.Forms.PopupEventHandler(
+			_ToolTip.Popup += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PopupEventHandler>("Popup", _ToolTip, Event, new System.Windows.Forms.PopupEventHandler(
 
 				  (sender, e) =>
 				  {
 					  Event((object)sender, (VallaRel.Windows.Forms.PopupEventArgs)e);
 				  }
 
-				 );
+				 ));
 		}
 
 		[DispId(26)]
 		public void Remove_Popup(VallaRel.Windows.Forms.PopupEventHandler Event)
 		{
 			if (Event != null)
-			_ToolTip.Popup -= new System.Windows.Forms.PopupEventHandler(
+			_ToolTip.Popup -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PopupEventHandler>("Popup", _ToolTip, Event, new System.Windows.Forms.PopupEventHandler(
 
 				  (sender, e) =>
 				  {
 					  Event((object)sender, (VallaRel.Windows.Forms.PopupEventArgs)e);
 				  }
 
-				 );
+				 ));
 		}
 
 		[DispId(27)]
@@ -381,28 +381,28 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-			_ToolTip.Disposed += new System.EventHandler(
+			_ToolTip.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolTip, Event, new System.EventHandler(
 
 				  (sender, e) =>
 				  {
 					  Event((object)sender, (EventArgs)e);
 				  }
 
-				 );
+				 ));
 		}
 
 		[DispId(32)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-			_ToolTip.Disposed -= new System.EventHandler(
+			_ToolTip.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolTip, Event, new System.EventHandler(
 
 				  (sender, e) =>
 				  {
 					  Event((object)sender, (EventArgs)e);
 				  }
 
-				 );
+				 ));
 		}
 
 		[DispId(33)]

@@ -513,14 +513,14 @@ namespace VallaRel.Windows.Forms {
 			// A null handler is ignored rather than attached. The handler is wrapped in a new
 			// anonymous delegate that forwards sender and arguments.
 			if( Event != null)
-				_TrackBar.AutoSizeChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.AutoSizeChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(85)]
 		public void Remove_AutoSizeChanged(EventHandler Event) {
 			// A null handler is ignored. The delegate passed to -= is a newly created anonymous
 			// one.
 			if( Event != null)
-				_TrackBar.AutoSizeChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.AutoSizeChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(86)]
 		public void Add_AutoSizeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -549,12 +549,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(90)]
 		public void Add_BackgroundImageChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.BackgroundImageChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.BackgroundImageChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(91)]
 		public void Remove_BackgroundImageChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.BackgroundImageChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.BackgroundImageChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(92)]
 		public void Add_BackgroundImageChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -575,12 +575,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(96)]
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.BackgroundImageLayoutChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.BackgroundImageLayoutChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(97)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.BackgroundImageLayoutChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.BackgroundImageLayoutChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(98)]
 		public void Add_BackgroundImageLayoutChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -601,12 +601,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(102)]
 		public void Add_FontChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.FontChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.FontChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(103)]
 		public void Remove_FontChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.FontChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.FontChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(104)]
 		public void Add_FontChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -627,12 +627,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(108)]
 		public void Add_ForeColorChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ForeColorChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ForeColorChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(109)]
 		public void Remove_ForeColorChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ForeColorChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ForeColorChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(110)]
 		public void Add_ForeColorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -653,12 +653,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(114)]
 		public void Add_ImeModeChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ImeModeChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ImeModeChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(115)]
 		public void Remove_ImeModeChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ImeModeChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ImeModeChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(116)]
 		public void Add_ImeModeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -679,12 +679,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(120)]
 		public void Add_PaddingChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.PaddingChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.PaddingChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(121)]
 		public void Remove_PaddingChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.PaddingChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.PaddingChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(122)]
 		public void Add_PaddingChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -705,12 +705,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(126)]
 		public void Add_TextChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.TextChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.TextChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(127)]
 		public void Remove_TextChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.TextChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.TextChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(128)]
 		public void Add_TextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -731,12 +731,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(132)]
 		public void Add_Click(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Click +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Click +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(133)]
 		public void Remove_Click(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Click -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Click -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(134)]
 		public void Add_Click(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -757,12 +757,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(138)]
 		public void Add_DoubleClick(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.DoubleClick +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.DoubleClick +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(139)]
 		public void Remove_DoubleClick(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.DoubleClick -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.DoubleClick -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(140)]
 		public void Add_DoubleClick(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -783,12 +783,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(144)]
 		public void Add_MouseClick(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseClick +=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseClick +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(145)]
 		public void Remove_MouseClick(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseClick -=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseClick -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(146)]
 		public void Add_MouseClick(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -809,12 +809,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(150)]
 		public void Add_MouseDoubleClick(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseDoubleClick +=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseDoubleClick +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(151)]
 		public void Remove_MouseDoubleClick(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseDoubleClick -=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseDoubleClick -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(152)]
 		public void Add_MouseDoubleClick(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -835,12 +835,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(156)]
 		public void Add_RightToLeftLayoutChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.RightToLeftLayoutChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.RightToLeftLayoutChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(157)]
 		public void Remove_RightToLeftLayoutChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.RightToLeftLayoutChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.RightToLeftLayoutChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(158)]
 		public void Add_RightToLeftLayoutChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -861,12 +861,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(162)]
 		public void Add_Scroll(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Scroll +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Scroll +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Scroll", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(163)]
 		public void Remove_Scroll(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Scroll -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Scroll -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Scroll", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(164)]
 		public void Add_Scroll(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -887,12 +887,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(168)]
 		public void Add_Paint(PaintEventHandler Event) {
 			if( Event != null)
-				_TrackBar.Paint +=	delegate(object sender, System.Windows.Forms.PaintEventArgs e){ Event((object)sender,(PaintEventArgs)e);};
+				_TrackBar.Paint +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TrackBar, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e){ Event((object)sender,(PaintEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(169)]
 		public void Remove_Paint(PaintEventHandler Event) {
 			if( Event != null)
-				_TrackBar.Paint -=	delegate(object sender, System.Windows.Forms.PaintEventArgs e){ Event((object)sender,(PaintEventArgs)e);};
+				_TrackBar.Paint -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TrackBar, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e){ Event((object)sender,(PaintEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(170)]
 		public void Add_Paint(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -913,12 +913,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(174)]
 		public void Add_ValueChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ValueChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ValueChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(175)]
 		public void Remove_ValueChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ValueChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ValueChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(176)]
 		public void Add_ValueChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -939,12 +939,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(180)]
 		public void Add_BackColorChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.BackColorChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.BackColorChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(181)]
 		public void Remove_BackColorChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.BackColorChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.BackColorChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(182)]
 		public void Add_BackColorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -965,12 +965,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(186)]
 		public void Add_BindingContextChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.BindingContextChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.BindingContextChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(187)]
 		public void Remove_BindingContextChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.BindingContextChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.BindingContextChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(188)]
 		public void Add_BindingContextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -991,12 +991,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(192)]
 		public void Add_CausesValidationChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.CausesValidationChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.CausesValidationChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(193)]
 		public void Remove_CausesValidationChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.CausesValidationChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.CausesValidationChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(194)]
 		public void Add_CausesValidationChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1017,12 +1017,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(198)]
 		public void Add_ClientSizeChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ClientSizeChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ClientSizeChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(199)]
 		public void Remove_ClientSizeChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ClientSizeChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ClientSizeChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(200)]
 		public void Add_ClientSizeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1043,12 +1043,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(204)]
 		public void Add_ContextMenuChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ContextMenuChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ContextMenuChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(205)]
 		public void Remove_ContextMenuChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ContextMenuChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ContextMenuChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(206)]
 		public void Add_ContextMenuChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1069,12 +1069,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(210)]
 		public void Add_ContextMenuStripChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ContextMenuStripChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ContextMenuStripChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(211)]
 		public void Remove_ContextMenuStripChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ContextMenuStripChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ContextMenuStripChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(212)]
 		public void Add_ContextMenuStripChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1095,12 +1095,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(216)]
 		public void Add_CursorChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.CursorChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.CursorChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(217)]
 		public void Remove_CursorChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.CursorChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.CursorChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(218)]
 		public void Add_CursorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1121,12 +1121,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(222)]
 		public void Add_DockChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.DockChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.DockChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(223)]
 		public void Remove_DockChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.DockChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.DockChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(224)]
 		public void Add_DockChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1147,12 +1147,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(228)]
 		public void Add_EnabledChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.EnabledChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.EnabledChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(229)]
 		public void Remove_EnabledChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.EnabledChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.EnabledChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(230)]
 		public void Add_EnabledChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1173,12 +1173,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(234)]
 		public void Add_LocationChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.LocationChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.LocationChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(235)]
 		public void Remove_LocationChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.LocationChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.LocationChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(236)]
 		public void Add_LocationChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1199,12 +1199,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(240)]
 		public void Add_MarginChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MarginChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MarginChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(241)]
 		public void Remove_MarginChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MarginChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MarginChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(242)]
 		public void Add_MarginChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1225,12 +1225,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(246)]
 		public void Add_RegionChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.RegionChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.RegionChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(247)]
 		public void Remove_RegionChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.RegionChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.RegionChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(248)]
 		public void Add_RegionChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1251,12 +1251,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(252)]
 		public void Add_RightToLeftChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.RightToLeftChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.RightToLeftChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(253)]
 		public void Remove_RightToLeftChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.RightToLeftChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.RightToLeftChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(254)]
 		public void Add_RightToLeftChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1277,12 +1277,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(258)]
 		public void Add_SizeChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.SizeChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.SizeChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(259)]
 		public void Remove_SizeChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.SizeChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.SizeChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(260)]
 		public void Add_SizeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1303,12 +1303,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(264)]
 		public void Add_TabIndexChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.TabIndexChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.TabIndexChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(265)]
 		public void Remove_TabIndexChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.TabIndexChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.TabIndexChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(266)]
 		public void Add_TabIndexChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1329,12 +1329,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(270)]
 		public void Add_TabStopChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.TabStopChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.TabStopChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(271)]
 		public void Remove_TabStopChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.TabStopChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.TabStopChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(272)]
 		public void Add_TabStopChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1355,12 +1355,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(276)]
 		public void Add_VisibleChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.VisibleChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.VisibleChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(277)]
 		public void Remove_VisibleChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.VisibleChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.VisibleChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(278)]
 		public void Add_VisibleChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1381,12 +1381,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(282)]
 		public void Add_ControlAdded(ControlEventHandler Event) {
 			if( Event != null)
-				_TrackBar.ControlAdded +=	delegate(object sender, System.Windows.Forms.ControlEventArgs e){ Event((object)sender,(ControlEventArgs)e);};
+				_TrackBar.ControlAdded +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TrackBar, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e){ Event((object)sender,(ControlEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(283)]
 		public void Remove_ControlAdded(ControlEventHandler Event) {
 			if( Event != null)
-				_TrackBar.ControlAdded -=	delegate(object sender, System.Windows.Forms.ControlEventArgs e){ Event((object)sender,(ControlEventArgs)e);};
+				_TrackBar.ControlAdded -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _TrackBar, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e){ Event((object)sender,(ControlEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(284)]
 		public void Add_ControlAdded(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1407,12 +1407,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(288)]
 		public void Add_ControlRemoved(ControlEventHandler Event) {
 			if( Event != null)
-				_TrackBar.ControlRemoved +=	delegate(object sender, System.Windows.Forms.ControlEventArgs e){ Event((object)sender,(ControlEventArgs)e);};
+				_TrackBar.ControlRemoved +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TrackBar, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e){ Event((object)sender,(ControlEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(289)]
 		public void Remove_ControlRemoved(ControlEventHandler Event) {
 			if( Event != null)
-				_TrackBar.ControlRemoved -=	delegate(object sender, System.Windows.Forms.ControlEventArgs e){ Event((object)sender,(ControlEventArgs)e);};
+				_TrackBar.ControlRemoved -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _TrackBar, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e){ Event((object)sender,(ControlEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(290)]
 		public void Add_ControlRemoved(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1433,12 +1433,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(294)]
 		public void Add_DragDrop(DragEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.DragDrop +=	delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);};
+				_TrackBar.DragDrop +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TrackBar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(295)]
 		public void Remove_DragDrop(DragEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.DragDrop -=	delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);};
+				_TrackBar.DragDrop -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _TrackBar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(296)]
 		public void Add_DragDrop(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1459,12 +1459,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(300)]
 		public void Add_DragEnter(DragEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.DragEnter +=	delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);};
+				_TrackBar.DragEnter +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TrackBar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(301)]
 		public void Remove_DragEnter(DragEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.DragEnter -=	delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);};
+				_TrackBar.DragEnter -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _TrackBar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(302)]
 		public void Add_DragEnter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1485,12 +1485,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(306)]
 		public void Add_DragOver(DragEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.DragOver +=	delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);};
+				_TrackBar.DragOver +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TrackBar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(307)]
 		public void Remove_DragOver(DragEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.DragOver -=	delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);};
+				_TrackBar.DragOver -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _TrackBar, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e){ Event((object)sender,(DragEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(308)]
 		public void Add_DragOver(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1511,12 +1511,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(312)]
 		public void Add_DragLeave(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.DragLeave +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.DragLeave +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(313)]
 		public void Remove_DragLeave(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.DragLeave -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.DragLeave -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(314)]
 		public void Add_DragLeave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1537,12 +1537,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(318)]
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.GiveFeedback +=	delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e){ Event((object)sender,(GiveFeedbackEventArgs_Forms)e);};
+				_TrackBar.GiveFeedback +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TrackBar, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e){ Event((object)sender,(GiveFeedbackEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(319)]
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.GiveFeedback -=	delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e){ Event((object)sender,(GiveFeedbackEventArgs_Forms)e);};
+				_TrackBar.GiveFeedback -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _TrackBar, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e){ Event((object)sender,(GiveFeedbackEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(320)]
 		public void Add_GiveFeedback(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1563,12 +1563,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(324)]
 		public void Add_HandleCreated(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.HandleCreated +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.HandleCreated +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(325)]
 		public void Remove_HandleCreated(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.HandleCreated -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.HandleCreated -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(326)]
 		public void Add_HandleCreated(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1589,12 +1589,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(330)]
 		public void Add_HandleDestroyed(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.HandleDestroyed +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.HandleDestroyed +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(331)]
 		public void Remove_HandleDestroyed(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.HandleDestroyed -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.HandleDestroyed -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(332)]
 		public void Add_HandleDestroyed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1615,12 +1615,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(336)]
 		public void Add_HelpRequested(HelpEventHandler Event) {
 			if( Event != null)
-				_TrackBar.HelpRequested +=	delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent){ Event((object)sender,(HelpEventArgs)hlpevent);};
+				_TrackBar.HelpRequested +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TrackBar, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent){ Event((object)sender,(HelpEventArgs)hlpevent);});
 		}
 		[System.Runtime.InteropServices.DispId(337)]
 		public void Remove_HelpRequested(HelpEventHandler Event) {
 			if( Event != null)
-				_TrackBar.HelpRequested -=	delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent){ Event((object)sender,(HelpEventArgs)hlpevent);};
+				_TrackBar.HelpRequested -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _TrackBar, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent){ Event((object)sender,(HelpEventArgs)hlpevent);});
 		}
 		[System.Runtime.InteropServices.DispId(338)]
 		public void Add_HelpRequested(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1641,12 +1641,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(342)]
 		public void Add_Invalidated(InvalidateEventHandler Event) {
 			if( Event != null)
-				_TrackBar.Invalidated +=	delegate(object sender, System.Windows.Forms.InvalidateEventArgs e){ Event((object)sender,(InvalidateEventArgs)e);};
+				_TrackBar.Invalidated +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TrackBar, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e){ Event((object)sender,(InvalidateEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(343)]
 		public void Remove_Invalidated(InvalidateEventHandler Event) {
 			if( Event != null)
-				_TrackBar.Invalidated -=	delegate(object sender, System.Windows.Forms.InvalidateEventArgs e){ Event((object)sender,(InvalidateEventArgs)e);};
+				_TrackBar.Invalidated -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _TrackBar, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e){ Event((object)sender,(InvalidateEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(344)]
 		public void Add_Invalidated(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1667,12 +1667,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(348)]
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.QueryContinueDrag +=	delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e){ Event((object)sender,(QueryContinueDragEventArgs_Forms)e);};
+				_TrackBar.QueryContinueDrag +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TrackBar, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e){ Event((object)sender,(QueryContinueDragEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(349)]
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) {
 			if( Event != null)
-				_TrackBar.QueryContinueDrag -=	delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e){ Event((object)sender,(QueryContinueDragEventArgs_Forms)e);};
+				_TrackBar.QueryContinueDrag -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _TrackBar, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e){ Event((object)sender,(QueryContinueDragEventArgs_Forms)e);});
 		}
 		[System.Runtime.InteropServices.DispId(350)]
 		public void Add_QueryContinueDrag(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1693,12 +1693,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(354)]
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) {
 			if( Event != null)
-				_TrackBar.QueryAccessibilityHelp +=	delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e){ Event((object)sender,(QueryAccessibilityHelpEventArgs)e);};
+				_TrackBar.QueryAccessibilityHelp +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TrackBar, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e){ Event((object)sender,(QueryAccessibilityHelpEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(355)]
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) {
 			if( Event != null)
-				_TrackBar.QueryAccessibilityHelp -=	delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e){ Event((object)sender,(QueryAccessibilityHelpEventArgs)e);};
+				_TrackBar.QueryAccessibilityHelp -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _TrackBar, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e){ Event((object)sender,(QueryAccessibilityHelpEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(356)]
 		public void Add_QueryAccessibilityHelp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1719,12 +1719,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(360)]
 		public void Add_Enter(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Enter +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Enter +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(361)]
 		public void Remove_Enter(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Enter -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Enter -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(362)]
 		public void Add_Enter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1745,12 +1745,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(366)]
 		public void Add_GotFocus(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.GotFocus +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.GotFocus +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(367)]
 		public void Remove_GotFocus(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.GotFocus -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.GotFocus -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(368)]
 		public void Add_GotFocus(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1771,12 +1771,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(372)]
 		public void Add_KeyDown(KeyEventHandler Event) {
 			if( Event != null)
-				_TrackBar.KeyDown +=	delegate(object sender, System.Windows.Forms.KeyEventArgs e){ Event((object)sender,(KeyEventArgs)e);};
+				_TrackBar.KeyDown +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TrackBar, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e){ Event((object)sender,(KeyEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(373)]
 		public void Remove_KeyDown(KeyEventHandler Event) {
 			if( Event != null)
-				_TrackBar.KeyDown -=	delegate(object sender, System.Windows.Forms.KeyEventArgs e){ Event((object)sender,(KeyEventArgs)e);};
+				_TrackBar.KeyDown -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TrackBar, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e){ Event((object)sender,(KeyEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(374)]
 		public void Add_KeyDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1797,12 +1797,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(378)]
 		public void Add_KeyPress(KeyPressEventHandler Event) {
 			if( Event != null)
-				_TrackBar.KeyPress +=	delegate(object sender, System.Windows.Forms.KeyPressEventArgs e){ Event((object)sender,(KeyPressEventArgs)e);};
+				_TrackBar.KeyPress +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TrackBar, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e){ Event((object)sender,(KeyPressEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(379)]
 		public void Remove_KeyPress(KeyPressEventHandler Event) {
 			if( Event != null)
-				_TrackBar.KeyPress -=	delegate(object sender, System.Windows.Forms.KeyPressEventArgs e){ Event((object)sender,(KeyPressEventArgs)e);};
+				_TrackBar.KeyPress -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TrackBar, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e){ Event((object)sender,(KeyPressEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(380)]
 		public void Add_KeyPress(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1823,12 +1823,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(384)]
 		public void Add_KeyUp(KeyEventHandler Event) {
 			if( Event != null)
-				_TrackBar.KeyUp +=	delegate(object sender, System.Windows.Forms.KeyEventArgs e){ Event((object)sender,(KeyEventArgs)e);};
+				_TrackBar.KeyUp +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TrackBar, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e){ Event((object)sender,(KeyEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(385)]
 		public void Remove_KeyUp(KeyEventHandler Event) {
 			if( Event != null)
-				_TrackBar.KeyUp -=	delegate(object sender, System.Windows.Forms.KeyEventArgs e){ Event((object)sender,(KeyEventArgs)e);};
+				_TrackBar.KeyUp -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TrackBar, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e){ Event((object)sender,(KeyEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(386)]
 		public void Add_KeyUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1849,12 +1849,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(390)]
 		public void Add_Layout(LayoutEventHandler Event) {
 			if( Event != null)
-				_TrackBar.Layout +=	delegate(object sender, System.Windows.Forms.LayoutEventArgs e){ Event((object)sender,(LayoutEventArgs)e);};
+				_TrackBar.Layout +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TrackBar, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e){ Event((object)sender,(LayoutEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(391)]
 		public void Remove_Layout(LayoutEventHandler Event) {
 			if( Event != null)
-				_TrackBar.Layout -=	delegate(object sender, System.Windows.Forms.LayoutEventArgs e){ Event((object)sender,(LayoutEventArgs)e);};
+				_TrackBar.Layout -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TrackBar, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e){ Event((object)sender,(LayoutEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(392)]
 		public void Add_Layout(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1875,12 +1875,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(396)]
 		public void Add_Leave(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Leave +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Leave +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(397)]
 		public void Remove_Leave(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Leave -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Leave -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(398)]
 		public void Add_Leave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1901,12 +1901,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(402)]
 		public void Add_LostFocus(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.LostFocus +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.LostFocus +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(403)]
 		public void Remove_LostFocus(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.LostFocus -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.LostFocus -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(404)]
 		public void Add_LostFocus(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1927,12 +1927,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(408)]
 		public void Add_MouseCaptureChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseCaptureChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MouseCaptureChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(409)]
 		public void Remove_MouseCaptureChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseCaptureChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MouseCaptureChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(410)]
 		public void Add_MouseCaptureChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1953,12 +1953,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(414)]
 		public void Add_MouseDown(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseDown +=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseDown +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(415)]
 		public void Remove_MouseDown(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseDown -=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseDown -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(416)]
 		public void Add_MouseDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -1979,12 +1979,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(420)]
 		public void Add_MouseEnter(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseEnter +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MouseEnter +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(421)]
 		public void Remove_MouseEnter(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseEnter -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MouseEnter -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(422)]
 		public void Add_MouseEnter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2005,12 +2005,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(426)]
 		public void Add_MouseLeave(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseLeave +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MouseLeave +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(427)]
 		public void Remove_MouseLeave(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseLeave -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MouseLeave -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(428)]
 		public void Add_MouseLeave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2031,12 +2031,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(432)]
 		public void Add_MouseHover(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseHover +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MouseHover +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(433)]
 		public void Remove_MouseHover(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseHover -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.MouseHover -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(434)]
 		public void Add_MouseHover(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2057,12 +2057,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(438)]
 		public void Add_MouseMove(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseMove +=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseMove +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(439)]
 		public void Remove_MouseMove(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseMove -=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseMove -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(440)]
 		public void Add_MouseMove(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2083,12 +2083,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(444)]
 		public void Add_MouseUp(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseUp +=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseUp +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(445)]
 		public void Remove_MouseUp(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseUp -=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseUp -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(446)]
 		public void Add_MouseUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2109,12 +2109,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(450)]
 		public void Add_MouseWheel(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseWheel +=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseWheel +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(451)]
 		public void Remove_MouseWheel(MouseEventHandler Event) {
 			if( Event != null)
-				_TrackBar.MouseWheel -=	delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);};
+				_TrackBar.MouseWheel -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TrackBar, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e){ Event((object)sender,(MouseEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(452)]
 		public void Add_MouseWheel(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2135,12 +2135,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(456)]
 		public void Add_Move(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Move +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Move +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(457)]
 		public void Remove_Move(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Move -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Move -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(458)]
 		public void Add_Move(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2161,12 +2161,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(462)]
 		public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event) {
 			if( Event != null)
-				_TrackBar.PreviewKeyDown +=	delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e){ Event((object)sender,(PreviewKeyDownEventArgs)e);};
+				_TrackBar.PreviewKeyDown +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TrackBar, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e){ Event((object)sender,(PreviewKeyDownEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(463)]
 		public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event) {
 			if( Event != null)
-				_TrackBar.PreviewKeyDown -=	delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e){ Event((object)sender,(PreviewKeyDownEventArgs)e);};
+				_TrackBar.PreviewKeyDown -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TrackBar, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e){ Event((object)sender,(PreviewKeyDownEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(464)]
 		public void Add_PreviewKeyDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2187,12 +2187,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(468)]
 		public void Add_Resize(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Resize +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Resize +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(469)]
 		public void Remove_Resize(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Resize -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Resize -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(470)]
 		public void Add_Resize(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2213,12 +2213,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(474)]
 		public void Add_ChangeUICues(UICuesEventHandler Event) {
 			if( Event != null)
-				_TrackBar.ChangeUICues +=	delegate(object sender, System.Windows.Forms.UICuesEventArgs e){ Event((object)sender,(UICuesEventArgs)e);};
+				_TrackBar.ChangeUICues +=	ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TrackBar, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e){ Event((object)sender,(UICuesEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(475)]
 		public void Remove_ChangeUICues(UICuesEventHandler Event) {
 			if( Event != null)
-				_TrackBar.ChangeUICues -=	delegate(object sender, System.Windows.Forms.UICuesEventArgs e){ Event((object)sender,(UICuesEventArgs)e);};
+				_TrackBar.ChangeUICues -=	ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TrackBar, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e){ Event((object)sender,(UICuesEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(476)]
 		public void Add_ChangeUICues(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2239,12 +2239,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(480)]
 		public void Add_StyleChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.StyleChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.StyleChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(481)]
 		public void Remove_StyleChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.StyleChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.StyleChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(482)]
 		public void Add_StyleChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2265,12 +2265,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(486)]
 		public void Add_SystemColorsChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.SystemColorsChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.SystemColorsChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(487)]
 		public void Remove_SystemColorsChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.SystemColorsChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.SystemColorsChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(488)]
 		public void Add_SystemColorsChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2291,12 +2291,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(492)]
 		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event) {
 			if( Event != null)
-				_TrackBar.Validating +=	delegate(object sender, System.ComponentModel.CancelEventArgs e){ Event((object)sender,(VallaRel.ComponentModel.CancelEventArgs)e);};
+				_TrackBar.Validating +=	ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _TrackBar, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e){ Event((object)sender,(VallaRel.ComponentModel.CancelEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(493)]
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event) {
 			if( Event != null)
-				_TrackBar.Validating -=	delegate(object sender, System.ComponentModel.CancelEventArgs e){ Event((object)sender,(VallaRel.ComponentModel.CancelEventArgs)e);};
+				_TrackBar.Validating -=	ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _TrackBar, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e){ Event((object)sender,(VallaRel.ComponentModel.CancelEventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(494)]
 		public void Add_Validating(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2317,12 +2317,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(498)]
 		public void Add_Validated(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Validated +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Validated +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(499)]
 		public void Remove_Validated(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Validated -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Validated -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(500)]
 		public void Add_Validated(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2343,12 +2343,12 @@ namespace VallaRel.Windows.Forms {
 			[System.Runtime.InteropServices.DispId(504)]
 		public void Add_ParentChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ParentChanged +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ParentChanged +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(505)]
 		public void Remove_ParentChanged(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.ParentChanged -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.ParentChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(506)]
 		public void Add_ParentChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
@@ -2371,12 +2371,12 @@ namespace VallaRel.Windows.Forms {
 			// Disposed can fire while the slider is being torn down, so a handler should not
 			// assume the control is still usable.
 			if( Event != null)
-				_TrackBar.Disposed +=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Disposed +=	ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(511)]
 		public void Remove_Disposed(EventHandler Event) {
 			if( Event != null)
-				_TrackBar.Disposed -=	delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);};
+				_TrackBar.Disposed -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}
 		[System.Runtime.InteropServices.DispId(512)]
 		public void Add_Disposed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {

@@ -23,7 +23,7 @@ namespace VallaRel.Windows.Forms
       {
         // The lambda forwards the control's own sender and event arguments unchanged, so the
         // handler sees the wrapped control as the sender.
-        _TreeView.RightToLeftLayoutChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -33,7 +33,7 @@ namespace VallaRel.Windows.Forms
       // A null handler is ignored, matching the null check in the Add overload.
       if (Event != null)
       {
-        _TreeView.RightToLeftLayoutChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -87,7 +87,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.AutoSizeChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -96,7 +96,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.AutoSizeChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -136,7 +136,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.BackColorChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -145,7 +145,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.BackColorChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -185,7 +185,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.BindingContextChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -194,7 +194,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.BindingContextChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -230,7 +230,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.CausesValidationChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.CausesValidationChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -275,7 +275,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.ClientSizeChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -284,7 +284,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.ClientSizeChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -320,7 +320,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.ContextMenuChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -329,7 +329,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.ContextMenuChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -366,7 +366,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.ContextMenuStripChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -375,7 +375,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.ContextMenuStripChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -411,7 +411,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.CursorChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -420,7 +420,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.CursorChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -456,7 +456,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.DockChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -465,7 +465,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.DockChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -501,7 +501,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.EnabledChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -510,7 +510,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.EnabledChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -546,7 +546,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.FontChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -555,7 +555,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.FontChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -591,7 +591,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.ForeColorChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -600,7 +600,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.ForeColorChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -636,7 +636,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.LocationChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -645,7 +645,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.LocationChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -681,7 +681,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.MarginChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -690,7 +690,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.MarginChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -726,7 +726,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.RegionChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -735,7 +735,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.RegionChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -772,7 +772,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.RightToLeftChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -781,7 +781,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.RightToLeftChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -818,7 +818,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.SizeChanged += (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 
@@ -827,7 +827,7 @@ namespace VallaRel.Windows.Forms
     {
       if (Event != null)
       {
-        _TreeView.SizeChanged -= (s, e) => { Event(s, (EventArgs)e); };
+        _TreeView.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _TreeView, Event, (s, e) => { Event(s, (EventArgs)e); });
       }
     }
 

@@ -51,14 +51,14 @@ namespace VallaRel.Windows.Forms
             // Each call wraps the handler in a new lambda that casts the Windows Forms event args
             // to the VallaRel event args type.
             if (Event != null)
-                _TreeView.MouseWheel += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _TreeView.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TreeView, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(543)]
         public void Remove_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event)
         {
             if (Event != null)
-                _TreeView.MouseWheel -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _TreeView.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _TreeView, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(544)]
@@ -91,14 +91,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Move += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(549)]
         public void Remove_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Move -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(550)]
@@ -129,14 +129,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _TreeView.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e));
+                _TreeView.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TreeView, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(555)]
         public void Remove_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
         {
             if (Event != null)
-                _TreeView.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e));
+                _TreeView.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _TreeView, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(556)]
@@ -167,14 +167,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Resize += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(561)]
         public void Remove_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Resize -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(562)]
@@ -205,14 +205,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event)
         {
             if (Event != null)
-                _TreeView.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e));
+                _TreeView.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TreeView, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(567)]
         public void Remove_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event)
         {
             if (Event != null)
-                _TreeView.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e));
+                _TreeView.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _TreeView, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(568)]
@@ -243,14 +243,14 @@ namespace VallaRel.Windows.Forms
         public void Add_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.StyleChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(573)]
         public void Remove_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.StyleChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(574)]
@@ -281,14 +281,14 @@ namespace VallaRel.Windows.Forms
         public void Add_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.SystemColorsChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(579)]
         public void Remove_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.SystemColorsChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(580)]
@@ -319,14 +319,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.Validating += new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
+                _TreeView.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _TreeView, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(585)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.Validating -= new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
+                _TreeView.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _TreeView, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(586)]
@@ -357,14 +357,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Validated += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(591)]
         public void Remove_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Validated -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(592)]
@@ -395,14 +395,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.ParentChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(597)]
         public void Remove_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.ParentChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(598)]
@@ -433,14 +433,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.ImeModeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(603)]
         public void Remove_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.ImeModeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(604)]
@@ -471,14 +471,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Disposed += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(609)]
         public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Disposed -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _TreeView.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _TreeView, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [System.Runtime.InteropServices.DispId(610)]

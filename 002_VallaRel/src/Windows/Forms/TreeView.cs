@@ -450,13 +450,13 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored instead of raising an error. The lambda adapts the library
             // EventHandler to System.EventHandler, whose signature the control's event requires.
-            if (Event != null) _TreeView.BackgroundImageChanged += new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}) ;
+            if (Event != null) _TreeView.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _TreeView, Event, new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})) ;
         }
 
         [DispId(105)]
         public void Remove_BackgroundImageChanged(EventHandler Event)
         {
-            if (Event != null) _TreeView.BackgroundImageChanged -= new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}) ;
+            if (Event != null) _TreeView.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _TreeView, Event, new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})) ;
         }
 
         [DispId(106)]
@@ -493,13 +493,13 @@ namespace VallaRel.Windows.Forms
         {
             // Same adaptation as the other EventHandler overloads, for
             // BackgroundImageLayoutChanged.
-            if (Event != null) _TreeView.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}) ;
+            if (Event != null) _TreeView.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TreeView, Event, new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})) ;
         }
 
         [DispId(111)]
         public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
         {
-            if (Event != null) _TreeView.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}) ;
+            if (Event != null) _TreeView.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _TreeView, Event, new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})) ;
         }
 
         [DispId(112)]
@@ -527,13 +527,13 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(EventHandler Event)
         {
             // Same pattern as the other EventHandler events. A null handler is skipped.
-            if (Event != null) _TreeView.PaddingChanged += new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}) ;
+            if (Event != null) _TreeView.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _TreeView, Event, new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})) ;
         }
 
         [DispId(117)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
-            if (Event != null) _TreeView.PaddingChanged -= new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}) ;
+            if (Event != null) _TreeView.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _TreeView, Event, new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})) ;
         }
 
         [DispId(118)]
@@ -561,13 +561,13 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(EventHandler Event)
         {
             // Subscribes through an adapting lambda. A null handler does nothing.
-            if (Event != null) _TreeView.TextChanged += new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}) ;
+            if (Event != null) _TreeView.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _TreeView, Event, new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})) ;
         }
 
         [DispId(123)]
         public void Remove_TextChanged(EventHandler Event)
         {
-            if (Event != null) _TreeView.TextChanged -= new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);}) ;
+            if (Event != null) _TreeView.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _TreeView, Event, new System.EventHandler((sender, e) => { Event((object)sender, (EventArgs)e);})) ;
         }
 
         [DispId(124)]
@@ -596,7 +596,7 @@ namespace VallaRel.Windows.Forms
         {
             // Only the event arguments are cast to the library's NodeLabelEditEventArgs. The
             // sender is passed through unchanged. A null handler is ignored.
-            if (Event != null) _TreeView.BeforeLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) => { Event(sender, (NodeLabelEditEventArgs)e);}) ;
+            if (Event != null) _TreeView.BeforeLabelEdit += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.NodeLabelEditEventHandler>("BeforeLabelEdit", _TreeView, Event, new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) => { Event(sender, (NodeLabelEditEventArgs)e);})) ;
         }
 
         #endregion

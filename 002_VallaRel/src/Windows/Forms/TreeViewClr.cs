@@ -21,11 +21,11 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored, so callers get no error for passing nothing. Here the -=
             // is applied to a wrapper lambda created inside this call.
             if (Event != null)
-                _TreeView.BeforeLabelEdit -= new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) =>
+                _TreeView.BeforeLabelEdit -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.NodeLabelEditEventHandler>("BeforeLabelEdit", _TreeView, Event, new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) =>
                 {
                     Event(sender, (NodeLabelEditEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -82,24 +82,24 @@ namespace VallaRel.Windows.Forms
         public void Add_AfterLabelEdit(NodeLabelEditEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) =>
+                _TreeView.AfterLabelEdit += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.NodeLabelEditEventHandler>("AfterLabelEdit", _TreeView, Event, new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) =>
                 {
                     // Setting CancelEdit on the arguments makes the control reject the edited
                     // label.
                     Event(sender, (NodeLabelEditEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(135)]
         public void Remove_AfterLabelEdit(NodeLabelEditEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterLabelEdit -= new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) =>
+                _TreeView.AfterLabelEdit -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.NodeLabelEditEventHandler>("AfterLabelEdit", _TreeView, Event, new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) =>
                 {
                     Event(sender, (NodeLabelEditEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -143,22 +143,22 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored. Each non-null call adds another wrapper, so repeated
             // calls stack up.
             if (Event != null)
-                _TreeView.BeforeCheck += new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
+                _TreeView.BeforeCheck += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeCheck", _TreeView, Event, new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewCancelEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(141)]
         public void Remove_BeforeCheck(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.BeforeCheck -= new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
+                _TreeView.BeforeCheck -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeCheck", _TreeView, Event, new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewCancelEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -197,22 +197,22 @@ namespace VallaRel.Windows.Forms
         public void Add_AfterCheck(TreeViewEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterCheck += new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
+                _TreeView.AfterCheck += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewEventHandler>("AfterCheck", _TreeView, Event, new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(147)]
         public void Remove_AfterCheck(TreeViewEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterCheck -= new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
+                _TreeView.AfterCheck -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewEventHandler>("AfterCheck", _TreeView, Event, new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -250,22 +250,22 @@ namespace VallaRel.Windows.Forms
         public void Add_BeforeCollapse(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.BeforeCollapse += new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
+                _TreeView.BeforeCollapse += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeCollapse", _TreeView, Event, new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewCancelEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(153)]
         public void Remove_BeforeCollapse(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.BeforeCollapse -= new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
+                _TreeView.BeforeCollapse -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeCollapse", _TreeView, Event, new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewCancelEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -304,22 +304,22 @@ namespace VallaRel.Windows.Forms
         public void Add_AfterCollapse(TreeViewEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterCollapse += new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
+                _TreeView.AfterCollapse += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewEventHandler>("AfterCollapse", _TreeView, Event, new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(159)]
         public void Remove_AfterCollapse(TreeViewEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterCollapse -= new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
+                _TreeView.AfterCollapse -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewEventHandler>("AfterCollapse", _TreeView, Event, new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -357,22 +357,22 @@ namespace VallaRel.Windows.Forms
         public void Add_BeforeExpand(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.BeforeExpand += new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
+                _TreeView.BeforeExpand += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeExpand", _TreeView, Event, new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewCancelEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(165)]
         public void Remove_BeforeExpand(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.BeforeExpand -= new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
+                _TreeView.BeforeExpand -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeExpand", _TreeView, Event, new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewCancelEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -410,22 +410,22 @@ namespace VallaRel.Windows.Forms
         public void Add_AfterExpand(TreeViewEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterExpand += new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
+                _TreeView.AfterExpand += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewEventHandler>("AfterExpand", _TreeView, Event, new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(171)]
         public void Remove_AfterExpand(TreeViewEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterExpand -= new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
+                _TreeView.AfterExpand -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewEventHandler>("AfterExpand", _TreeView, Event, new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -463,22 +463,22 @@ namespace VallaRel.Windows.Forms
         public void Add_DrawNode(DrawTreeNodeEventHandler Event)
         {
             if (Event != null)
-                _TreeView.DrawNode += new System.Windows.Forms.DrawTreeNodeEventHandler((sender, e) =>
+                _TreeView.DrawNode += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawTreeNodeEventHandler>("DrawNode", _TreeView, Event, new System.Windows.Forms.DrawTreeNodeEventHandler((sender, e) =>
                 {
                     Event(sender, (DrawTreeNodeEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(177)]
         public void Remove_DrawNode(DrawTreeNodeEventHandler Event)
         {
             if (Event != null)
-                _TreeView.DrawNode -= new System.Windows.Forms.DrawTreeNodeEventHandler((sender, e) =>
+                _TreeView.DrawNode -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawTreeNodeEventHandler>("DrawNode", _TreeView, Event, new System.Windows.Forms.DrawTreeNodeEventHandler((sender, e) =>
                 {
                     Event(sender, (DrawTreeNodeEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -516,22 +516,22 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemDrag(ItemDragEventHandler Event)
         {
             if (Event != null)
-                _TreeView.ItemDrag += new System.Windows.Forms.ItemDragEventHandler((sender, e) =>
+                _TreeView.ItemDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ItemDragEventHandler>("ItemDrag", _TreeView, Event, new System.Windows.Forms.ItemDragEventHandler((sender, e) =>
                 {
                     Event(sender, (ItemDragEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(183)]
         public void Remove_ItemDrag(ItemDragEventHandler Event)
         {
             if (Event != null)
-                _TreeView.ItemDrag -= new System.Windows.Forms.ItemDragEventHandler((sender, e) =>
+                _TreeView.ItemDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ItemDragEventHandler>("ItemDrag", _TreeView, Event, new System.Windows.Forms.ItemDragEventHandler((sender, e) =>
                 {
                     Event(sender, (ItemDragEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -569,22 +569,22 @@ namespace VallaRel.Windows.Forms
         public void Add_NodeMouseHover(TreeNodeMouseHoverEventHandler Event)
         {
             if (Event != null)
-                _TreeView.NodeMouseHover += new System.Windows.Forms.TreeNodeMouseHoverEventHandler((sender, e) =>
+                _TreeView.NodeMouseHover += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeNodeMouseHoverEventHandler>("NodeMouseHover", _TreeView, Event, new System.Windows.Forms.TreeNodeMouseHoverEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeNodeMouseHoverEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(189)]
         public void Remove_NodeMouseHover(TreeNodeMouseHoverEventHandler Event)
         {
             if (Event != null)
-                _TreeView.NodeMouseHover -= new System.Windows.Forms.TreeNodeMouseHoverEventHandler((sender, e) =>
+                _TreeView.NodeMouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeNodeMouseHoverEventHandler>("NodeMouseHover", _TreeView, Event, new System.Windows.Forms.TreeNodeMouseHoverEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeNodeMouseHoverEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -621,22 +621,22 @@ namespace VallaRel.Windows.Forms
         public void Add_BeforeSelect(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
+                _TreeView.BeforeSelect += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeSelect", _TreeView, Event, new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewCancelEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(195)]
         public void Remove_BeforeSelect(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                _TreeView.BeforeSelect -= new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
+                _TreeView.BeforeSelect -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeSelect", _TreeView, Event, new System.Windows.Forms.TreeViewCancelEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewCancelEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -673,22 +673,22 @@ namespace VallaRel.Windows.Forms
         public void Add_AfterSelect(TreeViewEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
+                _TreeView.AfterSelect += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewEventHandler>("AfterSelect", _TreeView, Event, new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(201)]
         public void Remove_AfterSelect(TreeViewEventHandler Event)
         {
             if (Event != null)
-                _TreeView.AfterSelect -= new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
+                _TreeView.AfterSelect -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewEventHandler>("AfterSelect", _TreeView, Event, new System.Windows.Forms.TreeViewEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeViewEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -725,22 +725,22 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _TreeView.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) =>
+                _TreeView.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TreeView, Event, new System.Windows.Forms.PaintEventHandler((sender, e) =>
                 {
                     Event(sender, (PaintEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(207)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _TreeView.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) =>
+                _TreeView.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _TreeView, Event, new System.Windows.Forms.PaintEventHandler((sender, e) =>
                 {
                     Event(sender, (PaintEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -779,22 +779,22 @@ namespace VallaRel.Windows.Forms
         public void Add_NodeMouseClick(TreeNodeMouseClickEventHandler Event)
         {
             if (Event != null)
-                _TreeView.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler((sender, e) =>
+                _TreeView.NodeMouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeNodeMouseClickEventHandler>("NodeMouseClick", _TreeView, Event, new System.Windows.Forms.TreeNodeMouseClickEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeNodeMouseClickEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(213)]
         public void Remove_NodeMouseClick(TreeNodeMouseClickEventHandler Event)
         {
             if (Event != null)
-                _TreeView.NodeMouseClick -= new System.Windows.Forms.TreeNodeMouseClickEventHandler((sender, e) =>
+                _TreeView.NodeMouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeNodeMouseClickEventHandler>("NodeMouseClick", _TreeView, Event, new System.Windows.Forms.TreeNodeMouseClickEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeNodeMouseClickEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>
@@ -831,22 +831,22 @@ namespace VallaRel.Windows.Forms
         public void Add_NodeMouseDoubleClick(TreeNodeMouseClickEventHandler Event)
         {
             if (Event != null)
-                _TreeView.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler((sender, e) =>
+                _TreeView.NodeMouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeNodeMouseClickEventHandler>("NodeMouseDoubleClick", _TreeView, Event, new System.Windows.Forms.TreeNodeMouseClickEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeNodeMouseClickEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         [DispId(219)]
         public void Remove_NodeMouseDoubleClick(TreeNodeMouseClickEventHandler Event)
         {
             if (Event != null)
-                _TreeView.NodeMouseDoubleClick -= new System.Windows.Forms.TreeNodeMouseClickEventHandler((sender, e) =>
+                _TreeView.NodeMouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeNodeMouseClickEventHandler>("NodeMouseDoubleClick", _TreeView, Event, new System.Windows.Forms.TreeNodeMouseClickEventHandler((sender, e) =>
                 {
                     Event(sender, (TreeNodeMouseClickEventArgs)e);
                 }
-                            );
+                            ));
         }
 
         /// <summary>

@@ -705,14 +705,14 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored rather than subscribed.
 			if (Event!=null)
-			  _UserControl.AutoSizeChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.AutoSizeChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(91)]
 		public void Remove_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.AutoSizeChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.AutoSizeChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(92)]
@@ -753,14 +753,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_AutoValidateChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.AutoValidateChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.AutoValidateChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(97)]
 		public void Remove_AutoValidateChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.AutoValidateChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.AutoValidateChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(98)]
@@ -793,14 +793,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Load(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Load+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Load+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(103)]
 		public void Remove_Load(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Load-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Load-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(104)]
@@ -833,14 +833,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.TextChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.TextChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(109)]
 		public void Remove_TextChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.TextChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.TextChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(110)]
@@ -873,14 +873,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Scroll(ScrollEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Scroll+= new System.Windows.Forms.ScrollEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Scroll+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _UserControl, Event, new System.Windows.Forms.ScrollEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(115)]
 		public void Remove_Scroll(ScrollEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Scroll-= new System.Windows.Forms.ScrollEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Scroll-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _UserControl, Event, new System.Windows.Forms.ScrollEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(116)]
@@ -913,14 +913,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackColorChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.BackColorChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.BackColorChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(121)]
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.BackColorChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.BackColorChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(122)]
@@ -953,14 +953,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.BackgroundImageChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.BackgroundImageChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(127)]
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.BackgroundImageChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.BackgroundImageChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(128)]
@@ -993,14 +993,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.BackgroundImageLayoutChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.BackgroundImageLayoutChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(133)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.BackgroundImageLayoutChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.BackgroundImageLayoutChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(134)]
@@ -1033,14 +1033,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BindingContextChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.BindingContextChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.BindingContextChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(139)]
 		public void Remove_BindingContextChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.BindingContextChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.BindingContextChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(140)]
@@ -1073,14 +1073,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.CausesValidationChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.CausesValidationChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(145)]
 		public void Remove_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.CausesValidationChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.CausesValidationChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(146)]
@@ -1113,14 +1113,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ClientSizeChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ClientSizeChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(151)]
 		public void Remove_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ClientSizeChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ClientSizeChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(152)]
@@ -1153,14 +1153,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ContextMenuChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ContextMenuChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(157)]
 		public void Remove_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ContextMenuChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ContextMenuChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(158)]
@@ -1193,14 +1193,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ContextMenuStripChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ContextMenuStripChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(163)]
 		public void Remove_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ContextMenuStripChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ContextMenuStripChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(164)]
@@ -1233,14 +1233,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_CursorChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.CursorChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.CursorChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(169)]
 		public void Remove_CursorChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.CursorChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.CursorChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(170)]
@@ -1273,14 +1273,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DockChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.DockChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DockChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(175)]
 		public void Remove_DockChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.DockChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DockChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(176)]
@@ -1313,14 +1313,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_EnabledChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.EnabledChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.EnabledChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(181)]
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.EnabledChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.EnabledChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(182)]
@@ -1353,14 +1353,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FontChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.FontChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.FontChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(187)]
 		public void Remove_FontChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.FontChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.FontChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(188)]
@@ -1393,14 +1393,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ForeColorChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ForeColorChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(193)]
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ForeColorChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ForeColorChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(194)]
@@ -1433,14 +1433,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LocationChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.LocationChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.LocationChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(199)]
 		public void Remove_LocationChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.LocationChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.LocationChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(200)]
@@ -1473,14 +1473,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MarginChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MarginChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MarginChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(205)]
 		public void Remove_MarginChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MarginChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MarginChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(206)]
@@ -1513,14 +1513,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RegionChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.RegionChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.RegionChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(211)]
 		public void Remove_RegionChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.RegionChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.RegionChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(212)]
@@ -1553,14 +1553,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.RightToLeftChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.RightToLeftChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(217)]
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.RightToLeftChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.RightToLeftChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(218)]
@@ -1593,14 +1593,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SizeChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.SizeChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.SizeChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(223)]
 		public void Remove_SizeChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.SizeChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.SizeChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(224)]
@@ -1633,14 +1633,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabIndexChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.TabIndexChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.TabIndexChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(229)]
 		public void Remove_TabIndexChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.TabIndexChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.TabIndexChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(230)]
@@ -1673,14 +1673,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabStopChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.TabStopChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.TabStopChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(235)]
 		public void Remove_TabStopChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.TabStopChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.TabStopChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(236)]
@@ -1713,14 +1713,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_VisibleChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.VisibleChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.VisibleChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(241)]
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.VisibleChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.VisibleChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(242)]
@@ -1753,14 +1753,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Click+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Click+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(247)]
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Click-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Click-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(248)]
@@ -1793,14 +1793,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ControlAdded+= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ControlAdded+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _UserControl, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(253)]
 		public void Remove_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ControlAdded-= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ControlAdded-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _UserControl, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(254)]
@@ -1833,14 +1833,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ControlRemoved+= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ControlRemoved+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _UserControl, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(259)]
 		public void Remove_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ControlRemoved-= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ControlRemoved-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _UserControl, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(260)]
@@ -1873,14 +1873,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.DragDrop+= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DragDrop+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _UserControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(265)]
 		public void Remove_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.DragDrop-= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DragDrop-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _UserControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(266)]
@@ -1913,14 +1913,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.DragEnter+= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DragEnter+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _UserControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(271)]
 		public void Remove_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.DragEnter-= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DragEnter-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _UserControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(272)]
@@ -1953,14 +1953,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.DragOver+= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DragOver+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _UserControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(277)]
 		public void Remove_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.DragOver-= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DragOver-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _UserControl, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(278)]
@@ -1993,14 +1993,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragLeave(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.DragLeave+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DragLeave+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(283)]
 		public void Remove_DragLeave(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.DragLeave-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DragLeave-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(284)]
@@ -2033,14 +2033,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.GiveFeedback+= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.GiveFeedback+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _UserControl, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(289)]
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.GiveFeedback-= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.GiveFeedback-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _UserControl, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(290)]
@@ -2073,14 +2073,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleCreated(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.HandleCreated+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.HandleCreated+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(295)]
 		public void Remove_HandleCreated(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.HandleCreated-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.HandleCreated-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(296)]
@@ -2113,14 +2113,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleDestroyed(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.HandleDestroyed+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.HandleDestroyed+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(301)]
 		public void Remove_HandleDestroyed(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.HandleDestroyed-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.HandleDestroyed-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(302)]
@@ -2153,14 +2153,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.HelpRequested+= new System.Windows.Forms.HelpEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.HelpRequested+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _UserControl, Event, new System.Windows.Forms.HelpEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(307)]
 		public void Remove_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.HelpRequested-= new System.Windows.Forms.HelpEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.HelpRequested-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _UserControl, Event, new System.Windows.Forms.HelpEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(308)]
@@ -2193,14 +2193,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Invalidated+= new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Invalidated+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _UserControl, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(313)]
 		public void Remove_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Invalidated-= new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Invalidated-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _UserControl, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(314)]
@@ -2233,14 +2233,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_PaddingChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.PaddingChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.PaddingChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(319)]
 		public void Remove_PaddingChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.PaddingChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.PaddingChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(320)]
@@ -2273,14 +2273,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Paint(PaintEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Paint+= new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Paint+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _UserControl, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(325)]
 		public void Remove_Paint(PaintEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Paint-= new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Paint-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _UserControl, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(326)]
@@ -2313,14 +2313,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.QueryContinueDrag+= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.QueryContinueDrag+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _UserControl, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(331)]
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event!=null)
-			  _UserControl.QueryContinueDrag-= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.QueryContinueDrag-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _UserControl, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(332)]
@@ -2353,14 +2353,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.QueryAccessibilityHelp+= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.QueryAccessibilityHelp+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _UserControl, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(337)]
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.QueryAccessibilityHelp-= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.QueryAccessibilityHelp-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _UserControl, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(338)]
@@ -2393,14 +2393,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.DoubleClick+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DoubleClick+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(343)]
 		public void Remove_DoubleClick(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.DoubleClick-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.DoubleClick-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(344)]
@@ -2433,14 +2433,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Enter(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Enter+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Enter+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(349)]
 		public void Remove_Enter(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Enter-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Enter-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(350)]
@@ -2473,14 +2473,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GotFocus(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.GotFocus+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.GotFocus+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(355)]
 		public void Remove_GotFocus(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.GotFocus-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.GotFocus-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(356)]
@@ -2513,14 +2513,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyDown(KeyEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.KeyDown+= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.KeyDown+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _UserControl, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(361)]
 		public void Remove_KeyDown(KeyEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.KeyDown-= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.KeyDown-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _UserControl, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(362)]
@@ -2553,14 +2553,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.KeyPress+= new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.KeyPress+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _UserControl, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(367)]
 		public void Remove_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.KeyPress-= new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.KeyPress-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _UserControl, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(368)]
@@ -2593,14 +2593,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyUp(KeyEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.KeyUp+= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.KeyUp+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _UserControl, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(373)]
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.KeyUp-= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.KeyUp-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _UserControl, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(374)]
@@ -2633,14 +2633,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Layout(LayoutEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Layout+= new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Layout+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _UserControl, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(379)]
 		public void Remove_Layout(LayoutEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Layout-= new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Layout-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _UserControl, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(380)]
@@ -2673,14 +2673,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Leave(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Leave+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Leave+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(385)]
 		public void Remove_Leave(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Leave-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Leave-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(386)]
@@ -2713,14 +2713,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LostFocus(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.LostFocus+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.LostFocus+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(391)]
 		public void Remove_LostFocus(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.LostFocus-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.LostFocus-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(392)]
@@ -2753,14 +2753,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseClick(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseClick+= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseClick+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(397)]
 		public void Remove_MouseClick(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseClick-= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseClick-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(398)]
@@ -2793,14 +2793,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseDoubleClick+= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseDoubleClick+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(403)]
 		public void Remove_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseDoubleClick-= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseDoubleClick-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(404)]
@@ -2833,14 +2833,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseCaptureChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseCaptureChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(409)]
 		public void Remove_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseCaptureChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseCaptureChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(410)]
@@ -2873,14 +2873,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseDown+= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseDown+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(415)]
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseDown-= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseDown-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(416)]
@@ -2913,14 +2913,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseEnter(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseEnter+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseEnter+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(421)]
 		public void Remove_MouseEnter(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseEnter-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseEnter-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(422)]
@@ -2953,14 +2953,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseLeave(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseLeave+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseLeave+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(427)]
 		public void Remove_MouseLeave(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseLeave-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseLeave-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(428)]
@@ -2993,14 +2993,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseHover(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseHover+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseHover+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(433)]
 		public void Remove_MouseHover(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseHover-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseHover-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(434)]
@@ -3033,14 +3033,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseMove+= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseMove+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(439)]
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseMove-= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseMove-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(440)]
@@ -3073,14 +3073,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseUp+= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseUp+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(445)]
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseUp-= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseUp-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(446)]
@@ -3113,14 +3113,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseWheel+= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseWheel+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(451)]
 		public void Remove_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.MouseWheel-= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.MouseWheel-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _UserControl, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(452)]
@@ -3153,14 +3153,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Move(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Move+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Move+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(457)]
 		public void Remove_Move(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Move-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Move-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(458)]
@@ -3193,14 +3193,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.PreviewKeyDown+= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.PreviewKeyDown+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _UserControl, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(463)]
 		public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.PreviewKeyDown-= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.PreviewKeyDown-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _UserControl, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(464)]
@@ -3233,14 +3233,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Resize(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Resize+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Resize+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(469)]
 		public void Remove_Resize(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Resize-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Resize-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(470)]
@@ -3273,14 +3273,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ChangeUICues+= new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ChangeUICues+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _UserControl, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(475)]
 		public void Remove_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ChangeUICues-= new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ChangeUICues-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _UserControl, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(476)]
@@ -3313,14 +3313,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_StyleChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.StyleChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.StyleChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(481)]
 		public void Remove_StyleChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.StyleChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.StyleChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(482)]
@@ -3353,14 +3353,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.SystemColorsChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.SystemColorsChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(487)]
 		public void Remove_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.SystemColorsChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.SystemColorsChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(488)]
@@ -3393,14 +3393,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Validating+= new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Validating+= ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _UserControl, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(493)]
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Validating-= new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Validating-= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _UserControl, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(494)]
@@ -3433,14 +3433,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validated(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Validated+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Validated+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(499)]
 		public void Remove_Validated(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Validated-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Validated-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(500)]
@@ -3473,14 +3473,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ParentChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ParentChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ParentChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(505)]
 		public void Remove_ParentChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ParentChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ParentChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(506)]
@@ -3513,14 +3513,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ImeModeChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ImeModeChanged+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ImeModeChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(511)]
 		public void Remove_ImeModeChanged(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.ImeModeChanged-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.ImeModeChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(512)]
@@ -3553,14 +3553,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Disposed+= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Disposed+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(517)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event!=null)
-			  _UserControl.Disposed-= new System.EventHandler((sender, e) => Event(sender, e));
+			  _UserControl.Disposed-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _UserControl, Event, new System.EventHandler((sender, e) => Event(sender, e)));
 		}
 
 		[DispId(518)]

@@ -664,10 +664,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The closure adapts the library event signature to the host's delegate type. The
                 // host's handler runs on the control's UI thread.
-                _VScrollBar.RightToLeftChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -676,10 +676,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.RightToLeftChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -721,10 +721,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.AutoSizeChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -733,10 +733,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.AutoSizeChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -769,10 +769,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.BackColorChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -781,10 +781,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.BackColorChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -817,10 +817,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.BackgroundImageChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -829,10 +829,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.BackgroundImageChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -865,10 +865,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.BackgroundImageLayoutChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -877,10 +877,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.BackgroundImageLayoutChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -913,10 +913,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ForeColorChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -925,10 +925,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ForeColorChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -961,10 +961,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.FontChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -973,10 +973,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.FontChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1009,10 +1009,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ImeModeChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1021,10 +1021,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ImeModeChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1057,10 +1057,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.TextChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1069,10 +1069,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.TextChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1105,10 +1105,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Click += delegate (object sender, System.EventArgs e)
+                _VScrollBar.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1117,10 +1117,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Click -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1153,10 +1153,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Paint += delegate (object sender, System.Windows.Forms.PaintEventArgs e)
+                _VScrollBar.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1165,10 +1165,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Paint -= delegate (object sender, System.Windows.Forms.PaintEventArgs e)
+                _VScrollBar.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.PaintEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1201,10 +1201,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DoubleClick += delegate (object sender, System.EventArgs e)
+                _VScrollBar.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1213,10 +1213,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DoubleClick -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1249,10 +1249,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1261,10 +1261,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1297,10 +1297,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseDoubleClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1309,10 +1309,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseDoubleClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1345,10 +1345,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseDown += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1357,10 +1357,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseDown -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1393,10 +1393,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseUp += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1405,10 +1405,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseUp -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1441,10 +1441,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseMove += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1453,10 +1453,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseMove -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1493,10 +1493,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Scroll += delegate (object sender, System.Windows.Forms.ScrollEventArgs e)
+                _VScrollBar.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.ScrollEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1505,10 +1505,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Scroll -= delegate (object sender, System.Windows.Forms.ScrollEventArgs e)
+                _VScrollBar.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.ScrollEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1545,10 +1545,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ValueChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.ValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1557,10 +1557,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ValueChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.ValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1593,10 +1593,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.BindingContextChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1605,10 +1605,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.BindingContextChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1641,10 +1641,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.CausesValidationChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1653,10 +1653,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.CausesValidationChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1689,10 +1689,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ClientSizeChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1701,10 +1701,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ClientSizeChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1737,10 +1737,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ContextMenuChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1749,10 +1749,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ContextMenuChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1785,10 +1785,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ContextMenuStripChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1797,10 +1797,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ContextMenuStripChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1833,10 +1833,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.CursorChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1845,10 +1845,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.CursorChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1881,10 +1881,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DockChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1893,10 +1893,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DockChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1929,10 +1929,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.EnabledChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1941,10 +1941,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.EnabledChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1977,10 +1977,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.LocationChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -1989,10 +1989,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.LocationChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2025,10 +2025,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MarginChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2037,10 +2037,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MarginChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2073,10 +2073,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.RegionChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2085,10 +2085,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.RegionChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2121,10 +2121,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.SizeChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2133,10 +2133,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.SizeChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2169,10 +2169,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.TabIndexChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2181,10 +2181,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.TabIndexChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2217,10 +2217,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.TabStopChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2229,10 +2229,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.TabStopChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2265,10 +2265,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.VisibleChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2277,10 +2277,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.VisibleChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2313,10 +2313,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ControlAdded += delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+                _VScrollBar.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2325,10 +2325,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ControlAdded -= delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+                _VScrollBar.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2361,10 +2361,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ControlRemoved += delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+                _VScrollBar.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2373,10 +2373,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ControlRemoved -= delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+                _VScrollBar.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2409,10 +2409,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DragDrop += delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _VScrollBar.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2421,10 +2421,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DragDrop -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _VScrollBar.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2457,10 +2457,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DragEnter += delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _VScrollBar.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2469,10 +2469,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DragEnter -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _VScrollBar.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2505,10 +2505,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DragOver += delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _VScrollBar.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2517,10 +2517,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DragOver -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
+                _VScrollBar.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2553,10 +2553,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DragLeave += delegate (object sender, System.EventArgs e)
+                _VScrollBar.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2565,10 +2565,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.DragLeave -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2601,10 +2601,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.GiveFeedback += delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+                _VScrollBar.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2613,10 +2613,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.GiveFeedback -= delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+                _VScrollBar.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2649,10 +2649,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.HandleCreated += delegate (object sender, System.EventArgs e)
+                _VScrollBar.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2661,10 +2661,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.HandleCreated -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2697,10 +2697,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.HandleDestroyed += delegate (object sender, System.EventArgs e)
+                _VScrollBar.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2709,10 +2709,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.HandleDestroyed -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2745,10 +2745,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.HelpRequested += delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+                _VScrollBar.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
                 {
                     Event(sender, hlpevent);
-                };
+                });
             }
         }
 
@@ -2757,10 +2757,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.HelpRequested -= delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+                _VScrollBar.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
                 {
                     Event(sender, hlpevent);
-                };
+                });
             }
         }
 
@@ -2793,10 +2793,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Invalidated += delegate (object sender, System.Windows.Forms.InvalidateEventArgs e)
+                _VScrollBar.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.InvalidateEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2805,10 +2805,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Invalidated -= delegate (object sender, System.Windows.Forms.InvalidateEventArgs e)
+                _VScrollBar.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.InvalidateEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2841,10 +2841,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.PaddingChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2853,10 +2853,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.PaddingChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2889,10 +2889,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.QueryContinueDrag += delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+                _VScrollBar.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2901,10 +2901,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.QueryContinueDrag -= delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+                _VScrollBar.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2937,10 +2937,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.QueryAccessibilityHelp += delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+                _VScrollBar.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2949,10 +2949,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.QueryAccessibilityHelp -= delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+                _VScrollBar.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2985,10 +2985,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Enter += delegate (object sender, System.EventArgs e)
+                _VScrollBar.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -2997,10 +2997,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Enter -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3033,10 +3033,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.GotFocus += delegate (object sender, System.EventArgs e)
+                _VScrollBar.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3045,10 +3045,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.GotFocus -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3081,10 +3081,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.KeyDown += delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _VScrollBar.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3093,10 +3093,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.KeyDown -= delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _VScrollBar.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3129,10 +3129,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.KeyPress += delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
+                _VScrollBar.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3141,10 +3141,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.KeyPress -= delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
+                _VScrollBar.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3177,10 +3177,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.KeyUp += delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _VScrollBar.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3189,10 +3189,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.KeyUp -= delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _VScrollBar.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3225,10 +3225,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Layout += delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
+                _VScrollBar.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3237,10 +3237,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Layout -= delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
+                _VScrollBar.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3273,10 +3273,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Leave += delegate (object sender, System.EventArgs e)
+                _VScrollBar.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3285,10 +3285,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Leave -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3321,10 +3321,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.LostFocus += delegate (object sender, System.EventArgs e)
+                _VScrollBar.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3333,10 +3333,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.LostFocus -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3369,10 +3369,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseCaptureChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3381,10 +3381,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseCaptureChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3417,10 +3417,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseEnter += delegate (object sender, System.EventArgs e)
+                _VScrollBar.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3429,10 +3429,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseEnter -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3465,10 +3465,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseLeave += delegate (object sender, System.EventArgs e)
+                _VScrollBar.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3477,10 +3477,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseLeave -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3513,10 +3513,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseHover += delegate (object sender, System.EventArgs e)
+                _VScrollBar.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3525,10 +3525,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseHover -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3561,10 +3561,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseWheel += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3573,10 +3573,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.MouseWheel -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _VScrollBar.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3609,10 +3609,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Move += delegate (object sender, System.EventArgs e)
+                _VScrollBar.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3621,10 +3621,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Move -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3657,10 +3657,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.PreviewKeyDown += delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _VScrollBar.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3669,10 +3669,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.PreviewKeyDown -= delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _VScrollBar.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3705,10 +3705,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Resize += delegate (object sender, System.EventArgs e)
+                _VScrollBar.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3717,10 +3717,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Resize -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3753,10 +3753,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ChangeUICues += delegate (object sender, System.Windows.Forms.UICuesEventArgs e)
+                _VScrollBar.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.UICuesEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3765,10 +3765,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ChangeUICues -= delegate (object sender, System.Windows.Forms.UICuesEventArgs e)
+                _VScrollBar.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _VScrollBar, Event, delegate (object sender, System.Windows.Forms.UICuesEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3801,10 +3801,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.StyleChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3813,10 +3813,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.StyleChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3849,10 +3849,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.SystemColorsChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3861,10 +3861,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.SystemColorsChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3901,10 +3901,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Validating += delegate (object sender, System.ComponentModel.CancelEventArgs e)
+                _VScrollBar.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _VScrollBar, Event, delegate (object sender, System.ComponentModel.CancelEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3913,10 +3913,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Validating -= delegate (object sender, System.ComponentModel.CancelEventArgs e)
+                _VScrollBar.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _VScrollBar, Event, delegate (object sender, System.ComponentModel.CancelEventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3949,10 +3949,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Validated += delegate (object sender, System.EventArgs e)
+                _VScrollBar.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3961,10 +3961,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Validated -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -3997,10 +3997,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ParentChanged += delegate (object sender, System.EventArgs e)
+                _VScrollBar.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -4009,10 +4009,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.ParentChanged -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -4049,10 +4049,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Disposed += delegate (object sender, System.EventArgs e)
+                _VScrollBar.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 
@@ -4061,10 +4061,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _VScrollBar.Disposed -= delegate (object sender, System.EventArgs e)
+                _VScrollBar.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _VScrollBar, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
             }
         }
 

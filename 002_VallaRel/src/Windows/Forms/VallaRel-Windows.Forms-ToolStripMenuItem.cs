@@ -835,7 +835,7 @@ namespace VallaRel.Windows.Forms
             // handler, and adding the same handler twice makes it run twice.
             if (Event != null)
             {
-                _ToolStripMenuItem.CheckedChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.CheckedChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckedChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -848,7 +848,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored.
             if (Event != null)
             {
-                _ToolStripMenuItem.CheckedChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.CheckedChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckedChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -893,7 +893,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.CheckStateChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.CheckStateChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckStateChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -905,7 +905,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.CheckStateChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.CheckStateChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckStateChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -941,7 +941,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DropDownClosed += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DropDownClosed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownClosed", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -953,7 +953,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DropDownClosed -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DropDownClosed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -989,7 +989,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DropDownOpening += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DropDownOpening += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpening", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1001,7 +1001,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DropDownOpening -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DropDownOpening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpening", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1037,7 +1037,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DropDownOpened += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DropDownOpened += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DropDownOpened", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1049,7 +1049,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DropDownOpened -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DropDownOpened -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownOpened", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1087,7 +1087,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The host handler is wrapped in the Windows Forms handler type for this event.
                 // Each call adds another forwarding delegate.
-                _ToolStripMenuItem.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DropDownItemClicked += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", _ToolStripMenuItem, Event, new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1099,7 +1099,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DropDownItemClicked -= new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DropDownItemClicked -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("DropDownItemClicked", _ToolStripMenuItem, Event, new System.Windows.Forms.ToolStripItemClickedEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1135,7 +1135,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.AvailableChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.AvailableChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1147,7 +1147,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.AvailableChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.AvailableChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1183,7 +1183,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.BackColorChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.BackColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1195,7 +1195,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.BackColorChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.BackColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1231,7 +1231,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.Click += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.Click += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1243,7 +1243,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.Click -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.Click -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1279,7 +1279,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DisplayStyleChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DisplayStyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1291,7 +1291,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DisplayStyleChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DisplayStyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1327,7 +1327,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DoubleClick += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1339,7 +1339,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DoubleClick -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1377,7 +1377,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The drag handler is wrapped in the Windows Forms DragEventHandler, so the host
                 // receives the real DragEventArgs and can set Effect on it.
-                _ToolStripMenuItem.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DragDrop += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripMenuItem, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1389,7 +1389,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DragDrop -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripMenuItem, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1425,7 +1425,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DragEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripMenuItem, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1437,7 +1437,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DragEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripMenuItem, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1473,7 +1473,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DragOver += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripMenuItem, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1485,7 +1485,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DragOver -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripMenuItem, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1521,7 +1521,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DragLeave += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DragLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1533,7 +1533,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.DragLeave -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.DragLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1569,7 +1569,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.EnabledChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1581,7 +1581,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.EnabledChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1617,7 +1617,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.ForeColorChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.ForeColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1629,7 +1629,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.ForeColorChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.ForeColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1665,7 +1665,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.GiveFeedback += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripMenuItem, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1677,7 +1677,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.GiveFeedback -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripMenuItem, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1713,7 +1713,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.LocationChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1725,7 +1725,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.LocationChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1761,7 +1761,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripMenuItem, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1773,7 +1773,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripMenuItem, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1809,7 +1809,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseEnter += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1821,7 +1821,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseEnter -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1857,7 +1857,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseLeave += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1869,7 +1869,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseLeave -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1905,7 +1905,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseHover += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseHover += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1917,7 +1917,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseHover -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseHover -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1953,7 +1953,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseMove += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripMenuItem, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -1965,7 +1965,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseMove -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripMenuItem, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2001,7 +2001,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripMenuItem, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2013,7 +2013,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.MouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripMenuItem, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2049,7 +2049,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.OwnerChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.OwnerChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2061,7 +2061,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.OwnerChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.OwnerChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2097,7 +2097,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.Paint += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripMenuItem, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2109,7 +2109,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.Paint -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripMenuItem, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2145,7 +2145,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.QueryContinueDrag += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripMenuItem, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2157,7 +2157,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.QueryContinueDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripMenuItem, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2193,7 +2193,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.QueryAccessibilityHelp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripMenuItem, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2205,7 +2205,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.QueryAccessibilityHelp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripMenuItem, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2241,7 +2241,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.RightToLeftChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2253,7 +2253,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.RightToLeftChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2289,7 +2289,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.TextChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.TextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2301,7 +2301,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.TextChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.TextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2337,7 +2337,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.VisibleChanged += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.VisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2349,7 +2349,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.VisibleChanged -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.VisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2387,7 +2387,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Attaches to the Disposed event of the wrapped item, which is raised by Dispose
                 // on this wrapper or by disposing the item directly.
-                _ToolStripMenuItem.Disposed += new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 
@@ -2399,7 +2399,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripMenuItem.Disposed -= new System.EventHandler((sender, e) => Event(sender, e));
+                _ToolStripMenuItem.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripMenuItem, Event, new System.EventHandler((sender, e) => Event(sender, e)));
             }
         }
 

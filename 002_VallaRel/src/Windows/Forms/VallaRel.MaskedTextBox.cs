@@ -55,14 +55,14 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored instead of being wrapped, so passing null adds nothing and
 			// does not throw.
 			if (Event != null)
-				_MaskedTextBox.MaskChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.MaskChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaskChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(127)]
 		public void Remove_MaskChanged(EventHandler Event)
 		{
 			// A null handler is ignored here too, so removing with null is a no-op.
 			if (Event != null)
-				_MaskedTextBox.MaskChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.MaskChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaskChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		/// <summary>
 		/// This overload is for native callers. DelphiObject is the native instance that the
@@ -109,13 +109,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_MaskInputRejected(MaskInputRejectedEventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler((sender, e) => Event(sender, (MaskInputRejectedEventArgs)e));
+				_MaskedTextBox.MaskInputRejected += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MaskInputRejectedEventHandler>("MaskInputRejected", _MaskedTextBox, Event, new System.Windows.Forms.MaskInputRejectedEventHandler((sender, e) => Event(sender, (MaskInputRejectedEventArgs)e)));
 		}
 		[DispId(133)]
 		public void Remove_MaskInputRejected(MaskInputRejectedEventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.MaskInputRejected -= new System.Windows.Forms.MaskInputRejectedEventHandler((sender, e) => Event(sender, (MaskInputRejectedEventArgs)e));
+				_MaskedTextBox.MaskInputRejected -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MaskInputRejectedEventHandler>("MaskInputRejected", _MaskedTextBox, Event, new System.Windows.Forms.MaskInputRejectedEventHandler((sender, e) => Event(sender, (MaskInputRejectedEventArgs)e)));
 		}
 		/// <summary>
 		/// The registry key is "MaskInputRejected". The native routine behind the pointer must
@@ -148,13 +148,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_MultilineChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.MultilineChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.MultilineChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MultilineChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(139)]
 		public void Remove_MultilineChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.MultilineChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.MultilineChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MultilineChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(140)]
 		public void Add_MultilineChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -183,13 +183,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextAlignChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.TextAlignChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.TextAlignChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextAlignChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(145)]
 		public void Remove_TextAlignChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.TextAlignChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.TextAlignChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextAlignChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(146)]
 		public void Add_TextAlignChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -222,13 +222,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_TypeValidationCompleted(TypeValidationEventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler((sender, e) => Event(sender, (TypeValidationEventArgs)e));
+				_MaskedTextBox.TypeValidationCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TypeValidationEventHandler>("TypeValidationCompleted", _MaskedTextBox, Event, new System.Windows.Forms.TypeValidationEventHandler((sender, e) => Event(sender, (TypeValidationEventArgs)e)));
 		}
 		[DispId(151)]
 		public void Remove_TypeValidationCompleted(TypeValidationEventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.TypeValidationCompleted -= new System.Windows.Forms.TypeValidationEventHandler((sender, e) => Event(sender, (TypeValidationEventArgs)e));
+				_MaskedTextBox.TypeValidationCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TypeValidationEventHandler>("TypeValidationCompleted", _MaskedTextBox, Event, new System.Windows.Forms.TypeValidationEventHandler((sender, e) => Event(sender, (TypeValidationEventArgs)e)));
 		}
 		/// <summary>
 		/// The string key must be "TypeValidationCompleted" in both the register and the unregister
@@ -261,13 +261,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.AutoSizeChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(157)]
 		public void Remove_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.AutoSizeChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(158)]
 		public void Add_AutoSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -296,13 +296,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.BackgroundImageChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(163)]
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.BackgroundImageChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(164)]
 		public void Add_BackgroundImageChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -331,13 +331,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(169)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(170)]
 		public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -366,13 +366,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_BorderStyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.BorderStyleChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.BorderStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BorderStyleChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(175)]
 		public void Remove_BorderStyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.BorderStyleChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.BorderStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BorderStyleChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(176)]
 		public void Add_BorderStyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -401,13 +401,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.Click += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(181)]
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.Click -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(182)]
 		public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -441,13 +441,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.MouseClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+				_MaskedTextBox.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _MaskedTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
 		}
 		[DispId(187)]
 		public void Remove_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.MouseClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e));
+				_MaskedTextBox.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _MaskedTextBox, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (MouseEventArgs)e)));
 		}
 		/// <summary>
 		/// The native pointer registered here is called for mouse clicks with MouseEventArgs. Its
@@ -480,13 +480,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_HideSelectionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.HideSelectionChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.HideSelectionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HideSelectionChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(193)]
 		public void Remove_HideSelectionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.HideSelectionChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.HideSelectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HideSelectionChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(194)]
 		public void Add_HideSelectionChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -515,13 +515,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_ModifiedChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.ModifiedChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.ModifiedChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ModifiedChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(199)]
 		public void Remove_ModifiedChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.ModifiedChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.ModifiedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ModifiedChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(200)]
 		public void Add_ModifiedChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -550,13 +550,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.PaddingChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(205)]
 		public void Remove_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.PaddingChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(206)]
 		public void Add_PaddingChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -585,13 +585,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_ReadOnlyChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.ReadOnlyChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.ReadOnlyChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ReadOnlyChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(211)]
 		public void Remove_ReadOnlyChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.ReadOnlyChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.ReadOnlyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ReadOnlyChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(212)]
 		public void Add_ReadOnlyChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -624,13 +624,13 @@ namespace VallaRel.Windows.Forms
 		public void Add_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (PaintEventArgs)e));
+				_MaskedTextBox.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _MaskedTextBox, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (PaintEventArgs)e)));
 		}
 		[DispId(217)]
 		public void Remove_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (PaintEventArgs)e));
+				_MaskedTextBox.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _MaskedTextBox, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (PaintEventArgs)e)));
 		}
 		/// <summary>
 		/// Native Paint callbacks share the registry with every other event on this control and are
@@ -668,13 +668,13 @@ namespace VallaRel.Windows.Forms
 		{
 			// As with the other managed overloads, a null handler adds nothing.
 			if (Event != null)
-				_MaskedTextBox.BackColorChanged += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 		[DispId(223)]
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_MaskedTextBox.BackColorChanged -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+				_MaskedTextBox.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _MaskedTextBox, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 		}
 
 		#endregion BackColorChanged

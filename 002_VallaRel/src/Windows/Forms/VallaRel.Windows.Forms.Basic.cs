@@ -1073,18 +1073,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(105)]
     public void Add_MenuActivate(EventHandler Event) {
       if (Event != null) {
-        _MenuStrip.MenuActivate += delegate (object sender, System.EventArgs e) {
+        _MenuStrip.MenuActivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuActivate", _MenuStrip, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, (EventArgs) e);
-        };
+        });
       }
     }
 
     [DispId(106)]
     public void Remove_MenuActivate(EventHandler Event) {
       if (Event != null) {
-        _MenuStrip.MenuActivate -= delegate (object sender, System.EventArgs e) {
+        _MenuStrip.MenuActivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuActivate", _MenuStrip, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, (EventArgs) e);
-        };
+        });
       }
     }
 
@@ -1126,18 +1126,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(111)]
     public void Add_MenuDeactivate(EventHandler Event) {
       if (Event != null) {
-        _MenuStrip.MenuDeactivate += delegate (object sender, System.EventArgs e) {
+        _MenuStrip.MenuDeactivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuDeactivate", _MenuStrip, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, (EventArgs) e);
-        };
+        });
       }
     }
 
     [DispId(112)]
     public void Remove_MenuDeactivate(EventHandler Event) {
       if (Event != null) {
-        _MenuStrip.MenuDeactivate -= delegate (object sender, System.EventArgs e) {
+        _MenuStrip.MenuDeactivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuDeactivate", _MenuStrip, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, (EventArgs) e);
-        };
+        });
       }
     }
 
@@ -1172,18 +1172,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(117)]
     public void Add_AutoSizeChanged(EventHandler Event) {
       if (Event != null) {
-        _MenuStrip.AutoSizeChanged += delegate (object sender, System.EventArgs e) {
+        _MenuStrip.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _MenuStrip, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, (EventArgs) e);
-        };
+        });
       }
     }
 
     [DispId(118)]
     public void Remove_AutoSizeChanged(EventHandler Event) {
       if (Event != null) {
-        _MenuStrip.AutoSizeChanged -= delegate (object sender, System.EventArgs e) {
+        _MenuStrip.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _MenuStrip, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, (EventArgs) e);
-        };
+        });
       }
     }
 
@@ -1217,18 +1217,18 @@ namespace VallaRel.Windows.Forms {
     [DispId(123)]
     public void Add_BeginDrag(EventHandler Event) {
       if (Event != null) {
-        _MenuStrip.BeginDrag += delegate (object sender, System.EventArgs e) {
+        _MenuStrip.BeginDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BeginDrag", _MenuStrip, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, (EventArgs) e);
-        };
+        });
       }
     }
 
     [DispId(124)]
     public void Remove_BeginDrag(EventHandler Event) {
       if (Event != null) {
-        _MenuStrip.BeginDrag -= delegate (object sender, System.EventArgs e) {
+        _MenuStrip.BeginDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BeginDrag", _MenuStrip, Event, delegate (object sender, System.EventArgs e) {
           Event(sender, (EventArgs) e);
-        };
+        });
       }
     }
 

@@ -237,7 +237,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The handler is wrapped in a lambda that forwards sender and arguments unchanged.
                 // A null handler is ignored rather than subscribed.
-                _ContextMenu.Popup += (sender, e) => Event(sender, (EventArgs)e);
+                _ContextMenu.Popup += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Popup", _ContextMenu, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -246,7 +246,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenu.Popup -= (sender, e) => Event(sender, (EventArgs)e);
+                _ContextMenu.Popup -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Popup", _ContextMenu, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -285,7 +285,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenu.Collapse += (sender, e) => Event(sender, (EventArgs)e);
+                _ContextMenu.Collapse += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Collapse", _ContextMenu, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -294,7 +294,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenu.Collapse -= (sender, e) => Event(sender, (EventArgs)e);
+                _ContextMenu.Collapse -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Collapse", _ContextMenu, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -327,7 +327,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenu.Disposed += (sender, e) => Event(sender, (EventArgs)e);
+                _ContextMenu.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ContextMenu, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 
@@ -336,7 +336,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ContextMenu.Disposed -= (sender, e) => Event(sender, (EventArgs)e);
+                _ContextMenu.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ContextMenu, Event, (sender, e) => Event(sender, (EventArgs)e));
             }
         }
 

@@ -21,20 +21,20 @@ namespace VallaRel.Windows.Forms
           if (Event != null) {
  	         // The wrapper closure keeps the host's handler reachable for as long as the control
  	         // holds the subscription.
- 	         _DataGridViewTextBoxEditingControl.MouseWheel += (sender, e) => {
+ 	         _DataGridViewTextBoxEditingControl.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  	         	// The event already supplies MouseEventArgs, so this cast only restates the
  	         	// handler's parameter type.
  	         	Event( sender, (MouseEventArgs)e);
- 	         	};
+ 	         	});
 			}		
         }
 
         [ DispId(492) ] 
         public void Remove_MouseWheel( MouseEventHandler Event) {
           if (Event != null) {
- 	         _DataGridViewTextBoxEditingControl.MouseWheel -= (sender, e) => {
+ 	         _DataGridViewTextBoxEditingControl.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  	         	Event( sender, (MouseEventArgs)e);
- 	         	};
+ 	         	});
 			}
         }
 
@@ -80,9 +80,9 @@ namespace VallaRel.Windows.Forms
 		public void Add_Move( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.Move += (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -90,9 +90,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Move( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.Move -= (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -132,18 +132,18 @@ namespace VallaRel.Windows.Forms
         [ DispId(503) ] 
         public void Add_PreviewKeyDown( PreviewKeyDownEventHandler Event) {
           if (Event != null) {
- 	         _DataGridViewTextBoxEditingControl.PreviewKeyDown += (sender, e) => {
+ 	         _DataGridViewTextBoxEditingControl.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  	         	Event( sender, (PreviewKeyDownEventArgs)e);
- 	         	};
+ 	         	});
 			}		
         }
 
         [ DispId(504) ] 
         public void Remove_PreviewKeyDown( PreviewKeyDownEventHandler Event) {
           if (Event != null) {
- 	         _DataGridViewTextBoxEditingControl.PreviewKeyDown -= (sender, e) => {
+ 	         _DataGridViewTextBoxEditingControl.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  	         	Event( sender, (PreviewKeyDownEventArgs)e);
- 	         	};
+ 	         	});
 			}
         }
 
@@ -176,9 +176,9 @@ namespace VallaRel.Windows.Forms
 		public void Add_Resize( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.Resize += (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -186,9 +186,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Resize( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.Resize -= (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -220,18 +220,18 @@ namespace VallaRel.Windows.Forms
         [ DispId(515) ] 
         public void Add_ChangeUICues( UICuesEventHandler Event) {
           if (Event != null) {
- 	         _DataGridViewTextBoxEditingControl.ChangeUICues += (sender, e) => {
+ 	         _DataGridViewTextBoxEditingControl.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  	         	Event( sender, (UICuesEventArgs)e);
- 	         	};
+ 	         	});
 			}		
         }
 
         [ DispId(516) ] 
         public void Remove_ChangeUICues( UICuesEventHandler Event) {
           if (Event != null) {
- 	         _DataGridViewTextBoxEditingControl.ChangeUICues -= (sender, e) => {
+ 	         _DataGridViewTextBoxEditingControl.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  	         	Event( sender, (UICuesEventArgs)e);
- 	         	};
+ 	         	});
 			}
         }
 
@@ -260,9 +260,9 @@ namespace VallaRel.Windows.Forms
 		public void Add_StyleChanged( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.StyleChanged += (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -270,9 +270,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_StyleChanged( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.StyleChanged -= (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -305,9 +305,9 @@ namespace VallaRel.Windows.Forms
 		public void Add_SystemColorsChanged( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.SystemColorsChanged += (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -315,9 +315,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_SystemColorsChanged( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.SystemColorsChanged -= (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -352,21 +352,21 @@ namespace VallaRel.Windows.Forms
         [ DispId(533) ] 
         public void Add_Validating( VallaRel.ComponentModel.CancelEventHandler Event) {
           if (Event != null) {
- 	         _DataGridViewTextBoxEditingControl.Validating += (sender, e) => {
+ 	         _DataGridViewTextBoxEditingControl.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  	         	// This cast needs a conversion defined on VallaRel.ComponentModel.CancelEventArgs.
  	         	// Whether setting Cancel on the result reaches the original args depends on that
  	         	// conversion.
  	         	Event( sender, (VallaRel.ComponentModel.CancelEventArgs)e);
- 	         	};
+ 	         	});
 			}		
         }
 
         [ DispId(534) ] 
         public void Remove_Validating( VallaRel.ComponentModel.CancelEventHandler Event) {
           if (Event != null) {
- 	         _DataGridViewTextBoxEditingControl.Validating -= (sender, e) => {
+ 	         _DataGridViewTextBoxEditingControl.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  	         	Event( sender, (VallaRel.ComponentModel.CancelEventArgs)e);
- 	         	};
+ 	         	});
 			}
         }
 
@@ -402,9 +402,9 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validated( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.Validated += (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -412,9 +412,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Validated( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.Validated -= (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -447,9 +447,9 @@ namespace VallaRel.Windows.Forms
 		public void Add_ParentChanged( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.ParentChanged += (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -457,9 +457,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ParentChanged( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.ParentChanged -= (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -492,9 +492,9 @@ namespace VallaRel.Windows.Forms
 		public void Add_ImeModeChanged( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.ImeModeChanged += (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -502,9 +502,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ImeModeChanged( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.ImeModeChanged -= (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -541,9 +541,9 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.Disposed += (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 
@@ -551,9 +551,9 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Disposed( EventHandler Event)
 		{
 		  if (Event != null) {
- 		    _DataGridViewTextBoxEditingControl.Disposed -= (sender, e) => {
+ 		    _DataGridViewTextBoxEditingControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridViewTextBoxEditingControl, Event, (sender, e) => {
  		    	Event( sender, (EventArgs)e);
- 		    	};
+ 		    	});
 		  }	
 		}
 

@@ -134,10 +134,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// Each call adds a new closure, so adding the same handler twice makes it run
 				// twice per event.
-				_FolderBrowserDialog.HelpRequest += (sender, e) =>
+				_FolderBrowserDialog.HelpRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HelpRequest", _FolderBrowserDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -145,10 +145,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_HelpRequest(EventHandler Event)
 		{
 			if (Event != null) {
-				_FolderBrowserDialog.HelpRequest -= (sender, e) =>
+				_FolderBrowserDialog.HelpRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HelpRequest", _FolderBrowserDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -184,10 +184,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null) {
-				_FolderBrowserDialog.Disposed += (sender, e) =>
+				_FolderBrowserDialog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _FolderBrowserDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -195,10 +195,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null) {
-				_FolderBrowserDialog.Disposed -= (sender, e) =>
+				_FolderBrowserDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _FolderBrowserDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 

@@ -214,10 +214,10 @@ namespace VallaRel.Windows.Forms
 			if (Event != null) {
 				// Each call adds a new closure, so adding the same handler twice makes it run
 				// twice per event.
-				_FontDialog.Apply += (sender, e) =>
+				_FontDialog.Apply += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Apply", _FontDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -225,10 +225,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Apply(EventHandler Event)
 		{
 			if (Event != null) {
-				_FontDialog.Apply -= (sender, e) =>
+				_FontDialog.Apply -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Apply", _FontDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -266,10 +266,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_HelpRequest(EventHandler Event)
 		{
 			if (Event != null) {
-				_FontDialog.HelpRequest += (sender, e) =>
+				_FontDialog.HelpRequest += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HelpRequest", _FontDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -277,10 +277,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_HelpRequest(EventHandler Event)
 		{
 			if (Event != null) {
-				_FontDialog.HelpRequest -= (sender, e) =>
+				_FontDialog.HelpRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HelpRequest", _FontDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -312,10 +312,10 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null) {
-				_FontDialog.Disposed += (sender, e) =>
+				_FontDialog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _FontDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 
@@ -323,10 +323,10 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null) {
-				_FontDialog.Disposed -= (sender, e) =>
+				_FontDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _FontDialog, Event, (sender, e) =>
 				{
 					Event(sender, e);
-				};
+				});
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace VallaRel.Windows.Forms
 				// twice per event. sender is passed on as _Form supplies it and is not replaced by
 				// this wrapper. The cast turns the Windows Forms argument into the argument type
 				// named by the handler's signature.
-				_Form.HelpRequested += (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event( sender, (HelpEventArgs) hlpevent ); };
+				_Form.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Form, Event, (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event( sender, (HelpEventArgs) hlpevent ); });
 			}
 		}
 
@@ -32,7 +32,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_HelpRequested ( HelpEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.HelpRequested -= (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event( sender,(HelpEventArgs) hlpevent ); };
+                _Form.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Form, Event, (object sender, System.Windows.Forms.HelpEventArgs hlpevent) => { Event( sender,(HelpEventArgs) hlpevent ); });
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace VallaRel.Windows.Forms
 				// Invalidated and Paint fire on the form's UI thread, often many times while it is
 				// resized or uncovered. The handler runs synchronously inside that dispatch, so
 				// slow host code delays repainting.
-				_Form.Invalidated += (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event( sender, (InvalidateEventArgs) e ); };
+				_Form.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Form, Event, (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event( sender, (InvalidateEventArgs) e ); });
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Invalidated ( InvalidateEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.Invalidated -= (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, (InvalidateEventArgs) e); };
+                _Form.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Form, Event, (object sender, System.Windows.Forms.InvalidateEventArgs e) => { Event(sender, (InvalidateEventArgs) e); });
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace VallaRel.Windows.Forms
 			if ( Event != null ) {
 				// PaddingChanged supplies plain EventArgs and carries no data beyond the fact that
 				// Padding changed. The new value has to be read back from the form.
-				_Form.PaddingChanged += (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); };
+				_Form.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _Form, Event, (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); });
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_PaddingChanged ( EventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.PaddingChanged -= (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); };
+                _Form.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _Form, Event, (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); });
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace VallaRel.Windows.Forms
 			if ( Event != null ) {
 				// Windows Forms disposes the Graphics of a PaintEventArgs once painting ends.
 				// Nothing obtained from e should be kept beyond this call.
-				_Form.Paint += (object sender, System.Windows.Forms.PaintEventArgs e) => { Event( sender,(PaintEventArgs) e ); };
+				_Form.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Form, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event( sender,(PaintEventArgs) e ); });
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Paint ( PaintEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.Paint -= (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (PaintEventArgs) e); };
+                _Form.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Form, Event, (object sender, System.Windows.Forms.PaintEventArgs e) => { Event(sender, (PaintEventArgs) e); });
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace VallaRel.Windows.Forms
 				// stand. Windows Forms reads Action from QueryContinueDragEventArgs after the
 				// handlers return, and uses it to decide whether the drag continues, drops or
 				// cancels.
-				_Form.QueryContinueDrag += (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event( sender, (QueryContinueDragEventArgs_Forms) e ); };
+				_Form.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Form, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event( sender, (QueryContinueDragEventArgs_Forms) e ); });
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_QueryContinueDrag ( QueryContinueDragEventHandler_Forms Event )
 		{
 			if ( Event != null ) {
-                _Form.QueryContinueDrag -= (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender,(QueryContinueDragEventArgs_Forms) e ); };
+                _Form.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Form, Event, (object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => { Event(sender,(QueryContinueDragEventArgs_Forms) e ); });
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace VallaRel.Windows.Forms
 				// Accessibility clients read the help fields the handler sets on
 				// QueryAccessibilityHelpEventArgs after the handlers return. A handler that sets
 				// nothing leaves the defaults.
-				_Form.QueryAccessibilityHelp += (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event( sender,(QueryAccessibilityHelpEventArgs) e ); };
+				_Form.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Form, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event( sender,(QueryAccessibilityHelpEventArgs) e ); });
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_QueryAccessibilityHelp ( QueryAccessibilityHelpEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.QueryAccessibilityHelp -= (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender,(QueryAccessibilityHelpEventArgs) e ); };
+                _Form.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Form, Event, (object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => { Event(sender,(QueryAccessibilityHelpEventArgs) e ); });
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace VallaRel.Windows.Forms
 			if ( Event != null ) {
 				// DoubleClick supplies plain EventArgs with no button or position.
 				// MouseDoubleClick, at id 552, is the variant that carries them.
-				_Form.DoubleClick += (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); };
+				_Form.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _Form, Event, (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); });
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_DoubleClick ( EventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.DoubleClick -= (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); };
+                _Form.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _Form, Event, (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); });
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace VallaRel.Windows.Forms
 				// Enter and Leave follow changes of the active control. GotFocus and LostFocus
 				// follow the window's keyboard focus, so a single focus change can raise events
 				// from both pairs.
-				_Form.Enter += (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); };
+				_Form.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _Form, Event, (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); });
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Enter ( EventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.Enter -= (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); };
+                _Form.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _Form, Event, (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); });
 			}
 		}
 
@@ -374,7 +374,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_GotFocus ( EventHandler Event )
 		{
 			if ( Event != null ) {
-				_Form.GotFocus += (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); };
+				_Form.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _Form, Event, (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); });
 			}
 		}
 
@@ -382,7 +382,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_GotFocus ( EventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.GotFocus -= (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); };
+                _Form.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _Form, Event, (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); });
 			}
 		}
 
@@ -417,7 +417,7 @@ namespace VallaRel.Windows.Forms
 				// KeyDown and KeyUp report keys and modifiers, not characters. Unless the form's
 				// KeyPreview is set, the form receives them only while it holds focus itself
 				// rather than one of its child controls.
-				_Form.KeyDown += (object sender, System.Windows.Forms.KeyEventArgs e) => { Event( sender, (KeyEventArgs) e ); };
+				_Form.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Form, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event( sender, (KeyEventArgs) e ); });
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyDown ( KeyEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.KeyDown -= (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender,(KeyEventArgs) e ); };
+                _Form.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Form, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender,(KeyEventArgs) e ); });
 			}
 		}
 
@@ -460,7 +460,7 @@ namespace VallaRel.Windows.Forms
 				// KeyPress reports the translated character. For one keystroke Windows Forms
 				// raises KeyDown, then KeyPress, then KeyUp, and setting SuppressKeyPress in
 				// KeyDown stops KeyPress from firing.
-				_Form.KeyPress += (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event( sender,(KeyPressEventArgs) e ); };
+				_Form.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Form, Event, (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event( sender,(KeyPressEventArgs) e ); });
 			}
 		}
 
@@ -468,7 +468,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyPress ( KeyPressEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.KeyPress -= (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, (KeyPressEventArgs) e); };
+                _Form.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Form, Event, (object sender, System.Windows.Forms.KeyPressEventArgs e) => { Event(sender, (KeyPressEventArgs) e); });
 			}
 		}
 
@@ -500,7 +500,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyUp ( KeyEventHandler Event )
 		{
 			if ( Event != null ) {
-				_Form.KeyUp += (object sender, System.Windows.Forms.KeyEventArgs e) => { Event( sender, (KeyEventArgs) e ); };
+				_Form.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Form, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event( sender, (KeyEventArgs) e ); });
 			}
 		}
 
@@ -508,7 +508,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_KeyUp ( KeyEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.KeyUp -= (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender,(KeyEventArgs) e ); };
+                _Form.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Form, Event, (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender,(KeyEventArgs) e ); });
 			}
 		}
 
@@ -542,7 +542,7 @@ namespace VallaRel.Windows.Forms
 			if ( Event != null ) {
 				// Layout fires when the form is resized or its child controls change. Changing
 				// size or controls from inside the handler can raise further Layout events.
-				_Form.Layout += (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event( sender,(LayoutEventArgs) e ); };
+				_Form.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Form, Event, (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event( sender,(LayoutEventArgs) e ); });
 			}
 		}
 
@@ -550,7 +550,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Layout ( LayoutEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.Layout -= (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, (LayoutEventArgs) e); };
+                _Form.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Form, Event, (object sender, System.Windows.Forms.LayoutEventArgs e) => { Event(sender, (LayoutEventArgs) e); });
 			}
 		}
 
@@ -582,7 +582,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_Leave ( EventHandler Event )
 		{
 			if ( Event != null ) {
-				_Form.Leave += (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); };
+				_Form.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _Form, Event, (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); });
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_Leave ( EventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.Leave -= (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); };
+                _Form.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _Form, Event, (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); });
 			}
 		}
 
@@ -622,7 +622,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_LostFocus ( EventHandler Event )
 		{
 			if ( Event != null ) {
-				_Form.LostFocus += (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); };
+				_Form.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _Form, Event, (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); });
 			}
 		}
 
@@ -630,7 +630,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_LostFocus ( EventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.LostFocus -= (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); };
+                _Form.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _Form, Event, (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); });
 			}
 		}
 
@@ -664,7 +664,7 @@ namespace VallaRel.Windows.Forms
 			if ( Event != null ) {
 				// MouseClick carries the button and position in MouseEventArgs, which the plain
 				// DoubleClick and Enter style events above do not.
-				_Form.MouseClick += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event( sender, (MouseEventArgs) e ); };
+				_Form.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _Form, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event( sender, (MouseEventArgs) e ); });
 			}
 		}
 
@@ -672,7 +672,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseClick ( MouseEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.MouseClick -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender,(MouseEventArgs) e ); };
+                _Form.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _Form, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender,(MouseEventArgs) e ); });
 			}
 		}
 
@@ -704,7 +704,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDoubleClick ( MouseEventHandler Event )
 		{
 			if ( Event != null ) {
-				_Form.MouseDoubleClick += (object sender, System.Windows.Forms.MouseEventArgs e) => { Event( sender, (MouseEventArgs) e ); };
+				_Form.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _Form, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event( sender, (MouseEventArgs) e ); });
 			}
 		}
 
@@ -712,7 +712,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseDoubleClick ( MouseEventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.MouseDoubleClick -= (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender,(MouseEventArgs) e ); };
+                _Form.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _Form, Event, (object sender, System.Windows.Forms.MouseEventArgs e) => { Event(sender,(MouseEventArgs) e ); });
 			}
 		}
 
@@ -746,7 +746,7 @@ namespace VallaRel.Windows.Forms
 			if ( Event != null ) {
 				// MouseCaptureChanged fires when the form loses mouse capture and supplies plain
 				// EventArgs. Its ids, 558 and 559, follow the same six-per-event numbering.
-				_Form.MouseCaptureChanged += (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); };
+				_Form.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _Form, Event, (object sender, System.EventArgs e) => { Event( sender, (EventArgs) e ); });
 			}
 		}
 
@@ -754,7 +754,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_MouseCaptureChanged ( EventHandler Event )
 		{
 			if ( Event != null ) {
-                _Form.MouseCaptureChanged -= (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); };
+                _Form.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _Form, Event, (object sender, System.EventArgs e) => { Event(sender,(EventArgs) e ); });
 			}
 		}
 

@@ -872,12 +872,12 @@ namespace VallaRel.Windows.Forms
             {
                 // The lambda captures the host handler, so the control keeps that handler alive
                 // for as long as this subscription stays on the event.
-                this._LinkLabel.TabStopChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     // The sender is passed on unconverted, so the handler receives the framework
                     // control rather than this wrapper.
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -889,10 +889,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.TabStopChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -951,10 +951,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The framework does not mark the link as visited on its own. A handler that wants
                 // the visited color sets LinkVisited or the link's Visited flag itself.
-                this._LinkLabel.LinkClicked += (System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) =>
+                this._LinkLabel.LinkClicked += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LinkLabelLinkClickedEventHandler>("LinkClicked", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) =>
                 {
                     Event(sender, (LinkLabelLinkClickedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -963,10 +963,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.LinkClicked -= (System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) =>
+                this._LinkLabel.LinkClicked -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LinkLabelLinkClickedEventHandler>("LinkClicked", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) =>
                 {
                     Event(sender, (LinkLabelLinkClickedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -999,10 +999,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.AutoSizeChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1011,10 +1011,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.AutoSizeChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1047,10 +1047,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.BackgroundImageChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1059,10 +1059,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.BackgroundImageChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1095,10 +1095,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.BackgroundImageLayoutChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1107,10 +1107,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.BackgroundImageLayoutChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1143,10 +1143,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ImeModeChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1155,10 +1155,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ImeModeChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1191,10 +1191,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.KeyUp += (System.Object sender, System.Windows.Forms.KeyEventArgs e) =>
+                this._LinkLabel.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.KeyEventArgs e) =>
                 {
                     Event(sender, (KeyEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1203,10 +1203,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.KeyUp -= (System.Object sender, System.Windows.Forms.KeyEventArgs e) =>
+                this._LinkLabel.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.KeyEventArgs e) =>
                 {
                     Event(sender, (KeyEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1239,10 +1239,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.KeyDown += (System.Object sender, System.Windows.Forms.KeyEventArgs e) =>
+                this._LinkLabel.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.KeyEventArgs e) =>
                 {
                     Event(sender, (KeyEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1251,10 +1251,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.KeyDown -= (System.Object sender, System.Windows.Forms.KeyEventArgs e) =>
+                this._LinkLabel.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.KeyEventArgs e) =>
                 {
                     Event(sender, (KeyEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1291,10 +1291,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.KeyPress += (System.Object sender, System.Windows.Forms.KeyPressEventArgs e) =>
+                this._LinkLabel.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.KeyPressEventArgs e) =>
                 {
                     Event(sender, (KeyPressEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1303,10 +1303,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.KeyPress -= (System.Object sender, System.Windows.Forms.KeyPressEventArgs e) =>
+                this._LinkLabel.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.KeyPressEventArgs e) =>
                 {
                     Event(sender, (KeyPressEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1339,10 +1339,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.TextAlignChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.TextAlignChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextAlignChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1351,10 +1351,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.TextAlignChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.TextAlignChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextAlignChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1387,10 +1387,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.BackColorChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1399,10 +1399,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.BackColorChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1435,10 +1435,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.BindingContextChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1447,10 +1447,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.BindingContextChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1483,10 +1483,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.CausesValidationChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1495,10 +1495,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.CausesValidationChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1531,10 +1531,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ClientSizeChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1543,10 +1543,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ClientSizeChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1579,10 +1579,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ContextMenuChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1591,10 +1591,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ContextMenuChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1627,10 +1627,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ContextMenuStripChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1639,10 +1639,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ContextMenuStripChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1675,10 +1675,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.CursorChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1687,10 +1687,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.CursorChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1723,10 +1723,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DockChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1735,10 +1735,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DockChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1771,10 +1771,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.EnabledChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1783,10 +1783,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.EnabledChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1819,10 +1819,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.FontChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1831,10 +1831,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.FontChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1867,10 +1867,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ForeColorChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1879,10 +1879,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ForeColorChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1915,10 +1915,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.LocationChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1927,10 +1927,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.LocationChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1963,10 +1963,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MarginChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -1975,10 +1975,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MarginChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2011,10 +2011,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.RegionChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2023,10 +2023,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.RegionChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2059,10 +2059,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.RightToLeftChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2071,10 +2071,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.RightToLeftChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2107,10 +2107,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.SizeChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2119,10 +2119,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.SizeChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2155,10 +2155,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.TabIndexChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2167,10 +2167,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.TabIndexChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2203,10 +2203,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.TextChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2215,10 +2215,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.TextChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2251,10 +2251,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.VisibleChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2263,10 +2263,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.VisibleChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2299,10 +2299,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Click += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2311,10 +2311,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Click -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2347,10 +2347,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ControlAdded += (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
+                this._LinkLabel.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
                 {
                     Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
 
@@ -2359,10 +2359,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ControlAdded -= (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
+                this._LinkLabel.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
                 {
                     Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
 
@@ -2395,10 +2395,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ControlRemoved += (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
+                this._LinkLabel.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
                 {
                     Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
 
@@ -2407,10 +2407,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ControlRemoved -= (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
+                this._LinkLabel.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) =>
                 {
                     Event(sender, (ControlEventArgs)e);
-                };
+                });
             }
         }
 
@@ -2447,10 +2447,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DragDrop += (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                this._LinkLabel.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -2459,10 +2459,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DragDrop -= (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                this._LinkLabel.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -2495,10 +2495,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DragEnter += (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                this._LinkLabel.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -2507,10 +2507,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DragEnter -= (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                this._LinkLabel.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -2543,10 +2543,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DragOver += (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                this._LinkLabel.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -2555,10 +2555,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DragOver -= (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
+                this._LinkLabel.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) =>
                 {
                     Event(sender, (DragEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -2591,10 +2591,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DragLeave += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2603,10 +2603,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DragLeave -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2643,10 +2643,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.GiveFeedback += (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) =>
+                this._LinkLabel.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) =>
                 {
                     Event(sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -2655,10 +2655,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.GiveFeedback -= (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) =>
+                this._LinkLabel.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) =>
                 {
                     Event(sender, (GiveFeedbackEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -2695,10 +2695,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.HandleCreated += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2707,10 +2707,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.HandleCreated -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2743,10 +2743,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.HandleDestroyed += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2755,10 +2755,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.HandleDestroyed -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2795,10 +2795,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.HelpRequested += (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) =>
+                this._LinkLabel.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) =>
                 {
                     Event(sender, (HelpEventArgs)hlpevent);
-                };
+                });
             }
         }
 
@@ -2807,10 +2807,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.HelpRequested -= (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) =>
+                this._LinkLabel.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) =>
                 {
                     Event(sender, (HelpEventArgs)hlpevent);
-                };
+                });
             }
         }
 
@@ -2843,10 +2843,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Invalidated += (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) =>
+                this._LinkLabel.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) =>
                 {
                     Event(sender, (InvalidateEventArgs)e);
-                };
+                });
             }
         }
 
@@ -2855,10 +2855,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Invalidated -= (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) =>
+                this._LinkLabel.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) =>
                 {
                     Event(sender, (InvalidateEventArgs)e);
-                };
+                });
             }
         }
 
@@ -2891,10 +2891,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.PaddingChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2903,10 +2903,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.PaddingChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -2943,10 +2943,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Paint += (System.Object sender, System.Windows.Forms.PaintEventArgs e) =>
+                this._LinkLabel.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.PaintEventArgs e) =>
                 {
                     Event(sender, (PaintEventArgs)e);
-                };
+                });
             }
         }
 
@@ -2955,10 +2955,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Paint -= (System.Object sender, System.Windows.Forms.PaintEventArgs e) =>
+                this._LinkLabel.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.PaintEventArgs e) =>
                 {
                     Event(sender, (PaintEventArgs)e);
-                };
+                });
             }
         }
 
@@ -2991,10 +2991,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.QueryContinueDrag += (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) =>
+                this._LinkLabel.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) =>
                 {
                     Event(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -3003,10 +3003,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.QueryContinueDrag -= (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) =>
+                this._LinkLabel.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) =>
                 {
                     Event(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
             }
         }
 
@@ -3039,10 +3039,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.QueryAccessibilityHelp += (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) =>
+                this._LinkLabel.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) =>
                 {
                     Event(sender, (QueryAccessibilityHelpEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3051,10 +3051,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.QueryAccessibilityHelp -= (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) =>
+                this._LinkLabel.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) =>
                 {
                     Event(sender, (QueryAccessibilityHelpEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3087,10 +3087,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DoubleClick += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3099,10 +3099,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.DoubleClick -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3135,10 +3135,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Enter += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3147,10 +3147,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Enter -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3183,10 +3183,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.GotFocus += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3195,10 +3195,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.GotFocus -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3231,10 +3231,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Layout += (System.Object sender, System.Windows.Forms.LayoutEventArgs e) =>
+                this._LinkLabel.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.LayoutEventArgs e) =>
                 {
                     Event(sender, (LayoutEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3243,10 +3243,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Layout -= (System.Object sender, System.Windows.Forms.LayoutEventArgs e) =>
+                this._LinkLabel.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.LayoutEventArgs e) =>
                 {
                     Event(sender, (LayoutEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3279,10 +3279,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Leave += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3291,10 +3291,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Leave -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3327,10 +3327,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.LostFocus += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3339,10 +3339,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.LostFocus -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3375,10 +3375,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseClick += (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3387,10 +3387,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseClick -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3423,10 +3423,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseDoubleClick += (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3435,10 +3435,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseDoubleClick -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3471,10 +3471,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseCaptureChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3483,10 +3483,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseCaptureChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3519,10 +3519,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseDown += (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3531,10 +3531,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseDown -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3567,10 +3567,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseEnter += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3579,10 +3579,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseEnter -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3615,10 +3615,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseLeave += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3627,10 +3627,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseLeave -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3663,10 +3663,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseHover += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3675,10 +3675,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseHover -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3711,10 +3711,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseMove += (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3723,10 +3723,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseMove -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3759,10 +3759,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseUp += (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3771,10 +3771,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseUp -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3807,10 +3807,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseWheel += (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3819,10 +3819,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.MouseWheel -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
+                this._LinkLabel.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) =>
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3855,10 +3855,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Move += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3867,10 +3867,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Move -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3903,10 +3903,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.PreviewKeyDown += (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) =>
+                this._LinkLabel.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) =>
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3915,10 +3915,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.PreviewKeyDown -= (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) =>
+                this._LinkLabel.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) =>
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
-                };
+                });
             }
         }
 
@@ -3951,10 +3951,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Resize += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3963,10 +3963,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Resize -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -3999,10 +3999,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ChangeUICues += (System.Object sender, System.Windows.Forms.UICuesEventArgs e) =>
+                this._LinkLabel.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.UICuesEventArgs e) =>
                 {
                     Event(sender, (UICuesEventArgs)e);
-                };
+                });
             }
         }
 
@@ -4011,10 +4011,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ChangeUICues -= (System.Object sender, System.Windows.Forms.UICuesEventArgs e) =>
+                this._LinkLabel.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._LinkLabel, Event, (System.Object sender, System.Windows.Forms.UICuesEventArgs e) =>
                 {
                     Event(sender, (UICuesEventArgs)e);
-                };
+                });
             }
         }
 
@@ -4047,10 +4047,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.StyleChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4059,10 +4059,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.StyleChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4095,10 +4095,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.SystemColorsChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4107,10 +4107,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.SystemColorsChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4147,10 +4147,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Validating += (System.Object sender, System.ComponentModel.CancelEventArgs e) =>
+                this._LinkLabel.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._LinkLabel, Event, (System.Object sender, System.ComponentModel.CancelEventArgs e) =>
                 {
                     Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -4159,10 +4159,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Validating -= (System.Object sender, System.ComponentModel.CancelEventArgs e) =>
+                this._LinkLabel.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._LinkLabel, Event, (System.Object sender, System.ComponentModel.CancelEventArgs e) =>
                 {
                     Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -4195,10 +4195,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Validated += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4207,10 +4207,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Validated -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4243,10 +4243,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ParentChanged += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4255,10 +4255,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.ParentChanged -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4295,10 +4295,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Disposed += (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -4307,10 +4307,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                this._LinkLabel.Disposed -= (System.Object sender, System.EventArgs e) =>
+                this._LinkLabel.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._LinkLabel, Event, (System.Object sender, System.EventArgs e) =>
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 

@@ -716,10 +716,10 @@ namespace VallaRel.Windows.Forms
         /// run consecutively in that order for every event that follows.
         /// </summary>
         [System.Runtime.InteropServices.DispId(102)]
-        public void Add_PaddingChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.PaddingChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_PaddingChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(103)]
-        public void Remove_PaddingChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.PaddingChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_PaddingChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         /// <summary>
         /// Registers a native callback for the event named by the string. That string must match
@@ -750,10 +750,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_PaddingChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(108)]
-        public void Add_TextChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TextChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_TextChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(109)]
-        public void Remove_TextChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TextChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_TextChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(110)]
         public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -768,10 +768,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_TextChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(114)]
-        public void Add_ValueChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ValueChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_ValueChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ValueChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ValueChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(115)]
-        public void Remove_ValueChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ValueChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_ValueChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ValueChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ValueChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(116)]
         public void Add_ValueChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ValueChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -786,10 +786,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ValueChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("ValueChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(120)]
-        public void Add_AutoSizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.AutoSizeChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_AutoSizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(121)]
-        public void Remove_AutoSizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.AutoSizeChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_AutoSizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(122)]
         public void Add_AutoSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -804,10 +804,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_AutoSizeChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(126)]
-        public void Add_BackgroundImageChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackgroundImageChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_BackgroundImageChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(127)]
-        public void Remove_BackgroundImageChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackgroundImageChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_BackgroundImageChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(128)]
         public void Add_BackgroundImageChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -822,10 +822,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_BackgroundImageChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(132)]
-        public void Add_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackgroundImageLayoutChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(133)]
-        public void Remove_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackgroundImageLayoutChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_BackgroundImageLayoutChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(134)]
         public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -840,10 +840,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_BackgroundImageLayoutChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(138)]
-        public void Add_MouseEnter(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseEnter += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_MouseEnter(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(139)]
-        public void Remove_MouseEnter(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseEnter -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_MouseEnter(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(140)]
         public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -858,10 +858,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseEnter(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(144)]
-        public void Add_MouseLeave(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseLeave += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_MouseLeave(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(145)]
-        public void Remove_MouseLeave(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseLeave -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_MouseLeave(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(146)]
         public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -876,10 +876,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseLeave(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(150)]
-        public void Add_MouseHover(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseHover += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_MouseHover(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(151)]
-        public void Remove_MouseHover(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseHover -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_MouseHover(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(152)]
         public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -898,10 +898,10 @@ namespace VallaRel.Windows.Forms
         /// position and wheel data.
         /// </summary>
         [System.Runtime.InteropServices.DispId(156)]
-        public void Add_MouseMove(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseMove += (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Add_MouseMove(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(157)]
-        public void Remove_MouseMove(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseMove -= (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Remove_MouseMove(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(158)]
         public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -916,10 +916,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseMove(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(162)]
-        public void Add_AutoValidateChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.AutoValidateChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_AutoValidateChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.AutoValidateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(163)]
-        public void Remove_AutoValidateChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.AutoValidateChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_AutoValidateChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.AutoValidateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(164)]
         public void Add_AutoValidateChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("AutoValidateChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -938,10 +938,10 @@ namespace VallaRel.Windows.Forms
         /// reach the control only if the conversion keeps a link to the original.
         /// </summary>
         [System.Runtime.InteropServices.DispId(168)]
-        public void Add_Scroll(ScrollEventHandler Event) { if (Event != null) { _NumericUpDown.Scroll += (sender, e) => Event.Invoke(sender, (ScrollEventArgs)e); } }
+        public void Add_Scroll(ScrollEventHandler Event) { if (Event != null) { _NumericUpDown.Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (ScrollEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(169)]
-        public void Remove_Scroll(ScrollEventHandler Event) { if (Event != null) { _NumericUpDown.Scroll -= (sender, e) => Event.Invoke(sender, (ScrollEventArgs)e); } }
+        public void Remove_Scroll(ScrollEventHandler Event) { if (Event != null) { _NumericUpDown.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (ScrollEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(170)]
         public void Add_Scroll(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -956,10 +956,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Scroll(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(174)]
-        public void Add_BackColorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackColorChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_BackColorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(175)]
-        public void Remove_BackColorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackColorChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_BackColorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(176)]
         public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -974,10 +974,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_BackColorChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(180)]
-        public void Add_BindingContextChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BindingContextChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_BindingContextChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(181)]
-        public void Remove_BindingContextChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BindingContextChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_BindingContextChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(182)]
         public void Add_BindingContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -992,10 +992,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_BindingContextChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(186)]
-        public void Add_CausesValidationChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.CausesValidationChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_CausesValidationChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(187)]
-        public void Remove_CausesValidationChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.CausesValidationChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_CausesValidationChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(188)]
         public void Add_CausesValidationChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1010,10 +1010,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_CausesValidationChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(192)]
-        public void Add_ClientSizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ClientSizeChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_ClientSizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(193)]
-        public void Remove_ClientSizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ClientSizeChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_ClientSizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(194)]
         public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1028,10 +1028,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ClientSizeChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(198)]
-        public void Add_ContextMenuChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ContextMenuChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_ContextMenuChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(199)]
-        public void Remove_ContextMenuChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ContextMenuChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_ContextMenuChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(200)]
         public void Add_ContextMenuChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1046,10 +1046,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ContextMenuChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(204)]
-        public void Add_ContextMenuStripChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ContextMenuStripChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_ContextMenuStripChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(205)]
-        public void Remove_ContextMenuStripChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ContextMenuStripChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_ContextMenuStripChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(206)]
         public void Add_ContextMenuStripChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1064,10 +1064,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ContextMenuStripChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(210)]
-        public void Add_CursorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.CursorChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_CursorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(211)]
-        public void Remove_CursorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.CursorChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_CursorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(212)]
         public void Add_CursorChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1082,10 +1082,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_CursorChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(216)]
-        public void Add_DockChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.DockChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_DockChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(217)]
-        public void Remove_DockChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.DockChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_DockChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(218)]
         public void Add_DockChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1100,10 +1100,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DockChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(222)]
-        public void Add_EnabledChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.EnabledChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_EnabledChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(223)]
-        public void Remove_EnabledChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.EnabledChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_EnabledChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(224)]
         public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1118,10 +1118,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_EnabledChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(228)]
-        public void Add_FontChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.FontChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_FontChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(229)]
-        public void Remove_FontChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.FontChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_FontChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(230)]
         public void Add_FontChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1136,10 +1136,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_FontChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(234)]
-        public void Add_ForeColorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ForeColorChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_ForeColorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(235)]
-        public void Remove_ForeColorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ForeColorChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_ForeColorChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(236)]
         public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1154,10 +1154,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ForeColorChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(240)]
-        public void Add_LocationChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.LocationChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_LocationChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(241)]
-        public void Remove_LocationChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.LocationChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_LocationChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(242)]
         public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1172,10 +1172,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_LocationChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(246)]
-        public void Add_MarginChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.MarginChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_MarginChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(247)]
-        public void Remove_MarginChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.MarginChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_MarginChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(248)]
         public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1190,10 +1190,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MarginChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(252)]
-        public void Add_RegionChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.RegionChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_RegionChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(253)]
-        public void Remove_RegionChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.RegionChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_RegionChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(254)]
         public void Add_RegionChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1208,10 +1208,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_RegionChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(258)]
-        public void Add_RightToLeftChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.RightToLeftChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_RightToLeftChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(259)]
-        public void Remove_RightToLeftChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.RightToLeftChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_RightToLeftChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(260)]
         public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1226,10 +1226,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_RightToLeftChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(264)]
-        public void Add_SizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.SizeChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_SizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(265)]
-        public void Remove_SizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.SizeChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_SizeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(266)]
         public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1244,10 +1244,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_SizeChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(270)]
-        public void Add_TabIndexChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TabIndexChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_TabIndexChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(271)]
-        public void Remove_TabIndexChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TabIndexChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_TabIndexChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(272)]
         public void Add_TabIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1262,10 +1262,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_TabIndexChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(276)]
-        public void Add_TabStopChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TabStopChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_TabStopChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(277)]
-        public void Remove_TabStopChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TabStopChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_TabStopChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(278)]
         public void Add_TabStopChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1280,10 +1280,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_TabStopChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(282)]
-        public void Add_VisibleChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.VisibleChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_VisibleChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(283)]
-        public void Remove_VisibleChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.VisibleChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_VisibleChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(284)]
         public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1298,10 +1298,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_VisibleChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(288)]
-        public void Add_Click(EventHandler Event) { if (Event != null) { _NumericUpDown.Click += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_Click(EventHandler Event) { if (Event != null) { _NumericUpDown.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(289)]
-        public void Remove_Click(EventHandler Event) { if (Event != null) { _NumericUpDown.Click -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_Click(EventHandler Event) { if (Event != null) { _NumericUpDown.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(290)]
         public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1316,10 +1316,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Click(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(294)]
-        public void Add_ControlAdded(ControlEventHandler Event) { if (Event != null) { _NumericUpDown.ControlAdded += (sender, e) => Event.Invoke(sender, (ControlEventArgs)e); } }
+        public void Add_ControlAdded(ControlEventHandler Event) { if (Event != null) { _NumericUpDown.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (ControlEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(295)]
-        public void Remove_ControlAdded(ControlEventHandler Event) { if (Event != null) { _NumericUpDown.ControlAdded -= (sender, e) => Event.Invoke(sender, (ControlEventArgs)e); } }
+        public void Remove_ControlAdded(ControlEventHandler Event) { if (Event != null) { _NumericUpDown.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (ControlEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(296)]
         public void Add_ControlAdded(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1334,10 +1334,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ControlAdded(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(300)]
-        public void Add_ControlRemoved(ControlEventHandler Event) { if (Event != null) { _NumericUpDown.ControlRemoved += (sender, e) => Event.Invoke(sender, (ControlEventArgs)e); } }
+        public void Add_ControlRemoved(ControlEventHandler Event) { if (Event != null) { _NumericUpDown.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (ControlEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(301)]
-        public void Remove_ControlRemoved(ControlEventHandler Event) { if (Event != null) { _NumericUpDown.ControlRemoved -= (sender, e) => Event.Invoke(sender, (ControlEventArgs)e); } }
+        public void Remove_ControlRemoved(ControlEventHandler Event) { if (Event != null) { _NumericUpDown.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (ControlEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(302)]
         public void Add_ControlRemoved(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1357,10 +1357,10 @@ namespace VallaRel.Windows.Forms
         /// drag.
         /// </summary>
         [System.Runtime.InteropServices.DispId(306)]
-        public void Add_DragDrop(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragDrop += (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e); } }
+        public void Add_DragDrop(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(307)]
-        public void Remove_DragDrop(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragDrop -= (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e); } }
+        public void Remove_DragDrop(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(308)]
         public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1375,10 +1375,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragDrop(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(312)]
-        public void Add_DragEnter(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragEnter += (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e); } }
+        public void Add_DragEnter(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(313)]
-        public void Remove_DragEnter(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragEnter -= (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e); } }
+        public void Remove_DragEnter(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(314)]
         public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1393,10 +1393,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragEnter(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(318)]
-        public void Add_DragOver(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragOver += (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e); } }
+        public void Add_DragOver(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(319)]
-        public void Remove_DragOver(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragOver -= (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e); } }
+        public void Remove_DragOver(DragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (DragEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(320)]
         public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1411,10 +1411,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragOver(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(324)]
-        public void Add_DragLeave(EventHandler Event) { if (Event != null) { _NumericUpDown.DragLeave += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_DragLeave(EventHandler Event) { if (Event != null) { _NumericUpDown.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(325)]
-        public void Remove_DragLeave(EventHandler Event) { if (Event != null) { _NumericUpDown.DragLeave -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_DragLeave(EventHandler Event) { if (Event != null) { _NumericUpDown.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(326)]
         public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1429,10 +1429,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DragLeave(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(330)]
-        public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.GiveFeedback += (sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e); } }
+        public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(331)]
-        public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.GiveFeedback -= (sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e); } }
+        public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(332)]
         public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1447,10 +1447,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_GiveFeedback(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(336)]
-        public void Add_HandleCreated(EventHandler Event) { if (Event != null) { _NumericUpDown.HandleCreated += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_HandleCreated(EventHandler Event) { if (Event != null) { _NumericUpDown.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(337)]
-        public void Remove_HandleCreated(EventHandler Event) { if (Event != null) { _NumericUpDown.HandleCreated -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_HandleCreated(EventHandler Event) { if (Event != null) { _NumericUpDown.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(338)]
         public void Add_HandleCreated(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1465,10 +1465,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_HandleCreated(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(342)]
-        public void Add_HandleDestroyed(EventHandler Event) { if (Event != null) { _NumericUpDown.HandleDestroyed += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_HandleDestroyed(EventHandler Event) { if (Event != null) { _NumericUpDown.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(343)]
-        public void Remove_HandleDestroyed(EventHandler Event) { if (Event != null) { _NumericUpDown.HandleDestroyed -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_HandleDestroyed(EventHandler Event) { if (Event != null) { _NumericUpDown.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(344)]
         public void Add_HandleDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1487,10 +1487,10 @@ namespace VallaRel.Windows.Forms
         /// matters only if it flows back to the original.
         /// </summary>
         [System.Runtime.InteropServices.DispId(348)]
-        public void Add_HelpRequested(HelpEventHandler Event) { if (Event != null) { _NumericUpDown.HelpRequested += (sender, hlpevent) => Event.Invoke(sender, (HelpEventArgs)hlpevent); } }
+        public void Add_HelpRequested(HelpEventHandler Event) { if (Event != null) { _NumericUpDown.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _NumericUpDown, Event, (sender, hlpevent) => Event.Invoke(sender, (HelpEventArgs)hlpevent)); } }
 
         [System.Runtime.InteropServices.DispId(349)]
-        public void Remove_HelpRequested(HelpEventHandler Event) { if (Event != null) { _NumericUpDown.HelpRequested -= (sender, hlpevent) => Event.Invoke(sender, (HelpEventArgs)hlpevent); } }
+        public void Remove_HelpRequested(HelpEventHandler Event) { if (Event != null) { _NumericUpDown.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _NumericUpDown, Event, (sender, hlpevent) => Event.Invoke(sender, (HelpEventArgs)hlpevent)); } }
 
         [System.Runtime.InteropServices.DispId(350)]
         public void Add_HelpRequested(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1505,10 +1505,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_HelpRequested(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(354)]
-        public void Add_Invalidated(InvalidateEventHandler Event) { if (Event != null) { _NumericUpDown.Invalidated += (sender, e) => Event.Invoke(sender, (InvalidateEventArgs)e); } }
+        public void Add_Invalidated(InvalidateEventHandler Event) { if (Event != null) { _NumericUpDown.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (InvalidateEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(355)]
-        public void Remove_Invalidated(InvalidateEventHandler Event) { if (Event != null) { _NumericUpDown.Invalidated -= (sender, e) => Event.Invoke(sender, (InvalidateEventArgs)e); } }
+        public void Remove_Invalidated(InvalidateEventHandler Event) { if (Event != null) { _NumericUpDown.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (InvalidateEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(356)]
         public void Add_Invalidated(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1523,10 +1523,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Invalidated(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(360)]
-        public void Add_Paint(PaintEventHandler Event) { if (Event != null) { _NumericUpDown.Paint += (sender, e) => Event.Invoke(sender, (PaintEventArgs)e); } }
+        public void Add_Paint(PaintEventHandler Event) { if (Event != null) { _NumericUpDown.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (PaintEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(361)]
-        public void Remove_Paint(PaintEventHandler Event) { if (Event != null) { _NumericUpDown.Paint -= (sender, e) => Event.Invoke(sender, (PaintEventArgs)e); } }
+        public void Remove_Paint(PaintEventHandler Event) { if (Event != null) { _NumericUpDown.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (PaintEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(362)]
         public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1541,10 +1541,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Paint(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(366)]
-        public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.QueryContinueDrag += (sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e); } }
+        public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(367)]
-        public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.QueryContinueDrag -= (sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e); } }
+        public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) { _NumericUpDown.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e)); } }
 
         [System.Runtime.InteropServices.DispId(368)]
         public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1559,10 +1559,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_QueryContinueDrag(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(372)]
-        public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) { if (Event != null) { _NumericUpDown.QueryAccessibilityHelp += (sender, e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e); } }
+        public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) { if (Event != null) { _NumericUpDown.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(373)]
-        public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) { if (Event != null) { _NumericUpDown.QueryAccessibilityHelp -= (sender, e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e); } }
+        public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event) { if (Event != null) { _NumericUpDown.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(374)]
         public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1577,10 +1577,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_QueryAccessibilityHelp(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(378)]
-        public void Add_DoubleClick(EventHandler Event) { if (Event != null) { _NumericUpDown.DoubleClick += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_DoubleClick(EventHandler Event) { if (Event != null) { _NumericUpDown.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(379)]
-        public void Remove_DoubleClick(EventHandler Event) { if (Event != null) { _NumericUpDown.DoubleClick -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_DoubleClick(EventHandler Event) { if (Event != null) { _NumericUpDown.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(380)]
         public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1595,10 +1595,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_DoubleClick(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(384)]
-        public void Add_Enter(EventHandler Event) { if (Event != null) { _NumericUpDown.Enter += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_Enter(EventHandler Event) { if (Event != null) { _NumericUpDown.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(385)]
-        public void Remove_Enter(EventHandler Event) { if (Event != null) { _NumericUpDown.Enter -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_Enter(EventHandler Event) { if (Event != null) { _NumericUpDown.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(386)]
         public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1613,10 +1613,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Enter(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(390)]
-        public void Add_GotFocus(EventHandler Event) { if (Event != null) { _NumericUpDown.GotFocus += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_GotFocus(EventHandler Event) { if (Event != null) { _NumericUpDown.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(391)]
-        public void Remove_GotFocus(EventHandler Event) { if (Event != null) { _NumericUpDown.GotFocus -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_GotFocus(EventHandler Event) { if (Event != null) { _NumericUpDown.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(392)]
         public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1631,10 +1631,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_GotFocus(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(396)]
-        public void Add_KeyDown(KeyEventHandler Event) { if (Event != null) { _NumericUpDown.KeyDown += (sender, e) => Event.Invoke(sender, (KeyEventArgs)e); } }
+        public void Add_KeyDown(KeyEventHandler Event) { if (Event != null) { _NumericUpDown.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (KeyEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(397)]
-        public void Remove_KeyDown(KeyEventHandler Event) { if (Event != null) { _NumericUpDown.KeyDown -= (sender, e) => Event.Invoke(sender, (KeyEventArgs)e); } }
+        public void Remove_KeyDown(KeyEventHandler Event) { if (Event != null) { _NumericUpDown.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (KeyEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(398)]
         public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1649,10 +1649,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyDown(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(402)]
-        public void Add_KeyPress(KeyPressEventHandler Event) { if (Event != null) { _NumericUpDown.KeyPress += (sender, e) => Event.Invoke(sender, (KeyPressEventArgs)e); } }
+        public void Add_KeyPress(KeyPressEventHandler Event) { if (Event != null) { _NumericUpDown.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (KeyPressEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(403)]
-        public void Remove_KeyPress(KeyPressEventHandler Event) { if (Event != null) { _NumericUpDown.KeyPress -= (sender, e) => Event.Invoke(sender, (KeyPressEventArgs)e); } }
+        public void Remove_KeyPress(KeyPressEventHandler Event) { if (Event != null) { _NumericUpDown.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (KeyPressEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(404)]
         public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1667,10 +1667,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyPress(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(408)]
-        public void Add_KeyUp(KeyEventHandler Event) { if (Event != null) { _NumericUpDown.KeyUp += (sender, e) => Event.Invoke(sender, (KeyEventArgs)e); } }
+        public void Add_KeyUp(KeyEventHandler Event) { if (Event != null) { _NumericUpDown.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (KeyEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(409)]
-        public void Remove_KeyUp(KeyEventHandler Event) { if (Event != null) { _NumericUpDown.KeyUp -= (sender, e) => Event.Invoke(sender, (KeyEventArgs)e); } }
+        public void Remove_KeyUp(KeyEventHandler Event) { if (Event != null) { _NumericUpDown.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (KeyEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(410)]
         public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1685,10 +1685,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyUp(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(414)]
-        public void Add_Layout(LayoutEventHandler Event) { if (Event != null) { _NumericUpDown.Layout += (sender, e) => Event.Invoke(sender, (LayoutEventArgs)e); } }
+        public void Add_Layout(LayoutEventHandler Event) { if (Event != null) { _NumericUpDown.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (LayoutEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(415)]
-        public void Remove_Layout(LayoutEventHandler Event) { if (Event != null) { _NumericUpDown.Layout -= (sender, e) => Event.Invoke(sender, (LayoutEventArgs)e); } }
+        public void Remove_Layout(LayoutEventHandler Event) { if (Event != null) { _NumericUpDown.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (LayoutEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(416)]
         public void Add_Layout(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1703,10 +1703,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Layout(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(420)]
-        public void Add_Leave(EventHandler Event) { if (Event != null) { _NumericUpDown.Leave += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_Leave(EventHandler Event) { if (Event != null) { _NumericUpDown.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(421)]
-        public void Remove_Leave(EventHandler Event) { if (Event != null) { _NumericUpDown.Leave -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_Leave(EventHandler Event) { if (Event != null) { _NumericUpDown.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(422)]
         public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1721,10 +1721,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Leave(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(426)]
-        public void Add_LostFocus(EventHandler Event) { if (Event != null) { _NumericUpDown.LostFocus += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_LostFocus(EventHandler Event) { if (Event != null) { _NumericUpDown.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(427)]
-        public void Remove_LostFocus(EventHandler Event) { if (Event != null) { _NumericUpDown.LostFocus -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_LostFocus(EventHandler Event) { if (Event != null) { _NumericUpDown.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(428)]
         public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1739,10 +1739,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_LostFocus(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(432)]
-        public void Add_MouseClick(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseClick += (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Add_MouseClick(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(433)]
-        public void Remove_MouseClick(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseClick -= (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Remove_MouseClick(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(434)]
         public void Add_MouseClick(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1757,10 +1757,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseClick(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(438)]
-        public void Add_MouseDoubleClick(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseDoubleClick += (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Add_MouseDoubleClick(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(439)]
-        public void Remove_MouseDoubleClick(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseDoubleClick -= (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Remove_MouseDoubleClick(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(440)]
         public void Add_MouseDoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1775,10 +1775,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseDoubleClick(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(444)]
-        public void Add_MouseCaptureChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseCaptureChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_MouseCaptureChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(445)]
-        public void Remove_MouseCaptureChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseCaptureChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_MouseCaptureChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(446)]
         public void Add_MouseCaptureChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1793,10 +1793,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseCaptureChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(450)]
-        public void Add_MouseDown(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseDown += (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Add_MouseDown(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(451)]
-        public void Remove_MouseDown(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseDown -= (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Remove_MouseDown(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(452)]
         public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1811,10 +1811,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseDown(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(456)]
-        public void Add_MouseUp(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseUp += (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Add_MouseUp(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(457)]
-        public void Remove_MouseUp(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseUp -= (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Remove_MouseUp(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(458)]
         public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1829,10 +1829,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseUp(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(462)]
-        public void Add_MouseWheel(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseWheel += (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Add_MouseWheel(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(463)]
-        public void Remove_MouseWheel(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseWheel -= (sender, e) => Event.Invoke(sender, (MouseEventArgs)e); } }
+        public void Remove_MouseWheel(MouseEventHandler Event) { if (Event != null) { _NumericUpDown.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(464)]
         public void Add_MouseWheel(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1847,10 +1847,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseWheel(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(468)]
-        public void Add_Move(EventHandler Event) { if (Event != null) { _NumericUpDown.Move += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_Move(EventHandler Event) { if (Event != null) { _NumericUpDown.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(469)]
-        public void Remove_Move(EventHandler Event) { if (Event != null) { _NumericUpDown.Move -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_Move(EventHandler Event) { if (Event != null) { _NumericUpDown.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(470)]
         public void Add_Move(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1865,10 +1865,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Move(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(474)]
-        public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event) { if (Event != null) { _NumericUpDown.PreviewKeyDown += (sender, e) => Event.Invoke(sender, (PreviewKeyDownEventArgs)e); } }
+        public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event) { if (Event != null) { _NumericUpDown.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (PreviewKeyDownEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(475)]
-        public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event) { if (Event != null) { _NumericUpDown.PreviewKeyDown -= (sender, e) => Event.Invoke(sender, (PreviewKeyDownEventArgs)e); } }
+        public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event) { if (Event != null) { _NumericUpDown.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (PreviewKeyDownEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(476)]
         public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1883,10 +1883,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_PreviewKeyDown(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(480)]
-        public void Add_Resize(EventHandler Event) { if (Event != null) { _NumericUpDown.Resize += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_Resize(EventHandler Event) { if (Event != null) { _NumericUpDown.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(481)]
-        public void Remove_Resize(EventHandler Event) { if (Event != null) { _NumericUpDown.Resize -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_Resize(EventHandler Event) { if (Event != null) { _NumericUpDown.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(482)]
         public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1901,10 +1901,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Resize(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(486)]
-        public void Add_ChangeUICues(UICuesEventHandler Event) { if (Event != null) { _NumericUpDown.ChangeUICues += (sender, e) => Event.Invoke(sender, (UICuesEventArgs)e); } }
+        public void Add_ChangeUICues(UICuesEventHandler Event) { if (Event != null) { _NumericUpDown.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (UICuesEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(487)]
-        public void Remove_ChangeUICues(UICuesEventHandler Event) { if (Event != null) { _NumericUpDown.ChangeUICues -= (sender, e) => Event.Invoke(sender, (UICuesEventArgs)e); } }
+        public void Remove_ChangeUICues(UICuesEventHandler Event) { if (Event != null) { _NumericUpDown.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (UICuesEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(488)]
         public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1919,10 +1919,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ChangeUICues(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(492)]
-        public void Add_StyleChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.StyleChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_StyleChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(493)]
-        public void Remove_StyleChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.StyleChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_StyleChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(494)]
         public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1937,10 +1937,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_StyleChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(498)]
-        public void Add_SystemColorsChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.SystemColorsChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_SystemColorsChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(499)]
-        public void Remove_SystemColorsChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.SystemColorsChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_SystemColorsChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(500)]
         public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1959,10 +1959,10 @@ namespace VallaRel.Windows.Forms
         /// which keeps focus only if that flag reaches the original args.
         /// </summary>
         [System.Runtime.InteropServices.DispId(504)]
-        public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event) { if (Event != null) { _NumericUpDown.Validating += (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); } }
+        public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event) { if (Event != null) { _NumericUpDown.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(505)]
-        public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event) { if (Event != null) { _NumericUpDown.Validating -= (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); } }
+        public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event) { if (Event != null) { _NumericUpDown.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(506)]
         public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1977,10 +1977,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Validating(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(510)]
-        public void Add_Validated(EventHandler Event) { if (Event != null) { _NumericUpDown.Validated += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_Validated(EventHandler Event) { if (Event != null) { _NumericUpDown.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(511)]
-        public void Remove_Validated(EventHandler Event) { if (Event != null) { _NumericUpDown.Validated -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_Validated(EventHandler Event) { if (Event != null) { _NumericUpDown.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(512)]
         public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -1995,10 +1995,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_Validated(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(516)]
-        public void Add_ParentChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ParentChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_ParentChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(517)]
-        public void Remove_ParentChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ParentChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_ParentChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(518)]
         public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -2013,10 +2013,10 @@ namespace VallaRel.Windows.Forms
         public void Remove_ParentChanged(Delegate ADelegate) => ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _NumericUpDown, ADelegate);
 
         [System.Runtime.InteropServices.DispId(522)]
-        public void Add_ImeModeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ImeModeChanged += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_ImeModeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(523)]
-        public void Remove_ImeModeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ImeModeChanged -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_ImeModeChanged(EventHandler Event) { if (Event != null) { _NumericUpDown.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(524)]
         public void Add_ImeModeChanged(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -2035,10 +2035,10 @@ namespace VallaRel.Windows.Forms
         /// ObjectDisposedException.
         /// </summary>
         [System.Runtime.InteropServices.DispId(528)]
-        public void Add_Disposed(EventHandler Event) { if (Event != null) { _NumericUpDown.Disposed += (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Add_Disposed(EventHandler Event) { if (Event != null) { _NumericUpDown.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(529)]
-        public void Remove_Disposed(EventHandler Event) { if (Event != null) { _NumericUpDown.Disposed -= (sender, e) => Event.Invoke(sender, (EventArgs)e); } }
+        public void Remove_Disposed(EventHandler Event) { if (Event != null) { _NumericUpDown.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _NumericUpDown, Event, (sender, e) => Event.Invoke(sender, (EventArgs)e)); } }
 
         [System.Runtime.InteropServices.DispId(530)]
         public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _NumericUpDown, DelphiObject, FunctionPointer);

@@ -315,15 +315,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_TextChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.TextChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(83)]
         public new void Remove_TextChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.TextChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         /// <summary>
@@ -366,15 +366,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_StartPageChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.StartPageChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.StartPageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StartPageChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(89)]
         public new void Remove_StartPageChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.StartPageChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.StartPageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StartPageChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(90)]
@@ -397,15 +397,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_AutoSizeChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.AutoSizeChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(95)]
         public new void Remove_AutoSizeChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.AutoSizeChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(96)]
@@ -428,15 +428,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_BackColorChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.BackColorChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(101)]
         public new void Remove_BackColorChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.BackColorChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(102)]
@@ -459,15 +459,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_BackgroundImageChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.BackgroundImageChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(107)]
         public new void Remove_BackgroundImageChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.BackgroundImageChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(108)]
@@ -490,15 +490,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_BackgroundImageLayoutChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.BackgroundImageLayoutChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(113)]
         public new void Remove_BackgroundImageLayoutChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.BackgroundImageLayoutChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(114)]
@@ -521,15 +521,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_BindingContextChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.BindingContextChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(119)]
         public new void Remove_BindingContextChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.BindingContextChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(120)]
@@ -552,15 +552,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_CausesValidationChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.CausesValidationChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(125)]
         public new void Remove_CausesValidationChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.CausesValidationChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(126)]
@@ -583,15 +583,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ClientSizeChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ClientSizeChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(131)]
         public new void Remove_ClientSizeChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ClientSizeChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(132)]
@@ -614,15 +614,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ContextMenuChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ContextMenuChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(137)]
         public new void Remove_ContextMenuChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ContextMenuChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(138)]
@@ -645,15 +645,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ContextMenuStripChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ContextMenuStripChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(143)]
         public new void Remove_ContextMenuStripChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ContextMenuStripChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(144)]
@@ -676,15 +676,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_CursorChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.CursorChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(149)]
         public new void Remove_CursorChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.CursorChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(150)]
@@ -707,15 +707,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_DockChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DockChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(155)]
         public new void Remove_DockChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DockChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(156)]
@@ -738,15 +738,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_EnabledChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.EnabledChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(161)]
         public new void Remove_EnabledChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.EnabledChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(162)]
@@ -769,15 +769,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_FontChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.FontChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(167)]
         public new void Remove_FontChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.FontChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(168)]
@@ -800,15 +800,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ForeColorChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ForeColorChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(173)]
         public new void Remove_ForeColorChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ForeColorChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(174)]
@@ -831,15 +831,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_LocationChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.LocationChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(179)]
         public new void Remove_LocationChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.LocationChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(180)]
@@ -862,15 +862,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MarginChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MarginChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(185)]
         public new void Remove_MarginChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MarginChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(186)]
@@ -893,15 +893,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_RegionChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.RegionChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(191)]
         public new void Remove_RegionChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.RegionChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(192)]
@@ -924,15 +924,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_RightToLeftChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.RightToLeftChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(197)]
         public new void Remove_RightToLeftChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.RightToLeftChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(198)]
@@ -955,15 +955,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_SizeChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.SizeChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(203)]
         public new void Remove_SizeChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.SizeChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(204)]
@@ -986,15 +986,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_TabIndexChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.TabIndexChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(209)]
         public new void Remove_TabIndexChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.TabIndexChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(210)]
@@ -1017,15 +1017,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_TabStopChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.TabStopChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(215)]
         public new void Remove_TabStopChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.TabStopChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(216)]
@@ -1048,15 +1048,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_VisibleChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.VisibleChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(221)]
         public new void Remove_VisibleChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.VisibleChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(222)]
@@ -1079,15 +1079,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Click(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Click += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(227)]
         public new void Remove_Click(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Click -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(228)]
@@ -1114,15 +1114,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ControlAdded(ControlEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ControlAdded += delegate(object sender, System.Windows.Forms.ControlEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(233)]
         public new void Remove_ControlAdded(ControlEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ControlAdded -= delegate(object sender, System.Windows.Forms.ControlEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(234)]
@@ -1145,15 +1145,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ControlRemoved(ControlEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ControlRemoved += delegate(object sender, System.Windows.Forms.ControlEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(239)]
         public new void Remove_ControlRemoved(ControlEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ControlRemoved -= delegate(object sender, System.Windows.Forms.ControlEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(240)]
@@ -1180,15 +1180,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_DragDrop(DragEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DragDrop += delegate(object sender, System.Windows.Forms.DragEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(245)]
         public new void Remove_DragDrop(DragEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(246)]
@@ -1211,15 +1211,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_DragEnter(DragEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(251)]
         public new void Remove_DragEnter(DragEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(252)]
@@ -1242,15 +1242,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_DragOver(DragEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(257)]
         public new void Remove_DragOver(DragEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(258)]
@@ -1273,15 +1273,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_DragLeave(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DragLeave += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(263)]
         public new void Remove_DragLeave(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DragLeave -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(264)]
@@ -1308,15 +1308,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.GiveFeedback += delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(269)]
         public new void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(270)]
@@ -1339,15 +1339,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_HandleCreated(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.HandleCreated += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(275)]
         public new void Remove_HandleCreated(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.HandleCreated -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(276)]
@@ -1370,15 +1370,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_HandleDestroyed(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.HandleDestroyed += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(281)]
         public new void Remove_HandleDestroyed(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.HandleDestroyed -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(282)]
@@ -1405,15 +1405,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_HelpRequested(HelpEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.HelpRequested += delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
-            { Event(sender, hlpevent); };
+				_PrintPreviewControl.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+            { Event(sender, hlpevent); });
         }
         [DispId(287)]
         public new void Remove_HelpRequested(HelpEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.HelpRequested -= delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
-            { Event(sender, hlpevent); };
+				_PrintPreviewControl.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+            { Event(sender, hlpevent); });
         }
 
         [DispId(288)]
@@ -1436,15 +1436,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Invalidated(InvalidateEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Invalidated += delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(293)]
         public new void Remove_Invalidated(InvalidateEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Invalidated -= delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(294)]
@@ -1467,15 +1467,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_PaddingChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.PaddingChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(299)]
         public new void Remove_PaddingChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.PaddingChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(300)]
@@ -1502,15 +1502,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Paint(PaintEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Paint += delegate(object sender, System.Windows.Forms.PaintEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(305)]
         public new void Remove_Paint(PaintEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Paint -= delegate(object sender, System.Windows.Forms.PaintEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(306)]
@@ -1537,15 +1537,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.QueryContinueDrag += delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(311)]
         public new void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.QueryContinueDrag -= delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(312)]
@@ -1568,15 +1568,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.QueryAccessibilityHelp += delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(317)]
         public new void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.QueryAccessibilityHelp -= delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(318)]
@@ -1599,15 +1599,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_DoubleClick(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DoubleClick += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(323)]
         public new void Remove_DoubleClick(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.DoubleClick -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(324)]
@@ -1630,15 +1630,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Enter(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Enter += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(329)]
         public new void Remove_Enter(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Enter -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(330)]
@@ -1661,15 +1661,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_GotFocus(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.GotFocus += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(335)]
         public new void Remove_GotFocus(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.GotFocus -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(336)]
@@ -1696,15 +1696,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_KeyDown(KeyEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.KeyDown += delegate(object sender, System.Windows.Forms.KeyEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(341)]
         public new void Remove_KeyDown(KeyEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.KeyDown -= delegate(object sender, System.Windows.Forms.KeyEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(342)]
@@ -1727,15 +1727,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_KeyPress(KeyPressEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.KeyPress += delegate(object sender, System.Windows.Forms.KeyPressEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(347)]
         public new void Remove_KeyPress(KeyPressEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.KeyPress -= delegate(object sender, System.Windows.Forms.KeyPressEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(348)]
@@ -1758,15 +1758,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_KeyUp(KeyEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(353)]
         public new void Remove_KeyUp(KeyEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.KeyUp -= delegate(object sender, System.Windows.Forms.KeyEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(354)]
@@ -1789,15 +1789,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Layout(LayoutEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Layout += delegate(object sender, System.Windows.Forms.LayoutEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(359)]
         public new void Remove_Layout(LayoutEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Layout -= delegate(object sender, System.Windows.Forms.LayoutEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(360)]
@@ -1820,15 +1820,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Leave(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Leave += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(365)]
         public new void Remove_Leave(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Leave -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(366)]
@@ -1851,15 +1851,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_LostFocus(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.LostFocus += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(371)]
         public new void Remove_LostFocus(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.LostFocus -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(372)]
@@ -1882,15 +1882,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseClick(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(377)]
         public new void Remove_MouseClick(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(378)]
@@ -1913,15 +1913,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseDoubleClick(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseDoubleClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(383)]
         public new void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseDoubleClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(384)]
@@ -1944,15 +1944,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseCaptureChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseCaptureChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(389)]
         public new void Remove_MouseCaptureChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseCaptureChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(390)]
@@ -1975,15 +1975,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseDown(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(395)]
         public new void Remove_MouseDown(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseDown -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(396)]
@@ -2006,15 +2006,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseEnter(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseEnter += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(401)]
         public new void Remove_MouseEnter(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseEnter -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(402)]
@@ -2037,15 +2037,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseLeave(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseLeave += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(407)]
         public new void Remove_MouseLeave(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseLeave -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(408)]
@@ -2068,15 +2068,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseHover(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseHover += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(413)]
         public new void Remove_MouseHover(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseHover -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(414)]
@@ -2099,15 +2099,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseMove(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseMove += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(419)]
         public new void Remove_MouseMove(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseMove -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(420)]
@@ -2130,15 +2130,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseUp(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseUp += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(425)]
         public new void Remove_MouseUp(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseUp -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(426)]
@@ -2161,15 +2161,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_MouseWheel(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseWheel += delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(431)]
         public new void Remove_MouseWheel(MouseEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.MouseWheel -= delegate(object sender, System.Windows.Forms.MouseEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(432)]
@@ -2192,15 +2192,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Move(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Move += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(437)]
         public new void Remove_Move(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Move -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(438)]
@@ -2227,15 +2227,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.PreviewKeyDown += delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(443)]
         public new void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.PreviewKeyDown -= delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(444)]
@@ -2258,15 +2258,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Resize(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Resize += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(449)]
         public new void Remove_Resize(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Resize -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(450)]
@@ -2289,15 +2289,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ChangeUICues(UICuesEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ChangeUICues += delegate(object sender, System.Windows.Forms.UICuesEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(455)]
         public new void Remove_ChangeUICues(UICuesEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ChangeUICues -= delegate(object sender, System.Windows.Forms.UICuesEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _PrintPreviewControl, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(456)]
@@ -2320,15 +2320,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_StyleChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.StyleChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(461)]
         public new void Remove_StyleChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.StyleChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(462)]
@@ -2351,15 +2351,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_SystemColorsChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.SystemColorsChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(467)]
         public new void Remove_SystemColorsChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.SystemColorsChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(468)]
@@ -2386,15 +2386,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Validating += delegate(object sender, System.ComponentModel.CancelEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _PrintPreviewControl, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e)
+            { Event(sender, e); });
         }
         [DispId(473)]
         public new void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Validating -= delegate(object sender, System.ComponentModel.CancelEventArgs e)
-            { Event(sender, e); };
+				_PrintPreviewControl.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _PrintPreviewControl, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e)
+            { Event(sender, e); });
         }
 
         [DispId(474)]
@@ -2417,15 +2417,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Validated(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Validated += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(479)]
         public new void Remove_Validated(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Validated -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(480)]
@@ -2448,15 +2448,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ParentChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ParentChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(485)]
         public new void Remove_ParentChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ParentChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(486)]
@@ -2479,15 +2479,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_ImeModeChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ImeModeChanged += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(491)]
         public new void Remove_ImeModeChanged(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.ImeModeChanged -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(492)]
@@ -2514,15 +2514,15 @@ namespace VallaRel.Windows.Forms
         public new void Add_Disposed(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Disposed += delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
         [DispId(497)]
         public new void Remove_Disposed(EventHandler Event)
         {
 			if (Event != null)
-				_PrintPreviewControl.Disposed -= delegate(object sender, System.EventArgs e)
-                { Event(sender,e); };
+				_PrintPreviewControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _PrintPreviewControl, Event, delegate(object sender, System.EventArgs e)
+                { Event(sender,e); });
         }
 
         [DispId(498)]

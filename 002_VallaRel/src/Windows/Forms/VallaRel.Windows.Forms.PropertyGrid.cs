@@ -24,13 +24,13 @@ namespace VallaRel.Windows.Forms
                 // The host handler is wrapped in a new anonymous method that captures Event. The
                 // control holds that wrapper, not the host's delegate, and it runs on whatever
                 // thread raises Invalidated.
-                _PropertyGrid.Invalidated += delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
+                _PropertyGrid.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
                 {
                     // The cast keeps the wrapper's call signature in line with
                     // InvalidateEventHandler. The event args object is passed through as the same
                     // instance the control raised.
                     Event(sender, (InvalidateEventArgs)e);
-                };
+                });
             };
         }
 
@@ -45,10 +45,10 @@ namespace VallaRel.Windows.Forms
                 // The -= operand is a fresh anonymous method built here. Whether it matches the
                 // wrapper attached by Add_Invalidated depends on delegate equality, not on the
                 // Event it captures.
-                _PropertyGrid.Invalidated -= delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
+                _PropertyGrid.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
                 {
                     Event(sender, (InvalidateEventArgs)e);
-                };
+                });
             };
         }
 
@@ -111,10 +111,10 @@ namespace VallaRel.Windows.Forms
             {
                 // The wrapper runs during painting. Any delay in the host handler holds up the
                 // control's redraw.
-                _PropertyGrid.Paint += delegate(System.Object sender, System.Windows.Forms.PaintEventArgs e)
+                _PropertyGrid.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.PaintEventArgs e)
                 {
                     Event(sender, (PaintEventArgs)e);
-                };
+                });
             };
         }
 
@@ -123,10 +123,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Paint -= delegate(System.Object sender, System.Windows.Forms.PaintEventArgs e)
+                _PropertyGrid.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.PaintEventArgs e)
                 {
                     Event(sender, (PaintEventArgs)e);
-                };
+                });
             };
         }
 
@@ -168,13 +168,13 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.QueryContinueDrag += delegate(System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+                _PropertyGrid.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
                 {
                     // This cast is the one place where the type the host receives differs by name
                     // from the type the control raised. Changing either type name changes what
                     // this line compiles to.
                     Event(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
             };
         }
 
@@ -183,10 +183,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.QueryContinueDrag -= delegate(System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+                _PropertyGrid.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
                 {
                     Event(sender, (QueryContinueDragEventArgs_Forms)e);
-                };
+                });
             };
         }
 
@@ -223,10 +223,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.QueryAccessibilityHelp += delegate(System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+                _PropertyGrid.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
                 {
                     Event(sender, (QueryAccessibilityHelpEventArgs)e);
-                };
+                });
             };
         }
 
@@ -235,10 +235,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.QueryAccessibilityHelp -= delegate(System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
+                _PropertyGrid.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e)
                 {
                     Event(sender, (QueryAccessibilityHelpEventArgs)e);
-                };
+                });
             };
         }
 
@@ -275,10 +275,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DoubleClick += delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -287,10 +287,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.DoubleClick -= delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -327,10 +327,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Enter += delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -339,10 +339,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Enter -= delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -375,10 +375,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.GotFocus += delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -387,10 +387,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.GotFocus -= delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -427,10 +427,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Layout += delegate(System.Object sender, System.Windows.Forms.LayoutEventArgs e)
+                _PropertyGrid.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event(sender, (LayoutEventArgs)e);
-                };
+                });
             };
         }
 
@@ -439,10 +439,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Layout -= delegate(System.Object sender, System.Windows.Forms.LayoutEventArgs e)
+                _PropertyGrid.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event(sender, (LayoutEventArgs)e);
-                };
+                });
             };
         }
 
@@ -475,10 +475,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Leave += delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -487,10 +487,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Leave -= delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -523,10 +523,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.LostFocus += delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -535,10 +535,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.LostFocus -= delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -575,10 +575,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseClick += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _PropertyGrid.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             };
         }
 
@@ -587,10 +587,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseClick -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _PropertyGrid.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             };
         }
 
@@ -623,10 +623,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseDoubleClick += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _PropertyGrid.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             };
         }
 
@@ -635,10 +635,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseDoubleClick -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _PropertyGrid.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             };
         }
 
@@ -674,10 +674,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseCaptureChanged += delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -686,10 +686,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseCaptureChanged -= delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -725,10 +725,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseHover += delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -737,10 +737,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseHover -= delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -776,10 +776,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseWheel += delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _PropertyGrid.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             };
         }
 
@@ -788,10 +788,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.MouseWheel -= delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+                _PropertyGrid.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             };
         }
 
@@ -827,10 +827,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Move += delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -839,10 +839,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.Move -= delegate(System.Object sender, System.EventArgs e)
+                _PropertyGrid.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _PropertyGrid, Event, delegate(System.Object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             };
         }
 
@@ -879,10 +879,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.PreviewKeyDown += delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _PropertyGrid.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
-                };
+                });
             };
         }
 
@@ -891,10 +891,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _PropertyGrid.PreviewKeyDown -= delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _PropertyGrid.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
-                };
+                });
             };
         }
 

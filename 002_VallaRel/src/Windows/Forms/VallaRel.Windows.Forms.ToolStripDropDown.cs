@@ -62,11 +62,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The wrapper passes the sender and arguments to the handler unchanged. The sender
                 // is the inner Windows Forms drop-down, not this bridge object.
-                _ToolStripDropDown.MouseCaptureChanged += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -75,11 +75,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseCaptureChanged -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -126,11 +126,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The wrapper passes the MouseEventArgs through as they are, so button, click
                 // count, coordinates and wheel delta reach the handler unchanged.
-                _ToolStripDropDown.MouseDown += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _ToolStripDropDown.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -139,11 +139,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseDown -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _ToolStripDropDown.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -180,11 +180,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseEnter += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -193,11 +193,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseEnter -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -234,11 +234,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseLeave += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -247,11 +247,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseLeave -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -288,11 +288,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseHover += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -301,11 +301,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseHover -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -342,11 +342,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseMove += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _ToolStripDropDown.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -355,11 +355,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseMove -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _ToolStripDropDown.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -396,11 +396,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseUp += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _ToolStripDropDown.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -409,11 +409,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseUp -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _ToolStripDropDown.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -454,11 +454,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseWheel += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _ToolStripDropDown.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -467,11 +467,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.MouseWheel -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _ToolStripDropDown.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -508,11 +508,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.Move += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -521,11 +521,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.Move -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -568,11 +568,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The args object is the same one the control sees, so changes a handler makes to
                 // IsInputKey take effect.
-                _ToolStripDropDown.PreviewKeyDown += delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _ToolStripDropDown.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -581,11 +581,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.PreviewKeyDown -= delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+                _ToolStripDropDown.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ToolStripDropDown, Event, delegate (object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
                 {
                     Event(sender, (PreviewKeyDownEventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -622,11 +622,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.Resize += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -635,11 +635,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.Resize -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -676,11 +676,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.SystemColorsChanged += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -689,11 +689,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.SystemColorsChanged -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -730,11 +730,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.ParentChanged += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -743,11 +743,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.ParentChanged -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -790,11 +790,11 @@ namespace VallaRel.Windows.Forms
             {
                 // The wrapper stays attached to the inner control until it is disposed, which
                 // keeps the host handler reachable for that long.
-                _ToolStripDropDown.Disposed += delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 
@@ -803,11 +803,11 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ToolStripDropDown.Disposed -= delegate (object sender, System.EventArgs e)
+                _ToolStripDropDown.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripDropDown, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                     return;
-                };
+                });
             }
         }
 

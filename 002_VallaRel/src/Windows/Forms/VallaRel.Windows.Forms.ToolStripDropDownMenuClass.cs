@@ -50,7 +50,7 @@ namespace VallaRel.Windows.Forms
             // null would throw NullReferenceException each time the event fires, instead of
             // failing once here.
             if (Event != null)
-                _ToolStripDropDownMenu.VisibleChanged += (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(414)]
@@ -59,7 +59,7 @@ namespace VallaRel.Windows.Forms
             // The same null rule as Add applies, so passing null is a no-op rather than an
             // exception.
             if (Event != null)
-                _ToolStripDropDownMenu.VisibleChanged -= (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         /// <summary>
@@ -106,14 +106,14 @@ namespace VallaRel.Windows.Forms
             // The null check keeps an unassigned host handler from being wrapped and invoked
             // later.
             if (Event != null)
-                _ToolStripDropDownMenu.Click += (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(420)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.Click -= (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace VallaRel.Windows.Forms
             // The cast to DragEventArgs_Forms runs each time DragDrop fires, not at registration.
             // A failing conversion would surface inside the control's event dispatch.
             if (Event != null)
-                _ToolStripDropDownMenu.DragDrop += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripDropDownMenu.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(426)]
@@ -163,7 +163,7 @@ namespace VallaRel.Windows.Forms
             // The cast inside this lambda has to match the one in Add_DragDrop exactly, so both
             // wrappers keep the same shape.
             if (Event != null)
-                _ToolStripDropDownMenu.DragDrop -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripDropDownMenu.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(427)]
@@ -200,14 +200,14 @@ namespace VallaRel.Windows.Forms
             // The conversion to DragEventArgs_Forms happens when the event fires. A null handler
             // is skipped before any wrapper exists.
             if (Event != null)
-                _ToolStripDropDownMenu.DragEnter += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripDropDownMenu.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(432)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.DragEnter -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripDropDownMenu.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(433)]
@@ -242,14 +242,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.DragOver += (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripDropDownMenu.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(438)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.DragOver -= (sender, e) => Event(sender, (DragEventArgs_Forms)e);
+                _ToolStripDropDownMenu.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }
 
         [DispId(439)]
@@ -284,14 +284,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.DragLeave += (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(444)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.DragLeave -= (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(445)]
@@ -326,14 +326,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.HandleCreated += (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(450)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.HandleCreated -= (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(451)]
@@ -368,14 +368,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.HandleDestroyed += (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(456)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.HandleDestroyed -= (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(457)]
@@ -410,14 +410,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.Invalidated += (sender, e) => Event(sender, (InvalidateEventArgs)e);
+                _ToolStripDropDownMenu.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (InvalidateEventArgs)e));
         }
 
         [DispId(462)]
         public void Remove_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.Invalidated -= (sender, e) => Event(sender, (InvalidateEventArgs)e);
+                _ToolStripDropDownMenu.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (InvalidateEventArgs)e));
         }
 
         [DispId(463)]
@@ -448,14 +448,14 @@ namespace VallaRel.Windows.Forms
         public void Add_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.PaddingChanged += (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(468)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.PaddingChanged -= (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(469)]
@@ -492,14 +492,14 @@ namespace VallaRel.Windows.Forms
             // A null check comes first. The wrapper then forwards the same PaintEventArgs
             // instance, so changes made by the handler are seen by the control.
             if (Event != null)
-                _ToolStripDropDownMenu.Paint += (sender, e) => Event(sender, (PaintEventArgs)e);
+                _ToolStripDropDownMenu.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (PaintEventArgs)e));
         }
 
         [DispId(474)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.Paint -= (sender, e) => Event(sender, (PaintEventArgs)e);
+                _ToolStripDropDownMenu.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (PaintEventArgs)e));
         }
 
         [DispId(475)]
@@ -536,14 +536,14 @@ namespace VallaRel.Windows.Forms
             // The conversion to QueryContinueDragEventArgs_Forms runs on every query while the
             // drag continues.
             if (Event != null)
-                _ToolStripDropDownMenu.QueryContinueDrag += (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e);
+                _ToolStripDropDownMenu.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e));
         }
 
         [DispId(480)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.QueryContinueDrag -= (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e);
+                _ToolStripDropDownMenu.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (QueryContinueDragEventArgs_Forms)e));
         }
 
         [DispId(481)]
@@ -578,14 +578,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.QueryAccessibilityHelp += (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e);
+                _ToolStripDropDownMenu.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e));
         }
 
         [DispId(486)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.QueryAccessibilityHelp -= (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e);
+                _ToolStripDropDownMenu.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (QueryAccessibilityHelpEventArgs)e));
         }
 
         [DispId(487)]
@@ -619,14 +619,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.DoubleClick += (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(492)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.DoubleClick -= (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(493)]
@@ -661,14 +661,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.GotFocus += (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(498)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.GotFocus -= (sender, e) => Event(sender, e);
+                _ToolStripDropDownMenu.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(499)]
@@ -703,14 +703,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.Layout += (sender, e) => Event(sender, (LayoutEventArgs)e);
+                _ToolStripDropDownMenu.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (LayoutEventArgs)e));
         }
 
         [DispId(504)]
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null)
-                _ToolStripDropDownMenu.Layout -= (sender, e) => Event(sender, (LayoutEventArgs)e);
+                _ToolStripDropDownMenu.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (LayoutEventArgs)e));
         }
 
         [DispId(505)]

@@ -6,10 +6,10 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(312)]
     public void Remove_CursorChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.CursorChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.CursorChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -44,20 +44,20 @@ public partial class ToolStripDropDownMenu: IClrObject
 	if (Event!= null) {
     // Each call attaches a new wrapper, so adding the same handler twice makes it run twice per
     // event.
-    _ToolStripDropDownMenu.ControlRemoved+= (sender,e) => 
+    _ToolStripDropDownMenu.ControlRemoved+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(318)]
     public void Remove_ControlRemoved(System.Windows.Forms.ControlEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ControlRemoved-= (sender,e) => 
+    _ToolStripDropDownMenu.ControlRemoved-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -110,20 +110,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(323)]
     public void Add_EndDrag(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.EndDrag+= (sender,e) => 
+    _ToolStripDropDownMenu.EndDrag+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndDrag", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(324)]
     public void Remove_EndDrag(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.EndDrag-= (sender,e) => 
+    _ToolStripDropDownMenu.EndDrag-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndDrag", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -156,20 +156,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(329)]
     public void Add_ItemAdded(System.Windows.Forms.ToolStripItemEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ItemAdded+= (sender,e) => 
+    _ToolStripDropDownMenu.ItemAdded+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(330)]
     public void Remove_ItemAdded(System.Windows.Forms.ToolStripItemEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ItemAdded-= (sender,e) => 
+    _ToolStripDropDownMenu.ItemAdded-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemAdded", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -202,20 +202,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(335)]
     public void Add_ItemClicked(System.Windows.Forms.ToolStripItemClickedEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ItemClicked+= (sender,e) => 
+    _ToolStripDropDownMenu.ItemClicked+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(336)]
     public void Remove_ItemClicked(System.Windows.Forms.ToolStripItemClickedEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ItemClicked-= (sender,e) => 
+    _ToolStripDropDownMenu.ItemClicked-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemClickedEventHandler>("ItemClicked", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -247,20 +247,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(341)]
     public void Add_ItemRemoved(System.Windows.Forms.ToolStripItemEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ItemRemoved+= (sender,e) => 
+    _ToolStripDropDownMenu.ItemRemoved+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(342)]
     public void Remove_ItemRemoved(System.Windows.Forms.ToolStripItemEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ItemRemoved-= (sender,e) => 
+    _ToolStripDropDownMenu.ItemRemoved-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ToolStripItemEventHandler>("ItemRemoved", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -291,20 +291,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(347)]
     public void Add_LayoutCompleted(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.LayoutCompleted+= (sender,e) => 
+    _ToolStripDropDownMenu.LayoutCompleted+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutCompleted", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(348)]
     public void Remove_LayoutCompleted(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.LayoutCompleted-= (sender,e) => 
+    _ToolStripDropDownMenu.LayoutCompleted-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutCompleted", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -335,20 +335,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(353)]
     public void Add_LayoutStyleChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.LayoutStyleChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.LayoutStyleChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutStyleChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(354)]
     public void Remove_LayoutStyleChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.LayoutStyleChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.LayoutStyleChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutStyleChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -379,20 +379,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(359)]
     public void Add_PaintGrip(System.Windows.Forms.PaintEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.PaintGrip+= (sender,e) => 
+    _ToolStripDropDownMenu.PaintGrip+= ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(360)]
     public void Remove_PaintGrip(System.Windows.Forms.PaintEventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.PaintGrip-= (sender,e) => 
+    _ToolStripDropDownMenu.PaintGrip-= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("PaintGrip", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -426,20 +426,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(365)]
     public void Add_RendererChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.RendererChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.RendererChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RendererChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(366)]
     public void Remove_RendererChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.RendererChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.RendererChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RendererChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -470,20 +470,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(371)]
     public void Add_BackColorChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.BackColorChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.BackColorChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(372)]
     public void Remove_BackColorChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.BackColorChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.BackColorChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -514,20 +514,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(377)]
     public void Add_ClientSizeChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ClientSizeChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.ClientSizeChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(378)]
     public void Remove_ClientSizeChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.ClientSizeChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.ClientSizeChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -558,20 +558,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(383)]
     public void Add_EnabledChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.EnabledChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.EnabledChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(384)]
     public void Remove_EnabledChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.EnabledChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.EnabledChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -602,20 +602,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(389)]
     public void Add_LocationChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.LocationChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.LocationChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(390)]
     public void Remove_LocationChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.LocationChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.LocationChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -646,20 +646,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(395)]
     public void Add_MarginChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.MarginChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.MarginChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(396)]
     public void Remove_MarginChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.MarginChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.MarginChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -690,20 +690,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(401)]
     public void Add_RightToLeftChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.RightToLeftChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.RightToLeftChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(402)]
     public void Remove_RightToLeftChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.RightToLeftChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.RightToLeftChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
@@ -734,20 +734,20 @@ public partial class ToolStripDropDownMenu: IClrObject
     [System.Runtime.InteropServices.DispId(407)]
     public void Add_SizeChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.SizeChanged+= (sender,e) => 
+    _ToolStripDropDownMenu.SizeChanged+= ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 
     [System.Runtime.InteropServices.DispId(408)]
     public void Remove_SizeChanged(System.EventHandler Event) {
 	if (Event!= null) {
-    _ToolStripDropDownMenu.SizeChanged-= (sender,e) => 
+    _ToolStripDropDownMenu.SizeChanged-= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ToolStripDropDownMenu, Event, (sender,e) => 
     {
         Event(sender, e);
-    };
+    });
    }
 }
 

@@ -44,12 +44,12 @@ namespace VallaRel.Windows.Forms
                 // The handler is wrapped in a new anonymous method on every call. Calling this
                 // twice with the same handler subscribes two wrappers, and the handler then runs
                 // twice per double click.
-                _TreeView.DoubleClick += delegate (object sender, System.EventArgs e)
+                _TreeView.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     // The cast only restates the declared type. The event arguments are passed
                     // through unchanged, along with the control as sender.
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -59,10 +59,10 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored here, just as it is in Add_DoubleClick.
             if (Event != null)
             {
-                _TreeView.DoubleClick -= delegate (object sender, System.EventArgs e)
+                _TreeView.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -111,10 +111,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call adds a separate wrapper. Repeated calls therefore stack, and the
                 // handler runs once for each call made.
-                _TreeView.Enter += delegate (object sender, System.EventArgs e)
+                _TreeView.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -123,10 +123,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.Enter -= delegate (object sender, System.EventArgs e)
+                _TreeView.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -169,10 +169,10 @@ namespace VallaRel.Windows.Forms
             {
                 // A new wrapper is created on each call, so duplicate registrations run the
                 // handler more than once.
-                _TreeView.GotFocus += delegate (object sender, System.EventArgs e)
+                _TreeView.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -181,10 +181,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.GotFocus -= delegate (object sender, System.EventArgs e)
+                _TreeView.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -227,10 +227,10 @@ namespace VallaRel.Windows.Forms
             {
                 // A new wrapper is added on each call. The original handler itself is never
                 // subscribed directly.
-                _TreeView.KeyDown += delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _TreeView.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TreeView, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, (KeyEventArgs)e);
-                };
+                });
             }
         }
 
@@ -239,10 +239,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.KeyDown -= delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _TreeView.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _TreeView, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, (KeyEventArgs)e);
-                };
+                });
             }
         }
 
@@ -283,10 +283,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A new wrapper is added on each call, so duplicates stack.
-                _TreeView.KeyPress += delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
+                _TreeView.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TreeView, Event, delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
                 {
                     Event(sender, (KeyPressEventArgs)e);
-                };
+                });
             }
         }
 
@@ -295,10 +295,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.KeyPress -= delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
+                _TreeView.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _TreeView, Event, delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
                 {
                     Event(sender, (KeyPressEventArgs)e);
-                };
+                });
             }
         }
 
@@ -338,10 +338,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.KeyUp += delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _TreeView.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TreeView, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, (KeyEventArgs)e);
-                };
+                });
             }
         }
 
@@ -350,10 +350,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.KeyUp -= delegate (object sender, System.Windows.Forms.KeyEventArgs e)
+                _TreeView.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _TreeView, Event, delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, (KeyEventArgs)e);
-                };
+                });
             }
         }
 
@@ -394,10 +394,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A new wrapper is created on each call.
-                _TreeView.Layout += delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
+                _TreeView.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TreeView, Event, delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event(sender, (LayoutEventArgs)e);
-                };
+                });
             }
         }
 
@@ -406,10 +406,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.Layout -= delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
+                _TreeView.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _TreeView, Event, delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event(sender, (LayoutEventArgs)e);
-                };
+                });
             }
         }
 
@@ -448,10 +448,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.Leave += delegate (object sender, System.EventArgs e)
+                _TreeView.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -460,10 +460,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.Leave -= delegate (object sender, System.EventArgs e)
+                _TreeView.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -502,10 +502,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.LostFocus += delegate (object sender, System.EventArgs e)
+                _TreeView.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -514,10 +514,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.LostFocus -= delegate (object sender, System.EventArgs e)
+                _TreeView.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -558,10 +558,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // Each call adds its own wrapper, so duplicate calls stack.
-                _TreeView.MouseClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -570,10 +570,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -613,10 +613,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseDoubleClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -625,10 +625,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseDoubleClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -668,10 +668,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseCaptureChanged += delegate (object sender, System.EventArgs e)
+                _TreeView.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -680,10 +680,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseCaptureChanged -= delegate (object sender, System.EventArgs e)
+                _TreeView.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -722,10 +722,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseDown += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -734,10 +734,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseDown -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -776,10 +776,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseEnter += delegate (object sender, System.EventArgs e)
+                _TreeView.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -788,10 +788,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseEnter -= delegate (object sender, System.EventArgs e)
+                _TreeView.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -830,10 +830,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseLeave += delegate (object sender, System.EventArgs e)
+                _TreeView.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -842,10 +842,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseLeave -= delegate (object sender, System.EventArgs e)
+                _TreeView.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -884,10 +884,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseHover += delegate (object sender, System.EventArgs e)
+                _TreeView.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -896,10 +896,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseHover -= delegate (object sender, System.EventArgs e)
+                _TreeView.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _TreeView, Event, delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -939,10 +939,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseMove += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -951,10 +951,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseMove -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -994,10 +994,10 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A new wrapper is added on each call, so duplicates stack.
-                _TreeView.MouseUp += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
 
@@ -1006,10 +1006,10 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseUp -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
+                _TreeView.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _TreeView, Event, delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
-                };
+                });
             }
         }
     }

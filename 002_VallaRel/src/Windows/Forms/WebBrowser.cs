@@ -1250,7 +1250,7 @@ namespace VallaRel.Windows.Forms
                 return;
             // The lambda converts the framework EventArgs to the wrapper type before calling the
             // host handler. The sender is passed through unchanged.
-            _WebBrowser.PaddingChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(100)]
@@ -1258,7 +1258,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.PaddingChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         /// <summary>
@@ -1302,7 +1302,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.CanGoBackChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.CanGoBackChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CanGoBackChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(106)]
@@ -1310,7 +1310,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.CanGoBackChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.CanGoBackChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CanGoBackChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(107)]
@@ -1342,7 +1342,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.CanGoForwardChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.CanGoForwardChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CanGoForwardChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(112)]
@@ -1350,7 +1350,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.CanGoForwardChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.CanGoForwardChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CanGoForwardChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(113)]
@@ -1386,7 +1386,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserDocumentCompletedEventArgs)e));
+            _WebBrowser.DocumentCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.WebBrowserDocumentCompletedEventHandler>("DocumentCompleted", _WebBrowser, Event, new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserDocumentCompletedEventArgs)e)));
         }
 
         [DispId(118)]
@@ -1394,7 +1394,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DocumentCompleted -= new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserDocumentCompletedEventArgs)e));
+            _WebBrowser.DocumentCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.WebBrowserDocumentCompletedEventHandler>("DocumentCompleted", _WebBrowser, Event, new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserDocumentCompletedEventArgs)e)));
         }
 
         [DispId(119)]
@@ -1426,7 +1426,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DocumentTitleChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.DocumentTitleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DocumentTitleChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(124)]
@@ -1434,7 +1434,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DocumentTitleChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.DocumentTitleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DocumentTitleChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(125)]
@@ -1466,7 +1466,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.EncryptionLevelChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.EncryptionLevelChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EncryptionLevelChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(130)]
@@ -1474,7 +1474,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.EncryptionLevelChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.EncryptionLevelChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EncryptionLevelChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(131)]
@@ -1506,7 +1506,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.FileDownload += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.FileDownload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FileDownload", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(136)]
@@ -1514,7 +1514,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.FileDownload -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.FileDownload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FileDownload", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(137)]
@@ -1546,7 +1546,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Navigated += new System.Windows.Forms.WebBrowserNavigatedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserNavigatedEventArgs)e));
+            _WebBrowser.Navigated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.WebBrowserNavigatedEventHandler>("Navigated", _WebBrowser, Event, new System.Windows.Forms.WebBrowserNavigatedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserNavigatedEventArgs)e)));
         }
 
         [DispId(142)]
@@ -1554,7 +1554,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Navigated -= new System.Windows.Forms.WebBrowserNavigatedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserNavigatedEventArgs)e));
+            _WebBrowser.Navigated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.WebBrowserNavigatedEventHandler>("Navigated", _WebBrowser, Event, new System.Windows.Forms.WebBrowserNavigatedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserNavigatedEventArgs)e)));
         }
 
         [DispId(143)]
@@ -1586,7 +1586,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserNavigatingEventArgs)e));
+            _WebBrowser.Navigating += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.WebBrowserNavigatingEventHandler>("Navigating", _WebBrowser, Event, new System.Windows.Forms.WebBrowserNavigatingEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserNavigatingEventArgs)e)));
         }
 
         [DispId(148)]
@@ -1594,7 +1594,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Navigating -= new System.Windows.Forms.WebBrowserNavigatingEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserNavigatingEventArgs)e));
+            _WebBrowser.Navigating -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.WebBrowserNavigatingEventHandler>("Navigating", _WebBrowser, Event, new System.Windows.Forms.WebBrowserNavigatingEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserNavigatingEventArgs)e)));
         }
 
         [DispId(149)]
@@ -1630,7 +1630,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.NewWindow += new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
+            _WebBrowser.NewWindow += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("NewWindow", _WebBrowser, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e)));
         }
 
         [DispId(154)]
@@ -1638,7 +1638,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.NewWindow -= new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
+            _WebBrowser.NewWindow -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("NewWindow", _WebBrowser, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e)));
         }
 
         [DispId(155)]
@@ -1670,7 +1670,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ProgressChanged += new System.Windows.Forms.WebBrowserProgressChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserProgressChangedEventArgs)e));
+            _WebBrowser.ProgressChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.WebBrowserProgressChangedEventHandler>("ProgressChanged", _WebBrowser, Event, new System.Windows.Forms.WebBrowserProgressChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserProgressChangedEventArgs)e)));
         }
 
         [DispId(160)]
@@ -1678,7 +1678,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ProgressChanged -= new System.Windows.Forms.WebBrowserProgressChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserProgressChangedEventArgs)e));
+            _WebBrowser.ProgressChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.WebBrowserProgressChangedEventHandler>("ProgressChanged", _WebBrowser, Event, new System.Windows.Forms.WebBrowserProgressChangedEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.WebBrowserProgressChangedEventArgs)e)));
         }
 
         [DispId(161)]
@@ -1710,7 +1710,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.StatusTextChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.StatusTextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StatusTextChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(166)]
@@ -1718,7 +1718,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.StatusTextChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.StatusTextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StatusTextChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(167)]
@@ -1750,7 +1750,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.BackgroundImageLayoutChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(172)]
@@ -1758,7 +1758,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.BackgroundImageLayoutChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(173)]
@@ -1790,7 +1790,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Enter += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(178)]
@@ -1798,7 +1798,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Enter -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(179)]
@@ -1830,7 +1830,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Leave += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(184)]
@@ -1838,7 +1838,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Leave -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(185)]
@@ -1870,7 +1870,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseCaptureChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(190)]
@@ -1878,7 +1878,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseCaptureChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(191)]
@@ -1910,7 +1910,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(196)]
@@ -1918,7 +1918,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(197)]
@@ -1950,7 +1950,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(202)]
@@ -1958,7 +1958,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(203)]
@@ -1990,7 +1990,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.BackColorChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(208)]
@@ -1998,7 +1998,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.BackColorChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(209)]
@@ -2030,7 +2030,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.BackgroundImageChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(214)]
@@ -2038,7 +2038,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.BackgroundImageChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(215)]
@@ -2070,7 +2070,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.BindingContextChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(220)]
@@ -2078,7 +2078,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.BindingContextChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(221)]
@@ -2110,7 +2110,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.CursorChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(226)]
@@ -2118,7 +2118,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.CursorChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(227)]
@@ -2150,7 +2150,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.EnabledChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(232)]
@@ -2158,7 +2158,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.EnabledChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(233)]
@@ -2190,7 +2190,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.FontChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(238)]
@@ -2198,7 +2198,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.FontChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(239)]
@@ -2230,7 +2230,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ForeColorChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(244)]
@@ -2238,7 +2238,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ForeColorChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(245)]
@@ -2270,7 +2270,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.RightToLeftChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(250)]
@@ -2278,7 +2278,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.RightToLeftChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(251)]
@@ -2310,7 +2310,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.TextChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(256)]
@@ -2318,7 +2318,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.TextChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(257)]
@@ -2350,7 +2350,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Click += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(262)]
@@ -2358,7 +2358,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Click -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(263)]
@@ -2390,7 +2390,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+            _WebBrowser.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _WebBrowser, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
         }
 
         [DispId(268)]
@@ -2398,7 +2398,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+            _WebBrowser.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _WebBrowser, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
         }
 
         [DispId(269)]
@@ -2430,7 +2430,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+            _WebBrowser.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _WebBrowser, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
         }
 
         [DispId(274)]
@@ -2438,7 +2438,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+            _WebBrowser.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _WebBrowser, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
         }
 
         [DispId(275)]
@@ -2470,7 +2470,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+            _WebBrowser.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _WebBrowser, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
         }
 
         [DispId(280)]
@@ -2478,7 +2478,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DragOver -= new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
+            _WebBrowser.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _WebBrowser, Event, new System.Windows.Forms.DragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e)));
         }
 
         [DispId(281)]
@@ -2510,7 +2510,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DragLeave += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(286)]
@@ -2518,7 +2518,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DragLeave -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(287)]
@@ -2550,7 +2550,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.GiveFeedback += new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e));
+            _WebBrowser.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _WebBrowser, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e)));
         }
 
         [DispId(292)]
@@ -2558,7 +2558,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.GiveFeedback -= new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e));
+            _WebBrowser.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _WebBrowser, Event, new System.Windows.Forms.GiveFeedbackEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e)));
         }
 
         [DispId(293)]
@@ -2592,7 +2592,7 @@ namespace VallaRel.Windows.Forms
                 return;
             // The parameter is named hlpevent here, but it converts the same way as the other
             // handlers.
-            _WebBrowser.HelpRequested += new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent));
+            _WebBrowser.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _WebBrowser, Event, new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent)));
         }
 
         [DispId(298)]
@@ -2600,7 +2600,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.HelpRequested -= new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent));
+            _WebBrowser.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _WebBrowser, Event, new System.Windows.Forms.HelpEventHandler((sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent)));
         }
 
         [DispId(299)]
@@ -2632,7 +2632,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Paint += new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e));
+            _WebBrowser.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _WebBrowser, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e)));
         }
 
         [DispId(304)]
@@ -2640,7 +2640,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Paint -= new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e));
+            _WebBrowser.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _WebBrowser, Event, new System.Windows.Forms.PaintEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e)));
         }
 
         [DispId(305)]
@@ -2672,7 +2672,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.QueryContinueDrag += new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e));
+            _WebBrowser.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _WebBrowser, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e)));
         }
 
         [DispId(310)]
@@ -2680,7 +2680,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.QueryContinueDrag -= new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e));
+            _WebBrowser.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _WebBrowser, Event, new System.Windows.Forms.QueryContinueDragEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e)));
         }
 
         [DispId(311)]
@@ -2712,7 +2712,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.QueryAccessibilityHelp += new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e));
+            _WebBrowser.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _WebBrowser, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e)));
         }
 
         [DispId(316)]
@@ -2720,7 +2720,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.QueryAccessibilityHelp -= new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e));
+            _WebBrowser.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _WebBrowser, Event, new System.Windows.Forms.QueryAccessibilityHelpEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e)));
         }
 
         [DispId(317)]
@@ -2752,7 +2752,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DoubleClick += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(322)]
@@ -2760,7 +2760,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DoubleClick -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(323)]
@@ -2792,7 +2792,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ImeModeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(328)]
@@ -2800,7 +2800,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ImeModeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(329)]
@@ -2832,7 +2832,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.KeyDown += new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+            _WebBrowser.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _WebBrowser, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
         }
 
         [DispId(334)]
@@ -2840,7 +2840,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.KeyDown -= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+            _WebBrowser.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _WebBrowser, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
         }
 
         [DispId(335)]
@@ -2872,7 +2872,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.KeyPress += new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e));
+            _WebBrowser.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _WebBrowser, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e)));
         }
 
         [DispId(340)]
@@ -2880,7 +2880,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e));
+            _WebBrowser.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _WebBrowser, Event, new System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e)));
         }
 
         [DispId(341)]
@@ -2912,7 +2912,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.KeyUp += new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+            _WebBrowser.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _WebBrowser, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
         }
 
         [DispId(346)]
@@ -2920,7 +2920,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.KeyUp -= new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+            _WebBrowser.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _WebBrowser, Event, new System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
         }
 
         [DispId(347)]
@@ -2952,7 +2952,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Layout += new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e));
+            _WebBrowser.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _WebBrowser, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e)));
         }
 
         [DispId(352)]
@@ -2960,7 +2960,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Layout -= new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e));
+            _WebBrowser.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _WebBrowser, Event, new System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e)));
         }
 
         [DispId(353)]
@@ -2992,7 +2992,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseDown += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(358)]
@@ -3000,7 +3000,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseDown -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(359)]
@@ -3032,7 +3032,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseEnter += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(364)]
@@ -3040,7 +3040,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseEnter -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(365)]
@@ -3072,7 +3072,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseLeave += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(370)]
@@ -3080,7 +3080,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseLeave -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(371)]
@@ -3112,7 +3112,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseHover += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(376)]
@@ -3120,7 +3120,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseHover -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(377)]
@@ -3152,7 +3152,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseMove += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(382)]
@@ -3160,7 +3160,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseMove -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(383)]
@@ -3192,7 +3192,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseUp += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(388)]
@@ -3200,7 +3200,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseUp -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(389)]
@@ -3232,7 +3232,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseWheel += new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(394)]
@@ -3240,7 +3240,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MouseWheel -= new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+            _WebBrowser.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _WebBrowser, Event, new System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
         }
 
         [DispId(395)]
@@ -3272,7 +3272,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e));
+            _WebBrowser.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _WebBrowser, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e)));
         }
 
         [DispId(400)]
@@ -3280,7 +3280,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e));
+            _WebBrowser.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _WebBrowser, Event, new System.Windows.Forms.UICuesEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e)));
         }
 
         [DispId(401)]
@@ -3312,7 +3312,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.StyleChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(406)]
@@ -3320,7 +3320,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.StyleChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(407)]
@@ -3352,7 +3352,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.AutoSizeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(412)]
@@ -3360,7 +3360,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.AutoSizeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(413)]
@@ -3392,7 +3392,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.CausesValidationChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(418)]
@@ -3400,7 +3400,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.CausesValidationChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(419)]
@@ -3432,7 +3432,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ClientSizeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(424)]
@@ -3440,7 +3440,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ClientSizeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(425)]
@@ -3472,7 +3472,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ContextMenuChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(430)]
@@ -3480,7 +3480,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ContextMenuChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(431)]
@@ -3512,7 +3512,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ContextMenuStripChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(436)]
@@ -3520,7 +3520,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ContextMenuStripChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(437)]
@@ -3552,7 +3552,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DockChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(442)]
@@ -3560,7 +3560,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.DockChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(443)]
@@ -3592,7 +3592,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.LocationChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(448)]
@@ -3600,7 +3600,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.LocationChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(449)]
@@ -3632,7 +3632,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MarginChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(454)]
@@ -3640,7 +3640,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.MarginChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(455)]
@@ -3672,7 +3672,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.RegionChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(460)]
@@ -3680,7 +3680,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.RegionChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(461)]
@@ -3712,7 +3712,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.SizeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(466)]
@@ -3720,7 +3720,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.SizeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(467)]
@@ -3752,7 +3752,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.TabIndexChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(472)]
@@ -3760,7 +3760,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.TabIndexChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(473)]
@@ -3792,7 +3792,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.TabStopChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(478)]
@@ -3800,7 +3800,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.TabStopChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(479)]
@@ -3832,7 +3832,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.VisibleChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(484)]
@@ -3840,7 +3840,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.VisibleChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(485)]
@@ -3872,7 +3872,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ControlAdded += new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e));
+            _WebBrowser.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _WebBrowser, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e)));
         }
 
         [DispId(490)]
@@ -3880,7 +3880,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ControlAdded -= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e));
+            _WebBrowser.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _WebBrowser, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e)));
         }
 
         [DispId(491)]
@@ -3912,7 +3912,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ControlRemoved += new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e));
+            _WebBrowser.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _WebBrowser, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e)));
         }
 
         [DispId(496)]
@@ -3920,7 +3920,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ControlRemoved -= new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e));
+            _WebBrowser.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _WebBrowser, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e)));
         }
 
         [DispId(497)]
@@ -3952,7 +3952,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.HandleCreated += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(502)]
@@ -3960,7 +3960,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.HandleCreated -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(503)]
@@ -3992,7 +3992,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.HandleDestroyed += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(508)]
@@ -4000,7 +4000,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.HandleDestroyed -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(509)]
@@ -4032,7 +4032,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Invalidated += new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e));
+            _WebBrowser.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _WebBrowser, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e)));
         }
 
         [DispId(514)]
@@ -4040,7 +4040,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Invalidated -= new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e));
+            _WebBrowser.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _WebBrowser, Event, new System.Windows.Forms.InvalidateEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e)));
         }
 
         [DispId(515)]
@@ -4072,7 +4072,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.GotFocus += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(520)]
@@ -4080,7 +4080,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.GotFocus -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(521)]
@@ -4112,7 +4112,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.LostFocus += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(526)]
@@ -4120,7 +4120,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.LostFocus -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(527)]
@@ -4152,7 +4152,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Move += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(532)]
@@ -4160,7 +4160,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Move -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(533)]
@@ -4192,7 +4192,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e));
+            _WebBrowser.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _WebBrowser, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e)));
         }
 
         [DispId(538)]
@@ -4200,7 +4200,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e));
+            _WebBrowser.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _WebBrowser, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e)));
         }
 
         [DispId(539)]
@@ -4232,7 +4232,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Resize += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(544)]
@@ -4240,7 +4240,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Resize -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(545)]
@@ -4272,7 +4272,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.SystemColorsChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(550)]
@@ -4280,7 +4280,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.SystemColorsChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(551)]
@@ -4312,7 +4312,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Validating += new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
+            _WebBrowser.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _WebBrowser, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e)));
         }
 
         [DispId(556)]
@@ -4320,7 +4320,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Validating -= new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
+            _WebBrowser.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _WebBrowser, Event, new System.ComponentModel.CancelEventHandler((sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e)));
         }
 
         [DispId(557)]
@@ -4352,7 +4352,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Validated += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(562)]
@@ -4360,7 +4360,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Validated -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(563)]
@@ -4393,7 +4393,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ParentChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(568)]
@@ -4401,7 +4401,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.ParentChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(569)]
@@ -4433,7 +4433,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Disposed += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(574)]
@@ -4441,7 +4441,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null)
                 return;
-            _WebBrowser.Disposed -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+            _WebBrowser.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _WebBrowser, Event, new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
         }
 
         [DispId(575)]

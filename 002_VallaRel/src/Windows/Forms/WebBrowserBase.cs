@@ -639,14 +639,14 @@ namespace VallaRel.Windows.Forms
 			// closure that converts the native event args to the wrapper args type, so adding the
 			// same handler twice makes it run twice per event.
 			if (Event != null)
-				this._WebBrowserBase.BackgroundImageLayoutChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000004e)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.BackgroundImageLayoutChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		/// <summary>
@@ -696,14 +696,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Enter += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000054)]
 		public void Remove_Enter(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Enter -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000055)]
@@ -734,14 +734,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Leave += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000005a)]
 		public void Remove_Leave(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Leave -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000005b)]
@@ -772,14 +772,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseCaptureChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000060)]
 		public void Remove_MouseCaptureChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseCaptureChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000061)]
@@ -814,14 +814,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x00000066)]
 		public void Remove_MouseClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x00000067)]
@@ -852,14 +852,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseDoubleClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x0000006c)]
 		public void Remove_MouseDoubleClick(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseDoubleClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x0000006d)]
@@ -890,14 +890,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.BackColorChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000072)]
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.BackColorChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000073)]
@@ -928,14 +928,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.BackgroundImageChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000078)]
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.BackgroundImageChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000079)]
@@ -966,14 +966,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_BindingContextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.BindingContextChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000007e)]
 		public void Remove_BindingContextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.BindingContextChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000007f)]
@@ -1004,14 +1004,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_CursorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.CursorChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000084)]
 		public void Remove_CursorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.CursorChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000085)]
@@ -1042,14 +1042,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.EnabledChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000008a)]
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.EnabledChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000008b)]
@@ -1080,14 +1080,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.FontChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000090)]
 		public void Remove_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.FontChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000091)]
@@ -1118,14 +1118,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ForeColorChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000096)]
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ForeColorChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000097)]
@@ -1156,14 +1156,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.RightToLeftChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000009c)]
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.RightToLeftChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000009d)]
@@ -1194,14 +1194,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.TextChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000a2)]
 		public void Remove_TextChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.TextChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000a3)]
@@ -1232,14 +1232,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Click += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000a8)]
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Click -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000a9)]
@@ -1273,14 +1273,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DragDrop += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				this._WebBrowserBase.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000ae)]
 		public void Remove_DragDrop(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				this._WebBrowserBase.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000af)]
@@ -1311,14 +1311,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				this._WebBrowserBase.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000b4)]
 		public void Remove_DragEnter(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				this._WebBrowserBase.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000b5)]
@@ -1349,14 +1349,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				this._WebBrowserBase.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000ba)]
 		public void Remove_DragOver(DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); };
+				this._WebBrowserBase.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (DragEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000bb)]
@@ -1387,14 +1387,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DragLeave += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000c0)]
 		public void Remove_DragLeave(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DragLeave -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000c1)]
@@ -1428,14 +1428,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.GiveFeedback += delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+				this._WebBrowserBase.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000c6)]
 		public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+				this._WebBrowserBase.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000c7)]
@@ -1470,14 +1470,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.HelpRequested += delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); };
+				this._WebBrowserBase.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); });
 		}
 
 		[DispId(0x000000cc)]
 		public void Remove_HelpRequested(HelpEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.HelpRequested -= delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); };
+				this._WebBrowserBase.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (HelpEventArgs)hlpevent); });
 		}
 
 		[DispId(0x000000cd)]
@@ -1508,14 +1508,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Paint += delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); };
+				this._WebBrowserBase.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); });
 		}
 
 		[DispId(0x000000d2)]
 		public void Remove_Paint(PaintEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Paint -= delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); };
+				this._WebBrowserBase.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (PaintEventArgs)e); });
 		}
 
 		[DispId(0x000000d3)]
@@ -1549,14 +1549,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.QueryContinueDrag += delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); };
+				this._WebBrowserBase.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000d8)]
 		public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.QueryContinueDrag -= delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); };
+				this._WebBrowserBase.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (QueryContinueDragEventArgs_Forms)e); });
 		}
 
 		[DispId(0x000000d9)]
@@ -1587,14 +1587,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.QueryAccessibilityHelp += delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); };
+				this._WebBrowserBase.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); });
 		}
 
 		[DispId(0x000000de)]
 		public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.QueryAccessibilityHelp -= delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); };
+				this._WebBrowserBase.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (QueryAccessibilityHelpEventArgs)e); });
 		}
 
 		[DispId(0x000000df)]
@@ -1625,14 +1625,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DoubleClick += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000e4)]
 		public void Remove_DoubleClick(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DoubleClick -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000e5)]
@@ -1663,14 +1663,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ImeModeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ImeModeChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000ea)]
 		public void Remove_ImeModeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ImeModeChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000000eb)]
@@ -1701,14 +1701,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.KeyDown += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); };
+				this._WebBrowserBase.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); });
 		}
 
 		[DispId(0x000000f0)]
 		public void Remove_KeyDown(KeyEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.KeyDown -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); };
+				this._WebBrowserBase.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); });
 		}
 
 		[DispId(0x000000f1)]
@@ -1739,14 +1739,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.KeyPress += delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (KeyPressEventArgs)e); };
+				this._WebBrowserBase.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (KeyPressEventArgs)e); });
 		}
 
 		[DispId(0x000000f6)]
 		public void Remove_KeyPress(KeyPressEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.KeyPress -= delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (KeyPressEventArgs)e); };
+				this._WebBrowserBase.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (KeyPressEventArgs)e); });
 		}
 
 		[DispId(0x000000f7)]
@@ -1777,14 +1777,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); };
+				this._WebBrowserBase.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); });
 		}
 
 		[DispId(0x000000fc)]
 		public void Remove_KeyUp(KeyEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.KeyUp -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); };
+				this._WebBrowserBase.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (KeyEventArgs)e); });
 		}
 
 		[DispId(0x000000fd)]
@@ -1815,14 +1815,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Layout(LayoutEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Layout += delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (LayoutEventArgs)e); };
+				this._WebBrowserBase.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (LayoutEventArgs)e); });
 		}
 
 		[DispId(0x00000102)]
 		public void Remove_Layout(LayoutEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Layout -= delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (LayoutEventArgs)e); };
+				this._WebBrowserBase.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (LayoutEventArgs)e); });
 		}
 
 		[DispId(0x00000103)]
@@ -1853,14 +1853,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x00000108)]
 		public void Remove_MouseDown(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseDown -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x00000109)]
@@ -1891,14 +1891,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseEnter += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000010e)]
 		public void Remove_MouseEnter(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseEnter -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000010f)]
@@ -1929,14 +1929,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseLeave += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000114)]
 		public void Remove_MouseLeave(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseLeave -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000115)]
@@ -1967,14 +1967,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseHover += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000011a)]
 		public void Remove_MouseHover(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseHover -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000011b)]
@@ -2005,14 +2005,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseMove += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x00000120)]
 		public void Remove_MouseMove(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseMove -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x00000121)]
@@ -2043,14 +2043,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseUp += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x00000126)]
 		public void Remove_MouseUp(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseUp -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x00000127)]
@@ -2081,14 +2081,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseWheel += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x0000012c)]
 		public void Remove_MouseWheel(MouseEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MouseWheel -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); };
+				this._WebBrowserBase.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (MouseEventArgs)e); });
 		}
 
 		[DispId(0x0000012d)]
@@ -2119,14 +2119,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ChangeUICues += delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (UICuesEventArgs)e); };
+				this._WebBrowserBase.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (UICuesEventArgs)e); });
 		}
 
 		[DispId(0x00000132)]
 		public void Remove_ChangeUICues(UICuesEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ChangeUICues -= delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (UICuesEventArgs)e); };
+				this._WebBrowserBase.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (UICuesEventArgs)e); });
 		}
 
 		[DispId(0x00000133)]
@@ -2157,14 +2157,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_StyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.StyleChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000138)]
 		public void Remove_StyleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.StyleChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000139)]
@@ -2195,14 +2195,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.AutoSizeChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000013e)]
 		public void Remove_AutoSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.AutoSizeChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000013f)]
@@ -2233,14 +2233,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.CausesValidationChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000144)]
 		public void Remove_CausesValidationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.CausesValidationChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000145)]
@@ -2271,14 +2271,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ClientSizeChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000014a)]
 		public void Remove_ClientSizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ClientSizeChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000014b)]
@@ -2309,14 +2309,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ContextMenuChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000150)]
 		public void Remove_ContextMenuChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ContextMenuChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000151)]
@@ -2347,14 +2347,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ContextMenuStripChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000156)]
 		public void Remove_ContextMenuStripChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ContextMenuStripChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000157)]
@@ -2385,14 +2385,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_DockChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DockChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000015c)]
 		public void Remove_DockChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.DockChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000015d)]
@@ -2423,14 +2423,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.LocationChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000162)]
 		public void Remove_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.LocationChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000163)]
@@ -2461,14 +2461,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MarginChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000168)]
 		public void Remove_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.MarginChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000169)]
@@ -2499,14 +2499,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.RegionChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000016e)]
 		public void Remove_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.RegionChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000016f)]
@@ -2537,14 +2537,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.SizeChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000174)]
 		public void Remove_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.SizeChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000175)]
@@ -2575,14 +2575,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.TabIndexChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000017a)]
 		public void Remove_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.TabIndexChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000017b)]
@@ -2613,14 +2613,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.TabStopChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000180)]
 		public void Remove_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.TabStopChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000181)]
@@ -2651,14 +2651,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.VisibleChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000186)]
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.VisibleChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000187)]
@@ -2689,14 +2689,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ControlAdded += delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); };
+				this._WebBrowserBase.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); });
 		}
 
 		[DispId(0x0000018c)]
 		public void Remove_ControlAdded(ControlEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ControlAdded -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); };
+				this._WebBrowserBase.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); });
 		}
 
 		[DispId(0x0000018d)]
@@ -2727,14 +2727,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ControlRemoved += delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); };
+				this._WebBrowserBase.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); });
 		}
 
 		[DispId(0x00000192)]
 		public void Remove_ControlRemoved(ControlEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ControlRemoved -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); };
+				this._WebBrowserBase.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (ControlEventArgs)e); });
 		}
 
 		[DispId(0x00000193)]
@@ -2765,14 +2765,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleCreated(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.HandleCreated += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000198)]
 		public void Remove_HandleCreated(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.HandleCreated -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x00000199)]
@@ -2803,14 +2803,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_HandleDestroyed(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.HandleDestroyed += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000019e)]
 		public void Remove_HandleDestroyed(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.HandleDestroyed -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x0000019f)]
@@ -2841,14 +2841,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Invalidated += delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); };
+				this._WebBrowserBase.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); });
 		}
 
 		[DispId(0x000001a4)]
 		public void Remove_Invalidated(InvalidateEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Invalidated -= delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); };
+				this._WebBrowserBase.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (InvalidateEventArgs)e); });
 		}
 
 		[DispId(0x000001a5)]
@@ -2879,14 +2879,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.PaddingChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001aa)]
 		public void Remove_PaddingChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.PaddingChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001ab)]
@@ -2917,14 +2917,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.GotFocus += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001b0)]
 		public void Remove_GotFocus(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.GotFocus -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001b1)]
@@ -2955,14 +2955,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.LostFocus += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001b6)]
 		public void Remove_LostFocus(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.LostFocus -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001b7)]
@@ -2993,14 +2993,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Move(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Move += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001bc)]
 		public void Remove_Move(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Move -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001bd)]
@@ -3031,14 +3031,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.PreviewKeyDown += delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (PreviewKeyDownEventArgs)e); };
+				this._WebBrowserBase.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (PreviewKeyDownEventArgs)e); });
 		}
 
 		[DispId(0x000001c2)]
 		public void Remove_PreviewKeyDown(PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.PreviewKeyDown -= delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (PreviewKeyDownEventArgs)e); };
+				this._WebBrowserBase.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._WebBrowserBase, Event, delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (PreviewKeyDownEventArgs)e); });
 		}
 
 		[DispId(0x000001c3)]
@@ -3069,14 +3069,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Resize(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Resize += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001c8)]
 		public void Remove_Resize(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Resize -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001c9)]
@@ -3107,14 +3107,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.SystemColorsChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001ce)]
 		public void Remove_SystemColorsChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.SystemColorsChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001cf)]
@@ -3148,14 +3148,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Validating += delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+				this._WebBrowserBase.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._WebBrowserBase, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
 		}
 
 		[DispId(0x000001d4)]
 		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Validating -= delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+				this._WebBrowserBase.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._WebBrowserBase, Event, delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
 		}
 
 		[DispId(0x000001d5)]
@@ -3186,14 +3186,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Validated += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001da)]
 		public void Remove_Validated(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Validated -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001db)]
@@ -3224,14 +3224,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_ParentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ParentChanged += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001e0)]
 		public void Remove_ParentChanged(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.ParentChanged -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001e1)]
@@ -3266,14 +3266,14 @@ namespace VallaRel.Windows.Forms
 		public void Add_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Disposed += delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001e6)]
 		public void Remove_Disposed(EventHandler Event)
 		{
 			if (Event != null)
-				this._WebBrowserBase.Disposed -= delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+				this._WebBrowserBase.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._WebBrowserBase, Event, delegate(object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
 		}
 
 		[DispId(0x000001e7)]

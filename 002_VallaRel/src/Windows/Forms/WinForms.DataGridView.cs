@@ -61,12 +61,12 @@ namespace VallaRel.Windows.Forms
         {
             // The lambda forwards the sender and the event arguments unchanged to the supplied
             // handler.
-            if (Event != null) _DataGridView.RowHeadersDefaultCellStyleChanged += (sender, e) => { Event(sender, (EventArgs)e); };
+            if (Event != null) _DataGridView.RowHeadersDefaultCellStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RowHeadersDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
         [DispId(330)]
         public void Remove_RowHeadersDefaultCellStyleChanged(EventHandler Event)
         {
-            if (Event != null) _DataGridView.RowHeadersDefaultCellStyleChanged -= (sender, e) => { Event(sender, (EventArgs)e); };
+            if (Event != null) _DataGridView.RowHeadersDefaultCellStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RowHeadersDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -116,12 +116,12 @@ namespace VallaRel.Windows.Forms
         [DispId(335)]
         public void Add_RowHeadersWidthChanged(EventHandler Event)
         {
-            if (Event != null) _DataGridView.RowHeadersWidthChanged += (sender, e) => { Event(sender, (EventArgs)e); };
+            if (Event != null) _DataGridView.RowHeadersWidthChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RowHeadersWidthChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
         [DispId(336)]
         public void Remove_RowHeadersWidthChanged(EventHandler Event)
         {
-            if (Event != null) _DataGridView.RowHeadersWidthChanged -= (sender, e) => { Event(sender, (EventArgs)e); };
+            if (Event != null) _DataGridView.RowHeadersWidthChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RowHeadersWidthChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -157,12 +157,12 @@ namespace VallaRel.Windows.Forms
         {
             // The grid raises this event with DataGridViewAutoSizeModeEventArgs, so the handler
             // receives the typed arguments, including the previous mode.
-            if (Event != null) _DataGridView.RowHeadersWidthSizeModeChanged += (sender, e) => { Event(sender, (DataGridViewAutoSizeModeEventArgs)e); };
+            if (Event != null) _DataGridView.RowHeadersWidthSizeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewAutoSizeModeEventHandler>("RowHeadersWidthSizeModeChanged", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewAutoSizeModeEventArgs)e); });
         }
         [DispId(342)]
         public void Remove_RowHeadersWidthSizeModeChanged(DataGridViewAutoSizeModeEventHandler Event)
         {
-            if (Event != null) _DataGridView.RowHeadersWidthSizeModeChanged -= (sender, e) => { Event(sender, (DataGridViewAutoSizeModeEventArgs)e); };
+            if (Event != null) _DataGridView.RowHeadersWidthSizeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewAutoSizeModeEventHandler>("RowHeadersWidthSizeModeChanged", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewAutoSizeModeEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -196,12 +196,12 @@ namespace VallaRel.Windows.Forms
         [DispId(347)]
         public void Add_RowsDefaultCellStyleChanged(EventHandler Event)
         {
-            if (Event != null) _DataGridView.RowsDefaultCellStyleChanged += (sender, e) => { Event(sender, (EventArgs)e); };
+            if (Event != null) _DataGridView.RowsDefaultCellStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RowsDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
         [DispId(348)]
         public void Remove_RowsDefaultCellStyleChanged(EventHandler Event)
         {
-            if (Event != null) _DataGridView.RowsDefaultCellStyleChanged -= (sender, e) => { Event(sender, (EventArgs)e); };
+            if (Event != null) _DataGridView.RowsDefaultCellStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RowsDefaultCellStyleChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -235,12 +235,12 @@ namespace VallaRel.Windows.Forms
         [DispId(353)]
         public void Add_TextChanged(EventHandler Event)
         {
-            if (Event != null) _DataGridView.TextChanged += (sender, e) => { Event(sender, (EventArgs)e); };
+            if (Event != null) _DataGridView.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
         [DispId(354)]
         public void Remove_TextChanged(EventHandler Event)
         {
-            if (Event != null) _DataGridView.TextChanged -= (sender, e) => { Event(sender, (EventArgs)e); };
+            if (Event != null) _DataGridView.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _DataGridView, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -274,12 +274,12 @@ namespace VallaRel.Windows.Forms
         [DispId(359)]
         public void Add_AutoSizeColumnModeChanged(DataGridViewAutoSizeColumnModeEventHandler Event)
         {
-            if (Event != null) _DataGridView.AutoSizeColumnModeChanged += (sender, e) => { Event(sender, (DataGridViewAutoSizeColumnModeEventArgs)e); };
+            if (Event != null) _DataGridView.AutoSizeColumnModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewAutoSizeColumnModeEventHandler>("AutoSizeColumnModeChanged", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewAutoSizeColumnModeEventArgs)e); });
         }
         [DispId(360)]
         public void Remove_AutoSizeColumnModeChanged(DataGridViewAutoSizeColumnModeEventHandler Event)
         {
-            if (Event != null) _DataGridView.AutoSizeColumnModeChanged -= (sender, e) => { Event(sender, (DataGridViewAutoSizeColumnModeEventArgs)e); };
+            if (Event != null) _DataGridView.AutoSizeColumnModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewAutoSizeColumnModeEventHandler>("AutoSizeColumnModeChanged", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewAutoSizeColumnModeEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -315,12 +315,12 @@ namespace VallaRel.Windows.Forms
         {
             // CancelRowEdit uses QuestionEventArgs. A handler answers by setting its Response
             // flag, and the grid reads that flag after every handler has run.
-            if (Event != null) _DataGridView.CancelRowEdit += (sender, e) => { Event(sender, (QuestionEventArgs)e); };
+            if (Event != null) _DataGridView.CancelRowEdit += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QuestionEventHandler>("CancelRowEdit", _DataGridView, Event, (sender, e) => { Event(sender, (QuestionEventArgs)e); });
         }
         [DispId(366)]
         public void Remove_CancelRowEdit(QuestionEventHandler Event)
         {
-            if (Event != null) _DataGridView.CancelRowEdit -= (sender, e) => { Event(sender, (QuestionEventArgs)e); };
+            if (Event != null) _DataGridView.CancelRowEdit -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QuestionEventHandler>("CancelRowEdit", _DataGridView, Event, (sender, e) => { Event(sender, (QuestionEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -356,12 +356,12 @@ namespace VallaRel.Windows.Forms
         {
             // CellBeginEdit arguments are cancelable. Setting Cancel in the handler stops the cell
             // from entering edit mode, so the handler must finish before the grid continues.
-            if (Event != null) _DataGridView.CellBeginEdit += (sender, e) => { Event(sender, (DataGridViewCellCancelEventArgs)e); };
+            if (Event != null) _DataGridView.CellBeginEdit += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellCancelEventHandler>("CellBeginEdit", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellCancelEventArgs)e); });
         }
         [DispId(372)]
         public void Remove_CellBeginEdit(DataGridViewCellCancelEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellBeginEdit -= (sender, e) => { Event(sender, (DataGridViewCellCancelEventArgs)e); };
+            if (Event != null) _DataGridView.CellBeginEdit -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellCancelEventHandler>("CellBeginEdit", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellCancelEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -397,12 +397,12 @@ namespace VallaRel.Windows.Forms
         {
             // Row and column indexes in these arguments can be -1 when the header cells are
             // clicked. Handlers must allow for that before indexing rows or columns.
-            if (Event != null) _DataGridView.CellClick += (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellClick", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         [DispId(378)]
         public void Remove_CellClick(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellClick -= (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellClick", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -436,12 +436,12 @@ namespace VallaRel.Windows.Forms
         [DispId(383)]
         public void Add_CellContentClick(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellContentClick += (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellContentClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellContentClick", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         [DispId(384)]
         public void Remove_CellContentClick(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellContentClick -= (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellContentClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellContentClick", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -475,12 +475,12 @@ namespace VallaRel.Windows.Forms
         [DispId(389)]
         public void Add_CellContentDoubleClick(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellContentDoubleClick += (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellContentDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellContentDoubleClick", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         [DispId(390)]
         public void Remove_CellContentDoubleClick(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellContentDoubleClick -= (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellContentDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellContentDoubleClick", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -514,12 +514,12 @@ namespace VallaRel.Windows.Forms
         [DispId(395)]
         public void Add_CellContextMenuStripChanged(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellContextMenuStripChanged += (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellContextMenuStripChanged", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         [DispId(396)]
         public void Remove_CellContextMenuStripChanged(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellContextMenuStripChanged -= (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellContextMenuStripChanged", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -555,12 +555,12 @@ namespace VallaRel.Windows.Forms
         {
             // The handler supplies a menu by setting ContextMenuStrip on the arguments. If it
             // leaves the property unset, the grid falls back to its normal menu lookup.
-            if (Event != null) _DataGridView.CellContextMenuStripNeeded += (sender, e) => { Event(sender, (DataGridViewCellContextMenuStripNeededEventArgs)e); };
+            if (Event != null) _DataGridView.CellContextMenuStripNeeded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellContextMenuStripNeededEventHandler>("CellContextMenuStripNeeded", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellContextMenuStripNeededEventArgs)e); });
         }
         [DispId(402)]
         public void Remove_CellContextMenuStripNeeded(DataGridViewCellContextMenuStripNeededEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellContextMenuStripNeeded -= (sender, e) => { Event(sender, (DataGridViewCellContextMenuStripNeededEventArgs)e); };
+            if (Event != null) _DataGridView.CellContextMenuStripNeeded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellContextMenuStripNeededEventHandler>("CellContextMenuStripNeeded", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellContextMenuStripNeededEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -596,12 +596,12 @@ namespace VallaRel.Windows.Forms
         {
             // Double-clicking a cell also raises CellClick first, so a host that handles both
             // events sees two calls for one double-click.
-            if (Event != null) _DataGridView.CellDoubleClick += (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellDoubleClick", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         [DispId(408)]
         public void Remove_CellDoubleClick(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellDoubleClick -= (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellDoubleClick", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         #endregion
         #region Vcl
@@ -637,12 +637,12 @@ namespace VallaRel.Windows.Forms
         {
             // CellEndEdit is raised after editing leaves the cell, whether the edit was committed
             // or cancelled.
-            if (Event != null) _DataGridView.CellEndEdit += (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellEndEdit += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellEndEdit", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         [DispId(414)]
         public void Remove_CellEndEdit(DataGridViewCellEventHandler Event)
         {
-            if (Event != null) _DataGridView.CellEndEdit -= (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); };
+            if (Event != null) _DataGridView.CellEndEdit -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DataGridViewCellEventHandler>("CellEndEdit", _DataGridView, Event, (sender, e) => { Event(sender, (DataGridViewCellEventArgs)e); });
         }
         #endregion
         #region Vcl

@@ -19,7 +19,7 @@ namespace VallaRel.Windows.Forms
             // would throw NullReferenceException only later, when the control raises the event.
             if (Event  != null )
             {
-                _ComboBox.TabIndexChanged -= (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
             
         }
@@ -88,7 +88,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The host handler is wrapped in a lambda, so the control holds the wrapper rather
                 // than the handler that was passed in.
-                _ComboBox.TabStopChanged += (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -100,7 +100,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.TabStopChanged -= (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
 
         }
@@ -147,7 +147,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The lambda's signature matches EventHandler, so sender and args are passed on
                 // unchanged.
-                _ComboBox.TextChanged += (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -156,7 +156,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.TextChanged -= (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
 
         }
@@ -199,7 +199,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored and no subscription is made.
             if (Event != null)
             {
-                _ComboBox.VisibleChanged += (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -208,7 +208,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.VisibleChanged -= (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
 
         }
@@ -251,7 +251,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored and Click keeps its existing subscribers.
             if (Event != null)
             {
-                _ComboBox.Click += (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -260,7 +260,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.Click -= (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
 
         }
@@ -306,7 +306,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Only the event-args type differs from the plain EventHandler groups. The sender
                 // is passed through unchanged.
-                _ComboBox.ControlAdded += (System.Object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, e);
+                _ComboBox.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ComboBox, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, e));
             }
         }
 
@@ -315,7 +315,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.ControlAdded -= (System.Object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, e);
+                _ComboBox.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ComboBox, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, e));
             }
 
         }
@@ -359,7 +359,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // The ControlEventArgs of the removed control reach the host handler unchanged.
-                _ComboBox.ControlRemoved += (System.Object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, e);
+                _ComboBox.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ComboBox, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, e));
             }
         }
 
@@ -368,7 +368,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.ControlRemoved -= (System.Object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, e);
+                _ComboBox.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ComboBox, Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e) => Event(sender, e));
             }
 
         }
@@ -413,7 +413,7 @@ namespace VallaRel.Windows.Forms
                 // The lambda adapts the Windows Forms DragEventArgs signature to
                 // DragEventHandler_Forms. This lets the host type be bound instead of the
                 // framework one.
-                _ComboBox.DragDrop += (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e);
+                _ComboBox.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ComboBox, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e));
             }
         }
 
@@ -422,7 +422,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.DragDrop -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e);
+                _ComboBox.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ComboBox, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e));
             }
 
         }
@@ -468,7 +468,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // The lambda adapts the event to DragEventHandler_Forms, the same as for DragDrop.
-                _ComboBox.DragEnter += (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e);
+                _ComboBox.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ComboBox, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e));
             }
         }
 
@@ -477,7 +477,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.DragEnter -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e);
+                _ComboBox.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ComboBox, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e));
             }
         }
 
@@ -521,7 +521,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // The adapter takes the same shape as for DragDrop and DragEnter.
-                _ComboBox.DragOver += (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e);
+                _ComboBox.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ComboBox, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e));
             }
         }
 
@@ -530,7 +530,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.DragOver -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e);
+                _ComboBox.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ComboBox, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event(sender, e));
             }
         }
 
@@ -574,7 +574,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // The wrapper passes plain EventArgs through, with no drag data.
-                _ComboBox.DragLeave += (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -583,7 +583,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.DragLeave -= (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -626,7 +626,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // The lambda adapts GiveFeedbackEventArgs to the host delegate type.
-                _ComboBox.GiveFeedback += (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => Event(sender, e);
+                _ComboBox.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ComboBox, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => Event(sender, e));
             }
         }
 
@@ -635,7 +635,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.GiveFeedback -= (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => Event(sender, e);
+                _ComboBox.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ComboBox, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => Event(sender, e));
             }
         }
 
@@ -677,7 +677,7 @@ namespace VallaRel.Windows.Forms
             {
                 // HandleCreated can fire more than once if the control's handle is recreated, and
                 // each time the host handler runs.
-                _ComboBox.HandleCreated += (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -686,7 +686,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.HandleCreated -= (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -726,7 +726,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // The host handler runs while the handle is being destroyed.
-                _ComboBox.HandleDestroyed += (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -735,7 +735,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.HandleDestroyed -= (System.Object sender, System.EventArgs e) => Event(sender, e);
+                _ComboBox.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ComboBox, Event, (System.Object sender, System.EventArgs e) => Event(sender, e));
             }
         }
 
@@ -778,7 +778,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The argument is named hlpevent, but it is still the HelpEventArgs passed through
                 // unchanged.
-                _ComboBox.HelpRequested += (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => Event(sender, hlpevent);
+                _ComboBox.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ComboBox, Event, (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => Event(sender, hlpevent));
             }
         }
 
@@ -787,7 +787,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.HelpRequested -= (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => Event(sender, hlpevent);
+                _ComboBox.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ComboBox, Event, (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent) => Event(sender, hlpevent));
             }
         }
 
@@ -829,7 +829,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The InvalidateEventArgs carry the region to redraw and are passed through
                 // unchanged.
-                _ComboBox.Invalidated += (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => Event(sender, e);
+                _ComboBox.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ComboBox, Event, (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => Event(sender, e));
             }
         }
 
@@ -838,7 +838,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.Invalidated -= (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => Event(sender, e);
+                _ComboBox.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ComboBox, Event, (System.Object sender, System.Windows.Forms.InvalidateEventArgs e) => Event(sender, e));
             }
         }
 
@@ -881,7 +881,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // The lambda adapts QueryContinueDragEventArgs to the host delegate type.
-                _ComboBox.QueryContinueDrag += (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => Event(sender, e);
+                _ComboBox.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ComboBox, Event, (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => Event(sender, e));
             }
         }
 
@@ -890,7 +890,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _ComboBox.QueryContinueDrag -= (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => Event(sender, e);
+                _ComboBox.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ComboBox, Event, (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => Event(sender, e));
             }
         }
 
@@ -935,7 +935,7 @@ namespace VallaRel.Windows.Forms
             {
                 // The QueryAccessibilityHelpEventArgs are passed through unchanged to the host
                 // handler.
-                _ComboBox.QueryAccessibilityHelp += (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => Event(sender, e);
+                _ComboBox.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ComboBox, Event, (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => Event(sender, e));
             }
         }
         #endregion

@@ -62,7 +62,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // The lambda forwards sender unchanged and casts e to the handler's argument type.
                 // The cast matches the type the event already delivers, so it only restates it.
-                _DataGridView.Invalidated += (sender, e) => Event.Invoke(sender, (InvalidateEventArgs) e);
+                _DataGridView.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (InvalidateEventArgs) e));
             }
         }
 
@@ -70,7 +70,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.Invalidated -= (sender, e) => Event.Invoke(sender, (InvalidateEventArgs) e);
+                _DataGridView.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (InvalidateEventArgs) e));
             }
         }
 
@@ -112,7 +112,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // Each call to Add_Paint attaches a new lambda. Calling it twice with the same
                 // handler makes the handler run twice per paint.
-                _DataGridView.Paint += (sender, e) => Event.Invoke(sender, (PaintEventArgs) e);
+                _DataGridView.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (PaintEventArgs) e));
             }
         }
 
@@ -120,7 +120,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.Paint -= (sender, e) => Event.Invoke(sender, (PaintEventArgs) e);
+                _DataGridView.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (PaintEventArgs) e));
             }
         }
 
@@ -158,7 +158,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null) {
                 // The cast to QueryContinueDragEventArgs_Forms happens on every drag query. If e
                 // is not of that type, the cast throws inside the grid's event dispatch.
-                _DataGridView.QueryContinueDrag += (sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms) e);
+                _DataGridView.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms) e));
             }
         }
 
@@ -166,7 +166,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null) {
-                _DataGridView.QueryContinueDrag -= (sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms) e);
+                _DataGridView.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms) e));
             }
         }
 
@@ -202,7 +202,7 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.QueryAccessibilityHelp += (sender, e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs) e);
+                _DataGridView.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs) e));
             }
         }
 
@@ -210,7 +210,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.QueryAccessibilityHelp -= (sender, e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs) e);
+                _DataGridView.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs) e));
             }
         }
 
@@ -246,7 +246,7 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.DoubleClick += (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -254,7 +254,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.DoubleClick -= (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -290,7 +290,7 @@ namespace VallaRel.Windows.Forms
         public void Add_Enter(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.Enter += (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -298,7 +298,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Enter(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.Enter -= (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -330,7 +330,7 @@ namespace VallaRel.Windows.Forms
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.GotFocus += (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -338,7 +338,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.GotFocus -= (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -376,7 +376,7 @@ namespace VallaRel.Windows.Forms
             // As in the other typed Add methods, a null handler is skipped and nothing is
             // attached.
             if (Event != null) {
-                _DataGridView.KeyDown += (sender, e) => Event.Invoke(sender, (KeyEventArgs) e);
+                _DataGridView.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (KeyEventArgs) e));
             }
         }
 
@@ -384,7 +384,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyDown(KeyEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.KeyDown -= (sender, e) => Event.Invoke(sender, (KeyEventArgs) e);
+                _DataGridView.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (KeyEventArgs) e));
             }
         }
 
@@ -416,7 +416,7 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.KeyPress += (sender, e) => Event.Invoke(sender, (KeyPressEventArgs) e);
+                _DataGridView.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (KeyPressEventArgs) e));
             }
         }
 
@@ -424,7 +424,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyPress(KeyPressEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.KeyPress -= (sender, e) => Event.Invoke(sender, (KeyPressEventArgs) e);
+                _DataGridView.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (KeyPressEventArgs) e));
             }
         }
 
@@ -456,7 +456,7 @@ namespace VallaRel.Windows.Forms
         public void Add_KeyUp(KeyEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.KeyUp += (sender, e) => Event.Invoke(sender, (KeyEventArgs) e);
+                _DataGridView.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (KeyEventArgs) e));
             }
         }
 
@@ -464,7 +464,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_KeyUp(KeyEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.KeyUp -= (sender, e) => Event.Invoke(sender, (KeyEventArgs) e);
+                _DataGridView.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (KeyEventArgs) e));
             }
         }
 
@@ -500,7 +500,7 @@ namespace VallaRel.Windows.Forms
         public void Add_Layout(LayoutEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.Layout += (sender, e) => Event.Invoke(sender, (LayoutEventArgs) e);
+                _DataGridView.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (LayoutEventArgs) e));
             }
         }
 
@@ -508,7 +508,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Layout(LayoutEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.Layout -= (sender, e) => Event.Invoke(sender, (LayoutEventArgs) e);
+                _DataGridView.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (LayoutEventArgs) e));
             }
         }
 
@@ -540,7 +540,7 @@ namespace VallaRel.Windows.Forms
         public void Add_Leave(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.Leave += (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -548,7 +548,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Leave(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.Leave -= (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -580,7 +580,7 @@ namespace VallaRel.Windows.Forms
         public void Add_LostFocus(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.LostFocus += (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -588,7 +588,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_LostFocus(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.LostFocus -= (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -624,7 +624,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseClick(MouseEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.MouseClick += (sender, e) => Event.Invoke(sender, (MouseEventArgs) e);
+                _DataGridView.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs) e));
             }
         }
 
@@ -632,7 +632,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseClick(MouseEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.MouseClick -= (sender, e) => Event.Invoke(sender, (MouseEventArgs) e);
+                _DataGridView.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs) e));
             }
         }
 
@@ -664,7 +664,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.MouseDoubleClick += (sender, e) => Event.Invoke(sender, (MouseEventArgs) e);
+                _DataGridView.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs) e));
             }
         }
 
@@ -672,7 +672,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseDoubleClick(MouseEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.MouseDoubleClick -= (sender, e) => Event.Invoke(sender, (MouseEventArgs) e);
+                _DataGridView.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs) e));
             }
         }
 
@@ -708,7 +708,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.MouseCaptureChanged += (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -716,7 +716,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_MouseCaptureChanged(EventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.MouseCaptureChanged -= (sender, e) => Event.Invoke(sender, (EventArgs) e);
+                _DataGridView.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (EventArgs) e));
             }
         }
 
@@ -752,7 +752,7 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null) {
-                _DataGridView.MouseDown += (sender, e) => Event.Invoke(sender, (MouseEventArgs) e);
+                _DataGridView.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _DataGridView, Event, (sender, e) => Event.Invoke(sender, (MouseEventArgs) e));
             }
         }
         #endregion

@@ -13,8 +13,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, so nothing is passed to the MarginChanged unsubscription
 			// and no exception is raised.
 			if (Event != null)
-				_DataGridView.MarginChanged -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(967)]
@@ -56,8 +56,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. Otherwise the wrapper forwards the sender and arguments
 			// unchanged, so the caller sees the grid as the sender.
 			if (Event != null)
-				_DataGridView.RegionChanged += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.RegionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(972)]
@@ -65,8 +65,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the RegionChanged unsubscription.
 			if (Event != null)
-				_DataGridView.RegionChanged -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.RegionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(973)]
@@ -105,8 +105,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. The wrapper passes the sender and EventArgs straight
 			// through.
 			if (Event != null)
-				_DataGridView.RightToLeftChanged += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(978)]
@@ -115,8 +115,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, so nothing is passed to the RightToLeftChanged
 			// unsubscription.
 			if (Event != null)
-				_DataGridView.RightToLeftChanged -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(979)]
@@ -155,8 +155,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is skipped. The wrapper forwards the sender and arguments unchanged.
 			if (Event != null)
-				_DataGridView.SizeChanged += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(984)]
@@ -164,8 +164,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the SizeChanged unsubscription.
 			if (Event != null)
-				_DataGridView.SizeChanged -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(985)]
@@ -202,8 +202,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is skipped. The wrapper forwards the sender and EventArgs unchanged.
 			if (Event != null)
-				_DataGridView.TabIndexChanged += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.TabIndexChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(990)]
@@ -212,8 +212,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, so nothing is passed to the TabIndexChanged
 			// unsubscription.
 			if (Event != null)
-				_DataGridView.TabIndexChanged -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.TabIndexChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(991)]
@@ -251,8 +251,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is skipped. The wrapper forwards the sender and arguments unchanged.
 			if (Event != null)
-				_DataGridView.TabStopChanged += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.TabStopChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(996)]
@@ -261,8 +261,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, so nothing is passed to the TabStopChanged
 			// unsubscription.
 			if (Event != null)
-				_DataGridView.TabStopChanged -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.TabStopChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(997)]
@@ -300,8 +300,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is skipped. The wrapper forwards the sender and arguments unchanged.
 			if (Event != null)
-				_DataGridView.VisibleChanged += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.VisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1002)]
@@ -310,8 +310,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, so nothing is passed to the VisibleChanged
 			// unsubscription.
 			if (Event != null)
-				_DataGridView.VisibleChanged -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.VisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1003)]
@@ -350,8 +350,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. The wrapper forwards the sender and arguments of each
 			// Click unchanged.
 			if (Event != null)
-				_DataGridView.Click += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.Click += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1008)]
@@ -359,8 +359,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the Click unsubscription.
 			if (Event != null)
-				_DataGridView.Click -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.Click -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1009)]
@@ -397,8 +397,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. The wrapper keeps the ControlEventArgs type, so the
 			// handler receives the control that was added.
 			if (Event != null)
-				_DataGridView.ControlAdded += delegate (object sender, System.Windows.Forms.ControlEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.ControlAdded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGridView, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1014)]
@@ -406,8 +406,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the ControlAdded unsubscription.
 			if (Event != null)
-				_DataGridView.ControlAdded -= delegate (object sender, System.Windows.Forms.ControlEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.ControlAdded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGridView, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1015)]
@@ -445,8 +445,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. The wrapper keeps the ControlEventArgs type, so the
 			// handler receives the control that was removed.
 			if (Event != null)
-				_DataGridView.ControlRemoved += delegate (object sender, System.Windows.Forms.ControlEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.ControlRemoved += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGridView, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1020)]
@@ -455,8 +455,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, so nothing is passed to the ControlRemoved
 			// unsubscription.
 			if (Event != null)
-				_DataGridView.ControlRemoved -= delegate (object sender, System.Windows.Forms.ControlEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.ControlRemoved -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGridView, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1021)]
@@ -495,8 +495,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. DragEventArgs is passed through as the same object, so
 			// any Effect the handler sets is visible to the control.
 			if (Event != null)
-				_DataGridView.DragDrop += delegate (object sender, System.Windows.Forms.DragEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.DragDrop += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGridView, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1026)]
@@ -504,8 +504,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the DragDrop unsubscription.
 			if (Event != null)
-				_DataGridView.DragDrop -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.DragDrop -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGridView, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1027)]
@@ -542,8 +542,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. The same DragEventArgs object is forwarded, so a change
 			// to Effect made in DragEnter reaches the control.
 			if (Event != null)
-				_DataGridView.DragEnter += delegate (object sender, System.Windows.Forms.DragEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.DragEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGridView, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1032)]
@@ -551,8 +551,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the DragEnter unsubscription.
 			if (Event != null)
-				_DataGridView.DragEnter -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.DragEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGridView, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1033)]
@@ -589,8 +589,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. The same DragEventArgs object is forwarded to the
 			// handler.
 			if (Event != null)
-				_DataGridView.DragOver += delegate (object sender, System.Windows.Forms.DragEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.DragOver += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGridView, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1038)]
@@ -598,8 +598,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the DragOver unsubscription.
 			if (Event != null)
-				_DataGridView.DragOver -= delegate (object sender, System.Windows.Forms.DragEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.DragOver -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGridView, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1039)]
@@ -636,8 +636,8 @@ namespace VallaRel.Windows.Forms
 			// DragLeave carries plain EventArgs, unlike the other drag events. A null handler is
 			// skipped.
 			if (Event != null)
-				_DataGridView.DragLeave += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.DragLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1044)]
@@ -645,8 +645,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the DragLeave unsubscription.
 			if (Event != null)
-				_DataGridView.DragLeave -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.DragLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1045)]
@@ -683,8 +683,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. The same GiveFeedbackEventArgs object is forwarded, so
 			// the handler's cursor choices reach the control.
 			if (Event != null)
-				_DataGridView.GiveFeedback += delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.GiveFeedback += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGridView, Event, delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1050)]
@@ -692,8 +692,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the GiveFeedback unsubscription.
 			if (Event != null)
-				_DataGridView.GiveFeedback -= delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.GiveFeedback -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGridView, Event, delegate (object sender, System.Windows.Forms.GiveFeedbackEventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1051)]
@@ -730,8 +730,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is skipped. The wrapper forwards the sender and arguments unchanged.
 			if (Event != null)
-				_DataGridView.HandleCreated += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.HandleCreated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1056)]
@@ -739,8 +739,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the HandleCreated unsubscription.
 			if (Event != null)
-				_DataGridView.HandleCreated -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.HandleCreated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1057)]
@@ -778,8 +778,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is skipped. The wrapper forwards the sender and arguments unchanged.
 			if (Event != null)
-				_DataGridView.HandleDestroyed += delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.HandleDestroyed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1062)]
@@ -788,8 +788,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, so nothing is passed to the HandleDestroyed
 			// unsubscription.
 			if (Event != null)
-				_DataGridView.HandleDestroyed -= delegate (object sender, System.EventArgs e)
-					{ Event(sender, e); };
+				_DataGridView.HandleDestroyed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _DataGridView, Event, delegate (object sender, System.EventArgs e)
+					{ Event(sender, e); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1063)]
@@ -828,8 +828,8 @@ namespace VallaRel.Windows.Forms
 			// A null handler is skipped. The HelpEventArgs object is forwarded as is, so setting
 			// Handled in the handler affects the control.
 			if (Event != null)
-				_DataGridView.HelpRequested += delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
-					{ Event(sender, hlpevent); };
+				_DataGridView.HelpRequested += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGridView, Event, delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+					{ Event(sender, hlpevent); });
 		}
 //---------------------------------------------------------------------------
 		[DispId(1068)]
@@ -837,8 +837,8 @@ namespace VallaRel.Windows.Forms
 		{
 			// A null handler is ignored, so nothing is passed to the HelpRequested unsubscription.
 			if (Event != null)
-				_DataGridView.HelpRequested -= delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
-					{ Event(sender, hlpevent); };
+				_DataGridView.HelpRequested -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGridView, Event, delegate (object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+					{ Event(sender, hlpevent); });
 		}
 //---------------------------------------------------------------------------
 	}

@@ -19,7 +19,7 @@ namespace VallaRel.Windows.Forms
       if (Event != null)
       {
         // Handle "Disposed" Event
-        _Form.Disposed -= (object sender, global::System.EventArgs e) => { Event(sender, (EventArgs)e); };
+        _Form.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Form, Event, (object sender, global::System.EventArgs e) => { Event(sender, (EventArgs)e); });
       }
     }
 

@@ -990,14 +990,14 @@ namespace VallaRel.Windows.Forms
         public void Add_AvailableChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.AvailableChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.AvailableChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AvailableChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(65)]
         public void Remove_AvailableChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.AvailableChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         /// <summary>
@@ -1041,14 +1041,14 @@ namespace VallaRel.Windows.Forms
         public void Add_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.BackColorChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(71)]
         public void Remove_BackColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.BackColorChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(72)]
@@ -1079,14 +1079,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Click(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.Click += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(77)]
         public void Remove_Click(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.Click -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(78)]
@@ -1117,14 +1117,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DisplayStyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.DisplayStyleChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.DisplayStyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(83)]
         public void Remove_DisplayStyleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.DisplayStyleChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.DisplayStyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DisplayStyleChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(84)]
@@ -1155,14 +1155,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.DoubleClick += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(89)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.DoubleClick -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(90)]
@@ -1197,14 +1197,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.DragDrop += (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
+                _ToolStripLabel.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
         }
 
         [DispId(95)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.DragDrop -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
+                _ToolStripLabel.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
         }
 
 
@@ -1236,14 +1236,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.DragEnter += (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
+                _ToolStripLabel.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
         }
 
         [DispId(101)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.DragEnter -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
+                _ToolStripLabel.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
         }
 
 
@@ -1275,14 +1275,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.DragOver += (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
+                _ToolStripLabel.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
         }
 
         [DispId(107)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.DragOver -= (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
+                _ToolStripLabel.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.DragEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e));
         }
 
 
@@ -1314,14 +1314,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.DragLeave += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(113)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.DragLeave -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(114)]
@@ -1352,14 +1352,14 @@ namespace VallaRel.Windows.Forms
         public void Add_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.EnabledChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(119)]
         public void Remove_EnabledChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.EnabledChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(120)]
@@ -1390,14 +1390,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.ForeColorChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(125)]
         public void Remove_ForeColorChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.ForeColorChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(126)]
@@ -1428,14 +1428,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.GiveFeedback += (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e);
+                _ToolStripLabel.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e));
         }
 
         [DispId(131)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.GiveFeedback -= (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e);
+                _ToolStripLabel.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e) => Event.Invoke(sender, (GiveFeedbackEventArgs_Forms)e));
         }
 
 
@@ -1467,14 +1467,14 @@ namespace VallaRel.Windows.Forms
         public void Add_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.LocationChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(137)]
         public void Remove_LocationChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.LocationChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(138)]
@@ -1508,14 +1508,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseDown += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
+                _ToolStripLabel.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
         }
 
         [DispId(143)]
         public void Remove_MouseDown(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseDown -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
+                _ToolStripLabel.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
         }
 
 
@@ -1547,14 +1547,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseEnter += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(149)]
         public void Remove_MouseEnter(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseEnter -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(150)]
@@ -1585,14 +1585,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseLeave += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(155)]
         public void Remove_MouseLeave(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseLeave -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(156)]
@@ -1623,14 +1623,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseHover += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(161)]
         public void Remove_MouseHover(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseHover -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(162)]
@@ -1661,14 +1661,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseMove += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
+                _ToolStripLabel.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
         }
 
         [DispId(167)]
         public void Remove_MouseMove(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseMove -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
+                _ToolStripLabel.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
         }
 
         [DispId(168)]
@@ -1699,14 +1699,14 @@ namespace VallaRel.Windows.Forms
         public void Add_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseUp += (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
+                _ToolStripLabel.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
         }
 
         [DispId(173)]
         public void Remove_MouseUp(MouseEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.MouseUp -= (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e);
+                _ToolStripLabel.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.MouseEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
         }
 
         [DispId(174)]
@@ -1737,14 +1737,14 @@ namespace VallaRel.Windows.Forms
         public void Add_OwnerChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.OwnerChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.OwnerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("OwnerChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(179)]
         public void Remove_OwnerChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.OwnerChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.OwnerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("OwnerChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(180)]
@@ -1778,14 +1778,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.Paint += (System.Object sender, System.Windows.Forms.PaintEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
+                _ToolStripLabel.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.PaintEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.PaintEventArgs)e));
         }
 
         [DispId(185)]
         public void Remove_Paint(PaintEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.Paint -= (System.Object sender, System.Windows.Forms.PaintEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
+                _ToolStripLabel.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.PaintEventArgs e) => Event.Invoke(sender, (VallaRel.Windows.Forms.PaintEventArgs)e));
         }
 
 
@@ -1817,14 +1817,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.QueryContinueDrag += (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e);
+                _ToolStripLabel.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e));
         }
 
         [DispId(191)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _ToolStripLabel.QueryContinueDrag -= (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e);
+                _ToolStripLabel.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.QueryContinueDragEventArgs e) => Event.Invoke(sender, (QueryContinueDragEventArgs_Forms)e));
         }
 
 
@@ -1856,14 +1856,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.QueryAccessibilityHelp += (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e);
+                _ToolStripLabel.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e));
         }
 
         [DispId(197)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.QueryAccessibilityHelp -= (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e);
+                _ToolStripLabel.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ToolStripLabel, Event, (System.Object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) => Event.Invoke(sender, (QueryAccessibilityHelpEventArgs)e));
         }
 
 
@@ -1895,14 +1895,14 @@ namespace VallaRel.Windows.Forms
         public void Add_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.RightToLeftChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(203)]
         public void Remove_RightToLeftChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.RightToLeftChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(204)]
@@ -1933,14 +1933,14 @@ namespace VallaRel.Windows.Forms
         public void Add_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.TextChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(209)]
         public void Remove_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.TextChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(210)]
@@ -1971,14 +1971,14 @@ namespace VallaRel.Windows.Forms
         public void Add_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.VisibleChanged += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(215)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.VisibleChanged -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(216)]
@@ -2013,14 +2013,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.Disposed += (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(221)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _ToolStripLabel.Disposed -= (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e);
+                _ToolStripLabel.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ToolStripLabel, Event, (System.Object sender, System.EventArgs e) => Event.Invoke(sender, (EventArgs)e));
         }
 
         [DispId(222)]

@@ -53,14 +53,14 @@ namespace VallaRel.Windows.Forms
             // A null handler attaches nothing, so passing null makes the call a no-op rather than
             // adding a wrapper that would throw when the event fires.
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.VisibleChanged += (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(306)]
         public void Remove_VisibleChanged(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.VisibleChanged -= (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         /// <summary>
@@ -103,14 +103,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.ControlAdded += (sender, e) => { Event(sender, (ControlEventArgs)e); };
+                _DataGridViewTextBoxEditingControl.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (ControlEventArgs)e); });
         }
 
         [DispId(312)]
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.ControlAdded -= (sender, e) => { Event(sender, (ControlEventArgs)e); };
+                _DataGridViewTextBoxEditingControl.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (ControlEventArgs)e); });
         }
 
         [DispId(313)]
@@ -141,14 +141,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.ControlRemoved += (sender, e) => { Event(sender, (ControlEventArgs)e); };
+                _DataGridViewTextBoxEditingControl.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (ControlEventArgs)e); });
         }
 
         [DispId(318)]
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.ControlRemoved -= (sender, e) => { Event(sender, (ControlEventArgs)e); };
+                _DataGridViewTextBoxEditingControl.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (ControlEventArgs)e); });
         }
 
         [DispId(319)]
@@ -186,14 +186,14 @@ namespace VallaRel.Windows.Forms
             // The cast runs on every drag-drop callback, so the argument object the control raises
             // must be convertible to DragEventArgs_Forms or the callback throws inside the event.
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DragDrop += (sender, e) => { Event(sender, (DragEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(324)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DragDrop -= (sender, e) => { Event(sender, (DragEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(325)]
@@ -231,14 +231,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DragEnter += (sender, e) => { Event(sender, (DragEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(330)]
         public void Remove_DragEnter(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DragEnter -= (sender, e) => { Event(sender, (DragEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(331)]
@@ -269,14 +269,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DragOver += (sender, e) => { Event(sender, (DragEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(336)]
         public void Remove_DragOver(DragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DragOver -= (sender, e) => { Event(sender, (DragEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (DragEventArgs_Forms)e); });
         }
 
         [DispId(337)]
@@ -311,14 +311,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DragLeave += (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(342)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DragLeave -= (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(343)]
@@ -353,14 +353,14 @@ namespace VallaRel.Windows.Forms
         public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.GiveFeedback += (sender, e) => { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
         }
 
         [DispId(348)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.GiveFeedback -= (sender, e) => { Event(sender, (GiveFeedbackEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (GiveFeedbackEventArgs_Forms)e); });
         }
 
         [DispId(349)]
@@ -396,14 +396,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.HandleCreated += (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(354)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.HandleCreated -= (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(355)]
@@ -434,14 +434,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.HandleDestroyed += (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(360)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.HandleDestroyed -= (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(361)]
@@ -476,14 +476,14 @@ namespace VallaRel.Windows.Forms
         public void Add_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.HelpRequested += (sender, hlpevent) => { Event(sender, (HelpEventArgs)hlpevent); };
+                _DataGridViewTextBoxEditingControl.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGridViewTextBoxEditingControl, Event, (sender, hlpevent) => { Event(sender, (HelpEventArgs)hlpevent); });
         }
 
         [DispId(366)]
         public void Remove_HelpRequested(HelpEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.HelpRequested -= (sender, hlpevent) => { Event(sender, (HelpEventArgs)hlpevent); };
+                _DataGridViewTextBoxEditingControl.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _DataGridViewTextBoxEditingControl, Event, (sender, hlpevent) => { Event(sender, (HelpEventArgs)hlpevent); });
         }
 
         [DispId(367)]
@@ -518,14 +518,14 @@ namespace VallaRel.Windows.Forms
         public void Add_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.Invalidated += (sender, e) => { Event(sender, (InvalidateEventArgs)e); };
+                _DataGridViewTextBoxEditingControl.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (InvalidateEventArgs)e); });
         }
 
         [DispId(372)]
         public void Remove_Invalidated(InvalidateEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.Invalidated -= (sender, e) => { Event(sender, (InvalidateEventArgs)e); };
+                _DataGridViewTextBoxEditingControl.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (InvalidateEventArgs)e); });
         }
 
         [DispId(373)]
@@ -560,14 +560,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.QueryContinueDrag += (sender, e) => { Event(sender, (QueryContinueDragEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (QueryContinueDragEventArgs_Forms)e); });
         }
 
         [DispId(378)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.QueryContinueDrag -= (sender, e) => { Event(sender, (QueryContinueDragEventArgs_Forms)e); };
+                _DataGridViewTextBoxEditingControl.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (QueryContinueDragEventArgs_Forms)e); });
         }
 
         [DispId(379)]
@@ -602,14 +602,14 @@ namespace VallaRel.Windows.Forms
         public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.QueryAccessibilityHelp += (sender, e) => { Event(sender, (QueryAccessibilityHelpEventArgs)e); };
+                _DataGridViewTextBoxEditingControl.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (QueryAccessibilityHelpEventArgs)e); });
         }
 
         [DispId(384)]
         public void Remove_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.QueryAccessibilityHelp -= (sender, e) => { Event(sender, (QueryAccessibilityHelpEventArgs)e); };
+                _DataGridViewTextBoxEditingControl.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (QueryAccessibilityHelpEventArgs)e); });
         }
 
         [DispId(385)]
@@ -644,14 +644,14 @@ namespace VallaRel.Windows.Forms
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DoubleClick += (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(390)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _DataGridViewTextBoxEditingControl.DoubleClick -= (sender, e) => { Event(sender, (EventArgs)e); };
+                _DataGridViewTextBoxEditingControl.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _DataGridViewTextBoxEditingControl, Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(391)]

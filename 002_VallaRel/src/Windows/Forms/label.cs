@@ -719,7 +719,7 @@ namespace VallaRel.Windows.Forms
 
             // The handler is wrapped in a new lambda, so the label calls the lambda and the lambda
             // forwards the sender and arguments unchanged.
-            _Label.AutoSizeChanged += (sender, e) => Event(sender, e);
+            _Label.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(89)]
@@ -728,7 +728,7 @@ namespace VallaRel.Windows.Forms
             // A null handler returns early, the same as in the matching add method.
             if (Event == null) return;
 
-            _Label.AutoSizeChanged -= (sender, e) => Event(sender, e);
+            _Label.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         /// <summary>
@@ -777,7 +777,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.BackgroundImageChanged += (sender, e) => Event(sender, e);
+            _Label.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(95)]
@@ -785,7 +785,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.BackgroundImageChanged -= (sender, e) => Event(sender, e);
+            _Label.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(96)]
@@ -817,7 +817,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.BackgroundImageLayoutChanged += (sender, e) => Event(sender, e);
+            _Label.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(101)]
@@ -825,7 +825,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.BackgroundImageLayoutChanged -= (sender, e) => Event(sender, e);
+            _Label.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(102)]
@@ -857,7 +857,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ImeModeChanged += (sender, e) => Event(sender, e);
+            _Label.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(107)]
@@ -865,7 +865,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ImeModeChanged -= (sender, e) => Event(sender, e);
+            _Label.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(108)]
@@ -897,7 +897,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.KeyUp += (sender, e) => Event(sender, e);
+            _Label.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(113)]
@@ -905,7 +905,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.KeyUp -= (sender, e) => Event(sender, e);
+            _Label.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(114)]
@@ -937,7 +937,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.KeyDown += (sender, e) => Event(sender, e);
+            _Label.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(119)]
@@ -945,7 +945,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.KeyDown -= (sender, e) => Event(sender, e);
+            _Label.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(120)]
@@ -977,7 +977,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.KeyPress += (sender, e) => Event(sender, e);
+            _Label.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(125)]
@@ -985,7 +985,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.KeyPress -= (sender, e) => Event(sender, e);
+            _Label.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(126)]
@@ -1017,7 +1017,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.TabStopChanged += (sender, e) => Event(sender, e);
+            _Label.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(131)]
@@ -1025,7 +1025,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.TabStopChanged -= (sender, e) => Event(sender, e);
+            _Label.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(132)]
@@ -1057,7 +1057,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.TextAlignChanged += (sender, e) => Event(sender, e);
+            _Label.TextAlignChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextAlignChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(137)]
@@ -1065,7 +1065,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.TextAlignChanged -= (sender, e) => Event(sender, e);
+            _Label.TextAlignChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextAlignChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(138)]
@@ -1097,7 +1097,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.BackColorChanged += (sender, e) => Event(sender, e);
+            _Label.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(143)]
@@ -1105,7 +1105,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.BackColorChanged -= (sender, e) => Event(sender, e);
+            _Label.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(144)]
@@ -1137,7 +1137,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.BindingContextChanged += (sender, e) => Event(sender, e);
+            _Label.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(149)]
@@ -1145,7 +1145,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.BindingContextChanged -= (sender, e) => Event(sender, e);
+            _Label.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(150)]
@@ -1177,7 +1177,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.CausesValidationChanged += (sender, e) => Event(sender, e);
+            _Label.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(155)]
@@ -1185,7 +1185,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.CausesValidationChanged -= (sender, e) => Event(sender, e);
+            _Label.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(156)]
@@ -1217,7 +1217,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ClientSizeChanged += (sender, e) => Event(sender, e);
+            _Label.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(161)]
@@ -1225,7 +1225,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ClientSizeChanged -= (sender, e) => Event(sender, e);
+            _Label.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(162)]
@@ -1257,7 +1257,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ContextMenuChanged += (sender, e) => Event(sender, e);
+            _Label.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(167)]
@@ -1265,7 +1265,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ContextMenuChanged -= (sender, e) => Event(sender, e);
+            _Label.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(168)]
@@ -1297,7 +1297,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ContextMenuStripChanged += (sender, e) => Event(sender, e);
+            _Label.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(173)]
@@ -1305,7 +1305,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ContextMenuStripChanged -= (sender, e) => Event(sender, e);
+            _Label.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(174)]
@@ -1337,7 +1337,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.CursorChanged += (sender, e) => Event(sender, e);
+            _Label.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(179)]
@@ -1345,7 +1345,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.CursorChanged -= (sender, e) => Event(sender, e);
+            _Label.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(180)]
@@ -1377,7 +1377,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DockChanged += (sender, e) => Event(sender, e);
+            _Label.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(185)]
@@ -1385,7 +1385,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DockChanged -= (sender, e) => Event(sender, e);
+            _Label.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(186)]
@@ -1417,7 +1417,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.EnabledChanged += (sender, e) => Event(sender, e);
+            _Label.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(191)]
@@ -1425,7 +1425,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.EnabledChanged -= (sender, e) => Event(sender, e);
+            _Label.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(192)]
@@ -1457,7 +1457,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.FontChanged += (sender, e) => Event(sender, e);
+            _Label.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(197)]
@@ -1465,7 +1465,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.FontChanged -= (sender, e) => Event(sender, e);
+            _Label.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(198)]
@@ -1497,7 +1497,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ForeColorChanged += (sender, e) => Event(sender, e);
+            _Label.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(203)]
@@ -1505,7 +1505,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ForeColorChanged -= (sender, e) => Event(sender, e);
+            _Label.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(204)]
@@ -1537,7 +1537,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.LocationChanged += (sender, e) => Event(sender, e);
+            _Label.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(209)]
@@ -1545,7 +1545,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.LocationChanged -= (sender, e) => Event(sender, e);
+            _Label.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(210)]
@@ -1577,7 +1577,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MarginChanged += (sender, e) => Event(sender, e);
+            _Label.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(215)]
@@ -1585,7 +1585,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MarginChanged -= (sender, e) => Event(sender, e);
+            _Label.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(216)]
@@ -1617,7 +1617,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.RegionChanged += (sender, e) => Event(sender, e);
+            _Label.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(221)]
@@ -1625,7 +1625,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.RegionChanged -= (sender, e) => Event(sender, e);
+            _Label.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(222)]
@@ -1657,7 +1657,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.RightToLeftChanged += (sender, e) => Event(sender, e);
+            _Label.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(227)]
@@ -1665,7 +1665,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.RightToLeftChanged -= (sender, e) => Event(sender, e);
+            _Label.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(228)]
@@ -1697,7 +1697,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.SizeChanged += (sender, e) => Event(sender, e);
+            _Label.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(233)]
@@ -1705,7 +1705,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.SizeChanged -= (sender, e) => Event(sender, e);
+            _Label.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(234)]
@@ -1737,7 +1737,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.TabIndexChanged += (sender, e) => Event(sender, e);
+            _Label.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(239)]
@@ -1745,7 +1745,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.TabIndexChanged -= (sender, e) => Event(sender, e);
+            _Label.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(240)]
@@ -1777,7 +1777,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.TextChanged += (sender, e) => Event(sender, e);
+            _Label.TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(245)]
@@ -1785,7 +1785,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.TextChanged -= (sender, e) => Event(sender, e);
+            _Label.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(246)]
@@ -1817,7 +1817,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.VisibleChanged += (sender, e) => Event(sender, e);
+            _Label.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(251)]
@@ -1825,7 +1825,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.VisibleChanged -= (sender, e) => Event(sender, e);
+            _Label.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(252)]
@@ -1857,7 +1857,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Click += (sender, e) => Event(sender, e);
+            _Label.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(257)]
@@ -1865,7 +1865,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Click -= (sender, e) => Event(sender, e);
+            _Label.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(258)]
@@ -1897,7 +1897,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ControlAdded += (sender, e) => Event(sender, e);
+            _Label.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(263)]
@@ -1905,7 +1905,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ControlAdded -= (sender, e) => Event(sender, e);
+            _Label.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(264)]
@@ -1937,7 +1937,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ControlRemoved += (sender, e) => Event(sender, e);
+            _Label.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(269)]
@@ -1945,7 +1945,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ControlRemoved -= (sender, e) => Event(sender, e);
+            _Label.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(270)]
@@ -1977,7 +1977,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DragDrop += (sender, e) => Event(sender, e);
+            _Label.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(275)]
@@ -1985,7 +1985,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DragDrop -= (sender, e) => Event(sender, e);
+            _Label.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(276)]
@@ -2017,7 +2017,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DragEnter += (sender, e) => Event(sender, e);
+            _Label.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(281)]
@@ -2025,7 +2025,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DragEnter -= (sender, e) => Event(sender, e);
+            _Label.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(282)]
@@ -2057,7 +2057,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DragOver += (sender, e) => Event(sender, e);
+            _Label.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(287)]
@@ -2065,7 +2065,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DragOver -= (sender, e) => Event(sender, e);
+            _Label.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(288)]
@@ -2097,7 +2097,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DragLeave += (sender, e) => Event(sender, e);
+            _Label.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(293)]
@@ -2105,7 +2105,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DragLeave -= (sender, e) => Event(sender, e);
+            _Label.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(294)]
@@ -2137,7 +2137,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.GiveFeedback += (sender, e) => Event(sender, e);
+            _Label.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(299)]
@@ -2145,7 +2145,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.GiveFeedback -= (sender, e) => Event(sender, e);
+            _Label.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(300)]
@@ -2177,7 +2177,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.HandleCreated += (sender, e) => Event(sender, e);
+            _Label.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(305)]
@@ -2185,7 +2185,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.HandleCreated -= (sender, e) => Event(sender, e);
+            _Label.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(306)]
@@ -2217,7 +2217,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.HandleDestroyed += (sender, e) => Event(sender, e);
+            _Label.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(311)]
@@ -2225,7 +2225,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.HandleDestroyed -= (sender, e) => Event(sender, e);
+            _Label.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(312)]
@@ -2257,7 +2257,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.HelpRequested += (sender, e) => Event(sender, e);
+            _Label.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(317)]
@@ -2265,7 +2265,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.HelpRequested -= (sender, e) => Event(sender, e);
+            _Label.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(318)]
@@ -2297,7 +2297,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Invalidated += (sender, e) => Event(sender, e);
+            _Label.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(323)]
@@ -2305,7 +2305,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Invalidated -= (sender, e) => Event(sender, e);
+            _Label.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(324)]
@@ -2337,7 +2337,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.PaddingChanged += (sender, e) => Event(sender, e);
+            _Label.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(329)]
@@ -2345,7 +2345,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.PaddingChanged -= (sender, e) => Event(sender, e);
+            _Label.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(330)]
@@ -2377,7 +2377,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Paint += (sender, e) => Event(sender, e);
+            _Label.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(335)]
@@ -2385,7 +2385,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Paint -= (sender, e) => Event(sender, e);
+            _Label.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(336)]
@@ -2417,7 +2417,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.QueryContinueDrag += (sender, e) => Event(sender, e);
+            _Label.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(341)]
@@ -2425,7 +2425,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.QueryContinueDrag -= (sender, e) => Event(sender, e);
+            _Label.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(342)]
@@ -2457,7 +2457,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.QueryAccessibilityHelp += (sender, e) => Event(sender, e);
+            _Label.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(347)]
@@ -2465,7 +2465,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.QueryAccessibilityHelp -= (sender, e) => Event(sender, e);
+            _Label.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(348)]
@@ -2497,7 +2497,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DoubleClick += (sender, e) => Event(sender, e);
+            _Label.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(353)]
@@ -2505,7 +2505,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.DoubleClick -= (sender, e) => Event(sender, e);
+            _Label.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(354)]
@@ -2537,7 +2537,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Enter += (sender, e) => Event(sender, e);
+            _Label.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(359)]
@@ -2545,7 +2545,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Enter -= (sender, e) => Event(sender, e);
+            _Label.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(360)]
@@ -2577,7 +2577,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.GotFocus += (sender, e) => Event(sender, e);
+            _Label.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(365)]
@@ -2585,7 +2585,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.GotFocus -= (sender, e) => Event(sender, e);
+            _Label.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(366)]
@@ -2617,7 +2617,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Layout += (sender, e) => Event(sender, e);
+            _Label.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(371)]
@@ -2625,7 +2625,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Layout -= (sender, e) => Event(sender, e);
+            _Label.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(372)]
@@ -2657,7 +2657,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Leave += (sender, e) => Event(sender, e);
+            _Label.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(377)]
@@ -2665,7 +2665,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Leave -= (sender, e) => Event(sender, e);
+            _Label.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(378)]
@@ -2697,7 +2697,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.LostFocus += (sender, e) => Event(sender, e);
+            _Label.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(383)]
@@ -2705,7 +2705,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.LostFocus -= (sender, e) => Event(sender, e);
+            _Label.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(384)]
@@ -2737,7 +2737,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseClick += (sender, e) => Event(sender, e);
+            _Label.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(389)]
@@ -2745,7 +2745,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseClick -= (sender, e) => Event(sender, e);
+            _Label.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(390)]
@@ -2777,7 +2777,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseDoubleClick += (sender, e) => Event(sender, e);
+            _Label.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(395)]
@@ -2785,7 +2785,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseDoubleClick -= (sender, e) => Event(sender, e);
+            _Label.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(396)]
@@ -2817,7 +2817,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseCaptureChanged += (sender, e) => Event(sender, e);
+            _Label.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(401)]
@@ -2825,7 +2825,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseCaptureChanged -= (sender, e) => Event(sender, e);
+            _Label.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(402)]
@@ -2857,7 +2857,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseDown += (sender, e) => Event(sender, e);
+            _Label.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(407)]
@@ -2865,7 +2865,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseDown -= (sender, e) => Event(sender, e);
+            _Label.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(408)]
@@ -2897,7 +2897,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseEnter += (sender, e) => Event(sender, e);
+            _Label.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(413)]
@@ -2905,7 +2905,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseEnter -= (sender, e) => Event(sender, e);
+            _Label.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(414)]
@@ -2937,7 +2937,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseLeave += (sender, e) => Event(sender, e);
+            _Label.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(419)]
@@ -2945,7 +2945,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseLeave -= (sender, e) => Event(sender, e);
+            _Label.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(420)]
@@ -2977,7 +2977,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseHover += (sender, e) => Event(sender, e);
+            _Label.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(425)]
@@ -2985,7 +2985,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseHover -= (sender, e) => Event(sender, e);
+            _Label.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(426)]
@@ -3017,7 +3017,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseMove += (sender, e) => Event(sender, e);
+            _Label.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(431)]
@@ -3025,7 +3025,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseMove -= (sender, e) => Event(sender, e);
+            _Label.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(432)]
@@ -3057,7 +3057,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseUp += (sender, e) => Event(sender, e);
+            _Label.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(437)]
@@ -3065,7 +3065,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseUp -= (sender, e) => Event(sender, e);
+            _Label.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(438)]
@@ -3097,7 +3097,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseWheel += (sender, e) => Event(sender, e);
+            _Label.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(443)]
@@ -3105,7 +3105,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.MouseWheel -= (sender, e) => Event(sender, e);
+            _Label.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(444)]
@@ -3137,7 +3137,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Move += (sender, e) => Event(sender, e);
+            _Label.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(449)]
@@ -3145,7 +3145,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Move -= (sender, e) => Event(sender, e);
+            _Label.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(450)]
@@ -3177,7 +3177,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.PreviewKeyDown += (sender, e) => Event(sender, e);
+            _Label.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(455)]
@@ -3185,7 +3185,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.PreviewKeyDown -= (sender, e) => Event(sender, e);
+            _Label.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(456)]
@@ -3217,7 +3217,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Resize += (sender, e) => Event(sender, e);
+            _Label.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(461)]
@@ -3225,7 +3225,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Resize -= (sender, e) => Event(sender, e);
+            _Label.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(462)]
@@ -3257,7 +3257,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ChangeUICues += (sender, e) => Event(sender, e);
+            _Label.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(467)]
@@ -3265,7 +3265,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ChangeUICues -= (sender, e) => Event(sender, e);
+            _Label.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(468)]
@@ -3297,7 +3297,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.StyleChanged += (sender, e) => Event(sender, e);
+            _Label.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(473)]
@@ -3305,7 +3305,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.StyleChanged -= (sender, e) => Event(sender, e);
+            _Label.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(474)]
@@ -3337,7 +3337,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.SystemColorsChanged += (sender, e) => Event(sender, e);
+            _Label.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(479)]
@@ -3345,7 +3345,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.SystemColorsChanged -= (sender, e) => Event(sender, e);
+            _Label.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(480)]
@@ -3377,7 +3377,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Validating += (sender, e) => Event(sender, e);
+            _Label.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(485)]
@@ -3385,7 +3385,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Validating -= (sender, e) => Event(sender, e);
+            _Label.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(486)]
@@ -3417,7 +3417,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Validated += (sender, e) => Event(sender, e);
+            _Label.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(491)]
@@ -3425,7 +3425,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Validated -= (sender, e) => Event(sender, e);
+            _Label.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(492)]
@@ -3457,7 +3457,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ParentChanged += (sender, e) => Event(sender, e);
+            _Label.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(497)]
@@ -3465,7 +3465,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.ParentChanged -= (sender, e) => Event(sender, e);
+            _Label.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(498)]
@@ -3497,7 +3497,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Disposed += (sender, e) => Event(sender, e);
+            _Label.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(503)]
@@ -3505,7 +3505,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event == null) return;
 
-            _Label.Disposed -= (sender, e) => Event(sender, e);
+            _Label.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Label, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(504)]

@@ -92,10 +92,10 @@ namespace VallaRel.Windows.Input
 		{
 			if (Event != null)
 			{
-				this._IManipulator.Updated -= delegate(object sender, System.EventArgs e)
+				this._IManipulator.Updated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Updated", this._IManipulator, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 		/// <summary>
@@ -107,10 +107,10 @@ namespace VallaRel.Windows.Input
 		{
 			if (Event != null)
 			{
-				this._IManipulator.Updated += delegate(object sender, System.EventArgs e)
+				this._IManipulator.Updated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Updated", this._IManipulator, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 		internal System.Windows.Input.IManipulator AsObject

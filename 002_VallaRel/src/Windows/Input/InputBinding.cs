@@ -162,14 +162,14 @@ namespace VallaRel.Windows.Input
 		{
 			// A null handler is ignored rather than subscribed.
 			if (Event != null)
-				_InputBinding.Changed += new System.EventHandler((sender, e) => Event.Invoke(sender, e));
+				_InputBinding.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _InputBinding, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, e)));
 		}
 
 		[DispId(11)]
 		public void Remove_Changed(EventHandler Event)
 		{
 			if (Event != null)
-				_InputBinding.Changed -= new System.EventHandler((sender, e) => Event.Invoke(sender, e));
+				_InputBinding.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _InputBinding, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, e)));
 		}
 
 		/// <summary>

@@ -90,14 +90,14 @@ namespace VallaRel.Windows.Input
         public void Add_PreProcessInput(PreProcessInputEventHandler Event)
         {
             if (Event != null)
-                _InputManager.PreProcessInput += (sender, e) => Event(sender, (PreProcessInputEventArgs)e);
+                _InputManager.PreProcessInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.PreProcessInputEventHandler>("PreProcessInput", _InputManager, Event, (sender, e) => Event(sender, (PreProcessInputEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x7)]
         public void Remove_PreProcessInput(PreProcessInputEventHandler Event)
         {
             if (Event != null)
-                _InputManager.PreProcessInput -= (sender, e) => Event(sender, (PreProcessInputEventArgs)e);
+                _InputManager.PreProcessInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.PreProcessInputEventHandler>("PreProcessInput", _InputManager, Event, (sender, e) => Event(sender, (PreProcessInputEventArgs)e));
         }
 
         /// <summary>
@@ -140,14 +140,14 @@ namespace VallaRel.Windows.Input
         public void Add_PreNotifyInput(NotifyInputEventHandler Event)
         {
             if (Event != null)
-                _InputManager.PreNotifyInput += (sender, e) => Event(sender, (NotifyInputEventArgs)e);
+                _InputManager.PreNotifyInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.NotifyInputEventHandler>("PreNotifyInput", _InputManager, Event, (sender, e) => Event(sender, (NotifyInputEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0xd)]
         public void Remove_PreNotifyInput(NotifyInputEventHandler Event)
         {
             if (Event != null)
-                _InputManager.PreNotifyInput -= (sender, e) => Event(sender, (NotifyInputEventArgs)e);
+                _InputManager.PreNotifyInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.NotifyInputEventHandler>("PreNotifyInput", _InputManager, Event, (sender, e) => Event(sender, (NotifyInputEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0xe)]
@@ -178,14 +178,14 @@ namespace VallaRel.Windows.Input
         public void Add_PostNotifyInput(NotifyInputEventHandler Event)
         {
             if (Event != null)
-                _InputManager.PostNotifyInput += (sender, e) => Event(sender, (NotifyInputEventArgs)e);
+                _InputManager.PostNotifyInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.NotifyInputEventHandler>("PostNotifyInput", _InputManager, Event, (sender, e) => Event(sender, (NotifyInputEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x13)]
         public void Remove_PostNotifyInput(NotifyInputEventHandler Event)
         {
             if (Event != null)
-                _InputManager.PostNotifyInput -= (sender, e) => Event(sender, (NotifyInputEventArgs)e);
+                _InputManager.PostNotifyInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.NotifyInputEventHandler>("PostNotifyInput", _InputManager, Event, (sender, e) => Event(sender, (NotifyInputEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x14)]
@@ -220,14 +220,14 @@ namespace VallaRel.Windows.Input
         public void Add_PostProcessInput(ProcessInputEventHandler Event)
         {
             if (Event != null)
-                _InputManager.PostProcessInput += (sender, e) => Event(sender, (ProcessInputEventArgs)e);
+                _InputManager.PostProcessInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.ProcessInputEventHandler>("PostProcessInput", _InputManager, Event, (sender, e) => Event(sender, (ProcessInputEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x19)]
         public void Remove_PostProcessInput(ProcessInputEventHandler Event)
         {
             if (Event != null)
-                _InputManager.PostProcessInput -= (sender, e) => Event(sender, (ProcessInputEventArgs)e);
+                _InputManager.PostProcessInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.ProcessInputEventHandler>("PostProcessInput", _InputManager, Event, (sender, e) => Event(sender, (ProcessInputEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x1a)]
@@ -258,14 +258,14 @@ namespace VallaRel.Windows.Input
         public void Add_EnterMenuMode(EventHandler Event)
         {
             if (Event != null)
-                _InputManager.EnterMenuMode += (sender, e) => Event(sender, (EventArgs)e);
+                _InputManager.EnterMenuMode += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnterMenuMode", _InputManager, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x1f)]
         public void Remove_EnterMenuMode(EventHandler Event)
         {
             if (Event != null)
-                _InputManager.EnterMenuMode -= (sender, e) => Event(sender, (EventArgs)e);
+                _InputManager.EnterMenuMode -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnterMenuMode", _InputManager, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x20)]
@@ -296,14 +296,14 @@ namespace VallaRel.Windows.Input
         public void Add_LeaveMenuMode(EventHandler Event)
         {
             if (Event != null)
-                _InputManager.LeaveMenuMode += (sender, e) => Event(sender, (EventArgs)e);
+                _InputManager.LeaveMenuMode += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LeaveMenuMode", _InputManager, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x25)]
         public void Remove_LeaveMenuMode(EventHandler Event)
         {
             if (Event != null)
-                _InputManager.LeaveMenuMode -= (sender, e) => Event(sender, (EventArgs)e);
+                _InputManager.LeaveMenuMode -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LeaveMenuMode", _InputManager, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x26)]
@@ -338,14 +338,14 @@ namespace VallaRel.Windows.Input
         public void Add_HitTestInvalidatedAsync(EventHandler Event)
         {
             if (Event != null)
-                _InputManager.HitTestInvalidatedAsync += (sender, e) => Event(sender, (EventArgs)e);
+                _InputManager.HitTestInvalidatedAsync += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HitTestInvalidatedAsync", _InputManager, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x2b)]
         public void Remove_HitTestInvalidatedAsync(EventHandler Event)
         {
             if (Event != null)
-                _InputManager.HitTestInvalidatedAsync -= (sender, e) => Event(sender, (EventArgs)e);
+                _InputManager.HitTestInvalidatedAsync -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HitTestInvalidatedAsync", _InputManager, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x2c)]

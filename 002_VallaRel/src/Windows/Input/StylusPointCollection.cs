@@ -100,7 +100,7 @@ namespace VallaRel.Windows.Input
 		public void Add_Changed(EventHandler Event)
 		{
 			if (Event != null)
-				this._StylusPointCollection.Changed += delegate(Object sender, System.EventArgs e) { Event.Invoke((Object)sender, (EventArgs)e); };
+				this._StylusPointCollection.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", this._StylusPointCollection, Event, delegate(Object sender, System.EventArgs e) { Event.Invoke((Object)sender, (EventArgs)e); });
 		}
 		
 		/// <summary>
@@ -112,7 +112,7 @@ namespace VallaRel.Windows.Input
 		public void Remove_Changed(EventHandler Event)
 		{
 			if (Event != null)
-				this._StylusPointCollection.Changed -= delegate(Object sender, System.EventArgs e) { Event.Invoke((Object)sender, (EventArgs)e); };
+				this._StylusPointCollection.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", this._StylusPointCollection, Event, delegate(Object sender, System.EventArgs e) { Event.Invoke((Object)sender, (EventArgs)e); });
 		}
 
 		/// <summary>

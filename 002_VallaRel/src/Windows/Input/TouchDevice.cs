@@ -121,17 +121,17 @@ namespace VallaRel.Windows.Input
             // A null handler is ignored. Each non-null handler is wrapped in a fresh anonymous
             // delegate before subscribing.
             if (Event != null)
-                _TouchDevice.Activated += delegate(object sender, System.EventArgs e) {
+                _TouchDevice.Activated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Activated", _TouchDevice, Event, delegate(object sender, System.EventArgs e) {
 									Event(sender, e);
-								};
+								});
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x00000009)]
         public void Remove_Activated(EventHandler Event) {
             if (Event != null)
-                _TouchDevice.Activated -= delegate(object sender, System.EventArgs e) {
+                _TouchDevice.Activated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Activated", _TouchDevice, Event, delegate(object sender, System.EventArgs e) {
 									Event(sender, e);
-								};
+								});
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x0000000A)]
@@ -166,17 +166,17 @@ namespace VallaRel.Windows.Input
         [System.Runtime.InteropServices.DispIdAttribute(0x0000000E)]
         public void Add_Deactivated(EventHandler Event) {
             if (Event != null)
-                _TouchDevice.Deactivated += delegate(object sender, System.EventArgs e) {
+                _TouchDevice.Deactivated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Deactivated", _TouchDevice, Event, delegate(object sender, System.EventArgs e) {
 									Event(sender, e);
-								};
+								});
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x0000000F)]
         public void Remove_Deactivated(EventHandler Event) {
             if (Event != null)
-                _TouchDevice.Deactivated -= delegate(object sender, System.EventArgs e) {
+                _TouchDevice.Deactivated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Deactivated", _TouchDevice, Event, delegate(object sender, System.EventArgs e) {
 									Event(sender, e);
-								};
+								});
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x00000010)]
@@ -203,17 +203,17 @@ namespace VallaRel.Windows.Input
         [System.Runtime.InteropServices.DispIdAttribute(0x00000014)]
         public void Add_Updated(EventHandler Event) {
             if (Event != null)
-                _TouchDevice.Updated += delegate(object sender, System.EventArgs e) {
+                _TouchDevice.Updated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Updated", _TouchDevice, Event, delegate(object sender, System.EventArgs e) {
 									Event(sender, e);
-								};
+								});
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x00000015)]
         public void Remove_Updated(EventHandler Event) {
             if (Event != null)
-                _TouchDevice.Updated -= delegate(object sender, System.EventArgs e) {
+                _TouchDevice.Updated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Updated", _TouchDevice, Event, delegate(object sender, System.EventArgs e) {
 									Event(sender, e);
-								};
+								});
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x00000016)]

@@ -124,19 +124,19 @@ namespace VallaRel.Windows.Media
         public void Add_Changed (EventHandler Event) 
         {
             if (Event != null)
-                _Brush.Changed += (sender, e) => 
+                _Brush.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Brush, Event, (sender, e) => 
                 { 
                     Event (sender, (VallaRel.EventArgs) e); 
-                };
+                });
         }
         [DispId (10)]
         public void Remove_Changed (EventHandler Event) 
         {
             if (Event != null)
-                _Brush.Changed -= (sender, e) => 
+                _Brush.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Brush, Event, (sender, e) => 
                 { 
                     Event (sender, (VallaRel.EventArgs) e); 
-                };
+                });
         }
         /// <summary>
         /// Native callback form: the host object and function pointer are kept in the shared

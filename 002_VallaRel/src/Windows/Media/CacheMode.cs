@@ -137,13 +137,13 @@ namespace VallaRel.Windows.Media
             // A null handler is ignored. Each call attaches a new lambda, so adding the same
             // handler twice makes it run twice per change.
             if (Event != null)
-                _CacheMode.Changed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+                _CacheMode.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _CacheMode, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
         }
         [System.Runtime.InteropServices.DispId(7)]
         public void Remove_Changed(EventHandler Event)
         {
             if (Event != null)
-                _CacheMode.Changed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+                _CacheMode.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _CacheMode, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
         }
         [System.Runtime.InteropServices.DispId(8)]
         public void Add_Changed(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -16,13 +16,13 @@ namespace VallaRel.Windows.Media {
 		public void Add_Rendering(EventHandler Event) {
 			// A null handler is ignored rather than subscribed.
 			if (Event != null) {
-				System.Windows.Media.CompositionTarget.Rendering += (object sender, System.EventArgs e) => Event(sender, e);
+				System.Windows.Media.CompositionTarget.Rendering += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Rendering", typeof(System.Windows.Media.CompositionTarget), Event, (object sender, System.EventArgs e) => Event(sender, e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(1)]
 		public void Remove_Rendering(EventHandler Event) {
 			if (Event != null) {
-				System.Windows.Media.CompositionTarget.Rendering -= (object sender, System.EventArgs e) => Event(sender, e);
+				System.Windows.Media.CompositionTarget.Rendering -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Rendering", typeof(System.Windows.Media.CompositionTarget), Event, (object sender, System.EventArgs e) => Event(sender, e));
 			}
 		}
 		[System.Runtime.InteropServices.DispId(2)]

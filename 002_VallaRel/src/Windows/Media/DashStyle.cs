@@ -150,7 +150,7 @@ namespace VallaRel.Windows.Media {
 			if (Event != null) {
 				// A null handler is ignored. Changed fires for edits to this object and to objects
 				// it contains, such as the dash collection.
-				_DashStyle.Changed += (object sender, System.EventArgs e) => Event(sender, e);
+				_DashStyle.Changed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _DashStyle, Event, (object sender, System.EventArgs e) => Event(sender, e));
 			}
 		}
 		/// <summary>
@@ -160,7 +160,7 @@ namespace VallaRel.Windows.Media {
 		[System.Runtime.InteropServices.DispId(9)]
 		public void Remove_Changed(EventHandler Event) {
 			if (Event != null) {
-				_DashStyle.Changed -= (object sender, System.EventArgs e) => Event(sender, e);
+				_DashStyle.Changed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _DashStyle, Event, (object sender, System.EventArgs e) => Event(sender, e));
 			}
 		}
 		/// <summary>

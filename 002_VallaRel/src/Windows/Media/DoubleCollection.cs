@@ -202,20 +202,20 @@ namespace VallaRel.Windows.Media
         public void Add_Changed(EventHandler Event)
         {
             if (Event != null)
-                this._DoubleCollection.Changed += delegate(object sender, System.EventArgs e)
+                this._DoubleCollection.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", this._DoubleCollection, Event, delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
         }
 
         [DispId(00000008)]
         public void Remove_Changed(EventHandler Event)
         {
             if (Event != null)
-                this._DoubleCollection.Changed -= delegate(object sender, System.EventArgs e)
+                this._DoubleCollection.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", this._DoubleCollection, Event, delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                };
+                });
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace VallaRel.Windows.Media
 		{
 			if (Event != null)
 			{
-				_GeneralTransform.Changed += (sender, e) => { Event(sender, e); };
+				_GeneralTransform.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _GeneralTransform, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 		/// <summary>
@@ -129,7 +129,7 @@ namespace VallaRel.Windows.Media
 		{
 			if (Event != null)
 			{
-				_GeneralTransform.Changed -= (sender, e) => { Event(sender, e); };
+				_GeneralTransform.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _GeneralTransform, Event, (sender, e) => { Event(sender, e); });
 			}
 		}
 		/// <summary>

@@ -153,13 +153,13 @@ namespace VallaRel.Windows.Media
             // A null handler is ignored. Each call adds a new lambda, so registering one handler
             // twice runs it twice per change.
             if (Event != null)
-                _Geometry.Changed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+                _Geometry.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Geometry, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
         }
         [System.Runtime.InteropServices.DispId(9)]
         public void Remove_Changed(EventHandler Event)
         {
             if (Event != null)
-                _Geometry.Changed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+                _Geometry.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Geometry, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
         }
         [System.Runtime.InteropServices.DispId(10)]
         public void Add_Changed(IntPtr DelphiObject, IntPtr FunctionPointer)

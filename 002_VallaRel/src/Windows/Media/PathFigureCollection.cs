@@ -194,14 +194,14 @@ namespace VallaRel.Windows.Media
         {
             // A null handler is ignored without error.
             if ((Event != null))
-                _PathFigureCollection.Changed += new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+                _PathFigureCollection.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _PathFigureCollection, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
         }
 
         [DispId(9)]
         public void Remove_Changed(EventHandler Event)
         {
             if ((Event != null))
-                _PathFigureCollection.Changed -= new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+                _PathFigureCollection.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _PathFigureCollection, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
         }
 
         [DispId(10)]

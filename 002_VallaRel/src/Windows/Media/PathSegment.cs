@@ -111,7 +111,7 @@ namespace VallaRel.Windows.Media
 		   {
                // Each call attaches a fresh lambda, so adding the same handler twice makes it run
                // twice per change.
-               _PathSegment.Changed += (object sender, System.EventArgs  e) => {Event(sender,(EventArgs)e);};
+               _PathSegment.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _PathSegment, Event, (object sender, System.EventArgs  e) => {Event(sender,(EventArgs)e);});
 		   }   
 		}		
 		[DispId(9)]
@@ -119,7 +119,7 @@ namespace VallaRel.Windows.Media
 		{
 		   if (Event != null)
 		   {
-		       _PathSegment.Changed -= (object sender, System.EventArgs e) => {Event(sender,(EventArgs)e);};
+		       _PathSegment.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _PathSegment, Event, (object sender, System.EventArgs e) => {Event(sender,(EventArgs)e);});
 		   }
 		}
 		

@@ -146,7 +146,7 @@ namespace VallaRel.Windows.Media
         public void Add_Changed(EventHandler Event)
         {
             if (Event != null)
-                _PathSegmentCollection.Changed += (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+                _PathSegmentCollection.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _PathSegmentCollection, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
         }
         /// <summary>
         /// A null handler is ignored here as well. The detach is given a lambda built in this call.
@@ -155,7 +155,7 @@ namespace VallaRel.Windows.Media
         public void Remove_Changed(EventHandler Event)
         {
             if (Event != null)
-                _PathSegmentCollection.Changed -= (object sender, System.EventArgs e) => Event(sender, (EventArgs)e);
+                _PathSegmentCollection.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _PathSegmentCollection, Event, (object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
         }
         /// <summary>
         /// Raw-pointer subscription for the host. The event name "Changed", this wrapper's native

@@ -375,7 +375,7 @@ namespace VallaRel.Windows.Media
     	{
         // Each call subscribes a new lambda that forwards to the host's handler. Adding the same
         // handler twice therefore makes it fire twice for every change.
-        _Pen.Changed += (sender, e) => Event(sender, e);
+        _Pen.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Pen, Event, (sender, e) => Event(sender, e));
     	}
     }
 
@@ -387,7 +387,7 @@ namespace VallaRel.Windows.Media
     {
     	if (Event != null)
     	{
-        _Pen.Changed -= (sender, e) => Event(sender, e);
+        _Pen.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Pen, Event, (sender, e) => Event(sender, e));
     	}
     }
 

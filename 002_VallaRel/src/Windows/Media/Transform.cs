@@ -161,7 +161,7 @@ namespace VallaRel.Windows.Media
 		{
 			
 			if (Event != null)
-				_Transform.Changed += (sender, e) => Event((object) sender, (EventArgs) e);
+				_Transform.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Transform, Event, (sender, e) => Event((object) sender, (EventArgs) e));
 		}
 
 		[DispId(9)]
@@ -169,7 +169,7 @@ namespace VallaRel.Windows.Media
 		{
 			
 			if (Event != null)
-				_Transform.Changed -= (sender, e) => Event((object) sender, (EventArgs) e);
+				_Transform.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Transform, Event, (sender, e) => Event((object) sender, (EventArgs) e));
 		}
 
 		/// <summary>

@@ -210,7 +210,7 @@ namespace VallaRel.Windows.Media
             {
                 // A null handler is ignored without error. Each call attaches a fresh forwarding
                 // lambda, so adding the same handler twice makes it run twice for every change.
-                _PathGeometry.Changed += (sender, e) => { Event(sender, (EventArgs)e); };
+                _PathGeometry.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _PathGeometry, Event, (sender, e) => { Event(sender, (EventArgs)e); });
             }
         }
         /// <summary>
@@ -223,7 +223,7 @@ namespace VallaRel.Windows.Media
         {
             if (Event != null)
             {
-                _PathGeometry.Changed -= (sender, e) => { Event(sender, (EventArgs)e); };
+                _PathGeometry.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _PathGeometry, Event, (sender, e) => { Event(sender, (EventArgs)e); });
             }
         }
         [System.Runtime.InteropServices.DispId(12)]

@@ -156,7 +156,7 @@ namespace VallaRel.Windows.Threading
             // A null handler is ignored silently rather than subscribing a lambda that would throw
             // when the event fires.
             if (Event != null)
-                _Dispatcher.ShutdownStarted += (sender, e) => Event(sender, e);
+                _Dispatcher.ShutdownStarted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ShutdownStarted", _Dispatcher, Event, (sender, e) => Event(sender, e));
         }
 
         #endregion
@@ -167,7 +167,7 @@ namespace VallaRel.Windows.Threading
         public void Remove_ShutdownStarted(EventHandler Event)
         {
             if (Event != null)
-                _Dispatcher.ShutdownStarted -= (sender, e) => Event(sender, e);
+                _Dispatcher.ShutdownStarted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ShutdownStarted", _Dispatcher, Event, (sender, e) => Event(sender, e));
         }
 
         #endregion
@@ -222,7 +222,7 @@ namespace VallaRel.Windows.Threading
         public void Add_ShutdownFinished(EventHandler Event)
         {
             if (Event != null)
-                _Dispatcher.ShutdownFinished += (sender, e) => Event(sender, e);
+                _Dispatcher.ShutdownFinished += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ShutdownFinished", _Dispatcher, Event, (sender, e) => Event(sender, e));
         }
 
         #endregion
@@ -233,7 +233,7 @@ namespace VallaRel.Windows.Threading
         public void Remove_ShutdownFinished(EventHandler Event)
         {
             if (Event != null)
-                _Dispatcher.ShutdownFinished -= (sender, e) => Event(sender, e);
+                _Dispatcher.ShutdownFinished -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ShutdownFinished", _Dispatcher, Event, (sender, e) => Event(sender, e));
         }
 
         #endregion
@@ -287,7 +287,7 @@ namespace VallaRel.Windows.Threading
             // A null handler is skipped. The filter event runs before UnhandledException and
             // decides whether that event is raised.
             if (Event != null)
-                _Dispatcher.UnhandledExceptionFilter += (sender, e) => Event(sender, e);
+                _Dispatcher.UnhandledExceptionFilter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Threading.DispatcherUnhandledExceptionFilterEventHandler>("UnhandledExceptionFilter", _Dispatcher, Event, (sender, e) => Event(sender, e));
         }
 
         #endregion
@@ -298,7 +298,7 @@ namespace VallaRel.Windows.Threading
         public void Remove_UnhandledExceptionFilter(DispatcherUnhandledExceptionFilterEventHandler Event)
         {
             if (Event != null)
-                _Dispatcher.UnhandledExceptionFilter -= (sender, e) => Event(sender, e);
+                _Dispatcher.UnhandledExceptionFilter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Threading.DispatcherUnhandledExceptionFilterEventHandler>("UnhandledExceptionFilter", _Dispatcher, Event, (sender, e) => Event(sender, e));
         }
 
         #endregion
@@ -353,7 +353,7 @@ namespace VallaRel.Windows.Threading
             // A null handler is skipped. Handlers may set Handled on the event args to stop the
             // exception from ending the dispatcher loop.
             if (Event != null)
-                _Dispatcher.UnhandledException += (sender, e) => Event(sender, e);
+                _Dispatcher.UnhandledException += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Threading.DispatcherUnhandledExceptionEventHandler>("UnhandledException", _Dispatcher, Event, (sender, e) => Event(sender, e));
         }
 
         #endregion
@@ -364,7 +364,7 @@ namespace VallaRel.Windows.Threading
         public void Remove_UnhandledException(DispatcherUnhandledExceptionEventHandler Event)
         {
             if (Event != null)
-                _Dispatcher.UnhandledException -= (sender, e) => Event(sender, e);
+                _Dispatcher.UnhandledException -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Threading.DispatcherUnhandledExceptionEventHandler>("UnhandledException", _Dispatcher, Event, (sender, e) => Event(sender, e));
         }
 
         #endregion

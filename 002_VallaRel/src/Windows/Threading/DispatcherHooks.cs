@@ -100,22 +100,22 @@ public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Threading.Di
 public void Add_DispatcherInactive(VallaRel.EventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.DispatcherInactive += new global::System.EventHandler((object sender, global::System.EventArgs e) =>
+        this._DispatcherHooks.DispatcherInactive += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DispatcherInactive", this._DispatcherHooks, Event, new global::System.EventHandler((object sender, global::System.EventArgs e) =>
         {
                 // The cast to VallaRel.System.EventArgs relies on an implicit conversion from the
                 // native EventArgs. The sender is passed through unconverted.
                 Event((object)sender, (VallaRel.EventArgs)e); return;
-        });
+        }));
     }
 
     [DispId(1)]
 public void Remove_DispatcherInactive(VallaRel.EventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.DispatcherInactive -= new global::System.EventHandler((object sender, global::System.EventArgs e) =>
+        this._DispatcherHooks.DispatcherInactive -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DispatcherInactive", this._DispatcherHooks, Event, new global::System.EventHandler((object sender, global::System.EventArgs e) =>
         {
                 Event((object)sender, (VallaRel.EventArgs)e); return;
-        });
+        }));
     }
 
     /// <summary>
@@ -167,20 +167,20 @@ public void Remove_DispatcherInactive(VallaRel.EventHandler Event)
 public void Add_OperationPosted(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationPosted += new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationPosted += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationPosted", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     [DispId(7)]
 public void Remove_OperationPosted(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationPosted -= new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationPosted -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationPosted", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     /// <summary>
@@ -223,20 +223,20 @@ public void Remove_OperationPosted(VallaRel.Windows.Threading.DispatcherHookEven
 public void Add_OperationStarted(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationStarted += new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationStarted += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationStarted", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     [DispId(13)]
 public void Remove_OperationStarted(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationStarted -= new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationStarted -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationStarted", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     /// <summary>
@@ -276,20 +276,20 @@ public void Remove_OperationStarted(VallaRel.Windows.Threading.DispatcherHookEve
 public void Add_OperationCompleted(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationCompleted += new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationCompleted += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationCompleted", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     [DispId(19)]
 public void Remove_OperationCompleted(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationCompleted -= new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationCompleted", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     /// <summary>
@@ -326,20 +326,20 @@ public void Remove_OperationCompleted(VallaRel.Windows.Threading.DispatcherHookE
 public void Add_OperationPriorityChanged(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationPriorityChanged += new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationPriorityChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationPriorityChanged", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     [DispId(25)]
 public void Remove_OperationPriorityChanged(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationPriorityChanged -= new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationPriorityChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationPriorityChanged", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     /// <summary>
@@ -376,20 +376,20 @@ public void Remove_OperationPriorityChanged(VallaRel.Windows.Threading.Dispatche
 public void Add_OperationAborted(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationAborted += new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationAborted += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationAborted", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     [DispId(31)]
 public void Remove_OperationAborted(VallaRel.Windows.Threading.DispatcherHookEventHandler Event)
     {
         if (Event != null)
-        this._DispatcherHooks.OperationAborted -= new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
+        this._DispatcherHooks.OperationAborted -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Threading.DispatcherHookEventHandler>("OperationAborted", this._DispatcherHooks, Event, new global::System.Windows.Threading.DispatcherHookEventHandler((object sender, global::System.Windows.Threading.DispatcherHookEventArgs e) =>
         {
                 Event((object)sender, (VallaRel.Windows.Threading.DispatcherHookEventArgs)e); return;
-        });
+        }));
     }
 
     /// <summary>

@@ -48,7 +48,7 @@ namespace VallaRel.Windows.Threading
             // A null handler is ignored instead of subscribing a lambda that would throw when the
             // event fires.
             if (Event != null)
-                _DispatcherOperation.Aborted += (sender, e) => Event(sender, e);
+                _DispatcherOperation.Aborted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Aborted", _DispatcherOperation, Event, (sender, e) => Event(sender, e));
         }
         [DispId(7)]
         public void Remove_Aborted(EventHandler Event)
@@ -56,7 +56,7 @@ namespace VallaRel.Windows.Threading
             // This removes a new lambda, which never equals the one added, so the earlier
             // subscription stays attached.
             if (Event != null)
-                _DispatcherOperation.Aborted -= (sender, e) => Event(sender, e);
+                _DispatcherOperation.Aborted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Aborted", _DispatcherOperation, Event, (sender, e) => Event(sender, e));
         }
         [DispId(8)]
         public void Add_Aborted(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -84,13 +84,13 @@ namespace VallaRel.Windows.Threading
         public void Add_Completed(EventHandler Event)
         {
             if (Event != null)
-                _DispatcherOperation.Completed += (sender, e) => Event(sender, e);
+                _DispatcherOperation.Completed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _DispatcherOperation, Event, (sender, e) => Event(sender, e));
         }
         [DispId(13)]
         public void Remove_Completed(EventHandler Event)
         {
             if (Event != null)
-                _DispatcherOperation.Completed -= (sender, e) => Event(sender, e);
+                _DispatcherOperation.Completed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _DispatcherOperation, Event, (sender, e) => Event(sender, e));
         }
         [DispId(14)]
         public void Add_Completed(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -135,10 +135,10 @@ namespace VallaRel.Xml.Schema
         {
             if (Event != null)
             {
-                _XmlSchemaSet.ValidationEventHandler += delegate (object sender, System.Xml.Schema.ValidationEventArgs e)
+                _XmlSchemaSet.ValidationEventHandler += ClrEventCallbacks.Instance.KeepHandler<System.Xml.Schema.ValidationEventHandler>("ValidationEventHandler", _XmlSchemaSet, Event, delegate (object sender, System.Xml.Schema.ValidationEventArgs e)
                 {
                     Event(sender, (VallaRel.Xml.Schema.ValidationEventArgs)e);
-                };
+                });
             }
         }
         /// <summary>
@@ -151,10 +151,10 @@ namespace VallaRel.Xml.Schema
         {
             if (Event != null)
             {
-                _XmlSchemaSet.ValidationEventHandler -= delegate (object sender, System.Xml.Schema.ValidationEventArgs e)
+                _XmlSchemaSet.ValidationEventHandler -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Schema.ValidationEventHandler>("ValidationEventHandler", _XmlSchemaSet, Event, delegate (object sender, System.Xml.Schema.ValidationEventArgs e)
                 {
                     Event(sender, (VallaRel.Xml.Schema.ValidationEventArgs)e);
-                };
+                });
             }
         }
         /// <summary>

@@ -120,7 +120,7 @@ namespace VallaRel.Xml.Serialization
             // A null handler is ignored. Otherwise a new anonymous delegate that calls the handler
             // is attached.
             if (Event != null)
-                _XmlSerializer.UnknownNode += delegate (object sender, System.Xml.Serialization.XmlNodeEventArgs e) { Event(sender, e); };
+                _XmlSerializer.UnknownNode += ClrEventCallbacks.Instance.KeepHandler<System.Xml.Serialization.XmlNodeEventHandler>("UnknownNode", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlNodeEventArgs e) { Event(sender, e); });
         }
 
         [DispId(1)]
@@ -129,7 +129,7 @@ namespace VallaRel.Xml.Serialization
             // A null handler is ignored. The removal passes a newly created anonymous delegate,
             // not the instance that Add_UnknownNode attached.
             if (Event != null)
-                _XmlSerializer.UnknownNode -= delegate (object sender, System.Xml.Serialization.XmlNodeEventArgs e) { Event(sender, e); };
+                _XmlSerializer.UnknownNode -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Serialization.XmlNodeEventHandler>("UnknownNode", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlNodeEventArgs e) { Event(sender, e); });
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace VallaRel.Xml.Serialization
             // A null handler is ignored. Otherwise a new anonymous delegate that calls the handler
             // is attached.
             if (Event != null)
-                _XmlSerializer.UnknownAttribute += delegate (object sender, System.Xml.Serialization.XmlAttributeEventArgs e) { Event(sender, e); };
+                _XmlSerializer.UnknownAttribute += ClrEventCallbacks.Instance.KeepHandler<System.Xml.Serialization.XmlAttributeEventHandler>("UnknownAttribute", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlAttributeEventArgs e) { Event(sender, e); });
         }
 
         [DispId(7)]
@@ -180,7 +180,7 @@ namespace VallaRel.Xml.Serialization
             // A null handler is ignored. The removal passes a newly created anonymous delegate,
             // not the instance that Add_UnknownAttribute attached.
             if (Event != null)
-                _XmlSerializer.UnknownAttribute -= delegate (object sender, System.Xml.Serialization.XmlAttributeEventArgs e) { Event(sender, e); };
+                _XmlSerializer.UnknownAttribute -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Serialization.XmlAttributeEventHandler>("UnknownAttribute", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlAttributeEventArgs e) { Event(sender, e); });
         }
 
         [DispId(8)]
@@ -216,7 +216,7 @@ namespace VallaRel.Xml.Serialization
             // A null handler is ignored. Otherwise a new anonymous delegate that calls the handler
             // is attached.
             if (Event != null)
-                _XmlSerializer.UnknownElement += delegate (object sender, System.Xml.Serialization.XmlElementEventArgs e) { Event(sender, e); };
+                _XmlSerializer.UnknownElement += ClrEventCallbacks.Instance.KeepHandler<System.Xml.Serialization.XmlElementEventHandler>("UnknownElement", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlElementEventArgs e) { Event(sender, e); });
         }
 
         [DispId(13)]
@@ -225,7 +225,7 @@ namespace VallaRel.Xml.Serialization
             // A null handler is ignored. The removal passes a newly created anonymous delegate,
             // not the instance that Add_UnknownElement attached.
             if (Event != null)
-                _XmlSerializer.UnknownElement -= delegate (object sender, System.Xml.Serialization.XmlElementEventArgs e) { Event(sender, e); };
+                _XmlSerializer.UnknownElement -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Serialization.XmlElementEventHandler>("UnknownElement", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlElementEventArgs e) { Event(sender, e); });
         }
 
         [DispId(14)]
@@ -260,7 +260,7 @@ namespace VallaRel.Xml.Serialization
             // A null handler is ignored. Otherwise a new anonymous delegate that calls the handler
             // is attached.
             if (Event != null)
-                _XmlSerializer.UnreferencedObject += delegate (object sender, System.Xml.Serialization.UnreferencedObjectEventArgs e) { Event(sender, e); };
+                _XmlSerializer.UnreferencedObject += ClrEventCallbacks.Instance.KeepHandler<System.Xml.Serialization.UnreferencedObjectEventHandler>("UnreferencedObject", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.UnreferencedObjectEventArgs e) { Event(sender, e); });
         }
 
         [DispId(19)]
@@ -269,7 +269,7 @@ namespace VallaRel.Xml.Serialization
             // A null handler is ignored. The removal passes a newly created anonymous delegate,
             // not the instance that Add_UnreferencedObject attached.
             if (Event != null)
-                _XmlSerializer.UnreferencedObject -= delegate (object sender, System.Xml.Serialization.UnreferencedObjectEventArgs e) { Event(sender, e); };
+                _XmlSerializer.UnreferencedObject -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Serialization.UnreferencedObjectEventHandler>("UnreferencedObject", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.UnreferencedObjectEventArgs e) { Event(sender, e); });
         }
 
         [DispId(20)]

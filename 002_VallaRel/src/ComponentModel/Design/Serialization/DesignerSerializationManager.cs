@@ -152,7 +152,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
     {
       if (Event == null)
         return;
-      this._DesignerSerializationManager.SessionCreated += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._DesignerSerializationManager.SessionCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SessionCreated", this._DesignerSerializationManager, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(8)]
@@ -162,7 +162,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         return;
       // This removes a lambda created just now, which is not the same delegate instance that was
       // added, so it cannot match the earlier subscription; the handler stays attached.
-      this._DesignerSerializationManager.SessionCreated -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._DesignerSerializationManager.SessionCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SessionCreated", this._DesignerSerializationManager, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(9)]
@@ -199,7 +199,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
       if (Event == null)
         return;
       // As with SessionCreated, a null handler is ignored and each call adds a new lambda.
-      this._DesignerSerializationManager.SessionDisposed += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._DesignerSerializationManager.SessionDisposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SessionDisposed", this._DesignerSerializationManager, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(14)]
@@ -208,7 +208,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
       if (Event == null)
         return;
       // The lambda removed here is a fresh instance, so it does not match the one that was added.
-      this._DesignerSerializationManager.SessionDisposed -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._DesignerSerializationManager.SessionDisposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SessionDisposed", this._DesignerSerializationManager, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(15)]

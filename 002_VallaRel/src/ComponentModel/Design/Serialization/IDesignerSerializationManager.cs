@@ -108,8 +108,8 @@ namespace VallaRel.ComponentModel.Design.Serialization
                 // Each call subscribes a new anonymous delegate around the given handler. Adding
                 // the same handler twice makes it run twice per event.
                 _IDesignerSerializationManager.ResolveName +=
-                    delegate (object sender, System.ComponentModel.Design.Serialization.ResolveNameEventArgs e)
-                    { Event.Invoke(sender, e); };
+                    ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.Design.Serialization.ResolveNameEventHandler>("ResolveName", _IDesignerSerializationManager, Event, delegate (object sender, System.ComponentModel.Design.Serialization.ResolveNameEventArgs e)
+                    { Event.Invoke(sender, e); });
             }
         }
 
@@ -123,8 +123,8 @@ namespace VallaRel.ComponentModel.Design.Serialization
             // A null handler is ignored.
             if (Event != null) {
                 _IDesignerSerializationManager.ResolveName -=
-                    delegate (object sender, System.ComponentModel.Design.Serialization.ResolveNameEventArgs e)
-                    { Event.Invoke(sender, e); };
+                    ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.Design.Serialization.ResolveNameEventHandler>("ResolveName", _IDesignerSerializationManager, Event, delegate (object sender, System.ComponentModel.Design.Serialization.ResolveNameEventArgs e)
+                    { Event.Invoke(sender, e); });
             }
         }
 
@@ -194,8 +194,8 @@ namespace VallaRel.ComponentModel.Design.Serialization
             if (Event != null) {
                 // A new anonymous delegate per call. Repeated adds fire repeatedly.
                 _IDesignerSerializationManager.SerializationComplete +=
-                    delegate (object sender, System.EventArgs e)
-                    { Event.Invoke(sender, e); };
+                    ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SerializationComplete", _IDesignerSerializationManager, Event, delegate (object sender, System.EventArgs e)
+                    { Event.Invoke(sender, e); });
             }
         }
 
@@ -214,8 +214,8 @@ namespace VallaRel.ComponentModel.Design.Serialization
             // A null handler is ignored.
             if (Event != null) {
                 _IDesignerSerializationManager.SerializationComplete -=
-                       delegate (object sender, System.EventArgs e)
-                       { Event.Invoke(sender, e); };
+                       ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SerializationComplete", _IDesignerSerializationManager, Event, delegate (object sender, System.EventArgs e)
+                       { Event.Invoke(sender, e); });
             }
         }
 

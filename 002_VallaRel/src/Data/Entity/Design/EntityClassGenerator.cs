@@ -97,7 +97,7 @@ namespace VallaRel.Data.Entity.Design
 		{
 			if (null != Event)
 			{
-				this._EntityClassGenerator.OnTypeGenerated += (sender, e) => Event(sender, e);
+				this._EntityClassGenerator.OnTypeGenerated += ClrEventCallbacks.Instance.KeepHandler<System.Data.Entity.Design.TypeGeneratedEventHandler>("OnTypeGenerated", this._EntityClassGenerator, Event, (sender, e) => Event(sender, e));
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace VallaRel.Data.Entity.Design
 		{
 			if (null != Event)
 			{
-				this._EntityClassGenerator.OnTypeGenerated -= (sender, e) => Event(sender, e);
+				this._EntityClassGenerator.OnTypeGenerated -= ClrEventCallbacks.Instance.TakeHandler<System.Data.Entity.Design.TypeGeneratedEventHandler>("OnTypeGenerated", this._EntityClassGenerator, Event, (sender, e) => Event(sender, e));
 			}
 		}
 		
@@ -147,7 +147,7 @@ namespace VallaRel.Data.Entity.Design
 		{
 			if (null != Event)
 			{
-				this._EntityClassGenerator.OnPropertyGenerated += (sender, e) => Event(sender, e);
+				this._EntityClassGenerator.OnPropertyGenerated += ClrEventCallbacks.Instance.KeepHandler<System.Data.Entity.Design.PropertyGeneratedEventHandler>("OnPropertyGenerated", this._EntityClassGenerator, Event, (sender, e) => Event(sender, e));
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace VallaRel.Data.Entity.Design
 		{
 			if (null != Event)
 			{
-				this._EntityClassGenerator.OnPropertyGenerated -= (sender, e) => Event(sender, e);
+				this._EntityClassGenerator.OnPropertyGenerated -= ClrEventCallbacks.Instance.TakeHandler<System.Data.Entity.Design.PropertyGeneratedEventHandler>("OnPropertyGenerated", this._EntityClassGenerator, Event, (sender, e) => Event(sender, e));
 			}
 		}
 		

@@ -61,14 +61,14 @@ namespace VallaRel.Data.Objects.DataClasses
         public void Add_PropertyChanged(VallaRel.ComponentModel.PropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ComplexObject.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs)e));
+                _ComplexObject.PropertyChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.PropertyChangedEventHandler>("PropertyChanged", _ComplexObject, Event, new System.ComponentModel.PropertyChangedEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs)e)));
         }
 
         [DispId(1)]
         public void Remove_PropertyChanged(VallaRel.ComponentModel.PropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _ComplexObject.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs)e));
+                _ComplexObject.PropertyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.PropertyChangedEventHandler>("PropertyChanged", _ComplexObject, Event, new System.ComponentModel.PropertyChangedEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs)e)));
         }
 
         /// <summary>
@@ -105,14 +105,14 @@ namespace VallaRel.Data.Objects.DataClasses
         public void Add_PropertyChanging(VallaRel.ComponentModel.PropertyChangingEventHandler Event)
         {
             if (Event != null)
-                _ComplexObject.PropertyChanging += new System.ComponentModel.PropertyChangingEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangingEventArgs)e));
+                _ComplexObject.PropertyChanging += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.PropertyChangingEventHandler>("PropertyChanging", _ComplexObject, Event, new System.ComponentModel.PropertyChangingEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangingEventArgs)e)));
         }
 
         [DispId(7)]
         public void Remove_PropertyChanging(VallaRel.ComponentModel.PropertyChangingEventHandler Event)
         {
             if (Event != null)
-                _ComplexObject.PropertyChanging -= new System.ComponentModel.PropertyChangingEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangingEventArgs)e));
+                _ComplexObject.PropertyChanging -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.PropertyChangingEventHandler>("PropertyChanging", _ComplexObject, Event, new System.ComponentModel.PropertyChangingEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangingEventArgs)e)));
         }
 
         [DispId(8)]

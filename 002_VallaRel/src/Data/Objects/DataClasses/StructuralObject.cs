@@ -51,14 +51,14 @@ namespace VallaRel.Data.Objects.DataClasses
         public void Add_PropertyChanged(VallaRel.ComponentModel.PropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _StructuralObject.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs)e));
+                _StructuralObject.PropertyChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.PropertyChangedEventHandler>("PropertyChanged", _StructuralObject, Event, new System.ComponentModel.PropertyChangedEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs)e)));
         }
 
         [DispId(1)]
         public void Remove_PropertyChanged(VallaRel.ComponentModel.PropertyChangedEventHandler Event)
         {
             if (Event != null)
-                _StructuralObject.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs)e));
+                _StructuralObject.PropertyChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.PropertyChangedEventHandler>("PropertyChanged", _StructuralObject, Event, new System.ComponentModel.PropertyChangedEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs)e)));
         }
 
         /// <summary>
@@ -94,14 +94,14 @@ namespace VallaRel.Data.Objects.DataClasses
         public void Add_PropertyChanging(VallaRel.ComponentModel.PropertyChangingEventHandler Event)
         {
             if (Event != null)
-                _StructuralObject.PropertyChanging += new System.ComponentModel.PropertyChangingEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangingEventArgs)e));
+                _StructuralObject.PropertyChanging += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.PropertyChangingEventHandler>("PropertyChanging", _StructuralObject, Event, new System.ComponentModel.PropertyChangingEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangingEventArgs)e)));
         }
 
         [DispId(7)]
         public void Remove_PropertyChanging(VallaRel.ComponentModel.PropertyChangingEventHandler Event)
         {
             if (Event != null)
-                _StructuralObject.PropertyChanging -= new System.ComponentModel.PropertyChangingEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangingEventArgs)e));
+                _StructuralObject.PropertyChanging -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.PropertyChangingEventHandler>("PropertyChanging", _StructuralObject, Event, new System.ComponentModel.PropertyChangingEventHandler((sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.PropertyChangingEventArgs)e)));
         }
 
         /// <summary>

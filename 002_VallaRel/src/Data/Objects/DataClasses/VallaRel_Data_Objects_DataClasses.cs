@@ -96,7 +96,7 @@ namespace VallaRel.Data.Objects.DataClasses {
             // Each call builds a new lambda around the handler, and the lambda is what gets
             // subscribed. A handler passed twice is therefore subscribed twice and runs twice per
             // change. A null handler is ignored and nothing is subscribed.
-            if (Event != null) { _EntityReference.AssociationChanged += (sender, e) => Event(sender, e); }
+            if (Event != null) { _EntityReference.AssociationChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("AssociationChanged", _EntityReference, Event, (sender, e) => Event(sender, e)); }
         }
 
         [System.Runtime.InteropServices.DispId(7)]
@@ -105,7 +105,7 @@ namespace VallaRel.Data.Objects.DataClasses {
             // The lambda built here is a new delegate instance, not the one Add_AssociationChanged
             // subscribed. Delegate removal matches by target and method, so this removal does not
             // match the earlier subscription. Callers should not rely on it to stop notifications.
-            if (Event != null) { _EntityReference.AssociationChanged -= (sender, e) => Event(sender, e); }
+            if (Event != null) { _EntityReference.AssociationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("AssociationChanged", _EntityReference, Event, (sender, e) => Event(sender, e)); }
         }
         #endregion
         #endregion
@@ -286,7 +286,7 @@ namespace VallaRel.Data.Objects.DataClasses {
 
             // Each call subscribes a new lambda wrapping the handler, so adding the same handler
             // twice makes it fire twice. A null handler is ignored.
-            if (Event != null) { _RelatedEnd.AssociationChanged += (sender, e) => Event(sender, e); }
+            if (Event != null) { _RelatedEnd.AssociationChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CollectionChangeEventHandler>("AssociationChanged", _RelatedEnd, Event, (sender, e) => Event(sender, e)); }
         }
 
         [System.Runtime.InteropServices.DispId(6)]
@@ -294,7 +294,7 @@ namespace VallaRel.Data.Objects.DataClasses {
 
             // This lambda is a different delegate instance from the one subscribed in
             // Add_AssociationChanged, so it does not match that subscription on removal.
-            if (Event != null) { _RelatedEnd.AssociationChanged -= (sender, e) => Event(sender, e); }
+            if (Event != null) { _RelatedEnd.AssociationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("AssociationChanged", _RelatedEnd, Event, (sender, e) => Event(sender, e)); }
         }
         #endregion
         #endregion

@@ -303,10 +303,10 @@ namespace VallaRel.Runtime.Remoting.Services
         {
             if (Event != null)
             {
-                ((System.ComponentModel.Component)_RemotingClientProxy).Disposed += new System.EventHandler(delegate(object sender, System.EventArgs e)
+                ((System.ComponentModel.Component)_RemotingClientProxy).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_RemotingClientProxy), Event, new System.EventHandler(delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -319,10 +319,10 @@ namespace VallaRel.Runtime.Remoting.Services
         {
             if (Event != null)
             {
-                ((System.ComponentModel.Component)_RemotingClientProxy).Disposed -= new System.EventHandler(delegate(object sender, System.EventArgs e)
+                ((System.ComponentModel.Component)_RemotingClientProxy).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_RemotingClientProxy), Event, new System.EventHandler(delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 

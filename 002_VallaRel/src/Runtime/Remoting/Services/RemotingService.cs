@@ -164,10 +164,10 @@ namespace VallaRel.Runtime.Remoting.Services
         {
             if (Event != null)
             {
-                ((System.ComponentModel.Component)_RemotingService).Disposed += new System.EventHandler(delegate(object sender, System.EventArgs e)
+                ((System.ComponentModel.Component)_RemotingService).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_RemotingService), Event, new System.EventHandler(delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 
@@ -179,10 +179,10 @@ namespace VallaRel.Runtime.Remoting.Services
         {
             if (Event != null)
             {
-                ((System.ComponentModel.Component)_RemotingService).Disposed -= new System.EventHandler(delegate(object sender, System.EventArgs e)
+                ((System.ComponentModel.Component)_RemotingService).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_RemotingService), Event, new System.EventHandler(delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
-                });
+                }));
             }
         }
 

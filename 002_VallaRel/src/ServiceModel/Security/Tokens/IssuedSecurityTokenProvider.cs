@@ -242,14 +242,14 @@ namespace VallaRel.ServiceModel.Security.Tokens
             // Null handlers are ignored. The handler receives the native provider as sender, not
             // this wrapper.
             if (Event != null)
-                _IssuedSecurityTokenProvider.Closed += (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(19)]
         public void Remove_Closed(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Closed -= (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(20)]
@@ -289,14 +289,14 @@ namespace VallaRel.ServiceModel.Security.Tokens
         public void Add_Closing(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Closing += (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Closing += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closing", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(25)]
         public void Remove_Closing(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Closing -= (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Closing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closing", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(26)]
@@ -327,14 +327,14 @@ namespace VallaRel.ServiceModel.Security.Tokens
         public void Add_Faulted(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Faulted += (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Faulted += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Faulted", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(31)]
         public void Remove_Faulted(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Faulted -= (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Faulted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Faulted", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(32)]
@@ -365,14 +365,14 @@ namespace VallaRel.ServiceModel.Security.Tokens
         public void Add_Opened(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Opened += (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Opened += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opened", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(37)]
         public void Remove_Opened(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Opened -= (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Opened -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opened", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(38)]
@@ -403,14 +403,14 @@ namespace VallaRel.ServiceModel.Security.Tokens
         public void Add_Opening(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Opening += (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Opening += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Opening", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(43)]
         public void Remove_Opening(EventHandler Event)
         {
             if (Event != null)
-                _IssuedSecurityTokenProvider.Opening -= (sender, e) => { Event(sender, e); };
+                _IssuedSecurityTokenProvider.Opening -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Opening", _IssuedSecurityTokenProvider, Event, (sender, e) => { Event(sender, e); });
         }
 
         [System.Runtime.InteropServices.DispId(44)]

@@ -246,10 +246,10 @@ namespace VallaRel.Web.UI.Design
 				// delegate that passes sender and args straight through to it.
 				if (Event != null)
 				{
-					_HierarchicalDataSourceDesigner.DataSourceChanged += (delegate(System.Object sender, System.EventArgs e)
+					_HierarchicalDataSourceDesigner.DataSourceChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _HierarchicalDataSourceDesigner, Event, (delegate(System.Object sender, System.EventArgs e)
 					{
 						Event(sender, (EventArgs)e);
-					});
+					}));
 				}
 			}
 		
@@ -258,10 +258,10 @@ namespace VallaRel.Web.UI.Design
 			{
 				if (Event != null)
 				{
-					_HierarchicalDataSourceDesigner.DataSourceChanged -= (delegate(System.Object sender, System.EventArgs e)
+					_HierarchicalDataSourceDesigner.DataSourceChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _HierarchicalDataSourceDesigner, Event, (delegate(System.Object sender, System.EventArgs e)
 					{
 						Event(sender, (EventArgs)e);
-					});
+					}));
 				}
 			}
 		
@@ -311,10 +311,10 @@ namespace VallaRel.Web.UI.Design
 			{
 				if (Event != null)
 				{
-					_HierarchicalDataSourceDesigner.SchemaRefreshed += (delegate(System.Object sender, System.EventArgs e)
+					_HierarchicalDataSourceDesigner.SchemaRefreshed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SchemaRefreshed", _HierarchicalDataSourceDesigner, Event, (delegate(System.Object sender, System.EventArgs e)
 					{
 						Event(sender, (EventArgs)e);
-					});
+					}));
 				}
 			}
 		
@@ -323,10 +323,10 @@ namespace VallaRel.Web.UI.Design
 			{
 				if (Event != null)
 				{
-					_HierarchicalDataSourceDesigner.SchemaRefreshed -= (delegate(System.Object sender, System.EventArgs e)
+					_HierarchicalDataSourceDesigner.SchemaRefreshed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SchemaRefreshed", _HierarchicalDataSourceDesigner, Event, (delegate(System.Object sender, System.EventArgs e)
 					{
 						Event(sender, (EventArgs)e);
-					});
+					}));
 				}
 			}
 		

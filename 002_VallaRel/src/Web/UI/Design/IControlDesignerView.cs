@@ -76,11 +76,11 @@ namespace VallaRel.Web.UI.Design
         {
             if (Event != null)
             {
-                _IControlDesignerView.ViewEvent += (sender, e) =>
+                _IControlDesignerView.ViewEvent += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.Design.ViewEventHandler>("ViewEvent", _IControlDesignerView, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (ViewEventArgs)e);
                     return;
-                };
+                });
             }
         }
         [System.Runtime.InteropServices.DispId(4)]
@@ -88,11 +88,11 @@ namespace VallaRel.Web.UI.Design
         {
             if (Event != null)
             {
-                _IControlDesignerView.ViewEvent -= (sender, e) =>
+                _IControlDesignerView.ViewEvent -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.Design.ViewEventHandler>("ViewEvent", _IControlDesignerView, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (ViewEventArgs)e);
                     return;
-                };
+                });
             }
         }
         [System.Runtime.InteropServices.DispId(5)]

@@ -52,19 +52,19 @@ namespace VallaRel.Web.UI.Design {
         [System.Runtime.InteropServices.DispId(2)]
         public void Add_DataSourceChanged(EventHandler Event) {
             if (Event != null) {
-                _IHierarchicalDataSourceDesigner.DataSourceChanged += new System.EventHandler((object sender, System.EventArgs e) => {
+                _IHierarchicalDataSourceDesigner.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _IHierarchicalDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => {
                     Event.Invoke(sender, (EventArgs)e);
                     return ;
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(3)]
         public void Remove_DataSourceChanged(EventHandler Event) {
             if (Event != null) {
-                _IHierarchicalDataSourceDesigner.DataSourceChanged -= new System.EventHandler((object sender, System.EventArgs e) => {
+                _IHierarchicalDataSourceDesigner.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _IHierarchicalDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => {
                     Event.Invoke(sender, (EventArgs)e);
                     return ;
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(4)]
@@ -86,19 +86,19 @@ namespace VallaRel.Web.UI.Design {
         [System.Runtime.InteropServices.DispId(8)]
         public void Add_SchemaRefreshed(EventHandler Event) {
             if (Event != null) {
-                _IHierarchicalDataSourceDesigner.SchemaRefreshed += new System.EventHandler((object sender, System.EventArgs e) => {
+                _IHierarchicalDataSourceDesigner.SchemaRefreshed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SchemaRefreshed", _IHierarchicalDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => {
                     Event.Invoke(sender, (EventArgs)e);
                     return ;
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(9)]
         public void Remove_SchemaRefreshed(EventHandler Event) {
             if (Event != null) {
-                _IHierarchicalDataSourceDesigner.SchemaRefreshed -= new System.EventHandler((object sender, System.EventArgs e) => {
+                _IHierarchicalDataSourceDesigner.SchemaRefreshed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SchemaRefreshed", _IHierarchicalDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => {
                     Event.Invoke(sender, (EventArgs)e);
                     return ;
-                });
+                }));
             }
         }
         [System.Runtime.InteropServices.DispId(10)]

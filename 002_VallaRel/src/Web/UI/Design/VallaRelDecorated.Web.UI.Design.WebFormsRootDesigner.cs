@@ -95,13 +95,13 @@ namespace VallaRel.Web.UI.Design {
       // Each call subscribes a new lambda, and the lambda in Remove_LoadComplete is a different
       // delegate instance, so that removal never detaches a handler added here.
       if (Event != null) 
-        _WebFormsRootDesigner.LoadComplete += (sender, e) => Event(sender, e);
+        _WebFormsRootDesigner.LoadComplete += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LoadComplete", _WebFormsRootDesigner, Event, (sender, e) => Event(sender, e));
     }
 
     [DispId(7)]
     public void Remove_LoadComplete(EventHandler Event) {
       if (Event != null) 
-        _WebFormsRootDesigner.LoadComplete -= (sender, e) => Event(sender, e);
+        _WebFormsRootDesigner.LoadComplete -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LoadComplete", _WebFormsRootDesigner, Event, (sender, e) => Event(sender, e));
     }
 
     /// <summary>

@@ -74,7 +74,7 @@ namespace VallaRel.Web.UI.Design
       {
         // The incoming EventArgs goes to the host handler unchanged. A lambda is used because the
         // host's EventHandler is a different delegate type from System.EventHandler.
-        _IDataSourceDesigner.DataSourceChanged += new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
+        _IDataSourceDesigner.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _IDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e)));
       }
     }
 
@@ -85,7 +85,7 @@ namespace VallaRel.Web.UI.Design
       {
         // This removal builds a new lambda, and that lambda never equals the one added earlier.
         // Delegate removal matches by equality, so this line leaves the subscription in place.
-        _IDataSourceDesigner.DataSourceChanged -= new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
+        _IDataSourceDesigner.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _IDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e)));
       }
     }
 
@@ -122,7 +122,7 @@ namespace VallaRel.Web.UI.Design
     {
       if (Event != null)
       {
-        _IDataSourceDesigner.SchemaRefreshed += new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
+        _IDataSourceDesigner.SchemaRefreshed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SchemaRefreshed", _IDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e)));
       }
     }
 
@@ -131,7 +131,7 @@ namespace VallaRel.Web.UI.Design
     {
       if (Event != null)
       {
-        _IDataSourceDesigner.SchemaRefreshed -= new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
+        _IDataSourceDesigner.SchemaRefreshed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SchemaRefreshed", _IDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e)));
       }
     }
 

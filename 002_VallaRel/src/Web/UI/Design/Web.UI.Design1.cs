@@ -190,7 +190,7 @@ namespace VallaRel.Web.UI.Design
       {
         // Same pattern as the designer events: the handler is adapted by a lambda, so the matching
         // Remove call cannot detach it.
-        _DesignerAutoFormatStyle.Disposed += new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
+        _DesignerAutoFormatStyle.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DesignerAutoFormatStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e)));
       }
     }
 
@@ -199,7 +199,7 @@ namespace VallaRel.Web.UI.Design
     {
       if (Event != null)
       {
-        _DesignerAutoFormatStyle.Disposed -= new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e));
+        _DesignerAutoFormatStyle.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DesignerAutoFormatStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e)));
       }
     }
 

@@ -151,13 +151,13 @@ namespace VallaRel.Web.UI.Design
     public void Add_ComponentsCreated(ToolboxComponentsCreatedEventHandler Event)
     {
       if (Event != null)
-        _WebControlToolboxItem.ComponentsCreated += (sender, e) => Event(sender, (ToolboxComponentsCreatedEventArgs)e);
+        _WebControlToolboxItem.ComponentsCreated += ClrEventCallbacks.Instance.KeepHandler<System.Drawing.Design.ToolboxComponentsCreatedEventHandler>("ComponentsCreated", _WebControlToolboxItem, Event, (sender, e) => Event(sender, (ToolboxComponentsCreatedEventArgs)e));
     } // Event
     [DispId(14)]
     public void Remove_ComponentsCreated(ToolboxComponentsCreatedEventHandler Event)
     {
       if (Event != null)
-        _WebControlToolboxItem.ComponentsCreated -= (sender, e) => Event(sender, (ToolboxComponentsCreatedEventArgs)e);
+        _WebControlToolboxItem.ComponentsCreated -= ClrEventCallbacks.Instance.TakeHandler<System.Drawing.Design.ToolboxComponentsCreatedEventHandler>("ComponentsCreated", _WebControlToolboxItem, Event, (sender, e) => Event(sender, (ToolboxComponentsCreatedEventArgs)e));
     } // Event
     /// <summary>
     /// Native callback form. The event is registered by its name string, which must match the .NET
@@ -198,13 +198,13 @@ namespace VallaRel.Web.UI.Design
     public void Add_ComponentsCreating(ToolboxComponentsCreatingEventHandler Event)
     {
       if (Event != null)
-        _WebControlToolboxItem.ComponentsCreating += (sender, e) => Event(sender, (ToolboxComponentsCreatingEventArgs)e);
+        _WebControlToolboxItem.ComponentsCreating += ClrEventCallbacks.Instance.KeepHandler<System.Drawing.Design.ToolboxComponentsCreatingEventHandler>("ComponentsCreating", _WebControlToolboxItem, Event, (sender, e) => Event(sender, (ToolboxComponentsCreatingEventArgs)e));
     } // Event
     [DispId(20)]
     public void Remove_ComponentsCreating(ToolboxComponentsCreatingEventHandler Event)
     {
       if (Event != null)
-        _WebControlToolboxItem.ComponentsCreating -= (sender, e) => Event(sender, (ToolboxComponentsCreatingEventArgs)e);
+        _WebControlToolboxItem.ComponentsCreating -= ClrEventCallbacks.Instance.TakeHandler<System.Drawing.Design.ToolboxComponentsCreatingEventHandler>("ComponentsCreating", _WebControlToolboxItem, Event, (sender, e) => Event(sender, (ToolboxComponentsCreatingEventArgs)e));
     } // Event
     /// <summary>
     /// Registered under the name "ComponentsCreating". That string must stay in step with the .NET

@@ -273,7 +273,7 @@ namespace VallaRel.Web.UI.HtmlControls
             // handler to the control's event and passes sender and arguments through unchanged.
             if (Event != null)
             {
-                _HtmlContainerControl.Disposed += (sender, e) => Event(sender, e);
+                _HtmlContainerControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(29)]
@@ -281,7 +281,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.Disposed -= (sender, e) => Event(sender, e);
+                _HtmlContainerControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(30)]
@@ -316,7 +316,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.DataBinding += (sender, e) => Event(sender, e);
+                _HtmlContainerControl.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(35)]
@@ -324,7 +324,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.DataBinding -= (sender, e) => Event(sender, e);
+                _HtmlContainerControl.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(36)]
@@ -352,7 +352,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.Init += (sender, e) => Event(sender, e);
+                _HtmlContainerControl.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(41)]
@@ -360,7 +360,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.Init -= (sender, e) => Event(sender, e);
+                _HtmlContainerControl.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(42)]
@@ -388,7 +388,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.Load += (sender, e) => Event(sender, e);
+                _HtmlContainerControl.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(47)]
@@ -396,7 +396,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.Load -= (sender, e) => Event(sender, e);
+                _HtmlContainerControl.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(48)]
@@ -424,7 +424,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.PreRender += (sender, e) => Event(sender, e);
+                _HtmlContainerControl.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(53)]
@@ -432,7 +432,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.PreRender -= (sender, e) => Event(sender, e);
+                _HtmlContainerControl.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(54)]
@@ -460,7 +460,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.Unload += (sender, e) => Event(sender, e);
+                _HtmlContainerControl.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(59)]
@@ -468,7 +468,7 @@ namespace VallaRel.Web.UI.HtmlControls
         {
             if (Event != null)
             {
-                _HtmlContainerControl.Unload -= (sender, e) => Event(sender, e);
+                _HtmlContainerControl.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _HtmlContainerControl, Event, (sender, e) => Event(sender, e));
             }
         }
         [DispId(60)]

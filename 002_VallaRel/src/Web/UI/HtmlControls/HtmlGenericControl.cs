@@ -238,12 +238,12 @@ namespace VallaRel.Web.UI.HtmlControls {
     public void Add_Disposed(EventHandler Event) {
       // Null handlers are ignored. Each call attaches a new lambda, so adding the same handler
       // twice makes it run twice per event.
-      if (Event != null) this._HtmlGenericControl.Disposed += new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(29)]
     public void Remove_Disposed(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.Disposed -= new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(30)]
@@ -274,12 +274,12 @@ namespace VallaRel.Web.UI.HtmlControls {
 
     [DispId(34)]
     public void Add_DataBinding(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.DataBinding += new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(35)]
     public void Remove_DataBinding(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.DataBinding -= new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(36)]
@@ -304,12 +304,12 @@ namespace VallaRel.Web.UI.HtmlControls {
 
     [DispId(40)]
     public void Add_Init(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.Init += new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(41)]
     public void Remove_Init(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.Init -= new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(42)]
@@ -334,12 +334,12 @@ namespace VallaRel.Web.UI.HtmlControls {
 
     [DispId(46)]
     public void Add_Load(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.Load += new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(47)]
     public void Remove_Load(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.Load -= new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(48)]
@@ -364,12 +364,12 @@ namespace VallaRel.Web.UI.HtmlControls {
 
     [DispId(52)]
     public void Add_PreRender(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.PreRender += new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(53)]
     public void Remove_PreRender(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.PreRender -= new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(54)]
@@ -394,12 +394,12 @@ namespace VallaRel.Web.UI.HtmlControls {
 
     [DispId(58)]
     public void Add_Unload(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.Unload += new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(59)]
     public void Remove_Unload(EventHandler Event) {
-      if (Event != null) this._HtmlGenericControl.Unload -= new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e));
+      if (Event != null) this._HtmlGenericControl.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", this._HtmlGenericControl, Event, new System.EventHandler((sender, e) => Event.Invoke(sender, (EventArgs)e)));
     }
 
     [DispId(60)]

@@ -141,8 +141,8 @@ namespace VallaRel.Web.UI.HtmlControls
         /// native object with a function pointer, and one pair a native object with a Delegate. A
         /// null managed handler is ignored, and the handler is invoked through a lambda wrapper.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(32)] public void Add_Disposed(EventHandler Event) { if (Event != null) { _HtmlHead.Disposed += (sender, e) => Event(sender, e); } }
-        [System.Runtime.InteropServices.DispIdAttribute(33)] public void Remove_Disposed(EventHandler Event) { if (Event != null) { _HtmlHead.Disposed -= (sender, e) => Event(sender, e); } }
+        [System.Runtime.InteropServices.DispIdAttribute(32)] public void Add_Disposed(EventHandler Event) { if (Event != null) { _HtmlHead.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
+        [System.Runtime.InteropServices.DispIdAttribute(33)] public void Remove_Disposed(EventHandler Event) { if (Event != null) { _HtmlHead.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
         /// <summary>
         /// The string passed to ClrEventCallbacks is the event name. It must stay equal to the
         /// event the method belongs to. Registering and unregistering use the same name and the
@@ -160,36 +160,36 @@ namespace VallaRel.Web.UI.HtmlControls
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(37)] public void Remove_Disposed(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _HtmlHead, ADelegate); }
 
-        [System.Runtime.InteropServices.DispIdAttribute(38)] public void Add_DataBinding(EventHandler Event) { if (Event != null) { _HtmlHead.DataBinding += (sender, e) => Event(sender, e); } }
-        [System.Runtime.InteropServices.DispIdAttribute(39)] public void Remove_DataBinding(EventHandler Event) { if (Event != null) { _HtmlHead.DataBinding -= (sender, e) => Event(sender, e); } }
+        [System.Runtime.InteropServices.DispIdAttribute(38)] public void Add_DataBinding(EventHandler Event) { if (Event != null) { _HtmlHead.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
+        [System.Runtime.InteropServices.DispIdAttribute(39)] public void Remove_DataBinding(EventHandler Event) { if (Event != null) { _HtmlHead.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
         [System.Runtime.InteropServices.DispIdAttribute(40)] public void Add_DataBinding(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("DataBinding", _HtmlHead, DelphiObject, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(41)] public void Remove_DataBinding(IntPtr FunctionPointer) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataBinding", _HtmlHead, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(42)] public void Add_DataBinding(IntPtr DelphiObject, Delegate ADelegate) { ClrEventCallbacks.Instance.RegisterEventCallBack("DataBinding", _HtmlHead, DelphiObject, ADelegate); }
         [System.Runtime.InteropServices.DispIdAttribute(43)] public void Remove_DataBinding(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataBinding", _HtmlHead, ADelegate); }
 
-        [System.Runtime.InteropServices.DispIdAttribute(44)] public void Add_Init(EventHandler Event) { if (Event != null) { _HtmlHead.Init += (sender, e) => Event(sender, e); } }
-        [System.Runtime.InteropServices.DispIdAttribute(45)] public void Remove_Init(EventHandler Event) { if (Event != null) { _HtmlHead.Init -= (sender, e) => Event(sender, e); } }
+        [System.Runtime.InteropServices.DispIdAttribute(44)] public void Add_Init(EventHandler Event) { if (Event != null) { _HtmlHead.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
+        [System.Runtime.InteropServices.DispIdAttribute(45)] public void Remove_Init(EventHandler Event) { if (Event != null) { _HtmlHead.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
         [System.Runtime.InteropServices.DispIdAttribute(46)] public void Add_Init(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Init", _HtmlHead, DelphiObject, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(47)] public void Remove_Init(IntPtr FunctionPointer) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Init", _HtmlHead, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(48)] public void Add_Init(IntPtr DelphiObject, Delegate ADelegate) { ClrEventCallbacks.Instance.RegisterEventCallBack("Init", _HtmlHead, DelphiObject, ADelegate); }
         [System.Runtime.InteropServices.DispIdAttribute(49)] public void Remove_Init(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Init", _HtmlHead, ADelegate); }
 
-        [System.Runtime.InteropServices.DispIdAttribute(50)] public void Add_Load(EventHandler Event) { if (Event != null) { _HtmlHead.Load += (sender, e) => Event(sender, e); } }
-        [System.Runtime.InteropServices.DispIdAttribute(51)] public void Remove_Load(EventHandler Event) { if (Event != null) { _HtmlHead.Load -= (sender, e) => Event(sender, e); } }
+        [System.Runtime.InteropServices.DispIdAttribute(50)] public void Add_Load(EventHandler Event) { if (Event != null) { _HtmlHead.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
+        [System.Runtime.InteropServices.DispIdAttribute(51)] public void Remove_Load(EventHandler Event) { if (Event != null) { _HtmlHead.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
         [System.Runtime.InteropServices.DispIdAttribute(52)] public void Add_Load(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlHead, DelphiObject, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(53)] public void Remove_Load(IntPtr FunctionPointer) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlHead, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(54)] public void Add_Load(IntPtr DelphiObject, Delegate ADelegate) { ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlHead, DelphiObject, ADelegate); }
         [System.Runtime.InteropServices.DispIdAttribute(55)] public void Remove_Load(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlHead, ADelegate); }
 
-        [System.Runtime.InteropServices.DispIdAttribute(56)] public void Add_PreRender(EventHandler Event) { if (Event != null) { _HtmlHead.PreRender += (sender, e) => Event(sender, e); } }
-        [System.Runtime.InteropServices.DispIdAttribute(57)] public void Remove_PreRender(EventHandler Event) { if (Event != null) { _HtmlHead.PreRender -= (sender, e) => Event(sender, e); } }
+        [System.Runtime.InteropServices.DispIdAttribute(56)] public void Add_PreRender(EventHandler Event) { if (Event != null) { _HtmlHead.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
+        [System.Runtime.InteropServices.DispIdAttribute(57)] public void Remove_PreRender(EventHandler Event) { if (Event != null) { _HtmlHead.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
         [System.Runtime.InteropServices.DispIdAttribute(58)] public void Add_PreRender(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("PreRender", _HtmlHead, DelphiObject, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(59)] public void Remove_PreRender(IntPtr FunctionPointer) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreRender", _HtmlHead, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(60)] public void Add_PreRender(IntPtr DelphiObject, Delegate ADelegate) { ClrEventCallbacks.Instance.RegisterEventCallBack("PreRender", _HtmlHead, DelphiObject, ADelegate); }
         [System.Runtime.InteropServices.DispIdAttribute(61)] public void Remove_PreRender(Delegate ADelegate) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreRender", _HtmlHead, ADelegate); }
 
-        [System.Runtime.InteropServices.DispIdAttribute(62)] public void Add_Unload(EventHandler Event) { if (Event != null) { _HtmlHead.Unload += (sender, e) => Event(sender, e); } }
-        [System.Runtime.InteropServices.DispIdAttribute(63)] public void Remove_Unload(EventHandler Event) { if (Event != null) { _HtmlHead.Unload -= (sender, e) => Event(sender, e); } }
+        [System.Runtime.InteropServices.DispIdAttribute(62)] public void Add_Unload(EventHandler Event) { if (Event != null) { _HtmlHead.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
+        [System.Runtime.InteropServices.DispIdAttribute(63)] public void Remove_Unload(EventHandler Event) { if (Event != null) { _HtmlHead.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _HtmlHead, Event, (sender, e) => Event(sender, e)); } }
         [System.Runtime.InteropServices.DispIdAttribute(64)] public void Add_Unload(IntPtr DelphiObject, IntPtr FunctionPointer) { ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlHead, DelphiObject, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(65)] public void Remove_Unload(IntPtr FunctionPointer) { ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlHead, FunctionPointer); }
         [System.Runtime.InteropServices.DispIdAttribute(66)] public void Add_Unload(IntPtr DelphiObject, Delegate ADelegate) { ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlHead, DelphiObject, ADelegate); }

@@ -632,12 +632,12 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				this._BaseDataBoundControl.DataBound += delegate(object sender, System.EventArgs e)
+				this._BaseDataBoundControl.DataBound += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBound", this._BaseDataBoundControl, Event, delegate(object sender, System.EventArgs e)
 				{
 					// The sender passes through as the framework object, and only the event args
 					// are converted to the host type.
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -650,10 +650,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				this._BaseDataBoundControl.DataBound -= delegate(object sender, System.EventArgs e)
+				this._BaseDataBoundControl.DataBound -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBound", this._BaseDataBoundControl, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -703,10 +703,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).Disposed += delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -716,10 +716,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).Disposed -= delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -760,10 +760,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).DataBinding += delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -773,10 +773,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).DataBinding -= delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -813,10 +813,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).Init += delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -826,10 +826,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).Init -= delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -866,10 +866,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).Load += delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -879,10 +879,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).Load -= delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -919,10 +919,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).PreRender += delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -932,10 +932,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).PreRender -= delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -972,10 +972,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).Unload += delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}
@@ -985,10 +985,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				((System.Web.UI.Control)this._BaseDataBoundControl).Unload -= delegate(object sender, System.EventArgs e)
+				((System.Web.UI.Control)this._BaseDataBoundControl).Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", ((System.Web.UI.Control)this._BaseDataBoundControl), Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (EventArgs)e);
-				}
+				})
 				;
 			}
 		}

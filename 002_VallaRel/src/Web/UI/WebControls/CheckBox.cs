@@ -456,12 +456,12 @@ namespace VallaRel.Web.UI.WebControls
 			{
 				// Each call attaches a fresh lambda, so adding the same host handler twice makes
 				// it run twice for one event.
-				_CheckBox.CheckedChanged += new System.EventHandler((sender, e) => 
+				_CheckBox.CheckedChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckedChanged", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					// The sender is passed on as the raw control, while the event arguments go
 					// through the conversion to VallaRel.EventArgs.
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -476,10 +476,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.CheckedChanged -= new System.EventHandler((sender, e) => 
+				_CheckBox.CheckedChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckedChanged", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -545,10 +545,10 @@ namespace VallaRel.Web.UI.WebControls
 			{
 				// Handlers attached here run when the wrapped control is disposed, including
 				// through this adapter's Dispose.
-				_CheckBox.Disposed += new System.EventHandler((sender, e) => 
+				_CheckBox.Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -563,10 +563,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.Disposed -= new System.EventHandler((sender, e) => 
+				_CheckBox.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -620,10 +620,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.DataBinding += new System.EventHandler((sender, e) => 
+				_CheckBox.DataBinding += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -635,10 +635,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.DataBinding -= new System.EventHandler((sender, e) => 
+				_CheckBox.DataBinding -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -692,10 +692,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.Init += new System.EventHandler((sender, e) => 
+				_CheckBox.Init += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -707,10 +707,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.Init -= new System.EventHandler((sender, e) => 
+				_CheckBox.Init -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -764,10 +764,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.Load += new System.EventHandler((sender, e) => 
+				_CheckBox.Load += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -779,10 +779,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.Load -= new System.EventHandler((sender, e) => 
+				_CheckBox.Load -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -836,10 +836,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.PreRender += new System.EventHandler((sender, e) => 
+				_CheckBox.PreRender += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -851,10 +851,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.PreRender -= new System.EventHandler((sender, e) => 
+				_CheckBox.PreRender -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -911,10 +911,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.Unload += new System.EventHandler((sender, e) => 
+				_CheckBox.Unload += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -929,10 +929,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if (Event != null)
 			{
-				_CheckBox.Unload -= new System.EventHandler((sender, e) => 
+				_CheckBox.Unload -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _CheckBox, Event, new System.EventHandler((sender, e) => 
 				{
 					Event(sender, (VallaRel.EventArgs)e);
-				});
+				}));
 			}
 		}
 

@@ -380,7 +380,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.Disposed += (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.Disposed -= (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.DataBinding += (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(48)]
@@ -445,7 +445,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.DataBinding -= (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(49)]
@@ -477,7 +477,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.Init += (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(54)]
@@ -485,7 +485,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.Init -= (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(55)]
@@ -517,7 +517,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.Load += (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(60)]
@@ -525,7 +525,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.Load -= (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(61)]
@@ -557,7 +557,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.PreRender += (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(66)]
@@ -565,7 +565,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.PreRender -= (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(67)]
@@ -597,7 +597,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.Unload += (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(72)]
@@ -605,7 +605,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event == null)
                 return;
-            _CompositeControl.Unload -= (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e);
+            _CompositeControl.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _CompositeControl, Event, (sender, e) => Event.Invoke(sender, (VallaRel.EventArgs) e));
         }
 
         [DispId(73)]

@@ -632,7 +632,7 @@ namespace VallaRel.Web.UI.WebControls
             {
                 // Each call subscribes a new adapter lambda, so adding the same handler twice
                 // makes it run twice per event. A null handler is ignored without error.
-                this._DataBoundControl.CreatingModelDataSource += (object sender, System.Web.UI.WebControls.CreatingModelDataSourceEventArgs e) => { Event(sender, (CreatingModelDataSourceEventArgs)e); return; };
+                this._DataBoundControl.CreatingModelDataSource += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.CreatingModelDataSourceEventHandler>("CreatingModelDataSource", this._DataBoundControl, Event, (object sender, System.Web.UI.WebControls.CreatingModelDataSourceEventArgs e) => { Event(sender, (CreatingModelDataSourceEventArgs)e); return; });
             }
         }
         [DispId(49)]
@@ -640,7 +640,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.CreatingModelDataSource -= (object sender, System.Web.UI.WebControls.CreatingModelDataSourceEventArgs e) => { Event(sender, (CreatingModelDataSourceEventArgs)e); return; };
+                this._DataBoundControl.CreatingModelDataSource -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.CreatingModelDataSourceEventHandler>("CreatingModelDataSource", this._DataBoundControl, Event, (object sender, System.Web.UI.WebControls.CreatingModelDataSourceEventArgs e) => { Event(sender, (CreatingModelDataSourceEventArgs)e); return; });
             }
         }
 
@@ -678,7 +678,7 @@ namespace VallaRel.Web.UI.WebControls
             {
                 // Raised before the model-binding data methods are called. The same add and
                 // subscribe rules apply as for CreatingModelDataSource.
-                this._DataBoundControl.CallingDataMethods += (object sender, System.Web.UI.WebControls.CallingDataMethodsEventArgs e) => { Event(sender, (CallingDataMethodsEventArgs)e); return; };
+                this._DataBoundControl.CallingDataMethods += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.CallingDataMethodsEventHandler>("CallingDataMethods", this._DataBoundControl, Event, (object sender, System.Web.UI.WebControls.CallingDataMethodsEventArgs e) => { Event(sender, (CallingDataMethodsEventArgs)e); return; });
             }
         }
         [DispId(55)]
@@ -686,7 +686,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.CallingDataMethods -= (object sender, System.Web.UI.WebControls.CallingDataMethodsEventArgs e) => { Event(sender, (CallingDataMethodsEventArgs)e); return; };
+                this._DataBoundControl.CallingDataMethods -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.CallingDataMethodsEventHandler>("CallingDataMethods", this._DataBoundControl, Event, (object sender, System.Web.UI.WebControls.CallingDataMethodsEventArgs e) => { Event(sender, (CallingDataMethodsEventArgs)e); return; });
             }
         }
 
@@ -717,7 +717,7 @@ namespace VallaRel.Web.UI.WebControls
             {
                 // DataBound is raised after binding has finished, and DataBinding is raised as
                 // binding begins.
-                this._DataBoundControl.DataBound += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.DataBound += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBound", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
         [DispId(61)]
@@ -725,7 +725,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.DataBound -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.DataBound -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBound", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
 
@@ -754,7 +754,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.Disposed += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
         [DispId(67)]
@@ -762,7 +762,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.Disposed -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
 
@@ -792,7 +792,7 @@ namespace VallaRel.Web.UI.WebControls
             if (Event != null)
             {
                 // DataBinding is raised at the start of DataBind, before any DataBound event.
-                this._DataBoundControl.DataBinding += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
         [DispId(73)]
@@ -800,7 +800,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.DataBinding -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
 
@@ -831,7 +831,7 @@ namespace VallaRel.Web.UI.WebControls
             {
                 // Page lifecycle order is Init, Load, PreRender, then Unload. A handler added
                 // after a stage has passed does not run for that request.
-                this._DataBoundControl.Init += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
         [DispId(79)]
@@ -839,7 +839,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.Init -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
 
@@ -869,7 +869,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.Load += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
         [DispId(85)]
@@ -877,7 +877,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.Load -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
 
@@ -906,7 +906,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.PreRender += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
         [DispId(91)]
@@ -914,7 +914,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.PreRender -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
 
@@ -944,7 +944,7 @@ namespace VallaRel.Web.UI.WebControls
             if (Event != null)
             {
                 // Unload is raised after rendering, when output can no longer be changed.
-                this._DataBoundControl.Unload += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
         [DispId(97)]
@@ -952,7 +952,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                this._DataBoundControl.Unload -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; };
+                this._DataBoundControl.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", this._DataBoundControl, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); return; });
             }
         }
 

@@ -235,10 +235,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null) 
 			{
-				_DataControlFieldCell.Disposed += (sender, e	) =>
+				_DataControlFieldCell.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -247,10 +247,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null)
 			{
-				_DataControlFieldCell.Disposed -= (sender, e	) =>
+				_DataControlFieldCell.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -299,10 +299,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null) 
 			{
-				_DataControlFieldCell.DataBinding += (sender, e	) =>
+				_DataControlFieldCell.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -311,10 +311,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null)
 			{
-				_DataControlFieldCell.DataBinding -= (sender, e	) =>
+				_DataControlFieldCell.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -347,10 +347,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null) 
 			{
-				_DataControlFieldCell.Init += (sender, e	) =>
+				_DataControlFieldCell.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -359,10 +359,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null)
 			{
-				_DataControlFieldCell.Init -= (sender, e	) =>
+				_DataControlFieldCell.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -395,10 +395,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null) 
 			{
-				_DataControlFieldCell.Load += (sender, e	) =>
+				_DataControlFieldCell.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -407,10 +407,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null)
 			{
-				_DataControlFieldCell.Load -= (sender, e	) =>
+				_DataControlFieldCell.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -443,10 +443,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null) 
 			{
-				_DataControlFieldCell.PreRender += (sender, e	) =>
+				_DataControlFieldCell.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -455,10 +455,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null)
 			{
-				_DataControlFieldCell.PreRender -= (sender, e	) =>
+				_DataControlFieldCell.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -491,10 +491,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null) 
 			{
-				_DataControlFieldCell.Unload += (sender, e	) =>
+				_DataControlFieldCell.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		
@@ -503,10 +503,10 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			if(Event!=null)
 			{
-				_DataControlFieldCell.Unload -= (sender, e	) =>
+				_DataControlFieldCell.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _DataControlFieldCell, Event, (sender, e	) =>
 				{ 
 					Event(sender, e); 
-		        };
+		        });
 			}
 		}
 		

@@ -32,9 +32,9 @@ namespace VallaRel.Web.UI.WebControls
         /// and the event args.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        public void Add_CallingDataMethods(CallingDataMethodsEventHandler Event) { if (Event != null) { _ModelDataSource.CallingDataMethods += (sender, e) => { Event((object)sender, (CallingDataMethodsEventArgs)e); }; } }
+        public void Add_CallingDataMethods(CallingDataMethodsEventHandler Event) { if (Event != null) { _ModelDataSource.CallingDataMethods += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.CallingDataMethodsEventHandler>("CallingDataMethods", _ModelDataSource, Event, (sender, e) => { Event((object)sender, (CallingDataMethodsEventArgs)e); }); } }
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        public void Remove_CallingDataMethods(CallingDataMethodsEventHandler Event) { if (Event != null) { _ModelDataSource.CallingDataMethods -= (sender, e) => { Event((object)sender, (CallingDataMethodsEventArgs)e); }; } }
+        public void Remove_CallingDataMethods(CallingDataMethodsEventHandler Event) { if (Event != null) { _ModelDataSource.CallingDataMethods -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.CallingDataMethodsEventHandler>("CallingDataMethods", _ModelDataSource, Event, (sender, e) => { Event((object)sender, (CallingDataMethodsEventArgs)e); }); } }
         /// <summary>
         /// The native object and function pointer are registered under the event name
         /// "CallingDataMethods" against the wrapped instance. That same name and instance must be

@@ -629,13 +629,13 @@ namespace VallaRel.Web.UI.WebControls
             // A null handler is ignored without error. Each call attaches a separate forwarding
             // handler, so adding the same handler twice runs it twice per event.
             if (Event != null)
-                _RadioButton.CheckedChanged += (sender, e) => Event(sender, e);
+                _RadioButton.CheckedChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CheckedChanged", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(51)]
         public void Remove_CheckedChanged(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.CheckedChanged -= (sender, e) => Event(sender, e);
+                _RadioButton.CheckedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CheckedChanged", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(52)]
         public void Add_CheckedChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -667,13 +667,13 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.Disposed += (sender, e) => Event(sender, e);
+                _RadioButton.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(57)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.Disposed -= (sender, e) => Event(sender, e);
+                _RadioButton.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(58)]
         public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -699,13 +699,13 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_DataBinding(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.DataBinding += (sender, e) => Event(sender, e);
+                _RadioButton.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(63)]
         public void Remove_DataBinding(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.DataBinding -= (sender, e) => Event(sender, e);
+                _RadioButton.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(64)]
         public void Add_DataBinding(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -731,13 +731,13 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Init(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.Init += (sender, e) => Event(sender, e);
+                _RadioButton.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(69)]
         public void Remove_Init(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.Init -= (sender, e) => Event(sender, e);
+                _RadioButton.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(70)]
         public void Add_Init(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -763,13 +763,13 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Load(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.Load += (sender, e) => Event(sender, e);
+                _RadioButton.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(75)]
         public void Remove_Load(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.Load -= (sender, e) => Event(sender, e);
+                _RadioButton.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(76)]
         public void Add_Load(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -795,13 +795,13 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_PreRender(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.PreRender += (sender, e) => Event(sender, e);
+                _RadioButton.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(81)]
         public void Remove_PreRender(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.PreRender -= (sender, e) => Event(sender, e);
+                _RadioButton.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(82)]
         public void Add_PreRender(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -827,13 +827,13 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Unload(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.Unload += (sender, e) => Event(sender, e);
+                _RadioButton.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(87)]
         public void Remove_Unload(EventHandler Event)
         {
             if (Event != null)
-                _RadioButton.Unload -= (sender, e) => Event(sender, e);
+                _RadioButton.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _RadioButton, Event, (sender, e) => Event(sender, e));
         }
         [DispId(88)]
         public void Add_Unload(IntPtr DelphiObject, IntPtr FunctionPointer)

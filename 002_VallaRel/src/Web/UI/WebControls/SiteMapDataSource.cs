@@ -277,14 +277,14 @@ public class SiteMapDataSource : IClrObject
     { 
       // A null handler is ignored without error. A non-null one is attached through a new lambda
       // that forwards sender and args unchanged.
-      if (Event != null) { _SiteMapDataSource.Disposed += (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
         
          
     [DispId(30)]
     public void Remove_Disposed(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.Disposed -= (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
           
     [DispId(31)]
@@ -320,14 +320,14 @@ public class SiteMapDataSource : IClrObject
     [DispId(35)]
     public void Add_DataBinding(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.DataBinding += (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
         
          
     [DispId(36)]
     public void Remove_DataBinding(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.DataBinding -= (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
           
     [DispId(37)]
@@ -358,14 +358,14 @@ public class SiteMapDataSource : IClrObject
     [DispId(41)]
     public void Add_Init(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.Init += (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
         
          
     [DispId(42)]
     public void Remove_Init(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.Init -= (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
           
     [DispId(43)]
@@ -396,14 +396,14 @@ public class SiteMapDataSource : IClrObject
     [DispId(47)]
     public void Add_Load(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.Load += (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
         
          
     [DispId(48)]
     public void Remove_Load(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.Load -= (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
           
     [DispId(49)]
@@ -434,14 +434,14 @@ public class SiteMapDataSource : IClrObject
     [DispId(53)]
     public void Add_PreRender(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.PreRender += (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
         
          
     [DispId(54)]
     public void Remove_PreRender(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.PreRender -= (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
           
     [DispId(55)]
@@ -472,14 +472,14 @@ public class SiteMapDataSource : IClrObject
     [DispId(59)]
     public void Add_Unload(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.Unload += (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
         
          
     [DispId(60)]
     public void Remove_Unload(EventHandler Event) 
     { 
-      if (Event != null) { _SiteMapDataSource.Unload -= (sender, e) => Event(sender, e); }
+      if (Event != null) { _SiteMapDataSource.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _SiteMapDataSource, Event, (sender, e) => Event(sender, e)); }
     }
           
     [DispId(61)]

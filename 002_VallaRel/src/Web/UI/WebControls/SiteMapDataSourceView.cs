@@ -99,14 +99,14 @@ namespace VallaRel.Web.UI.WebControls {
 		[System.Runtime.InteropServices.DispId(0x00000007)]		
 		public void Add_DataSourceViewChanged( EventHandler Event ) {
 			if (Event != null)
-				_SiteMapDataSourceView.DataSourceViewChanged += (object sender, System.EventArgs e) => { Event(sender, e as System.EventArgs); };
+				_SiteMapDataSourceView.DataSourceViewChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceViewChanged", _SiteMapDataSourceView, Event, (object sender, System.EventArgs e) => { Event(sender, e as System.EventArgs); });
 		}
 
 
 		[System.Runtime.InteropServices.DispId(0x00000008)]		
 		public void Remove_DataSourceViewChanged( EventHandler Event ) {
 			if (Event != null)
-				_SiteMapDataSourceView.DataSourceViewChanged -= (object sender, System.EventArgs e) => { Event(sender, e as System.EventArgs); };
+				_SiteMapDataSourceView.DataSourceViewChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceViewChanged", _SiteMapDataSourceView, Event, (object sender, System.EventArgs e) => { Event(sender, e as System.EventArgs); });
 		}
 		#endregion
 

@@ -526,10 +526,10 @@ namespace VallaRel.Web.UI.WebControls
                 // handler twice makes it run twice per event. The handler receives the framework
                 // control as sender, not this wrapper. A null handler is ignored and attaches
                 // nothing.
-                _SiteMapNodeItem.Disposed += (sender, e) =>
+                _SiteMapNodeItem.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -542,10 +542,10 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _SiteMapNodeItem.Disposed -= (sender, e) =>
+                _SiteMapNodeItem.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -608,10 +608,10 @@ namespace VallaRel.Web.UI.WebControls
             // lambda, and the sender is the framework control.
             if (Event != null)
             {
-                _SiteMapNodeItem.DataBinding += (sender, e) =>
+                _SiteMapNodeItem.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -623,10 +623,10 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _SiteMapNodeItem.DataBinding -= (sender, e) =>
+                _SiteMapNodeItem.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -678,10 +678,10 @@ namespace VallaRel.Web.UI.WebControls
             // fired see no call for this request.
             if (Event != null)
             {
-                _SiteMapNodeItem.Init += (sender, e) =>
+                _SiteMapNodeItem.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -693,10 +693,10 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _SiteMapNodeItem.Init -= (sender, e) =>
+                _SiteMapNodeItem.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -747,10 +747,10 @@ namespace VallaRel.Web.UI.WebControls
             // Same rules as Add_Disposed, applied to Load.
             if (Event != null)
             {
-                _SiteMapNodeItem.Load += (sender, e) =>
+                _SiteMapNodeItem.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -762,10 +762,10 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _SiteMapNodeItem.Load -= (sender, e) =>
+                _SiteMapNodeItem.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -816,10 +816,10 @@ namespace VallaRel.Web.UI.WebControls
             // above.
             if (Event != null)
             {
-                _SiteMapNodeItem.PreRender += (sender, e) =>
+                _SiteMapNodeItem.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -831,10 +831,10 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _SiteMapNodeItem.PreRender -= (sender, e) =>
+                _SiteMapNodeItem.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -884,10 +884,10 @@ namespace VallaRel.Web.UI.WebControls
             // Same rules as Add_Disposed, applied to Unload.
             if (Event != null)
             {
-                _SiteMapNodeItem.Unload += (sender, e) =>
+                _SiteMapNodeItem.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 
@@ -899,10 +899,10 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _SiteMapNodeItem.Unload -= (sender, e) =>
+                _SiteMapNodeItem.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _SiteMapNodeItem, Event, (sender, e) =>
                 {
                     Event(sender,e);
-                } ;
+                }) ;
             }
         }
 

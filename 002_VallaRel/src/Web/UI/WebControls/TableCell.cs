@@ -658,14 +658,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.Disposed += (sender, e) => { Event(sender, e); };
+                _TableCell.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _TableCell, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(49)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.Disposed -= (sender, e) => { Event(sender, e); };
+                _TableCell.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _TableCell, Event, (sender, e) => { Event(sender, e); });
 
         }
 
@@ -707,14 +707,14 @@ namespace VallaRel.Web.UI.WebControls
             // The host handler is wrapped in a lambda, so the sender it receives is the wrapped
             // System.Web control, not this wrapper. A null handler is ignored.
             if (Event != null)
-                _TableCell.DataBinding += (sender, e) => { Event(sender, e); };
+                _TableCell.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _TableCell, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(55)]
         public void Remove_DataBinding(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.DataBinding -= (sender, e) => { Event(sender, e); };
+                _TableCell.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _TableCell, Event, (sender, e) => { Event(sender, e); });
 
         }
 
@@ -755,14 +755,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Init(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.Init += (sender, e) => { Event(sender, e); };
+                _TableCell.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _TableCell, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(61)]
         public void Remove_Init(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.Init -= (sender, e) => { Event(sender, e); };
+                _TableCell.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _TableCell, Event, (sender, e) => { Event(sender, e); });
 
         }
 
@@ -798,14 +798,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Load(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.Load += (sender, e) => { Event(sender, e); };
+                _TableCell.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _TableCell, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(67)]
         public void Remove_Load(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.Load -= (sender, e) => { Event(sender, e); };
+                _TableCell.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _TableCell, Event, (sender, e) => { Event(sender, e); });
 
         }
 
@@ -841,14 +841,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_PreRender(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.PreRender += (sender, e) => { Event(sender, e); };
+                _TableCell.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _TableCell, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(73)]
         public void Remove_PreRender(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.PreRender -= (sender, e) => { Event(sender, e); };
+                _TableCell.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _TableCell, Event, (sender, e) => { Event(sender, e); });
 
         }
 
@@ -884,14 +884,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Unload(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.Unload += (sender, e) => { Event(sender, e); };
+                _TableCell.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _TableCell, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(79)]
         public void Remove_Unload(EventHandler Event)
         {
             if (Event != null)
-                _TableCell.Unload -= (sender, e) => { Event(sender, e); };
+                _TableCell.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _TableCell, Event, (sender, e) => { Event(sender, e); });
 
         }
 

@@ -151,16 +151,16 @@ namespace VallaRel.Web.UI.WebControls
         {
             // A null handler is ignored instead of being attached.
             if (Event != null)
-                ((System.ComponentModel.Component)_TableItemStyle).Disposed += delegate(System.Object sender, System.EventArgs e)
-                { Event(sender, (EventArgs)e); };
+                ((System.ComponentModel.Component)_TableItemStyle).Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_TableItemStyle), Event, delegate(System.Object sender, System.EventArgs e)
+                { Event(sender, (EventArgs)e); });
         }
 
         [System.Runtime.InteropServices.DispId(17)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                ((System.ComponentModel.Component)_TableItemStyle).Disposed -= delegate(System.Object sender, System.EventArgs e)
-                    { Event(sender, (EventArgs)e); };
+                ((System.ComponentModel.Component)_TableItemStyle).Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)_TableItemStyle), Event, delegate(System.Object sender, System.EventArgs e)
+                    { Event(sender, (EventArgs)e); });
         }
         /// <summary>
         /// Registration goes through the shared callback registry, keyed by event name, native

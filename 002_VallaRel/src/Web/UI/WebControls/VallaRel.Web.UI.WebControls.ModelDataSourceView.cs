@@ -247,14 +247,14 @@ namespace VallaRel.Web.UI.WebControls
       // A null handler is ignored. The CLR event is bridged by a lambda that converts the CLR
       // event arguments to the Pascal wrapper before calling the handler.
       if (Event != null)
-        _ModelDataSourceView.CallingDataMethods += new System.Web.UI.WebControls.CallingDataMethodsEventHandler((object sender, System.Web.UI.WebControls.CallingDataMethodsEventArgs e) => { Event.Invoke(sender, (CallingDataMethodsEventArgs)e); });
+        _ModelDataSourceView.CallingDataMethods += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.CallingDataMethodsEventHandler>("CallingDataMethods", _ModelDataSourceView, Event, new System.Web.UI.WebControls.CallingDataMethodsEventHandler((object sender, System.Web.UI.WebControls.CallingDataMethodsEventArgs e) => { Event.Invoke(sender, (CallingDataMethodsEventArgs)e); }));
     }
 
     [System.Runtime.InteropServices.DispId(14)]
     public void Remove_CallingDataMethods(CallingDataMethodsEventHandler Event)
     {
       if (Event != null)
-        _ModelDataSourceView.CallingDataMethods -= new System.Web.UI.WebControls.CallingDataMethodsEventHandler((object sender, System.Web.UI.WebControls.CallingDataMethodsEventArgs e) => { Event.Invoke(sender, (CallingDataMethodsEventArgs)e); });
+        _ModelDataSourceView.CallingDataMethods -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.CallingDataMethodsEventHandler>("CallingDataMethods", _ModelDataSourceView, Event, new System.Web.UI.WebControls.CallingDataMethodsEventHandler((object sender, System.Web.UI.WebControls.CallingDataMethodsEventArgs e) => { Event.Invoke(sender, (CallingDataMethodsEventArgs)e); }));
     }
 
     /// <summary>
@@ -298,14 +298,14 @@ namespace VallaRel.Web.UI.WebControls
       // The cast is needed because DataSourceViewChanged is declared on the DataSourceView base
       // class.
       if (Event != null)
-        ((System.Web.UI.DataSourceView)_ModelDataSourceView).DataSourceViewChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
+        ((System.Web.UI.DataSourceView)_ModelDataSourceView).DataSourceViewChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceViewChanged", ((System.Web.UI.DataSourceView)_ModelDataSourceView), Event, new System.EventHandler((object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); }));
     }
 
     [System.Runtime.InteropServices.DispId(20)]
     public void Remove_DataSourceViewChanged(EventHandler Event)
     {
       if (Event != null)
-        ((System.Web.UI.DataSourceView)_ModelDataSourceView).DataSourceViewChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
+        ((System.Web.UI.DataSourceView)_ModelDataSourceView).DataSourceViewChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceViewChanged", ((System.Web.UI.DataSourceView)_ModelDataSourceView), Event, new System.EventHandler((object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); }));
     }
 
     [System.Runtime.InteropServices.DispId(21)]

@@ -248,9 +248,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null) 
             {
-                _View.Activate += delegate(object sender, System.EventArgs e) {
+                _View.Activate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Activate", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 		
@@ -259,9 +259,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null)
             {
-                _View.Activate -= delegate(object sender, System.EventArgs e) {
+                _View.Activate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Activate", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 
@@ -315,9 +315,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null) 
             {
-                _View.Deactivate += delegate(object sender, System.EventArgs e) {
+                _View.Deactivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Deactivate", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 		
@@ -326,9 +326,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null)
             {
-                _View.Deactivate -= delegate(object sender, System.EventArgs e) {
+                _View.Deactivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Deactivate", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 
@@ -369,9 +369,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null) 
             {
-                _View.Disposed += delegate(object sender, System.EventArgs e) {
+                _View.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 		
@@ -380,9 +380,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null)
             {
-                _View.Disposed -= delegate(object sender, System.EventArgs e) {
+                _View.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 
@@ -423,9 +423,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null) 
             {
-                _View.DataBinding += delegate(object sender, System.EventArgs e) {
+                _View.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 		
@@ -434,9 +434,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null)
             {
-                _View.DataBinding -= delegate(object sender, System.EventArgs e) {
+                _View.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 
@@ -477,9 +477,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null) 
             {
-                _View.Init += delegate(object sender, System.EventArgs e) {
+                _View.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 		
@@ -488,9 +488,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null)
             {
-                _View.Init -= delegate(object sender, System.EventArgs e) {
+                _View.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 
@@ -531,9 +531,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null) 
             {
-                _View.Load += delegate(object sender, System.EventArgs e) {
+                _View.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 		
@@ -542,9 +542,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null)
             {
-                _View.Load -= delegate(object sender, System.EventArgs e) {
+                _View.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 
@@ -585,9 +585,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null) 
             {
-                _View.PreRender += delegate(object sender, System.EventArgs e) {
+                _View.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 		
@@ -596,9 +596,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null)
             {
-                _View.PreRender -= delegate(object sender, System.EventArgs e) {
+                _View.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 
@@ -639,9 +639,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null) 
             {
-                _View.Unload += delegate(object sender, System.EventArgs e) {
+                _View.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 		
@@ -650,9 +650,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
             if (Event != null)
             {
-                _View.Unload -= delegate(object sender, System.EventArgs e) {
+                _View.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _View, Event, delegate(object sender, System.EventArgs e) {
                     Event(sender, e);
-                };
+                });
             }
 		}
 

@@ -826,10 +826,10 @@ namespace VallaRel.Web.UI.WebControls
         // adders below follow the same rule.
         if (Event!=null)
             _SiteMapPath.ItemCreated+=
-                delegate(Object sender, System.Web.UI.WebControls.SiteMapNodeItemEventArgs e)
+                ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.SiteMapNodeItemEventHandler>("ItemCreated", _SiteMapPath, Event, delegate(Object sender, System.Web.UI.WebControls.SiteMapNodeItemEventArgs e)
                     {
                         Event((Object)sender,(SiteMapNodeItemEventArgs)e);
-                    };
+                    });
     }
 
     [DispId(58)]
@@ -837,10 +837,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.ItemCreated-=
-                delegate(Object sender, System.Web.UI.WebControls.SiteMapNodeItemEventArgs e)
+                ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.SiteMapNodeItemEventHandler>("ItemCreated", _SiteMapPath, Event, delegate(Object sender, System.Web.UI.WebControls.SiteMapNodeItemEventArgs e)
                     {
                         Event((Object)sender,(SiteMapNodeItemEventArgs)e);
-                    };
+                    });
     }
 
     [DispId(59)]
@@ -875,10 +875,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.ItemDataBound+=
-                delegate(Object sender, System.Web.UI.WebControls.SiteMapNodeItemEventArgs e)
+                ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.SiteMapNodeItemEventHandler>("ItemDataBound", _SiteMapPath, Event, delegate(Object sender, System.Web.UI.WebControls.SiteMapNodeItemEventArgs e)
                     {
                         Event((Object)sender,(SiteMapNodeItemEventArgs)e);
-                    };
+                    });
     }
 
     [DispId(64)]
@@ -886,10 +886,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.ItemDataBound-=
-                delegate(Object sender, System.Web.UI.WebControls.SiteMapNodeItemEventArgs e)
+                ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.SiteMapNodeItemEventHandler>("ItemDataBound", _SiteMapPath, Event, delegate(Object sender, System.Web.UI.WebControls.SiteMapNodeItemEventArgs e)
                     {
                         Event((Object)sender,(SiteMapNodeItemEventArgs)e);
-                    };
+                    });
     }
 
     [DispId(65)]
@@ -922,10 +922,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.Disposed+=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(70)]
@@ -933,10 +933,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.Disposed-=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(71)]
@@ -966,10 +966,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.DataBinding+=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(76)]
@@ -977,10 +977,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.DataBinding-=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(77)]
@@ -1014,10 +1014,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.Init+=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(82)]
@@ -1025,10 +1025,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.Init-=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(83)]
@@ -1058,10 +1058,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.Load+=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(88)]
@@ -1069,10 +1069,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.Load-=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(89)]
@@ -1102,10 +1102,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.PreRender+=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(94)]
@@ -1113,10 +1113,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.PreRender-=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(95)]
@@ -1146,10 +1146,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.Unload+=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(100)]
@@ -1157,10 +1157,10 @@ namespace VallaRel.Web.UI.WebControls
     {
         if (Event!=null)
             _SiteMapPath.Unload-=
-                delegate(Object sender, System.EventArgs e)
+                ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _SiteMapPath, Event, delegate(Object sender, System.EventArgs e)
                     {
                         Event((Object)sender,(EventArgs)e);
-                    };
+                    });
     }
 
     [DispId(101)]

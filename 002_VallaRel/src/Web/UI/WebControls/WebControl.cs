@@ -373,7 +373,7 @@ namespace VallaRel.Web.UI.WebControls
             {
                 // Each call subscribes a new lambda around the handler, so adding the same handler
                 // twice makes it run twice. A null handler is ignored.
-                _WebControl.Disposed += (sender, e) => Event.Invoke(sender, e);
+                _WebControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -382,7 +382,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.Disposed -= (sender, e) => Event.Invoke(sender, e);
+                _WebControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -422,7 +422,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.DataBinding += (sender, e) => Event.Invoke(sender, e);
+                _WebControl.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -431,7 +431,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.DataBinding -= (sender, e) => Event.Invoke(sender, e);
+                _WebControl.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -469,7 +469,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.Init += (sender, e) => Event.Invoke(sender, e);
+                _WebControl.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -478,7 +478,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.Init -= (sender, e) => Event.Invoke(sender, e);
+                _WebControl.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -511,7 +511,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.Load += (sender, e) => Event.Invoke(sender, e);
+                _WebControl.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -520,7 +520,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.Load -= (sender, e) => Event.Invoke(sender, e);
+                _WebControl.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -553,7 +553,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.PreRender += (sender, e) => Event.Invoke(sender, e);
+                _WebControl.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -562,7 +562,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.PreRender -= (sender, e) => Event.Invoke(sender, e);
+                _WebControl.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -595,7 +595,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.Unload += (sender, e) => Event.Invoke(sender, e);
+                _WebControl.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 
@@ -604,7 +604,7 @@ namespace VallaRel.Web.UI.WebControls
         {
             if (Event != null)
             {
-                _WebControl.Unload -= (sender, e) => Event.Invoke(sender, e);
+                _WebControl.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _WebControl, Event, (sender, e) => Event.Invoke(sender, e));
             }
         }
 

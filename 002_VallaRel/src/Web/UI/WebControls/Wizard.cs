@@ -1132,14 +1132,14 @@ namespace VallaRel.Web.UI.WebControls
             // The handler is attached through a lambda that forwards sender and e, so the
             // control's invocation list holds the lambda rather than the handler passed in.
             if (Event != null)
-                _Wizard.ActiveStepChanged += (sender, e) => Event(sender, e);
+                _Wizard.ActiveStepChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ActiveStepChanged", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(89)]
         public void Remove_ActiveStepChanged(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.ActiveStepChanged -= (sender, e) => Event(sender, e);
+                _Wizard.ActiveStepChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ActiveStepChanged", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1186,14 +1186,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_CancelButtonClick(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.CancelButtonClick += (sender, e) => Event(sender, e);
+                _Wizard.CancelButtonClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CancelButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(95)]
         public void Remove_CancelButtonClick(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.CancelButtonClick -= (sender, e) => Event(sender, e);
+                _Wizard.CancelButtonClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CancelButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1232,14 +1232,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_FinishButtonClick(WizardNavigationEventHandler Event)
         {
             if (Event != null)
-                _Wizard.FinishButtonClick += (sender, e) => Event(sender, e);
+                _Wizard.FinishButtonClick += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.WizardNavigationEventHandler>("FinishButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(101)]
         public void Remove_FinishButtonClick(WizardNavigationEventHandler Event)
         {
             if (Event != null)
-                _Wizard.FinishButtonClick -= (sender, e) => Event(sender, e);
+                _Wizard.FinishButtonClick -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.WizardNavigationEventHandler>("FinishButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1274,14 +1274,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_NextButtonClick(WizardNavigationEventHandler Event)
         {
             if (Event != null)
-                _Wizard.NextButtonClick += (sender, e) => Event(sender, e);
+                _Wizard.NextButtonClick += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.WizardNavigationEventHandler>("NextButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(107)]
         public void Remove_NextButtonClick(WizardNavigationEventHandler Event)
         {
             if (Event != null)
-                _Wizard.NextButtonClick -= (sender, e) => Event(sender, e);
+                _Wizard.NextButtonClick -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.WizardNavigationEventHandler>("NextButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1316,14 +1316,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_PreviousButtonClick(WizardNavigationEventHandler Event)
         {
             if (Event != null)
-                _Wizard.PreviousButtonClick += (sender, e) => Event(sender, e);
+                _Wizard.PreviousButtonClick += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.WizardNavigationEventHandler>("PreviousButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(113)]
         public void Remove_PreviousButtonClick(WizardNavigationEventHandler Event)
         {
             if (Event != null)
-                _Wizard.PreviousButtonClick -= (sender, e) => Event(sender, e);
+                _Wizard.PreviousButtonClick -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.WizardNavigationEventHandler>("PreviousButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1358,14 +1358,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_SideBarButtonClick(WizardNavigationEventHandler Event)
         {
             if (Event != null)
-                _Wizard.SideBarButtonClick += (sender, e) => Event(sender, e);
+                _Wizard.SideBarButtonClick += ClrEventCallbacks.Instance.KeepHandler<System.Web.UI.WebControls.WizardNavigationEventHandler>("SideBarButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(119)]
         public void Remove_SideBarButtonClick(WizardNavigationEventHandler Event)
         {
             if (Event != null)
-                _Wizard.SideBarButtonClick -= (sender, e) => Event(sender, e);
+                _Wizard.SideBarButtonClick -= ClrEventCallbacks.Instance.TakeHandler<System.Web.UI.WebControls.WizardNavigationEventHandler>("SideBarButtonClick", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1404,14 +1404,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.Disposed += (sender, e) => Event(sender, e);
+                _Wizard.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(125)]
         public void Remove_Disposed(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.Disposed -= (sender, e) => Event(sender, e);
+                _Wizard.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1446,14 +1446,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_DataBinding(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.DataBinding += (sender, e) => Event(sender, e);
+                _Wizard.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(131)]
         public void Remove_DataBinding(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.DataBinding -= (sender, e) => Event(sender, e);
+                _Wizard.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1488,14 +1488,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Init(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.Init += (sender, e) => Event(sender, e);
+                _Wizard.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(137)]
         public void Remove_Init(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.Init -= (sender, e) => Event(sender, e);
+                _Wizard.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1530,14 +1530,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Load(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.Load += (sender, e) => Event(sender, e);
+                _Wizard.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(143)]
         public void Remove_Load(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.Load -= (sender, e) => Event(sender, e);
+                _Wizard.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1572,14 +1572,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_PreRender(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.PreRender += (sender, e) => Event(sender, e);
+                _Wizard.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(149)]
         public void Remove_PreRender(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.PreRender -= (sender, e) => Event(sender, e);
+                _Wizard.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 
@@ -1614,14 +1614,14 @@ namespace VallaRel.Web.UI.WebControls
         public void Add_Unload(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.Unload += (sender, e) => Event(sender, e);
+                _Wizard.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
         [DispId(155)]
         public void Remove_Unload(EventHandler Event)
         {
             if (Event != null)
-                _Wizard.Unload -= (sender, e) => Event(sender, e);
+                _Wizard.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _Wizard, Event, (sender, e) => Event(sender, e));
         }
 
 

@@ -229,9 +229,9 @@ namespace VallaRel.Web.UI.WebControls
 			// A fresh lambda is built on every call, so adding the same handler twice attaches two
 			// wrappers and the handler then runs twice per Activate. A null handler is ignored
 			// rather than attached.
-			_WizardStepBase.Activate += (sender, e) => {
+			_WizardStepBase.Activate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Activate", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -240,9 +240,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Activate -= (sender, e) => {
+			_WizardStepBase.Activate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Activate", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -298,9 +298,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			// Same pattern as Activate. Each add attaches a new wrapper lambda, and a null handler
 			// is skipped.
-			_WizardStepBase.Deactivate += (sender, e) => {
+			_WizardStepBase.Deactivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Deactivate", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -309,9 +309,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Deactivate -= (sender, e) => {
+			_WizardStepBase.Deactivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Deactivate", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -362,9 +362,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 			// Disposed is raised by the step when it is disposed, including through Dispose on
 			// this wrapper.
-			_WizardStepBase.Disposed += (sender, e) => {
+			_WizardStepBase.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -373,9 +373,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Disposed -= (sender, e) => {
+			_WizardStepBase.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -422,9 +422,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.DataBinding += (sender, e) => {
+			_WizardStepBase.DataBinding += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataBinding", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -433,9 +433,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.DataBinding -= (sender, e) => {
+			_WizardStepBase.DataBinding -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataBinding", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -482,9 +482,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Init += (sender, e) => {
+			_WizardStepBase.Init += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Init", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -493,9 +493,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Init -= (sender, e) => {
+			_WizardStepBase.Init -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Init", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -542,9 +542,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Load += (sender, e) => {
+			_WizardStepBase.Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -553,9 +553,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Load -= (sender, e) => {
+			_WizardStepBase.Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -602,9 +602,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.PreRender += (sender, e) => {
+			_WizardStepBase.PreRender += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PreRender", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -613,9 +613,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.PreRender -= (sender, e) => {
+			_WizardStepBase.PreRender -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PreRender", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -662,9 +662,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Unload += (sender, e) => {
+			_WizardStepBase.Unload += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Unload", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 
@@ -673,9 +673,9 @@ namespace VallaRel.Web.UI.WebControls
 		{
 		if (Event != null)
 		{
-			_WizardStepBase.Unload -= (sender, e) => {
+			_WizardStepBase.Unload -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Unload", _WizardStepBase, Event, (sender, e) => {
 				Event(sender, e);
-			};
+			});
 		}
 		}
 

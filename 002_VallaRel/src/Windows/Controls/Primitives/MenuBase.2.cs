@@ -25,7 +25,7 @@ namespace VallaRel.Windows.Controls.Primitives
                     // conversion fails, the exception surfaces inside WPF event dispatch.
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseUp -= InternalHandler;
+                _MenuBase.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -89,7 +89,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.PreviewMouseLeftButtonDown += InternalHandler;
+                _MenuBase.PreviewMouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -102,7 +102,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.PreviewMouseLeftButtonDown -= InternalHandler;
+                _MenuBase.PreviewMouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -146,7 +146,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseLeftButtonDown += InternalHandler;
+                _MenuBase.MouseLeftButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -159,7 +159,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseLeftButtonDown -= InternalHandler;
+                _MenuBase.MouseLeftButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -201,7 +201,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.PreviewMouseLeftButtonUp += InternalHandler;
+                _MenuBase.PreviewMouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -214,7 +214,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.PreviewMouseLeftButtonUp -= InternalHandler;
+                _MenuBase.PreviewMouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -251,7 +251,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseLeftButtonUp += InternalHandler;
+                _MenuBase.MouseLeftButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -264,7 +264,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseLeftButtonUp -= InternalHandler;
+                _MenuBase.MouseLeftButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -305,7 +305,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.PreviewMouseRightButtonDown += InternalHandler;
+                _MenuBase.PreviewMouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -318,7 +318,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.PreviewMouseRightButtonDown -= InternalHandler;
+                _MenuBase.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -355,7 +355,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseRightButtonDown += InternalHandler;
+                _MenuBase.MouseRightButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -368,7 +368,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseRightButtonDown -= InternalHandler;
+                _MenuBase.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -405,7 +405,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.PreviewMouseRightButtonUp += InternalHandler;
+                _MenuBase.PreviewMouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -418,7 +418,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.PreviewMouseRightButtonUp -= InternalHandler;
+                _MenuBase.PreviewMouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -455,7 +455,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseRightButtonUp += InternalHandler;
+                _MenuBase.MouseRightButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -468,7 +468,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
                 };
-                _MenuBase.MouseRightButtonUp -= InternalHandler;
+                _MenuBase.MouseRightButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonUp", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -511,7 +511,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                 };
-                _MenuBase.PreviewMouseMove += InternalHandler;
+                _MenuBase.PreviewMouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -524,7 +524,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                 };
-                _MenuBase.PreviewMouseMove -= InternalHandler;
+                _MenuBase.PreviewMouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("PreviewMouseMove", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -565,7 +565,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                 };
-                _MenuBase.MouseMove += InternalHandler;
+                _MenuBase.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -578,7 +578,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                 };
-                _MenuBase.MouseMove -= InternalHandler;
+                _MenuBase.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseMove", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -619,7 +619,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
                 };
-                _MenuBase.PreviewMouseWheel += InternalHandler;
+                _MenuBase.PreviewMouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -632,7 +632,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
                 };
-                _MenuBase.PreviewMouseWheel -= InternalHandler;
+                _MenuBase.PreviewMouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("PreviewMouseWheel", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -669,7 +669,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
                 };
-                _MenuBase.MouseWheel += InternalHandler;
+                _MenuBase.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -682,7 +682,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseWheelEventArgs)e);
                 };
-                _MenuBase.MouseWheel -= InternalHandler;
+                _MenuBase.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseWheelEventHandler>("MouseWheel", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -724,7 +724,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                 };
-                _MenuBase.MouseEnter += InternalHandler;
+                _MenuBase.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -737,7 +737,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                 };
-                _MenuBase.MouseEnter -= InternalHandler;
+                _MenuBase.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseEnter", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -774,7 +774,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                 };
-                _MenuBase.MouseLeave += InternalHandler;
+                _MenuBase.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _MenuBase, Event, InternalHandler);
             }
         }
 
@@ -787,7 +787,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);
                 };
-                _MenuBase.MouseLeave -= InternalHandler;
+                _MenuBase.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("MouseLeave", _MenuBase, Event, InternalHandler);
             }
         }
 

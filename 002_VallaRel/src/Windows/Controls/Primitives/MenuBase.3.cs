@@ -48,7 +48,7 @@ namespace VallaRel.Windows.Controls.Primitives
                 // Each call attaches a new lambda that captures Event. Adding the same handler
                 // twice makes it fire twice. The args are cast to the wrapper type so the host
                 // receives the library's MouseEventArgs_Input instead of the WPF object.
-                _MenuBase.GotMouseCapture += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _MenuBase.GotMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
             }
         }
         [DispId(307)]
@@ -57,7 +57,7 @@ namespace VallaRel.Windows.Controls.Primitives
             // A null handler returns without touching the control's event.
             if(Event != null)
             {
-                _MenuBase.GotMouseCapture -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _MenuBase.GotMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("GotMouseCapture", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
             }
         }
         /// <summary>
@@ -102,7 +102,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if(Event != null)
             {
                 // Each call adds another wrapper lambda, so repeated Adds stack up invocations.
-                _MenuBase.LostMouseCapture += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _MenuBase.LostMouseCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
             }
         }
         [DispId(313)]
@@ -110,7 +110,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.LostMouseCapture -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);};
+                _MenuBase.LostMouseCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseEventHandler>("LostMouseCapture", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.MouseEventArgs_Input)e);});
             }
         }
         [DispId(314)]
@@ -144,7 +144,7 @@ namespace VallaRel.Windows.Controls.Primitives
             {
                 // The handler may change the cursor through the args it receives, so the cast
                 // wrapper has to reach the same event instance WPF raised.
-                _MenuBase.QueryCursor += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);};
+                _MenuBase.QueryCursor += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);});
             }
         }
         [DispId(319)]
@@ -152,7 +152,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.QueryCursor -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);};
+                _MenuBase.QueryCursor -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.QueryCursorEventHandler>("QueryCursor", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.QueryCursorEventArgs)e);});
             }
         }
         [DispId(320)]
@@ -188,7 +188,7 @@ namespace VallaRel.Windows.Controls.Primitives
             {
                 // StylusDown events cast to StylusDownEventArgs, while the up, move, in-air,
                 // enter, leave and in-range events cast to StylusEventArgs.
-                _MenuBase.PreviewStylusDown += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);};
+                _MenuBase.PreviewStylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);});
             }
         }
         [DispId(325)]
@@ -196,7 +196,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.PreviewStylusDown -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);};
+                _MenuBase.PreviewStylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("PreviewStylusDown", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);});
             }
         }
         [DispId(326)]
@@ -226,7 +226,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusDown += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);};
+                _MenuBase.StylusDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);});
             }
         }
         [DispId(331)]
@@ -234,7 +234,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusDown -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);};
+                _MenuBase.StylusDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusDownEventHandler>("StylusDown", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusDownEventArgs)e);});
             }
         }
         [DispId(332)]
@@ -267,7 +267,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if(Event != null)
             {
                 // Each Add again attaches a fresh lambda per call.
-                _MenuBase.PreviewStylusUp += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.PreviewStylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(337)]
@@ -275,7 +275,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.PreviewStylusUp -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.PreviewStylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusUp", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(338)]
@@ -303,7 +303,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusUp += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(343)]
@@ -311,7 +311,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusUp -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(344)]
@@ -343,7 +343,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.PreviewStylusMove += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.PreviewStylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(349)]
@@ -351,7 +351,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.PreviewStylusMove -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.PreviewStylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusMove", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(350)]
@@ -379,7 +379,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusMove += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(355)]
@@ -387,7 +387,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusMove -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusMove", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(356)]
@@ -419,7 +419,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.PreviewStylusInAirMove += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.PreviewStylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(361)]
@@ -427,7 +427,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.PreviewStylusInAirMove -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.PreviewStylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInAirMove", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(362)]
@@ -455,7 +455,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusInAirMove += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusInAirMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(367)]
@@ -463,7 +463,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusInAirMove -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusInAirMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInAirMove", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(368)]
@@ -495,7 +495,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusEnter += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(373)]
@@ -503,7 +503,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusEnter -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusEnter", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(374)]
@@ -531,7 +531,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusLeave += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(379)]
@@ -539,7 +539,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusLeave -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusLeave", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(380)]
@@ -571,7 +571,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.PreviewStylusInRange += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.PreviewStylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(385)]
@@ -579,7 +579,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.PreviewStylusInRange -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.PreviewStylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusInRange", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(386)]
@@ -607,7 +607,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusInRange += (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusInRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(391)]
@@ -615,7 +615,7 @@ namespace VallaRel.Windows.Controls.Primitives
         {
             if(Event != null)
             {
-                _MenuBase.StylusInRange -= (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);};
+                _MenuBase.StylusInRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusInRange", _MenuBase, Event, (sender, e)=>{Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);});
             }
         }
         [DispId(392)]

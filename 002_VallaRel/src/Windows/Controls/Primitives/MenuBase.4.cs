@@ -20,7 +20,7 @@ namespace VallaRel.Windows.Controls.Primitives
           // A null handler is ignored, so the call returns without touching the event and without
           // raising an error.
           if (Event != null)
-            _MenuBase.PreviewGotKeyboardFocus -= (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+            _MenuBase.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
         }
 
         /// <summary>
@@ -75,14 +75,14 @@ namespace VallaRel.Windows.Controls.Primitives
         {
           // A null handler leaves GotKeyboardFocus untouched.
           if (Event != null)
-            _MenuBase.GotKeyboardFocus += (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+            _MenuBase.GotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
         }
 
         [DispId(487)]
         public void Remove_GotKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.GotKeyboardFocus -= (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+            _MenuBase.GotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("GotKeyboardFocus", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
         }
 
         /// <summary>
@@ -121,14 +121,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_PreviewLostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewLostKeyboardFocus += (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+            _MenuBase.PreviewLostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
         }
 
         [DispId(493)]
         public void Remove_PreviewLostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewLostKeyboardFocus -= (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+            _MenuBase.PreviewLostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewLostKeyboardFocus", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
         }
 
         /// <summary>
@@ -167,14 +167,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_LostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.LostKeyboardFocus += (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+            _MenuBase.LostKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
         }
 
         [DispId(499)]
         public void Remove_LostKeyboardFocus(VallaRel.Windows.Input.KeyboardFocusChangedEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.LostKeyboardFocus -= (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
+            _MenuBase.LostKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("LostKeyboardFocus", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e));
         }
 
         [DispId(500)]
@@ -208,14 +208,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_PreviewTextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewTextInput += (sender, e) => Event((object)sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+            _MenuBase.PreviewTextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
         }
 
         [DispId(505)]
         public void Remove_PreviewTextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewTextInput -= (sender, e) => Event((object)sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+            _MenuBase.PreviewTextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("PreviewTextInput", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
         }
 
         /// <summary>
@@ -250,14 +250,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_TextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.TextInput += (sender, e) => Event((object)sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+            _MenuBase.TextInput += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
         }
 
         [DispId(511)]
         public void Remove_TextInput(VallaRel.Windows.Input.TextCompositionEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.TextInput -= (sender, e) => Event((object)sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e);
+            _MenuBase.TextInput -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.TextCompositionEventHandler>("TextInput", _MenuBase, Event, (sender, e) => Event((object)sender, (VallaRel.Windows.Input.TextCompositionEventArgs)e));
         }
 
         [DispId(512)]
@@ -292,14 +292,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_PreviewQueryContinueDrag(QueryContinueDragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewQueryContinueDrag += (sender, e) => Event((object)sender, (QueryContinueDragEventArgs)e);
+            _MenuBase.PreviewQueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _MenuBase, Event, (sender, e) => Event((object)sender, (QueryContinueDragEventArgs)e));
         }
 
         [DispId(517)]
         public void Remove_PreviewQueryContinueDrag(QueryContinueDragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewQueryContinueDrag -= (sender, e) => Event((object)sender, (QueryContinueDragEventArgs)e);
+            _MenuBase.PreviewQueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("PreviewQueryContinueDrag", _MenuBase, Event, (sender, e) => Event((object)sender, (QueryContinueDragEventArgs)e));
         }
 
         /// <summary>
@@ -334,14 +334,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_QueryContinueDrag(QueryContinueDragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.QueryContinueDrag += (sender, e) => Event((object)sender, (QueryContinueDragEventArgs)e);
+            _MenuBase.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _MenuBase, Event, (sender, e) => Event((object)sender, (QueryContinueDragEventArgs)e));
         }
 
         [DispId(523)]
         public void Remove_QueryContinueDrag(QueryContinueDragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.QueryContinueDrag -= (sender, e) => Event((object)sender, (QueryContinueDragEventArgs)e);
+            _MenuBase.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.QueryContinueDragEventHandler>("QueryContinueDrag", _MenuBase, Event, (sender, e) => Event((object)sender, (QueryContinueDragEventArgs)e));
         }
 
         [DispId(524)]
@@ -376,14 +376,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_PreviewGiveFeedback(GiveFeedbackEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewGiveFeedback += (sender, e) => Event((object)sender, (GiveFeedbackEventArgs)e);
+            _MenuBase.PreviewGiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _MenuBase, Event, (sender, e) => Event((object)sender, (GiveFeedbackEventArgs)e));
         }
 
         [DispId(529)]
         public void Remove_PreviewGiveFeedback(GiveFeedbackEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewGiveFeedback -= (sender, e) => Event((object)sender, (GiveFeedbackEventArgs)e);
+            _MenuBase.PreviewGiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("PreviewGiveFeedback", _MenuBase, Event, (sender, e) => Event((object)sender, (GiveFeedbackEventArgs)e));
         }
 
         [DispId(530)]
@@ -414,14 +414,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_GiveFeedback(GiveFeedbackEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.GiveFeedback += (sender, e) => Event((object)sender, (GiveFeedbackEventArgs)e);
+            _MenuBase.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _MenuBase, Event, (sender, e) => Event((object)sender, (GiveFeedbackEventArgs)e));
         }
 
         [DispId(535)]
         public void Remove_GiveFeedback(GiveFeedbackEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.GiveFeedback -= (sender, e) => Event((object)sender, (GiveFeedbackEventArgs)e);
+            _MenuBase.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.GiveFeedbackEventHandler>("GiveFeedback", _MenuBase, Event, (sender, e) => Event((object)sender, (GiveFeedbackEventArgs)e));
         }
 
         [DispId(536)]
@@ -456,14 +456,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_PreviewDragEnter(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewDragEnter += (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.PreviewDragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(541)]
         public void Remove_PreviewDragEnter(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewDragEnter -= (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.PreviewDragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragEnter", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         /// <summary>
@@ -498,14 +498,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_DragEnter(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.DragEnter += (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragEnter", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(547)]
         public void Remove_DragEnter(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.DragEnter -= (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragEnter", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(548)]
@@ -536,14 +536,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_PreviewDragOver(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewDragOver += (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.PreviewDragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragOver", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(553)]
         public void Remove_PreviewDragOver(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewDragOver -= (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.PreviewDragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragOver", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(554)]
@@ -574,14 +574,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_DragOver(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.DragOver += (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragOver", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(559)]
         public void Remove_DragOver(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.DragOver -= (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragOver", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(560)]
@@ -616,14 +616,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_PreviewDragLeave(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewDragLeave += (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.PreviewDragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(565)]
         public void Remove_PreviewDragLeave(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.PreviewDragLeave -= (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.PreviewDragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDragLeave", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(566)]
@@ -657,14 +657,14 @@ namespace VallaRel.Windows.Controls.Primitives
         public void Add_DragLeave(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.DragLeave += (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("DragLeave", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         [DispId(571)]
         public void Remove_DragLeave(DragEventHandler Event)
         {
           if (Event != null)
-            _MenuBase.DragLeave -= (sender, e) => Event((object)sender, (DragEventArgs)e);
+            _MenuBase.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("DragLeave", _MenuBase, Event, (sender, e) => Event((object)sender, (DragEventArgs)e));
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.PreviewDrop += delegate (System.Object sender, System.Windows.DragEventArgs e) {Event(sender, (VallaRel.Windows.DragEventArgs)e);};
+                _MenuBase.PreviewDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("PreviewDrop", _MenuBase, Event, delegate (System.Object sender, System.Windows.DragEventArgs e) {Event(sender, (VallaRel.Windows.DragEventArgs)e);});
             }
         }
         ///<summary>
@@ -74,7 +74,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.PreviewDrop -= delegate (System.Object sender, System.Windows.DragEventArgs e) {Event(sender, (VallaRel.Windows.DragEventArgs)e);};
+                _MenuBase.PreviewDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("PreviewDrop", _MenuBase, Event, delegate (System.Object sender, System.Windows.DragEventArgs e) {Event(sender, (VallaRel.Windows.DragEventArgs)e);});
             }
         }
         ///<summary>
@@ -138,7 +138,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.Drop += delegate (System.Object sender, System.Windows.DragEventArgs e) {Event(sender, (VallaRel.Windows.DragEventArgs)e);};
+                _MenuBase.Drop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DragEventHandler>("Drop", _MenuBase, Event, delegate (System.Object sender, System.Windows.DragEventArgs e) {Event(sender, (VallaRel.Windows.DragEventArgs)e);});
             }
         }
         ///<summary>
@@ -152,7 +152,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.Drop -= delegate (System.Object sender, System.Windows.DragEventArgs e) {Event(sender, (VallaRel.Windows.DragEventArgs)e);};
+                _MenuBase.Drop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DragEventHandler>("Drop", _MenuBase, Event, delegate (System.Object sender, System.Windows.DragEventArgs e) {Event(sender, (VallaRel.Windows.DragEventArgs)e);});
             }
         }
         ///<summary>
@@ -668,7 +668,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.IsMouseDirectlyOverChanged += delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsMouseDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -682,7 +682,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.IsMouseDirectlyOverChanged -= delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -741,7 +741,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.IsKeyboardFocusWithinChanged += delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsKeyboardFocusWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -755,7 +755,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.IsKeyboardFocusWithinChanged -= delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsKeyboardFocusWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusWithinChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -814,7 +814,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.IsMouseCapturedChanged += delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsMouseCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -828,7 +828,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.IsMouseCapturedChanged -= delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsMouseCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCapturedChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -887,7 +887,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.IsMouseCaptureWithinChanged += delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsMouseCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -901,7 +901,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.IsMouseCaptureWithinChanged -= delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsMouseCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseCaptureWithinChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -960,7 +960,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.IsStylusDirectlyOverChanged += delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsStylusDirectlyOverChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -974,7 +974,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.IsStylusDirectlyOverChanged -= delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsStylusDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusDirectlyOverChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -1033,7 +1033,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.IsStylusCapturedChanged += delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsStylusCapturedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -1047,7 +1047,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.IsStylusCapturedChanged -= delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsStylusCapturedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCapturedChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -1106,7 +1106,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Register with Event Handler
-                _MenuBase.IsStylusCaptureWithinChanged += delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsStylusCaptureWithinChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>
@@ -1120,7 +1120,7 @@ namespace VallaRel.Windows.Controls.Primitives
             if (Event != null)
             {
                 // Unregister from Event Handler
-                _MenuBase.IsStylusCaptureWithinChanged -= delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);};
+                _MenuBase.IsStylusCaptureWithinChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsStylusCaptureWithinChanged", _MenuBase, Event, delegate (System.Object sender, System.Windows.DependencyPropertyChangedEventArgs e) {Event(sender, (VallaRel.Windows.DependencyPropertyChangedEventArgs)e);});
             }
         }
         ///<summary>

@@ -56,10 +56,10 @@ namespace VallaRel.Windows.Controls.Primitives
             {
                 // The handler is wrapped in a lambda rather than attached directly. The argument
                 // cast is to the type the event already supplies, so it cannot fail.
-                _MenuBase.MouseDoubleClick += (sender, e) =>
+                _MenuBase.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -73,10 +73,10 @@ namespace VallaRel.Windows.Controls.Primitives
             {
                 // This builds a fresh lambda instead of reusing the one attached in the matching
                 // add method.
-                _MenuBase.MouseDoubleClick -= (sender, e) =>
+                _MenuBase.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -174,10 +174,10 @@ namespace VallaRel.Windows.Controls.Primitives
             {
                 // The subscription lives on the wrapped control, so it lasts as long as that
                 // control keeps the lambda.
-                _MenuBase.DataContextChanged += (sender, e) =>
+                _MenuBase.DataContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (DependencyPropertyChangedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -189,10 +189,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.DataContextChanged -= (sender, e) =>
+                _MenuBase.DataContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("DataContextChanged", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (DependencyPropertyChangedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -231,10 +231,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.RequestBringIntoView += (sender, e) =>
+                _MenuBase.RequestBringIntoView += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (RequestBringIntoViewEventArgs)e);
-                };
+                });
             }
         }
 
@@ -246,10 +246,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.RequestBringIntoView -= (sender, e) =>
+                _MenuBase.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (RequestBringIntoViewEventArgs)e);
-                };
+                });
             }
         }
 
@@ -289,10 +289,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.SizeChanged += (sender, e) =>
+                _MenuBase.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (SizeChangedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -304,10 +304,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.SizeChanged -= (sender, e) =>
+                _MenuBase.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (SizeChangedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -346,10 +346,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.Initialized += (sender, e) =>
+                _MenuBase.Initialized += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Initialized", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -361,10 +361,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.Initialized -= (sender, e) =>
+                _MenuBase.Initialized -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Initialized", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (EventArgs)e);
-                };
+                });
             }
         }
 
@@ -404,10 +404,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.Loaded += (sender, e) =>
+                _MenuBase.Loaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Loaded", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (RoutedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -419,10 +419,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.Loaded -= (sender, e) =>
+                _MenuBase.Loaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Loaded", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (RoutedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -462,10 +462,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.Unloaded += (sender, e) =>
+                _MenuBase.Unloaded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("Unloaded", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (RoutedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -477,10 +477,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.Unloaded -= (sender, e) =>
+                _MenuBase.Unloaded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (RoutedEventArgs)e);
-                };
+                });
             }
         }
 
@@ -520,10 +520,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.ToolTipOpening += (sender, e) =>
+                _MenuBase.ToolTipOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (ToolTipEventArgs)e);
-                };
+                });
             }
         }
 
@@ -535,10 +535,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.ToolTipOpening -= (sender, e) =>
+                _MenuBase.ToolTipOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (ToolTipEventArgs)e);
-                };
+                });
             }
         }
 
@@ -574,10 +574,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.ToolTipClosing += (sender, e) =>
+                _MenuBase.ToolTipClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (ToolTipEventArgs)e);
-                };
+                });
             }
         }
 
@@ -589,10 +589,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.ToolTipClosing -= (sender, e) =>
+                _MenuBase.ToolTipClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (ToolTipEventArgs)e);
-                };
+                });
             }
         }
 
@@ -632,10 +632,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.ContextMenuOpening += (sender, e) =>
+                _MenuBase.ContextMenuOpening += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (ContextMenuEventArgs)e);
-                };
+                });
             }
         }
 
@@ -647,10 +647,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.ContextMenuOpening -= (sender, e) =>
+                _MenuBase.ContextMenuOpening -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (ContextMenuEventArgs)e);
-                };
+                });
             }
         }
 
@@ -686,10 +686,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.ContextMenuClosing += (sender, e) =>
+                _MenuBase.ContextMenuClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (ContextMenuEventArgs)e);
-                };
+                });
             }
         }
 
@@ -701,10 +701,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.ContextMenuClosing -= (sender, e) =>
+                _MenuBase.ContextMenuClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (ContextMenuEventArgs)e);
-                };
+                });
             }
         }
 
@@ -743,10 +743,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.PreviewMouseDown += (sender, e) =>
+                _MenuBase.PreviewMouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -758,10 +758,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.PreviewMouseDown -= (sender, e) =>
+                _MenuBase.PreviewMouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -800,10 +800,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.MouseDown += (sender, e) =>
+                _MenuBase.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -815,10 +815,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.MouseDown -= (sender, e) =>
+                _MenuBase.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -854,10 +854,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.PreviewMouseUp += (sender, e) =>
+                _MenuBase.PreviewMouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -869,10 +869,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.PreviewMouseUp -= (sender, e) =>
+                _MenuBase.PreviewMouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
 
@@ -911,10 +911,10 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                _MenuBase.MouseUp += (sender, e) =>
+                _MenuBase.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);
-                };
+                });
             }
         }
     }

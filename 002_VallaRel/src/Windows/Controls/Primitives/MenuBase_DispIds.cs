@@ -22,7 +22,7 @@ namespace VallaRel.Windows.Controls.Primitives
 			{
 				// The handler is wrapped in a lambda because the host's delegate type and the
 				// event's delegate type differ. The cast only restates the argument's static type.
-				_MenuBase.LayoutUpdated += (sender, e) => Event(sender, (EventArgs)e);
+				_MenuBase.LayoutUpdated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LayoutUpdated", _MenuBase, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -31,7 +31,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.LayoutUpdated -= (sender, e) => Event(sender, (EventArgs)e);
+				_MenuBase.LayoutUpdated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LayoutUpdated", _MenuBase, Event, (sender, e) => Event(sender, (EventArgs)e));
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.GotFocus += (sender, e) => Event(sender, (RoutedEventArgs)e);
+				_MenuBase.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("GotFocus", _MenuBase, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.GotFocus -= (sender, e) => Event(sender, (RoutedEventArgs)e);
+				_MenuBase.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("GotFocus", _MenuBase, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
 			}
 		}
 
@@ -123,7 +123,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.LostFocus += (sender, e) => Event(sender, (RoutedEventArgs)e);
+				_MenuBase.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.RoutedEventHandler>("LostFocus", _MenuBase, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
 			}
 		}
 
@@ -132,7 +132,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.LostFocus -= (sender, e) => Event(sender, (RoutedEventArgs)e);
+				_MenuBase.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("LostFocus", _MenuBase, Event, (sender, e) => Event(sender, (RoutedEventArgs)e));
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.IsEnabledChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.IsEnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.IsEnabledChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.IsEnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsEnabledChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.IsHitTestVisibleChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.IsHitTestVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.IsHitTestVisibleChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.IsHitTestVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsHitTestVisibleChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.IsVisibleChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.IsVisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.IsVisibleChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.IsVisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsVisibleChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.FocusableChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.FocusableChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.FocusableChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.FocusableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("FocusableChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.IsKeyboardFocusedChanged += (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.IsKeyboardFocusedChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.IsKeyboardFocusedChanged -= (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e);
+				_MenuBase.IsKeyboardFocusedChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsKeyboardFocusedChanged", _MenuBase, Event, (sender, e) => Event(sender, (DependencyPropertyChangedEventArgs)e));
 			}
 		}
 

@@ -51,13 +51,13 @@ namespace VallaRel.Windows.Controls.Primitives
 			{
 				// Each call wraps the handler in a fresh lambda, so adding the same handler twice
 				// subscribes it twice and it runs twice per event.
-				_MenuBase.PreviewStylusOutOfRange += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+				_MenuBase.PreviewStylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _MenuBase, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
 				{
 					// The arguments from the framework are cast to this bridge's own argument type
 					// before the handler is called. If that conversion throws, the exception
 					// escapes from inside the routed event.
 					Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -70,10 +70,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.PreviewStylusOutOfRange -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+				_MenuBase.PreviewStylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("PreviewStylusOutOfRange", _MenuBase, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -138,10 +138,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			if (Event != null)
 			{
 				// A new wrapper is made on every call; repeated adds stack up on StylusOutOfRange.
-				_MenuBase.StylusOutOfRange += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+				_MenuBase.StylusOutOfRange += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _MenuBase, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -154,10 +154,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.StylusOutOfRange -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+				_MenuBase.StylusOutOfRange -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusOutOfRange", _MenuBase, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -219,10 +219,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			{
 				// Preview events tunnel before the bubbling StylusSystemGesture, so this handler
 				// runs before any attached through Add_StylusSystemGesture.
-				_MenuBase.PreviewStylusSystemGesture += new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+				_MenuBase.PreviewStylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _MenuBase, Event, new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -235,10 +235,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.PreviewStylusSystemGesture -= new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+				_MenuBase.PreviewStylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("PreviewStylusSystemGesture", _MenuBase, Event, new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -299,10 +299,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			if (Event != null)
 			{
 				// Each call adds another wrapper, so duplicate adds give duplicate calls.
-				_MenuBase.StylusSystemGesture += new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+				_MenuBase.StylusSystemGesture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _MenuBase, Event, new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -315,10 +315,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.StylusSystemGesture -= new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
+				_MenuBase.StylusSystemGesture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusSystemGestureEventHandler>("StylusSystemGesture", _MenuBase, Event, new System.Windows.Input.StylusSystemGestureEventHandler((System.Object sender, System.Windows.Input.StylusSystemGestureEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusSystemGestureEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -377,10 +377,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			if (Event != null)
 			{
 				// The wrapper casts the arguments to the bridge type on every capture event.
-				_MenuBase.GotStylusCapture += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+				_MenuBase.GotStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _MenuBase, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -393,10 +393,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.GotStylusCapture -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+				_MenuBase.GotStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("GotStylusCapture", _MenuBase, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -455,10 +455,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			if (Event != null)
 			{
 				// Each add wraps the handler anew; repeated adds fire repeatedly.
-				_MenuBase.LostStylusCapture += new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+				_MenuBase.LostStylusCapture += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _MenuBase, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -471,10 +471,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.LostStylusCapture -= new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
+				_MenuBase.LostStylusCapture -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("LostStylusCapture", _MenuBase, Event, new System.Windows.Input.StylusEventHandler((System.Object sender, System.Windows.Input.StylusEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -533,10 +533,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			{
 				// Button events carry StylusButtonEventArgs, so the cast inside targets the
 				// bridge's button argument type and not the plain stylus one.
-				_MenuBase.StylusButtonDown += new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+				_MenuBase.StylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _MenuBase, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -549,10 +549,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.StylusButtonDown -= new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+				_MenuBase.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _MenuBase, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -608,10 +608,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			// A null handler is ignored.
 			if (Event != null)
 			{
-				_MenuBase.StylusButtonUp += new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+				_MenuBase.StylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _MenuBase, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -624,10 +624,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.StylusButtonUp -= new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+				_MenuBase.StylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonUp", _MenuBase, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -685,10 +685,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			{
 				// As a preview event this tunnels, so it fires before StylusButtonDown handlers on
 				// the same menu.
-				_MenuBase.PreviewStylusButtonDown += new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+				_MenuBase.PreviewStylusButtonDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _MenuBase, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -701,10 +701,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.PreviewStylusButtonDown -= new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+				_MenuBase.PreviewStylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonDown", _MenuBase, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -760,10 +760,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			// A null handler is ignored.
 			if (Event != null)
 			{
-				_MenuBase.PreviewStylusButtonUp += new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+				_MenuBase.PreviewStylusButtonUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _MenuBase, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -776,10 +776,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.PreviewStylusButtonUp -= new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
+				_MenuBase.PreviewStylusButtonUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("PreviewStylusButtonUp", _MenuBase, Event, new System.Windows.Input.StylusButtonEventHandler((System.Object sender, System.Windows.Input.StylusButtonEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.StylusButtonEventArgs)e);
-				});
+				}));
 			}
 		}
 
@@ -837,12 +837,12 @@ namespace VallaRel.Windows.Controls.Primitives
 			{
 				// The handler type carries the _Input suffix, but the event attached is the
 				// framework KeyEventHandler; the wrapper converts between them.
-				_MenuBase.PreviewKeyDown += new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
+				_MenuBase.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _MenuBase, Event, new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
 				{
 					// Setting Handled on the converted arguments only affects later routing if the
 					// conversion keeps the original arguments object.
 					Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -855,10 +855,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.PreviewKeyDown -= new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
+				_MenuBase.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyDown", _MenuBase, Event, new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -916,10 +916,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			{
 				// KeyDown bubbles after PreviewKeyDown, so the menu's own preview handling may
 				// already have marked the key handled before this runs.
-				_MenuBase.KeyDown += new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
+				_MenuBase.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _MenuBase, Event, new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -932,10 +932,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.KeyDown -= new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
+				_MenuBase.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyDown", _MenuBase, Event, new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -991,10 +991,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			// A null handler is ignored.
 			if (Event != null)
 			{
-				_MenuBase.PreviewKeyUp += new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
+				_MenuBase.PreviewKeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _MenuBase, Event, new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -1007,10 +1007,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.PreviewKeyUp -= new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
+				_MenuBase.PreviewKeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("PreviewKeyUp", _MenuBase, Event, new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -1066,10 +1066,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			// A null handler is ignored.
 			if (Event != null)
 			{
-				_MenuBase.KeyUp += new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
+				_MenuBase.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _MenuBase, Event, new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -1082,10 +1082,10 @@ namespace VallaRel.Windows.Controls.Primitives
 		{
 			if (Event != null)
 			{
-				_MenuBase.KeyUp -= new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
+				_MenuBase.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyEventHandler>("KeyUp", _MenuBase, Event, new System.Windows.Input.KeyEventHandler((System.Object sender, System.Windows.Input.KeyEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.KeyEventArgs_Input)e);
-				});
+				}));
 			}
 		}
 
@@ -1143,10 +1143,10 @@ namespace VallaRel.Windows.Controls.Primitives
 			{
 				// The focus-change arguments are converted to the bridge type before the host
 				// handler sees them, and a new wrapper is added on every call.
-				_MenuBase.PreviewGotKeyboardFocus += new System.Windows.Input.KeyboardFocusChangedEventHandler((System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) =>
+				_MenuBase.PreviewGotKeyboardFocus += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _MenuBase, Event, new System.Windows.Input.KeyboardFocusChangedEventHandler((System.Object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) =>
 				{
 					Event(sender, (VallaRel.Windows.Input.KeyboardFocusChangedEventArgs)e);
-				});
+				}));
 			}
 		}
 #endregion Events

@@ -66,18 +66,18 @@ public class SerializerWriter : IClrObject {
 			// Event twice makes it run twice per raise. The event arguments are cast to the
 			// wrapper argument type, which relies on a conversion from the library argument type
 			// being defined for that wrapper.
-			_SerializerWriter.WritingPrintTicketRequired += delegate(object sender, System.Windows.Documents.Serialization.WritingPrintTicketRequiredEventArgs e) {
+			_SerializerWriter.WritingPrintTicketRequired += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Documents.Serialization.WritingPrintTicketRequiredEventHandler>("WritingPrintTicketRequired", _SerializerWriter, Event, delegate(object sender, System.Windows.Documents.Serialization.WritingPrintTicketRequiredEventArgs e) {
 				Event(sender,(WritingPrintTicketRequiredEventArgs)e);
-			};
+			});
 		}
 		return;
 	}
 	// Method Remove
 	[System.Runtime.InteropServices.DispId(1)] public void Remove_WritingPrintTicketRequired( WritingPrintTicketRequiredEventHandler Event){
 		if ((Event != null)){
-			_SerializerWriter.WritingPrintTicketRequired -= delegate(object sender, System.Windows.Documents.Serialization.WritingPrintTicketRequiredEventArgs e) {
+			_SerializerWriter.WritingPrintTicketRequired -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Documents.Serialization.WritingPrintTicketRequiredEventHandler>("WritingPrintTicketRequired", _SerializerWriter, Event, delegate(object sender, System.Windows.Documents.Serialization.WritingPrintTicketRequiredEventArgs e) {
 				Event(sender,(WritingPrintTicketRequiredEventArgs)e);
-			};
+			});
 		}
 		return;
 	}
@@ -108,18 +108,18 @@ public class SerializerWriter : IClrObject {
 		if ((Event != null)){
 			// Progress handlers may be raised during background writes, so the host callback can
 			// run while a WriteAsync call has already returned.
-			_SerializerWriter.WritingProgressChanged += delegate(object sender, System.Windows.Documents.Serialization.WritingProgressChangedEventArgs e) {
+			_SerializerWriter.WritingProgressChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Documents.Serialization.WritingProgressChangedEventHandler>("WritingProgressChanged", _SerializerWriter, Event, delegate(object sender, System.Windows.Documents.Serialization.WritingProgressChangedEventArgs e) {
 				Event(sender,(WritingProgressChangedEventArgs)e);
-			};
+			});
 		}
 		return;
 	}
 	// Method Remove
 	[System.Runtime.InteropServices.DispId(7)] public void Remove_WritingProgressChanged( WritingProgressChangedEventHandler Event){
 		if ((Event != null)){
-			_SerializerWriter.WritingProgressChanged -= delegate(object sender, System.Windows.Documents.Serialization.WritingProgressChangedEventArgs e) {
+			_SerializerWriter.WritingProgressChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Documents.Serialization.WritingProgressChangedEventHandler>("WritingProgressChanged", _SerializerWriter, Event, delegate(object sender, System.Windows.Documents.Serialization.WritingProgressChangedEventArgs e) {
 				Event(sender,(WritingProgressChangedEventArgs)e);
-			};
+			});
 		}
 		return;
 	}
@@ -144,18 +144,18 @@ public class SerializerWriter : IClrObject {
 		if ((Event != null)){
 			// Completion is the point at which a WriteAsync has finished, whether it succeeded or
 			// failed; the host should wait for it before reusing the writer for another write.
-			_SerializerWriter.WritingCompleted += delegate(object sender, System.Windows.Documents.Serialization.WritingCompletedEventArgs e) {
+			_SerializerWriter.WritingCompleted += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Documents.Serialization.WritingCompletedEventHandler>("WritingCompleted", _SerializerWriter, Event, delegate(object sender, System.Windows.Documents.Serialization.WritingCompletedEventArgs e) {
 				Event(sender,(WritingCompletedEventArgs)e);
-			};
+			});
 		}
 		return;
 	}
 	// Method Remove
 	[System.Runtime.InteropServices.DispId(13)] public void Remove_WritingCompleted( WritingCompletedEventHandler Event){
 		if ((Event != null)){
-			_SerializerWriter.WritingCompleted -= delegate(object sender, System.Windows.Documents.Serialization.WritingCompletedEventArgs e) {
+			_SerializerWriter.WritingCompleted -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Documents.Serialization.WritingCompletedEventHandler>("WritingCompleted", _SerializerWriter, Event, delegate(object sender, System.Windows.Documents.Serialization.WritingCompletedEventArgs e) {
 				Event(sender,(WritingCompletedEventArgs)e);
-			};
+			});
 		}
 		return;
 	}
@@ -179,18 +179,18 @@ public class SerializerWriter : IClrObject {
 	[System.Runtime.InteropServices.DispId(18)] public void Add_WritingCancelled( WritingCancelledEventHandler Event){
 		if ((Event != null)){
 			// Raised after CancelAsync stops a background write.
-			_SerializerWriter.WritingCancelled += delegate(object sender, System.Windows.Documents.Serialization.WritingCancelledEventArgs e) {
+			_SerializerWriter.WritingCancelled += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Documents.Serialization.WritingCancelledEventHandler>("WritingCancelled", _SerializerWriter, Event, delegate(object sender, System.Windows.Documents.Serialization.WritingCancelledEventArgs e) {
 				Event(sender,(WritingCancelledEventArgs)e);
-			};
+			});
 		}
 		return;
 	}
 	// Method Remove
 	[System.Runtime.InteropServices.DispId(19)] public void Remove_WritingCancelled( WritingCancelledEventHandler Event){
 		if ((Event != null)){
-			_SerializerWriter.WritingCancelled -= delegate(object sender, System.Windows.Documents.Serialization.WritingCancelledEventArgs e) {
+			_SerializerWriter.WritingCancelled -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Documents.Serialization.WritingCancelledEventHandler>("WritingCancelled", _SerializerWriter, Event, delegate(object sender, System.Windows.Documents.Serialization.WritingCancelledEventArgs e) {
 				Event(sender,(WritingCancelledEventArgs)e);
-			};
+			});
 		}
 		return;
 	}

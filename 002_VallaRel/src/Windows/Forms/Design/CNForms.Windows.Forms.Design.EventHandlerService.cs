@@ -67,10 +67,10 @@ namespace VallaRel.Windows.Forms.Design
         public void Add_EventHandlerChanged(EventHandler Event)
         {
             if (Event != null)
-                _EventHandlerService.EventHandlerChanged += delegate(object sender, System.EventArgs e)
+                _EventHandlerService.EventHandlerChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EventHandlerChanged", _EventHandlerService, Event, delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs) e);
-                };
+                });
         }
 
         /// <summary>
@@ -80,10 +80,10 @@ namespace VallaRel.Windows.Forms.Design
         public void Remove_EventHandlerChanged(EventHandler Event)
         {
             if (Event != null)
-                _EventHandlerService.EventHandlerChanged -= delegate(object sender, System.EventArgs e)
+                _EventHandlerService.EventHandlerChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EventHandlerChanged", _EventHandlerService, Event, delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs) e);
-                };
+                });
         }
 
         /// <summary>

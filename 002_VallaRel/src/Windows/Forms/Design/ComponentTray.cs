@@ -1232,12 +1232,12 @@ namespace VallaRel.Windows.Forms.Design
 			// handler twice makes it run twice per event.
 			if ( Event != null)
 			{
-				((System.Windows.Forms.ScrollableControl)this._ComponentTray).Scroll += ( sender, e) =>
+				((System.Windows.Forms.ScrollableControl)this._ComponentTray).Scroll += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", ((System.Windows.Forms.ScrollableControl)this._ComponentTray), Event, ( sender, e) =>
 				{
 					// The adapter casts the framework event arguments to this library's argument
 					// type before calling the host handler.
 					Event( sender, (ScrollEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1247,10 +1247,10 @@ namespace VallaRel.Windows.Forms.Design
 			// A null handler is ignored.
 			if ( Event != null)
 			{
-				((System.Windows.Forms.ScrollableControl)this._ComponentTray).Scroll -= ( sender, e) =>
+				((System.Windows.Forms.ScrollableControl)this._ComponentTray).Scroll -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", ((System.Windows.Forms.ScrollableControl)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (ScrollEventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1292,10 +1292,10 @@ namespace VallaRel.Windows.Forms.Design
 			// A null handler is ignored. Each call subscribes a separate adapter.
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).AutoSizeChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).AutoSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1304,10 +1304,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).AutoSizeChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).AutoSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1343,10 +1343,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).BackColorChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).BackColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1355,10 +1355,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).BackColorChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).BackColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1393,10 +1393,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).BackgroundImageChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).BackgroundImageChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1405,10 +1405,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).BackgroundImageChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).BackgroundImageChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1443,10 +1443,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).BackgroundImageLayoutChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).BackgroundImageLayoutChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1455,10 +1455,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).BackgroundImageLayoutChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).BackgroundImageLayoutChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1493,10 +1493,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).BindingContextChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).BindingContextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1505,10 +1505,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).BindingContextChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).BindingContextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1542,10 +1542,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).CausesValidationChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).CausesValidationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1554,10 +1554,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).CausesValidationChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).CausesValidationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1591,10 +1591,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ClientSizeChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ClientSizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1603,10 +1603,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ClientSizeChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ClientSizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1640,10 +1640,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ContextMenuChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ContextMenuChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1652,10 +1652,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ContextMenuChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ContextMenuChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1689,10 +1689,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ContextMenuStripChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ContextMenuStripChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1701,10 +1701,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ContextMenuStripChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ContextMenuStripChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1738,10 +1738,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).CursorChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).CursorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1750,10 +1750,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).CursorChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).CursorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1787,10 +1787,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DockChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DockChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1799,10 +1799,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DockChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DockChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1836,10 +1836,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).EnabledChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).EnabledChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1848,10 +1848,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).EnabledChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).EnabledChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1885,10 +1885,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).FontChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).FontChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1897,10 +1897,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).FontChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).FontChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1934,10 +1934,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ForeColorChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ForeColorChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1946,10 +1946,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ForeColorChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ForeColorChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -1983,10 +1983,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).LocationChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).LocationChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -1995,10 +1995,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).LocationChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).LocationChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2032,10 +2032,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MarginChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MarginChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2044,10 +2044,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MarginChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MarginChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2081,10 +2081,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).RegionChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).RegionChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2093,10 +2093,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).RegionChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).RegionChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2130,10 +2130,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).RightToLeftChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).RightToLeftChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2142,10 +2142,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).RightToLeftChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).RightToLeftChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2179,10 +2179,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).SizeChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).SizeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2191,10 +2191,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).SizeChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).SizeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2228,10 +2228,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).TabIndexChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).TabIndexChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2240,10 +2240,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).TabIndexChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).TabIndexChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2277,10 +2277,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).TabStopChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).TabStopChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2289,10 +2289,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).TabStopChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).TabStopChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2326,10 +2326,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).TextChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).TextChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2338,10 +2338,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).TextChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).TextChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2375,10 +2375,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).VisibleChanged += ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).VisibleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2387,10 +2387,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if ( Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).VisibleChanged -= ( sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).VisibleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, ( sender, e) =>
 				{
 					Event( sender, (EventArgs)e);
-				};
+				});
 			}
 
 		}
@@ -2424,10 +2424,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Click += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Click += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2436,10 +2436,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Click -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Click -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2472,12 +2472,12 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ControlAdded += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ControlAdded += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					// The adapter converts the framework control-event arguments to this library's
 					// type.
 					Event(sender, (ControlEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2486,10 +2486,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ControlAdded -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ControlAdded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (ControlEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2522,10 +2522,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ControlRemoved += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ControlRemoved += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (ControlEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2534,10 +2534,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ControlRemoved -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ControlRemoved -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (ControlEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2570,12 +2570,12 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DragDrop += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DragDrop += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					// The adapter converts the framework drag arguments to this library's drag
 					// argument type.
 					Event(sender, (DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -2584,10 +2584,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DragDrop -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DragDrop -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -2620,10 +2620,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DragEnter += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DragEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -2632,10 +2632,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DragEnter -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DragEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -2668,10 +2668,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DragOver += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DragOver += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -2680,10 +2680,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DragOver -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DragOver -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (DragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -2716,10 +2716,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DragLeave += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DragLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2728,10 +2728,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DragLeave -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DragLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2764,12 +2764,12 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).GiveFeedback += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).GiveFeedback += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					// The adapter converts the framework feedback arguments to this library's
 					// type.
 					Event(sender, (GiveFeedbackEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -2778,10 +2778,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).GiveFeedback -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).GiveFeedback -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (GiveFeedbackEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -2814,10 +2814,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).HandleCreated += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).HandleCreated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2826,10 +2826,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).HandleCreated -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).HandleCreated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2862,10 +2862,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).HandleDestroyed += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).HandleDestroyed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2874,10 +2874,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).HandleDestroyed -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).HandleDestroyed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2910,12 +2910,12 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).HelpRequested += (sender, hlpevent) =>
+				((System.Windows.Forms.Control)this._ComponentTray).HelpRequested += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, hlpevent) =>
 				{
 					// The framework passes the help arguments as hlpevent, and they are converted
 					// to this library's type.
 					Event(sender, (HelpEventArgs)hlpevent);
-				};
+				});
 			}
 		}
 
@@ -2924,10 +2924,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).HelpRequested -= (sender, hlpevent) =>
+				((System.Windows.Forms.Control)this._ComponentTray).HelpRequested -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, hlpevent) =>
 				{
 					Event(sender, (HelpEventArgs)hlpevent);
-				};
+				});
 			}
 		}
 
@@ -2960,10 +2960,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Invalidated += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Invalidated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (InvalidateEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -2972,10 +2972,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Invalidated -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Invalidated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (InvalidateEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3008,10 +3008,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).PaddingChanged += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).PaddingChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3020,10 +3020,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).PaddingChanged -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).PaddingChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3056,10 +3056,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Paint += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Paint += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (PaintEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3068,10 +3068,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Paint -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Paint -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (PaintEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3104,12 +3104,12 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).QueryContinueDrag += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).QueryContinueDrag += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					// The adapter converts the framework drag-query arguments to this library's
 					// type.
 					Event(sender, (QueryContinueDragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -3118,10 +3118,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).QueryContinueDrag -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).QueryContinueDrag -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (QueryContinueDragEventArgs_Forms)e);
-				};
+				});
 			}
 		}
 
@@ -3154,10 +3154,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).QueryAccessibilityHelp += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).QueryAccessibilityHelp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (QueryAccessibilityHelpEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3166,10 +3166,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).QueryAccessibilityHelp -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).QueryAccessibilityHelp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (QueryAccessibilityHelpEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3202,10 +3202,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DoubleClick += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3214,10 +3214,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).DoubleClick -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).DoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3250,10 +3250,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Enter += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Enter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3262,10 +3262,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Enter -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Enter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3298,10 +3298,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).GotFocus += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).GotFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3310,10 +3310,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).GotFocus -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).GotFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3346,10 +3346,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).KeyDown += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).KeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (KeyEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3358,10 +3358,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).KeyDown -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).KeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (KeyEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3394,10 +3394,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).KeyPress += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).KeyPress += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (KeyPressEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3406,10 +3406,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).KeyPress -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).KeyPress -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (KeyPressEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3442,10 +3442,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).KeyUp += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).KeyUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (KeyEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3454,10 +3454,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).KeyUp -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).KeyUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (KeyEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3490,10 +3490,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Layout += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Layout += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (LayoutEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3502,10 +3502,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Layout -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Layout -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (LayoutEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3538,10 +3538,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Leave += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Leave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3550,10 +3550,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Leave -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Leave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3586,10 +3586,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).LostFocus += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).LostFocus += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3598,10 +3598,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).LostFocus -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).LostFocus -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3634,10 +3634,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseClick += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3646,10 +3646,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseClick -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3682,10 +3682,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseDoubleClick += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseDoubleClick += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3694,10 +3694,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseDoubleClick -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseDoubleClick -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3730,10 +3730,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseCaptureChanged += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseCaptureChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3742,10 +3742,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseCaptureChanged -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseCaptureChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3778,10 +3778,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseDown += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3790,10 +3790,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseDown -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3826,10 +3826,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseEnter += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseEnter += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3838,10 +3838,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseEnter -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseEnter -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3874,10 +3874,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseLeave += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseLeave += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3886,10 +3886,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseLeave -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseLeave -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3922,10 +3922,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseHover += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseHover += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3934,10 +3934,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseHover -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseHover -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3970,10 +3970,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseMove += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseMove += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -3982,10 +3982,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseMove -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseMove -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4018,10 +4018,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseUp += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseUp += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4030,10 +4030,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseUp -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4066,10 +4066,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseWheel += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseWheel += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4078,10 +4078,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).MouseWheel -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).MouseWheel -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (MouseEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4114,10 +4114,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Move += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Move += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4126,10 +4126,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Move -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Move -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4162,10 +4162,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).PreviewKeyDown += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).PreviewKeyDown += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (PreviewKeyDownEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4174,10 +4174,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).PreviewKeyDown -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).PreviewKeyDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (PreviewKeyDownEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4210,10 +4210,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Resize += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Resize += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4222,10 +4222,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Resize -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Resize -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4258,10 +4258,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ChangeUICues += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ChangeUICues += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (UICuesEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4270,10 +4270,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ChangeUICues -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ChangeUICues -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (UICuesEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4306,10 +4306,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).StyleChanged += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).StyleChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4318,10 +4318,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).StyleChanged -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).StyleChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4354,10 +4354,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).SystemColorsChanged += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).SystemColorsChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4366,10 +4366,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).SystemColorsChanged -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).SystemColorsChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4402,12 +4402,12 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Validating += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Validating += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					// The cancel arguments are converted before the call. Whether a cancel set by
 					// the host reaches the control depends on that conversion.
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4416,10 +4416,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Validating -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Validating -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4452,10 +4452,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Validated += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Validated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4464,10 +4464,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).Validated -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).Validated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4500,10 +4500,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ParentChanged += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ParentChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4512,10 +4512,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ParentChanged -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ParentChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4548,10 +4548,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ImeModeChanged += (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ImeModeChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4560,10 +4560,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.Windows.Forms.Control)this._ComponentTray).ImeModeChanged -= (sender, e) =>
+				((System.Windows.Forms.Control)this._ComponentTray).ImeModeChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", ((System.Windows.Forms.Control)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4598,10 +4598,10 @@ namespace VallaRel.Windows.Forms.Design
 			// here is to Component.
 			if (Event != null)
 			{
-				((System.ComponentModel.Component)this._ComponentTray).Disposed += (sender, e) =>
+				((System.ComponentModel.Component)this._ComponentTray).Disposed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 
@@ -4610,10 +4610,10 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			if (Event != null)
 			{
-				((System.ComponentModel.Component)this._ComponentTray).Disposed -= (sender, e) =>
+				((System.ComponentModel.Component)this._ComponentTray).Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", ((System.ComponentModel.Component)this._ComponentTray), Event, (sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				};
+				});
 			}
 		}
 

@@ -118,10 +118,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             // Each call subscribes a new lambda around the handler; a null handler is ignored.
             if (Event != null)
-                _Animatable.Changed += (object sender, System.EventArgs e) =>
+                _Animatable.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Animatable, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(7)]
@@ -130,10 +130,10 @@ namespace VallaRel.Windows.Media.Animation
             // This builds a new lambda, not the one added above, so it never matches an earlier
             // subscription and the handler stays attached.
             if (Event != null)
-                _Animatable.Changed -= (object sender, System.EventArgs e) =>
+                _Animatable.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Animatable, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         [DispId(8)]

@@ -286,10 +286,10 @@ namespace VallaRel.Windows.Media.Animation
             // ever attached.
             if ( Event != null )
             {
-                _AnimationTimeline.CurrentStateInvalidated += (object sender, System.EventArgs e) =>
+                _AnimationTimeline.CurrentStateInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentStateInvalidated", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -298,10 +298,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.CurrentStateInvalidated -= (object sender, System.EventArgs e) =>
+                _AnimationTimeline.CurrentStateInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -349,10 +349,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.CurrentTimeInvalidated += (object sender, System.EventArgs e) =>
+                _AnimationTimeline.CurrentTimeInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentTimeInvalidated", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -361,10 +361,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.CurrentTimeInvalidated -= (object sender, System.EventArgs e) =>
+                _AnimationTimeline.CurrentTimeInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentTimeInvalidated", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -405,10 +405,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.CurrentGlobalSpeedInvalidated += (object sender, System.EventArgs e) =>
+                _AnimationTimeline.CurrentGlobalSpeedInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -417,10 +417,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.CurrentGlobalSpeedInvalidated -= (object sender, System.EventArgs e) =>
+                _AnimationTimeline.CurrentGlobalSpeedInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -460,10 +460,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.Completed += (object sender, System.EventArgs e) =>
+                _AnimationTimeline.Completed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -472,10 +472,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.Completed -= (object sender, System.EventArgs e) =>
+                _AnimationTimeline.Completed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -516,10 +516,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.RemoveRequested += (object sender, System.EventArgs e) =>
+                _AnimationTimeline.RemoveRequested += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RemoveRequested", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -528,10 +528,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.RemoveRequested -= (object sender, System.EventArgs e) =>
+                _AnimationTimeline.RemoveRequested -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RemoveRequested", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -572,10 +572,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.Changed += (object sender, System.EventArgs e) =>
+                _AnimationTimeline.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 
@@ -584,10 +584,10 @@ namespace VallaRel.Windows.Media.Animation
         {
             if ( Event != null )
             {
-                _AnimationTimeline.Changed -= (object sender, System.EventArgs e) =>
+                _AnimationTimeline.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _AnimationTimeline, Event, (object sender, System.EventArgs e) =>
                 {
                     Event.Invoke(sender, (EventArgs) e);
-                };
+                });
             }
         }
 

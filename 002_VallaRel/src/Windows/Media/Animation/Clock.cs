@@ -202,7 +202,7 @@ namespace VallaRel.Windows.Media.Animation
         public void Add_Completed(EventHandler Event)
         {
             if (Event != null)
-                _Clock.Completed += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.Completed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace VallaRel.Windows.Media.Animation
         public void Remove_Completed(EventHandler Event)
         {
             if (Event != null)
-                _Clock.Completed -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.Completed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         /// <summary>
@@ -262,14 +262,14 @@ namespace VallaRel.Windows.Media.Animation
         public void Add_CurrentGlobalSpeedInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Clock.CurrentGlobalSpeedInvalidated += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.CurrentGlobalSpeedInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         [DispId(19)]
         public void Remove_CurrentGlobalSpeedInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Clock.CurrentGlobalSpeedInvalidated -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.CurrentGlobalSpeedInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         [DispId(20)]
@@ -304,14 +304,14 @@ namespace VallaRel.Windows.Media.Animation
         public void Add_CurrentStateInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Clock.CurrentStateInvalidated += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.CurrentStateInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentStateInvalidated", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         [DispId(25)]
         public void Remove_CurrentStateInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Clock.CurrentStateInvalidated -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.CurrentStateInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         [DispId(26)]
@@ -346,14 +346,14 @@ namespace VallaRel.Windows.Media.Animation
         public void Add_CurrentTimeInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Clock.CurrentTimeInvalidated += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.CurrentTimeInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentTimeInvalidated", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         [DispId(31)]
         public void Remove_CurrentTimeInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Clock.CurrentTimeInvalidated -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.CurrentTimeInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentTimeInvalidated", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         [DispId(32)]
@@ -388,14 +388,14 @@ namespace VallaRel.Windows.Media.Animation
         public void Add_RemoveRequested(EventHandler Event)
         {
             if (Event != null)
-                _Clock.RemoveRequested += new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.RemoveRequested += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RemoveRequested", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         [DispId(37)]
         public void Remove_RemoveRequested(EventHandler Event)
         {
             if (Event != null)
-                _Clock.RemoveRequested -= new System.EventHandler((sender, e) => Event(sender, (EventArgs)e));
+                _Clock.RemoveRequested -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RemoveRequested", _Clock, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
         }
 
         [DispId(38)]

@@ -205,7 +205,7 @@ namespace VallaRel.Windows.Media.Animation
                 // Each call attaches a new lambda that forwards to the given handler, so adding
                 // the same handler twice makes it run twice per event. A null handler is ignored
                 // and nothing is attached.
-                _ClockGroup.Completed += (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.Completed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -214,7 +214,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.Completed -= (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.Completed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -257,7 +257,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.CurrentGlobalSpeedInvalidated += (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.CurrentGlobalSpeedInvalidated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -266,7 +266,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.CurrentGlobalSpeedInvalidated -= (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.CurrentGlobalSpeedInvalidated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -299,7 +299,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.CurrentStateInvalidated += (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.CurrentStateInvalidated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentStateInvalidated", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -308,7 +308,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.CurrentStateInvalidated -= (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.CurrentStateInvalidated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -341,7 +341,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.CurrentTimeInvalidated += (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.CurrentTimeInvalidated += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentTimeInvalidated", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -350,7 +350,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.CurrentTimeInvalidated -= (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.CurrentTimeInvalidated -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentTimeInvalidated", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -383,7 +383,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.RemoveRequested += (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.RemoveRequested += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RemoveRequested", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 
@@ -392,7 +392,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _ClockGroup.RemoveRequested -= (sender, e) => { Event.Invoke(sender, e); };
+                _ClockGroup.RemoveRequested -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RemoveRequested", _ClockGroup, Event, (sender, e) => { Event.Invoke(sender, e); });
             }
         }
 

@@ -223,7 +223,7 @@ namespace VallaRel.Windows.Media.Animation
       if (Event != null) {
         // The caller's handler is wrapped in a new lambda on every call, so each Add subscribes a
         // separate delegate. Calling Add twice with the same handler raises the event twice.
-        _ParallelTimeline.CurrentStateInvalidated += new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.CurrentStateInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentStateInvalidated", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -232,7 +232,7 @@ namespace VallaRel.Windows.Media.Animation
     {
       if (Event != null) {
         // This builds a fresh lambda, which is a different delegate from the one created in Add.
-        _ParallelTimeline.CurrentStateInvalidated -= new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.CurrentStateInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -271,7 +271,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Add_CurrentTimeInvalidated(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.CurrentTimeInvalidated += new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.CurrentTimeInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentTimeInvalidated", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -279,7 +279,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Remove_CurrentTimeInvalidated(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.CurrentTimeInvalidated -= new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.CurrentTimeInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentTimeInvalidated", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -311,7 +311,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Add_CurrentGlobalSpeedInvalidated(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.CurrentGlobalSpeedInvalidated += new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.CurrentGlobalSpeedInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -319,7 +319,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Remove_CurrentGlobalSpeedInvalidated(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.CurrentGlobalSpeedInvalidated -= new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.CurrentGlobalSpeedInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -351,7 +351,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Add_Completed(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.Completed += new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.Completed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -359,7 +359,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Remove_Completed(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.Completed -= new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.Completed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -391,7 +391,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Add_RemoveRequested(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.RemoveRequested += new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.RemoveRequested += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RemoveRequested", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -399,7 +399,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Remove_RemoveRequested(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.RemoveRequested -= new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.RemoveRequested -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RemoveRequested", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -431,7 +431,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Add_Changed(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.Changed += new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 
@@ -439,7 +439,7 @@ namespace VallaRel.Windows.Media.Animation
     public void Remove_Changed(EventHandler Event)
     {
       if (Event != null) {
-        _ParallelTimeline.Changed -= new System.EventHandler((sender, e) => Event(sender, e));
+        _ParallelTimeline.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }
 

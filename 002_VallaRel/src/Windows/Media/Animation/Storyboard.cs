@@ -284,14 +284,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_CurrentStateInvalidated(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.CurrentStateInvalidated += ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.CurrentStateInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentStateInvalidated", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(18)]
 		public void Remove_CurrentStateInvalidated(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.CurrentStateInvalidated -= ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.CurrentStateInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		/// <summary>
@@ -332,14 +332,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_CurrentTimeInvalidated(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.CurrentTimeInvalidated += ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.CurrentTimeInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentTimeInvalidated", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(24)]
 		public void Remove_CurrentTimeInvalidated(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.CurrentTimeInvalidated -= ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.CurrentTimeInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentTimeInvalidated", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(25)]
@@ -370,14 +370,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_CurrentGlobalSpeedInvalidated(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.CurrentGlobalSpeedInvalidated += ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.CurrentGlobalSpeedInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(30)]
 		public void Remove_CurrentGlobalSpeedInvalidated(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.CurrentGlobalSpeedInvalidated -= ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.CurrentGlobalSpeedInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(31)]
@@ -408,14 +408,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_Completed(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.Completed += ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.Completed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(36)]
 		public void Remove_Completed(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.Completed -= ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.Completed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		/// <summary>
@@ -453,14 +453,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_RemoveRequested(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.RemoveRequested += ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.RemoveRequested += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RemoveRequested", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(42)]
 		public void Remove_RemoveRequested(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.RemoveRequested -= ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.RemoveRequested -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RemoveRequested", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(43)]
@@ -495,14 +495,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_Changed(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.Changed += ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(48)]
 		public void Remove_Changed(EventHandler Event)
 		{
 			if (Event != null)
-				_Storyboard.Changed -= ((sender, e) => Event.Invoke(sender, (EventArgs)e));
+				_Storyboard.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Storyboard, Event, ((sender, e) => Event.Invoke(sender, (EventArgs)e)));
 		}
 
 		[System.Runtime.InteropServices.DispId(49)]

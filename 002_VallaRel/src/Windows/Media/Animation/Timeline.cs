@@ -265,7 +265,7 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_CurrentStateInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.CurrentStateInvalidated += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.CurrentStateInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentStateInvalidated", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 
 		/// <summary>
@@ -276,7 +276,7 @@ namespace VallaRel.Windows.Media.Animation
 		public void Remove_CurrentStateInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.CurrentStateInvalidated -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.CurrentStateInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 		/// <summary>
 		/// Native callback: the host object and the function pointer are stored under the event
@@ -314,14 +314,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_CurrentTimeInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.CurrentTimeInvalidated += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.CurrentTimeInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentTimeInvalidated", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 
 		[DispId(22)]
 		public void Remove_CurrentTimeInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.CurrentTimeInvalidated -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.CurrentTimeInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentTimeInvalidated", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 		/// <summary>
 		/// Callback registration for CurrentTimeInvalidated. The event name string must match the
@@ -351,14 +351,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_CurrentGlobalSpeedInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.CurrentGlobalSpeedInvalidated += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.CurrentGlobalSpeedInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 
 		[DispId(28)]
 		public void Remove_CurrentGlobalSpeedInvalidated(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.CurrentGlobalSpeedInvalidated -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.CurrentGlobalSpeedInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 		/// <summary>
 		/// Callback registration for CurrentGlobalSpeedInvalidated. The event name string must
@@ -388,14 +388,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_Completed(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.Completed += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.Completed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 
 		[DispId(34)]
 		public void Remove_Completed(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.Completed -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.Completed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 		/// <summary>
 		/// Callback registration for Completed. The event name string must match the WPF event
@@ -425,14 +425,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_RemoveRequested(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.RemoveRequested += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.RemoveRequested += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RemoveRequested", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 
 		[DispId(40)]
 		public void Remove_RemoveRequested(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.RemoveRequested -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.RemoveRequested -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RemoveRequested", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 		/// <summary>
 		/// Callback registration for RemoveRequested. The event name string must match the WPF
@@ -462,14 +462,14 @@ namespace VallaRel.Windows.Media.Animation
 		public void Add_Changed(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.Changed += delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 
 		[DispId(46)]
 		public void Remove_Changed(EventHandler Event)
         {
             if (Event != null)
-                _Timeline.Changed -= delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); };
+                _Timeline.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Timeline, Event, delegate (object sender, System.EventArgs e) { Event(sender, (EventArgs)e); });
         }
 		/// <summary>
 		/// Changed is inherited from Freezable and is raised when the timeline or one of its

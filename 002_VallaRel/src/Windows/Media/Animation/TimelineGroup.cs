@@ -312,7 +312,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.CurrentStateInvalidated += (sender, e) => Event(sender, e);
+                _TimelineGroup.CurrentStateInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentStateInvalidated", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -321,7 +321,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.CurrentStateInvalidated -= (sender, e) => Event(sender, e);
+                _TimelineGroup.CurrentStateInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -371,7 +371,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.CurrentTimeInvalidated += (sender, e) => Event(sender, e);
+                _TimelineGroup.CurrentTimeInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentTimeInvalidated", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -380,7 +380,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.CurrentTimeInvalidated -= (sender, e) => Event(sender, e);
+                _TimelineGroup.CurrentTimeInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentTimeInvalidated", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -413,7 +413,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.CurrentGlobalSpeedInvalidated += (sender, e) => Event(sender, e);
+                _TimelineGroup.CurrentGlobalSpeedInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -422,7 +422,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.CurrentGlobalSpeedInvalidated -= (sender, e) => Event(sender, e);
+                _TimelineGroup.CurrentGlobalSpeedInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -455,7 +455,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.Completed += (sender, e) => Event(sender, e);
+                _TimelineGroup.Completed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -464,7 +464,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.Completed -= (sender, e) => Event(sender, e);
+                _TimelineGroup.Completed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -497,7 +497,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.RemoveRequested += (sender, e) => Event(sender, e);
+                _TimelineGroup.RemoveRequested += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RemoveRequested", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -506,7 +506,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.RemoveRequested -= (sender, e) => Event(sender, e);
+                _TimelineGroup.RemoveRequested -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RemoveRequested", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -539,7 +539,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.Changed += (sender, e) => Event(sender, e);
+                _TimelineGroup.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -548,7 +548,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _TimelineGroup.Changed -= (sender, e) => Event(sender, e);
+                _TimelineGroup.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _TimelineGroup, Event, (sender, e) => Event(sender, e));
             }
         }
 

@@ -105,14 +105,14 @@ namespace VallaRel.Windows.Media.Animation
             // A null handler is ignored instead of being subscribed. A new lambda is created on
             // each call, so registering the same handler twice makes it run twice per change.
             if (Event != null)
-                _TimelineCollection.Changed += (sender, e) => { Event(sender, e); };
+                _TimelineCollection.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _TimelineCollection, Event, (sender, e) => { Event(sender, e); });
         }
 
         [DispId(9)]
         public void Remove_Changed(EventHandler Event)
         {
             if (Event != null)
-                _TimelineCollection.Changed -= (sender, e) => { Event(sender, e); };
+                _TimelineCollection.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _TimelineCollection, Event, (sender, e) => { Event(sender, e); });
         }
 
         /// <summary>

@@ -173,7 +173,7 @@ namespace VallaRel.Windows.Media.Animation
             {
                 // A null handler is ignored without error. The lambda forwards sender and
                 // arguments unchanged, so the host sees the real clock as sender.
-                _AnimationClock.Completed += (sender, e) => { Event(sender, e); };
+                _AnimationClock.Completed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Completed", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(13)]
@@ -181,7 +181,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.Completed -= (sender, e) => { Event(sender, e); };
+                _AnimationClock.Completed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Completed", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(14)]
@@ -216,7 +216,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.CurrentGlobalSpeedInvalidated += (sender, e) => { Event(sender, e); };
+                _AnimationClock.CurrentGlobalSpeedInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(19)]
@@ -224,7 +224,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.CurrentGlobalSpeedInvalidated -= (sender, e) => { Event(sender, e); };
+                _AnimationClock.CurrentGlobalSpeedInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentGlobalSpeedInvalidated", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(20)]
@@ -252,7 +252,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.CurrentStateInvalidated += (sender, e) => { Event(sender, e); };
+                _AnimationClock.CurrentStateInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentStateInvalidated", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(25)]
@@ -260,7 +260,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.CurrentStateInvalidated -= (sender, e) => { Event(sender, e); };
+                _AnimationClock.CurrentStateInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(26)]
@@ -288,7 +288,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.CurrentTimeInvalidated += (sender, e) => { Event(sender, e); };
+                _AnimationClock.CurrentTimeInvalidated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CurrentTimeInvalidated", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(31)]
@@ -296,7 +296,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.CurrentTimeInvalidated -= (sender, e) => { Event(sender, e); };
+                _AnimationClock.CurrentTimeInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentTimeInvalidated", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(32)]
@@ -324,7 +324,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.RemoveRequested += (sender, e) => { Event(sender, e); };
+                _AnimationClock.RemoveRequested += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RemoveRequested", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(37)]
@@ -332,7 +332,7 @@ namespace VallaRel.Windows.Media.Animation
         {
             if (Event != null)
             {
-                _AnimationClock.RemoveRequested -= (sender, e) => { Event(sender, e); };
+                _AnimationClock.RemoveRequested -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RemoveRequested", _AnimationClock, Event, (sender, e) => { Event(sender, e); });
             }
         }
         [DispId(38)]

@@ -100,19 +100,19 @@ namespace VallaRel.Windows.Media.Effects
         public void Add_Changed (EventHandler Event) 
         {
             if (Event != null)
-                _Effect.Changed += (sender, e) => 
+                _Effect.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Effect, Event, (sender, e) => 
                 { 
                     Event (sender, (VallaRel.EventArgs) e); 
-                };
+                });
         }
         [DispId (7)]
         public void Remove_Changed (EventHandler Event) 
         {
             if (Event != null)
-                _Effect.Changed -= (sender, e) => 
+                _Effect.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Effect, Event, (sender, e) => 
                 { 
                     Event (sender, (VallaRel.EventArgs) e); 
-                };
+                });
         }
         /// <summary>
         /// Native callbacks are kept in the shared ClrEventCallbacks registry, keyed by the event

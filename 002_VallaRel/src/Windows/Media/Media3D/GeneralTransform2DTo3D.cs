@@ -117,11 +117,11 @@ namespace VallaRel.Windows.Media.Media3D
 			// Each call adds a fresh lambda that captures Event. Adding the same delegate twice
 			// therefore makes it fire twice per change.
 			if (Event != (EventHandler)null)
-				this._GeneralTransform2DTo3D.Changed += (sender, e) => 
+				this._GeneralTransform2DTo3D.Changed += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", this._GeneralTransform2DTo3D, Event, (sender, e) => 
 			         { 
 			         	Event(sender,(EventArgs)e);
 			         	return; 
-			         };
+			         });
 		}
 		[System.Runtime.InteropServices.DispId(6)]
 		public void Remove_Changed (EventHandler Event)
@@ -129,11 +129,11 @@ namespace VallaRel.Windows.Media.Media3D
 			// This builds a new lambda instance. Removal only succeeds for a delegate that
 			// compares equal to one already in the Changed invocation list.
 			if (Event != (EventHandler)null)
-				this._GeneralTransform2DTo3D.Changed -= (sender, e) => 
+				this._GeneralTransform2DTo3D.Changed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", this._GeneralTransform2DTo3D, Event, (sender, e) => 
 			         { 
 			         	Event(sender,(EventArgs)e);
 			         	return; 
-			         };
+			         });
 		}
 		/// <summary>
 		/// For native hosts that cannot pass a managed delegate. The callback is keyed by the event

@@ -491,10 +491,10 @@ namespace VallaRel.Windows.Media.Media3D
         {
             if (Event != null)
             {
-                _Transform3D.Changed += new System.EventHandler((sender, e) =>
+                _Transform3D.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", _Transform3D, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                });
+                }));
             }
         }
         
@@ -503,10 +503,10 @@ namespace VallaRel.Windows.Media.Media3D
         {
             if (Event != null)
             {
-                _Transform3D.Changed -= new System.EventHandler((sender, e) =>
+                _Transform3D.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Transform3D, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
-                });
+                }));
             }
         }
         

@@ -98,7 +98,7 @@ namespace VallaRel.Windows.Media.Media3D
       {
         // The lambda adapts the WPF handler signature by casting System.EventArgs to the library's
         // EventArgs. A null handler is ignored rather than subscribed.
-        this._GeneralTransform3DTo2D.Changed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); });
+        this._GeneralTransform3DTo2D.Changed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Changed", this._GeneralTransform3DTo2D, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); }));
       }
     }
 
@@ -107,7 +107,7 @@ namespace VallaRel.Windows.Media.Media3D
     {
       if (Event != null)
       {
-        this._GeneralTransform3DTo2D.Changed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); });
+        this._GeneralTransform3DTo2D.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", this._GeneralTransform3DTo2D, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); }));
       }
     }
 

@@ -273,12 +273,12 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		/// </summary>
 		[DispId(22)]
 		public void Add_DataSourceChanged(EventHandler Event) {
-			if (Event != null) this._AccessDataSourceDesigner.DataSourceChanged += delegate(object sender, global::System.EventArgs e) { Event(sender, e); };
+			if (Event != null) this._AccessDataSourceDesigner.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", this._AccessDataSourceDesigner, Event, delegate(object sender, global::System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(23)]
 		public void Remove_DataSourceChanged(EventHandler Event) {
-			if (Event != null) this._AccessDataSourceDesigner.DataSourceChanged -= delegate(object sender, global::System.EventArgs e) { Event(sender, e); };
+			if (Event != null) this._AccessDataSourceDesigner.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", this._AccessDataSourceDesigner, Event, delegate(object sender, global::System.EventArgs e) { Event(sender, e); });
 		}
 
 		/// <summary>
@@ -314,12 +314,12 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		/// </summary>
 		[DispId(28)]
 		public void Add_SchemaRefreshed(EventHandler Event) {
-			if (Event != null) this._AccessDataSourceDesigner.SchemaRefreshed += delegate(object sender, global::System.EventArgs e) { Event(sender, e); };
+			if (Event != null) this._AccessDataSourceDesigner.SchemaRefreshed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SchemaRefreshed", this._AccessDataSourceDesigner, Event, delegate(object sender, global::System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(29)]
 		public void Remove_SchemaRefreshed(EventHandler Event) {
-			if (Event != null) this._AccessDataSourceDesigner.SchemaRefreshed -= delegate(object sender, global::System.EventArgs e) { Event(sender, e); };
+			if (Event != null) this._AccessDataSourceDesigner.SchemaRefreshed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SchemaRefreshed", this._AccessDataSourceDesigner, Event, delegate(object sender, global::System.EventArgs e) { Event(sender, e); });
 		}
 
 		/// <summary>

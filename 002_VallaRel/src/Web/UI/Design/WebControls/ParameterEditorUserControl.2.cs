@@ -35,12 +35,12 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler returns without subscribing and without raising an error.
             if (Event != null)
                 _ParameterEditorUserControl.ParametersChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParametersChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         // The sender reaches the host handler as the control raised it; the
                         // arguments are converted to the library's EventArgs wrapper.
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(93)]
@@ -48,10 +48,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.ParametersChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParametersChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -139,12 +139,12 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error, the same as for ParametersChanged.
             if (Event != null)
                 _ParameterEditorUserControl.AutoSizeChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         // Each call builds a separate closure around the host handler, so it is
                         // added once per call.
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(99)]
@@ -152,10 +152,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.AutoSizeChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -234,10 +234,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.AutoValidateChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(105)]
@@ -245,10 +245,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.AutoValidateChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -328,10 +328,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.Load
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(111)]
@@ -339,10 +339,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.Load
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -423,10 +423,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.TextChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(117)]
@@ -434,10 +434,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.TextChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -516,14 +516,14 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.Scroll
-                    += (object sender, System.Windows.Forms.ScrollEventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ParameterEditorUserControl, Event, (object sender, System.Windows.Forms.ScrollEventArgs e) =>
                     {
                         // The control raises System.Windows.Forms.ScrollEventArgs, and the cast
                         // turns it into the library's args type that the host handler expects. If
                         // the cast throws, the exception surfaces while the control is raising
                         // Scroll.
                         Event((object)sender, (VallaRel.Windows.Forms.ScrollEventArgs)e);
-                    };
+                    });
         }
 
         [DispId(123)]
@@ -531,10 +531,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.Scroll
-                -= (object sender, System.Windows.Forms.ScrollEventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", _ParameterEditorUserControl, Event, (object sender, System.Windows.Forms.ScrollEventArgs e) =>
                 {
                     Event((object)sender, (VallaRel.Windows.Forms.ScrollEventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -615,10 +615,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.BackColorChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(129)]
@@ -626,10 +626,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.BackColorChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -708,10 +708,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.BackgroundImageChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(135)]
@@ -719,10 +719,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.BackgroundImageChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -799,10 +799,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.BackgroundImageLayoutChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(141)]
@@ -810,10 +810,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.BackgroundImageLayoutChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -893,10 +893,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.BindingContextChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(147)]
@@ -904,10 +904,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.BindingContextChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -984,10 +984,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.CausesValidationChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(153)]
@@ -995,10 +995,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.CausesValidationChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -1075,10 +1075,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.ClientSizeChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(159)]
@@ -1086,10 +1086,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.ClientSizeChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -1167,10 +1167,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.ContextMenuChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(165)]
@@ -1178,10 +1178,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.ContextMenuChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -1260,10 +1260,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.ContextMenuStripChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(171)]
@@ -1271,10 +1271,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.ContextMenuStripChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -1351,10 +1351,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.CursorChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(177)]
@@ -1362,10 +1362,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.CursorChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>
@@ -1443,10 +1443,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.DockChanged
-                    += (object sender, System.EventArgs e) =>
+                    += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
-                    };
+                    });
         }
 
         [DispId(183)]
@@ -1454,10 +1454,10 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.DockChanged
-                -= (object sender, System.EventArgs e) =>
+                -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _ParameterEditorUserControl, Event, (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
-                };
+                });
         }
 
         /// <summary>

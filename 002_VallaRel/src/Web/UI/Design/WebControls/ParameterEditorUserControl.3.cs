@@ -45,12 +45,12 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		   if (Event != null){
 		      // The control holds a reference to this wrapper, and the wrapper captures Event. The
 		      // handler and its target therefore stay reachable for as long as the control does.
-		      _ParameterEditorUserControl.EnabledChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.EnabledChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 // sender is forwarded as the control supplies it, so handlers see the control
                 // rather than this wrapper object.
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -58,10 +58,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_EnabledChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.EnabledChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.EnabledChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -107,10 +107,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_FontChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.FontChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.FontChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -118,10 +118,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_FontChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.FontChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.FontChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -153,10 +153,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_ForeColorChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.ForeColorChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.ForeColorChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -164,10 +164,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.ForeColorChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.ForeColorChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -199,10 +199,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_LocationChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.LocationChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.LocationChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -210,10 +210,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_LocationChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.LocationChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.LocationChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -245,10 +245,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_MarginChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.MarginChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.MarginChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -256,10 +256,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_MarginChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.MarginChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.MarginChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -291,10 +291,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_RegionChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.RegionChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.RegionChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -302,10 +302,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_RegionChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.RegionChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.RegionChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -337,10 +337,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.RightToLeftChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.RightToLeftChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -348,10 +348,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.RightToLeftChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.RightToLeftChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -383,10 +383,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_SizeChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.SizeChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.SizeChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -394,10 +394,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_SizeChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.SizeChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.SizeChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -429,10 +429,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_TabIndexChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.TabIndexChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.TabIndexChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -440,10 +440,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_TabIndexChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.TabIndexChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.TabIndexChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -475,10 +475,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_TabStopChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.TabStopChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.TabStopChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -486,10 +486,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_TabStopChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.TabStopChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.TabStopChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -521,10 +521,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_VisibleChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.VisibleChanged+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.VisibleChanged+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -532,10 +532,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_VisibleChanged(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.VisibleChanged-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.VisibleChanged-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -571,10 +571,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_Click(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.Click+=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.Click+=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -582,10 +582,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_Click(EventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.Click-=delegate (object sender, System.EventArgs e)
+		      _ParameterEditorUserControl.Click-=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ParameterEditorUserControl, Event, delegate (object sender, System.EventArgs e)
 		      {
                 Event(sender, (EventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -621,12 +621,12 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.ControlAdded+=delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+		      _ParameterEditorUserControl.ControlAdded+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ParameterEditorUserControl, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
 		      {
                 // This cast runs on every raise, inside the control's own event dispatch. An
                 // exception from it surfaces there, not in the Add call that attached the wrapper.
                 Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -634,10 +634,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.ControlAdded-=delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+		      _ParameterEditorUserControl.ControlAdded-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ParameterEditorUserControl, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
 		      {
                 Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -673,10 +673,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.ControlRemoved+=delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+		      _ParameterEditorUserControl.ControlRemoved+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ParameterEditorUserControl, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
 		      {
                 Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -684,10 +684,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.ControlRemoved-=delegate (object sender, System.Windows.Forms.ControlEventArgs e)
+		      _ParameterEditorUserControl.ControlRemoved-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ParameterEditorUserControl, Event, delegate (object sender, System.Windows.Forms.ControlEventArgs e)
 		      {
                 Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -724,10 +724,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.DragDrop+=delegate (object sender, System.Windows.Forms.DragEventArgs e)
+		      _ParameterEditorUserControl.DragDrop+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ParameterEditorUserControl, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
 		      {
                 Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -735,10 +735,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.DragDrop-=delegate (object sender, System.Windows.Forms.DragEventArgs e)
+		      _ParameterEditorUserControl.DragDrop-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ParameterEditorUserControl, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
 		      {
                 Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -774,10 +774,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Add_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.DragEnter+=delegate (object sender, System.Windows.Forms.DragEventArgs e)
+		      _ParameterEditorUserControl.DragEnter+=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ParameterEditorUserControl, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
 		      {
                 Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);               
-		      };
+		      });
 		   }
 
 		}
@@ -785,10 +785,10 @@ namespace VallaRel.Web.UI.Design.WebControls {
     		public void Remove_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
 		{
 		   if (Event != null){
-		      _ParameterEditorUserControl.DragEnter-=delegate (object sender, System.Windows.Forms.DragEventArgs e)
+		      _ParameterEditorUserControl.DragEnter-=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ParameterEditorUserControl, Event, delegate (object sender, System.Windows.Forms.DragEventArgs e)
 		      {
                 Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);               
-		      };
+		      });
 		   }
 
 		}

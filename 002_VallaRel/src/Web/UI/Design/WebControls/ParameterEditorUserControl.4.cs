@@ -59,12 +59,12 @@ namespace VallaRel.Web.UI.Design.WebControls
       // A null handler is ignored and nothing is subscribed. Each call wraps Event in a new
       // lambda, so adding the same handler twice makes it run twice for every DragOver.
       if (Event != null)
-        this._ParameterEditorUserControl.DragOver += (sender, e) =>
+        this._ParameterEditorUserControl.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         // The Windows Forms event args are cast to the VallaRel type the host handler takes. This
         // cast runs each time DragOver is raised.
         Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-      };
+      });
     }
 
 
@@ -73,10 +73,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // A null handler is ignored, as in the typed Add_DragOver.
       if (Event != null)
-        this._ParameterEditorUserControl.DragOver -= (sender, e) =>
+        this._ParameterEditorUserControl.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-      };
+      });
     }
 
 
@@ -118,10 +118,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // EventHandler needs no conversion, so e is handed on unchanged. A null handler subscribes
       // nothing, and repeated calls add repeated wrappers.
       if (Event != null)
-        this._ParameterEditorUserControl.DragLeave += (sender, e) =>
+        this._ParameterEditorUserControl.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -129,10 +129,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_DragLeave(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.DragLeave -= (sender, e) =>
+        this._ParameterEditorUserControl.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -170,10 +170,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // GiveFeedback is raised repeatedly while a drag is in progress, so the host handler runs on
       // every feedback pass. A null handler is ignored.
       if (Event != null)
-        this._ParameterEditorUserControl.GiveFeedback += (sender, e) =>
+        this._ParameterEditorUserControl.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);
-      };
+      });
     }
 
 
@@ -181,10 +181,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.GiveFeedback -= (sender, e) =>
+        this._ParameterEditorUserControl.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);
-      };
+      });
     }
 
 
@@ -222,10 +222,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // HandleCreated fires only when a window handle is created. A handler added after the handle
       // already exists sees no call until the handle is recreated.
       if (Event != null)
-        this._ParameterEditorUserControl.HandleCreated += (sender, e) =>
+        this._ParameterEditorUserControl.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -233,10 +233,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_HandleCreated(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.HandleCreated -= (sender, e) =>
+        this._ParameterEditorUserControl.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -274,10 +274,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // HandleDestroyed fires on each handle teardown, including a teardown before a recreate, so
       // the host can receive it more than once for one control.
       if (Event != null)
-        this._ParameterEditorUserControl.HandleDestroyed += (sender, e) =>
+        this._ParameterEditorUserControl.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -285,10 +285,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_HandleDestroyed(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.HandleDestroyed -= (sender, e) =>
+        this._ParameterEditorUserControl.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -326,10 +326,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // The Windows Forms handler parameter is named hlpevent; it is cast to the VallaRel
       // HelpEventArgs before the host handler gets it. A null handler is ignored.
       if (Event != null)
-        this._ParameterEditorUserControl.HelpRequested += (sender, hlpevent) =>
+        this._ParameterEditorUserControl.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._ParameterEditorUserControl, Event, (sender, hlpevent) =>
       {
         Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent);
-      };
+      });
     }
 
 
@@ -337,10 +337,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.HelpRequested -= (sender, hlpevent) =>
+        this._ParameterEditorUserControl.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", this._ParameterEditorUserControl, Event, (sender, hlpevent) =>
       {
         Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent);
-      };
+      });
     }
 
 
@@ -378,10 +378,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // Invalidated is raised for each invalidation request, so this wrapper can run many times
       // before a single Paint.
       if (Event != null)
-        this._ParameterEditorUserControl.Invalidated += (sender, e) =>
+        this._ParameterEditorUserControl.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e);
-      };
+      });
     }
 
 
@@ -389,10 +389,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.Invalidated -= (sender, e) =>
+        this._ParameterEditorUserControl.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e);
-      };
+      });
     }
 
 
@@ -428,10 +428,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Add_PaddingChanged(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.PaddingChanged += (sender, e) =>
+        this._ParameterEditorUserControl.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -439,10 +439,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_PaddingChanged(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.PaddingChanged -= (sender, e) =>
+        this._ParameterEditorUserControl.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -480,10 +480,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // Paint runs on the UI thread for every repaint, so the host handler sits directly in the
       // drawing path of the control. A null handler is ignored.
       if (Event != null)
-        this._ParameterEditorUserControl.Paint += (sender, e) =>
+        this._ParameterEditorUserControl.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-      };
+      });
     }
 
 
@@ -491,10 +491,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.Paint -= (sender, e) =>
+        this._ParameterEditorUserControl.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-      };
+      });
     }
 
 
@@ -532,10 +532,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // QueryContinueDrag is raised repeatedly during a drag. The host handler gets e only through
       // the cast to QueryContinueDragEventArgs_Forms.
       if (Event != null)
-        this._ParameterEditorUserControl.QueryContinueDrag += (sender, e) =>
+        this._ParameterEditorUserControl.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);
-      };
+      });
     }
 
 
@@ -543,10 +543,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.QueryContinueDrag -= (sender, e) =>
+        this._ParameterEditorUserControl.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);
-      };
+      });
     }
 
 
@@ -584,10 +584,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // The QueryAccessibilityHelp args are cast to the VallaRel type before the host handler gets
       // them. A null handler is ignored.
       if (Event != null)
-        this._ParameterEditorUserControl.QueryAccessibilityHelp += (sender, e) =>
+        this._ParameterEditorUserControl.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);
-      };
+      });
     }
 
 
@@ -595,10 +595,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.QueryAccessibilityHelp -= (sender, e) =>
+        this._ParameterEditorUserControl.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);
-      };
+      });
     }
 
 
@@ -634,10 +634,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Add_DoubleClick(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.DoubleClick += (sender, e) =>
+        this._ParameterEditorUserControl.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -645,10 +645,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_DoubleClick(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.DoubleClick -= (sender, e) =>
+        this._ParameterEditorUserControl.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -686,10 +686,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // Enter is the Windows Forms focus-entry event for the control; GotFocus is exposed
       // separately below. A host that needs both has to subscribe to each one.
       if (Event != null)
-        this._ParameterEditorUserControl.Enter += (sender, e) =>
+        this._ParameterEditorUserControl.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -697,10 +697,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_Enter(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.Enter -= (sender, e) =>
+        this._ParameterEditorUserControl.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -738,10 +738,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // A null handler is ignored. Each call adds its own wrapper, so repeated adds give repeated
       // GotFocus calls.
       if (Event != null)
-        this._ParameterEditorUserControl.GotFocus += (sender, e) =>
+        this._ParameterEditorUserControl.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -749,10 +749,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_GotFocus(EventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.GotFocus -= (sender, e) =>
+        this._ParameterEditorUserControl.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, e);
-      };
+      });
     }
 
 
@@ -790,10 +790,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       // Key args are cast to VallaRel.Windows.Forms.KeyEventArgs for the host handler. A null
       // handler subscribes nothing.
       if (Event != null)
-        this._ParameterEditorUserControl.KeyDown += (sender, e) =>
+        this._ParameterEditorUserControl.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-      };
+      });
     }
 
 
@@ -801,10 +801,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event)
     {
       if (Event != null)
-        this._ParameterEditorUserControl.KeyDown -= (sender, e) =>
+        this._ParameterEditorUserControl.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ParameterEditorUserControl, Event, (sender, e) =>
       {
         Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-      };
+      });
     }
 
 

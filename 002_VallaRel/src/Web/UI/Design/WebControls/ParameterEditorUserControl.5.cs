@@ -68,7 +68,7 @@ namespace VallaRel.Web.UI.Design.WebControls
                 // On every raise the arguments are converted to the VallaRel KeyPressEventArgs. An
                 // exception from that conversion or from the handler propagates into the code that
                 // raised KeyPress.
-                _ParameterEditorUserControl.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e));
+                _ParameterEditorUserControl.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e)));
             }
         }
         
@@ -84,7 +84,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // Subtracting a delegate that is not in the event's invocation list leaves the
                 // list unchanged and does not throw.
-                _ParameterEditorUserControl.KeyPress -= new global::System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e));
+                _ParameterEditorUserControl.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.KeyPressEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e)));
             }
         }
         
@@ -155,7 +155,7 @@ namespace VallaRel.Web.UI.Design.WebControls
                 // The handler runs synchronously on the thread that raises KeyUp. Windows Forms
                 // raises it on the thread that owns the control's window. A handler that blocks
                 // holds up message processing for that thread.
-                _ParameterEditorUserControl.KeyUp += new global::System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+                _ParameterEditorUserControl.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
             }
         }
         
@@ -171,7 +171,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // A fresh wrapper is built for this call around the given handler. Subtraction
                 // removes only a delegate equal to one already in the list.
-                _ParameterEditorUserControl.KeyUp -= new global::System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
+                _ParameterEditorUserControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
             }
         }
         
@@ -241,7 +241,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // Layout can fire many times during sizing and control changes. Each raise
                 // converts the arguments and calls the handler once per wrapper subscribed.
-                _ParameterEditorUserControl.Layout += new global::System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e));
+                _ParameterEditorUserControl.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e)));
             }
         }
         
@@ -256,7 +256,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // The event list is left unchanged when no equal delegate is found.
-                _ParameterEditorUserControl.Layout -= new global::System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e));
+                _ParameterEditorUserControl.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.LayoutEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e)));
             }
         }
         
@@ -325,7 +325,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // Leave uses the plain System.EventHandler shape. The arguments are converted to
                 // VallaRel EventArgs before the handler is called.
-                _ParameterEditorUserControl.Leave += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -340,7 +340,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // Subtracting a delegate that is absent from Leave's list does not throw.
-                _ParameterEditorUserControl.Leave -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -408,7 +408,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // Each call adds another wrapper, so repeated registration of one handler leads to
                 // repeated calls per LostFocus.
-                _ParameterEditorUserControl.LostFocus += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -423,7 +423,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // No exception is raised if the list holds no equal delegate.
-                _ParameterEditorUserControl.LostFocus -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -491,7 +491,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // The handler receives the arguments converted to VallaRel MouseEventArgs on every
                 // MouseClick. A failing conversion surfaces as an exception at the raise.
-                _ParameterEditorUserControl.MouseClick += new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -506,7 +506,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // The event list changes only if an equal delegate is already subscribed.
-                _ParameterEditorUserControl.MouseClick -= new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -574,7 +574,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // MouseDoubleClick has its own subscription list, separate from MouseClick. A
                 // handler wanted for both must be added to each.
-                _ParameterEditorUserControl.MouseDoubleClick += new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -589,7 +589,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // Subtracting an absent delegate is harmless and leaves the list as it was.
-                _ParameterEditorUserControl.MouseDoubleClick -= new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -656,7 +656,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // MouseCaptureChanged uses System.EventHandler. The arguments are converted to
                 // VallaRel EventArgs per raise.
-                _ParameterEditorUserControl.MouseCaptureChanged += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -671,7 +671,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // No exception is raised when the delegate is not found in the list.
-                _ParameterEditorUserControl.MouseCaptureChanged -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -738,7 +738,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // Each call adds one wrapper holding the handler. The control keeps it referenced
                 // while subscribed.
-                _ParameterEditorUserControl.MouseDown += new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -753,7 +753,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // Only an equal delegate already in MouseDown's list is removed.
-                _ParameterEditorUserControl.MouseDown -= new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -819,7 +819,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // MouseEnter arguments are converted to VallaRel EventArgs before the handler
                 // runs.
-                _ParameterEditorUserControl.MouseEnter += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -834,7 +834,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // The list is left unchanged if no match exists.
-                _ParameterEditorUserControl.MouseEnter -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -900,7 +900,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // Subscribing the same handler twice makes it run twice per MouseLeave.
-                _ParameterEditorUserControl.MouseLeave += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -915,7 +915,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // Removing an absent delegate does not throw.
-                _ParameterEditorUserControl.MouseLeave -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -980,7 +980,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // MouseHover arguments are converted to VallaRel EventArgs on each raise.
-                _ParameterEditorUserControl.MouseHover += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -995,7 +995,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // The list changes only when an equal delegate is present.
-                _ParameterEditorUserControl.MouseHover -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
+                _ParameterEditorUserControl.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ParameterEditorUserControl, Event, new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e)));
             }
         }
         
@@ -1061,7 +1061,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // MouseMove can fire very often, and each raise runs the conversion and the
                 // handler once per subscribed wrapper.
-                _ParameterEditorUserControl.MouseMove += new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -1076,7 +1076,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // Subtracting a delegate that is not present leaves MouseMove unchanged.
-                _ParameterEditorUserControl.MouseMove -= new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -1143,7 +1143,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // The handler receives VallaRel MouseEventArgs converted from the control's
                 // arguments.
-                _ParameterEditorUserControl.MouseUp += new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -1158,7 +1158,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // No exception is raised when no equal delegate is subscribed.
-                _ParameterEditorUserControl.MouseUp -= new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -1224,7 +1224,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             {
                 // MouseWheel arguments go through the same MouseEventArgs conversion as the other
                 // mouse events.
-                _ParameterEditorUserControl.MouseWheel += new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         
@@ -1239,7 +1239,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             if(Event != null)
             {
                 // The event list is unchanged if no equal delegate is found.
-                _ParameterEditorUserControl.MouseWheel -= new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e));
+                _ParameterEditorUserControl.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.MouseEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e)));
             }
         }
         

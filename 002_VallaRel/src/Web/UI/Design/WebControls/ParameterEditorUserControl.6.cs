@@ -47,22 +47,22 @@ namespace VallaRel.Web.UI.Design.WebControls
 			// A null handler is ignored without any error, so the host gets no signal that nothing
 			// was attached.
 			if (Event != null)
-			this._ParameterEditorUserControl.Move += new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				// The cast turns the framework event arguments into the host-facing type before
 				// the host handler runs.
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(465)]
 		public void Remove_Move (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.Move -= new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 
@@ -111,22 +111,22 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_PreviewKeyDown (VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.PreviewKeyDown += new  System.Windows.Forms.PreviewKeyDownEventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._ParameterEditorUserControl, Event, new  System.Windows.Forms.PreviewKeyDownEventHandler ((sender,  e) =>
 			{
 				// The host handler receives the VallaRel PreviewKeyDownEventArgs rather than the
 				// Windows Forms one.
 				Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(471)]
 		public void Remove_PreviewKeyDown (VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.PreviewKeyDown -= new  System.Windows.Forms.PreviewKeyDownEventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._ParameterEditorUserControl, Event, new  System.Windows.Forms.PreviewKeyDownEventHandler ((sender,  e) =>
 			{
 				Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs) e);
-			});
+			}));
 		}
 
 
@@ -162,20 +162,20 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_Resize (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.Resize += new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(477)]
 		public void Remove_Resize (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.Resize -= new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 
@@ -211,22 +211,22 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_ChangeUICues (VallaRel.Windows.Forms.UICuesEventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.ChangeUICues += new  System.Windows.Forms.UICuesEventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._ParameterEditorUserControl, Event, new  System.Windows.Forms.UICuesEventHandler ((sender,  e) =>
 			{
 				// As with the other events, the handler receives the converted argument type, not
 				// the Windows Forms UICuesEventArgs.
 				Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(483)]
 		public void Remove_ChangeUICues (VallaRel.Windows.Forms.UICuesEventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.ChangeUICues -= new  System.Windows.Forms.UICuesEventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._ParameterEditorUserControl, Event, new  System.Windows.Forms.UICuesEventHandler ((sender,  e) =>
 			{
 				Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs) e);
-			});
+			}));
 		}
 
 
@@ -262,20 +262,20 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_StyleChanged (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.StyleChanged += new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(489)]
 		public void Remove_StyleChanged (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.StyleChanged -= new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 
@@ -311,20 +311,20 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_SystemColorsChanged (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.SystemColorsChanged += new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(495)]
 		public void Remove_SystemColorsChanged (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.SystemColorsChanged -= new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 
@@ -360,20 +360,20 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_Validating (VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.Validating += new  System.ComponentModel.CancelEventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ParameterEditorUserControl, Event, new  System.ComponentModel.CancelEventHandler ((sender,  e) =>
 			{
 				Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(501)]
 		public void Remove_Validating (VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.Validating -= new  System.ComponentModel.CancelEventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", this._ParameterEditorUserControl, Event, new  System.ComponentModel.CancelEventHandler ((sender,  e) =>
 			{
 				Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e);
-			});
+			}));
 		}
 
 
@@ -409,20 +409,20 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_Validated (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.Validated += new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(507)]
 		public void Remove_Validated (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.Validated -= new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 
@@ -458,20 +458,20 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_ParentChanged (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.ParentChanged += new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(513)]
 		public void Remove_ParentChanged (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.ParentChanged -= new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 
@@ -507,20 +507,20 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_ImeModeChanged (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.ImeModeChanged += new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 	    [DispId(519)]
 		public void Remove_ImeModeChanged (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.ImeModeChanged -= new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 
@@ -558,10 +558,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 			// Disposed is raised from the control's Dispose. After that, members here that need
 			// the control's window handle can throw ObjectDisposedException.
 			if (Event != null)
-			this._ParameterEditorUserControl.Disposed += new System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", this._ParameterEditorUserControl, Event, new System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 		/// <summary>
@@ -571,10 +571,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Remove_Disposed (EventHandler Event)
 		{
 			if (Event != null)
-			this._ParameterEditorUserControl.Disposed -= new  System.EventHandler ((sender,  e) =>
+			this._ParameterEditorUserControl.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ParameterEditorUserControl, Event, new  System.EventHandler ((sender,  e) =>
 			{
 				Event(sender, (EventArgs) e);
-			});
+			}));
 		}
 
 

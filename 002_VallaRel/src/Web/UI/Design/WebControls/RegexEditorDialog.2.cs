@@ -665,12 +665,12 @@ namespace VallaRel.Web.UI.Design.WebControls
 			{
 				// Every call attaches a new lambda, so adding the same handler twice makes it run
 				// twice for each event.
-				_RegexEditorDialog.AutoSizeChanged += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					// The sender goes through exactly as the dialog raised it, not as this
 					// wrapper. Only the event args are cast to the type the handler expects.
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -683,10 +683,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.AutoSizeChanged -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -751,10 +751,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.AutoValidateChanged += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.AutoValidateChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoValidateChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -767,10 +767,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.AutoValidateChanged -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.AutoValidateChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoValidateChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -827,10 +827,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 			{
 				// HelpButtonClicked carries cancel args, so the wrapper casts them to
 				// VallaRel's CancelEventArgs before calling the handler.
-				_RegexEditorDialog.HelpButtonClicked += new System.ComponentModel.CancelEventHandler((sender, e) =>
+				_RegexEditorDialog.HelpButtonClicked += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", _RegexEditorDialog, Event, new System.ComponentModel.CancelEventHandler((sender, e) =>
 				{
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -843,10 +843,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.HelpButtonClicked -= new System.ComponentModel.CancelEventHandler((sender, e) =>
+				_RegexEditorDialog.HelpButtonClicked -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("HelpButtonClicked", _RegexEditorDialog, Event, new System.ComponentModel.CancelEventHandler((sender, e) =>
 				{
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -901,10 +901,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.MaximizedBoundsChanged += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.MaximizedBoundsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximizedBoundsChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -917,10 +917,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.MaximizedBoundsChanged -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.MaximizedBoundsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximizedBoundsChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -975,10 +975,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.MaximumSizeChanged += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.MaximumSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MaximumSizeChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -991,10 +991,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.MaximumSizeChanged -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.MaximumSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MaximumSizeChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -1049,10 +1049,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.MarginChanged += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -1065,10 +1065,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.MarginChanged -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -1123,10 +1123,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.MinimumSizeChanged += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.MinimumSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MinimumSizeChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -1139,10 +1139,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.MinimumSizeChanged -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.MinimumSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MinimumSizeChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -1197,10 +1197,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.TabIndexChanged += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -1213,10 +1213,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.TabIndexChanged -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -1271,10 +1271,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.TabStopChanged += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -1287,10 +1287,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.TabStopChanged -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -1347,10 +1347,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 			{
 				// Activated fires every time the dialog becomes the active form, so a handler can
 				// run many times while the dialog stays open.
-				_RegexEditorDialog.Activated += new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.Activated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Activated", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 	
@@ -1363,10 +1363,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 		{
 			if (Event != null)
 			{
-				_RegexEditorDialog.Activated -= new System.EventHandler((sender, e) =>
+				_RegexEditorDialog.Activated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Activated", _RegexEditorDialog, Event, new System.EventHandler((sender, e) =>
 				{
 					Event(sender, (EventArgs)e);
-				});
+				}));
 			} 
 		}
 	
@@ -1423,10 +1423,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 			{
 				// Closing carries cancel args as well, and the wrapper casts them to
 				// VallaRel's CancelEventArgs in the same way as for HelpButtonClicked.
-				_RegexEditorDialog.Closing += new System.ComponentModel.CancelEventHandler((sender, e) =>
+				_RegexEditorDialog.Closing += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Closing", _RegexEditorDialog, Event, new System.ComponentModel.CancelEventHandler((sender, e) =>
 				{
 					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
-				});
+				}));
 			}
 		}
 		#endregion

@@ -18,7 +18,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // class.
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Closing -= (sender, e) => { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Closing -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Closing", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); });
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // exception.
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Closed += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Closed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Closed", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(194)]
@@ -79,7 +79,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Closed -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(195)]
@@ -117,7 +117,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Deactivate += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Deactivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Deactivate", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(200)]
@@ -125,7 +125,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Deactivate -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Deactivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Deactivate", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(201)]
@@ -161,7 +161,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).FormClosing += (sender, e) => { Event(sender, (VallaRel.Windows.Forms.FormClosingEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).FormClosing += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.FormClosingEventArgs)e); });
         }
 
         [DispId(206)]
@@ -169,7 +169,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).FormClosing -= (sender, e) => { Event(sender, (VallaRel.Windows.Forms.FormClosingEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).FormClosing -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosingEventHandler>("FormClosing", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.FormClosingEventArgs)e); });
         }
 
         [DispId(207)]
@@ -206,7 +206,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).FormClosed += (sender, e) => { Event(sender, (VallaRel.Windows.Forms.FormClosedEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).FormClosed += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.FormClosedEventArgs)e); });
         }
 
         [DispId(212)]
@@ -214,7 +214,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).FormClosed -= (sender, e) => { Event(sender, (VallaRel.Windows.Forms.FormClosedEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).FormClosed -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.FormClosedEventHandler>("FormClosed", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.FormClosedEventArgs)e); });
         }
 
         [DispId(213)]
@@ -250,7 +250,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Load += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Load += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Load", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(218)]
@@ -258,7 +258,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Load -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Load -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Load", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(219)]
@@ -296,7 +296,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).MdiChildActivate += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).MdiChildActivate += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MdiChildActivate", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(224)]
@@ -304,7 +304,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).MdiChildActivate -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).MdiChildActivate -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MdiChildActivate", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(225)]
@@ -340,7 +340,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).MenuComplete += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).MenuComplete += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuComplete", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(230)]
@@ -348,7 +348,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).MenuComplete -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).MenuComplete -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuComplete", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(231)]
@@ -383,7 +383,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).MenuStart += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).MenuStart += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MenuStart", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(236)]
@@ -391,7 +391,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).MenuStart -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).MenuStart -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MenuStart", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(237)]
@@ -427,7 +427,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).InputLanguageChanged += (sender, e) => { Event(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).InputLanguageChanged += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs)e); });
         }
 
         [DispId(242)]
@@ -435,7 +435,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).InputLanguageChanged -= (sender, e) => { Event(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).InputLanguageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangedEventHandler>("InputLanguageChanged", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.InputLanguageChangedEventArgs)e); });
         }
 
         [DispId(243)]
@@ -471,7 +471,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).InputLanguageChanging += (sender, e) => { Event(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).InputLanguageChanging += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs)e); });
         }
 
         [DispId(248)]
@@ -479,7 +479,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).InputLanguageChanging -= (sender, e) => { Event(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).InputLanguageChanging -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InputLanguageChangingEventHandler>("InputLanguageChanging", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.InputLanguageChangingEventArgs)e); });
         }
 
         [DispId(249)]
@@ -514,7 +514,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).RightToLeftLayoutChanged += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(254)]
@@ -522,7 +522,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).RightToLeftLayoutChanged -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(255)]
@@ -558,7 +558,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Shown += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Shown += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Shown", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(260)]
@@ -566,7 +566,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).Shown -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).Shown -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Shown", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(261)]
@@ -604,7 +604,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).ResizeBegin += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).ResizeBegin += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeBegin", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(266)]
@@ -612,7 +612,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).ResizeBegin -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).ResizeBegin -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeBegin", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(267)]
@@ -648,7 +648,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).ResizeEnd += (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).ResizeEnd += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ResizeEnd", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(272)]
@@ -656,7 +656,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.Form)_RegexEditorDialog).ResizeEnd -= (sender, e) => { Event(sender, (EventArgs)e); };
+            ((System.Windows.Forms.Form)_RegexEditorDialog).ResizeEnd -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ResizeEnd", ((System.Windows.Forms.Form)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (EventArgs)e); });
         }
 
         [DispId(273)]
@@ -692,7 +692,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.ScrollableControl)_RegexEditorDialog).Scroll += (sender, e) => { Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e); };
+            ((System.Windows.Forms.ScrollableControl)_RegexEditorDialog).Scroll += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", ((System.Windows.Forms.ScrollableControl)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e); });
         }
 
         [DispId(278)]
@@ -700,7 +700,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event is null)
                 return;
-            ((System.Windows.Forms.ScrollableControl)_RegexEditorDialog).Scroll -= (sender, e) => { Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e); };
+            ((System.Windows.Forms.ScrollableControl)_RegexEditorDialog).Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", ((System.Windows.Forms.ScrollableControl)_RegexEditorDialog), Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.ScrollEventArgs)e); });
         }
 
         [DispId(279)]

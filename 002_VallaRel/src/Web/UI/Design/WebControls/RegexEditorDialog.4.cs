@@ -15,7 +15,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 			// The cast to Control sends the subscription to the event as declared on
 			// System.Windows.Forms.Control, even if the dialog type declares its own member of the
 			// same name. A null Event does nothing here.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).SizeChanged -=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).SizeChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -68,7 +68,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 			// EventArgs cast is an identity conversion. Without the null guard the lambda would
 			// capture a null Event and throw NullReferenceException on the first raise, not at
 			// subscription time.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).TextChanged +=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).TextChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -76,7 +76,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(386)]
 		public void Remove_TextChanged(System.EventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).TextChanged -=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).TextChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -114,7 +114,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_VisibleChanged(System.EventHandler Event) {
 			// VisibleChanged also fires when the dialog is shown or hidden through a parent, so a
 			// handler added here runs for those changes too.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).VisibleChanged +=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).VisibleChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -122,7 +122,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(392)]
 		public void Remove_VisibleChanged(System.EventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).VisibleChanged -=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).VisibleChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -158,7 +158,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_Click(System.EventHandler Event) {
 			// Click on the dialog fires only for clicks on its own client area, not for clicks
 			// that child controls handle.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).Click +=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).Click +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -166,7 +166,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(398)]
 		public void Remove_Click(System.EventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).Click -=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).Click -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -205,7 +205,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 			// before calling Event. That conversion has to accept every args object Control
 			// raises, and an exception from it surfaces inside the code that added the child
 			// control.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).ControlAdded +=(System.Object sender, System.Windows.Forms.ControlEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.ControlEventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).ControlAdded +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.ControlEventArgs)(e)));
 
                         
 		}
@@ -213,7 +213,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(404)]
 		public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).ControlAdded -=(System.Object sender, System.Windows.Forms.ControlEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.ControlEventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).ControlAdded -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.ControlEventArgs)(e)));
 
                         
 		}
@@ -249,7 +249,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event) {
 			// ControlRemoved uses the same ControlEventArgs conversion as ControlAdded, and the
 			// two must keep matching handler types.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).ControlRemoved +=(System.Object sender, System.Windows.Forms.ControlEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.ControlEventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).ControlRemoved +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.ControlEventArgs)(e)));
 
                         
 		}
@@ -257,7 +257,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(410)]
 		public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).ControlRemoved -=(System.Object sender, System.Windows.Forms.ControlEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.ControlEventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).ControlRemoved -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.ControlEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.ControlEventArgs)(e)));
 
                         
 		}
@@ -295,7 +295,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 			// converts System.Windows.Forms.DragEventArgs to DragEventArgs_Forms. Effect settings
 			// the host makes on the converted args reach Windows Forms only if that conversion
 			// shares state with the original args.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragDrop +=(System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragDrop +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e)));
 
                         
 		}
@@ -303,7 +303,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(416)]
 		public void Remove_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragDrop -=(System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragDrop -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e)));
 
                         
 		}
@@ -337,7 +337,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(421)]
 		public void Add_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragEnter +=(System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragEnter +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e)));
 
                         
 		}
@@ -345,7 +345,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(422)]
 		public void Remove_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragEnter -=(System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragEnter -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e)));
 
                         
 		}
@@ -381,7 +381,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
 			// DragOver fires repeatedly while the pointer moves over the dialog during a drag, so
 			// the conversion and the host call run on each mouse move.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragOver +=(System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragOver +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e)));
 
                         
 		}
@@ -389,7 +389,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(428)]
 		public void Remove_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragOver -=(System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragOver -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.DragEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.DragEventArgs_Forms)(e)));
 
                         
 		}
@@ -425,7 +425,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_DragLeave(System.EventHandler Event) {
 			// DragLeave is raised with plain EventArgs, which is why it takes System.EventHandler
 			// rather than the DragEventHandler_Forms type used by the other drag events.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragLeave +=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragLeave +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -433,7 +433,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(434)]
 		public void Remove_DragLeave(System.EventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragLeave -=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).DragLeave -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -470,7 +470,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 			// GiveFeedback fires repeatedly while a drag started from this dialog is in progress,
 			// and each raise converts GiveFeedbackEventArgs to GiveFeedbackEventArgs_Forms before
 			// calling Event.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).GiveFeedback +=(System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).GiveFeedback +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)(e)));
 
                         
 		}
@@ -478,7 +478,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(440)]
 		public void Remove_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).GiveFeedback -=(System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).GiveFeedback -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.GiveFeedbackEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)(e)));
 
                         
 		}
@@ -514,7 +514,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_HandleCreated(System.EventHandler Event) {
 			// Windows Forms can recreate the window handle over the dialog's lifetime, so
 			// HandleCreated may fire more than once and a handler added here runs each time.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HandleCreated +=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HandleCreated +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -522,7 +522,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(446)]
 		public void Remove_HandleCreated(System.EventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HandleCreated -=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HandleCreated -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -558,7 +558,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_HandleDestroyed(System.EventHandler Event) {
 			// HandleDestroyed fires on every handle recreation as well as on final teardown, so a
 			// handler cannot treat it as the dialog closing.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HandleDestroyed +=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HandleDestroyed +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -566,7 +566,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(452)]
 		public void Remove_HandleDestroyed(System.EventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HandleDestroyed -=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HandleDestroyed -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -603,7 +603,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 			// The parameter name hlpevent follows Control's HelpEventHandler signature. Each raise
 			// converts the args to VallaRel.Windows.Forms.HelpEventArgs, so any Handled flag the
 			// host sets has an effect only if that conversion carries it back.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HelpRequested +=(System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent)=>Event(sender,(VallaRel.Windows.Forms.HelpEventArgs)(hlpevent));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HelpRequested +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent)=>Event(sender,(VallaRel.Windows.Forms.HelpEventArgs)(hlpevent)));
 
                         
 		}
@@ -611,7 +611,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(458)]
 		public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HelpRequested -=(System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent)=>Event(sender,(VallaRel.Windows.Forms.HelpEventArgs)(hlpevent));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).HelpRequested -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.HelpEventArgs hlpevent)=>Event(sender,(VallaRel.Windows.Forms.HelpEventArgs)(hlpevent)));
 
                         
 		}
@@ -647,7 +647,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event) {
 			// Invalidated fires on every invalidation of the dialog, often many times during
 			// repainting, so the args conversion and the host callback sit on that path.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).Invalidated +=(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.InvalidateEventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).Invalidated +=ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.InvalidateEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.InvalidateEventArgs)(e)));
 
                         
 		}
@@ -655,7 +655,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(464)]
 		public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).Invalidated -=(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.InvalidateEventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).Invalidated -=ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.Windows.Forms.InvalidateEventArgs e)=>Event(sender,(VallaRel.Windows.Forms.InvalidateEventArgs)(e)));
 
                         
 		}
@@ -691,7 +691,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public void Add_PaddingChanged(System.EventHandler Event) {
 			// PaddingChanged carries plain EventArgs, so it uses System.EventHandler with an
 			// identity cast like the other EventArgs events.
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).PaddingChanged +=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).PaddingChanged +=ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}
@@ -699,7 +699,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		
 		[System.Runtime.InteropServices.DispId(470)]
 		public void Remove_PaddingChanged(System.EventHandler Event) {
-			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).PaddingChanged -=(System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e));
+			if (Event!=null) ((System.Windows.Forms.Control)_RegexEditorDialog).PaddingChanged -=ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", ((System.Windows.Forms.Control)_RegexEditorDialog), Event, (System.Object sender, System.EventArgs e)=>Event(sender,(System.EventArgs)(e)));
 
 			
 		}

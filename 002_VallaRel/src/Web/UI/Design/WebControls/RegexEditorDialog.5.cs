@@ -46,7 +46,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // The wrapper converts the Windows Forms argument type to the VallaRel one before calling
       // the host.
       if (Event != null)
-        this._RegexEditorDialog.Paint += (System.Windows.Forms.PaintEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.PaintEventArgs) e));
+        this._RegexEditorDialog.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._RegexEditorDialog, Event, (System.Windows.Forms.PaintEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.PaintEventArgs) e)));
     }
 
     /// <summary>
@@ -57,7 +57,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // Uses the same null check and the same argument conversion as Add_Paint.
       if (Event != null)
-        this._RegexEditorDialog.Paint -= (System.Windows.Forms.PaintEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.PaintEventArgs) e));
+        this._RegexEditorDialog.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", this._RegexEditorDialog, Event, (System.Windows.Forms.PaintEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.PaintEventArgs) e)));
     }
 
     /// <summary>
@@ -117,7 +117,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // reason as in Add_Paint. The arguments are converted to QueryContinueDragEventArgs_Forms
       // before the host sees them.
       if (Event != null)
-        this._RegexEditorDialog.QueryContinueDrag += (System.Windows.Forms.QueryContinueDragEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms) e));
+        this._RegexEditorDialog.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._RegexEditorDialog, Event, (System.Windows.Forms.QueryContinueDragEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms) e)));
     }
 
     /// <summary>
@@ -129,7 +129,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // Uses the same null check and the same argument conversion as Add_QueryContinueDrag.
       if (Event != null)
-        this._RegexEditorDialog.QueryContinueDrag -= (System.Windows.Forms.QueryContinueDragEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms) e));
+        this._RegexEditorDialog.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", this._RegexEditorDialog, Event, (System.Windows.Forms.QueryContinueDragEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms) e)));
     }
 
     /// <summary>
@@ -187,7 +187,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // A null handler is skipped. Otherwise a fresh wrapper converts the arguments to the
       // VallaRel QueryAccessibilityHelpEventArgs and calls the host.
       if (Event != null)
-        this._RegexEditorDialog.QueryAccessibilityHelp += (System.Windows.Forms.QueryAccessibilityHelpEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs) e));
+        this._RegexEditorDialog.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._RegexEditorDialog, Event, (System.Windows.Forms.QueryAccessibilityHelpEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs) e)));
     }
 
     /// <summary>
@@ -199,7 +199,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // Mirrors Add_QueryAccessibilityHelp: same null check and same conversion.
       if (Event != null)
-        this._RegexEditorDialog.QueryAccessibilityHelp -= (System.Windows.Forms.QueryAccessibilityHelpEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs) e));
+        this._RegexEditorDialog.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", this._RegexEditorDialog, Event, (System.Windows.Forms.QueryAccessibilityHelpEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs) e)));
     }
 
     /// <summary>
@@ -254,7 +254,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // DoubleClick uses the plain EventHandler; sender passes through and e becomes the EventArgs wrapper.
       // The null check still matters, because the wrapper calls Event without testing it.
       if (Event != null)
-        this._RegexEditorDialog.DoubleClick += (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -265,7 +265,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // Same null check as Add_DoubleClick.
       if (Event != null)
-        this._RegexEditorDialog.DoubleClick -= (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -315,7 +315,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // Enter uses the plain EventHandler, so the arguments pass through unchanged. Each call adds
       // another wrapper, even for a handler that was added before.
       if (Event != null)
-        this._RegexEditorDialog.Enter += (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -325,7 +325,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_Enter(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.Enter -= (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -374,7 +374,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // GotFocus uses the plain EventHandler, with no argument conversion. A null handler is
       // skipped so that the wrapper never calls null.
       if (Event != null)
-        this._RegexEditorDialog.GotFocus += (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -384,7 +384,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_GotFocus(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.GotFocus -= (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -434,7 +434,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // The KeyEventArgs are converted to the VallaRel type before the host is called. A null
       // handler is skipped.
       if (Event != null)
-        this._RegexEditorDialog.KeyDown += (System.Windows.Forms.KeyEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyEventArgs) e));
+        this._RegexEditorDialog.KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._RegexEditorDialog, Event, (System.Windows.Forms.KeyEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyEventArgs) e)));
     }
 
     /// <summary>
@@ -445,7 +445,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // Mirrors Add_KeyDown: same null check and same conversion.
       if (Event != null)
-        this._RegexEditorDialog.KeyDown -= (System.Windows.Forms.KeyEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyEventArgs) e));
+        this._RegexEditorDialog.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._RegexEditorDialog, Event, (System.Windows.Forms.KeyEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyEventArgs) e)));
     }
 
     /// <summary>
@@ -496,7 +496,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // KeyPress has its own argument type, so it is converted to the VallaRel KeyPressEventArgs.
       // It is not converted to KeyEventArgs as the key up and key down events are.
       if (Event != null)
-        this._RegexEditorDialog.KeyPress += (System.Windows.Forms.KeyPressEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyPressEventArgs) e));
+        this._RegexEditorDialog.KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._RegexEditorDialog, Event, (System.Windows.Forms.KeyPressEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyPressEventArgs) e)));
     }
 
     /// <summary>
@@ -507,7 +507,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.KeyPress -= (System.Windows.Forms.KeyPressEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyPressEventArgs) e));
+        this._RegexEditorDialog.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._RegexEditorDialog, Event, (System.Windows.Forms.KeyPressEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyPressEventArgs) e)));
     }
 
     /// <summary>
@@ -559,7 +559,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // Same wrapper shape as Add_KeyDown, attached to KeyUp instead.
       if (Event != null)
-        this._RegexEditorDialog.KeyUp += (System.Windows.Forms.KeyEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyEventArgs) e));
+        this._RegexEditorDialog.KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._RegexEditorDialog, Event, (System.Windows.Forms.KeyEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyEventArgs) e)));
     }
 
     /// <summary>
@@ -569,7 +569,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.KeyUp -= (System.Windows.Forms.KeyEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyEventArgs) e));
+        this._RegexEditorDialog.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._RegexEditorDialog, Event, (System.Windows.Forms.KeyEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.KeyEventArgs) e)));
     }
 
     /// <summary>
@@ -619,7 +619,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // handler here can run often. A null handler is skipped, and the LayoutEventArgs are
       // converted before the call.
       if (Event != null)
-        this._RegexEditorDialog.Layout += (System.Windows.Forms.LayoutEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.LayoutEventArgs) e));
+        this._RegexEditorDialog.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._RegexEditorDialog, Event, (System.Windows.Forms.LayoutEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.LayoutEventArgs) e)));
     }
 
     /// <summary>
@@ -629,7 +629,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.Layout -= (System.Windows.Forms.LayoutEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.LayoutEventArgs) e));
+        this._RegexEditorDialog.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", this._RegexEditorDialog, Event, (System.Windows.Forms.LayoutEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.LayoutEventArgs) e)));
     }
 
     /// <summary>
@@ -678,7 +678,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // Leave uses the plain EventHandler, so the arguments pass through unchanged. A null handler
       // is skipped.
       if (Event != null)
-        this._RegexEditorDialog.Leave += (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -688,7 +688,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_Leave(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.Leave -= (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -736,7 +736,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // LostFocus uses the plain EventHandler; e becomes the EventArgs wrapper. A null handler is skipped.
       if (Event != null)
-        this._RegexEditorDialog.LostFocus += (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.LostFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LostFocus", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -746,7 +746,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_LostFocus(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.LostFocus -= (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -795,7 +795,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // MouseEventArgs are converted to the VallaRel type before the call. A null handler is
       // skipped.
       if (Event != null)
-        this._RegexEditorDialog.MouseClick += (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+        this._RegexEditorDialog.MouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._RegexEditorDialog, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     /// <summary>
@@ -805,7 +805,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.MouseClick -= (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+        this._RegexEditorDialog.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._RegexEditorDialog, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     /// <summary>
@@ -854,7 +854,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // Same wrapper shape as Add_MouseClick, attached to MouseDoubleClick.
       if (Event != null)
-        this._RegexEditorDialog.MouseDoubleClick += (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+        this._RegexEditorDialog.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._RegexEditorDialog, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     /// <summary>
@@ -864,7 +864,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.MouseDoubleClick -= (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+        this._RegexEditorDialog.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._RegexEditorDialog, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event((object) sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     /// <summary>
@@ -913,7 +913,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // MouseCaptureChanged uses the plain EventHandler, so the arguments pass through unchanged.
       // A null handler is skipped.
       if (Event != null)
-        this._RegexEditorDialog.MouseCaptureChanged += (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseCaptureChanged", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>
@@ -923,7 +923,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_MouseCaptureChanged(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.MouseCaptureChanged -= (System.EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", this._RegexEditorDialog, Event, (System.EventHandler) ((sender, e) => Event(sender, e)));
     }
 
     /// <summary>

@@ -26,17 +26,17 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is ignored and nothing is attached. Otherwise a new lambda forwarding
             // sender and arguments is attached to the dialog's event.
             if (Event != null) {
-                _RegexEditorDialog.ImeModeChanged += (object sender, System.EventArgs e) => {
+                _RegexEditorDialog.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _RegexEditorDialog, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [System.Runtime.InteropServices.DispId(662)]
         public void Remove_ImeModeChanged(EventHandler Event) {
             if (Event != null) {
-                _RegexEditorDialog.ImeModeChanged -= (object sender, System.EventArgs e) => {
+                _RegexEditorDialog.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _RegexEditorDialog, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [System.Runtime.InteropServices.DispId(663)]
@@ -62,17 +62,17 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is ignored; otherwise a forwarding lambda is attached to the dialog's
             // Disposed event.
             if (Event != null) {
-                _RegexEditorDialog.Disposed += (object sender, System.EventArgs e) => {
+                _RegexEditorDialog.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _RegexEditorDialog, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [System.Runtime.InteropServices.DispId(668)]
         public void Remove_Disposed(EventHandler Event) {
             if (Event != null) {
-                _RegexEditorDialog.Disposed -= (object sender, System.EventArgs e) => {
+                _RegexEditorDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _RegexEditorDialog, Event, (object sender, System.EventArgs e) => {
                     Event(sender, (EventArgs)e);
-                };
+                });
             }
         }
         [System.Runtime.InteropServices.DispId(669)]

@@ -24,7 +24,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			// anonymous method around Event. Passing the same handler twice therefore subscribes
 			// two wrappers, and it runs twice per change. Sender and arguments are forwarded
 			// unchanged.
-			if (Event != null) _RegexEditorDialog.BackColorChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(284)]
 		public void Remove_BackColorChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.BackColorChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		/// <summary>
@@ -89,13 +89,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_BackgroundImageChanged(EventHandler Event)
 		{
 			// As with BackColorChanged, null is ignored and every call attaches a fresh wrapper.
-			if (Event != null) _RegexEditorDialog.BackgroundImageChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(290)]
 		public void Remove_BackgroundImageChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.BackgroundImageChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(291)]
@@ -130,13 +130,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(295)]
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.BackgroundImageLayoutChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(296)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.BackgroundImageLayoutChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(297)]
@@ -169,13 +169,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(301)]
 		public void Add_BindingContextChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.BindingContextChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(302)]
 		public void Remove_BindingContextChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.BindingContextChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(303)]
@@ -208,13 +208,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(307)]
 		public void Add_CausesValidationChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.CausesValidationChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(308)]
 		public void Remove_CausesValidationChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.CausesValidationChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(309)]
@@ -248,13 +248,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(313)]
 		public void Add_ClientSizeChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.ClientSizeChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(314)]
 		public void Remove_ClientSizeChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.ClientSizeChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(315)]
@@ -288,13 +288,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(319)]
 		public void Add_ContextMenuChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.ContextMenuChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(320)]
 		public void Remove_ContextMenuChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.ContextMenuChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(321)]
@@ -327,13 +327,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(325)]
 		public void Add_ContextMenuStripChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.ContextMenuStripChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(326)]
 		public void Remove_ContextMenuStripChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.ContextMenuStripChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(327)]
@@ -366,13 +366,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(331)]
 		public void Add_CursorChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.CursorChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(332)]
 		public void Remove_CursorChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.CursorChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(333)]
@@ -405,13 +405,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(337)]
 		public void Add_DockChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.DockChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(338)]
 		public void Remove_DockChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.DockChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(339)]
@@ -444,13 +444,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(343)]
 		public void Add_EnabledChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.EnabledChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(344)]
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.EnabledChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(345)]
@@ -483,13 +483,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(349)]
 		public void Add_FontChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.FontChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(350)]
 		public void Remove_FontChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.FontChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(351)]
@@ -522,13 +522,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(355)]
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.ForeColorChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(356)]
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.ForeColorChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(357)]
@@ -561,13 +561,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(361)]
 		public void Add_LocationChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.LocationChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(362)]
 		public void Remove_LocationChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.LocationChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(363)]
@@ -600,13 +600,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(367)]
 		public void Add_RegionChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.RegionChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(368)]
 		public void Remove_RegionChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.RegionChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(369)]
@@ -639,13 +639,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		[DispId(373)]
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.RightToLeftChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(374)]
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
-			if (Event != null) _RegexEditorDialog.RightToLeftChanged -= delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 
 		[DispId(375)]
@@ -679,7 +679,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 		public void Add_SizeChanged(EventHandler Event)
 		{
 			// Null is ignored and each call attaches a fresh wrapper, as in Add_BackColorChanged.
-			if (Event != null) _RegexEditorDialog.SizeChanged += delegate (object sender, System.EventArgs e) { Event(sender, e); };
+			if (Event != null) _RegexEditorDialog.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _RegexEditorDialog, Event, delegate (object sender, System.EventArgs e) { Event(sender, e); });
 		}
 	}
 }

@@ -237,12 +237,12 @@ namespace VallaRel.Web.UI.Design.WebControls
       [DispId(14)]
       public void Add_DataSourceChanged(EventHandler Event)
       {if (Event != null)
-      {((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner).DataSourceChanged += ((object sender, System.EventArgs e) => {
+      {((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner).DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", ((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner), Event, ((object sender, System.EventArgs e) => {
       // This runs on whatever thread raises the framework event, with the original sender passed
       // through unwrapped.
       Event(sender, (VallaRel.EventArgs)e);
       return;
-      })
+      }))
       ;
       }
       }
@@ -254,12 +254,12 @@ namespace VallaRel.Web.UI.Design.WebControls
       [DispId(15)]
       public void Remove_DataSourceChanged(EventHandler Event)
       {if (Event != null)
-      {((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner).DataSourceChanged -= ((object sender, System.EventArgs e) => {
+      {((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner).DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", ((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner), Event, ((object sender, System.EventArgs e) => {
       // The same conversion as in the add adapter: framework EventArgs are cast to the wrapper
       // EventArgs.
       Event(sender, (VallaRel.EventArgs)e);
       return;
-      })
+      }))
       ;
       }
       }
@@ -309,10 +309,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       [DispId(20)]
       public void Add_SchemaRefreshed(EventHandler Event)
       {if (Event != null)
-      {((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner).SchemaRefreshed += ((object sender, System.EventArgs e) => {
+      {((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner).SchemaRefreshed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SchemaRefreshed", ((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner), Event, ((object sender, System.EventArgs e) => {
       Event(sender, (VallaRel.EventArgs)e);
       return;
-      })
+      }))
       ;
       }
       }
@@ -324,10 +324,10 @@ namespace VallaRel.Web.UI.Design.WebControls
       [DispId(21)]
       public void Remove_SchemaRefreshed(EventHandler Event)
       {if (Event != null)
-      {((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner).SchemaRefreshed -= ((object sender, System.EventArgs e) => {
+      {((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner).SchemaRefreshed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SchemaRefreshed", ((System.Web.UI.Design.HierarchicalDataSourceDesigner)this._SiteMapDataSourceDesigner), Event, ((object sender, System.EventArgs e) => {
       Event(sender, (VallaRel.EventArgs)e);
       return;
-      })
+      }))
       ;
       }
       }

@@ -433,7 +433,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 				// The handler is subscribed through a lambda that casts the event data to
 				// EventArgs and passes the designer's own sender through. A null handler is
 				// ignored rather than subscribed.
-				this._SqlDataSourceDesigner.DataSourceChanged += (sender, e) => Event(sender,(EventArgs)e);
+				this._SqlDataSourceDesigner.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", this._SqlDataSourceDesigner, Event, (sender, e) => Event(sender,(EventArgs)e));
 			}
 		}
 		
@@ -447,7 +447,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			{
 				// The lambda handed to -= is built here, separately from the one that
 				// Add_DataSourceChanged subscribed.
-				this._SqlDataSourceDesigner.DataSourceChanged -= (sender, e) => Event(sender,(EventArgs)e);
+				this._SqlDataSourceDesigner.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", this._SqlDataSourceDesigner, Event, (sender, e) => Event(sender,(EventArgs)e));
 			}
 		}
 		/// <summary>
@@ -503,7 +503,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			{
 				// As with DataSourceChanged, the handler is subscribed through a lambda that casts
 				// the event data to EventArgs, and a null handler is ignored.
-				this._SqlDataSourceDesigner.SchemaRefreshed += (sender, e) => Event(sender,(EventArgs)e);
+				this._SqlDataSourceDesigner.SchemaRefreshed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SchemaRefreshed", this._SqlDataSourceDesigner, Event, (sender, e) => Event(sender,(EventArgs)e));
 			}
 		}
 		
@@ -517,7 +517,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			{
 				// The lambda handed to -= is built here, separately from the one that
 				// Add_SchemaRefreshed subscribed.
-				this._SqlDataSourceDesigner.SchemaRefreshed -= (sender, e) => Event(sender,(EventArgs)e);
+				this._SqlDataSourceDesigner.SchemaRefreshed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SchemaRefreshed", this._SqlDataSourceDesigner, Event, (sender, e) => Event(sender,(EventArgs)e));
 			}
 		}
 		/// <summary>

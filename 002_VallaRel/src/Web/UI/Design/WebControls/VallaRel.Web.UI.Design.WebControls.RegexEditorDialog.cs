@@ -29,12 +29,12 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is ignored and nothing is attached. The lambda captures Event, so the
             // dialog keeps the host's delegate reachable for as long as this subscription stays on
             // MouseDown.
-            if (Event != null) _RegexEditorDialog.MouseDown += (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e);
+            if (Event != null) _RegexEditorDialog.MouseDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e));
         }
         [DispId(566)]
         public void Remove_MouseDown(Windows.Forms.MouseEventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseDown -= (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e);
+            if (Event != null) _RegexEditorDialog.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e));
         }
         [DispId(567)]
         public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -70,12 +70,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             // Sender and event args are forwarded unchanged. A null handler is ignored and nothing
             // is attached.
-            if (Event != null) _RegexEditorDialog.MouseEnter += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.MouseEnter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseEnter", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(572)]
         public void Remove_MouseEnter(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseEnter -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(573)]
         public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -100,12 +100,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(577)]
         public void Add_MouseLeave(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseLeave += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.MouseLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseLeave", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(578)]
         public void Remove_MouseLeave(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseLeave -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(579)]
         public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -130,12 +130,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(583)]
         public void Add_MouseHover(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseHover += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.MouseHover += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MouseHover", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(584)]
         public void Remove_MouseHover(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseHover -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(585)]
         public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -163,12 +163,12 @@ namespace VallaRel.Web.UI.Design.WebControls
             // The MouseEventArgs object is forwarded as the dialog raised it. A null handler is
             // ignored, and a non-null one stays reachable through the dialog while it is
             // subscribed.
-            if (Event != null) _RegexEditorDialog.MouseMove += (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e);
+            if (Event != null) _RegexEditorDialog.MouseMove += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e));
         }
         [DispId(590)]
         public void Remove_MouseMove(Windows.Forms.MouseEventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseMove -= (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e);
+            if (Event != null) _RegexEditorDialog.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e));
         }
         [DispId(591)]
         public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -193,12 +193,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(595)]
         public void Add_MouseUp(Windows.Forms.MouseEventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseUp += (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e);
+            if (Event != null) _RegexEditorDialog.MouseUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e));
         }
         [DispId(596)]
         public void Remove_MouseUp(Windows.Forms.MouseEventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseUp -= (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e);
+            if (Event != null) _RegexEditorDialog.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e));
         }
         [DispId(597)]
         public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -225,12 +225,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             // The MouseEventArgs object is forwarded as the dialog raised it. A null handler is
             // ignored.
-            if (Event != null) _RegexEditorDialog.MouseWheel += (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e);
+            if (Event != null) _RegexEditorDialog.MouseWheel += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e));
         }
         [DispId(602)]
         public void Remove_MouseWheel(Windows.Forms.MouseEventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.MouseWheel -= (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e);
+            if (Event != null) _RegexEditorDialog.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.MouseEventArgs)e));
         }
         [DispId(603)]
         public void Add_MouseWheel(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -255,12 +255,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(607)]
         public void Add_Move(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.Move += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.Move += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Move", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(608)]
         public void Remove_Move(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.Move -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(609)]
         public void Add_Move(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -287,12 +287,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             // The dialog's own PreviewKeyDownEventArgs object is passed through, so setting
             // IsInputKey in the handler changes how the dialog treats that key.
-            if (Event != null) _RegexEditorDialog.PreviewKeyDown += (sender, e) => Event(sender, (Windows.Forms.PreviewKeyDownEventArgs)e);
+            if (Event != null) _RegexEditorDialog.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.PreviewKeyDownEventArgs)e));
         }
         [DispId(614)]
         public void Remove_PreviewKeyDown(Windows.Forms.PreviewKeyDownEventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.PreviewKeyDown -= (sender, e) => Event(sender, (Windows.Forms.PreviewKeyDownEventArgs)e);
+            if (Event != null) _RegexEditorDialog.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.PreviewKeyDownEventArgs)e));
         }
         [DispId(615)]
         public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -317,12 +317,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(619)]
         public void Add_Resize(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.Resize += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.Resize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Resize", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(620)]
         public void Remove_Resize(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.Resize -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(621)]
         public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -348,12 +348,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         public void Add_ChangeUICues(Windows.Forms.UICuesEventHandler Event)
         {
             // The dialog's own UICuesEventArgs object is forwarded. A null handler is ignored.
-            if (Event != null) _RegexEditorDialog.ChangeUICues += (sender, e) => Event(sender, (Windows.Forms.UICuesEventArgs)e);
+            if (Event != null) _RegexEditorDialog.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.UICuesEventArgs)e));
         }
         [DispId(626)]
         public void Remove_ChangeUICues(Windows.Forms.UICuesEventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.ChangeUICues -= (sender, e) => Event(sender, (Windows.Forms.UICuesEventArgs)e);
+            if (Event != null) _RegexEditorDialog.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _RegexEditorDialog, Event, (sender, e) => Event(sender, (Windows.Forms.UICuesEventArgs)e));
         }
         [DispId(627)]
         public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -380,12 +380,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             // Sender and event args are forwarded unchanged. A null handler is ignored and nothing
             // is attached.
-            if (Event != null) _RegexEditorDialog.StyleChanged += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.StyleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("StyleChanged", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(632)]
         public void Remove_StyleChanged(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.StyleChanged -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(633)]
         public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -410,12 +410,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(637)]
         public void Add_SystemColorsChanged(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.SystemColorsChanged += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(638)]
         public void Remove_SystemColorsChanged(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.SystemColorsChanged -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(639)]
         public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -445,12 +445,12 @@ namespace VallaRel.Web.UI.Design.WebControls
             // The handler receives the dialog's own CancelEventArgs object, so a Cancel value it
             // sets is seen by the dialog once the handler returns. A null handler is ignored and
             // nothing is attached.
-            if (Event != null) _RegexEditorDialog.Validating += (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+            if (Event != null) _RegexEditorDialog.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _RegexEditorDialog, Event, (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e));
         }
         [DispId(644)]
         public void Remove_Validating(ComponentModel.CancelEventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.Validating -= (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+            if (Event != null) _RegexEditorDialog.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _RegexEditorDialog, Event, (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e));
         }
         [DispId(645)]
         public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -477,12 +477,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(649)]
         public void Add_Validated(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.Validated += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(650)]
         public void Remove_Validated(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.Validated -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(651)]
         public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -507,12 +507,12 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(655)]
         public void Add_ParentChanged(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.ParentChanged += (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(656)]
         public void Remove_ParentChanged(EventHandler Event)
         {
-            if (Event != null) _RegexEditorDialog.ParentChanged -= (sender, e) => Event(sender, e);
+            if (Event != null) _RegexEditorDialog.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _RegexEditorDialog, Event, (sender, e) => Event(sender, e));
         }
         [DispId(657)]
         public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer)

@@ -145,7 +145,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // A null handler is ignored, so nothing is subscribed and no exception is thrown.
       if (Event != null)
       {
-        ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner).DataSourceChanged += (sender, e) => Event(sender, ((EventArgs)(e)));
+        ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner).DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner), Event, (sender, e) => Event(sender, ((EventArgs)(e))));
       }
     }
 
@@ -155,7 +155,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // A null handler is ignored here as well.
       if (Event != null)
       {
-        ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner).DataSourceChanged -= (sender, e) => Event(sender, ((EventArgs)(e)));
+        ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner).DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner), Event, (sender, e) => Event(sender, ((EventArgs)(e))));
       }
     }
     
@@ -198,7 +198,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       if (Event != null)
       {
-        ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner).SchemaRefreshed += (sender, e) => Event(sender, ((EventArgs)(e)));
+        ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner).SchemaRefreshed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SchemaRefreshed", ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner), Event, (sender, e) => Event(sender, ((EventArgs)(e))));
       }
     }
 
@@ -207,7 +207,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       if (Event != null)
       {
-        ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner).SchemaRefreshed -= (sender, e) => Event(sender, ((EventArgs)(e)));
+        ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner).SchemaRefreshed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SchemaRefreshed", ((System.Web.UI.Design.DataSourceDesigner) _ObjectDataSourceDesigner), Event, (sender, e) => Event(sender, ((EventArgs)(e))));
       }
     }
     

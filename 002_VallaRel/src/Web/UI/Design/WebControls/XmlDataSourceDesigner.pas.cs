@@ -216,14 +216,14 @@ namespace VallaRel.Web.UI.Design.WebControls
       // A null handler is ignored instead of subscribed. The lambda adapts the host EventHandler
       // type to System.EventHandler and passes sender through unchanged.
       if (Event != null)
-        _XmlDataSourceDesigner.DataSourceChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => { Event(sender, (EventArgs) e); });
+        _XmlDataSourceDesigner.DataSourceChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DataSourceChanged", _XmlDataSourceDesigner, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => { Event(sender, (EventArgs) e); }));
     }
 
     [System.Runtime.InteropServices.DispId(20)]
     public void Remove_DataSourceChanged(EventHandler Event)
     {
       if (Event != null)
-        _XmlDataSourceDesigner.DataSourceChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => { Event(sender, (EventArgs) e); });
+        _XmlDataSourceDesigner.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _XmlDataSourceDesigner, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => { Event(sender, (EventArgs) e); }));
     }
     
     [System.Runtime.InteropServices.DispId(21)]
@@ -261,14 +261,14 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Add_SchemaRefreshed(EventHandler Event)
     {
       if (Event != null)
-        _XmlDataSourceDesigner.SchemaRefreshed += new System.EventHandler((System.Object sender, System.EventArgs e) => { Event(sender, (EventArgs) e); });
+        _XmlDataSourceDesigner.SchemaRefreshed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SchemaRefreshed", _XmlDataSourceDesigner, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => { Event(sender, (EventArgs) e); }));
     }
 
     [System.Runtime.InteropServices.DispId(26)]
     public void Remove_SchemaRefreshed(EventHandler Event)
     {
       if (Event != null)
-        _XmlDataSourceDesigner.SchemaRefreshed -= new System.EventHandler((System.Object sender, System.EventArgs e) => { Event(sender, (EventArgs) e); });
+        _XmlDataSourceDesigner.SchemaRefreshed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SchemaRefreshed", _XmlDataSourceDesigner, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => { Event(sender, (EventArgs) e); }));
     }
     
     [System.Runtime.InteropServices.DispId(27)]

@@ -52,13 +52,13 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop
         {
             // The lambda is the handler actually attached, and it converts the framework rename
             // arguments to the VallaRel type before invoking the host handler.
-            if (Event != null) _IComPropertyBrowser.ComComponentNameChanged += (object sender, System.ComponentModel.Design.ComponentRenameEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.Design.ComponentRenameEventArgs)e); };
+            if (Event != null) _IComPropertyBrowser.ComComponentNameChanged += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.Design.ComponentRenameEventHandler>("ComComponentNameChanged", _IComPropertyBrowser, Event, (object sender, System.ComponentModel.Design.ComponentRenameEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.Design.ComponentRenameEventArgs)e); });
         }
         [DispId(2)] public void Remove_ComComponentNameChanged(VallaRel.ComponentModel.Design.ComponentRenameEventHandler Event)
         {
             // This builds a new lambda, which is a different delegate from the one attached in
             // Add, so the -= finds no match and the handler stays attached.
-            if (Event != null) _IComPropertyBrowser.ComComponentNameChanged -= (object sender, System.ComponentModel.Design.ComponentRenameEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.Design.ComponentRenameEventArgs)e); };
+            if (Event != null) _IComPropertyBrowser.ComComponentNameChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.Design.ComponentRenameEventHandler>("ComComponentNameChanged", _IComPropertyBrowser, Event, (object sender, System.ComponentModel.Design.ComponentRenameEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.Design.ComponentRenameEventArgs)e); });
         }
 
         /// <summary>

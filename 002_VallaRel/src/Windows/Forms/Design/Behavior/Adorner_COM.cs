@@ -304,9 +304,9 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
       if(Event != null) {
         // The handler is wrapped in a new lambda, and that lambda, not the host's delegate, is
         // what the framework event holds.
-        _BehaviorService.BeginDrag += (sender, e) =>{
+        _BehaviorService.BeginDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.Design.Behavior.BehaviorDragDropEventHandler>("BeginDrag", _BehaviorService, Event, (sender, e) =>{
             Event(sender, e);
-        };
+        });
       }
     }
 
@@ -315,9 +315,9 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
     public void Remove_BeginDrag(VallaRel.Windows.Forms.Design.Behavior.BehaviorDragDropEventHandler Event) {
       #pragma warning restore IDE1006 // Naming Styles
       if(Event != null) {
-        _BehaviorService.BeginDrag -= (sender, e) =>{
+        _BehaviorService.BeginDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.Design.Behavior.BehaviorDragDropEventHandler>("BeginDrag", _BehaviorService, Event, (sender, e) =>{
             Event(sender, e);
-        };
+        });
       }
     }
 
@@ -360,9 +360,9 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
     public void Add_EndDrag(VallaRel.Windows.Forms.Design.Behavior.BehaviorDragDropEventHandler Event) {
       #pragma warning restore IDE1006 // Naming Styles
       if(Event != null) {
-        _BehaviorService.EndDrag += (sender, e) =>{
+        _BehaviorService.EndDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.Design.Behavior.BehaviorDragDropEventHandler>("EndDrag", _BehaviorService, Event, (sender, e) =>{
             Event(sender, e);
-        };
+        });
       }
     }
 
@@ -371,9 +371,9 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
     public void Remove_EndDrag(VallaRel.Windows.Forms.Design.Behavior.BehaviorDragDropEventHandler Event) {
       #pragma warning restore IDE1006 // Naming Styles
       if(Event != null) {
-        _BehaviorService.EndDrag -= (sender, e) =>{
+        _BehaviorService.EndDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.Design.Behavior.BehaviorDragDropEventHandler>("EndDrag", _BehaviorService, Event, (sender, e) =>{
             Event(sender, e);
-        };
+        });
       }
     }
 
@@ -412,9 +412,9 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
     public void Add_Synchronize(EventHandler Event) {
       #pragma warning restore IDE1006 // Naming Styles
       if(Event != null) {
-        _BehaviorService.Synchronize += (sender, e) =>{
+        _BehaviorService.Synchronize += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Synchronize", _BehaviorService, Event, (sender, e) =>{
             Event(sender, e);
-        };
+        });
       }
     }
 
@@ -423,9 +423,9 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
     public void Remove_Synchronize(EventHandler Event) {
       #pragma warning restore IDE1006 // Naming Styles
       if(Event != null) {
-        _BehaviorService.Synchronize -= (sender, e) =>{
+        _BehaviorService.Synchronize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Synchronize", _BehaviorService, Event, (sender, e) =>{
             Event(sender, e);
-        };
+        });
       }
     }
 
