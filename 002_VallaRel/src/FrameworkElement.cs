@@ -40,8 +40,8 @@ namespace VallaRel
             [DispId(206)]
             public void Remove_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
             {
-                // The lambda built here is a new delegate instance, separate from the one built
-                // when adding. A null Event is a no-op.
+                // ClrEventCallbacks hands back the delegate that Add_MouseRightButtonDown
+                // subscribed for this handler, so this detaches it. A null Event is a no-op.
                 if (Event != null) _FrameworkElement.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", _FrameworkElement, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e); });
             }
             /// <summary>

@@ -410,8 +410,8 @@ namespace Management
         {
             if (Event != null)
             {
-                // This builds a new lambda instance, separate from any lambda subscribed by
-                // Add_Disposed.
+                // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+                // handler, so this detaches it.
                 _ManagementObject.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ManagementObject, Event, (sender, e) => { Event(sender, (EventArgs) e); });
             }
         }

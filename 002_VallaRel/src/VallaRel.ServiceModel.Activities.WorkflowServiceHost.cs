@@ -247,8 +247,8 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Closed" />
                 public void Remove_Closed(EventHandler Event)
                 {
-                    // The lambda below is a new delegate instance, separate from the one created
-                    // in Add_Closed, so its identity differs from the subscribed handler.
+                    // ClrEventCallbacks hands back the delegate that Add_Closed subscribed for this
+                    // handler, so this detaches it.
                     if (Event != null)
                         ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).Closed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", ((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost), Event, delegate(System.Object sender, System.EventArgs e) { Event(sender, ((VallaRel.EventArgs)e)); });
                 }

@@ -73,8 +73,8 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(2)]
         public void Remove_Disposed(EventHandler Event)
         {
-            // This lambda is a new delegate instance and never equals the one added by
-            // Add_Disposed, so the -= leaves earlier subscriptions in place.
+            // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _IComponent.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _IComponent, Event, (sender, e) =>
                 {

@@ -70,8 +70,8 @@ namespace VallaRel.ComponentModel
         {
             if (Event != null)
             {
-                // This builds a new lambda, which is never equal to the one added earlier, so the
-                // subscription stays in place.
+                // ClrEventCallbacks hands back the delegate that Add_PropertyChanging subscribed
+                // for this handler, so this detaches it.
                 _INotifyPropertyChanging.PropertyChanging -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.PropertyChangingEventHandler>("PropertyChanging", _INotifyPropertyChanging, Event, new System.ComponentModel.PropertyChangingEventHandler((sender, e) =>
                 {
                     Event(sender, (PropertyChangingEventArgs)e);

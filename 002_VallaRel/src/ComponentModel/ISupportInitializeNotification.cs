@@ -67,8 +67,8 @@ namespace VallaRel.ComponentModel
 
 
 		/// <summary>
-		/// Each call builds a fresh lambda, so this removal never matches the delegate that
-		/// Add_Initialized subscribed.
+		/// ClrEventCallbacks hands back the delegate that Add_Initialized subscribed for this
+		/// handler, so this detaches it.
 		/// </summary>
 		[DispId(2)]
 		public  void Remove_Initialized(EventHandler Event)

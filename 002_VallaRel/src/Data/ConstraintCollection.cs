@@ -171,9 +171,8 @@ namespace VallaRel.Data
         {
             if (Event != null)
             {
-                // This lambda is a new delegate instance, not the one attached by
-                // Add_CollectionChanged, so the -= finds no match and the earlier handler stays
-                // attached to the collection.
+                // ClrEventCallbacks hands back the delegate that Add_CollectionChanged subscribed
+                // for this handler, so this detaches it.
                 _ConstraintCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _ConstraintCollection, Event, (sender, e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); });
             }
         }

@@ -169,8 +169,8 @@ namespace VallaRel.Data
         }
 
         /// <summary>
-        /// Builds a fresh lambda in the same way as Add_CollectionChanged. A null handler is
-        /// ignored.
+        /// ClrEventCallbacks hands back the delegate that Add_CollectionChanged subscribed for this
+        /// handler, so this detaches it. A null handler is ignored.
         /// </summary>
         [System.Runtime.InteropServices.DispId(8)]
         public void Remove_CollectionChanged(CollectionChangeEventHandler Event)

@@ -243,8 +243,8 @@ namespace VallaRel.Diagnostics
         {
             if (Event != null)
             {
-                // This lambda is a new delegate instance, distinct from the one attached in
-                // Add_EntryWritten.
+                // ClrEventCallbacks hands back the delegate that Add_EntryWritten subscribed for
+                // this handler, so this detaches it.
                 _EventLog.EntryWritten -= ClrEventCallbacks.Instance.TakeHandler<System.Diagnostics.EntryWrittenEventHandler>("EntryWritten", _EventLog, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }
@@ -294,8 +294,8 @@ namespace VallaRel.Diagnostics
         {
             if (Event != null)
             {
-                // This lambda is a new delegate instance, distinct from the one attached in
-                // Add_Disposed.
+                // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+                // handler, so this detaches it.
                 _EventLog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _EventLog, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }

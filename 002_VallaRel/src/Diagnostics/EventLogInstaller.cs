@@ -309,9 +309,8 @@ namespace VallaRel.Diagnostics
 	    [System.Runtime.InteropServices.DispId(14)]
         public void Remove_Committed(global::VallaRel.Configuration.Install.InstallEventHandler Event)
 	    {	
-		    // The removal builds a fresh lambda around the handler before unsubscribing, in the
-		    // same way as the matching Add. This applies to every Remove overload that takes a
-		    // managed handler.
+		    // ClrEventCallbacks hands back the delegate that Add_Committed subscribed for this
+		    // handler, so this detaches it.
 		    if (Event != null) _EventLogInstaller.Committed -= ClrEventCallbacks.Instance.TakeHandler<System.Configuration.Install.InstallEventHandler>("Committed", _EventLogInstaller, Event, new System.Configuration.Install.InstallEventHandler((object sender, System.Configuration.Install.InstallEventArgs e) => Event.Invoke(sender, (global::VallaRel.Configuration.Install.InstallEventArgs)e)));
 	    }
 

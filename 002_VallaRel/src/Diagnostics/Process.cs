@@ -536,8 +536,8 @@ namespace VallaRel.Diagnostics
       [System.Runtime.InteropServices.DispId(43)]
       public void Remove_OutputDataReceived(DataReceivedEventHandler Event)
       {
-         // Removal builds a new lambda, which never equals the one added in
-         // Add_OutputDataReceived, so this call leaves that handler attached.
+         // ClrEventCallbacks hands back the delegate that Add_OutputDataReceived subscribed for
+         // this handler, so this detaches it.
          if (Event != null)
             _Process.OutputDataReceived -= ClrEventCallbacks.Instance.TakeHandler<System.Diagnostics.DataReceivedEventHandler>("OutputDataReceived", _Process, Event, (sender, e) => Event(sender, (DataReceivedEventArgs)e));
       }
@@ -587,8 +587,8 @@ namespace VallaRel.Diagnostics
       [System.Runtime.InteropServices.DispId(49)]
       public void Remove_ErrorDataReceived(DataReceivedEventHandler Event)
       {
-         // Same as Remove_OutputDataReceived: the lambda is new, so it never matches the one
-         // added.
+         // ClrEventCallbacks hands back the delegate that Add_ErrorDataReceived subscribed for this
+         // handler, so this detaches it.
          if (Event != null)
             _Process.ErrorDataReceived -= ClrEventCallbacks.Instance.TakeHandler<System.Diagnostics.DataReceivedEventHandler>("ErrorDataReceived", _Process, Event, (sender, e) => Event(sender, (DataReceivedEventArgs)e));
       }
@@ -630,7 +630,8 @@ namespace VallaRel.Diagnostics
       [System.Runtime.InteropServices.DispId(55)]
       public void Remove_Exited(EventHandler Event)
       {
-         // Builds a new lambda, so the handler added in Add_Exited stays attached.
+         // ClrEventCallbacks hands back the delegate that Add_Exited subscribed for this handler,
+         // so this detaches it.
          if (Event != null)
             _Process.Exited -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Exited", _Process, Event, (sender, e) => Event(sender, (EventArgs)e));
       }
@@ -669,7 +670,8 @@ namespace VallaRel.Diagnostics
       [System.Runtime.InteropServices.DispId(61)]
       public void Remove_Disposed(EventHandler Event)
       {
-         // Builds a new lambda, so the handler added in Add_Disposed stays attached.
+         // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this handler,
+         // so this detaches it.
          if (Event != null)
             _Process.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _Process, Event, (sender, e) => Event(sender, (EventArgs)e));
       }

@@ -156,7 +156,8 @@ namespace VallaRel.Diagnostics
       [System.Runtime.InteropServices.DispId(9)]
       public void Remove_Disposed(EventHandler Event)
       {
-         // The new lambda never equals the one added, so the added handler stays attached.
+         // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this handler,
+         // so this detaches it.
          if (Event != null)
             _ProcessModule.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ProcessModule, Event, (sender, e) => Event(sender, (EventArgs)e));
       }

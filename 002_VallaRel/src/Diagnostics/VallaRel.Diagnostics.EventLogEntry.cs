@@ -167,8 +167,8 @@ namespace VallaRel.Diagnostics
     [DispId(16)]
     public new void Remove_Disposed(VallaRel.EventHandler Event)
     {
-      // Builds a fresh lambda that is a different delegate from the one added, so this removal
-      // never detaches a handler attached by Add_Disposed.
+      // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this handler, so
+      // this detaches it.
       if (Event != null)
         _EventLogEntry.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _EventLogEntry, Event, (sender, e) => { Event(sender, (VallaRel.EventArgs)e); });
     }

@@ -247,8 +247,8 @@ namespace VallaRel.DirectoryServices
         [System.Runtime.InteropServices.DispId(20)]
         public void Remove_Disposed(EventHandler Event)
         {
-            // This unsubscribes a newly created anonymous delegate, which is never equal to the
-            // one added by Add_Disposed. The handler therefore stays attached after this call.
+            // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _DirectoryEntry.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DirectoryEntry, Event, delegate(System.Object sender, System.EventArgs e)
                 {

@@ -63,8 +63,8 @@ namespace VallaRel.Management
         public VallaRel.ComponentModel.IContainer Container { get { return ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_ManagementBaseObject.Container); } }
 		
 		/// <summary>
-		/// Every call creates a new anonymous delegate, and the remove method builds another one,
-		/// so removing this way never matches a handler added here.
+		/// Every call creates a new anonymous delegate, which ClrEventCallbacks keeps for the
+		/// remove method.
 		/// </summary>
 		[DispId(7)]
         public void Add_Disposed(EventHandler Event) { if (Event != null) { _ManagementBaseObject.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ManagementBaseObject, Event, delegate(object sender, System.EventArgs e) { Event.Invoke(sender,e); }); } }

@@ -224,8 +224,8 @@ namespace VallaRel.ServiceProcess
         {
             if (Event != null)
             {
-                // This lambda is a new delegate instance, distinct from the one added in
-                // Add_Disposed.
+                // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+                // handler, so this detaches it.
                 _ServiceBase.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ServiceBase, Event, (sender,e)=>Event.Invoke(sender, e));
             }
         }

@@ -20,8 +20,8 @@ namespace VallaRel.Web
     [System.Runtime.InteropServices.DispId(5)]
     public void Add_SiteMapResolve(SiteMapResolveEventHandler Event) {if (Event != null) System.Web.SiteMap.SiteMapResolve += ClrEventCallbacks.Instance.KeepHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", typeof(System.Web.SiteMap), Event, delegate(object sender, System.Web.SiteMapResolveEventArgs e) {return Event.Invoke(sender, e);});}
     /// <summary>
-    /// Each call builds a new anonymous delegate that was never added, so this removal detaches
-    /// nothing registered by the Add overload.
+    /// ClrEventCallbacks hands back the delegate that Add_SiteMapResolve subscribed for this
+    /// handler, so this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(6)]
     public void Remove_SiteMapResolve(SiteMapResolveEventHandler Event) {if (Event != null) System.Web.SiteMap.SiteMapResolve -= ClrEventCallbacks.Instance.TakeHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", typeof(System.Web.SiteMap), Event, delegate(object sender, System.Web.SiteMapResolveEventArgs e) {return Event.Invoke(sender, e);});}

@@ -273,9 +273,8 @@ namespace VallaRel.Web
         [DispId(10)]
         public void Remove_SiteMapResolve(SiteMapResolveEventHandler Event)
         {
-            // This builds a new lambda, which is a different delegate from the one
-            // Add_SiteMapResolve attached, so the -= finds no match and the earlier handler stays
-            // subscribed.
+            // ClrEventCallbacks hands back the delegate that Add_SiteMapResolve subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _StaticSiteMapProvider.SiteMapResolve -= ClrEventCallbacks.Instance.TakeHandler<System.Web.SiteMapResolveEventHandler>("SiteMapResolve", _StaticSiteMapProvider, Event, new System.Web.SiteMapResolveEventHandler((sender, e) =>
                 {

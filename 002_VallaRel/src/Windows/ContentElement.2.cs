@@ -83,8 +83,8 @@ namespace VallaRel.Windows
       	{
       		// A null handler is ignored, which matches the null check in the Add overload.
       		if (Event == null) return;
-      		// This builds a new lambda that is a different delegate instance from the one attached
-      		// in Add_PreviewMouseRightButtonDown.
+      		// ClrEventCallbacks hands back the delegate that Add_PreviewMouseRightButtonDown
+      		// subscribed for this handler, so this detaches it.
       		_ContentElement.PreviewMouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _ContentElement, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) => {
       			Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
       		});

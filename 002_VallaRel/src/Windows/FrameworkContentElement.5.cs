@@ -39,8 +39,8 @@ namespace VallaRel.Windows
             // A null handler is ignored, matching the Add overload.
             if (Event != null)
             {
-                // The removal builds a new wrapping delegate of the same shape as the one built on
-                // Add.
+                // ClrEventCallbacks hands back the delegate that Add_StylusButtonDown subscribed
+                // for this handler, so this detaches it.
                 _FrameworkContentElement.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _FrameworkContentElement, Event, new System.Windows.Input.StylusButtonEventHandler(delegate (object sender, System.Windows.Input.StylusButtonEventArgs e)
                 {
                     Event(sender, (StylusButtonEventArgs)e);

@@ -118,8 +118,8 @@ namespace VallaRel.Windows
 				// detaches anything.
 				if (Event != null)
 				{
-					// The -= removes only a delegate equal to one added; this lambda is a new
-					// delegate, so a handler added through the typed overload stays attached.
+					// ClrEventCallbacks hands back the delegate that Add_IsMouseDirectlyOverChanged
+					// subscribed for this handler, so this detaches it.
 					_FrameworkElement.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FrameworkElement, Event, (sender, e) => Event.Invoke(sender, e));
 				}
     		}

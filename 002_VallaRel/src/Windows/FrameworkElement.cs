@@ -98,12 +98,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_Unloaded.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_Unloaded before it is detached.
+        // ClrEventCallbacks hands back the delegate that Add_Unloaded subscribed for this handler,
+        // so this detaches it.
         _FrameworkElement.Unloaded -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.RoutedEventHandler>("Unloaded", _FrameworkElement, Event, new System.Windows.RoutedEventHandler(
           delegate(Object sender, System.Windows.RoutedEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_Unloaded.
             Event(sender, (VallaRel.Windows.RoutedEventArgs)e);
           }));
       }
@@ -187,12 +186,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_ToolTipOpening.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_ToolTipOpening before it is detached.
+        // ClrEventCallbacks hands back the delegate that Add_ToolTipOpening subscribed for this
+        // handler, so this detaches it.
         _FrameworkElement.ToolTipOpening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipOpening", _FrameworkElement, Event, new System.Windows.Controls.ToolTipEventHandler(
           delegate(Object sender, System.Windows.Controls.ToolTipEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_ToolTipOpening.
             Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
           }));
       }
@@ -276,12 +274,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_ToolTipClosing.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_ToolTipClosing before it is detached.
+        // ClrEventCallbacks hands back the delegate that Add_ToolTipClosing subscribed for this
+        // handler, so this detaches it.
         _FrameworkElement.ToolTipClosing -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ToolTipEventHandler>("ToolTipClosing", _FrameworkElement, Event, new System.Windows.Controls.ToolTipEventHandler(
           delegate(Object sender, System.Windows.Controls.ToolTipEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_ToolTipClosing.
             Event(sender, (VallaRel.Windows.Controls.ToolTipEventArgs)e);
           }));
       }
@@ -365,13 +362,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_ContextMenuOpening.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_ContextMenuOpening before it is
-        // detached.
+        // ClrEventCallbacks hands back the delegate that Add_ContextMenuOpening subscribed for this
+        // handler, so this detaches it.
         _FrameworkElement.ContextMenuOpening -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuOpening", _FrameworkElement, Event, new System.Windows.Controls.ContextMenuEventHandler(
           delegate(Object sender, System.Windows.Controls.ContextMenuEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_ContextMenuOpening.
             Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
           }));
       }
@@ -455,13 +450,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_ContextMenuClosing.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_ContextMenuClosing before it is
-        // detached.
+        // ClrEventCallbacks hands back the delegate that Add_ContextMenuClosing subscribed for this
+        // handler, so this detaches it.
         _FrameworkElement.ContextMenuClosing -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.ContextMenuEventHandler>("ContextMenuClosing", _FrameworkElement, Event, new System.Windows.Controls.ContextMenuEventHandler(
           delegate(Object sender, System.Windows.Controls.ContextMenuEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_ContextMenuClosing.
             Event(sender, (VallaRel.Windows.Controls.ContextMenuEventArgs)e);
           }));
       }
@@ -545,13 +538,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_PreviewMouseDown.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_PreviewMouseDown before it is
-        // detached.
+        // ClrEventCallbacks hands back the delegate that Add_PreviewMouseDown subscribed for this
+        // handler, so this detaches it.
         _FrameworkElement.PreviewMouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_PreviewMouseDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }
@@ -635,12 +626,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_MouseDown.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_MouseDown before it is detached.
+        // ClrEventCallbacks hands back the delegate that Add_MouseDown subscribed for this handler,
+        // so this detaches it.
         _FrameworkElement.MouseDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_MouseDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }
@@ -724,12 +714,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_PreviewMouseUp.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_PreviewMouseUp before it is detached.
+        // ClrEventCallbacks hands back the delegate that Add_PreviewMouseUp subscribed for this
+        // handler, so this detaches it.
         _FrameworkElement.PreviewMouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_PreviewMouseUp.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }
@@ -813,12 +802,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_MouseUp.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_MouseUp before it is detached.
+        // ClrEventCallbacks hands back the delegate that Add_MouseUp subscribed for this handler,
+        // so this detaches it.
         _FrameworkElement.MouseUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_MouseUp.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }
@@ -902,13 +890,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_PreviewMouseLeftButtonDown.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_PreviewMouseLeftButtonDown before it
-        // is detached.
+        // ClrEventCallbacks hands back the delegate that Add_PreviewMouseLeftButtonDown subscribed
+        // for this handler, so this detaches it.
         _FrameworkElement.PreviewMouseLeftButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_PreviewMouseLeftButtonDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }
@@ -992,13 +978,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_MouseLeftButtonDown.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_MouseLeftButtonDown before it is
-        // detached.
+        // ClrEventCallbacks hands back the delegate that Add_MouseLeftButtonDown subscribed for
+        // this handler, so this detaches it.
         _FrameworkElement.MouseLeftButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_MouseLeftButtonDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }
@@ -1082,13 +1066,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_PreviewMouseLeftButtonUp.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_PreviewMouseLeftButtonUp before it is
-        // detached.
+        // ClrEventCallbacks hands back the delegate that Add_PreviewMouseLeftButtonUp subscribed
+        // for this handler, so this detaches it.
         _FrameworkElement.PreviewMouseLeftButtonUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_PreviewMouseLeftButtonUp.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }
@@ -1172,13 +1154,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_MouseLeftButtonUp.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_MouseLeftButtonUp before it is
-        // detached.
+        // ClrEventCallbacks hands back the delegate that Add_MouseLeftButtonUp subscribed for this
+        // handler, so this detaches it.
         _FrameworkElement.MouseLeftButtonUp -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseLeftButtonUp", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_MouseLeftButtonUp.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }
@@ -1262,13 +1242,11 @@ namespace VallaRel.Windows
       // A null handler is ignored, matching Add_PreviewMouseRightButtonDown.
       if (Event != null)
       {
-        // The handler is wrapped in the same shape as in Add_PreviewMouseRightButtonDown before it
-        // is detached.
+        // ClrEventCallbacks hands back the delegate that Add_PreviewMouseRightButtonDown subscribed
+        // for this handler, so this detaches it.
         _FrameworkElement.PreviewMouseRightButtonDown -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseRightButtonDown", _FrameworkElement, Event, new System.Windows.Input.MouseButtonEventHandler(
           delegate(Object sender, System.Windows.Input.MouseButtonEventArgs e)
           {
-            // The sender and the converted arguments are passed in the same form as in
-            // Add_PreviewMouseRightButtonDown.
             Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);
           }));
       }

@@ -51,9 +51,8 @@ namespace VallaRel.Windows
         }
 
         /// <summary>
-        /// This lambda is a different delegate instance from the one added by Add_ContentRendered,
-        /// so the -= finds no match and the handler stays subscribed. Use the pointer-based or
-        /// delegate-based overloads when a subscription must be removable.
+        /// ClrEventCallbacks hands back the delegate that Add_ContentRendered subscribed for this
+        /// handler, so this detaches it.
         /// </summary>
         [DispId(5)]
         public void Remove_ContentRendered(EventHandler Event)

@@ -85,8 +85,8 @@ namespace VallaRel.Windows {
         }
 
         /// <summary>
-        /// This builds a new wrapper lambda, so the -= works on that wrapper, not on the handler
-        /// object the host passed.
+        /// ClrEventCallbacks hands back the delegate that Add_PreviewMouseRightButtonUp subscribed
+        /// for this handler, so this detaches it.
         /// </summary>
         [DispId(108)]
         public void Remove_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)

@@ -89,8 +89,8 @@ namespace VallaRel.ComponentModel.Design {
 		[System.Runtime.InteropServices.DispId(3)]
 		public void Remove_Undoing(EventHandler Event){
 			if (Event != null){
-				// The lambda built here is a new delegate that never equals the one added, so this
-				// removal leaves the earlier subscription in place.
+				// ClrEventCallbacks hands back the delegate that Add_Undoing subscribed for this
+				// handler, so this detaches it.
 				_UndoEngine.Undoing -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Undoing", _UndoEngine, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e))); // Doesn't really work.
 			}
 		}
@@ -120,8 +120,8 @@ namespace VallaRel.ComponentModel.Design {
 		[System.Runtime.InteropServices.DispId(8)]
 		public void Add_Undone(EventHandler Event){
 			if (Event != null){
-				// As with Undoing, every call adds a new lambda and the matching removal cannot
-				// match it.
+				// As with Undoing, every call adds a new lambda, which ClrEventCallbacks keeps for
+				// the matching removal.
 				_UndoEngine.Undone += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Undone", _UndoEngine, Event, new System.EventHandler((sender, e) => Event(sender, (EventArgs)e)));
 			}
 		}

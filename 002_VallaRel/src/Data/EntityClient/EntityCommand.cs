@@ -178,8 +178,8 @@ namespace VallaRel.Data.EntityClient {
             }
         }
         /// <summary>
-        /// This builds a fresh lambda, which is a different delegate from the one Add_Disposed
-        /// attached, so the -= finds no match and the handler stays subscribed.
+        /// ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this handler,
+        /// so this detaches it.
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]
         public void Remove_Disposed(EventHandler Event) {

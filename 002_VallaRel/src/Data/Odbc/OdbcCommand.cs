@@ -260,9 +260,8 @@ namespace VallaRel.Data.Odbc
 		{
 			if ((Event != null))
 			{
-				// This removal builds a new lambda, which never equals the one attached by
-				// Add_Disposed, so the handler stays subscribed. Callers needing removal must use
-				// the callback registry overloads.
+				// ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+				// handler, so this detaches it.
 				this._OdbcCommand.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._OdbcCommand, Event, (sender, e) =>
 				{
 					Event(sender, e);

@@ -164,8 +164,8 @@ namespace VallaRel.Data.OracleClient
         public VallaRel.ComponentModel.IContainer Container { get { return VallaRel.Common.ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_OracleCommand.Container); } }
 
         /// <summary>
-        /// A null handler is ignored. The handler is wrapped in a new lambda, so the subscription
-        /// cannot later be matched by reference.
+        /// A null handler is ignored. The handler is wrapped in a new lambda, which
+        /// ClrEventCallbacks keeps for Remove_Disposed.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         public void Add_Disposed(EventHandler Event)
@@ -184,8 +184,8 @@ namespace VallaRel.Data.OracleClient
         {
             if (Event != null)
             {
-                // The lambda built here is a new delegate, distinct from the one added in
-                // Add_Disposed, so this removal does not detach a handler added earlier.
+                // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+                // handler, so this detaches it.
                 _OracleCommand.Disposed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _OracleCommand, Event, new System.EventHandler((sender, e) =>
                 {
                     Event(sender, (EventArgs)e);

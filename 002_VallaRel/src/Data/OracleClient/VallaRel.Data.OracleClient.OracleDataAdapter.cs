@@ -315,9 +315,8 @@ namespace VallaRel.Data.OracleClient
 		}
 
 		/// <summary>
-		/// The lambda built here is a new delegate that does not match the one created by
-		/// Add_RowUpdated, so this removal does not detach a handler added that way; the pointer or
-		/// Delegate overloads register through ClrEventCallbacks instead.
+		/// ClrEventCallbacks hands back the delegate that Add_RowUpdated subscribed for this
+		/// handler, so this detaches it.
 		/// </summary>
 		[DispId(16)]
 		public void Remove_RowUpdated(OracleRowUpdatedEventHandler Event)
@@ -380,8 +379,8 @@ namespace VallaRel.Data.OracleClient
 		}
 
 		/// <summary>
-		/// As with RowUpdated, the removed delegate is a fresh instance and not the one added
-		/// earlier.
+		/// ClrEventCallbacks hands back the delegate that Add_RowUpdating subscribed for this
+		/// handler, so this detaches it.
 		/// </summary>
 		[DispId(22)]
 		public void Remove_RowUpdating(OracleRowUpdatingEventHandler Event)

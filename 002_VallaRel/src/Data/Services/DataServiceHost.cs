@@ -240,8 +240,8 @@ namespace VallaRel.Data.Services
         [DispId(18)]
         public void Remove_Closed(EventHandler Event)
         {
-           // The removal wraps the handler in a lambda built inside this call. A delegate is
-           // removed only when it equals one already subscribed.
+           // ClrEventCallbacks hands back the delegate that Add_Closed subscribed for this handler,
+           // so this detaches it.
            if (Event != null)
                 _DataServiceHost.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _DataServiceHost, Event, (object sender, System.EventArgs e) => {
                     Event(sender , (EventArgs)e);

@@ -99,8 +99,8 @@ namespace VallaRel.ServiceModel.Channels
         }
         
         /// <summary>
-        /// A null handler is ignored. The detach uses a freshly built lambda, not the one attached
-        /// by Add_Closed.
+        /// A null handler is ignored. ClrEventCallbacks hands back the delegate that Add_Closed
+        /// subscribed for this handler, so this detaches it.
         /// </summary>
         [DispId(2)]
         public void Remove_Closed(EventHandler Event)

@@ -57,8 +57,8 @@ namespace VallaRel.ServiceModel.Channels
 		}
 		
 		/// <summary>
-		/// The lambda built here is a new delegate that never matches the one added by Add_Faulted,
-		/// so this removal leaves the subscription in place.
+		/// ClrEventCallbacks hands back the delegate that Add_Faulted subscribed for this handler,
+		/// so this detaches it.
 		/// </summary>
 		[DispId(2)]
 		public void Remove_Faulted(EventHandler Event)

@@ -322,8 +322,8 @@ namespace VallaRel.ServiceModel.Dispatcher
         }
 
         /// <summary>
-        /// The lambda created here is a new delegate instance, distinct from the one created in
-        /// Add_Closed.
+        /// ClrEventCallbacks hands back the delegate that Add_Closed subscribed for this handler,
+        /// so this detaches it.
         /// </summary>
         [DispId(22)]
         public void Remove_Closed(EventHandler Event)

@@ -106,7 +106,8 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           /// <summary>
-          /// The handler removed here is a newly created lambda, not the one added by Add_Closed.
+          /// ClrEventCallbacks hands back the delegate that Add_Closed subscribed for this handler,
+          /// so this detaches it.
           /// </summary>
           [DispId(4)]
           public void Remove_Closed(EventHandler Event)

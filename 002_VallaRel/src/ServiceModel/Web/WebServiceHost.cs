@@ -280,7 +280,8 @@ namespace VallaRel.ServiceModel.Web
         [DispId(18)]
         public void Remove_Closed(EventHandler Event)
         {
-            // A null handler is ignored here too. The lambda passed to -= is a new instance.
+            // A null handler is ignored here too. ClrEventCallbacks hands back the delegate that
+            // Add_Closed subscribed for this handler, so this detaches it.
             if (Event != null)
                 _WebServiceHost.Closed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Closed", _WebServiceHost, Event, ((sender, e) => Event.Invoke(sender, e)));
         }

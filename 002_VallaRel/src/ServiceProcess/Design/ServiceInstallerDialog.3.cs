@@ -971,8 +971,8 @@ namespace VallaRel.ServiceProcess.Design
 			} 
 		}
 		/// <summary>
-		/// A null handler is ignored here as well. Otherwise a wrapper of the same shape as in the
-		/// add overload is built and passed to the remove accessor.
+		/// A null handler is ignored here as well. ClrEventCallbacks hands back the delegate that
+		/// Add_ControlAdded subscribed for this handler, so this detaches it.
 		/// </summary>
 		[DispId(406)]
 		public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event)

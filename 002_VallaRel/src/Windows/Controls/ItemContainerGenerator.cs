@@ -127,8 +127,8 @@ namespace VallaRel.Windows.Controls{
     [System.Runtime.InteropServices.DispIdAttribute(0x00000003)]
     public void Remove_ItemsChanged(VallaRel.Windows.Controls.Primitives.ItemsChangedEventHandler Event)
     {
-      // A null handler is ignored. The removal passes a newly created anonymous delegate, not the
-      // one that Add_ItemsChanged subscribed.
+      // A null handler is ignored. ClrEventCallbacks hands back the delegate that Add_ItemsChanged
+      // subscribed for this handler, so this detaches it.
       if(Event!=null)
       _ItemContainerGenerator.ItemsChanged-=VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.Windows.Controls.Primitives.ItemsChangedEventHandler>("ItemsChanged", _ItemContainerGenerator, Event, delegate(object sender,System.Windows.Controls.Primitives.ItemsChangedEventArgs e)
       {
@@ -185,8 +185,8 @@ namespace VallaRel.Windows.Controls{
     [System.Runtime.InteropServices.DispIdAttribute(0x00000009)]
     public void Remove_StatusChanged(EventHandler Event)
     {
-      // A null handler is ignored. As with ItemsChanged, removal passes a newly created anonymous
-      // delegate.
+      // A null handler is ignored. ClrEventCallbacks hands back the delegate that Add_StatusChanged
+      // subscribed for this handler, so this detaches it.
       if(Event!=null)
       _ItemContainerGenerator.StatusChanged-=VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StatusChanged", _ItemContainerGenerator, Event, delegate(object sender,System.EventArgs e)
       {

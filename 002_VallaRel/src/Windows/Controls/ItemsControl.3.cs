@@ -120,8 +120,8 @@ namespace VallaRel.Windows.Controls
         {
             if (Event != null)
             {
-                // The subtraction is performed with a freshly built wrapper around the given
-                // handler.
+                // ClrEventCallbacks hands back the delegate that Add_PreviewMouseLeftButtonDown
+                // subscribed for this handler, so this detaches it.
                 this._ItemsControl.PreviewMouseLeftButtonDown -=
                     ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("PreviewMouseLeftButtonDown", this._ItemsControl, Event, new System.Windows.Input.MouseButtonEventHandler(
                     delegate(System.Object sender, System.Windows.Input.MouseButtonEventArgs e)

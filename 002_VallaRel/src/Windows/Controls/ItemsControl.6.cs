@@ -33,8 +33,8 @@ namespace VallaRel.Windows.Controls
             // A null handler is ignored, the same as on add.
             if (Event != null)
             {
-                // This builds a fresh anonymous delegate around the handler and detaches it from
-                // the same WPF event that the matching add method used.
+                // ClrEventCallbacks hands back the delegate that Add_PreviewGotKeyboardFocus
+                // subscribed for this handler, so this detaches it.
                 _ItemsControl.PreviewGotKeyboardFocus -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.KeyboardFocusChangedEventHandler>("PreviewGotKeyboardFocus", _ItemsControl, Event, delegate (object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e) { Event(sender, (KeyboardFocusChangedEventArgs)e); });
             }
             }

@@ -99,8 +99,8 @@ namespace VallaRel.Windows.Documents
         [System.Runtime.InteropServices.DispId((int)0x5)]
         public void Remove_PageDestroyed(EventHandler Event)
         {
-            // Each call builds a new lambda, so this removal never matches the one added by
-            // Add_PageDestroyed and that handler stays subscribed.
+            // ClrEventCallbacks hands back the delegate that Add_PageDestroyed subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _DocumentPage.PageDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PageDestroyed", _DocumentPage, Event, new System.EventHandler((sender, e) => { Event(sender, e); }));
         }

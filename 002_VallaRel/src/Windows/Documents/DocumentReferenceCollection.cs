@@ -86,8 +86,8 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                // The lambda here is a new delegate that is never equal to the one added, so this
-                // removal cannot detach a handler added through Add_CollectionChanged.
+                // ClrEventCallbacks hands back the delegate that Add_CollectionChanged subscribed
+                // for this handler, so this detaches it.
                 this._DocumentReferenceCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Collections.Specialized.NotifyCollectionChangedEventHandler>("CollectionChanged", this._DocumentReferenceCollection, Event, ( System.Object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e ) => { Event(sender, (Collections.Specialized.NotifyCollectionChangedEventArgs)e); });
             }
         }

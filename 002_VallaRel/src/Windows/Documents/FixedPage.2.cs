@@ -65,8 +65,8 @@ namespace VallaRel.Windows.Documents
             // A null handler is ignored here as well, which keeps add and remove symmetric.
             if (Event != null)
             {
-                // The lambda built here is a new instance, separate from the one created in the
-                // matching add.
+                // ClrEventCallbacks hands back the delegate that Add_MouseRightButtonDown
+                // subscribed for this handler, so this detaches it.
                 this._FixedPage.MouseRightButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseRightButtonDown", this._FixedPage, Event, (object sender, System.Windows.Input.MouseButtonEventArgs e) =>
                 {
                     Event(sender, (VallaRel.Windows.Input.MouseButtonEventArgs)e);

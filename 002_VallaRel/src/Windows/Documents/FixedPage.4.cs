@@ -89,8 +89,8 @@ namespace VallaRel.Windows.Documents
             // As with adding, a null handler is ignored without error.
             if (Event != null)
             {
-                // This builds a fresh wrapper lambda, which is a different delegate instance from
-                // the one created when the handler was added.
+                // ClrEventCallbacks hands back the delegate that Add_IsMouseDirectlyOverChanged
+                // subscribed for this handler, so this detaches it.
                 _FixedPage.IsMouseDirectlyOverChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.DependencyPropertyChangedEventHandler>("IsMouseDirectlyOverChanged", _FixedPage, Event, new System.Windows.DependencyPropertyChangedEventHandler((sender, e) => { Event(sender, (DependencyPropertyChangedEventArgs)e); }));
             }
         }

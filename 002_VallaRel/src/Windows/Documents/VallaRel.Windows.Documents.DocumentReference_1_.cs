@@ -45,8 +45,8 @@ namespace VallaRel.Windows.Documents
         [DispId(387)]
         public void Remove_StylusButtonDown(StylusButtonEventHandler Event)
         {
-            // Every call here builds a new lambda instance, distinct from the one built in the
-            // matching Add method.
+            // ClrEventCallbacks hands back the delegate that Add_StylusButtonDown subscribed for
+            // this handler, so this detaches it.
             if (Event != null)
                 _DocumentReference.StylusButtonDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusButtonEventHandler>("StylusButtonDown", _DocumentReference, Event, (System.Object sender, System.Windows.Input.StylusButtonEventArgs e) => { Event.Invoke(sender, (StylusButtonEventArgs)e); }) ;
         }

@@ -60,8 +60,8 @@ namespace VallaRel.Windows.Documents
         {
             if (Event != null)
             {
-                // The lambda here wraps the handler in the same way Add_StylusUp does, with the
-                // same cast of the WPF argument.
+                // ClrEventCallbacks hands back the delegate that Add_StylusUp subscribed for this
+                // handler, so this detaches it.
                 _FixedPage.StylusUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.StylusEventHandler>("StylusUp", _FixedPage, Event, ((sender, e) =>
                 {
                     Event(sender, ((VallaRel.Windows.Input.StylusEventArgs)e));

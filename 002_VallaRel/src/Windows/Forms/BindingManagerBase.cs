@@ -122,8 +122,8 @@ namespace VallaRel.Windows.Forms {
     }
 
     /// <summary>
-    /// The new lambda is not the one that was added, so removing it has no effect on earlier
-    /// subscriptions.
+    /// ClrEventCallbacks hands back the delegate that Add_CurrentChanged subscribed for this
+    /// handler, so this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(13)]
     public void Remove_CurrentChanged(EventHandler Event) {
@@ -164,8 +164,8 @@ namespace VallaRel.Windows.Forms {
     }
 
     /// <summary>
-    /// Same behaviour as the other Remove overloads that take a handler: nothing that was added is
-    /// detached.
+    /// ClrEventCallbacks hands back the delegate that Add_CurrentItemChanged subscribed for this
+    /// handler, so this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(19)]
     public void Remove_CurrentItemChanged(EventHandler Event) {
@@ -206,7 +206,8 @@ namespace VallaRel.Windows.Forms {
     }
 
     /// <summary>
-    /// Removing through a new lambda leaves any handler added above still subscribed.
+    /// ClrEventCallbacks hands back the delegate that Add_DataError subscribed for this handler, so
+    /// this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(25)]
     public void Remove_DataError(BindingManagerDataErrorEventHandler Event) {
@@ -246,7 +247,8 @@ namespace VallaRel.Windows.Forms {
     }
 
     /// <summary>
-    /// The lambda passed here was never added, so this removal leaves existing handlers in place.
+    /// ClrEventCallbacks hands back the delegate that Add_PositionChanged subscribed for this
+    /// handler, so this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(31)]
     public void Remove_PositionChanged(EventHandler Event) {

@@ -65,8 +65,8 @@ namespace VallaRel.Windows.Forms
       // A null handler is ignored here as well, so a host may call this method unconditionally.
       if (Event != null )
       {
-        // The lambda on this line is a new delegate instance, built from the same pattern as the
-        // one in the Add method.
+        // ClrEventCallbacks hands back the delegate that Add_TabStopChanged subscribed for this
+        // handler, so this detaches it.
         _CheckedListBox.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _CheckedListBox, Event, (sender , e1) => Event.Invoke(sender, (EventArgs)e1));
       }
     }

@@ -748,8 +748,8 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(123)]
         public void Add_ItemCheck(VallaRel.Windows.Forms.ItemCheckEventHandler Event)
         {
-            // Nothing is stored for this handler. Each call attaches a fresh wrapper, and no
-            // method here can detach it by the original handler.
+            // Each call attaches a fresh wrapper, which ClrEventCallbacks keeps for
+            // Remove_ItemCheck.
             if (Event != null)
                 _CheckedListBox.ItemCheck += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ItemCheckEventHandler>("ItemCheck", _CheckedListBox, Event, new System.Windows.Forms.ItemCheckEventHandler((sender, e) => Event(sender, e)));
         }

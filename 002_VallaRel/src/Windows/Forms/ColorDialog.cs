@@ -114,9 +114,8 @@ namespace VallaRel.Windows.Forms
         [DispId(12)]
         public void Remove_HelpRequest(EventHandler Event)
         {
-            // This removes a new lambda, not the one added by Add_HelpRequest, so the earlier
-            // subscription stays attached. Use the pointer or delegate overloads when a handler
-            // must be removable.
+            // ClrEventCallbacks hands back the delegate that Add_HelpRequest subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 this._ColorDialog.HelpRequest -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HelpRequest", this._ColorDialog, Event, (sender, e) => Event(sender, e));
         }
@@ -161,7 +160,8 @@ namespace VallaRel.Windows.Forms
         [DispId(18)]
         public void Remove_Disposed(EventHandler Event)
         {
-            // The lambda here is a fresh instance, so it never matches the one added.
+            // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 this._ColorDialog.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", this._ColorDialog, Event, (sender, e) => Event(sender, e));
         }

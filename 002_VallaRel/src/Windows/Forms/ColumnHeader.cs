@@ -212,8 +212,8 @@ namespace VallaRel.Windows.Forms
 		[DispId(15)]
 		public void Remove_Disposed(VallaRel.EventHandler Event)
 		{
-			// This builds a new anonymous delegate. It is not the instance that Add_Disposed
-			// attached, so the event keeps the earlier handler.
+			// ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+			// handler, so this detaches it.
 			if(Event != null) 
 				_ColumnHeader.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ColumnHeader, Event, delegate (object sender, System.EventArgs e)
 				{

@@ -851,7 +851,8 @@ namespace VallaRel.Windows.Forms
 		}
 
 		/// <summary>
-		/// A null handler is ignored. The unsubscribe uses a newly built lambda.
+		/// A null handler is ignored. ClrEventCallbacks hands back the delegate that
+		/// Add_BackgroundImageChanged subscribed for this handler, so this detaches it.
 		/// </summary>
 		[DispId(107)]
 		public void Remove_BackgroundImageChanged(EventHandler Event)
@@ -914,7 +915,8 @@ namespace VallaRel.Windows.Forms
 		}
 
 		/// <summary>
-		/// A null handler is ignored. The unsubscribe uses a newly built lambda.
+		/// A null handler is ignored. ClrEventCallbacks hands back the delegate that
+		/// Add_BackgroundImageLayoutChanged subscribed for this handler, so this detaches it.
 		/// </summary>
 		[DispId(113)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
@@ -970,7 +972,8 @@ namespace VallaRel.Windows.Forms
 		}
 
 		/// <summary>
-		/// A null handler is ignored. The unsubscribe uses a newly built lambda.
+		/// A null handler is ignored. ClrEventCallbacks hands back the delegate that
+		/// Add_PaddingChanged subscribed for this handler, so this detaches it.
 		/// </summary>
 		[DispId(119)]
 		public void Remove_PaddingChanged(EventHandler Event)
@@ -1024,7 +1027,8 @@ namespace VallaRel.Windows.Forms
 		}
 
 		/// <summary>
-		/// A null handler is ignored. The unsubscribe uses a newly built lambda.
+		/// A null handler is ignored. ClrEventCallbacks hands back the delegate that
+		/// Add_DoubleClick subscribed for this handler, so this detaches it.
 		/// </summary>
 		[DispId(125)]
 		public void Remove_DoubleClick(EventHandler Event)

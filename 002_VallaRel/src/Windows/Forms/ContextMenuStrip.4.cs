@@ -40,8 +40,8 @@ namespace VallaRel.Windows.Forms {
         public void Add_EndDrag(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EndDrag += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EndDrag", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }
 
         /// <summary>
-        /// This builds a new wrapper lambda of the same shape as the one in Add_EndDrag and
-        /// unsubscribes that wrapper. A null handler is ignored here too.
+        /// ClrEventCallbacks hands back the delegate that Add_EndDrag subscribed for this handler,
+        /// so this detaches it. A null handler is ignored here too.
         /// </summary>
         [DispId(325)]
         public void Remove_EndDrag(EventHandler Event) { if (Event != null) { _ContextMenuStrip.EndDrag -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EndDrag", _ContextMenuStrip, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); })); } }

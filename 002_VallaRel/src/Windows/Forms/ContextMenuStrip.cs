@@ -1760,9 +1760,8 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                // The handler added here is a new lambda that wraps Event, not Event itself.
-                // Removing Event later with -= would not match this lambda, so no remove method is
-                // given for this event and the subscription lasts as long as the wrapped menu.
+                // The handler added here is a new lambda that wraps Event, not Event itself;
+                // ClrEventCallbacks keeps it for Remove_BackgroundImageLayoutChanged.
                 _ContextMenuStrip.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _ContextMenuStrip, Event, new System.EventHandler((object sender, System.EventArgs e) =>
                 {
                     // The cast to EventArgs does nothing because e already has that type. Any

@@ -61,8 +61,8 @@ namespace VallaRel.Windows.Forms
         [DispId(129)]
         public void Remove_CurrentCellChanged(System.EventHandler Event)
         {
-            // A null handler is ignored here as well. The lambda built here is a new instance each
-            // time.
+            // A null handler is ignored here as well. ClrEventCallbacks hands back the delegate
+            // that Add_CurrentCellChanged subscribed for this handler, so this detaches it.
             if (Event != null)
                 this._DataGrid.CurrentCellChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentCellChanged", this._DataGrid, Event, (System.Object sender, System.EventArgs e) => { Event(sender, e); });
         }

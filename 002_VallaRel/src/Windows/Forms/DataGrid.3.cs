@@ -68,8 +68,8 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                // The lambda created here is a new delegate instance, distinct from the one
-                // created in the matching Add call.
+                // ClrEventCallbacks hands back the delegate that Add_BackColorChanged subscribed
+                // for this handler, so this detaches it.
                 _DataGrid.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _DataGrid, Event, (sender, e) => Event(sender, e));
             }
         }

@@ -319,8 +319,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if ((Event != null))
 			{
-				// This builds a fresh anonymous delegate, and event removal matches by delegate
-				// equality, so this delegate is not the one the matching Add call subscribed.
+				// ClrEventCallbacks hands back the delegate that Add_AlignmentChanged subscribed
+				// for this handler, so this detaches it.
 				_DataGridTextBoxColumn.AlignmentChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AlignmentChanged", _DataGridTextBoxColumn, Event, delegate(object sender,
 						System.EventArgs e)
 				{

@@ -121,8 +121,8 @@ namespace VallaRel.Windows.Forms
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(42)] public void Add_Disposed(VallaRel.EventHandler Event) { if (Event != null) { _DataGridViewCheckBoxColumn.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DataGridViewCheckBoxColumn, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, e); }) ; } }
 		/// <summary>
-		/// The handler removed here is a new lambda built on this call, so it is a different
-		/// delegate instance from the one that Add_Disposed attached.
+		/// ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this handler,
+		/// so this detaches it.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(43)] public void Remove_Disposed(VallaRel.EventHandler Event) { if (Event != null) { _DataGridViewCheckBoxColumn.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _DataGridViewCheckBoxColumn, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, e); }) ; } }
 		/// <summary>

@@ -154,7 +154,8 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(8)]
 		public void Remove_CollectionChanged(VallaRel.ComponentModel.CollectionChangeEventHandler Event)
 		{
-			// A null handler is ignored. Each call builds a new lambda around the handler.
+			// A null handler is ignored. ClrEventCallbacks hands back the delegate that
+			// Add_CollectionChanged subscribed for this handler, so this detaches it.
 			if (Event != null )
 				_DataGridViewColumnCollection.CollectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("CollectionChanged", _DataGridViewColumnCollection, Event, new System.ComponentModel.CollectionChangeEventHandler((sender,e) => { Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); })); 
 		}

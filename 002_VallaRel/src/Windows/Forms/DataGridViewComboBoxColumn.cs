@@ -727,8 +727,8 @@ namespace VallaRel.Windows.Forms
 		}
 
 		/// <summary>
-		/// A null handler is ignored. The lambda passed to the event is a new delegate built on
-		/// every call.
+		/// A null handler is ignored. ClrEventCallbacks hands back the delegate that Add_Disposed
+		/// subscribed for this handler, so this detaches it.
 		/// </summary>
 		[DispId(47)]
 		public void Remove_Disposed(EventHandler Event) 

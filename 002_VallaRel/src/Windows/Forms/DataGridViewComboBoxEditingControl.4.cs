@@ -93,7 +93,8 @@ namespace VallaRel.Windows.Forms
         }
         
 		/// <summary>
-		/// The anonymous method below is a new delegate instance built from the host handler.
+		/// ClrEventCallbacks hands back the delegate that Add_ForeColorChanged subscribed for this
+		/// handler, so this detaches it.
 		/// </summary>
 		[DispId(306)]
         public void Remove_ForeColorChanged(EventHandler Event)

@@ -804,8 +804,8 @@ namespace VallaRel.Windows.Forms
         }
 		
         /// <summary>
-        /// Builds a new adapter delegate and removes it. The -= only removes a subscription equal
-        /// to that new adapter, so it does not match the adapter Add_BackColorChanged attached.
+        /// ClrEventCallbacks hands back the delegate that Add_BackColorChanged subscribed for this
+        /// handler, so this detaches it.
         /// </summary>
         [DispId(93)]
         public void Remove_BackColorChanged(EventHandler Event)

@@ -235,8 +235,8 @@ namespace VallaRel.Windows.Forms
     }
 
     /// <summary>
-    /// The anonymous method built here is a new delegate instance that was never subscribed, so
-    /// removal cannot match the one Add_Error attached and the earlier subscription stays.
+    /// ClrEventCallbacks hands back the delegate that Add_Error subscribed for this handler, so
+    /// this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(15)]
     public void Remove_Error(HtmlElementErrorEventHandler Event)
@@ -301,8 +301,8 @@ namespace VallaRel.Windows.Forms
     }
 
     /// <summary>
-    /// A fresh anonymous method is built here too, so this cannot match the one added by
-    /// Add_GotFocus.
+    /// ClrEventCallbacks hands back the delegate that Add_GotFocus subscribed for this handler, so
+    /// this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(21)]
     public void Remove_GotFocus(HtmlElementEventHandler Event)
@@ -359,7 +359,8 @@ namespace VallaRel.Windows.Forms
     }
 
     /// <summary>
-    /// A fresh anonymous method is built here too, so this cannot match the one added by Add_Load.
+    /// ClrEventCallbacks hands back the delegate that Add_Load subscribed for this handler, so this
+    /// detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(27)]
     public void Remove_Load(HtmlElementEventHandler Event)
@@ -413,8 +414,8 @@ namespace VallaRel.Windows.Forms
     }
 
     /// <summary>
-    /// A fresh anonymous method is built here too, so this cannot match the one added by
-    /// Add_LostFocus.
+    /// ClrEventCallbacks hands back the delegate that Add_LostFocus subscribed for this handler, so
+    /// this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(33)]
     public void Remove_LostFocus(HtmlElementEventHandler Event)
@@ -468,8 +469,8 @@ namespace VallaRel.Windows.Forms
     }
 
     /// <summary>
-    /// A fresh anonymous method is built here too, so this cannot match the one added by
-    /// Add_Resize.
+    /// ClrEventCallbacks hands back the delegate that Add_Resize subscribed for this handler, so
+    /// this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(39)]
     public void Remove_Resize(HtmlElementEventHandler Event)
@@ -523,8 +524,8 @@ namespace VallaRel.Windows.Forms
     }
 
     /// <summary>
-    /// A fresh anonymous method is built here too, so this cannot match the one added by
-    /// Add_Scroll.
+    /// ClrEventCallbacks hands back the delegate that Add_Scroll subscribed for this handler, so
+    /// this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(45)]
     public void Remove_Scroll(HtmlElementEventHandler Event)
@@ -578,8 +579,8 @@ namespace VallaRel.Windows.Forms
     }
 
     /// <summary>
-    /// A fresh anonymous method is built here too, so this cannot match the one added by
-    /// Add_Unload.
+    /// ClrEventCallbacks hands back the delegate that Add_Unload subscribed for this handler, so
+    /// this detaches it.
     /// </summary>
     [System.Runtime.InteropServices.DispId(51)]
     public void Remove_Unload(HtmlElementEventHandler Event)

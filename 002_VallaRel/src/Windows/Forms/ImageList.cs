@@ -236,8 +236,8 @@ namespace VallaRel.Windows.Forms
         public void Remove_RecreateHandle(System.EventHandler Event)
         {
             
-            // The lambda here is a new delegate, not the one added earlier, so this removal finds
-            // no match and the first subscription stays attached.
+            // ClrEventCallbacks hands back the delegate that Add_RecreateHandle subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _ImageList.RecreateHandle -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RecreateHandle", _ImageList, Event, (sender, e) => Event((System.Object) sender, (System.EventArgs) e));
         }
@@ -286,8 +286,8 @@ namespace VallaRel.Windows.Forms
         public void Remove_Disposed(System.EventHandler Event)
         {
             
-            // A fresh lambda again, so this does not detach the handler added through
-            // Add_Disposed.
+            // ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _ImageList.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ImageList, Event, (sender, e) => Event((System.Object) sender, (System.EventArgs) e));
         }

@@ -874,7 +874,8 @@ namespace VallaRel.Windows.Forms
 		}
 
 		/// <summary>
-		/// A null handler is ignored. The lambda removed here is a new instance, not the one added.
+		/// A null handler is ignored. ClrEventCallbacks hands back the delegate that
+		/// Add_BackgroundImageChanged subscribed for this handler, so this detaches it.
 		/// </summary>
 		[DispId(107)]
 		public void Remove_BackgroundImageChanged(EventHandler Event)

@@ -522,8 +522,8 @@ public VallaRel.ComponentModel.IContainer Container
 public void Add_BackgroundImageChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged += VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }
 
 /// <summary>
-/// The -= here is given a new anonymous delegate, built the same way as the one in Add. It is
-/// passed to the event unchanged.
+/// ClrEventCallbacks hands back the delegate that Add_BackgroundImageChanged subscribed for this
+/// handler, so this detaches it.
 /// </summary>
 [DispId(98)]
 public void Remove_BackgroundImageChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _MonthCalendar, Event, delegate(object sender, System.EventArgs e) { Event(sender, (VallaRel.EventArgs)e); }); } }

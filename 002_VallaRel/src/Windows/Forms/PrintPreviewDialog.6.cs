@@ -19,8 +19,8 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(520)]
         public void Remove_KeyDown(KeyEventHandler Event)
         {
-            // A null handler is ignored rather than raising an exception. The lambda built below
-            // is a new object on every call.
+            // A null handler is ignored rather than raising an exception. ClrEventCallbacks hands
+            // back the delegate that Add_KeyDown subscribed for this handler, so this detaches it.
             if (Event != null)
                 _PrintPreviewDialog.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _PrintPreviewDialog, Event, new System.Windows.Forms.KeyEventHandler(
                     (object sender, System.Windows.Forms.KeyEventArgs e) => { Event(sender, e); }));

@@ -40,8 +40,8 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                // The lambda built here is a new instance. It is not the same object that
-                // Add_RegionChanged attached.
+                // ClrEventCallbacks hands back the delegate that Add_RegionChanged subscribed for
+                // this handler, so this detaches it.
                 _PropertyGrid.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);
@@ -108,8 +108,8 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                // The lambda is freshly created for this call, just as it is in the matching add
-                // method.
+                // ClrEventCallbacks hands back the delegate that Add_RightToLeftChanged subscribed
+                // for this handler, so this detaches it.
                 _PropertyGrid.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _PropertyGrid, Event, (sender, e) =>
                 {
                     Event((object)sender, (EventArgs)e);

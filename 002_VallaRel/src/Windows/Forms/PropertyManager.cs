@@ -138,8 +138,8 @@ namespace VallaRel.Windows.Forms
         [DispId(7)]
         public void Remove_BindingComplete(BindingCompleteEventHandler Event)
         {
-            // A new lambda instance never equals the one attached in Add, so this -= matches
-            // nothing and the handler is not detached.
+            // ClrEventCallbacks hands back the delegate that Add_BindingComplete subscribed for
+            // this handler, so this detaches it.
             if (Event != null) _PropertyManager.BindingComplete -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingCompleteEventHandler>("BindingComplete", _PropertyManager, Event, (object sender, System.Windows.Forms.BindingCompleteEventArgs e) => { Event.Invoke(sender, (BindingCompleteEventArgs)e); });
         }
         [DispId(8)]
@@ -181,8 +181,8 @@ namespace VallaRel.Windows.Forms
         [DispId(13)]
         public void Remove_CurrentChanged(EventHandler Event)
         {
-            // This removal has the same limit as Remove_BindingComplete: the new lambda does not
-            // match the attached one.
+            // ClrEventCallbacks hands back the delegate that Add_CurrentChanged subscribed for this
+            // handler, so this detaches it.
             if (Event != null) _PropertyManager.CurrentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(14)]
@@ -216,7 +216,8 @@ namespace VallaRel.Windows.Forms
         [DispId(19)]
         public void Remove_CurrentItemChanged(EventHandler Event)
         {
-            // This does not detach the handler, because the lambda here is a new instance.
+            // ClrEventCallbacks hands back the delegate that Add_CurrentItemChanged subscribed for
+            // this handler, so this detaches it.
             if (Event != null) _PropertyManager.CurrentItemChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentItemChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(20)]
@@ -250,7 +251,8 @@ namespace VallaRel.Windows.Forms
         [DispId(25)]
         public void Remove_DataError(BindingManagerDataErrorEventHandler Event)
         {
-            // This does not detach the handler, because the lambda here is a new instance.
+            // ClrEventCallbacks hands back the delegate that Add_DataError subscribed for this
+            // handler, so this detaches it.
             if (Event != null) _PropertyManager.DataError -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.BindingManagerDataErrorEventHandler>("DataError", _PropertyManager, Event, (object sender, System.Windows.Forms.BindingManagerDataErrorEventArgs e) => { Event.Invoke(sender, (BindingManagerDataErrorEventArgs)e); });
         }
         [DispId(26)]
@@ -282,7 +284,8 @@ namespace VallaRel.Windows.Forms
         [DispId(31)]
         public void Remove_PositionChanged(EventHandler Event)
         {
-            // This does not detach the handler, because the lambda here is a new instance.
+            // ClrEventCallbacks hands back the delegate that Add_PositionChanged subscribed for
+            // this handler, so this detaches it.
             if (Event != null) _PropertyManager.PositionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PositionChanged", _PropertyManager, Event, (object sender, System.EventArgs e) => { Event.Invoke(sender, (EventArgs)e); });
         }
         [DispId(32)]

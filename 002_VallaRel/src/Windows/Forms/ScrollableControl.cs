@@ -1147,8 +1147,8 @@ namespace VallaRel.Windows.Forms
         }
 
         /// <summary>
-        /// A null handler is ignored. Detaching goes through a newly built lambda rather than the
-        /// one created by Add_Scroll.
+        /// A null handler is ignored. ClrEventCallbacks hands back the delegate that Add_Scroll
+        /// subscribed for this handler, so this detaches it.
         /// </summary>
         [DispId(83)]
         public void Remove_Scroll(ScrollEventHandler Event)

@@ -1092,8 +1092,8 @@ namespace VallaRel.Windows.Forms
 		[DispId(92)]
 		public void Remove_CellPaint(TableLayoutCellPaintEventHandler Event)
 		{
-			// A fresh lambda is built here, so the delegate removed is a different object from the
-			// one added by Add_CellPaint.
+			// ClrEventCallbacks hands back the delegate that Add_CellPaint subscribed for this
+			// handler, so this detaches it.
 			if (Event != null)
 				_TableLayoutPanel.CellPaint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TableLayoutCellPaintEventHandler>("CellPaint", _TableLayoutPanel, Event, new System.Windows.Forms.TableLayoutCellPaintEventHandler(
 				(object sender, System.Windows.Forms.TableLayoutCellPaintEventArgs e ) => { Event((object) sender, (TableLayoutCellPaintEventArgs) e); } ));

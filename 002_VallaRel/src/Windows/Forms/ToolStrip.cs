@@ -1342,8 +1342,8 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(105)]
         public void Remove_AutoSizeChanged(EventHandler Event)
         {
-            // Builds a new lambda to pair with the one created in Add_AutoSizeChanged. A null
-            // handler returns without doing anything.
+            // ClrEventCallbacks hands back the delegate that Add_AutoSizeChanged subscribed for
+            // this handler, so this detaches it. A null handler returns without doing anything.
             if (Event != null)
                 _ToolStrip.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _ToolStrip, Event, new System.EventHandler((sender, e) => Event(sender, e)));
         }

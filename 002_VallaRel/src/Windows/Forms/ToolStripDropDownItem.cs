@@ -930,7 +930,8 @@ namespace VallaRel.Windows.Forms
 
 		{
 
-			// The removal builds a new lambda around the handler before detaching it.
+			// ClrEventCallbacks hands back the delegate that Add_DropDownClosed subscribed for this
+			// handler, so this detaches it.
 			if (Event != null)
 
 				_ToolStripDropDownItem.DropDownClosed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", _ToolStripDropDownItem, Event, new System.EventHandler(

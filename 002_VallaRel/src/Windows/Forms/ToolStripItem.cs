@@ -853,8 +853,8 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(59)]
 		public void Remove_AvailableChanged(EventHandler Event)
 		{
-			// This subtracts a newly created lambda, not the one that was added in
-			// Add_AvailableChanged.
+			// ClrEventCallbacks hands back the delegate that Add_AvailableChanged subscribed for
+			// this handler, so this detaches it.
 			if (Event != null)
 				_ToolStripItem.AvailableChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AvailableChanged", _ToolStripItem, Event, (sender, e) => Event(sender, (EventArgs)e));
 		}

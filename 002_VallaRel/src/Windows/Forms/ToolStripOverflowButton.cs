@@ -375,8 +375,8 @@ namespace VallaRel.Windows.Forms
 		{
             if (Event != null)
             {
-                // The closure built here is a fresh delegate instance, distinct from the one
-                // created in the matching Add call.
+                // ClrEventCallbacks hands back the delegate that Add_DropDownClosed subscribed for
+                // this handler, so this detaches it.
                 _ToolStripOverflowButton.DropDownClosed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DropDownClosed", _ToolStripOverflowButton, Event, (sender, e) =>
                 {
                 	Event(sender, e);

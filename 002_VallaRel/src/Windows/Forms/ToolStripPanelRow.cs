@@ -186,8 +186,8 @@ namespace VallaRel.Windows.Forms
 			}
 		}
 		/// <summary>
-		/// The delegate built here is a new instance, not the one attached by Add_Disposed, so this
-		/// removal does not detach an earlier subscription.
+		/// ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this handler,
+		/// so this detaches it.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(11)]
 		public void Remove_Disposed(EventHandler Event)

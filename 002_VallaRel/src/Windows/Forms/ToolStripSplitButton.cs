@@ -898,8 +898,8 @@ namespace VallaRel.Windows.Forms
       [System.Runtime.InteropServices.DispId(73)]
       public void Remove_ButtonClick(EventHandler Event)
         {
-        // The removal builds a new lambda of the same shape. It is a separate delegate instance
-        // from the one passed to the matching Add call.
+        // ClrEventCallbacks hands back the delegate that Add_ButtonClick subscribed for this
+        // handler, so this detaches it.
         if (Event != null) this._ToolStripSplitButton.ButtonClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ButtonClick", this._ToolStripSplitButton, Event, (object sender, System.EventArgs e) => { Event(sender, (EventArgs)(e)); }); 
         }
 

@@ -1243,8 +1243,8 @@ namespace VallaRel.Windows.Forms
 		{
 			if(Event != null)
 			{
-				// The anonymous method below is a new delegate instance, distinct from the one
-				// created in the matching Add call.
+				// ClrEventCallbacks hands back the delegate that Add_AcceptsTabChanged subscribed
+				// for this handler, so this detaches it.
 				this._ToolStripTextBox.AcceptsTabChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AcceptsTabChanged", this._ToolStripTextBox, Event, delegate(object sender, System.EventArgs e)
 				{
 					Event(sender, (System.EventArgs) e);

@@ -517,8 +517,8 @@ namespace VallaRel.Windows.Forms {
 		}
 		[System.Runtime.InteropServices.DispId(85)]
 		public void Remove_AutoSizeChanged(EventHandler Event) {
-			// A null handler is ignored. The delegate passed to -= is a newly created anonymous
-			// one.
+			// A null handler is ignored. ClrEventCallbacks hands back the delegate that
+			// Add_AutoSizeChanged subscribed for this handler, so this detaches it.
 			if( Event != null)
 				_TrackBar.AutoSizeChanged -=	ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _TrackBar, Event, delegate(object sender, System.EventArgs e){ Event((object)sender,(EventArgs)e);});
 		}

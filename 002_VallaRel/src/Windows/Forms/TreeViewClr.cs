@@ -18,8 +18,9 @@ namespace VallaRel.Windows.Forms
         [DispId(129)]
         public void Remove_BeforeLabelEdit(NodeLabelEditEventHandler Event)
         {
-            // A null handler is ignored, so callers get no error for passing nothing. Here the -=
-            // is applied to a wrapper lambda created inside this call.
+            // A null handler is ignored, so callers get no error for passing nothing.
+            // ClrEventCallbacks hands back the delegate that Add_BeforeLabelEdit subscribed for
+            // this handler, so this detaches it.
             if (Event != null)
                 _TreeView.BeforeLabelEdit -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.NodeLabelEditEventHandler>("BeforeLabelEdit", _TreeView, Event, new System.Windows.Forms.NodeLabelEditEventHandler((sender, e) =>
                 {

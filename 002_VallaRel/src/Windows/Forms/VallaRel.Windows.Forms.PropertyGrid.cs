@@ -42,9 +42,8 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                // The -= operand is a fresh anonymous method built here. Whether it matches the
-                // wrapper attached by Add_Invalidated depends on delegate equality, not on the
-                // Event it captures.
+                // ClrEventCallbacks hands back the delegate that Add_Invalidated subscribed for
+                // this handler, so this detaches it.
                 _PropertyGrid.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _PropertyGrid, Event, delegate(System.Object sender, System.Windows.Forms.InvalidateEventArgs e)
                 {
                     Event(sender, (InvalidateEventArgs)e);

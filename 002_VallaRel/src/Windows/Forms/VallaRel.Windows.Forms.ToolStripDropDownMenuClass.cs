@@ -160,8 +160,8 @@ namespace VallaRel.Windows.Forms
         [DispId(426)]
         public void Remove_DragDrop(DragEventHandler_Forms Event)
         {
-            // The cast inside this lambda has to match the one in Add_DragDrop exactly, so both
-            // wrappers keep the same shape.
+            // ClrEventCallbacks hands back the delegate that Add_DragDrop subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _ToolStripDropDownMenu.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ToolStripDropDownMenu, Event, (sender, e) => Event(sender, (DragEventArgs_Forms)e));
         }

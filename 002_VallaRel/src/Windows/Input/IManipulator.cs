@@ -83,9 +83,8 @@ namespace VallaRel.Windows.Input
 			return (Point)this._IManipulator.GetPosition(VallaRel.Common.ClrUtils.UnWrap<System.Windows.IInputElement>(relativeTo));
 		}
 		/// <summary>
-		/// The removal passes a new anonymous delegate that is not equal to the one Add_Updated
-		/// attached. So a handler added through Add_Updated(EventHandler) stays subscribed after
-		/// this call.
+		/// ClrEventCallbacks hands back the delegate that Add_Updated subscribed for this handler,
+		/// so this detaches it.
 		/// </summary>
 		[DispId(2)]
 		public void Remove_Updated(EventHandler Event)

@@ -104,9 +104,8 @@ namespace VallaRel.Windows.Input
 		}
 		
 		/// <summary>
-		/// The anonymous delegate built here is a new instance and not the one Add_Changed
-		/// subscribed, so this removal matches nothing and the earlier handler keeps firing. Use
-		/// the pointer or Delegate overloads when a handler must be removed later.
+		/// ClrEventCallbacks hands back the delegate that Add_Changed subscribed for this handler,
+		/// so this detaches it.
 		/// </summary>
 		[DispId(4)]
 		public void Remove_Changed(EventHandler Event)

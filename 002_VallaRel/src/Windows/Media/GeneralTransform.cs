@@ -121,8 +121,8 @@ namespace VallaRel.Windows.Media
 			}
 		}
 		/// <summary>
-		/// Builds a new lambda that never equals the one added earlier, so this removal leaves
-		/// handlers added through Add_Changed(EventHandler) attached.
+		/// ClrEventCallbacks hands back the delegate that Add_Changed subscribed for this handler,
+		/// so this detaches it.
 		/// </summary>
 		[DispId(8)]
 		public void Remove_Changed(EventHandler Event)

@@ -53,8 +53,8 @@ namespace VallaRel.Windows.Threading
         [DispId(7)]
         public void Remove_Aborted(EventHandler Event)
         {
-            // This removes a new lambda, which never equals the one added, so the earlier
-            // subscription stays attached.
+            // ClrEventCallbacks hands back the delegate that Add_Aborted subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _DispatcherOperation.Aborted -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Aborted", _DispatcherOperation, Event, (sender, e) => Event(sender, e));
         }

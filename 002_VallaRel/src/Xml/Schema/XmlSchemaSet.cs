@@ -142,9 +142,8 @@ namespace VallaRel.Xml.Schema
             }
         }
         /// <summary>
-        /// The delegate built here is a new instance equal to none already attached, so this
-        /// removal detaches nothing; a handler added through the overload above stays attached for
-        /// the life of the set.
+        /// ClrEventCallbacks hands back the delegate that Add_ValidationEventHandler subscribed for
+        /// this handler, so this detaches it.
         /// </summary>
         [DispId(9)]
         public void Remove_ValidationEventHandler(VallaRel.Xml.Schema.ValidationEventHandler Event)

@@ -126,8 +126,8 @@ namespace VallaRel.Xml.Serialization
         [DispId(1)]
         public void Remove_UnknownNode(XmlNodeEventHandler Event)
         {
-            // A null handler is ignored. The removal passes a newly created anonymous delegate,
-            // not the instance that Add_UnknownNode attached.
+            // A null handler is ignored. ClrEventCallbacks hands back the delegate that
+            // Add_UnknownNode subscribed for this handler, so this detaches it.
             if (Event != null)
                 _XmlSerializer.UnknownNode -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Serialization.XmlNodeEventHandler>("UnknownNode", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlNodeEventArgs e) { Event(sender, e); });
         }
@@ -177,8 +177,8 @@ namespace VallaRel.Xml.Serialization
         [DispId(7)]
         public void Remove_UnknownAttribute(XmlAttributeEventHandler Event)
         {
-            // A null handler is ignored. The removal passes a newly created anonymous delegate,
-            // not the instance that Add_UnknownAttribute attached.
+            // A null handler is ignored. ClrEventCallbacks hands back the delegate that
+            // Add_UnknownAttribute subscribed for this handler, so this detaches it.
             if (Event != null)
                 _XmlSerializer.UnknownAttribute -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Serialization.XmlAttributeEventHandler>("UnknownAttribute", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlAttributeEventArgs e) { Event(sender, e); });
         }
@@ -222,8 +222,8 @@ namespace VallaRel.Xml.Serialization
         [DispId(13)]
         public void Remove_UnknownElement(XmlElementEventHandler Event)
         {
-            // A null handler is ignored. The removal passes a newly created anonymous delegate,
-            // not the instance that Add_UnknownElement attached.
+            // A null handler is ignored. ClrEventCallbacks hands back the delegate that
+            // Add_UnknownElement subscribed for this handler, so this detaches it.
             if (Event != null)
                 _XmlSerializer.UnknownElement -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Serialization.XmlElementEventHandler>("UnknownElement", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.XmlElementEventArgs e) { Event(sender, e); });
         }
@@ -266,8 +266,8 @@ namespace VallaRel.Xml.Serialization
         [DispId(19)]
         public void Remove_UnreferencedObject(UnreferencedObjectEventHandler Event)
         {
-            // A null handler is ignored. The removal passes a newly created anonymous delegate,
-            // not the instance that Add_UnreferencedObject attached.
+            // A null handler is ignored. ClrEventCallbacks hands back the delegate that
+            // Add_UnreferencedObject subscribed for this handler, so this detaches it.
             if (Event != null)
                 _XmlSerializer.UnreferencedObject -= ClrEventCallbacks.Instance.TakeHandler<System.Xml.Serialization.UnreferencedObjectEventHandler>("UnreferencedObject", _XmlSerializer, Event, delegate (object sender, System.Xml.Serialization.UnreferencedObjectEventArgs e) { Event(sender, e); });
         }

@@ -160,8 +160,8 @@ namespace VallaRel.ComponentModel.Design.Serialization
     {
       if (Event == null)
         return;
-      // This removes a lambda created just now, which is not the same delegate instance that was
-      // added, so it cannot match the earlier subscription; the handler stays attached.
+      // ClrEventCallbacks hands back the delegate that Add_SessionCreated subscribed for this
+      // handler, so this detaches it.
       this._DesignerSerializationManager.SessionCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SessionCreated", this._DesignerSerializationManager, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
@@ -207,7 +207,8 @@ namespace VallaRel.ComponentModel.Design.Serialization
     {
       if (Event == null)
         return;
-      // The lambda removed here is a fresh instance, so it does not match the one that was added.
+      // ClrEventCallbacks hands back the delegate that Add_SessionDisposed subscribed for this
+      // handler, so this detaches it.
       this._DesignerSerializationManager.SessionDisposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SessionDisposed", this._DesignerSerializationManager, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 

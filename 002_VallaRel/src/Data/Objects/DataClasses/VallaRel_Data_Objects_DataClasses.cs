@@ -102,9 +102,8 @@ namespace VallaRel.Data.Objects.DataClasses {
         [System.Runtime.InteropServices.DispId(7)]
         public void Remove_AssociationChanged(VallaRel.ComponentModel.CollectionChangeEventHandler Event) {
 
-            // The lambda built here is a new delegate instance, not the one Add_AssociationChanged
-            // subscribed. Delegate removal matches by target and method, so this removal does not
-            // match the earlier subscription. Callers should not rely on it to stop notifications.
+            // ClrEventCallbacks hands back the delegate that Add_AssociationChanged subscribed for
+            // this handler, so this detaches it.
             if (Event != null) { _EntityReference.AssociationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("AssociationChanged", _EntityReference, Event, (sender, e) => Event(sender, e)); }
         }
         #endregion
@@ -292,8 +291,8 @@ namespace VallaRel.Data.Objects.DataClasses {
         [System.Runtime.InteropServices.DispId(6)]
         public void Remove_AssociationChanged(VallaRel.ComponentModel.CollectionChangeEventHandler Event) {
 
-            // This lambda is a different delegate instance from the one subscribed in
-            // Add_AssociationChanged, so it does not match that subscription on removal.
+            // ClrEventCallbacks hands back the delegate that Add_AssociationChanged subscribed for
+            // this handler, so this detaches it.
             if (Event != null) { _RelatedEnd.AssociationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CollectionChangeEventHandler>("AssociationChanged", _RelatedEnd, Event, (sender, e) => Event(sender, e)); }
         }
         #endregion

@@ -311,8 +311,8 @@ namespace VallaRel.Runtime.Remoting.Services
         }
 
         /// <summary>
-        /// The new anonymous delegate never equals the one attached by Add_Disposed, so this -=
-        /// removes nothing.
+        /// ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this handler,
+        /// so this detaches it.
         /// </summary>
         [DispId(17)]
         public void Remove_Disposed(EventHandler Event)

@@ -172,7 +172,8 @@ namespace VallaRel.Runtime.Remoting.Services
         }
 
         /// <summary>
-        /// The fresh delegate never equals the one attached earlier, so this -= has no effect.
+        /// ClrEventCallbacks hands back the delegate that Add_Disposed subscribed for this handler,
+        /// so this detaches it.
         /// </summary>
         [DispId(8)]
         public void Remove_Disposed(EventHandler Event)

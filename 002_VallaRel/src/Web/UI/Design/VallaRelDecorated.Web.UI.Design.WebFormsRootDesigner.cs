@@ -92,8 +92,7 @@ namespace VallaRel.Web.UI.Design {
 
     [DispId(6)]
     public void Add_LoadComplete(EventHandler Event) {
-      // Each call subscribes a new lambda, and the lambda in Remove_LoadComplete is a different
-      // delegate instance, so that removal never detaches a handler added here.
+      // Each call subscribes a new lambda, which ClrEventCallbacks keeps for Remove_LoadComplete.
       if (Event != null) 
         _WebFormsRootDesigner.LoadComplete += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LoadComplete", _WebFormsRootDesigner, Event, (sender, e) => Event(sender, e));
     }

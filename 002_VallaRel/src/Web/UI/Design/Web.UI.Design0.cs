@@ -83,8 +83,8 @@ namespace VallaRel.Web.UI.Design
     {
       if (Event != null)
       {
-        // This removal builds a new lambda, and that lambda never equals the one added earlier.
-        // Delegate removal matches by equality, so this line leaves the subscription in place.
+        // ClrEventCallbacks hands back the delegate that Add_DataSourceChanged subscribed for this
+        // handler, so this detaches it.
         _IDataSourceDesigner.DataSourceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DataSourceChanged", _IDataSourceDesigner, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e)));
       }
     }

@@ -188,8 +188,8 @@ namespace VallaRel.Web.UI.Design
     {
       if (Event != null)
       {
-        // Same pattern as the designer events: the handler is adapted by a lambda, so the matching
-        // Remove call cannot detach it.
+        // Same pattern as the designer events: the handler is adapted by a lambda, which
+        // ClrEventCallbacks keeps for the matching Remove call.
         _DesignerAutoFormatStyle.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _DesignerAutoFormatStyle, Event, new System.EventHandler((object sender, System.EventArgs e) => Event(sender, (EventArgs)e)));
       }
     }

@@ -71,8 +71,8 @@ namespace VallaRel.Windows.Controls.Primitives
             }
             else
             {
-                // This builds a fresh lambda instead of reusing the one attached in the matching
-                // add method.
+                // ClrEventCallbacks hands back the delegate that Add_MouseDoubleClick subscribed
+                // for this handler, so this detaches it.
                 _MenuBase.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Input.MouseButtonEventHandler>("MouseDoubleClick", _MenuBase, Event, (sender, e) =>
                 {
                     Event((sender), (Windows.Input.MouseButtonEventArgs)e);

@@ -127,8 +127,8 @@ namespace VallaRel.Windows.Media.Animation
         [DispId(7)]
         public void Remove_Changed(EventHandler Event)
         {
-            // This builds a new lambda, not the one added above, so it never matches an earlier
-            // subscription and the handler stays attached.
+            // ClrEventCallbacks hands back the delegate that Add_Changed subscribed for this
+            // handler, so this detaches it.
             if (Event != null)
                 _Animatable.Changed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", _Animatable, Event, (object sender, System.EventArgs e) =>
                 {

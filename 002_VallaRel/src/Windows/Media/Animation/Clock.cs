@@ -206,9 +206,8 @@ namespace VallaRel.Windows.Media.Animation
         }
 
         /// <summary>
-        /// Unsubscribing builds a new lambda instance. Delegate removal matches by target and
-        /// method, so this only detaches a handler if the delegate created here compares equal to
-        /// the one attached.
+        /// ClrEventCallbacks hands back the delegate that Add_Completed subscribed for this
+        /// handler, so this detaches it.
         /// </summary>
         [DispId(13)]
         public void Remove_Completed(EventHandler Event)

@@ -231,7 +231,8 @@ namespace VallaRel.Windows.Media.Animation
     public void Remove_CurrentStateInvalidated(EventHandler Event)
     {
       if (Event != null) {
-        // This builds a fresh lambda, which is a different delegate from the one created in Add.
+        // ClrEventCallbacks hands back the delegate that Add_CurrentStateInvalidated subscribed for
+        // this handler, so this detaches it.
         _ParallelTimeline.CurrentStateInvalidated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CurrentStateInvalidated", _ParallelTimeline, Event, new System.EventHandler((sender, e) => Event(sender, e)));
       }
     }

@@ -269,8 +269,8 @@ namespace VallaRel.Windows.Media.Animation
         }
 
 		/// <summary>
-		/// The Remove overloads for managed handlers build a fresh anonymous delegate in the same
-		/// way as Add.
+		/// The Remove overloads for managed handlers detach the delegate that the matching Add
+		/// subscribed, which ClrEventCallbacks kept.
 		/// </summary>
 		[DispId(16)]
 		public void Remove_CurrentStateInvalidated(EventHandler Event)

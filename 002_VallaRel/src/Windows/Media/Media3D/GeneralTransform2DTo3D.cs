@@ -126,8 +126,8 @@ namespace VallaRel.Windows.Media.Media3D
 		[System.Runtime.InteropServices.DispId(6)]
 		public void Remove_Changed (EventHandler Event)
 		{
-			// This builds a new lambda instance. Removal only succeeds for a delegate that
-			// compares equal to one already in the Changed invocation list.
+			// ClrEventCallbacks hands back the delegate that Add_Changed subscribed for this
+			// handler, so this detaches it.
 			if (Event != (EventHandler)null)
 				this._GeneralTransform2DTo3D.Changed -= VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Changed", this._GeneralTransform2DTo3D, Event, (sender, e) => 
 			         { 

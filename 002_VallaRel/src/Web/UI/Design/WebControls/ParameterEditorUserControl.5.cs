@@ -169,8 +169,8 @@ namespace VallaRel.Web.UI.Design.WebControls
             // Null input is a no-op, as in Add_KeyUp.
             if(Event != null)
             {
-                // A fresh wrapper is built for this call around the given handler. Subtraction
-                // removes only a delegate equal to one already in the list.
+                // ClrEventCallbacks hands back the delegate that Add_KeyUp subscribed for this
+                // handler, so this detaches it.
                 _ParameterEditorUserControl.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _ParameterEditorUserControl, Event, new global::System.Windows.Forms.KeyEventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e)));
             }
         }

@@ -56,8 +56,8 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop
         }
         [DispId(2)] public void Remove_ComComponentNameChanged(VallaRel.ComponentModel.Design.ComponentRenameEventHandler Event)
         {
-            // This builds a new lambda, which is a different delegate from the one attached in
-            // Add, so the -= finds no match and the handler stays attached.
+            // ClrEventCallbacks hands back the delegate that Add_ComComponentNameChanged subscribed
+            // for this handler, so this detaches it.
             if (Event != null) _IComPropertyBrowser.ComComponentNameChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.Design.ComponentRenameEventHandler>("ComComponentNameChanged", _IComPropertyBrowser, Event, (object sender, System.ComponentModel.Design.ComponentRenameEventArgs e) => { Event.Invoke(sender, (VallaRel.ComponentModel.Design.ComponentRenameEventArgs)e); });
         }
 
