@@ -489,13 +489,13 @@ namespace VallaRel.Windows.Forms
         public void AttachEventHandler(string eventName, EventHandler eventHandler)
         {
             // The handler is called through a new lambda, so the document holds that lambda, not
-            // the handler passed in.
-            _HtmlDocument.AttachEventHandler(eventName, (sender, e) => eventHandler ( sender, e ));
+            // the handler passed in; ClrEventCallbacks keeps it for DetachEventHandler.
+            _HtmlDocument.AttachEventHandler(eventName, ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>(eventName, _HtmlDocument, eventHandler, (sender, e) => eventHandler ( sender, e )));
         }
         [DispId(96)]
         public void DetachEventHandler(string eventName, EventHandler eventHandler)
         {
-            _HtmlDocument.DetachEventHandler(eventName, (sender, e) => eventHandler ( sender, e ));
+            _HtmlDocument.DetachEventHandler(eventName, ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>(eventName, _HtmlDocument, eventHandler, (sender, e) => eventHandler ( sender, e )));
         }
         /// <summary>
         /// Hashes the wrapped document, so wrappers of one document hash alike, consistent with

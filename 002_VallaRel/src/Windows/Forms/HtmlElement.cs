@@ -1274,19 +1274,19 @@ namespace VallaRel.Windows.Forms
         {
             // No null check is made here. A null eventHandler is only noticed when the page fires
             // the event.
-            _HtmlElement.AttachEventHandler(eventName, (object sender, global::System.EventArgs e) =>
+            _HtmlElement.AttachEventHandler(eventName, ClrEventCallbacks.Instance.KeepHandler<global::System.EventHandler>(eventName, _HtmlElement, eventHandler, (object sender, global::System.EventArgs e) =>
             {
                 eventHandler(sender, (VallaRel.EventArgs)e);
-            });
+            }));
         }
 
         [ DispId(141) ]
         public void DetachEventHandler( string eventName, EventHandler eventHandler )
         {
-            _HtmlElement.DetachEventHandler(eventName, (object sender, global::System.EventArgs e) =>
+            _HtmlElement.DetachEventHandler(eventName, ClrEventCallbacks.Instance.TakeHandler<global::System.EventHandler>(eventName, _HtmlElement, eventHandler, (object sender, global::System.EventArgs e) =>
             {
                 eventHandler(sender, (VallaRel.EventArgs)e);
-            });
+            }));
         }
 
         [ DispId(142) ]

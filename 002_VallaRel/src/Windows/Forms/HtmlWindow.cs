@@ -631,10 +631,10 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(57)]
     public void AttachEventHandler(string eventName, EventHandler eventHandler)
     {
-      _HtmlWindow.AttachEventHandler(eventName, delegate(object sender, System.EventArgs e)
+      _HtmlWindow.AttachEventHandler(eventName, VallaRel.ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>(eventName, _HtmlWindow, eventHandler, delegate(object sender, System.EventArgs e)
       {
         eventHandler(sender, e);
-      });
+      }));
     }
 
     [System.Runtime.InteropServices.DispId(58)]
@@ -650,16 +650,16 @@ namespace VallaRel.Windows.Forms
     }
 
     /// <summary>
-    /// The new delegate here differs from the one passed to the window by AttachEventHandler, so
-    /// detaching by the same handler cannot match it.
+    /// ClrEventCallbacks hands back the delegate that AttachEventHandler passed to the window for
+    /// this handler and event name, so that delegate is the one detached.
     /// </summary>
     [System.Runtime.InteropServices.DispId(60)]
     public void DetachEventHandler(string eventName, EventHandler eventHandler)
     {
-      _HtmlWindow.DetachEventHandler(eventName, delegate(object sender, System.EventArgs e)
+      _HtmlWindow.DetachEventHandler(eventName, VallaRel.ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>(eventName, _HtmlWindow, eventHandler, delegate(object sender, System.EventArgs e)
       {
         eventHandler(sender, e);
-      });
+      }));
     }
 
     [System.Runtime.InteropServices.DispId(61)]
