@@ -120,6 +120,10 @@ namespace TeldaVex
 
                 foreach (CompilerError oops in results.Errors)
                 {
+                    if (oops.IsWarning)
+                    {
+                        continue;
+                    }
                     // Only the first compiler error is reported, because the throw leaves the
                     // loop.
                     throw new Exception("Compilation Error Creating Assembly!!\r\n" + oops.ErrorText);
