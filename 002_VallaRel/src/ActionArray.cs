@@ -447,7 +447,7 @@ namespace VallaRel
 		[DispId(35)]
 		public Int32 IndexOf(Action value, Int32 startIndex)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			return System.Array.IndexOf((System.Action[])this._array,(System.Action)v,startIndex);
 		}
 		/// <summary>
@@ -457,7 +457,7 @@ namespace VallaRel
 		[DispId(36)]
 		public Int32 IndexOf(Action value, Int32 startIndex, Int32 count)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			return System.Array.IndexOf((System.Action[])this._array,(System.Action)v,startIndex,count);
 		}
 		/// <summary>
@@ -487,7 +487,7 @@ namespace VallaRel
 		[DispId(39)]
 		public Int32 LastIndexOf(Action value, Int32 startIndex)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			return System.Array.LastIndexOf((System.Action[])this._array,(System.Action)v,startIndex);
 		}
 		/// <summary>
@@ -497,7 +497,7 @@ namespace VallaRel
 		[DispId(40)]
 		public Int32 LastIndexOf(Action value, Int32 startIndex, Int32 count)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			return System.Array.LastIndexOf((System.Action[])this._array,(System.Action)v,startIndex,count);
 		}
 		/// <summary>
