@@ -238,5 +238,40 @@ namespace Tests
             keyed[0] = "t";
             Assert.Equal("t", byType[0]);
         }
+
+        public static void MarkDomain() { System.AppDomain.CurrentDomain.SetData("core-mark", "called"); }
+
+        public static void MarkDomain(StringArray args) { System.AppDomain.CurrentDomain.SetData("core-mark", args[0]); }
+
+        [Fact]
+        public void ArraysFindAndCloneTheirElementsAndDomainsTakeBackHandlersAndRunCallbacks()
+        {
+            VallaRel.Action first = () => { }, second = () => { };
+            var actions = new ActionArray(3);
+            actions[0] = first;
+            actions[2] = second;
+            Assert.Equal(0, actions.IndexOf(first));
+            Assert.Equal(2, actions.LastIndexOf(second));
+            var attributes = new AttributeArray(new System.Attribute[] { new System.ObsoleteAttribute() });
+            ((System.Attribute[])attributes.Clone())[0] = new System.FlagsAttribute();
+            Assert.IsType<System.ObsoleteAttribute>(((System.Attribute[])attributes)[0]);
+
+            AppDomain domain = new AppDomainHelper().CurrentDomain;
+            int resolves = 0;
+            ResolveEventHandler resolve = (sender, args) => { resolves++; return null; };
+            domain.Add_AssemblyResolve(resolve);
+            domain.Remove_AssemblyResolve(resolve);
+            Assert.ThrowsAny<System.IO.IOException>(() => System.Reflection.Assembly.Load("NoSuchCoreAssembly"));
+            Assert.Equal(0, resolves);
+
+            AppDomain other = new AppDomainHelper().CreateDomain("core-other", null, System.AppDomain.CurrentDomain.BaseDirectory, null, false, MarkDomain, new StringArray(new[] { "initialized" }));
+            Assert.Equal("initialized", other.GetData("core-mark"));
+            other.DoCallBack(MarkDomain);
+            Assert.Equal("called", other.GetData("core-mark"));
+            new AppDomainHelper().Unload(other);
+
+            ClrObject parseError = new VallaRel.DynamicLinq.ClrParseException("Unknown identifier", 7);
+            Assert.Equal(7, ((VallaRel.DynamicLinq.ClrParseException)parseError).Position);
+        }
     }
 }
