@@ -35,5 +35,15 @@ namespace Tests
             Assert.Equal(new System.Drawing.Rectangle(1, 2, 3, 4), rectangle);
             Assert.Equal(4, new Rectangle(1, 2, 3, 4).Height);
         }
+
+        [Fact]
+        public void BitmapsThatDifferInTheLastPixelOfARowAreNotEqual()
+        {
+            var plain = new System.Drawing.Bitmap(4, 1);
+            var marked = new System.Drawing.Bitmap(4, 1);
+            marked.SetPixel(3, 0, System.Drawing.Color.Red);
+            Assert.False(new Bitmap(plain).Equals((object)new Bitmap(marked)));
+            Assert.True(new Bitmap(plain).Equals((object)new Bitmap(new System.Drawing.Bitmap(plain))));
+        }
     }
 }
