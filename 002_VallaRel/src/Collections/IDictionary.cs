@@ -50,15 +50,15 @@ namespace VallaRel.Collections
         internal System.Collections.IDictionary AsObject => _IDictionary;
 
         /// <summary>
-        /// Unlike Contains, Add and Remove, this indexer passes the key and value through without
-        /// unwrapping, so a wrapper used as a key here is stored as the wrapper itself.
+        /// Like Contains, Add and Remove, this indexer unwraps the key and value first, so a wrapper
+        /// used as a key here finds the entry stored under the plain object it holds.
         /// </summary>
         [DispId(0)]
         [CanBeNull]
         public object this[[CanBeNull] object key]
         {
-            get { return _IDictionary[key]; }
-            set { _IDictionary[key] = value; }
+            get { return _IDictionary[key.UnwrapObject()]; }
+            set { _IDictionary[key.UnwrapObject()] = value.UnwrapObject(); }
         }
 
         /// <summary>
