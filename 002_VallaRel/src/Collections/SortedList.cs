@@ -170,16 +170,16 @@ namespace VallaRel.Collections
 		}
 
 		/// <summary>
-		/// Unlike the ClrObject indexer below, this one passes key and value through without
-		/// unwrapping them.
+		/// Like the ClrObject indexer below, this one unwraps key and value first, as Add and
+		/// Contains do.
 		/// </summary>
 		[DispId(9)]
 		public Object this[Object key]
 		{
 			get
-			{ return ((Object)_SortedList[key]); }
+			{ return ((Object)_SortedList[ClrUtils.UnwrapObject(key)]); }
 			set
-			{ _SortedList[key] = value; }
+			{ _SortedList[ClrUtils.UnwrapObject(key)] = ClrUtils.UnwrapObject(value); }
 		}
 
 		/// <summary>
