@@ -101,19 +101,19 @@ namespace VallaRel.Collections.Specialized
 		}
 
 		/// <summary>
-		/// Unlike Add and Contains, the indexer passes key and value through without unwrapping, so
-		/// a wrapped key here is a different key from the same key given to Add.
+		/// Like Add and Contains, the indexer unwraps key and value first, so a wrapped key here is
+		/// the same key as that key given to Add.
 		/// </summary>
 		[DispId(0)]
 		public object this[object key]
 		{
 		    get
 		    {
-		        return this._HybridDictionary[key];
+		        return this._HybridDictionary[ClrUtils.UnwrapObject(key)];
 		    }
 		    set
 		    {
-		        this._HybridDictionary[key] = value;
+		        this._HybridDictionary[ClrUtils.UnwrapObject(key)] = ClrUtils.UnwrapObject(value);
 		    }
 		}
 
