@@ -90,11 +90,11 @@ namespace VallaRel.Collections.Specialized
 		{
 		    get
 		    {
-		        return this._ListDictionary[key];
+		        return this._ListDictionary[ClrUtils.UnwrapObject(key)];
 		    }
 		    set
 		    {
-		        this._ListDictionary[key] = value;
+		        this._ListDictionary[ClrUtils.UnwrapObject(key)] = ClrUtils.UnwrapObject(value);
 		    }
 		}
 
