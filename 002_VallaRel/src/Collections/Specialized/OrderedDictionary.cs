@@ -117,10 +117,10 @@ namespace VallaRel.Collections.Specialized
         [DispId(4)]
         public object this[object key]
         {
-            // The key is not unwrapped here, so a wrapped key looks up a different entry than the
-            // same key passed to Add.
-            get => _OrderedDictionary[key];
-            set => _OrderedDictionary[key] = value;
+            // Key and value are unwrapped, as in Add, so a wrapped key looks up the same entry as
+            // that key passed to Add.
+            get => _OrderedDictionary[key.UnwrapObject()];
+            set => _OrderedDictionary[key.UnwrapObject()] = value.UnwrapObject();
         }
 
         /// <summary>
