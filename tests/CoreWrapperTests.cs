@@ -114,6 +114,27 @@ namespace Tests
         }
 
         [Fact]
+        public void CollectionIndexersTakeWrappedKeysAndPositionsAndHandlersDetach()
+        {
+            var table = new VallaRel.Collections.Hashtable();
+            table.Add(new ClrObject("k"), 1);
+            Assert.Equal(1, table[new ClrObject("k")]);
+
+            var keyed = new GenericSynchronizedKeyedCollection((object)new System.ServiceModel.UriSchemeKeyedCollection(new System.Uri("http://a/"), new System.Uri("net.tcp://b/")));
+            Assert.Equal(new System.Uri("net.tcp://b/"), keyed[1]);
+
+            var items = new System.Collections.ObjectModel.ObservableCollection<int>();
+            var notify = new VallaRel.Collections.Specialized.INotifyCollectionChanged(items);
+            int calls = 0;
+            VallaRel.Collections.Specialized.NotifyCollectionChangedEventHandler handler = (sender, e) => calls++;
+            notify.Add_CollectionChanged(handler);
+            items.Add(1);
+            notify.Remove_CollectionChanged(handler);
+            items.Add(2);
+            Assert.Equal(1, calls);
+        }
+
+        [Fact]
         public void FileFileStreamAndStreamReaderWorkOnATempFile()
         {
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "core-" + System.Guid.NewGuid().ToString("N") + ".txt");
