@@ -269,17 +269,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(139)]
 		public void Add_BackgroundImageChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.BackgroundImageChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler("BackgroundImageChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(140)]
 		public void Remove_BackgroundImageChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.BackgroundImageChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(141)]
@@ -301,17 +299,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(145)]
 		public void Add_BackgroundImageLayoutChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.BackgroundImageLayoutChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler("BackgroundImageLayoutChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(146)]
 		public void Remove_BackgroundImageLayoutChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.BackgroundImageLayoutChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(147)]
@@ -333,17 +329,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(151)]
 		public void Add_BindingContextChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.BindingContextChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler("BindingContextChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(152)]
 		public void Remove_BindingContextChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.BindingContextChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(153)]
@@ -365,17 +359,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(157)]
 		public void Add_CausesValidationChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.CausesValidationChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler("CausesValidationChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(158)]
 		public void Remove_CausesValidationChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.CausesValidationChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(159)]
@@ -397,17 +389,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(163)]
 		public void Add_ClientSizeChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.ClientSizeChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler("ClientSizeChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(164)]
 		public void Remove_ClientSizeChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.ClientSizeChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(165)]
@@ -433,17 +423,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(169)]
 		public void Add_ContextMenuChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.ContextMenuChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler("ContextMenuChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(170)]
 		public void Remove_ContextMenuChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.ContextMenuChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(171)]
@@ -465,17 +453,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(175)]
 		public void Add_ContextMenuStripChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.ContextMenuStripChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler("ContextMenuStripChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(176)]
 		public void Remove_ContextMenuStripChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.ContextMenuStripChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(177)]
@@ -497,17 +483,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(181)]
 		public void Add_CursorChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.CursorChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.CursorChanged += ClrEventCallbacks.Instance.KeepHandler("CursorChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(182)]
 		public void Remove_CursorChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.CursorChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(183)]
