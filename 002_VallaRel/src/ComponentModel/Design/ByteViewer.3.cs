@@ -79,14 +79,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.FontChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.FontChanged += ClrEventCallbacks.Instance.KeepHandler("FontChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(200)]
 		public void Remove_FontChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.FontChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(201)]
@@ -119,14 +119,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.ForeColorChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler("ForeColorChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(206)]
 		public void Remove_ForeColorChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.ForeColorChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(207)]
@@ -159,14 +159,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.LocationChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.LocationChanged += ClrEventCallbacks.Instance.KeepHandler("LocationChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(212)]
 		public void Remove_LocationChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.LocationChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(213)]
@@ -199,14 +199,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.MarginChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.MarginChanged += ClrEventCallbacks.Instance.KeepHandler("MarginChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(218)]
 		public void Remove_MarginChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.MarginChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(219)]
@@ -239,14 +239,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.RegionChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.RegionChanged += ClrEventCallbacks.Instance.KeepHandler("RegionChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(224)]
 		public void Remove_RegionChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.RegionChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(225)]
@@ -279,14 +279,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.RightToLeftChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler("RightToLeftChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(230)]
 		public void Remove_RightToLeftChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.RightToLeftChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(231)]
@@ -319,14 +319,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.SizeChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.SizeChanged += ClrEventCallbacks.Instance.KeepHandler("SizeChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(236)]
 		public void Remove_SizeChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.SizeChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(237)]
@@ -359,14 +359,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.TabIndexChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler("TabIndexChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(242)]
 		public void Remove_TabIndexChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.TabIndexChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(243)]
@@ -399,14 +399,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.TabStopChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler("TabStopChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(248)]
 		public void Remove_TabStopChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.TabStopChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(249)]
@@ -439,14 +439,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.VisibleChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler("VisibleChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(254)]
 		public void Remove_VisibleChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.VisibleChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _ByteViewer, Event, null);
 		}
 
 		[DispId(255)]
@@ -569,14 +569,14 @@ namespace VallaRel.ComponentModel.Design
 		{
 			// The cast to the library's ControlEventArgs is the same one used in ControlAdded.
 			if (Event != null)
-				_ByteViewer.ControlRemoved += new System.Windows.Forms.ControlEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); });
+				_ByteViewer.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler("ControlRemoved", _ByteViewer, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }));
 		}
 
 		[DispId(272)]
 		public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.ControlRemoved -= new System.Windows.Forms.ControlEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); });
+				_ByteViewer.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _ByteViewer, Event, null);
 		}
 
 		[DispId(273)]
@@ -653,14 +653,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ByteViewer.DragEnter += new System.Windows.Forms.DragEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
+				_ByteViewer.DragEnter += ClrEventCallbacks.Instance.KeepHandler("DragEnter", _ByteViewer, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }));
 		}
 
 		[DispId(284)]
 		public void Remove_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ByteViewer.DragEnter -= new System.Windows.Forms.DragEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
+				_ByteViewer.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _ByteViewer, Event, null);
 		}
 
 		[DispId(285)]
@@ -695,7 +695,7 @@ namespace VallaRel.ComponentModel.Design
 		{
 			// A null handler is skipped here, just as in every other managed add method.
 			if (Event != null)
-				_ByteViewer.DragOver += new System.Windows.Forms.DragEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
+				_ByteViewer.DragOver += ClrEventCallbacks.Instance.KeepHandler("DragOver", _ByteViewer, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }));
 		}
 
 	}
