@@ -153,13 +153,13 @@ namespace VallaRel.ComponentModel.Design
 			// The arguments are cast to the VallaRel MouseEventArgs, as in MouseClick. A null
 			// handler is skipped.
 			if(Event != null)
-				_ByteViewer.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+				_ByteViewer.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler("MouseDoubleClick", _ByteViewer, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(398)]
        	public void Remove_MouseDoubleClick (VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+           		_ByteViewer.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -203,13 +203,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MouseCaptureChanged(System.EventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.MouseCaptureChanged += new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+				_ByteViewer.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler("MouseCaptureChanged", _ByteViewer, Event, new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(404)]
        	public void Remove_MouseCaptureChanged (System.EventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseCaptureChanged -= new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+           		_ByteViewer.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -257,13 +257,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.MouseDown += new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+				_ByteViewer.MouseDown += ClrEventCallbacks.Instance.KeepHandler("MouseDown", _ByteViewer, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(410)]
        	public void Remove_MouseDown (VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseDown -= new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+           		_ByteViewer.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -311,13 +311,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MouseEnter(System.EventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.MouseEnter += new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+				_ByteViewer.MouseEnter += ClrEventCallbacks.Instance.KeepHandler("MouseEnter", _ByteViewer, Event, new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(416)]
        	public void Remove_MouseEnter (System.EventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseEnter -= new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+           		_ByteViewer.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -364,13 +364,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MouseLeave(System.EventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.MouseLeave += new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+				_ByteViewer.MouseLeave += ClrEventCallbacks.Instance.KeepHandler("MouseLeave", _ByteViewer, Event, new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(422)]
        	public void Remove_MouseLeave (System.EventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseLeave -= new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+           		_ByteViewer.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -417,13 +417,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MouseHover(System.EventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.MouseHover += new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+				_ByteViewer.MouseHover += ClrEventCallbacks.Instance.KeepHandler("MouseHover", _ByteViewer, Event, new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(428)]
        	public void Remove_MouseHover (System.EventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseHover -= new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+           		_ByteViewer.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -523,13 +523,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.MouseUp += new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+				_ByteViewer.MouseUp += ClrEventCallbacks.Instance.KeepHandler("MouseUp", _ByteViewer, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(440)]
        	public void Remove_MouseUp (VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseUp -= new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+           		_ByteViewer.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -575,13 +575,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.MouseWheel += new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+				_ByteViewer.MouseWheel += ClrEventCallbacks.Instance.KeepHandler("MouseWheel", _ByteViewer, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(446)]
        	public void Remove_MouseWheel (VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseWheel -= new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+           		_ByteViewer.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -627,13 +627,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_Move(System.EventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.Move += new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+				_ByteViewer.Move += ClrEventCallbacks.Instance.KeepHandler("Move", _ByteViewer, Event, new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(452)]
        	public void Remove_Move (System.EventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.Move -= new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+           		_ByteViewer.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -786,13 +786,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.ChangeUICues += new System.Windows.Forms.UICuesEventHandler((System.Object sender,System.Windows.Forms.UICuesEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.UICuesEventArgs)e) );
+				_ByteViewer.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler("ChangeUICues", _ByteViewer, Event, new System.Windows.Forms.UICuesEventHandler((System.Object sender,System.Windows.Forms.UICuesEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.UICuesEventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(470)]
        	public void Remove_ChangeUICues (VallaRel.Windows.Forms.UICuesEventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.ChangeUICues -= new System.Windows.Forms.UICuesEventHandler((System.Object sender,System.Windows.Forms.UICuesEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.UICuesEventArgs)e) );
+           		_ByteViewer.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -838,13 +838,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_StyleChanged(System.EventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.StyleChanged += new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+				_ByteViewer.StyleChanged += ClrEventCallbacks.Instance.KeepHandler("StyleChanged", _ByteViewer, Event, new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(476)]
        	public void Remove_StyleChanged (System.EventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.StyleChanged -= new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+           		_ByteViewer.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", _ByteViewer, Event, null);
 		}
 		#endregion
 		
