@@ -712,7 +712,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(381)]
         public void Add_DragOver (VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
             if ((Event != null)) {
-                _Selector.DragOver += ((object sender, System.Windows.Forms.DragEventArgs e) => {
+                _Selector.DragOver += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragOver", _Selector, Event, (object sender, System.Windows.Forms.DragEventArgs e) => {
                     Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
                     return;
                 });
@@ -722,10 +722,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(382)]
         public void Remove_DragOver (VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
             if ((Event != null)) {
-                _Selector.DragOver -= ((object sender, System.Windows.Forms.DragEventArgs e) => {
-                    Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-                    return;
-                });
+                _Selector.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _Selector, Event, null);
             }
         }
         
