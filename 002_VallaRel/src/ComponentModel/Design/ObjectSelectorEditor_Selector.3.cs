@@ -1068,10 +1068,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).EnabledChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).EnabledChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("EnabledChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -1080,10 +1080,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).EnabledChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _Selector, Event, null);
             }
         }
 
