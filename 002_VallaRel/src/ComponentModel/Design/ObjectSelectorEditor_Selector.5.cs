@@ -185,7 +185,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseCaptureChanged += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.MouseCaptureChanged += ClrEventCallbacks.Instance.KeepHandler("MouseCaptureChanged", this._Selector, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(502)]
@@ -193,7 +193,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseCaptureChanged -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.MouseCaptureChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseCaptureChanged", this._Selector, Event, null);
     }
 
     [DispId(503)]
