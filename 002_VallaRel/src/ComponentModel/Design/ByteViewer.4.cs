@@ -14,7 +14,7 @@ namespace VallaRel.ComponentModel.Design
         /// calls.
         /// </summary>
         [DispId(290)]
-        public void Remove_DragOver(DragEventHandler_Forms Event) { if (Event != null) _ByteViewer.DragOver -= (sender, e) => { Event((object)sender, (DragEventArgs_Forms)e); }; }
+        public void Remove_DragOver(DragEventHandler_Forms Event) { if (Event != null) _ByteViewer.DragOver -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragOver", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native host callback for DragOver. DelphiObject is passed along with the
@@ -84,10 +84,10 @@ namespace VallaRel.ComponentModel.Design
         /// event argument is cast before the call. A null handler attaches nothing.
         /// </summary>
         [DispId(301)]
-        public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) _ByteViewer.GiveFeedback += (sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); }; }
+        public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) _ByteViewer.GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ByteViewer, Event, (sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); }); }
 
         [DispId(302)]
-        public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) _ByteViewer.GiveFeedback -= (sender, e) => { Event((object)sender, (GiveFeedbackEventArgs_Forms)e); }; }
+        public void Remove_GiveFeedback(GiveFeedbackEventHandler_Forms Event) { if (Event != null) _ByteViewer.GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native GiveFeedback callback against this control instance only, not against
@@ -114,10 +114,10 @@ namespace VallaRel.ComponentModel.Design
         /// the control's life. A null handler is ignored.
         /// </summary>
         [DispId(307)]
-        public void Add_HandleCreated(EventHandler Event) { if (Event != null) _ByteViewer.HandleCreated += (sender, e) => { Event(sender, e); }; }
+        public void Add_HandleCreated(EventHandler Event) { if (Event != null) _ByteViewer.HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _ByteViewer, Event, (sender, e) => { Event(sender, e); }); }
 
         [DispId(308)]
-        public void Remove_HandleCreated(EventHandler Event) { if (Event != null) _ByteViewer.HandleCreated -= (sender, e) => { Event(sender, e); }; }
+        public void Remove_HandleCreated(EventHandler Event) { if (Event != null) _ByteViewer.HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Native HandleCreated callbacks are routed through the shared callback registry
@@ -139,10 +139,10 @@ namespace VallaRel.ComponentModel.Design
         /// HandleDestroyed pairs with HandleCreated. A null handler attaches nothing.
         /// </summary>
         [DispId(313)]
-        public void Add_HandleDestroyed(EventHandler Event) { if (Event != null) _ByteViewer.HandleDestroyed += (sender, e) => { Event(sender, e); }; }
+        public void Add_HandleDestroyed(EventHandler Event) { if (Event != null) _ByteViewer.HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _ByteViewer, Event, (sender, e) => { Event(sender, e); }); }
 
         [DispId(314)]
-        public void Remove_HandleDestroyed(EventHandler Event) { if (Event != null) _ByteViewer.HandleDestroyed -= (sender, e) => { Event(sender, e); }; }
+        public void Remove_HandleDestroyed(EventHandler Event) { if (Event != null) _ByteViewer.HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native callback for HandleDestroyed under the name "HandleDestroyed".
@@ -165,10 +165,10 @@ namespace VallaRel.ComponentModel.Design
         /// System.Windows.Forms types of the same name that this file also imports.
         /// </summary>
         [DispId(319)]
-        public void Add_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event) { if (Event != null) _ByteViewer.HelpRequested += (sender, hlpevent) => { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); }; }
+        public void Add_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event) { if (Event != null) _ByteViewer.HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ByteViewer, Event, (sender, hlpevent) => { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); }); }
 
         [DispId(320)]
-        public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event) { if (Event != null) _ByteViewer.HelpRequested -= (sender, hlpevent) => { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); }; }
+        public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event) { if (Event != null) _ByteViewer.HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native HelpRequested callback, looked up by the event name string.
@@ -190,10 +190,10 @@ namespace VallaRel.ComponentModel.Design
         /// because System.Windows.Forms, also imported here, has types with the same names.
         /// </summary>
         [DispId(325)]
-        public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event) { if (Event != null) _ByteViewer.Invalidated += (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }; }
+        public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event) { if (Event != null) _ByteViewer.Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ByteViewer, Event, (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }); }
 
         [DispId(326)]
-        public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event) { if (Event != null) _ByteViewer.Invalidated -= (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }; }
+        public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event) { if (Event != null) _ByteViewer.Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native Invalidated callback against this viewer.
@@ -215,10 +215,10 @@ namespace VallaRel.ComponentModel.Design
         /// any cast.
         /// </summary>
         [DispId(331)]
-        public void Add_PaddingChanged(EventHandler Event) { if (Event != null) _ByteViewer.PaddingChanged += (sender, e) => { Event(sender, e); }; }
+        public void Add_PaddingChanged(EventHandler Event) { if (Event != null) _ByteViewer.PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _ByteViewer, Event, (sender, e) => { Event(sender, e); }); }
 
         [DispId(332)]
-        public void Remove_PaddingChanged(EventHandler Event) { if (Event != null) _ByteViewer.PaddingChanged -= (sender, e) => { Event(sender, e); }; }
+        public void Remove_PaddingChanged(EventHandler Event) { if (Event != null) _ByteViewer.PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native PaddingChanged callback.
@@ -266,10 +266,10 @@ namespace VallaRel.ComponentModel.Design
         /// do.
         /// </summary>
         [DispId(343)]
-        public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) _ByteViewer.QueryContinueDrag += (sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); }; }
+        public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) _ByteViewer.QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ByteViewer, Event, (sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); }); }
 
         [DispId(344)]
-        public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) _ByteViewer.QueryContinueDrag -= (sender, e) => { Event((object)sender, (QueryContinueDragEventArgs_Forms)e); }; }
+        public void Remove_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event) { if (Event != null) _ByteViewer.QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native QueryContinueDrag callback.
@@ -291,10 +291,10 @@ namespace VallaRel.ComponentModel.Design
         /// accessibility-help type.
         /// </summary>
         [DispId(349)]
-        public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event) { if (Event != null) _ByteViewer.QueryAccessibilityHelp += (sender, e) => { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }; }
+        public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event) { if (Event != null) _ByteViewer.QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ByteViewer, Event, (sender, e) => { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }); }
 
         [DispId(350)]
-        public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event) { if (Event != null) _ByteViewer.QueryAccessibilityHelp -= (sender, e) => { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }; }
+        public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event) { if (Event != null) _ByteViewer.QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native QueryAccessibilityHelp callback.
@@ -315,10 +315,10 @@ namespace VallaRel.ComponentModel.Design
         /// DoubleClick needs no argument conversion. A null handler is ignored.
         /// </summary>
         [DispId(355)]
-        public void Add_DoubleClick(EventHandler Event) { if (Event != null) _ByteViewer.DoubleClick += (sender, e) => { Event(sender, e); }; }
+        public void Add_DoubleClick(EventHandler Event) { if (Event != null) _ByteViewer.DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _ByteViewer, Event, (sender, e) => { Event(sender, e); }); }
 
         [DispId(356)]
-        public void Remove_DoubleClick(EventHandler Event) { if (Event != null) _ByteViewer.DoubleClick -= (sender, e) => { Event(sender, e); }; }
+        public void Remove_DoubleClick(EventHandler Event) { if (Event != null) _ByteViewer.DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native DoubleClick callback.
@@ -339,10 +339,10 @@ namespace VallaRel.ComponentModel.Design
         /// Enter is one of the focus events, alongside GotFocus and Leave below.
         /// </summary>
         [DispId(361)]
-        public void Add_Enter(EventHandler Event) { if (Event != null) _ByteViewer.Enter += (sender, e) => { Event(sender, e); }; }
+        public void Add_Enter(EventHandler Event) { if (Event != null) _ByteViewer.Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _ByteViewer, Event, (sender, e) => { Event(sender, e); }); }
 
         [DispId(362)]
-        public void Remove_Enter(EventHandler Event) { if (Event != null) _ByteViewer.Enter -= (sender, e) => { Event(sender, e); }; }
+        public void Remove_Enter(EventHandler Event) { if (Event != null) _ByteViewer.Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native Enter callback.
@@ -363,10 +363,10 @@ namespace VallaRel.ComponentModel.Design
         /// A null GotFocus handler attaches nothing.
         /// </summary>
         [DispId(367)]
-        public void Add_GotFocus(EventHandler Event) { if (Event != null) _ByteViewer.GotFocus += (sender, e) => { Event(sender, e); }; }
+        public void Add_GotFocus(EventHandler Event) { if (Event != null) _ByteViewer.GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _ByteViewer, Event, (sender, e) => { Event(sender, e); }); }
 
         [DispId(368)]
-        public void Remove_GotFocus(EventHandler Event) { if (Event != null) _ByteViewer.GotFocus -= (sender, e) => { Event(sender, e); }; }
+        public void Remove_GotFocus(EventHandler Event) { if (Event != null) _ByteViewer.GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native GotFocus callback.
@@ -387,10 +387,10 @@ namespace VallaRel.ComponentModel.Design
         /// Layout handlers get the library's LayoutEventArgs, cast from the control's argument.
         /// </summary>
         [DispId(373)]
-        public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event) { if (Event != null) _ByteViewer.Layout += (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }; }
+        public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event) { if (Event != null) _ByteViewer.Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ByteViewer, Event, (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }); }
 
         [DispId(374)]
-        public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event) { if (Event != null) _ByteViewer.Layout -= (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }; }
+        public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event) { if (Event != null) _ByteViewer.Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native Layout callback.
@@ -411,10 +411,10 @@ namespace VallaRel.ComponentModel.Design
         /// Leave mirrors Enter. A null handler is ignored.
         /// </summary>
         [DispId(379)]
-        public void Add_Leave(EventHandler Event) { if (Event != null) _ByteViewer.Leave += (sender, e) => { Event(sender, e); }; }
+        public void Add_Leave(EventHandler Event) { if (Event != null) _ByteViewer.Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _ByteViewer, Event, (sender, e) => { Event(sender, e); }); }
 
         [DispId(380)]
-        public void Remove_Leave(EventHandler Event) { if (Event != null) _ByteViewer.Leave -= (sender, e) => { Event(sender, e); }; }
+        public void Remove_Leave(EventHandler Event) { if (Event != null) _ByteViewer.Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native Leave callback.
