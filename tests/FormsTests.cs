@@ -90,6 +90,30 @@ namespace Tests
             Assert.Equal(SWF.MouseButtons.Left, pressed.Button);
         }
 
+        [Fact]
+        public void ByteViewerHandlersRunUntilTheyAreRemoved()
+        {
+            var viewer = new VallaRel.ComponentModel.Design.ByteViewer();
+            SWF.Control control = (SWF.Control)viewer.Unwrap();
+            int clicks = 0, drags = 0;
+            VallaRel.EventHandler onClick = (sender, e) => clicks++;
+            DragEventHandler_Forms onDrag = (sender, e) => drags++;
+            System.Action raise = () =>
+            {
+                typeof(SWF.Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { System.EventArgs.Empty });
+                typeof(SWF.Control).GetMethod("OnDragOver", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new SWF.DragEventArgs(new SWF.DataObject("text"), 0, 1, 2, SWF.DragDropEffects.Copy, SWF.DragDropEffects.Copy) });
+            };
+
+            viewer.Add_Click(onClick);
+            viewer.Add_DragOver(onDrag);
+            raise();
+            viewer.Remove_Click(onClick);
+            viewer.Remove_DragOver(onDrag);
+            raise();
+            Assert.Equal(1, clicks);
+            Assert.Equal(1, drags);
+        }
+
         /// <summary>Raises an event of the wrapped control as the framework does, through its protected On method.</summary>
         static void Raise(Button button, string method, System.EventArgs e)
         {
