@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Data;
@@ -19,6 +20,13 @@ namespace VallaRel.Windows.Data
 	/// </summary>
 	public class BindingHelper
 	{
+		private static readonly ConditionalWeakTable<GenericEventHandler, System.EventHandler<System.Windows.Data.DataTransferEventArgs>> _wrappers = new ConditionalWeakTable<GenericEventHandler, System.EventHandler<System.Windows.Data.DataTransferEventArgs>>();
+
+		private static System.EventHandler<System.Windows.Data.DataTransferEventArgs> GetWrapper(GenericEventHandler handler)
+		{
+			return _wrappers.GetValue(handler, h => (sender, e) => ((System.EventHandler<System.Windows.Data.DataTransferEventArgs>)ClrUtils.UnwrapObject(h))(sender, e));
+		}
+
 		#region Properties
 
         [DispId(0)]
@@ -73,25 +81,25 @@ namespace VallaRel.Windows.Data
 		[DispId(6)]
 		public void AddSourceUpdatedHandler(DependencyObject element, GenericEventHandler handler)
 		{
-			System.Windows.Data.Binding.AddSourceUpdatedHandler((System.Windows.DependencyObject)element, (sender, e) => ((System.EventHandler<System.Windows.Data.DataTransferEventArgs>)ClrUtils.UnwrapObject(handler))(sender, e));
+			System.Windows.Data.Binding.AddSourceUpdatedHandler((System.Windows.DependencyObject)element, GetWrapper(handler));
 		}
 
 		[DispId(7)]
 		public void RemoveSourceUpdatedHandler(DependencyObject element, GenericEventHandler handler)
 		{
-			System.Windows.Data.Binding.RemoveSourceUpdatedHandler((System.Windows.DependencyObject)element, (sender, e) => ((System.EventHandler<System.Windows.Data.DataTransferEventArgs>)ClrUtils.UnwrapObject(handler))(sender, e));
+			System.Windows.Data.Binding.RemoveSourceUpdatedHandler((System.Windows.DependencyObject)element, GetWrapper(handler));
 		}
 
 		[DispId(8)]
 		public void AddTargetUpdatedHandler(DependencyObject element, GenericEventHandler handler)
 		{
-			System.Windows.Data.Binding.AddTargetUpdatedHandler((System.Windows.DependencyObject)element, (sender, e) => ((System.EventHandler<System.Windows.Data.DataTransferEventArgs>)ClrUtils.UnwrapObject(handler))(sender, e));
+			System.Windows.Data.Binding.AddTargetUpdatedHandler((System.Windows.DependencyObject)element, GetWrapper(handler));
 		}
 
 		[DispId(9)]
 		public void RemoveTargetUpdatedHandler(DependencyObject element, GenericEventHandler handler)
 		{
-			System.Windows.Data.Binding.RemoveTargetUpdatedHandler((System.Windows.DependencyObject)element, (sender, e) => ((System.EventHandler<System.Windows.Data.DataTransferEventArgs>)ClrUtils.UnwrapObject(handler))(sender, e));
+			System.Windows.Data.Binding.RemoveTargetUpdatedHandler((System.Windows.DependencyObject)element, GetWrapper(handler));
 		}
 
 		[DispId(10)]
