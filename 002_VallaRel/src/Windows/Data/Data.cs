@@ -365,10 +365,11 @@ namespace VallaRel.Windows.Data
             get
             {
                 // A missing filter is reported as null, never as a wrapper around nothing.
-                if (_Binding.UpdateSourceExceptionFilter == null) return null;
-                // The closure reads the filter at call time, so a later change to the binding's
-                // filter is picked up by an already returned callback.
-                return new UpdateSourceExceptionFilterCallback(delegate(object bindExpression, Exception exception) { return _Binding.UpdateSourceExceptionFilter((System.Object)bindExpression, (System.Exception)exception); });
+                System.Windows.Data.UpdateSourceExceptionFilterCallback filter = _Binding.UpdateSourceExceptionFilter;
+                if (filter == null) return null;
+                // The closure captures the filter current at read time, so a later change to the
+                // binding's filter does not affect an already returned callback.
+                return new UpdateSourceExceptionFilterCallback(delegate(object bindExpression, Exception exception) { return filter((System.Object)bindExpression, (System.Exception)exception); });
             }
             set
             {
