@@ -79,6 +79,15 @@ namespace Tests
             wrapped.Remove_Disposed(onDisposed);
             component.Dispose();
             Assert.Equal(0, disposedCalls);
+
+            var person = new Person();
+            int changedCalls = 0;
+            VallaRel.EventHandler onChanged = (sender, e) => changedCalls++;
+            var name = new PropertyDescriptor(SCM.TypeDescriptor.GetProperties(person)["Name"]);
+            name.AddValueChanged((object)person, onChanged);
+            name.RemoveValueChanged((object)person, onChanged);
+            name.SetValue((object)person, "Ada");
+            Assert.Equal(0, changedCalls);
         }
     }
 }

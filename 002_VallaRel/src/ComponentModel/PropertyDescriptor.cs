@@ -220,7 +220,7 @@ namespace VallaRel.ComponentModel
         {
             _PropertyDescriptor.AddValueChanged(
                 ClrUtils.UnwrapObject(component), 
-                (sender, e) => handler.Invoke(sender, e)
+                ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>(_PropertyDescriptor.Name, ClrUtils.UnwrapObject(component), handler, (sender, e) => handler.Invoke(sender, e))
                 );
         }
 
@@ -232,7 +232,7 @@ namespace VallaRel.ComponentModel
         {
             _PropertyDescriptor.AddValueChanged(
                 ClrUtils.UnwrapObject(component),
-                (sender, e) => handler.Invoke(sender, e)
+                ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>(_PropertyDescriptor.Name, ClrUtils.UnwrapObject(component), handler, (sender, e) => handler.Invoke(sender, e))
                 );
         }
 
@@ -345,14 +345,14 @@ namespace VallaRel.ComponentModel
         }
 
         /// <summary>
-        /// Forwards a newly created lambda, in the same way AddValueChanged does.
+        /// Forwards the lambda AddValueChanged kept for the handler on this property and component.
         /// </summary>
         [DispId(31)]
         public void RemoveValueChanged(object component, EventHandler handler)
         {
             _PropertyDescriptor.RemoveValueChanged(
                 ClrUtils.UnwrapObject(component),
-                (sender, e) => handler.Invoke(sender, e)
+                ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>(_PropertyDescriptor.Name, ClrUtils.UnwrapObject(component), handler, (sender, e) => handler.Invoke(sender, e))
                 );
         }
 
@@ -361,7 +361,7 @@ namespace VallaRel.ComponentModel
         {
             _PropertyDescriptor.RemoveValueChanged(
                 ClrUtils.UnwrapObject(component),
-                (sender, e) => handler.Invoke(sender, e)
+                ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>(_PropertyDescriptor.Name, ClrUtils.UnwrapObject(component), handler, (sender, e) => handler.Invoke(sender, e))
                 );
         }
 

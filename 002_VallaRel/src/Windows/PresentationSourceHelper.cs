@@ -38,18 +38,17 @@ namespace VallaRel.Windows
         {
             System.Windows.PresentationSource.AddSourceChangedHandler(
                 ClrUtils.UnWrap<System.Windows.IInputElement>(element), 
-                (sender, e) => { handler.Invoke(sender,e); }); 
+                ClrEventCallbacks.Instance.KeepHandler<System.Windows.SourceChangedEventHandler>("SourceChanged", ClrUtils.UnWrap<System.Windows.IInputElement>(element), handler, (sender, e) => { handler.Invoke(sender,e); })); 
         }
         /// <summary>
-        /// The lambda is a new delegate, so it never matches the one added by
-        /// AddSourceChangedHandler, and the earlier handler stays attached.
+        /// Removes the delegate AddSourceChangedHandler kept for the handler on this element.
         /// </summary>
         [DispId(4)]
         public void RemoveSourceChangedHandler(IInputElement e, SourceChangedEventHandler handler)
         {
             System.Windows.PresentationSource.RemoveSourceChangedHandler(
                 ClrUtils.UnWrap<System.Windows.IInputElement>(e), 
-                (sender, e_) => { handler.Invoke(sender,e_); }); 
+                ClrEventCallbacks.Instance.TakeHandler<System.Windows.SourceChangedEventHandler>("SourceChanged", ClrUtils.UnWrap<System.Windows.IInputElement>(e), handler, (sender, e_) => { handler.Invoke(sender,e_); })); 
         }
     }
 }
