@@ -53,10 +53,11 @@ namespace VallaRel.Net
 		{
 			get
 			{
-				// The framework delegate is read again inside the lambda, so a delegate obtained
-				// earlier follows later changes and throws if the selector has since been cleared.
-				return _HttpListener.AuthenticationSchemeSelectorDelegate != null
-					? ((VallaRel.Net.AuthenticationSchemeSelector)(httpRequest => _HttpListener.AuthenticationSchemeSelectorDelegate((System.Net.HttpListenerRequest)httpRequest)))
+				// The framework delegate is read once here and the lambda calls it, so a delegate
+				// obtained earlier keeps calling that selector after later changes or a clear.
+				System.Net.AuthenticationSchemeSelector selector = _HttpListener.AuthenticationSchemeSelectorDelegate;
+				return selector != null
+					? ((VallaRel.Net.AuthenticationSchemeSelector)(httpRequest => selector((System.Net.HttpListenerRequest)httpRequest)))
 					: null;
 			}
 			set
@@ -74,8 +75,9 @@ namespace VallaRel.Net
 		{
 			get
 			{
-				return _HttpListener.ExtendedProtectionSelectorDelegate != null
-					? ((VallaRel.Net.HttpListener_ExtendedProtectionSelector)(request => (VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy)_HttpListener.ExtendedProtectionSelectorDelegate((System.Net.HttpListenerRequest)request)))
+				System.Net.HttpListener.ExtendedProtectionSelector selector = _HttpListener.ExtendedProtectionSelectorDelegate;
+				return selector != null
+					? ((VallaRel.Net.HttpListener_ExtendedProtectionSelector)(request => (VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy)selector((System.Net.HttpListenerRequest)request)))
 					: null;
 			}
 			set

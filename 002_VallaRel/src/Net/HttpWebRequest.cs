@@ -233,8 +233,9 @@ namespace VallaRel.Net
                 // itself. Reading the property twice therefore gives two delegates that are not
                 // equal, and this getter's result cannot be compared against the value that was
                 // set.
-                return (_HttpWebRequest.ContinueDelegate == null) ? null :
-                    new HttpContinueDelegate((int StatusCode, WebHeaderCollection httpHeaders) => {_HttpWebRequest.ContinueDelegate(StatusCode, httpHeaders); });
+                System.Net.HttpContinueDelegate continueDelegate = _HttpWebRequest.ContinueDelegate;
+                return (continueDelegate == null) ? null :
+                    new HttpContinueDelegate((int StatusCode, WebHeaderCollection httpHeaders) => {continueDelegate(StatusCode, httpHeaders); });
             }
             set 
             { 
@@ -418,8 +419,9 @@ namespace VallaRel.Net
                 // Each read builds a new forwarding delegate, in the same way as ContinueDelegate.
                 // The framework invokes the stored callback during the TLS handshake, and whatever
                 // that callback returns decides whether the server certificate is accepted.
-                return (_HttpWebRequest.ServerCertificateValidationCallback == null) ? null :
-                    new VallaRel.Net.Security.RemoteCertificateValidationCallback((object sender, VallaRel.Security.Cryptography.X509Certificates.X509Certificate certificate, VallaRel.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) => {return _HttpWebRequest.ServerCertificateValidationCallback(sender, certificate, chain, sslPolicyErrors); });
+                System.Net.Security.RemoteCertificateValidationCallback callback = _HttpWebRequest.ServerCertificateValidationCallback;
+                return (callback == null) ? null :
+                    new VallaRel.Net.Security.RemoteCertificateValidationCallback((object sender, VallaRel.Security.Cryptography.X509Certificates.X509Certificate certificate, VallaRel.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) => {return callback(sender, certificate, chain, sslPolicyErrors); });
             }
             set 
             { 

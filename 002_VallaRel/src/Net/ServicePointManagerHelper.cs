@@ -88,9 +88,10 @@ namespace VallaRel.Net
             {
                 // The getter returns a new wrapper round the framework delegate each time, so two
                 // reads are never the same delegate.
-                return System.Net.ServicePointManager.ServerCertificateValidationCallback != null ? new RemoteCertificateValidationCallback((object sender, X509Certificate certificate, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) =>
+                System.Net.Security.RemoteCertificateValidationCallback callback = System.Net.ServicePointManager.ServerCertificateValidationCallback;
+                return callback != null ? new RemoteCertificateValidationCallback((object sender, X509Certificate certificate, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) =>
                   {
-                      return System.Net.ServicePointManager.ServerCertificateValidationCallback((object)sender, (System.Security.Cryptography.X509Certificates.X509Certificate)certificate, (System.Security.Cryptography.X509Certificates.X509Chain)chain, sslPolicyErrors);
+                      return callback((object)sender, (System.Security.Cryptography.X509Certificates.X509Certificate)certificate, (System.Security.Cryptography.X509Certificates.X509Chain)chain, sslPolicyErrors);
                   }
                 ) : null;
             }

@@ -79,13 +79,14 @@ namespace VallaRel.Transactions
 			get
 			{
 				// Each get builds a new wrapper delegate, so two reads never return the same
-				// instance. The wrapper calls whatever runtime callback is set at the time it
-				// runs, not the one that was set when it was read.
-				if (System.Transactions.TransactionManager.HostCurrentCallback != null)
+				// instance. The wrapper calls the runtime callback that was set when it was read,
+				// not whatever is set at the time it runs.
+				System.Transactions.HostCurrentTransactionCallback callback = System.Transactions.TransactionManager.HostCurrentCallback;
+				if (callback != null)
 				{
 					return new HostCurrentTransactionCallback(() =>
 						{
-							return (Transaction)System.Transactions.TransactionManager.HostCurrentCallback();
+							return (Transaction)callback();
 						});
 				}
 				return null;

@@ -523,13 +523,14 @@ namespace VallaRel.Xml
             {
                 get
                 {
-                    if (this._XmlDeserializationEvents.OnUnknownNode != null)
+                    System.Xml.Serialization.XmlNodeEventHandler handler = this._XmlDeserializationEvents.OnUnknownNode;
+                    if (handler != null)
                     {
-                        // This lambda reads the field when it runs, not when it is built. A
-                        // handler later set through this wrapper changes what an earlier returned
-                        // delegate calls. The argument is converted back to the framework type
-                        // before the call.
-                        return new XmlNodeEventHandler((sender, e) => _XmlDeserializationEvents.OnUnknownNode(sender, (System.Xml.Serialization.XmlNodeEventArgs)e));
+                        // This lambda calls the handler read here, not the field when it runs. A
+                        // handler later set through this wrapper does not change what an earlier
+                        // returned delegate calls. The argument is converted back to the framework
+                        // type before the call.
+                        return new XmlNodeEventHandler((sender, e) => handler(sender, (System.Xml.Serialization.XmlNodeEventArgs)e));
                     }
                     return null;
                 }
@@ -559,10 +560,11 @@ namespace VallaRel.Xml
             {
                 get
                 {
-                    if (this._XmlDeserializationEvents.OnUnknownAttribute != null)
+                    System.Xml.Serialization.XmlAttributeEventHandler handler = this._XmlDeserializationEvents.OnUnknownAttribute;
+                    if (handler != null)
                     {
-                        // Reads the field when invoked, so it follows later sets.
-                        return new XmlAttributeEventHandler((sender, e) => _XmlDeserializationEvents.OnUnknownAttribute(sender, (System.Xml.Serialization.XmlAttributeEventArgs)e));
+                        // Calls the handler read here, so later sets do not change it.
+                        return new XmlAttributeEventHandler((sender, e) => handler(sender, (System.Xml.Serialization.XmlAttributeEventArgs)e));
                     }
                     return null;
                 }
@@ -588,10 +590,11 @@ namespace VallaRel.Xml
             {
                 get
                 {
-                    if (this._XmlDeserializationEvents.OnUnknownElement != null)
+                    System.Xml.Serialization.XmlElementEventHandler handler = this._XmlDeserializationEvents.OnUnknownElement;
+                    if (handler != null)
                     {
-                        // Reads the field when invoked, so it follows later sets.
-                        return new XmlElementEventHandler((sender, e) => _XmlDeserializationEvents.OnUnknownElement(sender, (System.Xml.Serialization.XmlElementEventArgs)e));
+                        // Calls the handler read here, so later sets do not change it.
+                        return new XmlElementEventHandler((sender, e) => handler(sender, (System.Xml.Serialization.XmlElementEventArgs)e));
                     }
                     return null;
                 }
@@ -616,10 +619,11 @@ namespace VallaRel.Xml
             {
                 get
                 {
-                    if (this._XmlDeserializationEvents.OnUnreferencedObject != null)
+                    System.Xml.Serialization.UnreferencedObjectEventHandler handler = this._XmlDeserializationEvents.OnUnreferencedObject;
+                    if (handler != null)
                     {
-                        // Reads the field when invoked, so it follows later sets.
-                        return new UnreferencedObjectEventHandler((sender, e) => _XmlDeserializationEvents.OnUnreferencedObject(sender, (System.Xml.Serialization.UnreferencedObjectEventArgs)e));
+                        // Calls the handler read here, so later sets do not change it.
+                        return new UnreferencedObjectEventHandler((sender, e) => handler(sender, (System.Xml.Serialization.UnreferencedObjectEventArgs)e));
                     }
                     return null;
                 }

@@ -104,7 +104,8 @@ namespace VallaRel.Net.Http
             {
                 // Each get returns a new lambda, so a delegate read back never compares equal to
                 // the one that was set and cannot be used to remove it.
-                return _WebRequestHandler.ServerCertificateValidationCallback != null ? (sender, certificate, chain, sslPolicyErrors) => _WebRequestHandler.ServerCertificateValidationCallback(sender, certificate, chain, sslPolicyErrors) : (RemoteCertificateValidationCallback)null;
+                System.Net.Security.RemoteCertificateValidationCallback callback = _WebRequestHandler.ServerCertificateValidationCallback;
+                return callback != null ? (sender, certificate, chain, sslPolicyErrors) => callback(sender, certificate, chain, sslPolicyErrors) : (RemoteCertificateValidationCallback)null;
             }
             set
             {

@@ -74,13 +74,14 @@ namespace VallaRel.Runtime.Remoting.Messaging
 						{
 							// The getter builds a new delegate on each read that calls the current
 							// inner filter, so two reads never compare equal as delegates.
-							if (_RemotingSurrogateSelector.Filter != null)
+							System.Runtime.Remoting.Messaging.MessageSurrogateFilter filter = _RemotingSurrogateSelector.Filter;
+							if (filter != null)
 							{
 								return new MessageSurrogateFilter(delegate(string key, object value_)
 								{
-									// Reads the inner Filter again at call time, so a later setter
-									// call changes what an earlier returned delegate runs.
-									return _RemotingSurrogateSelector.Filter(key, value_);
+									// Calls the inner Filter read when the getter ran, so a later setter
+									// call does not change what an earlier returned delegate runs.
+									return filter(key, value_);
 								});
 							}
 							return null;

@@ -62,9 +62,9 @@ namespace VallaRel.ServiceModel.Security.Tokens
         {
             // Returns a new delegate on each read that forwards to the current framework handler,
             // so two reads are never reference-equal and cannot be used to unsubscribe.
-            get => _IIssuanceSecurityTokenAuthenticator.IssuedSecurityTokenHandler != null ? new IssuedSecurityTokenHandler((VallaRel.IdentityModel.Tokens.SecurityToken issuedToken, EndpointAddress tokenRequestor) =>
+            get => _IIssuanceSecurityTokenAuthenticator.IssuedSecurityTokenHandler is System.ServiceModel.Security.Tokens.IssuedSecurityTokenHandler handler ? new IssuedSecurityTokenHandler((VallaRel.IdentityModel.Tokens.SecurityToken issuedToken, EndpointAddress tokenRequestor) =>
             
-                _IIssuanceSecurityTokenAuthenticator.IssuedSecurityTokenHandler(issuedToken, tokenRequestor))
+                handler(issuedToken, tokenRequestor))
 
                 : null;
 
@@ -94,9 +94,9 @@ namespace VallaRel.ServiceModel.Security.Tokens
         public RenewedSecurityTokenHandler RenewedSecurityTokenHandler
         {
             // Like the issued handler, each read builds a fresh forwarding delegate.
-            get => _IIssuanceSecurityTokenAuthenticator.RenewedSecurityTokenHandler != null ? new RenewedSecurityTokenHandler((VallaRel.IdentityModel.Tokens.SecurityToken newSecurityToken, VallaRel.IdentityModel.Tokens.SecurityToken oldSecurityToken) =>
+            get => _IIssuanceSecurityTokenAuthenticator.RenewedSecurityTokenHandler is System.ServiceModel.Security.Tokens.RenewedSecurityTokenHandler handler ? new RenewedSecurityTokenHandler((VallaRel.IdentityModel.Tokens.SecurityToken newSecurityToken, VallaRel.IdentityModel.Tokens.SecurityToken oldSecurityToken) =>
 
-                _IIssuanceSecurityTokenAuthenticator.RenewedSecurityTokenHandler(newSecurityToken, oldSecurityToken))
+                handler(newSecurityToken, oldSecurityToken))
 
                 : null;
 
