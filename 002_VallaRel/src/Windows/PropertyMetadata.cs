@@ -168,13 +168,14 @@ namespace VallaRel.Windows
             {
                 // A null native callback maps to null and is not wrapped in an adapter that would
                 // fail on call.
-                if (_PropertyMetadata.PropertyChangedCallback == null)
+                System.Windows.PropertyChangedCallback callback = _PropertyMetadata.PropertyChangedCallback;
+                if (callback == null)
                     return null;
                 else
                     return new PropertyChangedCallback(
                         (d,e)=>
                         {
-                            _PropertyMetadata.PropertyChangedCallback((System.Windows.DependencyObject)d, (System.Windows.DependencyPropertyChangedEventArgs)e);
+                            callback((System.Windows.DependencyObject)d, (System.Windows.DependencyPropertyChangedEventArgs)e);
                         });
             }
             // A null value clears the native callback; any other value is stored behind an
@@ -199,13 +200,14 @@ namespace VallaRel.Windows
             // new adapter.
             get
             {
-                if (_PropertyMetadata.CoerceValueCallback == null)
+                System.Windows.CoerceValueCallback callback = _PropertyMetadata.CoerceValueCallback;
+                if (callback == null)
                     return null;
                 else
                     return new CoerceValueCallback(
                         (d,baseValue)=>
                         {
-                            return _PropertyMetadata.CoerceValueCallback((System.Windows.DependencyObject)d, baseValue);
+                            return callback((System.Windows.DependencyObject)d, baseValue);
                         });
             }
             set

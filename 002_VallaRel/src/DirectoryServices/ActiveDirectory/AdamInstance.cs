@@ -105,15 +105,16 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
 		}
 
 		/// <summary>
-		/// The getter hands back a new delegate on each read that calls whatever callback is
-		/// current at call time, so two reads never compare equal.
+		/// The getter hands back a new delegate on each read that calls the callback current
+		/// at read time, so two reads never compare equal.
 		/// </summary>
 		[DispId(8)]
 		public SyncUpdateCallback SyncFromAllServersCallback {
 			get {
-				if (_AdamInstance.SyncFromAllServersCallback != null) {
+				System.DirectoryServices.ActiveDirectory.SyncUpdateCallback callback = _AdamInstance.SyncFromAllServersCallback;
+				if (callback != null) {
 					return delegate( System.DirectoryServices.ActiveDirectory.SyncFromAllServersEvent eventType, string targetServer, string sourceServer, SyncFromAllServersOperationException exception ) {
-						return _AdamInstance.SyncFromAllServersCallback(eventType, targetServer, sourceServer, exception);
+						return callback(eventType, targetServer, sourceServer, exception);
 					};
 				}
 

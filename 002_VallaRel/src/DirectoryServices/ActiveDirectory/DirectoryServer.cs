@@ -92,15 +92,16 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
             get {
                 // Without this check the getter would return a live delegate wrapping a null
                 // callback. It returns null instead, so clients can tell when no callback is set.
-                if ( _DirectoryServer.SyncFromAllServersCallback != null ) {
+                System.DirectoryServices.ActiveDirectory.SyncUpdateCallback callback = _DirectoryServer.SyncFromAllServersCallback;
+                if ( callback != null ) {
                     return ( (System.DirectoryServices.ActiveDirectory.SyncFromAllServersEvent eventType,
                                     string targetServer,
                                     string sourceServer,
                                     SyncFromAllServersOperationException exception) => {
-                                        // The inner callback is read each time this delegate is
-                                        // called, not when it was handed out, so it always uses
-                                        // whichever callback is current on the server.
-                                        return _DirectoryServer.SyncFromAllServersCallback(
+                                        // The inner callback is read when this delegate is
+                                        // handed out, so a later change on the server does not
+                                        // affect it.
+                                        return callback(
                                                 eventType,
                                                 targetServer,
                                                 sourceServer,

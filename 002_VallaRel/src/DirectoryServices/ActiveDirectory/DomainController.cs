@@ -146,17 +146,17 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             {
                 // When no callback has been set, this returns null instead of an adapter, so
                 // callers can test for absence.
-                if (_DomainController.SyncFromAllServersCallback != null) {
+                global::System.DirectoryServices.ActiveDirectory.SyncUpdateCallback callback = _DomainController.SyncFromAllServersCallback;
+                if (callback != null) {
                     // The getter never hands back the delegate that was stored. Each read builds a
                     // new lambda, so two reads are never reference-equal, and assigning a read
-                    // value back to this property adds another layer of wrapping. The lambda reads
-                    // the inner callback at call time, not at read time, so it reflects whatever
-                    // was assigned last.
+                    // value back to this property adds another layer of wrapping. The lambda calls
+                    // the inner callback read here, so a later assignment does not affect it.
                     return (global::System.DirectoryServices.ActiveDirectory.SyncFromAllServersEvent eventType, string targetServer, string sourceServer, SyncFromAllServersOperationException exception) => {
                         // The wrapper exception type is cast back to the library type before the
                         // stored callback runs. That callback was assigned in terms of the library
                         // type.
-                        return _DomainController.SyncFromAllServersCallback(eventType, targetServer, sourceServer, (global::System.DirectoryServices.ActiveDirectory.SyncFromAllServersOperationException)exception);
+                        return callback(eventType, targetServer, sourceServer, (global::System.DirectoryServices.ActiveDirectory.SyncFromAllServersOperationException)exception);
                     };
                 }
                 return null;

@@ -122,13 +122,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             get
             {
-                if (this._GlobalCatalog.SyncFromAllServersCallback != null)
+                global::System.DirectoryServices.ActiveDirectory.SyncUpdateCallback callback = this._GlobalCatalog.SyncFromAllServersCallback;
+                if (callback != null)
                 {
-                    // The returned delegate reads the wrapped callback on each call rather than
-                    // capturing it, so it follows later reassignments of the wrapped property.
+                    // The returned delegate captures the wrapped callback read here, so later
+                    // reassignments of the wrapped property do not affect it.
                     return delegate (global::System.DirectoryServices.ActiveDirectory.SyncFromAllServersEvent eventType, string targetServer, string sourceServer, SyncFromAllServersOperationException exception)
                     {
-                        return this._GlobalCatalog.SyncFromAllServersCallback(eventType, targetServer, sourceServer, exception);
+                        return callback(eventType, targetServer, sourceServer, exception);
                     };
                 }
                 return null;

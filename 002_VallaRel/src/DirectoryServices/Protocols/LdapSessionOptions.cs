@@ -215,10 +215,11 @@ public class LdapSessionOptions : IClrObject
 	{
 		// The getter builds a new wrapper delegate on each read, so two reads never return the
 		// same delegate instance; null stays null.
-		get { return (_LdapSessionOptions.QueryClientCertificate != null ? new QueryClientCertificateCallback(
+		get { global::System.DirectoryServices.Protocols.QueryClientCertificateCallback callback = _LdapSessionOptions.QueryClientCertificate;
+              return (callback != null ? new QueryClientCertificateCallback(
                 (global::VallaRel.DirectoryServices.Protocols.LdapConnection connection, Byte2DimArray trustedCAs) =>
                  { return (global::VallaRel.Security.Cryptography.X509Certificates.X509Certificate)
-                      _LdapSessionOptions.QueryClientCertificate((global::System.DirectoryServices.Protocols.LdapConnection)connection, (global::System.Byte[][])trustedCAs); } ) : null); }
+                      callback((global::System.DirectoryServices.Protocols.LdapConnection)connection, (global::System.Byte[][])trustedCAs); } ) : null); }
 		// Setting null clears the callback; otherwise the client delegate is wrapped in a lambda
 		// that converts the connection and trusted CA byte arrays on each call.
 		set { if (value == null) _LdapSessionOptions.QueryClientCertificate = null;
@@ -229,10 +230,11 @@ public class LdapSessionOptions : IClrObject
 		[DispId(24)]
 	public VerifyServerCertificateCallback VerifyServerCertificate
 	{
-		get { return (_LdapSessionOptions.VerifyServerCertificate != null ? new VerifyServerCertificateCallback(
+		get { global::System.DirectoryServices.Protocols.VerifyServerCertificateCallback callback = _LdapSessionOptions.VerifyServerCertificate;
+              return (callback != null ? new VerifyServerCertificateCallback(
                 (global::VallaRel.DirectoryServices.Protocols.LdapConnection connection, global::VallaRel.Security.Cryptography.X509Certificates.X509Certificate certificate) =>
                  { return (bool)
-                      _LdapSessionOptions.VerifyServerCertificate((global::System.DirectoryServices.Protocols.LdapConnection)connection, (global::System.Security.Cryptography.X509Certificates.X509Certificate)certificate); } ) : null); }
+                      callback((global::System.DirectoryServices.Protocols.LdapConnection)connection, (global::System.Security.Cryptography.X509Certificates.X509Certificate)certificate); } ) : null); }
 		// Same pattern as QueryClientCertificate: null clears it, otherwise the certificate is
 		// converted to the wrapper type before the client delegate decides.
 		set { if (value == null) _LdapSessionOptions.VerifyServerCertificate = null;

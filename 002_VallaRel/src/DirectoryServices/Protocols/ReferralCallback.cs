@@ -84,17 +84,18 @@ namespace VallaRel.DirectoryServices.Protocols
 		{
                     get
                     {
-                        // The getter builds a new delegate on each read that calls whatever
-                        // handler the wrapped object holds at call time, so two reads never
+                        // The getter builds a new delegate on each read that calls the
+                        // handler the wrapped object held at read time, so two reads never
                         // compare equal as delegates.
-                        if (_ReferralCallback.QueryForConnection != null)
+                        System.DirectoryServices.Protocols.QueryForConnectionCallback callback = _ReferralCallback.QueryForConnection;
+                        if (callback != null)
                         {
                             // The wrapper-typed arguments are passed straight to the library
                             // delegate, which depends on the implicit conversions from the wrapper
                             // types to the library types.
                             return new QueryForConnectionCallback((VallaRel.DirectoryServices.Protocols.LdapConnection primaryConnection, VallaRel.DirectoryServices.Protocols.LdapConnection referralFromConnection, string newDistinguishedName, VallaRel.DirectoryServices.Protocols.LdapDirectoryIdentifier identifier, VallaRel.Net.NetworkCredential credential, long currentUserToken) =>
                             {
-                                var _result = _ReferralCallback.QueryForConnection.Invoke(primaryConnection, referralFromConnection, newDistinguishedName, identifier, credential, currentUserToken);
+                                var _result = callback.Invoke(primaryConnection, referralFromConnection, newDistinguishedName, identifier, credential, currentUserToken);
                                 return _result;
                             }
                             );
@@ -134,11 +135,12 @@ namespace VallaRel.DirectoryServices.Protocols
                     {
                         // Same adaptation as QueryForConnection, with the extra new connection and
                         // the bind error code passed through unchanged.
-                        if (_ReferralCallback.NotifyNewConnection != null)
+                        System.DirectoryServices.Protocols.NotifyOfNewConnectionCallback callback = _ReferralCallback.NotifyNewConnection;
+                        if (callback != null)
                         {
                             return new NotifyOfNewConnectionCallback((VallaRel.DirectoryServices.Protocols.LdapConnection primaryConnection, VallaRel.DirectoryServices.Protocols.LdapConnection referralFromConnection, string newDistinguishedName, VallaRel.DirectoryServices.Protocols.LdapDirectoryIdentifier identifier, VallaRel.DirectoryServices.Protocols.LdapConnection newConnection, VallaRel.Net.NetworkCredential credential, long currentUserToken, int errorCodeFromBind) =>
                             {
-                                var _result = _ReferralCallback.NotifyNewConnection.Invoke(primaryConnection, referralFromConnection, newDistinguishedName, identifier, newConnection, credential, currentUserToken, errorCodeFromBind);
+                                var _result = callback.Invoke(primaryConnection, referralFromConnection, newDistinguishedName, identifier, newConnection, credential, currentUserToken, errorCodeFromBind);
                                 return _result;
                             }
                             );
@@ -173,11 +175,12 @@ namespace VallaRel.DirectoryServices.Protocols
                     {
                         // Same adaptation again; this callback returns nothing, so the lambda only
                         // forwards the call.
-                        if (_ReferralCallback.DereferenceConnection != null)
+                        System.DirectoryServices.Protocols.DereferenceConnectionCallback callback = _ReferralCallback.DereferenceConnection;
+                        if (callback != null)
                         {
                             return new DereferenceConnectionCallback((VallaRel.DirectoryServices.Protocols.LdapConnection primaryConnection, VallaRel.DirectoryServices.Protocols.LdapConnection connectionToDereference) =>
                             {
-                                _ReferralCallback.DereferenceConnection.Invoke(primaryConnection, connectionToDereference);
+                                callback.Invoke(primaryConnection, connectionToDereference);
                             }
                             );
                         }

@@ -188,12 +188,11 @@ namespace VallaRel.Windows.Controls
             get
             {
                 // The getter builds a new delegate on every call, so two reads never compare equal
-                // by reference. The lambda reads the field when it is invoked, not when it is
-                // created. A wrapper obtained earlier therefore calls whatever callback is current
-                // at that time, and throws NullReferenceException if the callback has since been
-                // cleared.
-                return _ContextMenu.CustomPopupPlacementCallback == null ? null :
-                new VallaRel.Windows.Controls.Primitives.CustomPopupPlacementCallback((popupSize, targetSize, offset) => (VallaRel.Windows.Controls.Primitives.CustomPopupPlacementArray)_ContextMenu.CustomPopupPlacementCallback(popupSize, targetSize, offset));
+                // by reference. The lambda calls the callback read here, when it is created, so a
+                // wrapper obtained earlier is not affected by a later change or clearing.
+                System.Windows.Controls.Primitives.CustomPopupPlacementCallback callback = _ContextMenu.CustomPopupPlacementCallback;
+                return callback == null ? null :
+                new VallaRel.Windows.Controls.Primitives.CustomPopupPlacementCallback((popupSize, targetSize, offset) => (VallaRel.Windows.Controls.Primitives.CustomPopupPlacementArray)callback(popupSize, targetSize, offset));
             }
             set
             {
@@ -418,11 +417,11 @@ namespace VallaRel.Windows.Controls
         {
             get
             {
-                // As with CustomPopupPlacementCallback, each read returns a new wrapper that looks
-                // up the current selector when it is called. It throws if the selector has been
-                // set to null in the meantime.
-                return _ContextMenu.GroupStyleSelector == null ? null :
-                    new GroupStyleSelector((group, level) => (GroupStyle)_ContextMenu.GroupStyleSelector(group, level));                
+                // As with CustomPopupPlacementCallback, each read returns a new wrapper that calls
+                // the selector current at read time.
+                Controls_Windows.GroupStyleSelector selector = _ContextMenu.GroupStyleSelector;
+                return selector == null ? null :
+                    new GroupStyleSelector((group, level) => (GroupStyle)selector(group, level));                
             }
             set
             {

@@ -177,14 +177,14 @@ namespace VallaRel.Windows.Controls
                 // Each read builds a new closure over the current platform selector. Two reads
                 // therefore return delegates that are not equal, and assigning a read value back
                 // wraps it again instead of restoring the original.
-                if (_ItemsControl.GroupStyleSelector != null)
+                System.Windows.Controls.GroupStyleSelector selector = _ItemsControl.GroupStyleSelector;
+                if (selector != null)
                 {
-                    // The closure reads _ItemsControl.GroupStyleSelector at call time, not when it
-                    // was built. If the selector is later cleared, calling a previously returned
-                    // delegate invokes null and throws NullReferenceException.
+                    // The closure calls the selector read here, so a later change or clearing of
+                    // the platform selector does not affect a previously returned delegate.
                     return (VallaRel.Windows.Data.CollectionViewGroup group, int level) =>
                     {
-                        return _ItemsControl.GroupStyleSelector(group, level);
+                        return selector(group, level);
                     };
                 }
                 else

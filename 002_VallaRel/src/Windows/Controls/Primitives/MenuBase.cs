@@ -97,7 +97,7 @@ namespace VallaRel.Windows.Controls.Primitives
             // The getter builds a new adapter delegate on every read. A value read back is
             // therefore never reference-equal to the one that was set, and it wraps the current
             // toolkit selector, which may itself be an adapter made by the setter.
-            get => _MenuBase.GroupStyleSelector != null ? new GroupStyleSelector((group, level) => (GroupStyle)_MenuBase.GroupStyleSelector((System.Windows.Data.CollectionViewGroup)group, level)) : null;
+            get => _MenuBase.GroupStyleSelector is System.Windows.Controls.GroupStyleSelector selector ? new GroupStyleSelector((group, level) => (GroupStyle)selector((System.Windows.Data.CollectionViewGroup)group, level)) : null;
             set
             {
                 // Null clears the selector directly, because wrapping null in a lambda would
