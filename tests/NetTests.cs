@@ -42,6 +42,13 @@ namespace Tests
 
                 HttpWebRequest request = new WebRequestHelper().CreateHttp(prefix + "request");
                 request.Method = "GET";
+                int checks = 0;
+                request.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => { checks++; return true; };
+                request.ServerCertificateValidationCallback = request.ServerCertificateValidationCallback;
+                var validation = request.ServerCertificateValidationCallback;
+                request.ServerCertificateValidationCallback = null;
+                Assert.True(validation(null, null, null, System.Net.Security.SslPolicyErrors.None));
+                Assert.Equal(1, checks);
                 WebResponse response = request.GetResponse();
                 Assert.Equal("GET /request", new StreamReader(response.GetResponseStream()).ReadToEnd());
                 response.Close();
