@@ -98,7 +98,7 @@ namespace VallaRel.Windows.Forms
                 // The framework context creates a binding manager on first request for a data
                 // source and returns the same one after that.
                 return
-                  (BindingManagerBase)(_BindingContext[dataSource]);
+                  (BindingManagerBase)(_BindingContext[(Object)ClrUtils.UnwrapObject(dataSource)]);
             }
         }
 
@@ -112,7 +112,7 @@ namespace VallaRel.Windows.Forms
             get
             {
                 return
-                  (BindingManagerBase)(_BindingContext[dataSource, dataMember]);
+                  (BindingManagerBase)(_BindingContext[(Object)ClrUtils.UnwrapObject(dataSource), dataMember]);
             }
         }
 
