@@ -146,9 +146,9 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(15)]
-        public IEnumerable AsIEnumerable()
+        public VallaRel.Collections.IEnumerable AsIEnumerable()
         {
-            return VallaRel.Common.ClrUtils.Wrap<IEnumerable>(_CheckedItemCollection);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_CheckedItemCollection);
         }
 
         /// <summary>
