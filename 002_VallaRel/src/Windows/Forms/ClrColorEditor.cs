@@ -302,7 +302,7 @@ namespace VallaRel.Windows.Forms
             if (obj is ClrColorEditor)
                 return (ClrColorEditor)obj == this;
             
-            return obj is ClrObject && this.Equals((ClrObject)obj);
+            return obj is ClrObject && this.Equal((ClrObject)obj);
 
         }
 
