@@ -37,9 +37,8 @@ namespace VallaRel.Windows.Forms
 			string dataMember)
 			
 		{
-			// The data source is passed through as given here, whereas the overloads below unwrap
-			// it first.
-			this._Binding = new System.Windows.Forms.Binding(propertyName, dataSource, dataMember);
+			// The data source is unwrapped first, as in the overloads below.
+			this._Binding = new System.Windows.Forms.Binding(propertyName, VallaRel.Common.ClrUtils.UnwrapObject(dataSource), dataMember);
 		}
 		
 		/// <summary>
