@@ -114,6 +114,21 @@ namespace Tests
             Assert.Equal(1, drags);
         }
 
+        [Fact]
+        public void WrappedDataSourcesBindToTheObjectTheyHold()
+        {
+            var table = new System.Data.DataTable();
+            table.Columns.Add("Name");
+            table.Rows.Add("Ann");
+            object wrapped = new ClrObject(table);
+            var native = new SWF.BindingContext();
+            var context = new BindingContext(native);
+
+            Assert.Same(table, new Binding("Text", wrapped, "Name").DataSource);
+            Assert.Same(native[table], context[wrapped].Unwrap());
+            Assert.Same(native[table, "Name"], context[wrapped, "Name"].Unwrap());
+        }
+
         /// <summary>Raises an event of the wrapped control as the framework does, through its protected On method.</summary>
         static void Raise(Button button, string method, System.EventArgs e)
         {
