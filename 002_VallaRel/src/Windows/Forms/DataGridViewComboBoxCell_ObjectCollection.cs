@@ -103,10 +103,10 @@ namespace VallaRel.Windows.Forms
 			 {
 				 return _ObjectCollection[index];
 			 }
-			 // Unlike Add and Insert, the setter stores the value as passed and does not unwrap it
-			 // first. A ClrObject handed in here is stored as the wrapper itself.
+			 // Like Add and Insert, the setter unwraps the value before it is stored, so the list
+			 // holds the underlying object rather than the wrapper.
 			 set {
-				 _ObjectCollection[index] = value;
+				 _ObjectCollection[index] = ClrUtils.UnwrapObject(value);
 
 			 }
 		}
