@@ -25,9 +25,9 @@ namespace VallaRel.Windows.Forms.Design.Behavior
 
 		public AdornerArray(Array array)
 		{
-			// The cast through object only succeeds when the argument is an Adorner array at run
-			// time; any other array type throws InvalidCastException here rather than later.
-			_array = (System.Windows.Forms.Design.Behavior.Adorner[])(object)array;
+			// The cast only succeeds when the wrapped array is an Adorner array at run time; any
+			// other array type throws InvalidCastException here rather than later.
+			_array = (System.Windows.Forms.Design.Behavior.Adorner[])(System.Array)array;
 		}
 
 		public AdornerArray(System.Windows.Forms.Design.Behavior.Adorner[] array)
