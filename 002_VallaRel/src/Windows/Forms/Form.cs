@@ -1626,7 +1626,8 @@ public void Add_AutoSizeChanged(EventHandler Event)
 		// One entry per host delegate, keyed by that delegate.
 		// Remove_AutoSizeChanged(EventHandler) only finds handlers added through this overload on
 		// this same wrapper object.
-		_AutoSizeChangedHandlers[Event] = handler;
+		System.EventHandler existing;
+		_AutoSizeChangedHandlers[Event] = _AutoSizeChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 		_Form.AutoSizeChanged += handler;
 	}
 }
@@ -1640,8 +1641,10 @@ public void Remove_AutoSizeChanged(EventHandler Event)
 	{ 
 		// Detaching needs the stored lambda. A fresh lambda around the same host delegate would
 		// match nothing, and the subscription would stay.
-		_Form.AutoSizeChanged -= handler;
-		_AutoSizeChangedHandlers.Remove(Event);
+		System.Delegate[] list = handler.GetInvocationList();
+		System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+		_Form.AutoSizeChanged -= last;
+		if (list.Length > 1) _AutoSizeChangedHandlers[Event] = handler - last; else _AutoSizeChangedHandlers.Remove(Event);
 	}
 }
 
@@ -1690,7 +1693,8 @@ public void Add_AutoValidateChanged(EventHandler Event)
 		// Same wrapping as in Add_AutoSizeChanged. The stored lambda is what
 		// Remove_AutoValidateChanged detaches.
 		System.EventHandler handler = (object sender,System.EventArgs e) => {Event(sender,(EventArgs)e);};
-		_AutoValidateChangedHandlers[Event] = handler;
+		System.EventHandler existing;
+		_AutoValidateChangedHandlers[Event] = _AutoValidateChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 		_Form.AutoValidateChanged += handler;
 	}
 }
@@ -1702,8 +1706,10 @@ public void Remove_AutoValidateChanged(EventHandler Event)
 	// A null handler or one never added here is ignored.
 	if (Event != null && _AutoValidateChangedHandlers.TryGetValue(Event, out handler))
 	{ 
-		_Form.AutoValidateChanged -= handler;
-		_AutoValidateChangedHandlers.Remove(Event);
+		System.Delegate[] list = handler.GetInvocationList();
+		System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+		_Form.AutoValidateChanged -= last;
+		if (list.Length > 1) _AutoValidateChangedHandlers[Event] = handler - last; else _AutoValidateChangedHandlers.Remove(Event);
 	}
 }
 
