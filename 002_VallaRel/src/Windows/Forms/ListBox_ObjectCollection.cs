@@ -105,11 +105,11 @@ namespace VallaRel.Windows.Forms
                 {
                     return _ObjectCollection[index];
                 }
-                // The indexer setter stores the value without unwrapping it, unlike Add and
-                // Insert, so a handle passed here goes in as the handle itself.
+                // The indexer setter unwraps the value, like Add and Insert, so a handle passed
+                // here goes in as the plain object.
                 set
                 {
-                    _ObjectCollection[index] = value;
+                    _ObjectCollection[index] = ClrUtils.UnwrapObject(value);
                 }
             }
 
