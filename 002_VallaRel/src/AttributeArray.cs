@@ -26,7 +26,7 @@ namespace VallaRel
         /// </summary>
         public AttributeArray(Array array)
         {
-            _array = (System.Attribute[])(object)array;
+            _array = (System.Attribute[])(System.Array)array;
         }
 
         /// <summary>

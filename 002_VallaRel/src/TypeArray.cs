@@ -9,10 +9,10 @@ namespace VallaRel
 		private System.Type[] _array;
 		
 		/// <summary>
-		/// The cast goes through object so it compiles for this parameter type. It fails at run
-		/// time unless the value really is a System.Type[].
+		/// The cast takes the wrapped System.Array. It fails at run time unless the wrapped
+		/// array really is a System.Type[].
 		/// </summary>
-		public TypeArray(Array array) { _array = (System.Type[])(object)array; }
+		public TypeArray(Array array) { _array = (System.Type[])(System.Array)array; }
 
 		/// <summary>
 		/// This keeps the caller's array itself, not a copy, so later changes on either side are

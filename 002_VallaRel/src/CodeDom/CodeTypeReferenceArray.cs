@@ -29,7 +29,7 @@ namespace VallaRel.CodeDom
         /// </summary>
         public CodeTypeReferenceArray(Array array)
         {
-            _array = (System.CodeDom.CodeTypeReference[])(object)array;
+            _array = (System.CodeDom.CodeTypeReference[])(System.Array)array;
         }
         /// <summary>
         /// Stores the caller's array itself, not a copy, so writes through either side are seen by

@@ -22,9 +22,9 @@ namespace VallaRel.Data
 
         public EntityKeyMemberArray(Array array)
         {
-            // The cast through object throws InvalidCastException unless the argument really is an
+            // The cast takes the wrapped System.Array and throws InvalidCastException unless that is an
             // EntityKeyMember array; no copy is made.
-            _array = (System.Data.EntityKeyMember[])(object)array;
+            _array = (System.Data.EntityKeyMember[])(System.Array)array;
         }
 
         public EntityKeyMemberArray(System.Data.EntityKeyMember[] array)

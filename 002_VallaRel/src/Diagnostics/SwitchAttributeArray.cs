@@ -58,9 +58,9 @@ namespace VallaRel.Diagnostics {
 			private System.Diagnostics.SwitchAttribute[] _array;
 
 			public SwitchAttributeArray(Array array) {
-				// The cast through object does not copy anything. It throws InvalidCastException
-				// at run time unless the argument really is a SwitchAttribute array.
-				_array = (System.Diagnostics.SwitchAttribute[])(object)array;
+				// The cast takes the wrapped System.Array and copies nothing. It throws
+				// InvalidCastException at run time unless that really is a SwitchAttribute array.
+				_array = (System.Diagnostics.SwitchAttribute[])(System.Array)array;
 			}
 			public SwitchAttributeArray(System.Diagnostics.SwitchAttribute[] array) {
 				// The caller's array is kept by reference. Later writes through either side are

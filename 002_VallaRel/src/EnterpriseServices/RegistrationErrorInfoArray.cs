@@ -12,11 +12,11 @@ namespace VallaRel.EnterpriseServices {
         #region Constructors
 
         /// <summary>
-        /// The cast goes through object, so it succeeds only when the argument is a
+        /// The cast takes the wrapped System.Array, so it succeeds only when that is a
         /// RegistrationErrorInfo[] at run time. Any other array type throws InvalidCastException
         /// here.
         /// </summary>
-        public RegistrationErrorInfoArray(Array array) { _array = (System.EnterpriseServices.RegistrationErrorInfo[])(object)array; }
+        public RegistrationErrorInfoArray(Array array) { _array = (System.EnterpriseServices.RegistrationErrorInfo[])(System.Array)array; }
 
         public RegistrationErrorInfoArray(System.EnterpriseServices.RegistrationErrorInfo[] array) { _array = array; }
 

@@ -25,7 +25,7 @@ namespace VallaRel.IO
         {
             // A null Array gives a wrapper around null. Any array that is not a DirectoryInfo[]
             // throws InvalidCastException here rather than on first use.
-            _array = (System.IO.DirectoryInfo[])(object)array;
+            _array = (System.IO.DirectoryInfo[])(System.Array)array;
         }
 
         public DirectoryInfoArray(System.IO.DirectoryInfo[] array)

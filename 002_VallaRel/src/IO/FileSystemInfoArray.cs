@@ -25,7 +25,7 @@ namespace VallaRel.IO
             // The double cast only succeeds when the runtime array is a FileSystemInfo[] or an
             // array of a derived element type; any other array throws InvalidCastException here
             // rather than on first use.
-            _array = (System.IO.FileSystemInfo[])(object)array;
+            _array = (System.IO.FileSystemInfo[])(System.Array)array;
         }
         public FileSystemInfoArray(System.IO.FileSystemInfo[] array)
         {

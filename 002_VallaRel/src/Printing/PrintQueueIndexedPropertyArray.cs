@@ -21,7 +21,7 @@ namespace VallaRel.Printing
 			// The cast throws InvalidCastException unless the runtime array is a
 			// PrintQueueIndexedProperty array; a null argument leaves the wrapper empty and later
 			// members throw.
-			_array = (PrintQueueIndexedProperty[])(object)array;
+			_array = (PrintQueueIndexedProperty[])(System.Array)array;
 		}
 
 		/// <summary>

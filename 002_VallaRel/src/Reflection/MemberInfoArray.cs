@@ -27,7 +27,7 @@ namespace VallaRel.Reflection
         /// The cast throws InvalidCastException unless the incoming array converts to MemberInfo[];
         /// the array is kept as passed, not copied.
         /// </summary>
-        public MemberInfoArray(Array array) { _array = (System.Reflection.MemberInfo[])(object)array; }
+        public MemberInfoArray(Array array) { _array = (System.Reflection.MemberInfo[])(System.Array)array; }
         public MemberInfoArray(System.Reflection.MemberInfo[] array) { _array = array; }
         /// <summary>
         /// Capacity gives the element count and every slot starts as null; a negative value throws.

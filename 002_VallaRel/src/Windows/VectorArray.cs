@@ -23,9 +23,9 @@ namespace VallaRel.Windows
 
 		public VectorArray(Array array)
 		{
-			// The cast goes through object, so any Array that is not a Vector[] fails here with
+			// The cast takes the wrapped System.Array, so any array that is not a Vector[] fails here with
 			// InvalidCastException and not at some later call.
-			_array = (System.Windows.Vector[])(object)array;
+			_array = (System.Windows.Vector[])(System.Array)array;
 		}
 
 		public VectorArray(System.Windows.Vector[] array)

@@ -24,9 +24,9 @@ namespace VallaRel.Data.Odbc
 		private System.Data.Odbc.OdbcParameter[] _array;
 		public OdbcParameterArray(Array array)
 		{
-			// Casting through object makes the runtime check the actual type; an array of another
+			// The cast takes the wrapped System.Array and checks its actual type; an array of another
 			// element type throws InvalidCastException instead of being reinterpreted.
-			_array = (System.Data.Odbc.OdbcParameter[])(object)array;
+			_array = (System.Data.Odbc.OdbcParameter[])(System.Array)array;
 		}
 		
 		public OdbcParameterArray(System.Data.Odbc.OdbcParameter[] array)

@@ -22,7 +22,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// </summary>
         public ReplicationCursorArray(Array array)
         {
-            _array = (SystemReplicationCursor[])(object)array;
+            _array = (SystemReplicationCursor[])(System.Array)array;
         }
 
         public ReplicationCursorArray(SystemReplicationCursor[] array)

@@ -13,10 +13,10 @@ namespace VallaRel.ServiceModel.Configuration
 
         public ComPersistableTypeElementArray(Array array)
         {
-            // Casting through object skips user-defined conversions, so this succeeds only when
-            // the passed object is itself an element array at runtime. Anything else throws
+            // The cast takes the wrapped System.Array, so this succeeds only when
+            // that is itself an element array at runtime. Anything else throws
             // InvalidCastException.
-            _array = (WcfComPersistableTypeElement[])(object)array;
+            _array = (WcfComPersistableTypeElement[])(System.Array)array;
         }
 
         /// <summary>

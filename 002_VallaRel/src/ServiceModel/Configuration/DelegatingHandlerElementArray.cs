@@ -32,7 +32,7 @@ namespace VallaRel.ServiceModel.Configuration
 		 {
 			// The cast throws InvalidCastException when the given Array is not an array of the
 			// framework entry type. It stores the reference, not a copy.
-			_array = (System.ServiceModel.Configuration.DelegatingHandlerElement[])(object)array;
+			_array = (System.ServiceModel.Configuration.DelegatingHandlerElement[])(System.Array)array;
 		}
 
 		

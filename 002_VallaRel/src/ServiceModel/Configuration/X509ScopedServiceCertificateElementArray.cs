@@ -22,7 +22,7 @@ namespace VallaRel.ServiceModel.Configuration
             // The cast throws InvalidCastException unless the array's element type is
             // X509ScopedServiceCertificateElement or a type derived from it. A null argument
             // leaves _array null, and every member that uses it will then throw.
-            _array = (System.ServiceModel.Configuration.X509ScopedServiceCertificateElement[])(object)array;
+            _array = (System.ServiceModel.Configuration.X509ScopedServiceCertificateElement[])(System.Array)array;
         }
         public X509ScopedServiceCertificateElementArray(System.ServiceModel.Configuration.X509ScopedServiceCertificateElement[] array)
         {

@@ -19,10 +19,10 @@ namespace VallaRel.Speech.Recognition
 
         public GrammarBuilderArray(Array array)
         {
-            // The cast goes through object, so an array whose runtime type is not a grammar
+            // The cast takes the wrapped System.Array, so an array whose runtime type is not a grammar
             // builder array fails here with an invalid cast rather than being converted element by
             // element.
-            _array = (global::System.Speech.Recognition.GrammarBuilder[])(object)array;
+            _array = (global::System.Speech.Recognition.GrammarBuilder[])(System.Array)array;
         }
 
         public GrammarBuilderArray(global::System.Speech.Recognition.GrammarBuilder[] array)

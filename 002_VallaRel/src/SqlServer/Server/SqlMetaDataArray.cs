@@ -23,9 +23,9 @@ namespace VallaRel.SqlServer.Server
 		private Microsoft.SqlServer.Server.SqlMetaData[] _array = null;
 		public SqlMetaDataArray(Array array)
 		{
-			// The cast goes through object, so any array that is not a SqlMetaData array throws
+			// The cast takes the wrapped System.Array, so any array that is not a SqlMetaData array throws
 			// InvalidCastException here rather than being converted.
-			_array = ((SqlMetaDataData[])(object)array);
+			_array = ((SqlMetaDataData[])(System.Array)array);
 		}
 		public SqlMetaDataArray(SqlMetaDataData [] array)
 		{

@@ -22,9 +22,9 @@ private System.Windows.Forms.TreeNode[] _array;
 
 public TreeNodeArray(Array array)
 {
-	// Casting through object skips any user-defined conversion, so this only succeeds when the
-	// argument is itself a TreeNode[]; anything else throws InvalidCastException.
-	this._array=(System.Windows.Forms.TreeNode[])(object)array;
+	// The cast takes the wrapped System.Array, so this only succeeds when the wrapped
+	// array is itself a TreeNode[]; anything else throws InvalidCastException.
+	this._array=(System.Windows.Forms.TreeNode[])(System.Array)array;
 }
 
 public TreeNodeArray(System.Windows.Forms.TreeNode[] array)

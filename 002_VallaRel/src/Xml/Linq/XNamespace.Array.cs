@@ -83,7 +83,7 @@ namespace VallaRel.Xml.Linq
         /// </summary>
         public XNamespaceArray(Array array)
         {
-            this._array = (System.Xml.Linq.XNamespace[])(object)array;
+            this._array = (System.Xml.Linq.XNamespace[])(System.Array)array;
         }
 
         public XNamespaceArray(System.Xml.Linq.XNamespace[] array)

@@ -17,7 +17,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
 		{
 			// The cast throws InvalidCastException unless the runtime array is a PeerEndPoint
 			// array or an array of a type derived from it.
-			_array = (SystemPeerEndPoint[])(object)array;
+			_array = (SystemPeerEndPoint[])(System.Array)array;
 		}
 		public PeerEndPointArray(SystemPeerEndPoint[] array)
 		{

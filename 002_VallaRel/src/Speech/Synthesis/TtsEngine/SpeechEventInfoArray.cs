@@ -17,7 +17,7 @@ namespace VallaRel.Speech.Synthesis.TtsEngine {
         /// This cast only succeeds when the passed array really is a SpeechEventInfo[]. Any other
         /// element type throws InvalidCastException, and no conversion is attempted.
         /// </summary>
-        public SpeechEventInfoArray(Array array) => _array = (System.Speech.Synthesis.TtsEngine.SpeechEventInfo[])(object)array;
+        public SpeechEventInfoArray(Array array) => _array = (System.Speech.Synthesis.TtsEngine.SpeechEventInfo[])(System.Array)array;
         public SpeechEventInfoArray(System.Speech.Synthesis.TtsEngine.SpeechEventInfo[] array) => _array = array;
         /// <summary>
         /// Each slot starts as default(SpeechEventInfo). A capacity of zero gives an empty array,

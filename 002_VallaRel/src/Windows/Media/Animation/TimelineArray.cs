@@ -26,7 +26,7 @@ namespace VallaRel.Windows.Media.Animation
         /// </summary>
         public TimelineArray(Array array)
         {
-            _array = (WpfTimeline[])(object)array;
+            _array = (WpfTimeline[])(System.Array)array;
         }
 
         /// <summary>
