@@ -63,8 +63,8 @@ namespace VallaRel.Windows.Forms
 		}
 		
 		/// <summary>
-		/// Values read or written through the indexer pass through unchanged; unlike Add and
-		/// Insert, a stored value is not unwrapped first.
+		/// Values read through the indexer pass through unchanged; like Add and Insert, a stored
+		/// value is unwrapped first.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(2)]
 		public object this[int index]
@@ -75,7 +75,7 @@ namespace VallaRel.Windows.Forms
 			}
 			set
 			{
-				_ObjectCollection[index] = value;
+				_ObjectCollection[index] = ClrUtils.UnwrapObject(value);
 			}
 		}
 		
