@@ -71,11 +71,11 @@ namespace VallaRel.Windows.Forms
         public bool IsReadOnly { get { return _ObjectCollection.IsReadOnly; } }
 
         /// <summary>
-        /// The setter stores the value as given, with no unwrapping, so a host wrapper assigned
-        /// here ends up in the list as the wrapper itself.
+        /// The setter unwraps the value, like Add, so a host wrapper assigned here ends up in the
+        /// list as the object it holds.
         /// </summary>
         [DispId(2)]
-        public object this[int index] { get { return _ObjectCollection[index]; } set { _ObjectCollection[index] = value; } }
+        public object this[int index] { get { return _ObjectCollection[index]; } set { _ObjectCollection[index] = VallaRel.Common.ClrUtils.UnwrapObject(value); } }
 
         /// <summary>
         /// Adds the unwrapped item with a checked or unchecked state and returns the new item's
