@@ -79,15 +79,12 @@ namespace VallaRel.Windows.Forms {
         /// <returns>The element at the specified index.</returns>
         [DispId(0)]
         public object this[int index] {
-            // Items are returned as stored. Unlike Add and Insert, neither accessor unwraps or
-            // wraps the value.
+            // Items are returned as stored. Like Add and Insert, the setter unwraps the value.
             get {
                 return this._DomainUpDownItemCollection[index];
             }
             set {
-                // The value is stored without unwrapping. A ClrObject assigned here goes into the
-                // list as the wrapper itself, not as the object it holds.
-                this._DomainUpDownItemCollection[index] = value;
+                this._DomainUpDownItemCollection[index] = ClrUtils.UnwrapObject(value);
             }
         }
 
