@@ -75,9 +75,11 @@ namespace VallaRel.CodeDom
         {
             System.EventHandler handler = new System.EventHandler((object sender,System.EventArgs e)=>{Event((object)sender,(EventArgs)e);});
             // The key is the event name plus the caller's delegate, so one delegate can sit on
-            // several events. Adding it again to the same event overwrites the stored entry, and
-            // only the latest wrapper can be detached.
-            this._EventHandlers[System.Tuple.Create(eventName, Event)] = handler;
+            // several events. Adding it again to the same event combines the wrappers in the
+            // stored entry, so each one can be detached.
+            System.Tuple<string, EventHandler> key = System.Tuple.Create(eventName, Event);
+            System.EventHandler existing;
+            this._EventHandlers[key] = this._EventHandlers.TryGetValue(key, out existing) ? existing + handler : handler;
             return handler;
         }
 
@@ -89,9 +91,11 @@ namespace VallaRel.CodeDom
             // so removing a delegate that was never added has no effect.
             if (!this._EventHandlers.TryGetValue(key, out handler))
                 return null;
-            // The entry is dropped so a second removal of the same delegate finds nothing.
-            this._EventHandlers.Remove(key);
-            return handler;
+            // Only the last wrapper is detached. The entry is dropped once no wrapper is left.
+            System.Delegate[] list = handler.GetInvocationList();
+            System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+            if (list.Length > 1) this._EventHandlers[key] = handler - last; else this._EventHandlers.Remove(key);
+            return last;
         }
 
 
