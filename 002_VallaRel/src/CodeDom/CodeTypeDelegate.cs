@@ -37,7 +37,7 @@ namespace VallaRel.CodeDom {
 		/// <summary>
 		/// Maps each caller's handler to the lambda actually subscribed, so
 		/// Remove_PopulateBaseTypes can find and detach the same lambda. One entry per handler;
-		/// adding the same handler again replaces the entry.
+		/// adding the same handler again combines the lambdas in that entry.
 		/// </summary>
 		readonly System.Collections.Generic.Dictionary<EventHandler, System.EventHandler> _PopulateBaseTypesHandlers = new System.Collections.Generic.Dictionary<EventHandler, System.EventHandler>();
 		/// <summary>
@@ -281,7 +281,8 @@ namespace VallaRel.CodeDom {
 					Event.Invoke(sender, e); 
 				}; 
 				// Stored before subscribing. The key is the caller's delegate, not the lambda.
-				_PopulateBaseTypesHandlers[Event] = handler;
+				System.EventHandler existing;
+				_PopulateBaseTypesHandlers[Event] = _PopulateBaseTypesHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				_CodeTypeDelegate.PopulateBaseTypes += handler;
 			} 
 		}
@@ -292,10 +293,12 @@ namespace VallaRel.CodeDom {
 			System.EventHandler handler;
 			// A null handler or one never added here does nothing, with no exception.
 			if( Event != null && _PopulateBaseTypesHandlers.TryGetValue(Event, out handler) ) { 
-				_CodeTypeDelegate.PopulateBaseTypes -= handler;
+				System.Delegate[] list = handler.GetInvocationList();
+				System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+				_CodeTypeDelegate.PopulateBaseTypes -= last;
 				// Removed only after unsubscribing, so the map never loses an entry whose lambda
 				// is still attached.
-				_PopulateBaseTypesHandlers.Remove(Event);
+				if (list.Length > 1) _PopulateBaseTypesHandlers[Event] = handler - last; else _PopulateBaseTypesHandlers.Remove(Event);
 			} 
 		}
 
@@ -333,7 +336,8 @@ namespace VallaRel.CodeDom {
 				{ 
 					Event.Invoke(sender, e); 
 				}; 
-				_PopulateMembersHandlers[Event] = handler;
+				System.EventHandler existing;
+				_PopulateMembersHandlers[Event] = _PopulateMembersHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				_CodeTypeDelegate.PopulateMembers += handler;
 			} 
 		}
@@ -343,8 +347,10 @@ namespace VallaRel.CodeDom {
 		{
 			System.EventHandler handler;
 			if( Event != null && _PopulateMembersHandlers.TryGetValue(Event, out handler) ) { 
-				_CodeTypeDelegate.PopulateMembers -= handler;
-				_PopulateMembersHandlers.Remove(Event);
+				System.Delegate[] list = handler.GetInvocationList();
+				System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+				_CodeTypeDelegate.PopulateMembers -= last;
+				if (list.Length > 1) _PopulateMembersHandlers[Event] = handler - last; else _PopulateMembersHandlers.Remove(Event);
 			} 
 		}
 
