@@ -84,9 +84,10 @@ namespace VallaRel.ComponentModel.Design{
           // objects.
           Event( sender, ( DesignerActionListsChangedEventArgs ) e );
         };
-        // Indexer assignment: adding the same handler again replaces the stored lambda, and the
-        // earlier lambda stays subscribed with no way to remove it here.
-        _DesignerActionListsChangedHandlers[ Event ] = handler;
+        // Adding the same handler again combines the new lambda with the stored one, so each
+        // lambda can be removed later.
+        System.ComponentModel.Design.DesignerActionListsChangedEventHandler existing;
+        _DesignerActionListsChangedHandlers[ Event ] = _DesignerActionListsChangedHandlers.TryGetValue( Event, out existing ) ? existing + handler : handler;
         _DesignerActionService.DesignerActionListsChanged += handler;
       }
     }
@@ -96,8 +97,10 @@ namespace VallaRel.ComponentModel.Design{
       System.ComponentModel.Design.DesignerActionListsChangedEventHandler handler;
       // Handlers never added, or null, are ignored instead of throwing.
       if ( Event != null && _DesignerActionListsChangedHandlers.TryGetValue( Event, out handler ) ) {
-        _DesignerActionListsChangedHandlers.Remove( Event );
-        _DesignerActionService.DesignerActionListsChanged -= handler;
+        System.Delegate[] list = handler.GetInvocationList();
+        System.ComponentModel.Design.DesignerActionListsChangedEventHandler last = ( System.ComponentModel.Design.DesignerActionListsChangedEventHandler ) list[ list.Length - 1 ];
+        if ( list.Length > 1 ) _DesignerActionListsChangedHandlers[ Event ] = handler - last; else _DesignerActionListsChangedHandlers.Remove( Event );
+        _DesignerActionService.DesignerActionListsChanged -= last;
       }
     }
 
