@@ -50,19 +50,22 @@ namespace VallaRel.ComponentModel.Design
 
         /// <summary>
         /// Records the wrapper under (eventName, Event) and hands it back so the caller can attach
-        /// it in the same expression. A second add with the same key overwrites the earlier entry,
-        /// so only the latest wrapper can later be detached; the earlier one stays subscribed.
+        /// it in the same expression. A second add with the same key combines the wrappers in
+        /// that entry, so each one can later be detached.
         /// </summary>
         private T StoreHandler<T>(string eventName, System.Delegate Event, T handler) where T : class
         {
-            _handlers[System.Tuple.Create(eventName, Event)] = handler as System.Delegate;
+            var key = System.Tuple.Create(eventName, Event);
+            System.Delegate existing;
+            _handlers[key] = _handlers.TryGetValue(key, out existing) ? System.Delegate.Combine(existing, handler as System.Delegate) : handler as System.Delegate;
             return handler;
         }
 
         /// <summary>
-        /// Returns null when nothing was stored for the key, and removes the entry on success so
-        /// one add pairs with exactly one remove. Detaching a null delegate from an event is a
-        /// no-op, so an unmatched remove changes nothing.
+        /// Returns null when nothing was stored for the key. Otherwise it returns only the last
+        /// stored wrapper, and drops the entry once none is left, so one add pairs with exactly
+        /// one remove. Detaching a null delegate from an event is a no-op, so an unmatched remove
+        /// changes nothing.
         /// </summary>
         private T TakeHandler<T>(string eventName, System.Delegate Event) where T : class
         {
@@ -73,8 +76,10 @@ namespace VallaRel.ComponentModel.Design
             // different delegate instance.
             if (!_handlers.TryGetValue(key, out handler))
                 return null;
-            _handlers.Remove(key);
-            return handler as T;
+            System.Delegate[] list = handler.GetInvocationList();
+            System.Delegate last = list[list.Length - 1];
+            if (list.Length > 1) _handlers[key] = System.Delegate.Remove(handler, last); else _handlers.Remove(key);
+            return last as T;
         }
 
 
