@@ -80,9 +80,10 @@ namespace VallaRel.ComponentModel.Design
 				// Each event's args are converted to the wrapper type before the caller's handler
 				// is invoked.
 				System.ComponentModel.Design.MenuCommandsChangedEventHandler handler=new System.ComponentModel.Design.MenuCommandsChangedEventHandler((sender,e)=>Event.Invoke(sender,(MenuCommandsChangedEventArgs)e));
-				// Adding the same handler twice overwrites the map entry while both System
-				// handlers stay subscribed, so only the later one can be removed.
-				_MenuCommandsChangedHandlers[Event]=handler;
+				// Adding the same handler twice combines both System handlers in the map entry,
+				// so each one can be removed.
+				System.ComponentModel.Design.MenuCommandsChangedEventHandler existing;
+				_MenuCommandsChangedHandlers[Event]=_MenuCommandsChangedHandlers.TryGetValue(Event,out existing)?existing+handler:handler;
 				// Subscribed after the map entry is stored so Remove can always find a handler
 				// that is attached.
 				_MenuCommandService.MenuCommandsChanged += handler;
@@ -99,10 +100,12 @@ namespace VallaRel.ComponentModel.Design
 			if(Event!=null && _MenuCommandsChangedHandlers.TryGetValue(Event,out handler)){
 				// Unsubscribes the stored System handler, since a newly built lambda would not
 				// match the attached one.
-				_MenuCommandService.MenuCommandsChanged -= handler;
-				// The entry is dropped after unsubscribing so the map holds only handlers that are
-				// still attached.
-				_MenuCommandsChangedHandlers.Remove(Event);
+				System.Delegate[] list=handler.GetInvocationList();
+				System.ComponentModel.Design.MenuCommandsChangedEventHandler last=(System.ComponentModel.Design.MenuCommandsChangedEventHandler)list[list.Length-1];
+				_MenuCommandService.MenuCommandsChanged -= last;
+				// Only the last System handler is detached. The entry keeps the rest and is
+				// dropped once none is left, so the map holds only handlers that are still attached.
+				if(list.Length>1) _MenuCommandsChangedHandlers[Event]=handler-last; else _MenuCommandsChangedHandlers.Remove(Event);
 			}
     }
     /// <summary>Raised when the set of commands associated with this VallaRel.ComponentModel.Design.MenuCommandService changes.</summary>
