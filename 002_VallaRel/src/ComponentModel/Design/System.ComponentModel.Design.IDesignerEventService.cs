@@ -15,8 +15,7 @@ namespace VallaRel.ComponentModel.Design
         /// <summary>
         /// Maps (event name, caller's delegate) to the adapter delegate actually attached, so
         /// Remove can detach the same adapter instance. One entry per pair: adding the same
-        /// delegate twice overwrites the entry while both adapters stay attached, and only one can
-        /// be removed afterwards.
+        /// delegate twice combines both adapters in the entry, and each remove detaches one.
         /// </summary>
         private readonly System.Collections.Generic.Dictionary<System.Tuple<string, System.Delegate>, System.Delegate> _eventHandlers =
             new System.Collections.Generic.Dictionary<System.Tuple<string, System.Delegate>, System.Delegate>();
@@ -78,7 +77,9 @@ namespace VallaRel.ComponentModel.Design
                 };
                 // The key is recorded before subscribing, so the entry exists whenever the adapter
                 // is attached.
-                _eventHandlers[System.Tuple.Create("ActiveDesignerChanged", (System.Delegate)Event)] = handler;
+                var key = System.Tuple.Create("ActiveDesignerChanged", (System.Delegate)Event);
+                System.Delegate existing;
+                _eventHandlers[key] = _eventHandlers.TryGetValue(key, out existing) ? System.Delegate.Combine(existing, handler) : handler;
                 _IDesignerEventService.ActiveDesignerChanged += handler;
             }
         }
@@ -94,10 +95,12 @@ namespace VallaRel.ComponentModel.Design
                 {
                     // The stored value is typed System.Delegate and must be cast back to the
                     // event's handler type before unsubscribing.
-                    _IDesignerEventService.ActiveDesignerChanged -= (System.ComponentModel.Design.ActiveDesignerEventHandler)handler;
-                    // Removing the key after unsubscribing keeps the dictionary and the attached
-                    // handlers matched.
-                    _eventHandlers.Remove(key);
+                    System.Delegate[] list = handler.GetInvocationList();
+                    System.ComponentModel.Design.ActiveDesignerEventHandler last = (System.ComponentModel.Design.ActiveDesignerEventHandler)list[list.Length - 1];
+                    _IDesignerEventService.ActiveDesignerChanged -= last;
+                    // Only the last adapter is detached, and the key is dropped once none is
+                    // left, which keeps the dictionary and the attached handlers matched.
+                    if (list.Length > 1) _eventHandlers[key] = System.Delegate.Remove(handler, last); else _eventHandlers.Remove(key);
                 }
             }
         }
@@ -145,7 +148,9 @@ namespace VallaRel.ComponentModel.Design
                 {
                     Event((System.Object)sender, (VallaRel.ComponentModel.Design.DesignerEventArgs)e);
                 };
-                _eventHandlers[System.Tuple.Create("DesignerCreated", (System.Delegate)Event)] = handler;
+                var key = System.Tuple.Create("DesignerCreated", (System.Delegate)Event);
+                System.Delegate existing;
+                _eventHandlers[key] = _eventHandlers.TryGetValue(key, out existing) ? System.Delegate.Combine(existing, handler) : handler;
                 _IDesignerEventService.DesignerCreated += handler;
             }
         }
@@ -158,8 +163,10 @@ namespace VallaRel.ComponentModel.Design
                 var key = System.Tuple.Create("DesignerCreated", (System.Delegate)Event);
                 if (_eventHandlers.TryGetValue(key, out handler))
                 {
-                    _IDesignerEventService.DesignerCreated -= (System.ComponentModel.Design.DesignerEventHandler)handler;
-                    _eventHandlers.Remove(key);
+                    System.Delegate[] list = handler.GetInvocationList();
+                    System.ComponentModel.Design.DesignerEventHandler last = (System.ComponentModel.Design.DesignerEventHandler)list[list.Length - 1];
+                    _IDesignerEventService.DesignerCreated -= last;
+                    if (list.Length > 1) _eventHandlers[key] = System.Delegate.Remove(handler, last); else _eventHandlers.Remove(key);
                 }
             }
         }
@@ -195,7 +202,9 @@ namespace VallaRel.ComponentModel.Design
                 {
                     Event((System.Object)sender, (VallaRel.ComponentModel.Design.DesignerEventArgs)e);
                 };
-                _eventHandlers[System.Tuple.Create("DesignerDisposed", (System.Delegate)Event)] = handler;
+                var key = System.Tuple.Create("DesignerDisposed", (System.Delegate)Event);
+                System.Delegate existing;
+                _eventHandlers[key] = _eventHandlers.TryGetValue(key, out existing) ? System.Delegate.Combine(existing, handler) : handler;
                 _IDesignerEventService.DesignerDisposed += handler;
             }
         }
@@ -208,8 +217,10 @@ namespace VallaRel.ComponentModel.Design
                 var key = System.Tuple.Create("DesignerDisposed", (System.Delegate)Event);
                 if (_eventHandlers.TryGetValue(key, out handler))
                 {
-                    _IDesignerEventService.DesignerDisposed -= (System.ComponentModel.Design.DesignerEventHandler)handler;
-                    _eventHandlers.Remove(key);
+                    System.Delegate[] list = handler.GetInvocationList();
+                    System.ComponentModel.Design.DesignerEventHandler last = (System.ComponentModel.Design.DesignerEventHandler)list[list.Length - 1];
+                    _IDesignerEventService.DesignerDisposed -= last;
+                    if (list.Length > 1) _eventHandlers[key] = System.Delegate.Remove(handler, last); else _eventHandlers.Remove(key);
                 }
             }
         }
@@ -245,7 +256,9 @@ namespace VallaRel.ComponentModel.Design
                 {
                     Event((System.Object)sender, (EventArgs)e);
                 };
-                _eventHandlers[System.Tuple.Create("SelectionChanged", (System.Delegate)Event)] = handler;
+                var key = System.Tuple.Create("SelectionChanged", (System.Delegate)Event);
+                System.Delegate existing;
+                _eventHandlers[key] = _eventHandlers.TryGetValue(key, out existing) ? System.Delegate.Combine(existing, handler) : handler;
                 _IDesignerEventService.SelectionChanged += handler;
             }
         }
@@ -258,8 +271,10 @@ namespace VallaRel.ComponentModel.Design
                 var key = System.Tuple.Create("SelectionChanged", (System.Delegate)Event);
                 if (_eventHandlers.TryGetValue(key, out handler))
                 {
-                    _IDesignerEventService.SelectionChanged -= (System.EventHandler)handler;
-                    _eventHandlers.Remove(key);
+                    System.Delegate[] list = handler.GetInvocationList();
+                    System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+                    _IDesignerEventService.SelectionChanged -= last;
+                    if (list.Length > 1) _eventHandlers[key] = System.Delegate.Remove(handler, last); else _eventHandlers.Remove(key);
                 }
             }
         }
