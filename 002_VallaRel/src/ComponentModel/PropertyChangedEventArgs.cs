@@ -212,9 +212,10 @@ namespace VallaRel.ComponentModel
 				// before it is passed on.
 				System.ComponentModel.PropertyChangedEventHandler handler = delegate(object sender, System.ComponentModel.PropertyChangedEventArgs e) { Event(sender, (PropertyChangedEventArgs)e); };
 				_INotifyPropertyChanged.PropertyChanged += handler;
-				// Adding the same client handler twice attaches two delegates but keeps only the
-				// latest in the map, so only one of them can be removed later.
-				_PropertyChangedHandlers[Event] = handler;
+				// Adding the same client handler twice attaches two delegates and combines both
+				// in the map, so each of them can be removed later.
+				System.ComponentModel.PropertyChangedEventHandler existing;
+				_PropertyChangedHandlers[Event] = _PropertyChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 			}
 		}
 		
@@ -227,8 +228,10 @@ namespace VallaRel.ComponentModel
 			{
 				// Detaches before forgetting the mapping, so the framework event never holds a
 				// delegate this wrapper can no longer find.
-				_INotifyPropertyChanged.PropertyChanged -= handler;
-				_PropertyChangedHandlers.Remove(Event);
+				System.Delegate[] list = handler.GetInvocationList();
+				System.ComponentModel.PropertyChangedEventHandler last = (System.ComponentModel.PropertyChangedEventHandler)list[list.Length - 1];
+				_INotifyPropertyChanged.PropertyChanged -= last;
+				if (list.Length > 1) _PropertyChangedHandlers[Event] = handler - last; else _PropertyChangedHandlers.Remove(Event);
 			}
 		}
 		
