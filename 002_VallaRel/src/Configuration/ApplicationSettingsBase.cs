@@ -180,9 +180,10 @@ namespace VallaRel.Configuration
 		    if (Event != null)
 		    {
 		        System.ComponentModel.PropertyChangedEventHandler handler = (sender, e) => Event(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs) e);
-		        // Adding the same handler twice overwrites the map entry, so the first adapter
-		        // stays subscribed and can no longer be removed.
-		        _EventHandlers[Event] = handler;
+		        // Adding the same handler twice combines both adapters in the map entry, so each
+		        // one can be removed.
+		        Delegate existing;
+		        _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		        _ApplicationSettingsBase.PropertyChanged += handler;
 		    }
 		}
@@ -196,8 +197,10 @@ namespace VallaRel.Configuration
 		    if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		    {
 		        // The stored value must be cast back to the event's delegate type for -= to match.
-		        _ApplicationSettingsBase.PropertyChanged -= (System.ComponentModel.PropertyChangedEventHandler) handler;
-		        _EventHandlers.Remove(Event);
+		        System.Delegate[] list = ((System.Delegate) handler).GetInvocationList();
+		        System.ComponentModel.PropertyChangedEventHandler last = (System.ComponentModel.PropertyChangedEventHandler) list[list.Length - 1];
+		        _ApplicationSettingsBase.PropertyChanged -= last;
+		        if (list.Length > 1) _EventHandlers[Event] = System.Delegate.Remove(handler, last); else _EventHandlers.Remove(Event);
 		    }
 		}
 		
@@ -246,7 +249,8 @@ namespace VallaRel.Configuration
 		    if (Event != null)
 		    {
 		        System.Configuration.SettingChangingEventHandler handler = (sender, e) => Event(sender, (SettingChangingEventArgs) e);
-		        _EventHandlers[Event] = handler;
+		        Delegate existing;
+		        _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		        _ApplicationSettingsBase.SettingChanging += handler;
 		    }
 		}
@@ -257,8 +261,10 @@ namespace VallaRel.Configuration
 		    Delegate handler;
 		    if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		    {
-		        _ApplicationSettingsBase.SettingChanging -= (System.Configuration.SettingChangingEventHandler) handler;
-		        _EventHandlers.Remove(Event);
+		        System.Delegate[] list = ((System.Delegate) handler).GetInvocationList();
+		        System.Configuration.SettingChangingEventHandler last = (System.Configuration.SettingChangingEventHandler) list[list.Length - 1];
+		        _ApplicationSettingsBase.SettingChanging -= last;
+		        if (list.Length > 1) _EventHandlers[Event] = System.Delegate.Remove(handler, last); else _EventHandlers.Remove(Event);
 		    }
 		}
 		
@@ -292,7 +298,8 @@ namespace VallaRel.Configuration
 		    if (Event != null)
 		    {
 		        System.Configuration.SettingsLoadedEventHandler handler = (sender, e) => Event(sender, (SettingsLoadedEventArgs) e);
-		        _EventHandlers[Event] = handler;
+		        Delegate existing;
+		        _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		        _ApplicationSettingsBase.SettingsLoaded += handler;
 		    }
 		}
@@ -303,8 +310,10 @@ namespace VallaRel.Configuration
 		    Delegate handler;
 		    if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		    {
-		        _ApplicationSettingsBase.SettingsLoaded -= (System.Configuration.SettingsLoadedEventHandler) handler;
-		        _EventHandlers.Remove(Event);
+		        System.Delegate[] list = ((System.Delegate) handler).GetInvocationList();
+		        System.Configuration.SettingsLoadedEventHandler last = (System.Configuration.SettingsLoadedEventHandler) list[list.Length - 1];
+		        _ApplicationSettingsBase.SettingsLoaded -= last;
+		        if (list.Length > 1) _EventHandlers[Event] = System.Delegate.Remove(handler, last); else _EventHandlers.Remove(Event);
 		    }
 		}
 		
@@ -339,7 +348,8 @@ namespace VallaRel.Configuration
 		    {
 		        // The event's args are passed on as the CancelEventArgs wrapper.
 		        System.Configuration.SettingsSavingEventHandler handler = (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e);
-		        _EventHandlers[Event] = handler;
+		        Delegate existing;
+		        _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		        _ApplicationSettingsBase.SettingsSaving += handler;
 		    }
 		}
@@ -350,8 +360,10 @@ namespace VallaRel.Configuration
 		    Delegate handler;
 		    if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		    {
-		        _ApplicationSettingsBase.SettingsSaving -= (System.Configuration.SettingsSavingEventHandler) handler;
-		        _EventHandlers.Remove(Event);
+		        System.Delegate[] list = ((System.Delegate) handler).GetInvocationList();
+		        System.Configuration.SettingsSavingEventHandler last = (System.Configuration.SettingsSavingEventHandler) list[list.Length - 1];
+		        _ApplicationSettingsBase.SettingsSaving -= last;
+		        if (list.Length > 1) _EventHandlers[Event] = System.Delegate.Remove(handler, last); else _EventHandlers.Remove(Event);
 		    }
 		}
 		
