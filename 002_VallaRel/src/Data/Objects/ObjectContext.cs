@@ -142,7 +142,8 @@ namespace VallaRel.Data.Objects {
 				};
 				// Must be recorded before or with the subscription so Remove_SavingChanges can
 				// find the exact instance.
-				_SavingChangesHandlers[Event] = handler;
+				System.EventHandler existing;
+				_SavingChangesHandlers[Event] = _SavingChangesHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				_ObjectContext.SavingChanges += handler;
 			}
 		}
@@ -153,8 +154,10 @@ namespace VallaRel.Data.Objects {
 			if (Event != null && _SavingChangesHandlers.TryGetValue(Event, out handler)) {
 				// Unsubscribes before dropping the map entry. Once the entry is gone, the wrapper
 				// can no longer be found to detach it.
-				_ObjectContext.SavingChanges -= handler;
-				_SavingChangesHandlers.Remove(Event);
+				System.Delegate[] list = handler.GetInvocationList();
+				System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+				_ObjectContext.SavingChanges -= last;
+				if (list.Length > 1) _SavingChangesHandlers[Event] = handler - last; else _SavingChangesHandlers.Remove(Event);
 			}
 		}
 
@@ -184,7 +187,8 @@ namespace VallaRel.Data.Objects {
 				System.Data.Objects.ObjectMaterializedEventHandler handler = (sender, e) => {
 					Event(sender, e);
 				};
-				_ObjectMaterializedHandlers[Event] = handler;
+				System.Data.Objects.ObjectMaterializedEventHandler existing;
+				_ObjectMaterializedHandlers[Event] = _ObjectMaterializedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				_ObjectContext.ObjectMaterialized += handler;
 			}
 		}
@@ -193,8 +197,10 @@ namespace VallaRel.Data.Objects {
 		public void Remove_ObjectMaterialized(VallaRel.Data.Objects.ObjectMaterializedEventHandler Event) {
 			System.Data.Objects.ObjectMaterializedEventHandler handler;
 			if (Event != null && _ObjectMaterializedHandlers.TryGetValue(Event, out handler)) {
-				_ObjectContext.ObjectMaterialized -= handler;
-				_ObjectMaterializedHandlers.Remove(Event);
+				System.Delegate[] list = handler.GetInvocationList();
+				System.Data.Objects.ObjectMaterializedEventHandler last = (System.Data.Objects.ObjectMaterializedEventHandler)list[list.Length - 1];
+				_ObjectContext.ObjectMaterialized -= last;
+				if (list.Length > 1) _ObjectMaterializedHandlers[Event] = handler - last; else _ObjectMaterializedHandlers.Remove(Event);
 			}
 		}
 
