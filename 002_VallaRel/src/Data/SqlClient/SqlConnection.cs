@@ -274,10 +274,10 @@ namespace VallaRel.Data.SqlClient {
                 // The caller handler is captured in a new lambda each call, so the same handler
                 // added twice subscribes twice on the connection.
                 System.Data.SqlClient.SqlInfoMessageEventHandler handler = (sender, e) => {Event(sender, e); };
-                // Indexer assignment overwrites any earlier entry for the same handler; after a
-                // duplicate add only the last lambda can be removed, and the earlier one stays
-                // subscribed.
-                _InfoMessageHandlers[Event] = handler;
+                // A duplicate add is combined with the earlier entry for the same handler, so each
+                // Remove_InfoMessage detaches one of the subscribed lambdas.
+                System.Data.SqlClient.SqlInfoMessageEventHandler existing;
+                _InfoMessageHandlers[Event] = _InfoMessageHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _SqlConnection.InfoMessage += handler;
             }
         }
@@ -290,10 +290,12 @@ namespace VallaRel.Data.SqlClient {
             System.Data.SqlClient.SqlInfoMessageEventHandler handler;
             // Null or never-added handlers are ignored silently rather than throwing.
             if (Event != null && _InfoMessageHandlers.TryGetValue(Event, out handler)) {
-                // The entry is removed before unsubscribing so the table and the connection agree
-                // even if the handler is removed again later.
-                _InfoMessageHandlers.Remove(Event);
-                _SqlConnection.InfoMessage -= handler;
+                // The last lambda leaves the entry before it is unsubscribed, so the table and the
+                // connection agree even if the handler is removed again later.
+                System.Delegate[] list = handler.GetInvocationList();
+                System.Data.SqlClient.SqlInfoMessageEventHandler last = (System.Data.SqlClient.SqlInfoMessageEventHandler)list[list.Length - 1];
+                if (list.Length > 1) _InfoMessageHandlers[Event] = handler - last; else _InfoMessageHandlers.Remove(Event);
+                _SqlConnection.InfoMessage -= last;
             }
         }
 
@@ -338,10 +340,11 @@ namespace VallaRel.Data.SqlClient {
         [System.Runtime.InteropServices.DispId(0x14)]
         public void Add_StateChange(StateChangeEventHandler Event) {
             if (Event != null) {
-                // Duplicate adds behave as for InfoMessage: each subscribes a new lambda and only
-                // the last stays in the table.
+                // Duplicate adds behave as for InfoMessage: each subscribes a new lambda, and the
+                // table entry keeps them all.
                 System.Data.StateChangeEventHandler handler = (sender, e) => {Event(sender, e); };
-                _StateChangeHandlers[Event] = handler;
+                System.Data.StateChangeEventHandler existing;
+                _StateChangeHandlers[Event] = _StateChangeHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _SqlConnection.StateChange += handler;
             }
         }
@@ -354,8 +357,10 @@ namespace VallaRel.Data.SqlClient {
             System.Data.StateChangeEventHandler handler;
             // Null or unknown handlers are ignored.
             if (Event != null && _StateChangeHandlers.TryGetValue(Event, out handler)) {
-                _StateChangeHandlers.Remove(Event);
-                _SqlConnection.StateChange -= handler;
+                System.Delegate[] list = handler.GetInvocationList();
+                System.Data.StateChangeEventHandler last = (System.Data.StateChangeEventHandler)list[list.Length - 1];
+                if (list.Length > 1) _StateChangeHandlers[Event] = handler - last; else _StateChangeHandlers.Remove(Event);
+                _SqlConnection.StateChange -= last;
             }
         }
         /// <summary>
@@ -395,10 +400,11 @@ namespace VallaRel.Data.SqlClient {
         [System.Runtime.InteropServices.DispId(0x1A)]
         public void Add_Disposed(EventHandler Event) {
             if (Event != null) {
-                // Duplicate adds subscribe again and replace the table entry, as with the other
-                // events.
+                // Duplicate adds subscribe again and are combined into the table entry, as with the
+                // other events.
                 System.EventHandler handler = (sender, e) => {Event(sender, e); };
-                _DisposedHandlers[Event] = handler;
+                System.EventHandler existing;
+                _DisposedHandlers[Event] = _DisposedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _SqlConnection.Disposed += handler;
             }
         }
@@ -411,8 +417,10 @@ namespace VallaRel.Data.SqlClient {
             System.EventHandler handler;
             // Null or unknown handlers are ignored.
             if (Event != null && _DisposedHandlers.TryGetValue(Event, out handler)) {
-                _DisposedHandlers.Remove(Event);
-                _SqlConnection.Disposed -= handler;
+                System.Delegate[] list = handler.GetInvocationList();
+                System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+                if (list.Length > 1) _DisposedHandlers[Event] = handler - last; else _DisposedHandlers.Remove(Event);
+                _SqlConnection.Disposed -= last;
             }
         }
         /// <summary>
