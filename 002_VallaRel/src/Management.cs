@@ -267,7 +267,8 @@ namespace VallaRel
 		    // The wrapper lambda is stored under the host's delegate as key, because
 		    // Remove_ObjectReady receives only that delegate and must find this exact wrapper to
 		    // detach it; a new lambda would not match and would stay subscribed.
-		    _EventHandlers[Event] = handler;
+		    object existing;
+		    _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? (Management.ObjectReadyEventHandler)existing + handler : handler;
 		    _ManagementOperationObserver.ObjectReady += handler;
 		}
 	    }
@@ -282,10 +283,12 @@ namespace VallaRel
 		// is safe to call more than once.
 		if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		{
-		    _ManagementOperationObserver.ObjectReady -= (Management.ObjectReadyEventHandler)handler;
-		    // The entry is dropped only after the unsubscribe, so a later Remove_ with the same
-		    // delegate finds nothing and does nothing.
-		    _EventHandlers.Remove(Event);
+		    System.Delegate[] list = ((System.Delegate)handler).GetInvocationList();
+		    Management.ObjectReadyEventHandler last = (Management.ObjectReadyEventHandler)list[list.Length - 1];
+		    _ManagementOperationObserver.ObjectReady -= last;
+		    // The entry is dropped only after its last wrapper is unsubscribed, so a later Remove_
+		    // with the same delegate finds nothing and does nothing.
+		    if (list.Length > 1) _EventHandlers[Event] = (Management.ObjectReadyEventHandler)handler - last; else _EventHandlers.Remove(Event);
 		}
 	    }
 	    /// <summary>
@@ -339,7 +342,8 @@ namespace VallaRel
 		    Management.CompletedEventHandler handler = (sender, e) => Event.Invoke(sender, e);
 		    // Same pairing as for ObjectReady: the stored wrapper is the only handle
 		    // Remove_Completed can use to detach it.
-		    _EventHandlers[Event] = handler;
+		    object existing;
+		    _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? (Management.CompletedEventHandler)existing + handler : handler;
 		    _ManagementOperationObserver.Completed += handler;
 		}
 	    }
@@ -354,8 +358,10 @@ namespace VallaRel
 		object handler;
 		if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		{
-		    _ManagementOperationObserver.Completed -= (Management.CompletedEventHandler)handler;
-		    _EventHandlers.Remove(Event);
+		    System.Delegate[] list = ((System.Delegate)handler).GetInvocationList();
+		    Management.CompletedEventHandler last = (Management.CompletedEventHandler)list[list.Length - 1];
+		    _ManagementOperationObserver.Completed -= last;
+		    if (list.Length > 1) _EventHandlers[Event] = (Management.CompletedEventHandler)handler - last; else _EventHandlers.Remove(Event);
 		}
 	    }
 	    /// <summary>
@@ -411,7 +417,8 @@ namespace VallaRel
 		    Management.ProgressEventHandler handler = (sender, e) => Event.Invoke(sender, e);
 		    // Same pairing as for ObjectReady: the stored wrapper is the only handle
 		    // Remove_Progress can use to detach it.
-		    _EventHandlers[Event] = handler;
+		    object existing;
+		    _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? (Management.ProgressEventHandler)existing + handler : handler;
 		    _ManagementOperationObserver.Progress += handler;
 		}
 	    }
@@ -425,8 +432,10 @@ namespace VallaRel
 		object handler;
 		if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		{
-		    _ManagementOperationObserver.Progress -= (Management.ProgressEventHandler)handler;
-		    _EventHandlers.Remove(Event);
+		    System.Delegate[] list = ((System.Delegate)handler).GetInvocationList();
+		    Management.ProgressEventHandler last = (Management.ProgressEventHandler)list[list.Length - 1];
+		    _ManagementOperationObserver.Progress -= last;
+		    if (list.Length > 1) _EventHandlers[Event] = (Management.ProgressEventHandler)handler - last; else _EventHandlers.Remove(Event);
 		}
 	    }
 	    /// <summary>
@@ -477,7 +486,8 @@ namespace VallaRel
 		    Management.ObjectPutEventHandler handler = (sender, e) => Event.Invoke(sender, e);
 		    // Same pairing as for ObjectPut's removal: the stored wrapper is the only handle
 		    // Remove_ObjectPut can use to detach it.
-		    _EventHandlers[Event] = handler;
+		    object existing;
+		    _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? (Management.ObjectPutEventHandler)existing + handler : handler;
 		    _ManagementOperationObserver.ObjectPut += handler;
 		}
 	    }
@@ -490,8 +500,10 @@ namespace VallaRel
 		object handler;
 		if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		{
-		    _ManagementOperationObserver.ObjectPut -= (Management.ObjectPutEventHandler)handler;
-		    _EventHandlers.Remove(Event);
+		    System.Delegate[] list = ((System.Delegate)handler).GetInvocationList();
+		    Management.ObjectPutEventHandler last = (Management.ObjectPutEventHandler)list[list.Length - 1];
+		    _ManagementOperationObserver.ObjectPut -= last;
+		    if (list.Length > 1) _EventHandlers[Event] = (Management.ObjectPutEventHandler)handler - last; else _EventHandlers.Remove(Event);
 		}
 	    }
 	    /// <summary>
