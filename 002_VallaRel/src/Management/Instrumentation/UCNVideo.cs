@@ -24,7 +24,7 @@ namespace VallaRel.Management.Instrumentation
 		/// Keyed by event name plus the caller's delegate, so the matching Remove_ call finds the
 		/// exact wrapper lambda it subscribed. A freshly built lambda would not compare equal to
 		/// the stored one and could not be unsubscribed. Adding the same delegate to the same event
-		/// twice replaces the stored entry.
+		/// twice combines both wrappers in the stored entry, and each removal takes back one.
 		/// </summary>
 		private readonly System.Collections.Generic.Dictionary<System.Tuple<string, System.Delegate>, System.Delegate> _eventHandlers = new System.Collections.Generic.Dictionary<System.Tuple<string, System.Delegate>, System.Delegate>();
 
@@ -56,11 +56,13 @@ namespace VallaRel.Management.Instrumentation
 		/// </summary>
 		private void StoreHandler(string eventName, System.Delegate Event, System.Delegate handler)
 		{
-			_eventHandlers[System.Tuple.Create(eventName, Event)] = handler;
+			System.Tuple<string, System.Delegate> key = System.Tuple.Create(eventName, Event);
+			System.Delegate existing;
+			_eventHandlers[key] = _eventHandlers.TryGetValue(key, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		}
 
 		/// <summary>
-		/// Removes and returns the wrapper stored for this event and delegate. It returns null when
+		/// Removes and returns the last wrapper stored for this event and delegate. It returns null when
 		/// nothing was stored, and C# treats -= with a null delegate as doing nothing, so removing
 		/// an unknown handler is harmless.
 		/// </summary>
@@ -68,11 +70,14 @@ namespace VallaRel.Management.Instrumentation
 		{
 			System.Delegate handler;
 			System.Tuple<string, System.Delegate> key = System.Tuple.Create(eventName, Event);
-			// The entry is removed only when it exists, so a second removal of the same delegate
-			// finds nothing and returns null.
+			// The entry is removed once its last wrapper is taken, so a further removal of the same
+			// delegate finds nothing and returns null.
 			if (_eventHandlers.TryGetValue(key, out handler))
 			{
-				_eventHandlers.Remove(key);
+				System.Delegate[] list = handler.GetInvocationList();
+				System.Delegate last = list[list.Length - 1];
+				if (list.Length > 1) _eventHandlers[key] = System.Delegate.Remove(handler, last); else _eventHandlers.Remove(key);
+				handler = last;
 			}
 			return handler;
 		}
