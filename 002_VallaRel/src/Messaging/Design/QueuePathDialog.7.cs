@@ -68,7 +68,8 @@ namespace VallaRel.Messaging.Design
 				};
 				// The adapter is stored because a new lambda built at removal time would not be
 				// equal to this one, and "-=" would then detach nothing.
-				_DisposedHandlers[Event] = handler;
+				System.EventHandler existing;
+				_DisposedHandlers[Event] = _DisposedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				(_QueuePathDialog as System.ComponentModel.Component).Disposed += handler;
 			}
 		}
@@ -80,10 +81,12 @@ namespace VallaRel.Messaging.Design
 			// A null handler, or one never added, leaves both the event and the map unchanged.
 			if (Event != null && _DisposedHandlers.TryGetValue(Event, out handler))
 			{
-				(_QueuePathDialog as System.ComponentModel.Component).Disposed -= handler;
-				// The entry is dropped only after detaching, so the map holds exactly the adapters
-				// still attached.
-				_DisposedHandlers.Remove(Event);
+				System.Delegate[] list = handler.GetInvocationList();
+				System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+				(_QueuePathDialog as System.ComponentModel.Component).Disposed -= last;
+				// The entry is dropped only after its last adapter is detached, so the map holds
+				// exactly the adapters still attached.
+				if (list.Length > 1) _DisposedHandlers[Event] = handler - last; else _DisposedHandlers.Remove(Event);
 			}
 		}
 
