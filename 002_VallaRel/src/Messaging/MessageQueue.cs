@@ -242,10 +242,10 @@ namespace VallaRel.Messaging
                 // The adapter forwards the raw System.Messaging sender and event args to the host
                 // delegate.
                 System.Messaging.PeekCompletedEventHandler handler = (sender, e) => Event?.Invoke(sender, e);
-                // Adding the same delegate twice overwrites the stored adapter. Only the most
-                // recent adapter can then be detached by Remove_PeekCompleted, and the earlier one
-                // stays attached.
-                this._PeekCompletedHandlers[Event] = handler;
+                // Adding the same delegate twice combines both adapters in the stored entry, and
+                // each Remove_PeekCompleted detaches one of them.
+                System.Messaging.PeekCompletedEventHandler existing;
+                this._PeekCompletedHandlers[Event] = this._PeekCompletedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 this._MessageQueue.PeekCompleted += handler;
             }
         }
@@ -257,10 +257,12 @@ namespace VallaRel.Messaging
             // Unknown or null delegates are a no-op, so Remove can be called more than once.
             if (Event != null && this._PeekCompletedHandlers.TryGetValue(Event, out handler))
             {
-                // The map entry is dropped before detaching. The adapter is still held in the
+                // The last adapter leaves the map entry before detaching. It is still held in a
                 // local variable, so the -= below gets the same instance.
-                this._PeekCompletedHandlers.Remove(Event);
-                this._MessageQueue.PeekCompleted -= handler;
+                System.Delegate[] list = handler.GetInvocationList();
+                System.Messaging.PeekCompletedEventHandler last = (System.Messaging.PeekCompletedEventHandler)list[list.Length - 1];
+                if (list.Length > 1) this._PeekCompletedHandlers[Event] = handler - last; else this._PeekCompletedHandlers.Remove(Event);
+                this._MessageQueue.PeekCompleted -= last;
             }
         }
 
@@ -303,9 +305,10 @@ namespace VallaRel.Messaging
                 // Same adapter scheme as PeekCompleted. The map entry pairs this host delegate
                 // with the lambda attached below.
                 System.Messaging.ReceiveCompletedEventHandler handler = (sender, e) => Event?.Invoke(sender, e);
-                // Re-adding the same delegate replaces the entry, leaving the earlier adapter
-                // attached with no way to detach it through this map.
-                this._ReceiveCompletedHandlers[Event] = handler;
+                // Re-adding the same delegate combines the new adapter with the entry, so the
+                // earlier adapter can still be detached through this map.
+                System.Messaging.ReceiveCompletedEventHandler existing;
+                this._ReceiveCompletedHandlers[Event] = this._ReceiveCompletedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 this._MessageQueue.ReceiveCompleted += handler;
             }
         }
@@ -317,8 +320,10 @@ namespace VallaRel.Messaging
             // A null or unregistered delegate makes this a no-op.
             if (Event != null && this._ReceiveCompletedHandlers.TryGetValue(Event, out handler))
             {
-                this._ReceiveCompletedHandlers.Remove(Event);
-                this._MessageQueue.ReceiveCompleted -= handler;
+                System.Delegate[] list = handler.GetInvocationList();
+                System.Messaging.ReceiveCompletedEventHandler last = (System.Messaging.ReceiveCompletedEventHandler)list[list.Length - 1];
+                if (list.Length > 1) this._ReceiveCompletedHandlers[Event] = handler - last; else this._ReceiveCompletedHandlers.Remove(Event);
+                this._MessageQueue.ReceiveCompleted -= last;
             }
         }
 
@@ -357,8 +362,9 @@ namespace VallaRel.Messaging
                 // The adapter passes the queue as sender. Disposed fires when the underlying queue
                 // is disposed, including through Dispose below.
                 System.EventHandler handler = (sender, e) => Event?.Invoke(sender, e);
-                // Re-adding overwrites the stored adapter, so only the latest one is removable.
-                this._DisposedHandlers[Event] = handler;
+                // Re-adding combines with the stored adapter, so every one stays removable.
+                System.EventHandler existing;
+                this._DisposedHandlers[Event] = this._DisposedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 this._MessageQueue.Disposed += handler;
             }
         }
@@ -369,8 +375,10 @@ namespace VallaRel.Messaging
             System.EventHandler handler;
             if (Event != null && this._DisposedHandlers.TryGetValue(Event, out handler))
             {
-                this._DisposedHandlers.Remove(Event);
-                this._MessageQueue.Disposed -= handler;
+                System.Delegate[] list = handler.GetInvocationList();
+                System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+                if (list.Length > 1) this._DisposedHandlers[Event] = handler - last; else this._DisposedHandlers.Remove(Event);
+                this._MessageQueue.Disposed -= last;
             }
         }
 
