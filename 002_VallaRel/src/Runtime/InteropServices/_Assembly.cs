@@ -103,8 +103,7 @@ namespace VallaRel.Runtime.InteropServices
 
         /// <summary>
         /// Null handlers are ignored. Adding the same handler twice subscribes two native
-        /// delegates, but the dictionary keeps only the second, so one remains attached after
-        /// removal.
+        /// delegates, and the dictionary keeps both, so two removals detach them.
         /// </summary>
         [DispId(7)]
         public void Add_ModuleResolve(VallaRel.Reflection.ModuleResolveEventHandler Event)
@@ -117,7 +116,8 @@ namespace VallaRel.Runtime.InteropServices
                 this.__Assembly.ModuleResolve += handler;
                 // The map is filled only after the subscription has succeeded, so an exception
                 // from += leaves no entry that removal would later try to detach.
-                this._ModuleResolveHandlers[Event] = handler;
+                System.Reflection.ModuleResolveEventHandler existing;
+                this._ModuleResolveHandlers[Event] = this._ModuleResolveHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
             }
         }
 
@@ -133,8 +133,10 @@ namespace VallaRel.Runtime.InteropServices
             {
                 // Detach from the native event before dropping the map entry; once the entry is
                 // gone the delegate can no longer be found to unsubscribe.
-                this.__Assembly.ModuleResolve -= handler;
-                this._ModuleResolveHandlers.Remove(Event);
+                System.Delegate[] list = handler.GetInvocationList();
+                System.Reflection.ModuleResolveEventHandler last = (System.Reflection.ModuleResolveEventHandler)list[list.Length - 1];
+                this.__Assembly.ModuleResolve -= last;
+                if (list.Length > 1) this._ModuleResolveHandlers[Event] = handler - last; else this._ModuleResolveHandlers.Remove(Event);
             }
         }
 
