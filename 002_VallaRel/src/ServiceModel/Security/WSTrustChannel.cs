@@ -111,7 +111,7 @@ namespace VallaRel.ServiceModel.Security
         /// <summary>
         /// Builds an adapter that forwards a framework event to the caller's handler with the event
         /// args converted, and records it under (eventName, Event). A second add with the same name
-        /// and handler replaces the recorded adapter.
+        /// and handler is combined with the recorded adapter, so each add can be removed once.
         /// </summary>
         private System.EventHandler AddEventHandler(string eventName, EventHandler Event)
         {
@@ -121,20 +121,27 @@ namespace VallaRel.ServiceModel.Security
             {
                 Event.Invoke(sender, (EventArgs)e);
             };
-            _EventHandlers[System.Tuple.Create(eventName, Event)] = handler;
+            System.Tuple<string, EventHandler> key = System.Tuple.Create(eventName, Event);
+            System.EventHandler existing;
+            _EventHandlers[key] = _EventHandlers.TryGetValue(key, out existing) ? existing + handler : handler;
             return handler;
         }
 
         /// <summary>
-        /// Returns the recorded adapter and forgets it. When none is recorded, it returns null, and
-        /// removing a null delegate from an event is a no-op in C#.
+        /// Returns the last recorded adapter and forgets it, keeping any earlier ones. When none is
+        /// recorded, it returns null, and removing a null delegate from an event is a no-op in C#.
         /// </summary>
         private System.EventHandler RemoveEventHandler(string eventName, EventHandler Event)
         {
             System.Tuple<string, EventHandler> key = System.Tuple.Create(eventName, Event);
             System.EventHandler handler;
             if (_EventHandlers.TryGetValue(key, out handler))
-                _EventHandlers.Remove(key);
+            {
+                System.Delegate[] list = handler.GetInvocationList();
+                System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+                if (list.Length > 1) _EventHandlers[key] = handler - last; else _EventHandlers.Remove(key);
+                return last;
+            }
             return handler;
         }
 
