@@ -202,10 +202,10 @@ namespace VallaRel.ServiceProcess
                     Event(sender, (EventArgs) e);
                 };
                 // The map keys on the caller's handler so Remove_Disposed can find the exact
-                // wrapper delegate; adding the same handler twice overwrites the stored wrapper,
-                // leaving the earlier wrapper subscribed with no way to remove it through this
-                // class.
-                _DisposedHandlers[Event] = handler;
+                // wrapper delegate; adding the same handler twice combines the stored wrappers,
+                // so each add can be removed once.
+                System.EventHandler existing;
+                _DisposedHandlers[Event] = _DisposedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _ServiceController.Disposed += handler;
             }
         }
@@ -218,8 +218,10 @@ namespace VallaRel.ServiceProcess
             {
                 // Detach before forgetting the wrapper; removing the map entry first would lose
                 // the only reference to the delegate that is subscribed.
-                _ServiceController.Disposed -= handler;
-                _DisposedHandlers.Remove(Event);
+                System.Delegate[] list = handler.GetInvocationList();
+                System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+                _ServiceController.Disposed -= last;
+                if (list.Length > 1) _DisposedHandlers[Event] = handler - last; else _DisposedHandlers.Remove(Event);
             }
         }
         /// <summary>
