@@ -1115,10 +1115,10 @@ namespace VallaRel.CSharp
                         return;
                     });
                 // Keying on the host's delegate lets Remove_Disposed find the adapter that was
-                // actually subscribed. Adding the same delegate twice overwrites the map entry, so
-                // the first adapter stays attached to the provider and can no longer be removed
-                // through this wrapper.
-                _DisposedHandlers[Event] = handler;
+                // actually subscribed. Adding the same delegate twice combines the adapters in the
+                // map entry, so each add can be removed once through this wrapper.
+                System.EventHandler existing;
+                _DisposedHandlers[Event] = _DisposedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _CSharpCodeProvider.Disposed += handler;
             }
         }
@@ -1138,8 +1138,10 @@ namespace VallaRel.CSharp
             {
                 // The provider is unsubscribed before the map entry is dropped, so the adapter is
                 // never left attached after the wrapper has lost its reference to it.
-                _CSharpCodeProvider.Disposed -= handler;
-                _DisposedHandlers.Remove(Event);
+                System.Delegate[] list = handler.GetInvocationList();
+                System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+                _CSharpCodeProvider.Disposed -= last;
+                if (list.Length > 1) _DisposedHandlers[Event] = handler - last; else _DisposedHandlers.Remove(Event);
             }
         }
 
