@@ -195,10 +195,10 @@ namespace VallaRel.Web
 				// If the handler returns null, the event sees null and treats the lookup as
 				// unresolved.
 				System.Web.SiteMapResolveEventHandler handler = (sender, e) => (System.Web.SiteMapNode)Event(sender, (SiteMapResolveEventArgs)e);
-				// Adding the same delegate twice subscribes two adapters but keeps only the newer
-				// one in the map. After that, Remove detaches one adapter and the other stays
-				// attached.
-				_SiteMapResolveHandlers[Event] = handler;
+				// Adding the same delegate twice subscribes two adapters and keeps both, combined,
+				// in the map. Each Remove then detaches one of them.
+				System.Web.SiteMapResolveEventHandler existing;
+				_SiteMapResolveHandlers[Event] = _SiteMapResolveHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				_SiteMapProvider.SiteMapResolve += handler;
 			}
 		}
@@ -217,8 +217,10 @@ namespace VallaRel.Web
 			{
 				// The event is detached before the map entry is dropped, so the adapter reference
 				// is never lost while it is still subscribed.
-				_SiteMapProvider.SiteMapResolve -= handler;
-				_SiteMapResolveHandlers.Remove(Event);
+				System.Delegate[] list = handler.GetInvocationList();
+				System.Web.SiteMapResolveEventHandler last = (System.Web.SiteMapResolveEventHandler)list[list.Length - 1];
+				_SiteMapProvider.SiteMapResolve -= last;
+				if (list.Length > 1) _SiteMapResolveHandlers[Event] = handler - last; else _SiteMapResolveHandlers.Remove(Event);
 			}
 		}
 		#endregion
