@@ -118,9 +118,10 @@ namespace VallaRel.Web.UI {
         // Wraps the caller's handler in a System.EventHandler so it can subscribe to the framework
         // event.
         System.EventHandler handler = (sender, e) => Event.Invoke(sender, (EventArgs)e);
-        // Adding the same handler twice overwrites the map entry while both adapters stay
-        // subscribed; only the last one can then be removed.
-        _ChangedHandlers[Event] = handler;
+        // Adding the same handler twice combines both adapters in the map entry, so each can
+        // then be removed.
+        System.EventHandler existing;
+        _ChangedHandlers[Event] = _ChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
         _DataBindingCollection.Changed += handler;
       }
     }
@@ -132,8 +133,10 @@ namespace VallaRel.Web.UI {
       // Null handlers and handlers never added are ignored.
       if (Event != null && _ChangedHandlers.TryGetValue(Event, out handler))
       {
-        _DataBindingCollection.Changed -= handler;
-        _ChangedHandlers.Remove(Event);
+        System.Delegate[] list = handler.GetInvocationList();
+        System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+        _DataBindingCollection.Changed -= last;
+        if (list.Length > 1) _ChangedHandlers[Event] = handler - last; else _ChangedHandlers.Remove(Event);
       }
     }
 
