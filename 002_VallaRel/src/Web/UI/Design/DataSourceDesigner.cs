@@ -19,8 +19,8 @@ namespace VallaRel.Web.UI.Design
 
 		/// <summary>
 		/// Maps each host-side handler to the runtime delegate built for it, so the same handler
-		/// can later be detached. One entry per handler: adding it again overwrites the entry and
-		/// attaches a second delegate, and only the newest one can then be removed.
+		/// can later be detached. One entry per handler: adding it again attaches a second delegate
+		/// and combines it into the entry, and each Remove detaches the newest one.
 		/// </summary>
 		private readonly global::System.Collections.Generic.Dictionary<EventHandler, global::System.EventHandler> _DataSourceChangedHandlers = new global::System.Collections.Generic.Dictionary<EventHandler, global::System.EventHandler>();
 
@@ -169,7 +169,8 @@ namespace VallaRel.Web.UI.Design
 				};
 				// The delegate has to be stored before it is attached. Without the entry, Remove
 				// would find nothing and the closure would stay subscribed.
-				_DataSourceChangedHandlers[Event] = handler;
+				global::System.EventHandler existing;
+				_DataSourceChangedHandlers[Event] = _DataSourceChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				_DataSourceDesigner.DataSourceChanged += handler;
 			}
 		}
@@ -182,8 +183,10 @@ namespace VallaRel.Web.UI.Design
 			// through the map. A handler that was never added is silently ignored.
 			if (Event != null && _DataSourceChangedHandlers.TryGetValue(Event, out handler))
 			{
-				_DataSourceDesigner.DataSourceChanged -= handler;
-				_DataSourceChangedHandlers.Remove(Event);
+				global::System.Delegate[] list = handler.GetInvocationList();
+				global::System.EventHandler last = (global::System.EventHandler)list[list.Length - 1];
+				_DataSourceDesigner.DataSourceChanged -= last;
+				if (list.Length > 1) _DataSourceChangedHandlers[Event] = handler - last; else _DataSourceChangedHandlers.Remove(Event);
 			}
 		}
 		/// <summary>
@@ -222,7 +225,8 @@ namespace VallaRel.Web.UI.Design
 				{
 					Event(sender, (EventArgs)e);
 				};
-				_SchemaRefreshedHandlers[Event] = handler;
+				global::System.EventHandler existing;
+				_SchemaRefreshedHandlers[Event] = _SchemaRefreshedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				_DataSourceDesigner.SchemaRefreshed += handler;
 			}
 		}
@@ -233,8 +237,10 @@ namespace VallaRel.Web.UI.Design
 			global::System.EventHandler handler;
 			if (Event != null && _SchemaRefreshedHandlers.TryGetValue(Event, out handler))
 			{
-				_DataSourceDesigner.SchemaRefreshed -= handler;
-				_SchemaRefreshedHandlers.Remove(Event);
+				global::System.Delegate[] list = handler.GetInvocationList();
+				global::System.EventHandler last = (global::System.EventHandler)list[list.Length - 1];
+				_DataSourceDesigner.SchemaRefreshed -= last;
+				if (list.Length > 1) _SchemaRefreshedHandlers[Event] = handler - last; else _SchemaRefreshedHandlers.Remove(Event);
 			}
 		}
 		[DispId(22)]
