@@ -95,10 +95,10 @@ namespace VallaRel.Web.UI.Design{
         System.ComponentModel.Design.DesignerActionListsChangedEventHandler handler = ( System.Object sender, System.ComponentModel.Design.DesignerActionListsChangedEventArgs e ) => {
           Event( sender, ( VallaRel.ComponentModel.Design.DesignerActionListsChangedEventArgs ) e );
         };
-        // Indexer assignment, not Add: subscribing the same handler twice overwrites the stored
-        // lambda, so only the last lambda can later be removed while the earlier one stays
-        // attached.
-        _DesignerActionListsChangedHandlers[ Event ] = handler;
+        // Indexer assignment, not Add: subscribing the same handler twice combines the stored
+        // lambdas, so each lambda can later be removed.
+        System.ComponentModel.Design.DesignerActionListsChangedEventHandler existing;
+        _DesignerActionListsChangedHandlers[ Event ] = _DesignerActionListsChangedHandlers.TryGetValue( Event, out existing ) ? existing + handler : handler;
         // Subscribed only after the map entry exists, so a removal always finds the delegate that
         // is live on the event.
         _WebFormsDesignerActionService.DesignerActionListsChanged += handler;
@@ -110,10 +110,12 @@ namespace VallaRel.Web.UI.Design{
       System.ComponentModel.Design.DesignerActionListsChangedEventHandler handler;
       // Null or never-added handlers are ignored silently rather than throwing.
       if ( Event != null && _DesignerActionListsChangedHandlers.TryGetValue( Event, out handler ) ) {
-        // The map entry is dropped before unsubscribing; both steps run together so the map and
-        // the event stay in step.
-        _DesignerActionListsChangedHandlers.Remove( Event );
-        _WebFormsDesignerActionService.DesignerActionListsChanged -= handler;
+        // The last lambda is taken out of the map entry before unsubscribing it; both steps run
+        // together so the map and the event stay in step.
+        System.Delegate[] list = handler.GetInvocationList();
+        System.ComponentModel.Design.DesignerActionListsChangedEventHandler last = ( System.ComponentModel.Design.DesignerActionListsChangedEventHandler )list[ list.Length - 1 ];
+        if ( list.Length > 1 ) _DesignerActionListsChangedHandlers[ Event ] = handler - last; else _DesignerActionListsChangedHandlers.Remove( Event );
+        _WebFormsDesignerActionService.DesignerActionListsChanged -= last;
       }
     }
 
