@@ -28,7 +28,7 @@ namespace VallaRel.Windows.Controls
         /// Maps each host delegate to the platform delegate built for it in
         /// Add_PreviewMouseDoubleClick. Remove needs that exact wrapper instance to detach, because
         /// a freshly built wrapper would not equal the one subscribed. Keys compare by delegate
-        /// equality (same target and method), so each key holds at most one wrapper.
+        /// equality (same target and method), so each key holds the combined wrappers of its adds.
         /// </summary>
         private System.Collections.Generic.Dictionary<VallaRel.Windows.Input.MouseButtonEventHandler, System.Windows.Input.MouseButtonEventHandler> _PreviewMouseDoubleClickHandlers = new System.Collections.Generic.Dictionary<VallaRel.Windows.Input.MouseButtonEventHandler, System.Windows.Input.MouseButtonEventHandler>();
 
@@ -563,11 +563,10 @@ namespace VallaRel.Windows.Controls
                 {
                     Event(sender, e);
                 };
-                // The indexer overwrites instead of throwing on a repeated key. If the same host
-                // delegate is added twice, both wrappers stay subscribed, but only the second is
-                // remembered. A later Remove then detaches one, and the other keeps firing with no
-                // way to detach it here.
-                _PreviewMouseDoubleClickHandlers[Event] = handler;
+                // If the same host delegate is added twice, both wrappers stay subscribed and are
+                // combined in the entry, so each later Remove detaches one of them.
+                System.Windows.Input.MouseButtonEventHandler existing;
+                _PreviewMouseDoubleClickHandlers[Event] = _PreviewMouseDoubleClickHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 // Record first, then subscribe, so a handler that is attached always has an entry
                 // Remove can find.
                 _ItemsControl.PreviewMouseDoubleClick += handler;
@@ -586,8 +585,10 @@ namespace VallaRel.Windows.Controls
                 {
                     // Detach before dropping the entry. Otherwise the wrapper would stay
                     // subscribed after the mapping that identifies it is gone.
-                    _ItemsControl.PreviewMouseDoubleClick -= handler;
-                    _PreviewMouseDoubleClickHandlers.Remove(Event);
+                    System.Delegate[] list = handler.GetInvocationList();
+                    System.Windows.Input.MouseButtonEventHandler last = (System.Windows.Input.MouseButtonEventHandler)list[list.Length - 1];
+                    _ItemsControl.PreviewMouseDoubleClick -= last;
+                    if (list.Length > 1) _PreviewMouseDoubleClickHandlers[Event] = handler - last; else _PreviewMouseDoubleClickHandlers.Remove(Event);
                 }
             }
         }
