@@ -129,11 +129,11 @@ namespace VallaRel.Windows.Forms
 				{
 					Event(sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e);
 				};
-				// Indexer assignment keeps only one adapter per host delegate; adding the same
-				// delegate twice subscribes a second adapter but overwrites the first in the map,
-				// so the earlier adapter can no longer be unsubscribed through
+				// Adding the same delegate twice subscribes a second adapter and combines it with
+				// the first in the map, so each adapter can be unsubscribed through
 				// Remove_CollectionChanged.
-				_CollectionChangedHandlers[Event] = handler;
+				System.ComponentModel.CollectionChangeEventHandler existing;
+				_CollectionChangedHandlers[Event] = _CollectionChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 				_AutoCompleteStringCollection.CollectionChanged += handler;
 			}
 		}
@@ -148,8 +148,10 @@ namespace VallaRel.Windows.Forms
 			{
 				// Unsubscribing must use the stored adapter instance, not a new lambda, because
 				// event removal matches by delegate identity.
-				_AutoCompleteStringCollection.CollectionChanged -= handler;
-				_CollectionChangedHandlers.Remove(Event);
+				System.Delegate[] list = handler.GetInvocationList();
+				System.ComponentModel.CollectionChangeEventHandler last = (System.ComponentModel.CollectionChangeEventHandler)list[list.Length - 1];
+				_AutoCompleteStringCollection.CollectionChanged -= last;
+				if (list.Length > 1) _CollectionChangedHandlers[Event] = handler - last; else _CollectionChangedHandlers.Remove(Event);
 			}
 		}
 
