@@ -127,9 +127,10 @@ namespace VallaRel.Windows.Forms
                 // forwards sender and arguments unchanged.
                 SysItems.ComponentModel.CollectionChangeEventHandler handler = delegate(object sender, SysItems.ComponentModel.CollectionChangeEventArgs e) { Event(sender, e); };
                 // The dictionary keeps the adapter made for each host delegate so that removal can
-                // detach that same adapter; a second Add with the same delegate replaces the
-                // entry, leaving the earlier adapter attached with no way to remove it.
-                _CollectionChangedHandlers[Event] = handler;
+                // detach that same adapter; a second Add with the same delegate is combined into
+                // the entry, so each adapter can later be removed.
+                SysItems.ComponentModel.CollectionChangeEventHandler existing;
+                _CollectionChangedHandlers[Event] = _CollectionChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _BindingContext.CollectionChanged += handler;
             }
         }
@@ -142,10 +143,12 @@ namespace VallaRel.Windows.Forms
             // error.
             if (Event != null && _CollectionChangedHandlers.TryGetValue(Event, out handler))
             {
-                // The entry is dropped before detaching so the map and the event subscription stay
-                // in step.
-                _CollectionChangedHandlers.Remove(Event);
-                _BindingContext.CollectionChanged -= handler;
+                // The last adapter is taken out of the entry before detaching so the map and the
+                // event subscription stay in step.
+                SysItems.Delegate[] list = handler.GetInvocationList();
+                SysItems.ComponentModel.CollectionChangeEventHandler last = (SysItems.ComponentModel.CollectionChangeEventHandler)list[list.Length - 1];
+                if (list.Length > 1) _CollectionChangedHandlers[Event] = handler - last; else _CollectionChangedHandlers.Remove(Event);
+                _BindingContext.CollectionChanged -= last;
             }
         }
 
