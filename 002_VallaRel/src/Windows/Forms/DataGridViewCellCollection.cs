@@ -124,10 +124,10 @@ namespace VallaRel.Windows.Forms
                 // notification; the original sender is passed through unchanged.
                 System.ComponentModel.CollectionChangeEventHandler handler = (sender, e) => { Event((object)sender, (VallaRel.ComponentModel.CollectionChangeEventArgs)e); };
                 // Keyed by the caller's delegate so Remove_CollectionChanged can find the exact
-                // lambda that was subscribed; adding the same delegate twice overwrites the entry,
-                // so the first lambda stays attached to CollectionChanged and can no longer be
-                // removed through this map.
-                _collectionChangedHandlers[Event] = handler;
+                // lambda that was subscribed; adding the same delegate twice combines both lambdas
+                // in the entry, and each Remove detaches one of them.
+                System.ComponentModel.CollectionChangeEventHandler existing;
+                _collectionChangedHandlers[Event] = _collectionChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _DataGridViewCellCollection.CollectionChanged += handler;
             }
         }
@@ -139,10 +139,12 @@ namespace VallaRel.Windows.Forms
             // Removing a delegate that was never added, or null, does nothing instead of throwing.
             if (Event != null && _collectionChangedHandlers.TryGetValue(Event, out handler))
             {
-                _DataGridViewCellCollection.CollectionChanged -= handler;
-                // The map entry is dropped only after unsubscribing, so a later Remove with the
-                // same delegate is a no-op.
-                _collectionChangedHandlers.Remove(Event);
+                System.Delegate[] list = handler.GetInvocationList();
+                System.ComponentModel.CollectionChangeEventHandler last = (System.ComponentModel.CollectionChangeEventHandler)list[list.Length - 1];
+                _DataGridViewCellCollection.CollectionChanged -= last;
+                // The map entry is dropped only when its last lambda is unsubscribed, so a later
+                // Remove with the same delegate is a no-op.
+                if (list.Length > 1) _collectionChangedHandlers[Event] = handler - last; else _collectionChangedHandlers.Remove(Event);
             }
         }
 
