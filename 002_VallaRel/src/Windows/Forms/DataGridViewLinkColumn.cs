@@ -445,9 +445,10 @@ namespace VallaRel.Windows.Forms {
 				// stored under the caller's handler. Remove_Disposed can then detach that same
 				// delegate instance. A fresh wrapper would not match and would stay attached.
 				_DataGridViewLinkColumn.Disposed += handler;
-				// The indexer overwrites any earlier entry for the same handler instead of
-				// throwing, so only the latest wrapper for a given handler can be found later.
-				_DisposedHandlers[Event] = handler;
+				// A second add of the same handler combines its wrapper with the stored one, so
+				// each wrapper can be found and detached later.
+				System.EventHandler existing;
+				_DisposedHandlers[Event] = _DisposedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 			}
 		}
 
@@ -457,8 +458,10 @@ namespace VallaRel.Windows.Forms {
 				System.EventHandler handler;
 				// A handler that was never added, or was already removed, is ignored silently.
 				if(_DisposedHandlers.TryGetValue(Event, out handler)) {
-					_DataGridViewLinkColumn.Disposed -= handler;
-					_DisposedHandlers.Remove(Event);
+					System.Delegate[] list = handler.GetInvocationList();
+					System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+					_DataGridViewLinkColumn.Disposed -= last;
+					if(list.Length > 1) _DisposedHandlers[Event] = handler - last; else _DisposedHandlers.Remove(Event);
 				}
 			}
 		}
