@@ -891,10 +891,11 @@ namespace VallaRel.Windows.Forms
 					};
 				// The key pairs the event name with the caller's delegate, so the same delegate
 				// can be registered for different events without collision. Adding the same
-				// delegate twice for one event overwrites the stored wrapper while both wrappers
-				// stay attached, so one Remove call then detaches only the later wrapper and the
-				// earlier one keeps firing.
-				_EventHandlers[global::System.Tuple.Create<string, global::System.Delegate>("AcceptsTabChanged", Event)] = handler;
+				// delegate twice for one event combines both wrappers in the stored entry, and
+				// each Remove call detaches one of them.
+				global::System.Tuple<string, global::System.Delegate> key = global::System.Tuple.Create<string, global::System.Delegate>("AcceptsTabChanged", Event);
+				global::System.EventHandler existing;
+				_EventHandlers[key] = _EventHandlers.TryGetValue(key, out existing) ? existing + handler : handler;
 				// The dictionary entry is written before attaching, so by the time the handler can
 				// be raised its key is already present for Remove to find.
 				_MaskedTextBox.AcceptsTabChanged += handler;
@@ -917,8 +918,10 @@ namespace VallaRel.Windows.Forms
 				{
 					// Detaching happens before the entry is dropped, so the wrapper stays
 					// reachable through the dictionary until the control no longer holds it.
-					_MaskedTextBox.AcceptsTabChanged -= handler;
-					_EventHandlers.Remove(key);
+					global::System.Delegate[] list = handler.GetInvocationList();
+					global::System.EventHandler last = (global::System.EventHandler)list[list.Length - 1];
+					_MaskedTextBox.AcceptsTabChanged -= last;
+					if(list.Length > 1) _EventHandlers[key] = handler - last; else _EventHandlers.Remove(key);
 				}
 			}
 		}
@@ -971,7 +974,9 @@ namespace VallaRel.Windows.Forms
 					};
 				// Same keying as AcceptsTabChanged but under a distinct name, so one delegate
 				// registered for both events produces two independent entries.
-				_EventHandlers[global::System.Tuple.Create<string, global::System.Delegate>("IsOverwriteModeChanged", Event)] = handler;
+				global::System.Tuple<string, global::System.Delegate> key = global::System.Tuple.Create<string, global::System.Delegate>("IsOverwriteModeChanged", Event);
+				global::System.EventHandler existing;
+				_EventHandlers[key] = _EventHandlers.TryGetValue(key, out existing) ? existing + handler : handler;
 				_MaskedTextBox.IsOverwriteModeChanged += handler;
 			}
 		}
@@ -985,8 +990,10 @@ namespace VallaRel.Windows.Forms
 				global::System.EventHandler handler;
 				if(_EventHandlers.TryGetValue(key, out handler))
 				{
-					_MaskedTextBox.IsOverwriteModeChanged -= handler;
-					_EventHandlers.Remove(key);
+					global::System.Delegate[] list = handler.GetInvocationList();
+					global::System.EventHandler last = (global::System.EventHandler)list[list.Length - 1];
+					_MaskedTextBox.IsOverwriteModeChanged -= last;
+					if(list.Length > 1) _EventHandlers[key] = handler - last; else _EventHandlers.Remove(key);
 				}
 			}
 		}
