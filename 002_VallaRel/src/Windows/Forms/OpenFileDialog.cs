@@ -214,10 +214,10 @@ namespace VallaRel.Windows.Forms
 			// sender through unchanged, so the host sees cancellation through its own argument
 			// type.
 			System.ComponentModel.CancelEventHandler handler = (object sender, System.ComponentModel.CancelEventArgs e) => { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); };
-			// The indexer overwrites any earlier entry: adding the same handler twice leaves two
-			// adapters on the event but only the newest in the table, so one Remove detaches only
-			// that one and the other keeps firing.
-			_fileOkHandlers[Event] = handler;
+			// Adding the same handler twice combines both adapters in its table entry, so each
+			// Remove detaches one of them.
+			System.ComponentModel.CancelEventHandler existing;
+			_fileOkHandlers[Event] = _fileOkHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 			_OpenFileDialog.FileOk += handler;
 		}
 
@@ -233,8 +233,10 @@ namespace VallaRel.Windows.Forms
 			if (Event == null || !_fileOkHandlers.TryGetValue(Event, out handler)) return;
 			// The stored adapter is detached from the event before its entry is dropped; doing it
 			// the other way round would lose the only reference that can detach it.
-			_OpenFileDialog.FileOk -= handler;
-			_fileOkHandlers.Remove(Event);
+			System.Delegate[] list = handler.GetInvocationList();
+			System.ComponentModel.CancelEventHandler last = (System.ComponentModel.CancelEventHandler)list[list.Length - 1];
+			_OpenFileDialog.FileOk -= last;
+			if (list.Length > 1) _fileOkHandlers[Event] = handler - last; else _fileOkHandlers.Remove(Event);
 		}
 
 		///<summary>Tritt ein, wenn der Benutzer den Schalter "Öffnen" oder "Speichern" im Zugriffsdialog anklickt.</summary>
@@ -274,9 +276,10 @@ namespace VallaRel.Windows.Forms
 			// The adapter passes the sender and arguments straight through; the cast only
 			// satisfies the host delegate's signature.
 			System.EventHandler handler = (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
-			// Adding the same handler again replaces its table entry but leaves the earlier
-			// adapter attached, so one Remove does not detach it.
-			_helpRequestHandlers[Event] = handler;
+			// Adding the same handler again combines the new adapter with its table entry, so
+			// each Remove detaches one of them.
+			System.EventHandler existing;
+			_helpRequestHandlers[Event] = _helpRequestHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 			_OpenFileDialog.HelpRequest += handler;
 		}
 
@@ -291,8 +294,10 @@ namespace VallaRel.Windows.Forms
 			if (Event == null || !_helpRequestHandlers.TryGetValue(Event, out handler)) return;
 			// Detach first, then drop the entry, so the adapter can still be found while it is
 			// being removed.
-			_OpenFileDialog.HelpRequest -= handler;
-			_helpRequestHandlers.Remove(Event);
+			System.Delegate[] list = handler.GetInvocationList();
+			System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+			_OpenFileDialog.HelpRequest -= last;
+			if (list.Length > 1) _helpRequestHandlers[Event] = handler - last; else _helpRequestHandlers.Remove(Event);
 		}
 
 		///<summary>Tritt auf, wenn der Benutzer auf der Schaltfläche "Hilfe" im allgemeinen Dialog klickt.</summary>
@@ -329,9 +334,10 @@ namespace VallaRel.Windows.Forms
 			// A null handler is ignored, keeping null out of the table and off the event.
 			if (Event == null) return;
 			System.EventHandler handler = (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
-			// Adding the same handler again replaces its table entry but leaves the earlier
-			// adapter attached, so one Remove does not detach it.
-			_disposedHandlers[Event] = handler;
+			// Adding the same handler again combines the new adapter with its table entry, so
+			// each Remove detaches one of them.
+			System.EventHandler existing;
+			_disposedHandlers[Event] = _disposedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
 			// Disposed fires when Dispose is called on the wrapped dialog, whether through this
 			// wrapper or through any other reference to it.
 			_OpenFileDialog.Disposed += handler;
@@ -347,8 +353,10 @@ namespace VallaRel.Windows.Forms
 			if (Event == null || !_disposedHandlers.TryGetValue(Event, out handler)) return;
 			// Detach first, then drop the entry, so the adapter can still be found while it is
 			// being removed.
-			_OpenFileDialog.Disposed -= handler;
-			_disposedHandlers.Remove(Event);
+			System.Delegate[] list = handler.GetInvocationList();
+			System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+			_OpenFileDialog.Disposed -= last;
+			if (list.Length > 1) _disposedHandlers[Event] = handler - last; else _disposedHandlers.Remove(Event);
 		}
 
 		///<summary>Tritt auf, wenn die <see cref="T:System.ComponentModel.Component"></see> durch einen Aufruf der <see cref="M:System.ComponentModel.Component.Dispose"></see>-Methode entsorgt wird.</summary>
