@@ -175,9 +175,10 @@ namespace VallaRel.Windows.Forms
       {
         System.EventHandler handler = ( object sender, System.EventArgs e ) => Event.Invoke( sender, e );
         _PrintDialog.HelpRequest += handler;
-        // Adding the same handler twice subscribes two lambdas but keeps only the last here, so
-        // one Remove detaches only that one and the earlier stays attached.
-        _HelpRequestHandlers[ Event ] = handler;
+        // Adding the same handler twice subscribes two lambdas and combines both here, so each
+        // Remove detaches one of them.
+        System.EventHandler existing;
+        _HelpRequestHandlers[ Event ] = _HelpRequestHandlers.TryGetValue( Event, out existing ) ? existing + handler : handler;
       }
     }
 
@@ -188,8 +189,10 @@ namespace VallaRel.Windows.Forms
       // Unknown or null handlers are ignored rather than raising an error.
       if ( Event != null && _HelpRequestHandlers.TryGetValue( Event, out handler ) )
       {
-        _PrintDialog.HelpRequest -= handler;
-        _HelpRequestHandlers.Remove( Event );
+        System.Delegate[] list = handler.GetInvocationList();
+        System.EventHandler last = (System.EventHandler)list[ list.Length - 1 ];
+        _PrintDialog.HelpRequest -= last;
+        if ( list.Length > 1 ) _HelpRequestHandlers[ Event ] = handler - last; else _HelpRequestHandlers.Remove( Event );
       }
     }
 
@@ -235,7 +238,8 @@ namespace VallaRel.Windows.Forms
       {
         System.EventHandler handler = ( object sender, System.EventArgs e ) => Event.Invoke( sender, e );
         _PrintDialog.Disposed += handler;
-        _DisposedHandlers[ Event ] = handler;
+        System.EventHandler existing;
+        _DisposedHandlers[ Event ] = _DisposedHandlers.TryGetValue( Event, out existing ) ? existing + handler : handler;
       }
     }
 
@@ -248,8 +252,10 @@ namespace VallaRel.Windows.Forms
       System.EventHandler handler;
       if ( Event != null && _DisposedHandlers.TryGetValue( Event, out handler ) )
       {
-        _PrintDialog.Disposed -= handler;
-        _DisposedHandlers.Remove( Event );
+        System.Delegate[] list = handler.GetInvocationList();
+        System.EventHandler last = (System.EventHandler)list[ list.Length - 1 ];
+        _PrintDialog.Disposed -= last;
+        if ( list.Length > 1 ) _DisposedHandlers[ Event ] = handler - last; else _DisposedHandlers.Remove( Event );
       }
     }
 
