@@ -622,7 +622,8 @@ namespace VallaRel.Windows.Forms
                 // Remove_Disposed must detach that same delegate instance; a fresh lambda built
                 // around the same Event would not compare equal, and -= would leave the first one
                 // attached.
-                _DisposedHandlers[Event] = handler;
+                System.EventHandler existing;
+                _DisposedHandlers[Event] = _DisposedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _DataGridViewButtonColumn.Disposed += handler;
             }
         }
@@ -637,8 +638,10 @@ namespace VallaRel.Windows.Forms
             {
                 // Detach before dropping the entry, since the map entry is the only reference left
                 // to the attached lambda.
-                _DataGridViewButtonColumn.Disposed -= handler;
-                _DisposedHandlers.Remove(Event);
+                System.Delegate[] list = handler.GetInvocationList();
+                System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+                _DataGridViewButtonColumn.Disposed -= last;
+                if (list.Length > 1) _DisposedHandlers[Event] = handler - last; else _DisposedHandlers.Remove(Event);
             }
         }
 
