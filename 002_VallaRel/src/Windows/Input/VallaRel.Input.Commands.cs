@@ -143,9 +143,10 @@ namespace VallaRel.Windows.Input
                 {
                     Event(sender, e);
                 };
-                // Adding the same handler twice attaches two delegates but keeps only the last in
-                // the map, so one of them can never be removed here.
-                _CanExecuteChangedHandlers[Event] = handler;
+                // Adding the same handler twice attaches two delegates and combines both in the
+                // map, so each Remove detaches one of them.
+                global::System.EventHandler existing;
+                _CanExecuteChangedHandlers[Event] = _CanExecuteChangedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _ICommand.CanExecuteChanged += handler;
             }
         }
@@ -158,9 +159,11 @@ namespace VallaRel.Windows.Input
             global::System.EventHandler handler;
             if (Event != null && _CanExecuteChangedHandlers.TryGetValue(Event, out handler))
             {
+                global::System.Delegate[] list = handler.GetInvocationList();
+                global::System.EventHandler last = (global::System.EventHandler)list[list.Length - 1];
                 // Remove from the map before detaching so one handler cannot be detached twice.
-                _CanExecuteChangedHandlers.Remove(Event);
-                _ICommand.CanExecuteChanged -= handler;
+                if (list.Length > 1) _CanExecuteChangedHandlers[Event] = handler - last; else _CanExecuteChangedHandlers.Remove(Event);
+                _ICommand.CanExecuteChanged -= last;
             }
         }
         /// <summary>
