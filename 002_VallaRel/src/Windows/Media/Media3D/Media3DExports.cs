@@ -285,8 +285,9 @@ namespace VallaRel.Windows.Media.Media3D
             {
                 System.EventHandler handler = (sender, e) => Event(sender, e);
                 // Registering the same handler again attaches a second lambda, and this entry then
-                // points only at the newest one.
-                _changedHandlers[Event] = handler;
+                // holds both combined.
+                System.EventHandler existing;
+                _changedHandlers[Event] = _changedHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _GeneralTransform3D.Changed += handler;
             }
         }
@@ -298,8 +299,10 @@ namespace VallaRel.Windows.Media.Media3D
             // Unknown or null handlers are ignored, so removing twice is harmless.
             if (Event != null && _changedHandlers.TryGetValue(Event, out handler))
             {
-                _GeneralTransform3D.Changed -= handler;
-                _changedHandlers.Remove(Event);
+                System.Delegate[] list = handler.GetInvocationList();
+                System.EventHandler last = (System.EventHandler)list[list.Length - 1];
+                _GeneralTransform3D.Changed -= last;
+                if (list.Length > 1) _changedHandlers[Event] = handler - last; else _changedHandlers.Remove(Event);
             }
         }
 
