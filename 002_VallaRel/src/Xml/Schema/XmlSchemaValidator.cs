@@ -65,9 +65,10 @@ namespace VallaRel.Xml.Schema
                 {
                     Event((object)sender, (VallaRel.Xml.Schema.ValidationEventArgs)e);
                 };
-                // Indexer assignment keeps one map entry per host delegate; a repeat add replaces
-                // the stored adapter.
-                _ValidationEventHandlers[Event] = handler;
+                // One map entry per host delegate; a repeat add combines its adapter with the
+                // stored one.
+                System.Xml.Schema.ValidationEventHandler existing;
+                _ValidationEventHandlers[Event] = _ValidationEventHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _XmlSchemaValidator.ValidationEventHandler += handler;
             }
         }
@@ -81,10 +82,12 @@ namespace VallaRel.Xml.Schema
                 System.Xml.Schema.ValidationEventHandler handler;
                 if (_ValidationEventHandlers.TryGetValue(Event, out handler))
                 {
-                    _XmlSchemaValidator.ValidationEventHandler -= handler;
+                    System.Delegate[] list = handler.GetInvocationList();
+                    System.Xml.Schema.ValidationEventHandler last = (System.Xml.Schema.ValidationEventHandler)list[list.Length - 1];
+                    _XmlSchemaValidator.ValidationEventHandler -= last;
                     // The entry is dropped only after the detach, so the map mirrors the handlers
                     // that are attached.
-                    _ValidationEventHandlers.Remove(Event);
+                    if (list.Length > 1) _ValidationEventHandlers[Event] = handler - last; else _ValidationEventHandlers.Remove(Event);
                 }
             }
         }
