@@ -84,9 +84,10 @@ namespace VallaRel.Xml.Xsl
                     Event((object)sender, (XsltMessageEncounteredEventArgs)e);
                     return; 
                 });
-                // Adding the same handler twice replaces the stored delegate, but both built
-                // delegates stay subscribed, and only the last one can still be removed.
-                _XsltMessageEncounteredHandlers[Event] = handler;
+                // Adding the same handler twice combines both built delegates in the stored entry,
+                // so each can still be removed.
+                System.Xml.Xsl.XsltMessageEncounteredEventHandler existing;
+                _XsltMessageEncounteredHandlers[Event] = _XsltMessageEncounteredHandlers.TryGetValue(Event, out existing) ? existing + handler : handler;
                 _XsltArgumentList.XsltMessageEncountered += handler;
             }
         }
@@ -105,8 +106,10 @@ namespace VallaRel.Xml.Xsl
             {
                 // Unsubscribes before dropping the map entry so the delegate is still known when
                 // removed.
-                _XsltArgumentList.XsltMessageEncountered -= handler;
-                _XsltMessageEncounteredHandlers.Remove(Event);
+                System.Delegate[] list = handler.GetInvocationList();
+                System.Xml.Xsl.XsltMessageEncounteredEventHandler last = (System.Xml.Xsl.XsltMessageEncounteredEventHandler)list[list.Length - 1];
+                _XsltArgumentList.XsltMessageEncountered -= last;
+                if (list.Length > 1) _XsltMessageEncounteredHandlers[Event] = handler - last; else _XsltMessageEncounteredHandlers.Remove(Event);
             }
 		}
 
