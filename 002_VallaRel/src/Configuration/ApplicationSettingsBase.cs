@@ -26,7 +26,7 @@ namespace VallaRel.Configuration
 		/// unsubscribing needs the very same delegate instance. Keys are shared across all four
 		/// events.
 		/// </summary>
-		private readonly Dictionary<Delegate, Delegate> _EventHandlers = new Dictionary<Delegate, Delegate>();
+		private readonly Dictionary<System.Delegate, System.Delegate> _EventHandlers = new Dictionary<System.Delegate, System.Delegate>();
 		/// <summary>
 		/// There is no parameterless constructor; an existing settings object must always be
 		/// supplied.
@@ -182,7 +182,7 @@ namespace VallaRel.Configuration
 		        System.ComponentModel.PropertyChangedEventHandler handler = (sender, e) => Event(sender, (VallaRel.ComponentModel.PropertyChangedEventArgs) e);
 		        // Adding the same handler twice combines both adapters in the map entry, so each
 		        // one can be removed.
-		        Delegate existing;
+		        System.Delegate existing;
 		        _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		        _ApplicationSettingsBase.PropertyChanged += handler;
 		    }
@@ -191,7 +191,7 @@ namespace VallaRel.Configuration
 		[DispId(8)]
 		public void Remove_PropertyChanged(VallaRel.ComponentModel.PropertyChangedEventHandler Event)
 		{
-		    Delegate handler;
+		    System.Delegate handler;
 		    // Removal is a no-op for null or for a handler that was never added through this
 		    // wrapper instance.
 		    if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
@@ -249,7 +249,7 @@ namespace VallaRel.Configuration
 		    if (Event != null)
 		    {
 		        System.Configuration.SettingChangingEventHandler handler = (sender, e) => Event(sender, (SettingChangingEventArgs) e);
-		        Delegate existing;
+		        System.Delegate existing;
 		        _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		        _ApplicationSettingsBase.SettingChanging += handler;
 		    }
@@ -258,7 +258,7 @@ namespace VallaRel.Configuration
 		[DispId(14)]
 		public void Remove_SettingChanging(SettingChangingEventHandler Event)
 		{
-		    Delegate handler;
+		    System.Delegate handler;
 		    if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		    {
 		        System.Delegate[] list = ((System.Delegate) handler).GetInvocationList();
@@ -298,7 +298,7 @@ namespace VallaRel.Configuration
 		    if (Event != null)
 		    {
 		        System.Configuration.SettingsLoadedEventHandler handler = (sender, e) => Event(sender, (SettingsLoadedEventArgs) e);
-		        Delegate existing;
+		        System.Delegate existing;
 		        _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		        _ApplicationSettingsBase.SettingsLoaded += handler;
 		    }
@@ -307,7 +307,7 @@ namespace VallaRel.Configuration
 		[DispId(20)]
 		public void Remove_SettingsLoaded(SettingsLoadedEventHandler Event)
 		{
-		    Delegate handler;
+		    System.Delegate handler;
 		    if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		    {
 		        System.Delegate[] list = ((System.Delegate) handler).GetInvocationList();
@@ -348,7 +348,7 @@ namespace VallaRel.Configuration
 		    {
 		        // The event's args are passed on as the CancelEventArgs wrapper.
 		        System.Configuration.SettingsSavingEventHandler handler = (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs) e);
-		        Delegate existing;
+		        System.Delegate existing;
 		        _EventHandlers[Event] = _EventHandlers.TryGetValue(Event, out existing) ? System.Delegate.Combine(existing, handler) : handler;
 		        _ApplicationSettingsBase.SettingsSaving += handler;
 		    }
@@ -357,7 +357,7 @@ namespace VallaRel.Configuration
 		[DispId(26)]
 		public void Remove_SettingsSaving(SettingsSavingEventHandler Event)
 		{
-		    Delegate handler;
+		    System.Delegate handler;
 		    if (Event != null && _EventHandlers.TryGetValue(Event, out handler))
 		    {
 		        System.Delegate[] list = ((System.Delegate) handler).GetInvocationList();
