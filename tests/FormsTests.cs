@@ -129,6 +129,42 @@ namespace Tests
             Assert.Same(native[table, "Name"], context[wrapped, "Name"].Unwrap());
         }
 
+        [Fact]
+        public void AHandlerAddedTwiceRunsUntilItIsRemovedTwice()
+        {
+            var form = new Form();
+            SWF.Form real = form;
+            int calls = 0;
+            VallaRel.EventHandler onChange = (sender, e) => calls++;
+            form.Add_AutoSizeChanged(onChange);
+            form.Add_AutoSizeChanged(onChange);
+            real.AutoSize = true;
+            Assert.Equal(2, calls);
+
+            form.Remove_AutoSizeChanged(onChange);
+            real.AutoSize = false;
+            Assert.Equal(3, calls);
+            form.Remove_AutoSizeChanged(onChange);
+            real.AutoSize = true;
+            Assert.Equal(3, calls);
+            real.Dispose();
+        }
+
+        [Fact]
+        public void WrappedItemsAndArraysGiveUpTheObjectsTheyHold()
+        {
+            var listBox = new ListBox();
+            var first = new object();
+            listBox.Items.Add("placeholder");
+            listBox.Items[0] = new ClrObject(first);
+            Assert.Same(first, ((SWF.ListBox)listBox.Unwrap()).Items[0]);
+            Assert.Equal(0, listBox.Items.IndexOf(first));
+
+            var node = new SWF.TreeNode("root");
+            var nodes = new TreeNodeArray((VallaRel.Array)new[] { node });
+            Assert.Same(node, (SWF.TreeNode)nodes.GetValue(0));
+        }
+
         /// <summary>Raises an event of the wrapped control as the framework does, through its protected On method.</summary>
         static void Raise(Button button, string method, System.EventArgs e)
         {
