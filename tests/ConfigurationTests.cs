@@ -27,6 +27,26 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void SettingsChangeHandlersRunUntilTheyAreRemoved()
+        {
+            var prefs = new Prefs();
+            var settings = new ApplicationSettingsBase(prefs);
+            int calls = 0;
+            VallaRel.ComponentModel.PropertyChangedEventHandler onChange = (sender, e) => calls++;
+            settings.Add_PropertyChanged(onChange);
+            prefs.Name = "b";
+            settings.Remove_PropertyChanged(onChange);
+            prefs.Name = "c";
+            Assert.Equal(1, calls);
+        }
+
+        class Prefs : System.Configuration.ApplicationSettingsBase
+        {
+            [System.Configuration.UserScopedSetting, System.Configuration.DefaultSettingValue("a")]
+            public string Name { get { return (string)this["Name"]; } set { this["Name"] = value; } }
+        }
+
         static void ReadAppSettings()
         {
             var settings = new ConfigurationManager().AppSettings;
