@@ -163,9 +163,9 @@ namespace VallaRel.Windows.Threading
         [DispId(25)]
         public bool Equals(ClrObject obj)
         {
-            // The ClrObject handle is passed as the argument without being unwrapped first, unlike
-            // the overload taking object.
-            return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(typeof(object)), obj);
+            // The ClrObject handle is unwrapped first, so the wrapped operation is passed as the
+            // argument.
+            return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(typeof(object)), ClrUtils.UnwrapObject(obj));
         }
         [DispId(26)]
         public override int GetHashCode()
