@@ -158,7 +158,7 @@ namespace VallaRel.Windows.Threading
         [DispId(24)]
         public override bool Equals(object obj)
         {
-            return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(typeof(object)), obj);
+            return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(typeof(object)), ClrUtils.UnwrapObject(obj));
         }
         [DispId(25)]
         public bool Equals(ClrObject obj)
