@@ -57,7 +57,7 @@ namespace VallaRel.Xml {
                     ,(global::System.Xml.XmlDictionaryReaderQuotas)quotas
                     ,(global::System.Xml.XmlBinaryReaderSession)session
                     ,(global::System.Xml.OnXmlDictionaryReaderClose)((global::System.Xml.XmlDictionaryReader reader) => {
-                     onClose( (global::VallaRel.Xml.XmlDictionaryReader)reader); return;} ));
+                     if (onClose != null) onClose( (global::VallaRel.Xml.XmlDictionaryReader)reader); return;} ));
         }
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace VallaRel.Xml {
                     ,(global::System.Xml.XmlDictionaryReaderQuotas)quotas
                     ,(global::System.Xml.XmlBinaryReaderSession)session
                     ,(global::System.Xml.OnXmlDictionaryReaderClose)((global::System.Xml.XmlDictionaryReader reader) => {
-                     onClose( (global::VallaRel.Xml.XmlDictionaryReader)reader); return;} ));
+                     if (onClose != null) onClose( (global::VallaRel.Xml.XmlDictionaryReader)reader); return;} ));
         }
         
         [DispIdAttribute(2)]
