@@ -30,15 +30,15 @@ namespace VallaRel.Xml
             // Only count bytes starting at offset are read from buffer. The wrapper callback is
             // put inside a framework delegate that wraps the reader before calling it, so the
             // script callback gets a wrapper reader and not the framework one.
-            _IXmlTextReaderInitializer.SetInput((byte[])buffer, offset, count, (System.Text.Encoding)encoding, (System.Xml.XmlDictionaryReaderQuotas)quotas, (System.Xml.OnXmlDictionaryReaderClose)((System.Xml.XmlDictionaryReader reader) => onClose((XmlDictionaryReader)reader)));
+            _IXmlTextReaderInitializer.SetInput((byte[])buffer, offset, count, (System.Text.Encoding)encoding, (System.Xml.XmlDictionaryReaderQuotas)quotas, onClose == null ? null : (System.Xml.OnXmlDictionaryReaderClose)((System.Xml.XmlDictionaryReader reader) => onClose((XmlDictionaryReader)reader)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         public void SetInput(VallaRel.IO.Stream stream, VallaRel.Text.Encoding encoding, XmlDictionaryReaderQuotas quotas, OnXmlDictionaryReaderClose onClose)
         {
-            // The lambda calls onClose without checking it, so a null onClose throws only when the
-            // reader is closed.
-            _IXmlTextReaderInitializer.SetInput((System.IO.Stream)stream, (System.Text.Encoding)encoding, (System.Xml.XmlDictionaryReaderQuotas)quotas, (System.Xml.OnXmlDictionaryReaderClose)((System.Xml.XmlDictionaryReader reader) => onClose((XmlDictionaryReader)reader)));
+            // A null onClose is passed on as null, so no callback runs when the reader is
+            // closed.
+            _IXmlTextReaderInitializer.SetInput((System.IO.Stream)stream, (System.Text.Encoding)encoding, (System.Xml.XmlDictionaryReaderQuotas)quotas, onClose == null ? null : (System.Xml.OnXmlDictionaryReaderClose)((System.Xml.XmlDictionaryReader reader) => onClose((XmlDictionaryReader)reader)));
         }
         #endregion
 
