@@ -1137,9 +1137,9 @@ namespace VallaRel.Xml.Linq
         /// </param>
         public XStreamingElement(XName name, object content)
         {
-            // Unlike the ClrObject overload, this content is passed without unwrapping. A wrapper
-            // object given here is stored as the wrapper itself.
-            this._XStreamingElement = new System.Xml.Linq.XStreamingElement((System.Xml.Linq.XName)name, content);
+            // As in the ClrObject overload, this content is unwrapped first. A wrapper
+            // object given here is stored as the object it wraps.
+            this._XStreamingElement = new System.Xml.Linq.XStreamingElement((System.Xml.Linq.XName)name, ClrUtils.UnwrapObject(content));
         }
         /// <summary>
         /// 通过方法 "XStreamingElement" 初始化 "XStreamingElement"实例 
