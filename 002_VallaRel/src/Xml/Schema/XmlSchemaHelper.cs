@@ -35,22 +35,21 @@ namespace VallaRel.Xml.Schema
         [DispId(2)]
         public XmlSchema Read(TextReader reader, ValidationEventHandler validationEventHandler)
         {
-            // If validationEventHandler is null, the first validation message throws
-            // NullReferenceException inside the lambda rather than falling back to the framework's
-            // default handling.
-            return (XmlSchema)System.Xml.Schema.XmlSchema.Read((System.IO.TextReader)reader, new System.Xml.Schema.ValidationEventHandler((sender, e) => validationEventHandler(sender, (ValidationEventArgs)e)));
+            // If validationEventHandler is null, no handler is passed, so the framework's
+            // default handling applies.
+            return (XmlSchema)System.Xml.Schema.XmlSchema.Read((System.IO.TextReader)reader, validationEventHandler == null ? null : new System.Xml.Schema.ValidationEventHandler((sender, e) => validationEventHandler(sender, (ValidationEventArgs)e)));
         }
 
         [DispId(3)]
         public XmlSchema Read(Stream stream, ValidationEventHandler validationEventHandler)
         {
-            return (XmlSchema)System.Xml.Schema.XmlSchema.Read((System.IO.Stream)stream, new System.Xml.Schema.ValidationEventHandler((sender, e) => validationEventHandler(sender, (ValidationEventArgs)e)));
+            return (XmlSchema)System.Xml.Schema.XmlSchema.Read((System.IO.Stream)stream, validationEventHandler == null ? null : new System.Xml.Schema.ValidationEventHandler((sender, e) => validationEventHandler(sender, (ValidationEventArgs)e)));
         }
 
         [DispId(4)]
         public XmlSchema Read(XmlReader reader, ValidationEventHandler validationEventHandler)
         {
-            return (XmlSchema)System.Xml.Schema.XmlSchema.Read((System.Xml.XmlReader)reader, new System.Xml.Schema.ValidationEventHandler((sender, e) => validationEventHandler(sender, (ValidationEventArgs)e)));
+            return (XmlSchema)System.Xml.Schema.XmlSchema.Read((System.Xml.XmlReader)reader, validationEventHandler == null ? null : new System.Xml.Schema.ValidationEventHandler((sender, e) => validationEventHandler(sender, (ValidationEventArgs)e)));
         }
     }
 }
