@@ -68,9 +68,9 @@ namespace VallaRel.Xml {
 				new System.Xml.OnXmlDictionaryReaderClose(delegate(System.Xml.XmlDictionaryReader reader) {
 					// The wrapper callback is invoked with the wrapped reader, not the native one,
 					// so the client sees the same type the factory returned. A null onClose is
-					// still wrapped in a delegate, so it fails only when the reader closes, not
-					// here.
-					onClose((XmlDictionaryReader)reader);
+					// still wrapped in a delegate, which then does nothing when the reader
+					// closes.
+					if (onClose != null) onClose((XmlDictionaryReader)reader);
 				}));
 		}
 
