@@ -45,22 +45,22 @@ namespace VallaRel.Xml.Xsl.Runtime
         [System.Runtime.InteropServices.DispId(2)]
         public GenericXmlQuerySequence CreateOrReuse(GenericXmlQuerySequence seq)
         {
-            // The parameter type is built from seq.T. If that differs from this helper's T, no
-            // matching method is found.
-            return _instance.InvokeMethod<GenericXmlQuerySequence>("CreateOrReuse", ClrUtils.CreateTypeArray(typeof(XmlQuerySequence<>).MakeGenericType(seq.T)), seq);
+            // The parameter type is built from this helper's T, so seq must be of that sequence
+            // type or null.
+            return _instance.InvokeMethod<GenericXmlQuerySequence>("CreateOrReuse", ClrUtils.CreateTypeArray(typeof(XmlQuerySequence<>).MakeGenericType(_t)), seq);
         }
 
         [System.Runtime.InteropServices.DispId(3)]
         public GenericXmlQuerySequence CreateOrReuse(GenericXmlQuerySequence seq, object item)
         {
             // The item parameter is typed as this helper's T, so item must be assignable to it.
-            return _instance.InvokeMethod<GenericXmlQuerySequence>("CreateOrReuse", ClrUtils.CreateTypeArray(typeof(XmlQuerySequence<>).MakeGenericType(seq.T), _t), seq, item);
+            return _instance.InvokeMethod<GenericXmlQuerySequence>("CreateOrReuse", ClrUtils.CreateTypeArray(typeof(XmlQuerySequence<>).MakeGenericType(_t), _t), seq, item);
         }
 
         [System.Runtime.InteropServices.DispId(4)]
         public GenericXmlQuerySequence CreateOrReuse(GenericXmlQuerySequence seq, ClrObject item)
         {
-            return _instance.InvokeMethod<GenericXmlQuerySequence>("CreateOrReuse", ClrUtils.CreateTypeArray(typeof(XmlQuerySequence<>).MakeGenericType(seq.T), _t), seq, item);
+            return _instance.InvokeMethod<GenericXmlQuerySequence>("CreateOrReuse", ClrUtils.CreateTypeArray(typeof(XmlQuerySequence<>).MakeGenericType(_t), _t), seq, item);
         }
     }
 
