@@ -26,7 +26,7 @@ namespace VallaRel.Xml.Linq {
 		}
 
 		public XElement(XName name, object content) {
-			_XElement = new System.Xml.Linq.XElement((System.Xml.Linq.XName)name, content);
+			_XElement = new System.Xml.Linq.XElement((System.Xml.Linq.XName)name, ClrUtils.UnwrapObject(content));
 		}
 
 		/// <summary>
