@@ -1171,9 +1171,9 @@ namespace VallaRel.Configuration
         public void Validate(
                      VallaRel.Xml.Schema.ValidationEventHandler validationEventHandler)
         {
-            _ConfigXmlDocument.Validate(
+            _ConfigXmlDocument.Validate(validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)(
                      (object obj, System.Xml.Schema.ValidationEventArgs valEvent)  
-                   => validationEventHandler(obj, (VallaRel.Xml.Schema.ValidationEventArgs) valEvent));
+                   => validationEventHandler(obj, (VallaRel.Xml.Schema.ValidationEventArgs) valEvent)));
         }
 
         /// <summary>
@@ -1185,9 +1185,9 @@ namespace VallaRel.Configuration
                      VallaRel.Xml.Schema.ValidationEventHandler validationEventHandler,
                      VallaRel.Xml.XmlNode nodeToValidate)
         {
-            _ConfigXmlDocument.Validate(
+            _ConfigXmlDocument.Validate(validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)(
                      (object obj, System.Xml.Schema.ValidationEventArgs valEvent)  
-                   => validationEventHandler(obj, (VallaRel.Xml.Schema.ValidationEventArgs) valEvent),
+                   => validationEventHandler(obj, (VallaRel.Xml.Schema.ValidationEventArgs) valEvent)),
                            (System.Xml.XmlNode)nodeToValidate);
         }
 

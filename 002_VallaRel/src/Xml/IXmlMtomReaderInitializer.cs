@@ -52,16 +52,15 @@ namespace VallaRel.Xml
         public void SetInput(ByteArray buffer, Int32 offset, Int32 count, VallaRel.Text.EncodingArray encodings, String contentType, XmlDictionaryReaderQuotas quotas, Int32 maxBufferSize, OnXmlDictionaryReaderClose onClose)
         {
             // The lambda rewraps the raw reader before invoking onClose, so callers only ever
-            // receive the wrapper type. A null onClose still yields a non-null lambda, which
-            // throws only when it runs.
-            this._IXmlMtomReaderInitializer.SetInput((byte[])buffer, offset, count, (System.Text.Encoding[])encodings, contentType, (System.Xml.XmlDictionaryReaderQuotas)quotas, maxBufferSize, (reader) => { onClose((XmlDictionaryReader)reader);});
+            // receive the wrapper type. A null onClose is skipped when the reader closes.
+            this._IXmlMtomReaderInitializer.SetInput((byte[])buffer, offset, count, (System.Text.Encoding[])encodings, contentType, (System.Xml.XmlDictionaryReaderQuotas)quotas, maxBufferSize, (reader) => { if (onClose != null) onClose((XmlDictionaryReader)reader);});
         }
 
         [DispId(1)]
         public void SetInput(VallaRel.IO.Stream stream, VallaRel.Text.EncodingArray encodings, String contentType, XmlDictionaryReaderQuotas quotas, Int32 maxBufferSize, OnXmlDictionaryReaderClose onClose)
         {
             // Stream form of the same call; the same callback adaptation applies.
-            this._IXmlMtomReaderInitializer.SetInput((System.IO.Stream)stream, (System.Text.Encoding[])encodings, contentType, (System.Xml.XmlDictionaryReaderQuotas)quotas, maxBufferSize, (reader) => { onClose((XmlDictionaryReader)reader);});
+            this._IXmlMtomReaderInitializer.SetInput((System.IO.Stream)stream, (System.Text.Encoding[])encodings, contentType, (System.Xml.XmlDictionaryReaderQuotas)quotas, maxBufferSize, (reader) => { if (onClose != null) onClose((XmlDictionaryReader)reader);});
         }
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace VallaRel.Xml {
 				new System.Xml.OnXmlDictionaryReaderClose(delegate(System.Xml.XmlDictionaryReader reader) {
 					// Same close bridge as the buffer overload: the native reader passed to the
 					// handler is converted before the client callback runs.
-					onClose((XmlDictionaryReader)reader);
+					if (onClose != null) onClose((XmlDictionaryReader)reader);
 				}));
 		}
 
@@ -140,7 +140,7 @@ namespace VallaRel.Xml {
 					// The callback fires when the returned reader is closed; conversion happens
 					// per call, so the client may get a different wrapper instance than the one
 					// first returned.
-					onClose((XmlDictionaryReader)reader);
+					if (onClose != null) onClose((XmlDictionaryReader)reader);
 				}));
 		}
 
@@ -160,7 +160,7 @@ namespace VallaRel.Xml {
 				new System.Xml.OnXmlDictionaryReaderClose(delegate(System.Xml.XmlDictionaryReader reader) {
 					// Closing bridge for the stream text reader; the client callback runs inside
 					// the native Close call, so exceptions it throws surface from Close.
-					onClose((XmlDictionaryReader)reader);
+					if (onClose != null) onClose((XmlDictionaryReader)reader);
 				}));
 		}
 
@@ -200,7 +200,7 @@ namespace VallaRel.Xml {
 				new System.Xml.OnXmlDictionaryReaderClose(delegate(System.Xml.XmlDictionaryReader reader) {
 					// Close bridge for the MTOM stream reader, converting the native reader before
 					// calling the client handler.
-					onClose((XmlDictionaryReader)reader);
+					if (onClose != null) onClose((XmlDictionaryReader)reader);
 				}));
 		}
 
@@ -248,7 +248,7 @@ namespace VallaRel.Xml {
 				new System.Xml.OnXmlDictionaryReaderClose(delegate(System.Xml.XmlDictionaryReader reader) {
 					// Close bridge for the MTOM buffer reader; same conversion rule as the other
 					// overloads.
-					onClose((XmlDictionaryReader)reader);
+					if (onClose != null) onClose((XmlDictionaryReader)reader);
 				}));
 		}
 	}

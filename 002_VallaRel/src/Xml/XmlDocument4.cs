@@ -611,20 +611,20 @@ namespace VallaRel.Xml
         {
             // The lambda adapts the host's handler type to the System.Xml delegate. Validation
             // checks the tree against Schemas, which must already hold schemas.
-            _XmlDocument.Validate((sender, e) =>
+            _XmlDocument.Validate(validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((sender, e) =>
             {
                 validationEventHandler(sender, e);
-            });
+            }));
         }
         [System.Runtime.InteropServices.DispId(104)]
         public void Validate(VallaRel.Xml.Schema.ValidationEventHandler validationEventHandler, XmlNode nodeToValidate)
         {
             // This validates only the given node and its subtree, which must belong to this
             // document.
-            _XmlDocument.Validate((sender, e) =>
+            _XmlDocument.Validate(validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((sender, e) =>
             {
                 validationEventHandler(sender, e);
-            }, nodeToValidate);
+            }), nodeToValidate);
         }
         [System.Runtime.InteropServices.DispId(105)]
         public XmlNode SelectSingleNode(string xpath)

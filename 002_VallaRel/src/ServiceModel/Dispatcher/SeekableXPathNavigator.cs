@@ -566,7 +566,7 @@ namespace VallaRel.ServiceModel.Dispatcher
 		[System.Runtime.InteropServices.DispId(77)]
 		public bool CheckValidity(XmlSchemaSet schemas, ValidationEventHandler validationEventHandler)
 		{
-			return _SeekableXPathNavigator.CheckValidity(schemas, (sender,e) => { validationEventHandler(sender, e); });
+			return _SeekableXPathNavigator.CheckValidity(schemas, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((sender,e) => { validationEventHandler(sender, e); }));
 		}
 
 		[System.Runtime.InteropServices.DispId(78)]

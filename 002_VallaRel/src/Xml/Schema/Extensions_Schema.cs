@@ -42,15 +42,15 @@ namespace VallaRel.Xml.Schema
 		public void Validate(VallaRel.Xml.Linq.XDocument source, XmlSchemaSet schemas, ValidationEventHandler validationEventHandler)
 		{
 			// The caller's handler is wrapped so that each framework event argument is converted
-			// before it is forwarded. If the handler is null, invoking it throws, so a caller
-			// cannot fall back to the framework throwing XmlSchemaValidationException.
-			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XDocument)source, (System.Xml.Schema.XmlSchemaSet)schemas, (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}));
+			// before it is forwarded. A null handler is passed on as null, so the framework throws
+			// XmlSchemaValidationException.
+			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XDocument)source, (System.Xml.Schema.XmlSchemaSet)schemas, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}));
 		}
 		
 		[System.Runtime.InteropServices.DispId(3)]
 		public void Validate(VallaRel.Xml.Linq.XDocument source, XmlSchemaSet schemas, ValidationEventHandler validationEventHandler, bool addSchemaInfo)
 		{
-			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XDocument)source, (System.Xml.Schema.XmlSchemaSet)schemas, (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}), addSchemaInfo);
+			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XDocument)source, (System.Xml.Schema.XmlSchemaSet)schemas, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}), addSchemaInfo);
 		}
 		
 		[System.Runtime.InteropServices.DispId(4)]
@@ -58,7 +58,7 @@ namespace VallaRel.Xml.Schema
 		{
 			// partialValidationType must be an element or type from the schema set. It decides
 			// what the subtree is validated against.
-			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XElement)source, (System.Xml.Schema.XmlSchemaObject)partialValidationType, (System.Xml.Schema.XmlSchemaSet)schemas, (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}));
+			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XElement)source, (System.Xml.Schema.XmlSchemaObject)partialValidationType, (System.Xml.Schema.XmlSchemaSet)schemas, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}));
 		}
 		
 		[System.Runtime.InteropServices.DispId(5)]
@@ -66,19 +66,19 @@ namespace VallaRel.Xml.Schema
 		{
 			// When addSchemaInfo is true, the tree is annotated with post-schema-validation info
 			// that GetSchemaInfo can read back.
-			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XElement)source, (System.Xml.Schema.XmlSchemaObject)partialValidationType, (System.Xml.Schema.XmlSchemaSet)schemas, (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}), addSchemaInfo);
+			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XElement)source, (System.Xml.Schema.XmlSchemaObject)partialValidationType, (System.Xml.Schema.XmlSchemaSet)schemas, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}), addSchemaInfo);
 		}
 		
 		[System.Runtime.InteropServices.DispId(6)]
 		public void Validate(VallaRel.Xml.Linq.XAttribute source, XmlSchemaObject partialValidationType, XmlSchemaSet schemas, ValidationEventHandler validationEventHandler)
 		{
-			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XAttribute)source, (System.Xml.Schema.XmlSchemaObject)partialValidationType, (System.Xml.Schema.XmlSchemaSet)schemas, (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}));
+			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XAttribute)source, (System.Xml.Schema.XmlSchemaObject)partialValidationType, (System.Xml.Schema.XmlSchemaSet)schemas, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}));
 		}
 		
 		[System.Runtime.InteropServices.DispId(7)]
 		public void Validate(VallaRel.Xml.Linq.XAttribute source, XmlSchemaObject partialValidationType, XmlSchemaSet schemas, ValidationEventHandler validationEventHandler, bool addSchemaInfo)
 		{
-			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XAttribute)source, (System.Xml.Schema.XmlSchemaObject)partialValidationType, (System.Xml.Schema.XmlSchemaSet)schemas, (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}), addSchemaInfo);
+			System.Xml.Schema.Extensions.Validate((System.Xml.Linq.XAttribute)source, (System.Xml.Schema.XmlSchemaObject)partialValidationType, (System.Xml.Schema.XmlSchemaSet)schemas, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => {validationEventHandler(sender, (ValidationEventArgs)e);}), addSchemaInfo);
 		}
 #endregion
 	}

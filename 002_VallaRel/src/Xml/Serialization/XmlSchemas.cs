@@ -216,10 +216,9 @@ namespace VallaRel.Xml.Serialization
         public void Compile(VallaRel.Xml.Schema.ValidationEventHandler handler, bool fullCompile)
         {
             // The native handler is an adapter that converts the event args before each call; a
-            // null handler is still wrapped, so the failure appears only when a validation event
-            // is raised.
+            // null handler is passed on as null.
             _XmlSchemas.Compile(
-                new System.Xml.Schema.ValidationEventHandler( 
+                handler == null ? null : new System.Xml.Schema.ValidationEventHandler( 
                   (sender, e  ) => {handler(sender, (VallaRel.Xml.Schema.ValidationEventArgs)e); })
                 , fullCompile
                 );

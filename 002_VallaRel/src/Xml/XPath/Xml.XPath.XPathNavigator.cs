@@ -543,9 +543,8 @@ public class XPathNavigator : IClrObject
     {
         // The host handler is adapted into a CLR delegate, and each event's arguments are
         // converted to the host's ValidationEventArgs before the callback. A null
-        // validationEventHandler is still wrapped, so the failure shows up only when the first
-        // event is raised.
-        return this._XPathNavigator.CheckValidity((System.Xml.Schema.XmlSchemaSet)schemas, (object sender, System.Xml.Schema.ValidationEventArgs e) => { validationEventHandler(sender, (VallaRel.Xml.Schema.ValidationEventArgs)e); });
+        // validationEventHandler is passed on as null, so the framework's default handling applies.
+        return this._XPathNavigator.CheckValidity((System.Xml.Schema.XmlSchemaSet)schemas, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)((object sender, System.Xml.Schema.ValidationEventArgs e) => { validationEventHandler(sender, (VallaRel.Xml.Schema.ValidationEventArgs)e); }));
     }
     [System.Runtime.InteropServices.DispId(71)]
 	public XPathExpression Compile(string xpath)

@@ -40,16 +40,15 @@ namespace VallaRel.Runtime.Serialization.Json
 		public void SetInput(ByteArray buffer, int offset, int count, VallaRel.Text.Encoding encoding, VallaRel.Xml.XmlDictionaryReaderQuotas quotas, VallaRel.Xml.OnXmlDictionaryReaderClose onClose)
 		{
 			// The host callback is adapted to the framework close delegate; onClose is invoked
-			// only when the reader closes, and a null onClose makes that call throw
-			// NullReferenceException.
-			_IXmlJsonReaderInitializer.SetInput(buffer, offset, count, encoding, quotas, (System.Xml.XmlDictionaryReader reader) => { onClose.Invoke(reader); });
+			// only when the reader closes, and a null onClose is skipped.
+			_IXmlJsonReaderInitializer.SetInput(buffer, offset, count, encoding, quotas, (System.Xml.XmlDictionaryReader reader) => { onClose?.Invoke(reader); });
 		}
 
 		[System.Runtime.InteropServices.DispId(1)]
 		public void SetInput(VallaRel.IO.Stream stream, VallaRel.Text.Encoding encoding, VallaRel.Xml.XmlDictionaryReaderQuotas quotas, VallaRel.Xml.OnXmlDictionaryReaderClose onClose)
 		{
 			// Same adaptation as the buffer overload, with the stream as input.
-			_IXmlJsonReaderInitializer.SetInput(stream, encoding, quotas, (System.Xml.XmlDictionaryReader reader) => { onClose.Invoke(reader); });
+			_IXmlJsonReaderInitializer.SetInput(stream, encoding, quotas, (System.Xml.XmlDictionaryReader reader) => { onClose?.Invoke(reader); });
 		}
 
 		[System.Runtime.InteropServices.DispId(2)]

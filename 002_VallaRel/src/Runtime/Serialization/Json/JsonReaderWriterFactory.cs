@@ -28,9 +28,9 @@ namespace VallaRel.Runtime.Serialization.Json
 		[System.Runtime.InteropServices.DispId(2)]
 		public VallaRel.Xml.XmlDictionaryReader CreateJsonReader(VallaRel.IO.Stream stream, VallaRel.Text.Encoding encoding, VallaRel.Xml.XmlDictionaryReaderQuotas quotas, VallaRel.Xml.OnXmlDictionaryReaderClose onClose)
 		{
-			// The host onClose is wrapped in a lambda; it must not be null if the reader is
-			// closed, since the lambda calls it unconditionally.
-			return System.Runtime.Serialization.Json.JsonReaderWriterFactory.CreateJsonReader(stream, encoding, quotas, (System.Xml.XmlDictionaryReader reader) => { onClose.Invoke(reader); });
+			// The host onClose is wrapped in a lambda, which skips a null onClose when the
+			// reader is closed.
+			return System.Runtime.Serialization.Json.JsonReaderWriterFactory.CreateJsonReader(stream, encoding, quotas, (System.Xml.XmlDictionaryReader reader) => { onClose?.Invoke(reader); });
 		}
 
 		[System.Runtime.InteropServices.DispId(3)]
@@ -46,7 +46,7 @@ namespace VallaRel.Runtime.Serialization.Json
 		{
 			// Combines a buffer slice with an explicit encoding and the close callback, which runs
 			// when the reader closes.
-			return System.Runtime.Serialization.Json.JsonReaderWriterFactory.CreateJsonReader(buffer, offset, count, encoding, quotas, (System.Xml.XmlDictionaryReader reader) => { onClose.Invoke(reader); });
+			return System.Runtime.Serialization.Json.JsonReaderWriterFactory.CreateJsonReader(buffer, offset, count, encoding, quotas, (System.Xml.XmlDictionaryReader reader) => { onClose?.Invoke(reader); });
 		}
 
 		[System.Runtime.InteropServices.DispId(5)]

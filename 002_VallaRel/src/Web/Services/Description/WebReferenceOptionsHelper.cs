@@ -43,9 +43,8 @@ namespace VallaRel.Web.Services.Description
         public WebReferenceOptions Read(VallaRel.IO.TextReader reader, VallaRel.Xml.Schema.ValidationEventHandler validationEventHandler)
         {
             // The anonymous delegate adapts the native callback so the host handler receives
-            // wrapper event args. The handler is not null-checked, so a validation event with a
-            // null handler throws NullReferenceException.
-            return (WebReferenceOptions)System.Web.Services.Description.WebReferenceOptions.Read((System.IO.TextReader) reader, delegate(object sender, System.Xml.Schema.ValidationEventArgs e)
+            // wrapper event args. A null handler is passed on as null.
+            return (WebReferenceOptions)System.Web.Services.Description.WebReferenceOptions.Read((System.IO.TextReader) reader, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)delegate(object sender, System.Xml.Schema.ValidationEventArgs e)
             {
                     validationEventHandler(sender, (VallaRel.Xml.Schema.ValidationEventArgs) e);
             });
@@ -56,7 +55,7 @@ namespace VallaRel.Web.Services.Description
         {
             // Same adaptation as the TextReader overload, with the stream cast to its native type
             // first.
-            return (WebReferenceOptions)System.Web.Services.Description.WebReferenceOptions.Read((System.IO.Stream)stream, delegate(object sender, System.Xml.Schema.ValidationEventArgs e)
+            return (WebReferenceOptions)System.Web.Services.Description.WebReferenceOptions.Read((System.IO.Stream)stream, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)delegate(object sender, System.Xml.Schema.ValidationEventArgs e)
             {
                 validationEventHandler(sender, (VallaRel.Xml.Schema.ValidationEventArgs)e);
             });
@@ -66,7 +65,7 @@ namespace VallaRel.Web.Services.Description
         public WebReferenceOptions Read(VallaRel.Xml.XmlReader xmlReader, VallaRel.Xml.Schema.ValidationEventHandler validationEventHandler)
         {
             // Same adaptation for an XmlReader source.
-            return (WebReferenceOptions)System.Web.Services.Description.WebReferenceOptions.Read((System.Xml.XmlReader)xmlReader, delegate(object sender, System.Xml.Schema.ValidationEventArgs e)
+            return (WebReferenceOptions)System.Web.Services.Description.WebReferenceOptions.Read((System.Xml.XmlReader)xmlReader, validationEventHandler == null ? null : (System.Xml.Schema.ValidationEventHandler)delegate(object sender, System.Xml.Schema.ValidationEventArgs e)
             {
                 validationEventHandler(sender, (VallaRel.Xml.Schema.ValidationEventArgs)e);
             });
