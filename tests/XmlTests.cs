@@ -118,6 +118,26 @@ namespace Tests
             Assert.Equal(2, System.Linq.Enumerable.Count(framework.Root.Elements()));
         }
 
+        [Fact]
+        public void AWrappedNodeGivenAsPlainContentIsAddedAsANode()
+        {
+            object child = new XElement((System.Xml.Linq.XName)"b");
+            System.Xml.Linq.XElement element = new XElement((System.Xml.Linq.XName)"a", child);
+            Assert.NotNull(element.Element("b"));
+            Assert.Contains("<b />", new XStreamingElement((System.Xml.Linq.XName)"a", child).ToString());
+        }
+
+        [Fact]
+        public void NoValidationHandlerOrCloseCallbackFallsBackToTheFrameworkDefault()
+        {
+            var schema = new StringReader("<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema'><xs:element name='a' bogus='1'/></xs:schema>");
+            Assert.Throws<System.Xml.Schema.XmlSchemaException>(() => new XmlSchemaHelper().Read(schema.AsTextReader(), (ValidationEventHandler)null));
+
+            var bytes = System.Text.Encoding.UTF8.GetBytes("<a/>");
+            XmlDictionaryReader reader = new XmlDictionaryReaderHelper().CreateTextReader(bytes, 0, bytes.Length, System.Text.Encoding.UTF8, System.Xml.XmlDictionaryReaderQuotas.Max, null);
+            reader.Close();
+        }
+
         public class Book
         {
             public string Title;
