@@ -40,15 +40,15 @@ namespace VallaRel.ComponentModel.Design.Serialization
         private System.ComponentModel.Design.Serialization.ObjectStatementCollection _ObjectStatementCollection;
 #region Methods
         /// <summary>
-        /// Unlike ContainsKey and Populate, the key is passed on as given and not unwrapped, so a
-        /// wrapper passed here is looked up as itself.
+        /// Like ContainsKey and Populate, the key is unwrapped, so a wrapper passed here matches
+        /// the framework object stored in the collection.
         /// </summary>
         [DispId(0)]
         public CodeStatementCollection this[object statementOwner]
         {
             get
             {
-                return _ObjectStatementCollection[statementOwner];
+                return _ObjectStatementCollection[ClrUtils.UnwrapObject(statementOwner)];
             }
         }
         [DispId(1)]
