@@ -199,7 +199,7 @@ namespace VallaRel.Configuration.Internal
       // The ref context crosses as a ClrObject, so it is unwrapped to a plain object before the
       // call and wrapped again afterwards. The host may replace the context, and the caller sees
       // only the value that is written back.
-      object _writeContext = writeContext.AsClrObject();
+      object _writeContext = ClrUtils.UnwrapObject(writeContext);
       System.IO.Stream result = this._DelegatingConfigHost.OpenStreamForWrite(streamName, templateStreamName, ref _writeContext);
       // The write-back runs only if the call returns normally. If the host throws, the caller's
       // writeContext keeps the value it passed in.
@@ -218,7 +218,7 @@ namespace VallaRel.Configuration.Internal
     {
       // This has the same unwrap, call and rewrap order as the overload without assertPermissions.
       // The caller's ClrObject reflects whatever context the host left in the ref slot.
-      object _writeContext = writeContext.AsClrObject();
+      object _writeContext = ClrUtils.UnwrapObject(writeContext);
       System.IO.Stream result = this._DelegatingConfigHost.OpenStreamForWrite(streamName, templateStreamName, ref _writeContext, assertPermissions);
       // The host's context is wrapped again so it can be handed to WriteCompleted later.
       // WriteCompleted unwraps it before passing it back to the host.
@@ -268,24 +268,24 @@ namespace VallaRel.Configuration.Internal
     [DispId(27)]
     public Object StartMonitoringStreamForChanges(string streamName, StreamChangeCallback callback)
     {
-      // The COM callback is adapted to the native StreamChangeCallback with a new anonymous
-      // delegate on every call. The host sees a fresh delegate each time, not the caller's
-      // callback object.
-      return this._DelegatingConfigHost.StartMonitoringStreamForChanges(streamName, delegate(string streamName_) { callback(streamName_); });
+      // The COM callback is adapted to the native StreamChangeCallback through its Invoke method.
+      // Delegates built this way from the same callback compare equal, so the stop call can
+      // match the one registered here.
+      return this._DelegatingConfigHost.StartMonitoringStreamForChanges(streamName, new System.Configuration.Internal.StreamChangeCallback(callback.Invoke));
     }
     
     [DispId(28)]
     public ClrObject StartMonitoringStreamForChanges_(string streamName, StreamChangeCallback callback)
     {
-      return ClrUtils.AsClrObject(this._DelegatingConfigHost.StartMonitoringStreamForChanges(streamName, delegate(string streamName_) { callback(streamName_); }));
+      return ClrUtils.AsClrObject(this._DelegatingConfigHost.StartMonitoringStreamForChanges(streamName, new System.Configuration.Internal.StreamChangeCallback(callback.Invoke)));
     }
     
     [DispId(29)]
     public void StopMonitoringStreamForChanges(string streamName, StreamChangeCallback callback)
     {
-      // A new anonymous delegate is built here as well. It is a different instance from the one
-      // passed to StartMonitoringStreamForChanges.
-      this._DelegatingConfigHost.StopMonitoringStreamForChanges(streamName, delegate(string streamName_) { callback(streamName_); });
+      // The delegate is built the same way here, so it equals the one passed to
+      // StartMonitoringStreamForChanges for the same callback.
+      this._DelegatingConfigHost.StopMonitoringStreamForChanges(streamName, new System.Configuration.Internal.StreamChangeCallback(callback.Invoke));
     }
     
     [DispId(30)]
