@@ -204,30 +204,22 @@ namespace VallaRel.Configuration.Internal
         [DispId(27)]
         public object StartMonitoringStreamForChanges(string streamName, StreamChangeCallback callback)
         {
-            // The wrapper callback is adapted to the framework delegate by a new lambda on each
-            // call.
-            return _IInternalConfigHost.StartMonitoringStreamForChanges(streamName, (streamName_) =>
-            {
-                callback(streamName_);
-            });
+            // The wrapper callback is adapted to the framework delegate through its Invoke method.
+            // Delegates built this way from the same callback compare equal, so the stop call can
+            // match the one registered here.
+            return _IInternalConfigHost.StartMonitoringStreamForChanges(streamName, new System.Configuration.Internal.StreamChangeCallback(callback.Invoke));
         }
         [DispId(28)]
         public ClrObject StartMonitoringStreamForChanges_(string streamName, StreamChangeCallback callback)
         {
-            return ClrUtils.AsClrObject(_IInternalConfigHost.StartMonitoringStreamForChanges(streamName, (streamName_) =>
-            {
-                callback(streamName_);
-            }));
+            return ClrUtils.AsClrObject(_IInternalConfigHost.StartMonitoringStreamForChanges(streamName, new System.Configuration.Internal.StreamChangeCallback(callback.Invoke)));
         }
         [DispId(29)]
         public void StopMonitoringStreamForChanges(string streamName, StreamChangeCallback callback)
         {
-            // The lambda here is a new delegate instance, not the one passed at start, so the
-            // host's match on the callback sees a different object than the one it registered.
-            _IInternalConfigHost.StopMonitoringStreamForChanges(streamName, (streamName_) =>
-            {
-                callback(streamName_);
-            });
+            // The delegate is built the same way here, so it equals the one passed at start for
+            // the same callback.
+            _IInternalConfigHost.StopMonitoringStreamForChanges(streamName, new System.Configuration.Internal.StreamChangeCallback(callback.Invoke));
         }
         [DispId(30)]
         public bool IsAboveApplication(string configPath)
