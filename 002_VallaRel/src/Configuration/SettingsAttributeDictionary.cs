@@ -114,11 +114,10 @@ namespace VallaRel.Configuration
         [System.Runtime.InteropServices.DispId(0)]
         public object this[object key]
         {
-            // Unlike Add and Contains, the indexer passes the key and value through without
-            // UnwrapObject. A wrapper used as a key is stored as the wrapper itself and will not
-            // match an entry added through Add with the same wrapper.
-            get { return _SettingsAttributeDictionary[key]; }
-            set { _SettingsAttributeDictionary[key] = value; }
+            // Like Add and Contains, the indexer unwraps the key and value with UnwrapObject, so
+            // a wrapper used as a key matches an entry added through Add with the same wrapper.
+            get { return _SettingsAttributeDictionary[ClrUtils.UnwrapObject(key)]; }
+            set { _SettingsAttributeDictionary[ClrUtils.UnwrapObject(key)] = ClrUtils.UnwrapObject(value); }
         }
 
         /// <summary>
