@@ -10,7 +10,7 @@ namespace VallaRel.Data.Common.CommandTrees
     /// Input.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ClrObject))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ComVisible(true)]
     [Guid("6E97C9AB-EEFD-4D05-835D-9E207D01FEE3")]
     public class DbProjectExpression : IClrObject
