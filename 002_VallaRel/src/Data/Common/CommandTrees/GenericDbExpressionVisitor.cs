@@ -26,15 +26,19 @@ namespace VallaRel.Data.Common.CommandTrees
 
             var unwrappedType = unwrapped.GetType();
 
-            // A closed generic type is required because the result type is read from its first
-            // generic argument further down; a non-generic object has no such argument to read.
-            if (!unwrappedType.IsGenericType)
+            // The closed DbExpressionVisitor base is looked up through the type chain because the
+            // result type is read from its first generic argument further down.
+            var visitorType = unwrappedType;
+            while (visitorType != null && !(visitorType.IsGenericType && visitorType.GetGenericTypeDefinition() == typeof(DbExpressionVisitor<>)))
+                visitorType = visitorType.BaseType;
+
+            if (visitorType == null)
                 throw new ApplicationException("Object is not a generic type");
 
             // This check runs only after the generic test, so an object that passes both is a
             // DbExpressionVisitor of some result type and GetGenericArguments below has at least
             // one entry.
-            if (!ClrUtils.ValidateGenericType(unwrappedType, typeof(DbExpressionVisitor<>)))
+            if (!ClrUtils.ValidateGenericType(visitorType, typeof(DbExpressionVisitor<>)))
                 throw new ApplicationException("Object is not of generic type 'System.Data.Common.CommandTrees.DbExpressionVisitor<>'");
 
             // The checked object is stored as a ClrObject, and every forwarding method below calls
@@ -43,7 +47,7 @@ namespace VallaRel.Data.Common.CommandTrees
 
             // Index 0 is the visitor's result type, so a DbExpressionVisitor of string gives
             // typeof(string) here. Only the first argument is kept and any others are ignored.
-            this._t = unwrappedType.GetGenericArguments()[0];
+            this._t = visitorType.GetGenericArguments()[0];
         }
 
 
