@@ -159,7 +159,7 @@ namespace VallaRel.Data.Common
         /// other wrappers.
         /// </summary>
         [DispId((int)MemberIds.GetValue)]
-        [return: MarshalAs(UnmanagedType.Interface, MarshalCookie = "System.Type")]
+        [return: MarshalAs(UnmanagedType.Struct)]
         public object GetValue(int i) { return _DbDataRecord.GetValue(i); }
         [DispId((int)MemberIds.GetValue_)]
         public ClrObject GetValue_(int i) { return _DbDataRecord.GetValue(i).AsClrObject(); }
