@@ -108,9 +108,15 @@ namespace VallaRel.Data.Linq.Mapping
         [DispId(3)]
         public void SetBoxedValue(ref object instance, object value)
         {
-            // The ref instance is handed straight through, so a replaced boxed value reaches the
-            // caller without an extra copy.
-            _MetaAccessor.SetBoxedValue(ref instance, ClrUtils.UnwrapObject(value));
+            // The unwrapped instance is passed by ref, and a replaced boxed value is handed back
+            // to the caller.
+            object innerInstance = ClrUtils.UnwrapObject(instance);
+            object originalInstance = innerInstance;
+            _MetaAccessor.SetBoxedValue(ref innerInstance, ClrUtils.UnwrapObject(value));
+            if (!ReferenceEquals(innerInstance, originalInstance))
+            {
+                instance = innerInstance;
+            }
         }
 
         [DispId(4)]
