@@ -271,14 +271,17 @@ namespace VallaRel.Data.Objects.SqlClient
                 EntitySqlFunctions.Sign((int?)ClrUtils.UnwrapObject(arg)));
         }
         /// <summary>
-        /// Sin unwraps as decimal?, so a boxed double that works for Cos or Tan throws
-        /// InvalidCastException here.
+        /// Sin unwraps a boxed decimal as decimal? and anything else as double?, as Cos or Tan
+        /// do.
         /// </summary>
         [System.Runtime.InteropServices.DispId(35)]
         public GenericNullable Sin(GenericNullable arg)
         {
+            object value = ClrUtils.UnwrapObject(arg);
+            if (value is decimal)
+                return ClrUtils.Wrap<GenericNullable>(EntitySqlFunctions.Sin((decimal?)value));
             return ClrUtils.Wrap<GenericNullable>(
-                EntitySqlFunctions.Sin((decimal?)ClrUtils.UnwrapObject(arg)));
+                EntitySqlFunctions.Sin((double?)value));
         }
         [System.Runtime.InteropServices.DispId(36)]
         public GenericNullable SquareRoot(GenericNullable arg)
@@ -348,11 +351,13 @@ namespace VallaRel.Data.Objects.SqlClient
         public GenericNullable DateDiff
             (string datePartArg, GenericNullable startDate, string endDate)
         {
-            // Here startDate is unwrapped as TimeSpan?, not DateTime?, so a wrapped DateTime fails
-            // at this cast.
-            return ClrUtils.Wrap<GenericNullable>(
-                EntitySqlFunctions.DateDiff(datePartArg,
-                (TimeSpan?)ClrUtils.UnwrapObject(startDate),
+            // Here startDate is unwrapped as TimeSpan? when it holds a TimeSpan, and as DateTime?
+            // otherwise.
+            object start = ClrUtils.UnwrapObject(startDate);
+            return ClrUtils.Wrap<GenericNullable>(start is TimeSpan
+                ? EntitySqlFunctions.DateDiff(datePartArg, (TimeSpan?)start, endDate)
+                : EntitySqlFunctions.DateDiff(datePartArg,
+                (DateTime?)start,
                     endDate));
         }
         [System.Runtime.InteropServices.DispId(44)]
