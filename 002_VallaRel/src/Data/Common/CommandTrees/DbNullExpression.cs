@@ -11,7 +11,7 @@ namespace VallaRel.Data.Common.CommandTrees
     /// and the DispIds below.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ClrObject))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ComVisible(true)]
     [Guid("D1AEB19E-4881-4E45-A3A4-3116077E58C0")]
     public class DbNullExpression : IClrObject

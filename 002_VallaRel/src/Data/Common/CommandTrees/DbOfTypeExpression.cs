@@ -10,7 +10,7 @@ namespace VallaRel.Data.Common.CommandTrees
     /// bind to.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ClrObject))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ComVisible(true)]
     [Guid("57EB95A8-41A4-496A-94C3-B6EF03FBA530")]
     public class DbOfTypeExpression : IClrObject

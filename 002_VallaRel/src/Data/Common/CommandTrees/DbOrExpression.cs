@@ -9,7 +9,7 @@ namespace VallaRel.Data.Common.CommandTrees
     /// COM wrapper for a logical OR node with two operands, Left and Right.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ClrObject))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ComVisible(true)]
     [Guid("9FECE509-7FDF-4FF9-9151-4C9FF2E88AE6")]
     public class DbOrExpression : IClrObject

@@ -9,7 +9,7 @@ namespace VallaRel.Data.Common.CommandTrees
     /// COM wrapper for a reference to a named query parameter.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ClrObject))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ComVisible(true)]
     [Guid("5BE9B6C9-6CC1-431C-A4C0-8DE30B6DD8F0")]
     public class DbParameterReferenceExpression : IClrObject
