@@ -151,7 +151,7 @@ namespace VallaRel.VisualBasic
         {
             // Unwrap to the plain runtime value first. FileGetObject takes "ref object", and a
             // ClrObject variable cannot be passed there directly.
-            object _Value = Value.AsClrObject();
+            object _Value = ClrUtils.UnwrapObject(Value);
             Microsoft.VisualBasic.FileSystem.FileGetObject(FileNumber, ref _Value, RecordNumber);
             // Wrap the result again so the caller's ClrObject reference ends up holding the value
             // read from the file, not the value passed in.

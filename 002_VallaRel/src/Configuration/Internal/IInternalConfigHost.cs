@@ -149,9 +149,8 @@ namespace VallaRel.Configuration.Internal
         [DispId(18)]
         public VallaRel.IO.Stream OpenStreamForWrite(string streamName, string templateStreamName, ref ClrObject writeContext)
         {
-            // AsClrObject is called on writeContext directly, so a null ClrObject here throws
-            // before the host is called.
-            object rWriteContext = writeContext.AsClrObject();
+            // The context is unwrapped, so the host gets the native object, or null.
+            object rWriteContext = ClrUtils.UnwrapObject(writeContext);
             System.IO.Stream result = _IInternalConfigHost.OpenStreamForWrite(streamName, templateStreamName, ref rWriteContext);
             writeContext = ClrUtils.AsClrObject(rWriteContext);
             return result;
@@ -164,7 +163,7 @@ namespace VallaRel.Configuration.Internal
         [DispId(20)]
         public VallaRel.IO.Stream OpenStreamForWrite(string streamName, string templateStreamName, ref ClrObject writeContext, bool assertPermissions)
         {
-            object rWriteContext = writeContext.AsClrObject();
+            object rWriteContext = ClrUtils.UnwrapObject(writeContext);
             System.IO.Stream result = _IInternalConfigHost.OpenStreamForWrite(streamName, templateStreamName, ref rWriteContext, assertPermissions);
             writeContext = ClrUtils.AsClrObject(rWriteContext);
             return result;

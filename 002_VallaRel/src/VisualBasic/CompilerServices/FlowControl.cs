@@ -149,8 +149,8 @@ namespace VallaRel.VisualBasic.CompilerServices {
             ref VallaRel.ClrObject CounterResult) {
             // The ref results are converted to plain objects before the call because the runtime's
             // ref parameters are typed object and cannot bind to a wrapper variable.
-            object LoopForResultAsClrObject = LoopForResult.AsClrObject();
-            object CounterResultAsClrObject = CounterResult.AsClrObject();
+            object LoopForResultAsClrObject = VallaRel.Common.ClrUtils.UnwrapObject(LoopForResult);
+            object CounterResultAsClrObject = VallaRel.Common.ClrUtils.UnwrapObject(CounterResult);
             // The inputs are unwrapped here for the same reason as in the object overload.
             bool value = Microsoft.VisualBasic.CompilerServices.FlowControl.ForLoopInitObj(
                 VallaRel.Common.ClrUtils.UnwrapObject(Counter),
@@ -216,7 +216,7 @@ namespace VallaRel.VisualBasic.CompilerServices {
             ref VallaRel.ClrObject CounterResult) {
             // Same round trip as the init overload: unwrap to object, call, then wrap the updated
             // counter and write it back.
-            object CounterResultAsClrObject = CounterResult.AsClrObject();
+            object CounterResultAsClrObject = VallaRel.Common.ClrUtils.UnwrapObject(CounterResult);
             bool value = Microsoft.VisualBasic.CompilerServices.FlowControl.ForNextCheckObj(
                 VallaRel.Common.ClrUtils.UnwrapObject(Counter),
                 VallaRel.Common.ClrUtils.UnwrapObject(LoopObj),
@@ -320,7 +320,7 @@ namespace VallaRel.VisualBasic.CompilerServices {
             VallaRel.Collections.IEnumerator enumerator) {
             // The current element is copied to a plain object for the ref call and wrapped again
             // afterwards, as in the FOR overloads.
-            object objAsClrObject = obj.AsClrObject();
+            object objAsClrObject = VallaRel.Common.ClrUtils.UnwrapObject(obj);
             bool value = Microsoft.VisualBasic.CompilerServices.FlowControl.ForEachNextObj(
                 ref objAsClrObject,
                 VallaRel.Common.ClrUtils.UnWrap<System.Collections.IEnumerator>(
