@@ -6,12 +6,11 @@ using VallaRel.Common;
 namespace VallaRel.Transactions
 {
 	/// <summary>
-	/// COM-visible wrapper over System.Transactions.Transaction. ComDefaultInterface exposes the
-	/// class's own members as its default COM interface.
+	/// COM-visible wrapper over System.Transactions.Transaction. Its class interface, which exposes the
+	/// class's own members, is its default COM interface.
 	/// </summary>
 	[Guid("9B78D2BD-5A07-4B16-B79C-2EDE6BCA2D68")]
 	[ComVisible(true)]
-	[ComDefaultInterface(typeof(Transaction))]
 	public class Transaction : IClrObject
 	{
 		private System.Transactions.Transaction _Transaction;

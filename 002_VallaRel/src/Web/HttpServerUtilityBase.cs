@@ -12,7 +12,6 @@ namespace VallaRel.Web
     [Guid("243C5EDE-C35D-4cec-8B0B-B364FA179134")]
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    [ComDefaultInterface(typeof(HttpServerUtilityBase))]
     public class HttpServerUtilityBase : IClrObject
     {
         /// <summary>

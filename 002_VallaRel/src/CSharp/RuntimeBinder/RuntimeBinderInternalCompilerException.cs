@@ -23,7 +23,7 @@ namespace VallaRel.CSharp.RuntimeBinder
         global::System.Runtime.InteropServices.Guid("A32A4FE6-1B94-43DC-BA12-F8A2884DE042")
     ]
     [global::System.Serializable]
-    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(VallaRel.Runtime.InteropServices._Exception))]
+    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(IClrObject))]
     public class RuntimeBinderInternalCompilerException : IClrObject
     {
         #region Private fields

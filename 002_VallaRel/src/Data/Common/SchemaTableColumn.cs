@@ -11,7 +11,6 @@ namespace VallaRel.Data.Common
     /// through an object of this class.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
-    [System.Runtime.InteropServices.ComDefaultInterface(typeof(Attribute))]
     public class SchemaTableColumn
     {
         /// <summary>
@@ -62,7 +61,6 @@ namespace VallaRel.Data.Common
     /// column exists before reading it.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
-    [System.Runtime.InteropServices.ComDefaultInterface(typeof(Attribute))]
     public class SchemaTableOptionalColumn
     {
         [DispId(0)]

@@ -16,7 +16,7 @@ namespace VallaRel.Data.Objects
     /// new public members must also be declared on that interface to be reachable from scripting.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(GenericIObjectSet))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ComVisible(true)]
     public class GenericObjectSet : IClrObject
     {

@@ -10,7 +10,7 @@ namespace VallaRel.Linq.Expressions
 	/// not be renumbered.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
-	[ComDefaultInterface(typeof(Expression))]
+	[ComDefaultInterface(typeof(IClrObject))]
 	[ComVisible(true)]
 	[Guid("3E0E5688-3406-44E1-BC51-001E972E0104")]
 	public class ListInitExpression : IClrObject

@@ -12,7 +12,7 @@ namespace VallaRel.Linq.Expressions
 	/// or reordering breaks existing callers.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
-	[ComDefaultInterface(typeof(Array))]
+	[ComDefaultInterface(typeof(IClrObject))]
 	[ComVisible(true)]
 	[Guid("4F9F435A-20A6-485C-B585-6E5A666B7708")]
 	public class ParameterExpressionArray : IClrObject

@@ -16,7 +16,6 @@ namespace VallaRel.Net.NetworkInformation
 	[ComVisible(true)]
 	[ProgId("Cool.ClrLibrary.Net.NetworkInformation.IPGlobalPropertiesHelper")]
 	[ClassInterface(ClassInterfaceType.AutoDispatch)]
-	[ComDefaultInterface(typeof(IPGlobalPropertiesHelper))]
 	public class IPGlobalPropertiesHelper
 	{
 		[DispId(0)]

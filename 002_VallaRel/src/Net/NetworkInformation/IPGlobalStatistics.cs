@@ -16,7 +16,6 @@ namespace VallaRel.Net.NetworkInformation
 	[ComVisible(true)]
 	[ProgId("Cool.ClrLibrary.Net.NetworkInformation.IPGlobalStatistics")]
 	[ClassInterface(ClassInterfaceType.AutoDispatch)]
-	[ComDefaultInterface(typeof(IPGlobalStatistics))]
 	public class IPGlobalStatistics : IClrObject
 	{
 		/// <summary>

@@ -16,7 +16,6 @@ namespace VallaRel.Net.NetworkInformation
 	[ComVisible(true)]
 	[ProgId("Cool.ClrLibrary.Net.NetworkInformation.IPInterfaceProperties")]
 	[ClassInterface(ClassInterfaceType.AutoDispatch)]
-	[ComDefaultInterface(typeof(IPInterfaceProperties))]
 	public class IPInterfaceProperties : IClrObject
 	{
 		private System.Net.NetworkInformation.IPInterfaceProperties _IPInterfaceProperties;

@@ -16,7 +16,6 @@ namespace VallaRel.Net.NetworkInformation
 	[ComVisible(true)]
 	[ProgId("Cool.ClrLibrary.Net.NetworkInformation.MulticastIPAddressInformationCollection")]
 	[ClassInterface(ClassInterfaceType.AutoDispatch)]
-	[ComDefaultInterface(typeof(MulticastIPAddressInformationCollection))]
 	public class MulticastIPAddressInformationCollection : IClrObject
 	{
 		/// <summary>

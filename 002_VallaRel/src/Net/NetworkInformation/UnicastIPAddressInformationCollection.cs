@@ -16,7 +16,6 @@ namespace VallaRel.Net.NetworkInformation
 	[ComVisible(true)]
 	[ProgId("Cool.ClrLibrary.Net.NetworkInformation.UnicastIPAddressInformationCollection")]
 	[ClassInterface(ClassInterfaceType.AutoDispatch)]
-	[ComDefaultInterface(typeof(UnicastIPAddressInformationCollection))]
 	public class UnicastIPAddressInformationCollection : IClrObject
 	{
 		/// <summary>

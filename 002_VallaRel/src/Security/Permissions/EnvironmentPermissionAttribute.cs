@@ -10,7 +10,7 @@ namespace VallaRel.Security.Permissions {
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisible(true)]
     [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.ComDefaultInterface((typeof(VallaRel.Runtime.InteropServices._Attribute)))]
+    [global::System.Runtime.InteropServices.ComDefaultInterface((typeof(IClrObject)))]
     public class EnvironmentPermissionAttribute : IClrObject {
         /// <summary>
         /// Set only by the constructors; a null here makes every property and method throw

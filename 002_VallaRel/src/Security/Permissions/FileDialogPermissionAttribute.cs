@@ -10,7 +10,7 @@ namespace VallaRel.Security.Permissions {
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisible(true)]
     [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.ComDefaultInterface((typeof(VallaRel.Runtime.InteropServices._Attribute)))]
+    [global::System.Runtime.InteropServices.ComDefaultInterface((typeof(IClrObject)))]
     public class FileDialogPermissionAttribute : IClrObject {
         /// <summary>
         /// Set only in the constructors; a null value makes every member throw

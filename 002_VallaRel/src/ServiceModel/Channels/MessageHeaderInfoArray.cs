@@ -16,7 +16,7 @@ namespace VallaRel.ServiceModel.Channels
 	/// The DispId values are part of that contract, so renumbering them breaks late-bound callers.
 	/// The wrapper holds a reference to the array and does not own a copy.
 	/// </summary>
-	[ComDefaultInterface(typeof(GenericArray))]
+	[ComDefaultInterface(typeof(IClrObject))]
 	[ClrType(typeof(System.ServiceModel.Channels.MessageHeaderInfo[]))]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class MessageHeaderInfoArray : IClrObject

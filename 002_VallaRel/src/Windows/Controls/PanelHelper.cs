@@ -18,7 +18,7 @@ namespace VallaRel.Windows.Controls {
     /// through a COM instance. The fixed Guid identifies the class to the host, so it must not
     /// change.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), ComDefaultInterface(typeof(PanelHelper)),
+    [ClassInterface(ClassInterfaceType.None),
     Guid("04dce82e-0c01-46a1-a074-b189f4d040a1"), ComVisible(true)]
     public class PanelHelper
     {
