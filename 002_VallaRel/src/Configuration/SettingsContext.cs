@@ -85,19 +85,19 @@ namespace VallaRel.Configuration
         }
 
         /// <summary>
-        /// Key and value are passed through as given, unlike Add and Contains, which unwrap them
-        /// first; a ClrObject key used here is stored as the wrapper itself.
+        /// Key and value are unwrapped first, like in Add and Contains; a ClrObject key used here
+        /// is stored as the object it wraps.
         /// </summary>
         [DispId(0)]
         public object this[object key]
         {
             get
             {
-                return _SettingsContext[key];
+                return _SettingsContext[ClrUtils.UnwrapObject(key)];
             }
             set
             {
-                _SettingsContext[key] = value;
+                _SettingsContext[ClrUtils.UnwrapObject(key)] = ClrUtils.UnwrapObject(value);
             }
         }
 

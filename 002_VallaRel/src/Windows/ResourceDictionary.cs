@@ -170,13 +170,13 @@ namespace VallaRel.Windows
         [System.Runtime.InteropServices.DispId(4)]
         public object this[object key] {
             get {
-                // Keys and values here are passed through unchanged, unlike Add, Contains and
-                // Remove, which unwrap their arguments. A wrapper used as a key in the indexer is
-                // therefore not the same key as its unwrapped object added through Add.
-                return _ResourceDictionary[key];
+                // Like Add, Contains and Remove, the indexer unwraps its key and value, so a
+                // wrapper used as a key in the indexer is the same key as its unwrapped object
+                // added through Add.
+                return _ResourceDictionary[ClrUtils.UnwrapObject(key)];
             }
             set {
-                _ResourceDictionary[key] = value;
+                _ResourceDictionary[ClrUtils.UnwrapObject(key)] = ClrUtils.UnwrapObject(value);
             }
         }
         

@@ -163,9 +163,9 @@ this(ClrUtils.UnWrap<System.ServiceModel.Configuration.AllowedAudienceUriElement
 		{
 			get 
 			{
-				// The key is passed through without being unwrapped, unlike ContainsKey and
-				// RemoveAt, so a ClrObject handed in as a key is used as it stands.
-				return (AllowedAudienceUriElement)_AllowedAudienceUriElementCollection[ key];
+				// The key is unwrapped first, like in ContainsKey and RemoveAt, so a ClrObject
+				// handed in as a key is used as the CLR value it wraps.
+				return (AllowedAudienceUriElement)_AllowedAudienceUriElementCollection[ ClrUtils.UnwrapObject(key)];
 				
 			}
 
@@ -178,7 +178,7 @@ this(ClrUtils.UnWrap<System.ServiceModel.Configuration.AllowedAudienceUriElement
 				
 					// The value is turned back into the WCF element through that type's conversion
 					// before it is stored.
-					_AllowedAudienceUriElementCollection[ key] = (System.ServiceModel.Configuration.AllowedAudienceUriElement)value;
+					_AllowedAudienceUriElementCollection[ ClrUtils.UnwrapObject(key)] = (System.ServiceModel.Configuration.AllowedAudienceUriElement)value;
 				
 			}
 		

@@ -86,8 +86,8 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(1)]
         public BaseAddressElement this[object key]
         {
-            get { return (BaseAddressElement)_BaseAddressElementCollection[key]; }
-            set { _BaseAddressElementCollection[key] = value; }
+            get { return (BaseAddressElement)_BaseAddressElementCollection[VallaRel.Common.ClrUtils.UnwrapObject(key)]; }
+            set { _BaseAddressElementCollection[VallaRel.Common.ClrUtils.UnwrapObject(key)] = value; }
         }
 
         /// <summary>

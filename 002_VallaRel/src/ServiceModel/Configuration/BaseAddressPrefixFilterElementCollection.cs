@@ -110,11 +110,11 @@ namespace VallaRel.ServiceModel.Configuration
         {
             get
             {
-                return _BaseAddressPrefixFilterElementCollection[key];
+                return _BaseAddressPrefixFilterElementCollection[key.UnwrapObject()];
             }
             set
             {
-                _BaseAddressPrefixFilterElementCollection[key] = value;
+                _BaseAddressPrefixFilterElementCollection[key.UnwrapObject()] = value;
             }
         }
 

@@ -146,10 +146,10 @@ namespace VallaRel.ServiceModel.Configuration
     ]
     public ChannelEndpointElement this[object key] 
     { 
-      // The key is passed through as received, unlike ContainsKey and RemoveAt, which unwrap their
-      // keys first. A ClrObject key is therefore not unwrapped here.
-      get { return _ChannelEndpointElementCollection[key]; }
-      set { _ChannelEndpointElementCollection[key] = value; }
+      // The key is unwrapped first, like in ContainsKey and RemoveAt. A ClrObject key is
+      // therefore looked up as the object it wraps.
+      get { return _ChannelEndpointElementCollection[ClrUtils.UnwrapObject(key)]; }
+      set { _ChannelEndpointElementCollection[ClrUtils.UnwrapObject(key)] = value; }
     }
     
     ///- <summary>

@@ -139,15 +139,15 @@ namespace VallaRel.ServiceModel.Configuration
         {
             get
             {
-                // The key reaches the framework indexer unchanged, while ContainsKey and RemoveAt
-                // unwrap theirs first, so pass the raw key value here.
-                return (ClaimTypeElement)_ClaimTypeElementCollection[key];
+                // The key is unwrapped before it reaches the framework indexer, as ContainsKey and
+                // RemoveAt unwrap theirs, so a wrapped key finds the same element.
+                return (ClaimTypeElement)_ClaimTypeElementCollection[key.UnwrapObject()];
             }
             set
             {
                 // The value is cast to the framework element before storing, so the framework
                 // collection receives its own element type.
-                _ClaimTypeElementCollection[key] = (System.ServiceModel.Configuration.ClaimTypeElement)value;
+                _ClaimTypeElementCollection[key.UnwrapObject()] = (System.ServiceModel.Configuration.ClaimTypeElement)value;
             }
         }
 

@@ -113,13 +113,13 @@ namespace VallaRel.ServiceModel.Configuration
             {
                 // The result is converted to the wrapper type, so each read builds a new wrapper
                 // over the same underlying element.
-                return (ComContractElement)_ComContractElementCollection[key];
+                return (ComContractElement)_ComContractElementCollection[ClrUtils.UnwrapObject(key)];
             }
             set
             {
                 // The wrapper is converted back to the framework element before storing, so the
                 // collection only ever holds framework objects.
-                _ComContractElementCollection[key] = (System.ServiceModel.Configuration.ComContractElement)value;
+                _ComContractElementCollection[ClrUtils.UnwrapObject(key)] = (System.ServiceModel.Configuration.ComContractElement)value;
             }
         }
 

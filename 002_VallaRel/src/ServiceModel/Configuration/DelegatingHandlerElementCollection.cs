@@ -95,16 +95,16 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         /// <summary>
-        /// Looks an element up by its key; the value is passed to the collection as given, without
-        /// the unwrapping that ContainsKey and RemoveAt apply.
+        /// Looks an element up by its key; the key is unwrapped before it is passed to the
+        /// collection, as ContainsKey and RemoveAt do.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         public DelegatingHandlerElement this[object key] {
             get {
-                return ((DelegatingHandlerElement)(_DelegatingHandlerElementCollection[key]));
+                return ((DelegatingHandlerElement)(_DelegatingHandlerElementCollection[ClrUtils.UnwrapObject(key)]));
             }
             set {
-                _DelegatingHandlerElementCollection[key] = value;
+                _DelegatingHandlerElementCollection[ClrUtils.UnwrapObject(key)] = value;
             }
         }
         

@@ -115,12 +115,12 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(1)]
         public ServiceElement this[object key]
         {
-            // A ServiceElement wrapper passed in as the key is not unwrapped, while ContainsKey
-            // and RemoveAt unwrap theirs. A lookup here can therefore receive a different key than
-            // those methods do for the same argument.
-            get { return _ServiceElementCollection[key]; }
+            // A wrapper passed in as the key is unwrapped, as ContainsKey and RemoveAt unwrap
+            // theirs. A lookup here therefore receives the same key as those methods do for the
+            // same argument.
+            get { return _ServiceElementCollection[ClrUtils.UnwrapObject(key)]; }
             
-            set { _ServiceElementCollection[key] = value; }
+            set { _ServiceElementCollection[ClrUtils.UnwrapObject(key)] = value; }
         }
 
         /// <summary>

@@ -96,12 +96,12 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(1)]
         public ServiceEndpointElement this[object key]
         {
-            // The key goes straight to the native indexer. The result is converted to the wrapper
-            // type by the ServiceEndpointElement conversion.
-            get => (ServiceEndpointElement)_ServiceEndpointElementCollection[key];
+            // The key is unwrapped before it reaches the native indexer. The result is converted to
+            // the wrapper type by the ServiceEndpointElement conversion.
+            get => (ServiceEndpointElement)_ServiceEndpointElementCollection[VallaRel.Common.ClrUtils.UnwrapObject(key)];
             // The wrapper value is converted back to the native element before it is stored under
             // the key.
-            set => _ServiceEndpointElementCollection[key] = (global::System.ServiceModel.Configuration.ServiceEndpointElement)value;
+            set => _ServiceEndpointElementCollection[VallaRel.Common.ClrUtils.UnwrapObject(key)] = (global::System.ServiceModel.Configuration.ServiceEndpointElement)value;
         }
 
         /// <summary>

@@ -125,11 +125,11 @@ namespace VallaRel.ServiceModel.Configuration
             get
             {
                 return (WsdlImporterElement)(_WsdlImporterElementCollection
-                                                [key]);
+                                                [ClrUtils.UnwrapObject(key)]);
             }
             set
             {
-                _WsdlImporterElementCollection[key] =
+                _WsdlImporterElementCollection[ClrUtils.UnwrapObject(key)] =
                     (System.ServiceModel.Configuration.
                         WsdlImporterElement) value;
             }

@@ -100,13 +100,13 @@ namespace VallaRel.ServiceModel.Configuration
     {
       get
       {
-        // The key is not unwrapped here, unlike ContainsKey and RemoveAt, so a wrapped key is
-        // forwarded as the wrapper object.
-        return (XmlElementElement)_XmlElementElementCollection[key];
+        // The key is unwrapped here, like in ContainsKey and RemoveAt, so a wrapped key is
+        // forwarded as the object it wraps.
+        return (XmlElementElement)_XmlElementElementCollection[ClrUtils.UnwrapObject(key)];
       }
       set
       {
-        _XmlElementElementCollection[key] = (System.ServiceModel.Configuration.XmlElementElement)value;
+        _XmlElementElementCollection[ClrUtils.UnwrapObject(key)] = (System.ServiceModel.Configuration.XmlElementElement)value;
       }
     }
     

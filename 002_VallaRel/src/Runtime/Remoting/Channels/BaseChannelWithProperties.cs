@@ -57,10 +57,10 @@ namespace VallaRel.Runtime.Remoting.Channels
         [System.Runtime.InteropServices.DispId(1)]
         public object this[object key]
         {
-            // The key is passed as given, unlike Contains, Add and Remove, which unwrap it first;
-            // a wrapped key here is looked up as the wrapper itself.
-            get { return _BaseChannelWithProperties[key]; }
-            set { _BaseChannelWithProperties[key] = value; }
+            // Like Contains, Add and Remove, the key is unwrapped first (and the value on set);
+            // a wrapped key here is looked up as the object it wraps.
+            get { return _BaseChannelWithProperties[key.UnwrapObject()]; }
+            set { _BaseChannelWithProperties[key.UnwrapObject()] = value.UnwrapObject(); }
         }
         [System.Runtime.InteropServices.DispId(2)]
         public VallaRel.Collections.ICollection Keys

@@ -87,11 +87,11 @@ namespace VallaRel.ServiceModel.Discovery.Configuration
         {
             get
             {
-                return _AnnouncementChannelEndpointElementCollection[key];
+                return _AnnouncementChannelEndpointElementCollection[VallaRel.Common.ClrUtils.UnwrapObject(key)];
             }
             set
             {
-                _AnnouncementChannelEndpointElementCollection[key] = value;
+                _AnnouncementChannelEndpointElementCollection[VallaRel.Common.ClrUtils.UnwrapObject(key)] = value;
             }
         }
         

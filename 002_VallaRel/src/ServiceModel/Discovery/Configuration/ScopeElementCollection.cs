@@ -103,13 +103,13 @@ namespace VallaRel.ServiceModel.Discovery.Configuration
     {
       get
       {
-        // The key is passed to the framework indexer without unwrapping, unlike ContainsKey and
-        // RemoveAt. A ClrObject key therefore reaches it still wrapped.
-        return (VallaRel.ServiceModel.Discovery.Configuration.ScopeElement)_ScopeElementCollection[key];
+        // The key is unwrapped before it is passed to the framework indexer, like in ContainsKey
+        // and RemoveAt. A ClrObject key therefore reaches it as the object it wraps.
+        return (VallaRel.ServiceModel.Discovery.Configuration.ScopeElement)_ScopeElementCollection[ClrUtils.UnwrapObject(key)];
       }
       set
       {
-        _ScopeElementCollection[key] = (System.ServiceModel.Discovery.Configuration.ScopeElement)value;
+        _ScopeElementCollection[ClrUtils.UnwrapObject(key)] = (System.ServiceModel.Discovery.Configuration.ScopeElement)value;
       }
     }
     

@@ -155,16 +155,16 @@ namespace VallaRel.Runtime.Remoting.Channels.Http {
         }
         
         /// <summary>
-        /// The key and value reach the native indexer unchanged, unlike Add, Contains and Remove,
-        /// which unwrap their arguments.
+        /// The key and value are unwrapped before they reach the native indexer, like the
+        /// arguments of Add, Contains and Remove.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         public object this[object key] {
             get {
-                return this._HttpServerChannel[key];
+                return this._HttpServerChannel[ClrUtils.UnwrapObject(key)];
             }
             set {
-                this._HttpServerChannel[key] = value;
+                this._HttpServerChannel[ClrUtils.UnwrapObject(key)] = ClrUtils.UnwrapObject(value);
             }
         }
         
