@@ -42,6 +42,20 @@ namespace Tests
             var ex = Assert.ThrowsAny<System.Exception>(() => sb.InvokeMethod("NoSuchMethod"));
             Assert.Equal("MethodInfo cannot be found: NoSuchMethod", ex.Message);
         }
+
+        [Fact]
+        public void EveryDefaultComInterfaceIsAnInterface()
+        {
+            System.Type[] types;
+            try { types = typeof(ClrObject).Assembly.GetTypes(); }
+            catch (System.Reflection.ReflectionTypeLoadException e) { types = e.Types; }
+            var classes = new List<string>();
+            foreach (System.Type type in types)
+                foreach (ComDefaultInterfaceAttribute attribute in type?.GetCustomAttributes(typeof(ComDefaultInterfaceAttribute), false) ?? new object[0])
+                    if (!attribute.Value.IsInterface)
+                        classes.Add(type.FullName);
+            Assert.Empty(classes);
+        }
     }
 
     public class EventTests

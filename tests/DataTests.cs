@@ -97,5 +97,19 @@ namespace Tests
             Assert.Equal(System.Data.ConnectionState.Closed, odbc.State);
             Assert.Equal("DSN=shop", new OdbcConnection(odbc.AsDbConnection()).ConnectionString);
         }
+
+        [System.Data.Linq.Mapping.Table]
+        public class Row { [System.Data.Linq.Mapping.Column(IsPrimaryKey = true)] public int Id; }
+
+        [Fact]
+        public void MappedMemberIsSetOnAWrappedEntity()
+        {
+            var model = new System.Data.Linq.Mapping.AttributeMappingSource().GetModel(typeof(System.Data.Linq.DataContext));
+            var accessor = new VallaRel.Data.Linq.Mapping.MetaAccessor(model.GetMetaType(typeof(Row)).DataMembers[0].MemberAccessor);
+            var row = new Row();
+            object entity = new ClrObject(row);
+            accessor.SetBoxedValue(ref entity, 7);
+            Assert.Equal(7, row.Id);
+        }
     }
 }

@@ -32,6 +32,18 @@ namespace Tests
         }
 
         [Fact]
+        public void ObjectForLoopStartsFromEmptyResultsAndCountsToTheLimit()
+        {
+            var flow = new VallaRel.VisualBasic.CompilerServices.FlowControl();
+            ClrObject loop = null, counter = null;
+            var steps = new System.Collections.Generic.List<object>();
+            for (bool go = flow.ForLoopInitObj(new ClrObject(0), new ClrObject(1), new ClrObject(3), new ClrObject(1), ref loop, ref counter);
+                 go; go = flow.ForNextCheckObj(counter, loop, ref counter))
+                steps.Add(counter.Unwrap());
+            Assert.Equal(new object[] { 1, 2, 3 }, steps);
+        }
+
+        [Fact]
         public void TextFieldParserReadsTheFieldsOfACsvFile()
         {
             string path = Path.Combine(Path.GetTempPath(), "vb-" + System.Guid.NewGuid().ToString("N") + ".csv");
