@@ -362,7 +362,8 @@ namespace VallaRel.Data.OracleClient
             // inner stream.
             return ClrUtils.Wrap<IAsyncResult>(_OracleBFile.BeginRead((byte[])buffer, offset, count, ar =>
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                if (callback != null)
+                    callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -375,7 +376,8 @@ namespace VallaRel.Data.OracleClient
         {
             return ClrUtils.Wrap<IAsyncResult>(_OracleBFile.BeginRead((byte[])buffer, offset, count, ar =>
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                if (callback != null)
+                    callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -408,7 +410,8 @@ namespace VallaRel.Data.OracleClient
             // produced here.
             return ClrUtils.Wrap<IAsyncResult>(_OracleBFile.BeginWrite((byte[])buffer, offset, count, ar =>
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                if (callback != null)
+                    callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -417,7 +420,8 @@ namespace VallaRel.Data.OracleClient
         {
             return ClrUtils.Wrap<IAsyncResult>(_OracleBFile.BeginWrite((byte[])buffer, offset, count, ar =>
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                if (callback != null)
+                    callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
