@@ -34,7 +34,7 @@ namespace VallaRel.Data.OracleClient
 		/// Goes through the implicit conversion below, so a null argument yields the default struct
 		/// instead of throwing.
 		/// </summary>
-		public OracleDateTime(OracleDateTime from) { _OracleDateTime = new System.Data.OracleClient.OracleDateTime((System.Data.OracleClient.OracleDateTime)from); }
+		public OracleDateTime(OracleDateTime from) { _OracleDateTime = (System.Data.OracleClient.OracleDateTime)from; }
 
 
         public static implicit operator OracleDateTime(System.Data.OracleClient.OracleDateTime oracleDateTime) { return new OracleDateTime(oracleDateTime); }
