@@ -372,13 +372,13 @@ namespace VallaRel.Data.OracleClient
         {
             // The callback receives a wrapped IAsyncResult so scripts get an object they can pass
             // back to EndRead; state is unwrapped before it reaches the driver.
-            return ClrUtils.Wrap<IAsyncResult>(_OracleLob.BeginRead((Byte[])buffer, offset, count, ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, state.UnwrapObject()));
+            return ClrUtils.Wrap<IAsyncResult>(_OracleLob.BeginRead((Byte[])buffer, offset, count, callback == null ? null : (System.AsyncCallback)(ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state.UnwrapObject()));
         }
 
         [DispId(43)]
         public IAsyncResult BeginRead(ByteArray buffer, Int32 offset, Int32 count, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_OracleLob.BeginRead((Byte[])buffer, offset, count, ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, state.UnwrapObject()));
+            return ClrUtils.Wrap<IAsyncResult>(_OracleLob.BeginRead((Byte[])buffer, offset, count, callback == null ? null : (System.AsyncCallback)(ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state.UnwrapObject()));
         }
         
         [DispId(44)]
@@ -406,13 +406,13 @@ namespace VallaRel.Data.OracleClient
         public IAsyncResult BeginWrite(ByteArray buffer, Int32 offset, Int32 count, AsyncCallback callback, object state)
         {
             // Mirrors BeginRead; the wrapped result must go back through EndWrite.
-            return ClrUtils.Wrap<IAsyncResult>(_OracleLob.BeginWrite((Byte[])buffer, offset, count, ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, state.UnwrapObject()));
+            return ClrUtils.Wrap<IAsyncResult>(_OracleLob.BeginWrite((Byte[])buffer, offset, count, callback == null ? null : (System.AsyncCallback)(ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state.UnwrapObject()));
         }
 
         [DispId(48)]
         public IAsyncResult BeginWrite(ByteArray buffer, Int32 offset, Int32 count, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_OracleLob.BeginWrite((Byte[])buffer, offset, count, ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, state.UnwrapObject()));
+            return ClrUtils.Wrap<IAsyncResult>(_OracleLob.BeginWrite((Byte[])buffer, offset, count, callback == null ? null : (System.AsyncCallback)(ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state.UnwrapObject()));
         }
         
         [DispId(49)]
