@@ -108,7 +108,7 @@ namespace VallaRel
         [DispId(4)]
         public override bool Equals(Object obj)
         {
-            return _Delegate.Equals(obj);
+            return _Delegate.Equals(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(5)]
