@@ -26,18 +26,19 @@ namespace VallaRel.Device.Location
             object genObj = ClrUtils.UnwrapObject(genericObject);
 
             System.Type t = genObj.GetType();
+            System.Type w = System.Array.Find(t.GetInterfaces(), i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IGeoPositionWatcher<>));
 
-            if (!t.IsGenericType)
+            if (w == null)
                 throw new ApplicationException("Object is not a generic type");
 
-            // The object's type must pass the IGeoPositionWatcher<> check, or construction fails.
-            if (!ClrUtils.ValidateGenericType(t, typeof(IGeoPositionWatcher<>)))
+            // The implemented watcher interface must pass the IGeoPositionWatcher<> check, or construction fails.
+            if (!ClrUtils.ValidateGenericType(w, typeof(IGeoPositionWatcher<>)))
                 throw new ApplicationException("Object is not of generic type 'System.Device.Location.IGeoPositionWatcher<>'");
 
             _instance = genObj.AsClrObject();
 
-            // T is taken from the first generic argument of the concrete type.
-            _t = t.GetGenericArguments()[0];
+            // T is taken from the first generic argument of the implemented watcher interface.
+            _t = w.GetGenericArguments()[0];
         } // constructor
 
         public static implicit operator GenericIGeoPositionWatcher(ClrObject rObject)
