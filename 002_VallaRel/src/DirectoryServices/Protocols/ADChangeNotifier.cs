@@ -178,7 +178,23 @@ namespace VallaRel.DirectoryServices.Protocols
         {
             // Each callback reads the entries received for this request and raises one event per
             // entry.
-            PartialResultsCollection collection = (PartialResultsCollection)m_connection.GetPartialResults(result);
+            System.DirectoryServices.Protocols.LdapConnection connection = m_connection;
+            if (connection == null)
+                return;
+
+            PartialResultsCollection collection;
+            try
+            {
+                collection = (PartialResultsCollection)connection.GetPartialResults(result);
+            }
+            catch (System.ObjectDisposedException)
+            {
+                return;
+            }
+            catch (System.ArgumentException)
+            {
+                return;
+            }
 
             for (int i = 0; i < collection.Count; i++)
             {
@@ -207,6 +223,7 @@ namespace VallaRel.DirectoryServices.Protocols
                 {
                     m_connection.Abort(result);
                 }
+                m_results.Clear();
                 m_connection.Dispose();
                 m_connection = null;
             }
