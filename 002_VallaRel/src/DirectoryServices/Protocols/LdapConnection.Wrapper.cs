@@ -159,7 +159,7 @@ namespace VallaRel.DirectoryServices.Protocols {
 			// The state object is unwrapped before it goes to the library, so a wrapped argument
 			// reaches the request as the plain CLR object.
 			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_LdapConnection.BeginSendRequest((System.DirectoryServices.Protocols.DirectoryRequest)request, partialMode, new System.AsyncCallback((ar)=> {
-			callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); return;} ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			if (callback != null) callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); return;} ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		/// <summary>
 		/// Same as the object-state overload; the ClrObject form has its own DispId because COM
