@@ -143,7 +143,7 @@ namespace VallaRel.Drawing
         /// identity, while GetHashCode below forwards to the framework object, so two equal
         /// wrappers may hash differently.
         /// </summary>
-        [DispId(53)] public override bool Equals(object obj) => ClrUtils.CompareBitmapImages(_Bitmap, (_Bitmap)ClrUtils.UnwrapObject(obj));
+        [DispId(53)] public override bool Equals(object obj) => ClrUtils.UnwrapObject(obj) is _Bitmap other && ClrUtils.CompareBitmapImages(_Bitmap, other);
         [DispId(54)] public bool Equals(ClrObject obj) => ClrUtils.CompareBitmapImages(_Bitmap, (_Bitmap)ClrUtils.UnwrapObject(obj));
         [DispId(55)] public override int GetHashCode() => _Bitmap.GetHashCode();
         [DispId(56)] public Image AsImage() => ClrUtils.Wrap<Image>(_Bitmap);
