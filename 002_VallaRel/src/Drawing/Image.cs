@@ -566,9 +566,9 @@ namespace VallaRel.Drawing
         [System.Runtime.InteropServices.DispId(42)]
         public override int GetHashCode()
         {
-            // The native hash is used even though Equals compares content, so this hash does not
-            // follow that equality.
-            return _Image.GetHashCode();
+            // Built from the dimensions only, so images with equal content share a hash code as
+            // Equals requires.
+            return _Image.Size.GetHashCode();
         }
         
         /// <summary>
