@@ -12,17 +12,51 @@ namespace VallaRel.Drawing
         /// <summary>
         /// Each host handler maps to one framework delegate; StopAnimate must receive the very same
         /// delegate that Animate registered, or the framework cannot find and remove it. Entries
-        /// are never removed, so every distinct handler stays referenced.
+        /// are removed once StopAnimate has been called for every image animated with the handler.
         /// </summary>
         private static readonly System.Collections.Generic.Dictionary<EventHandler, System.EventHandler> _frameChangedHandlers = new System.Collections.Generic.Dictionary<EventHandler, System.EventHandler>();
 
+        private static readonly System.Collections.Generic.Dictionary<EventHandler, System.Collections.Generic.HashSet<System.Drawing.Image>> _animatedImages = new System.Collections.Generic.Dictionary<EventHandler, System.Collections.Generic.HashSet<System.Drawing.Image>>();
+
+        private static System.EventHandler GetTrackedFrameChangedHandler(Image image, EventHandler onFrameChangedHandler)
+        {
+            lock (_frameChangedHandlers)
+            {
+                System.EventHandler handler = GetFrameChangedHandler(onFrameChangedHandler);
+                if (onFrameChangedHandler != null)
+                {
+                    System.Collections.Generic.HashSet<System.Drawing.Image> images;
+                    if (!_animatedImages.TryGetValue(onFrameChangedHandler, out images))
+                        _animatedImages[onFrameChangedHandler] = images = new System.Collections.Generic.HashSet<System.Drawing.Image>();
+                    images.Add((System.Drawing.Image)image);
+                }
+                return handler;
+            }
+        }
+
+        private static void ReleaseFrameChangedHandler(Image image, EventHandler onFrameChangedHandler)
+        {
+            if (onFrameChangedHandler == null)
+                return;
+            lock (_frameChangedHandlers)
+            {
+                System.Collections.Generic.HashSet<System.Drawing.Image> images;
+                if (_animatedImages.TryGetValue(onFrameChangedHandler, out images))
+                {
+                    images.Remove((System.Drawing.Image)image);
+                    if (images.Count > 0)
+                        return;
+                }
+                _animatedImages.Remove(onFrameChangedHandler);
+                _frameChangedHandlers.Remove(onFrameChangedHandler);
+            }
+        }
+
         private static System.EventHandler GetFrameChangedHandler(EventHandler onFrameChangedHandler)
         {
-            // A null handler cannot be a dictionary key, so a new delegate is built on every call
-            // instead; invoking it would throw, and a StopAnimate with null never matches the
-            // delegate from Animate.
+            // A null handler cannot be a dictionary key, so it is passed to the framework as null.
             if (onFrameChangedHandler == null)
-                return new System.EventHandler((sender, e) => { onFrameChangedHandler(sender, (EventArgs)e); });
+                return null;
             // The map is static and shared, so lookup and insert are locked together to keep two
             // threads from creating different delegates for the same handler.
             lock (_frameChangedHandlers)
@@ -50,7 +84,7 @@ namespace VallaRel.Drawing
         {
             // Registration goes through the cached delegate so a later StopAnimate with the same
             // handler removes this exact subscription.
-            System.Drawing.ImageAnimator.Animate((System.Drawing.Image)image, GetFrameChangedHandler(onFrameChangedHandler));
+            System.Drawing.ImageAnimator.Animate((System.Drawing.Image)image, GetTrackedFrameChangedHandler(image, onFrameChangedHandler));
         }
 
         [System.Runtime.InteropServices.DispId(2)]
@@ -63,6 +97,7 @@ namespace VallaRel.Drawing
         public void StopAnimate(Image image, EventHandler onFrameChangedHandler)
         {
             System.Drawing.ImageAnimator.StopAnimate((System.Drawing.Image)image, GetFrameChangedHandler(onFrameChangedHandler));
+            ReleaseFrameChangedHandler(image, onFrameChangedHandler);
         }
 
         [System.Runtime.InteropServices.DispId(4)]
