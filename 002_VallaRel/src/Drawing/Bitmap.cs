@@ -140,12 +140,11 @@ namespace VallaRel.Drawing
         [DispId(52)] public override string ToString() => _Bitmap.ToString();
         /// <summary>
         /// Equality compares image content through CompareBitmapImages rather than reference
-        /// identity, while GetHashCode below forwards to the framework object, so two equal
-        /// wrappers may hash differently.
+        /// identity, and GetHashCode below hashes the size, so two equal wrappers hash alike.
         /// </summary>
         [DispId(53)] public override bool Equals(object obj) => ClrUtils.UnwrapObject(obj) is _Bitmap other && ClrUtils.CompareBitmapImages(_Bitmap, other);
-        [DispId(54)] public bool Equals(ClrObject obj) => ClrUtils.CompareBitmapImages(_Bitmap, (_Bitmap)ClrUtils.UnwrapObject(obj));
-        [DispId(55)] public override int GetHashCode() => _Bitmap.GetHashCode();
+        [DispId(54)] public bool Equals(ClrObject obj) => ClrUtils.CompareBitmapImages(_Bitmap, ClrUtils.UnwrapObject(obj) as _Bitmap);
+        [DispId(55)] public override int GetHashCode() => _Bitmap.Size.GetHashCode();
         [DispId(56)] public Image AsImage() => ClrUtils.Wrap<Image>(_Bitmap);
         [DispId(57)] public Runtime.Serialization.ISerializable AsISerializable() => ClrUtils.Wrap<Runtime.Serialization.ISerializable>(_Bitmap);
         [DispId(58)] public ICloneable AsICloneable() => ClrUtils.Wrap<ICloneable>(_Bitmap);

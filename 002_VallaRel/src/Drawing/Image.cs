@@ -539,9 +539,8 @@ namespace VallaRel.Drawing
         public override bool Equals(System.Object obj)
         {
             // Equality compares image content through the helper, not reference or native equality
-            // as the other wrappers do. Two distinct images with the same bitmap content can
-            // therefore be equal while GetHashCode differs.
-            return VallaRel.Common.ClrUtils.CompareBitmapImages(_Image, (System.Drawing.Image)VallaRel.Common.ClrUtils.UnwrapObject(obj));
+            // as the other wrappers do. Anything that is not an image compares unequal.
+            return VallaRel.Common.ClrUtils.CompareBitmapImages(_Image, VallaRel.Common.ClrUtils.UnwrapObject(obj) as System.Drawing.Image);
         }
         
         /// <summary>
@@ -555,7 +554,7 @@ namespace VallaRel.Drawing
         public bool Equals(ClrObject obj)
         {
             // Same content comparison as the object overload, under its own dispatch number.
-            return VallaRel.Common.ClrUtils.CompareBitmapImages(_Image, (System.Drawing.Image)VallaRel.Common.ClrUtils.UnwrapObject(obj));
+            return VallaRel.Common.ClrUtils.CompareBitmapImages(_Image, VallaRel.Common.ClrUtils.UnwrapObject(obj) as System.Drawing.Image);
         }
         
         /// <summary>
