@@ -368,9 +368,8 @@ namespace VallaRel
         [DispId(14)]
         public override bool Equals(object obj)
         {
-            // obj is passed on as is, so the result is true only for a runtime delegate equal to
-            // the wrapped one.
-            return _MulticastDelegate.Equals(obj);
+            // obj is unwrapped first, so another wrapper of an equal delegate compares equal.
+            return _MulticastDelegate.Equals(ClrUtils.UnwrapObject(obj));
         }
         /// <summary>
         /// Returns the hash code for the wrapped <see cref="System.MulticastDelegate "/>.
