@@ -273,7 +273,7 @@ namespace VallaRel
                 (System.Type)this._t1, (System.Type)this._t2, (System.Type)this._t3, (System.Type)this._t4, (System.Type)this._t5, (System.Type)this._t6, (System.Type)this._t7, (System.Type)this._t8, (System.Type)this._t9, (System.Type)this._t10, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10,
             new System.AsyncCallback(ar =>
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }),
             object_});
         }
@@ -286,7 +286,7 @@ namespace VallaRel
                 (System.Type)this._t1, (System.Type)this._t2, (System.Type)this._t3, (System.Type)this._t4, (System.Type)this._t5, (System.Type)this._t6, (System.Type)this._t7, (System.Type)this._t8, (System.Type)this._t9, (System.Type)this._t10, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10,
             new System.AsyncCallback(ar =>
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }),
             object_});
         }
@@ -660,7 +660,7 @@ namespace VallaRel
                 (System.Type)this._t1, (System.Type)this._t2, (System.Type)this._t3, (System.Type)this._t4, (System.Type)this._t5, (System.Type)this._t6, (System.Type)this._t7, (System.Type)this._t8, (System.Type)this._t9, (System.Type)this._t10, (System.Type)this._t11, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11,
             new System.AsyncCallback(ar =>
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }),
             object_});
         }
@@ -673,7 +673,7 @@ namespace VallaRel
                 (System.Type)this._t1, (System.Type)this._t2, (System.Type)this._t3, (System.Type)this._t4, (System.Type)this._t5, (System.Type)this._t6, (System.Type)this._t7, (System.Type)this._t8, (System.Type)this._t9, (System.Type)this._t10, (System.Type)this._t11, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11,
             new System.AsyncCallback(ar =>
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }),
             object_});
         }

@@ -138,7 +138,7 @@ namespace VallaRel
             // The callback is wrapped so the script receives the library's IAsyncResult wrapper,
             // not the raw runtime object.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_T, typeof(System.AsyncCallback), typeof(object)), obj, new System.AsyncCallback(delegate (System.IAsyncResult ar) {
-                        callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                        callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                     }), object_);
         }
 
@@ -146,7 +146,7 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(ClrObject obj, AsyncCallback callback, ClrObject object_)
         {
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_T, typeof(System.AsyncCallback), typeof(object)), obj, new System.AsyncCallback(delegate (System.IAsyncResult ar) {
-                        callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                        callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                     }), object_);
         }
 

@@ -365,7 +365,7 @@ namespace VallaRel
 				(System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, (System.Type)_t9, (System.Type)_t10, (System.Type)_t11, (System.Type)_t12, (System.Type)_t13, (System.Type)_t14, (System.Type)_t15, (System.Type)_t16, 
 				typeof(System.AsyncCallback), typeof(object)), 
 				arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, arg16, 
-				new System.AsyncCallback((System.IAsyncResult ar)=> callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
+				new System.AsyncCallback((System.IAsyncResult ar)=> callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
 		}
 		/// <summary>
 		/// The state object is declared as object in the signature lookup even though a ClrObject
@@ -378,7 +378,7 @@ namespace VallaRel
 				(System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, (System.Type)_t9, (System.Type)_t10, (System.Type)_t11, (System.Type)_t12, (System.Type)_t13, (System.Type)_t14, (System.Type)_t15, (System.Type)_t16, 
 				typeof(System.AsyncCallback), typeof(object)), 
 				arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, arg16, 
-				new System.AsyncCallback((System.IAsyncResult ar)=> callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
+				new System.AsyncCallback((System.IAsyncResult ar)=> callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
 		}
 		[DispId(23)]
 		public void EndInvoke(IAsyncResult result)

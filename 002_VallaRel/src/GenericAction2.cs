@@ -171,7 +171,7 @@ namespace VallaRel
 				(System.Type)_t1, (System.Type)_t2, 
 				typeof(System.AsyncCallback), typeof(object)), 
 				arg1, arg2, 
-				new System.AsyncCallback((System.IAsyncResult ar)=> callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
+				new System.AsyncCallback((System.IAsyncResult ar)=> callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
 		}
 		[DispId(8)]
 		public IAsyncResult BeginInvoke(ClrObject arg1, ClrObject arg2, AsyncCallback callback, ClrObject object_)
@@ -180,7 +180,7 @@ namespace VallaRel
 				(System.Type)_t1, (System.Type)_t2, 
 				typeof(System.AsyncCallback), typeof(object)), 
 				arg1, arg2, 
-				new System.AsyncCallback((System.IAsyncResult ar)=> callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
+				new System.AsyncCallback((System.IAsyncResult ar)=> callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
 		}
 		[DispId(9)]
 		public void EndInvoke(IAsyncResult result)

@@ -253,7 +253,7 @@ namespace VallaRel {
                 arg3,
                 new System.AsyncCallback(delegate(System.IAsyncResult ar) {
                     // The host callback receives the result wrapped, not the raw IAsyncResult.
-                    callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                     return;
                 }),
                 object_
@@ -273,7 +273,7 @@ namespace VallaRel {
                 arg2,
                 arg3,
                 new System.AsyncCallback(delegate(System.IAsyncResult ar) {
-                    callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                     return;
                 }),
                 object_

@@ -274,7 +274,7 @@ namespace VallaRel {
                 arg4,
                 new System.AsyncCallback(delegate(System.IAsyncResult ar) {
                     // The host callback receives the result wrapped, not the raw IAsyncResult.
-                    callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                     return;
                 }),
                 object_
@@ -296,7 +296,7 @@ namespace VallaRel {
                 arg3,
                 arg4,
                 new System.AsyncCallback(delegate(System.IAsyncResult ar) {
-                    callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                     return;
                 }),
                 object_

@@ -136,12 +136,12 @@ namespace VallaRel {
             // The COM callback is wrapped in a .NET AsyncCallback so the completion result reaches
             // it wrapped; a null callback causes an exception only when the call completes, not
             // here.
-            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { _t1, _t2, _t3, _t4, _t5, typeof(System.AsyncCallback), typeof(object) }), new object[] { arg1, arg2, arg3, arg4, arg5, new System.AsyncCallback(ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_ });
+            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { _t1, _t2, _t3, _t4, _t5, typeof(System.AsyncCallback), typeof(object) }), new object[] { arg1, arg2, arg3, arg4, arg5, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_ });
         }
 
         [DispId(11)]
         public IAsyncResult BeginInvoke(ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject arg4, ClrObject arg5, AsyncCallback callback, ClrObject object_) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { _t1, _t2, _t3, _t4, _t5, typeof(System.AsyncCallback), typeof(object) }), new object[] { arg1, arg2, arg3, arg4, arg5, new System.AsyncCallback(ar => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_ });
+            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { _t1, _t2, _t3, _t4, _t5, typeof(System.AsyncCallback), typeof(object) }), new object[] { arg1, arg2, arg3, arg4, arg5, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_ });
         }
 
         [DispId(12)]

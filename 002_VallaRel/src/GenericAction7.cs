@@ -211,11 +211,11 @@ public class GenericAction7 : IClrObject{
     public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object arg7, AsyncCallback callback, object object_) {
         // The last two types in the array match BeginInvoke's callback and state parameters. The
         // caller's callback receives the result wrapped through ClrUtils.Wrap.
-        return _instance.InvokeMethod<IAsyncResult >("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, typeof(System.AsyncCallback), typeof(object)), new object [] {arg1, arg2, arg3, arg4, arg5, arg6, arg7, new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult >(ar))), object_});
+        return _instance.InvokeMethod<IAsyncResult >("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, typeof(System.AsyncCallback), typeof(object)), new object [] {arg1, arg2, arg3, arg4, arg5, arg6, arg7, new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult >(ar))), object_});
     }
     [DispId(13)]
     public IAsyncResult BeginInvoke(VallaRel.ClrObject arg1, VallaRel.ClrObject arg2, VallaRel.ClrObject arg3, VallaRel.ClrObject arg4, VallaRel.ClrObject arg5, VallaRel.ClrObject arg6, VallaRel.ClrObject arg7, AsyncCallback callback, VallaRel.ClrObject object_) {
-        return _instance.InvokeMethod<IAsyncResult >("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, typeof(System.AsyncCallback), typeof(object)), new object [] {arg1, arg2, arg3, arg4, arg5, arg6, arg7, new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult >(ar))), object_});
+        return _instance.InvokeMethod<IAsyncResult >("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, typeof(System.AsyncCallback), typeof(object)), new object [] {arg1, arg2, arg3, arg4, arg5, arg6, arg7, new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult >(ar))), object_});
     }
     [DispId(14)]
     public void EndInvoke(IAsyncResult result) {

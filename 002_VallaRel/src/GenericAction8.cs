@@ -221,11 +221,11 @@ public class GenericAction8 : IClrObject{
         // The array holds the eight argument types followed by the callback and state types, ten
         // in all, matching BeginInvoke. The caller's callback receives the result wrapped through
         // ClrUtils.Wrap.
-        return _instance.InvokeMethod<IAsyncResult >("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, typeof(System.AsyncCallback), typeof(object)), new object [] {arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult >(ar))), object_});
+        return _instance.InvokeMethod<IAsyncResult >("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, typeof(System.AsyncCallback), typeof(object)), new object [] {arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult >(ar))), object_});
     }
     [DispId(14)]
     public IAsyncResult BeginInvoke(VallaRel.ClrObject arg1, VallaRel.ClrObject arg2, VallaRel.ClrObject arg3, VallaRel.ClrObject arg4, VallaRel.ClrObject arg5, VallaRel.ClrObject arg6, VallaRel.ClrObject arg7, VallaRel.ClrObject arg8, AsyncCallback callback, VallaRel.ClrObject object_) {
-        return _instance.InvokeMethod<IAsyncResult >("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, typeof(System.AsyncCallback), typeof(object)), new object [] {arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult >(ar))), object_});
+        return _instance.InvokeMethod<IAsyncResult >("BeginInvoke", ClrUtils.CreateTypeArray((System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, typeof(System.AsyncCallback), typeof(object)), new object [] {arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult >(ar))), object_});
     }
     [DispId(15)]
     public void EndInvoke(IAsyncResult result) {

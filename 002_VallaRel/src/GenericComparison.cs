@@ -213,7 +213,7 @@ namespace VallaRel
 				(
 					"BeginInvoke",
 					ClrUtils.CreateTypeArray(_t, _t, typeof(System.AsyncCallback), typeof(object)),
-					x, y, new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_
+					x, y, new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_
 				);
 			}
 			[DispId(7)]
@@ -223,7 +223,7 @@ namespace VallaRel
 				(
 					"BeginInvoke",
 					ClrUtils.CreateTypeArray(_t, _t, typeof(System.AsyncCallback), typeof(object)),
-					x, y, new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_
+					x, y, new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_
 				);
 			}
 			/// <seealso cref="System.MulticastDelegate.EndInvoke(System.IAsyncResult)"/>

@@ -137,7 +137,7 @@ namespace VallaRel
             // completes, not here.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)_t1, typeof(System.AsyncCallback), typeof(Object) }), new Object[]{  input, new System.AsyncCallback((ar) => 
             {
-                  callback.Invoke(ar.Wrap<IAsyncResult>());
+                  callback?.Invoke(ar.Wrap<IAsyncResult>());
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(8)]
@@ -147,7 +147,7 @@ namespace VallaRel
             // still matches the delegate's BeginInvoke.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)_t1, typeof(System.AsyncCallback), typeof(Object) }), new Object[] { input, new System.AsyncCallback((ar) =>
             {
-                callback.Invoke(ar.Wrap<IAsyncResult>());
+                callback?.Invoke(ar.Wrap<IAsyncResult>());
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(9)]

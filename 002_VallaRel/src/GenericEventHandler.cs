@@ -123,7 +123,7 @@ namespace VallaRel
             // callback surfaces only when the call completes.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(Object), (System.Type)_t, typeof(System.AsyncCallback), typeof(Object) }), new Object[]{ sender, e, new System.AsyncCallback((ar) => 
             {
-                  callback.Invoke(ar.Wrap<IAsyncResult>());
+                  callback?.Invoke(ar.Wrap<IAsyncResult>());
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(7)]
@@ -133,7 +133,7 @@ namespace VallaRel
             // BeginInvoke.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(Object), (System.Type)_t, typeof(System.AsyncCallback), typeof(Object) }), new Object[] { sender, e, new System.AsyncCallback((ar) =>
             {
-                callback.Invoke(ar.Wrap<IAsyncResult>());
+                callback?.Invoke(ar.Wrap<IAsyncResult>());
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(8)]

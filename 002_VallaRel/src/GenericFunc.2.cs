@@ -251,7 +251,7 @@ namespace VallaRel
 			// The caller's callback is wrapped so that it receives the IAsyncResult passed through
 			// ClrUtils.Wrap rather than the raw one; a null callback is not checked here and the
 			// lambda would throw when the call completes.
-			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, new System.AsyncCallback(ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 
 
@@ -261,7 +261,7 @@ namespace VallaRel
 			// The state parameter is declared as object in the signature array even though a
 			// ClrObject is passed, so the lookup matches the delegate's BeginInvoke(...,
 			// AsyncCallback, object).
-			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, new System.AsyncCallback(ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 
 
@@ -668,7 +668,7 @@ namespace VallaRel
         {
 			// The callback is wrapped to hand the caller a wrapped IAsyncResult; a null callback
 			// is not checked and would fail when the call completes.
-			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, _t4, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, new System.AsyncCallback(ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, _t4, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 
 
@@ -677,7 +677,7 @@ namespace VallaRel
         {
 			// The state type is declared as object to match the delegate's BeginInvoke signature
 			// even though a ClrObject is passed.
-			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, _t4, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, new System.AsyncCallback(ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, _t4, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 
 

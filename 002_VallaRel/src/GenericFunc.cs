@@ -121,7 +121,7 @@ namespace VallaRel
             // no inputs. A null callback fails only on completion.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(Object) }), new Object[]{  new System.AsyncCallback((ar) => 
             {
-                  callback.Invoke(ar.Wrap<IAsyncResult>());
+                  callback?.Invoke(ar.Wrap<IAsyncResult>());
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(7)]
@@ -131,7 +131,7 @@ namespace VallaRel
             // overload.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(Object) }), new Object[] {  new System.AsyncCallback((ar) =>
             {
-                callback.Invoke(ar.Wrap<IAsyncResult>());
+                callback?.Invoke(ar.Wrap<IAsyncResult>());
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(8)]

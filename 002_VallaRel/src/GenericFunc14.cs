@@ -291,13 +291,13 @@ namespace VallaRel
         {
             // The callback is wrapped so the client receives a wrapped IAsyncResult. The lambda
             // captures callback, so a null callback throws only when the call finishes, not here.
-            return this._instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, typeof(System.AsyncCallback), typeof(System.Object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, new System.AsyncCallback((System.IAsyncResult ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
+            return this._instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, typeof(System.AsyncCallback), typeof(System.Object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
         }
 
 		[DispId(20)]
         public IAsyncResult BeginInvoke(ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject arg4, ClrObject arg5, ClrObject arg6, ClrObject arg7, ClrObject arg8, ClrObject arg9, ClrObject arg10, ClrObject arg11, ClrObject arg12, ClrObject arg13, AsyncCallback callback, ClrObject object_)
         {
-            return this._instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, typeof(System.AsyncCallback), typeof(System.Object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, new System.AsyncCallback((System.IAsyncResult ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
+            return this._instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, typeof(System.AsyncCallback), typeof(System.Object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
         }
 
 		[DispId(21)]

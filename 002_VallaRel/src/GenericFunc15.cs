@@ -262,13 +262,13 @@ namespace VallaRel
         {
             // BeginInvoke's signature is the fourteen argument types plus AsyncCallback and
             // object; the result type never appears in it.
-            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new  System.Type[] { (System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, (System.Type)_t9, (System.Type)_t10, (System.Type)_t11, (System.Type)_t12, (System.Type)_t13, (System.Type)_t14, typeof(System.AsyncCallback), typeof(System.Object)}), new  object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, new System.AsyncCallback(ar => {callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));}), object_});
+            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new  System.Type[] { (System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, (System.Type)_t9, (System.Type)_t10, (System.Type)_t11, (System.Type)_t12, (System.Type)_t13, (System.Type)_t14, typeof(System.AsyncCallback), typeof(System.Object)}), new  object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, new System.AsyncCallback(ar => {callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));}), object_});
         }
 
         [DispId(21)]
         public  IAsyncResult BeginInvoke(ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject arg4, ClrObject arg5, ClrObject arg6, ClrObject arg7, ClrObject arg8, ClrObject arg9, ClrObject arg10, ClrObject arg11, ClrObject arg12, ClrObject arg13, ClrObject arg14, AsyncCallback callback, ClrObject object_)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new  System.Type[] { (System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, (System.Type)_t9, (System.Type)_t10, (System.Type)_t11, (System.Type)_t12, (System.Type)_t13, (System.Type)_t14, typeof(System.AsyncCallback), typeof(System.Object)}), new  object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, new System.AsyncCallback(ar => {callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));}), object_});
+            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new  System.Type[] { (System.Type)_t1, (System.Type)_t2, (System.Type)_t3, (System.Type)_t4, (System.Type)_t5, (System.Type)_t6, (System.Type)_t7, (System.Type)_t8, (System.Type)_t9, (System.Type)_t10, (System.Type)_t11, (System.Type)_t12, (System.Type)_t13, (System.Type)_t14, typeof(System.AsyncCallback), typeof(System.Object)}), new  object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, new System.AsyncCallback(ar => {callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));}), object_});
         }
 
         [DispId(22)]

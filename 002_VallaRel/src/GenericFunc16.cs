@@ -315,13 +315,13 @@ namespace VallaRel
 		{
 			// The caller's callback is wrapped so it receives a wrapped IAsyncResult rather than
 			// the raw runtime object.
-			return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, _t14, _t15, typeof(System.AsyncCallback), typeof(object)), new object[]{arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_});
+			return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, _t14, _t15, typeof(System.AsyncCallback), typeof(object)), new object[]{arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_});
 		}
 
 		[DispId(22)]
 		public IAsyncResult BeginInvoke(ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject arg4, ClrObject arg5, ClrObject arg6, ClrObject arg7, ClrObject arg8, ClrObject arg9, ClrObject arg10, ClrObject arg11, ClrObject arg12, ClrObject arg13, ClrObject arg14, ClrObject arg15, AsyncCallback callback, ClrObject object_)
 		{
-			return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, _t14, _t15, typeof(System.AsyncCallback), typeof(object)), new object[]{arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_});
+			return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, _t14, _t15, typeof(System.AsyncCallback), typeof(object)), new object[]{arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_});
 		}
 
 		[DispId(23)]

@@ -161,7 +161,7 @@ namespace VallaRel
             // the raw one. A null callback throws only when the operation completes, not at this
             // call.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", Common.ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4,arg5,
-                new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
+                new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
                 object_);
         }
 
@@ -169,7 +169,7 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject arg4, ClrObject arg5, AsyncCallback callback, ClrObject object_)
         {
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", Common.ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5,
-                new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
+                new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
                 object_);
         }
 

@@ -160,7 +160,7 @@ namespace VallaRel
             // The callback receives a wrapped IAsyncResult. A null callback fails only when the
             // asynchronous call completes.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", Common.ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4,arg5,arg6,
-                new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
+                new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
                 object_);
         }
 
@@ -168,7 +168,7 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject arg4, ClrObject arg5, ClrObject arg6, AsyncCallback callback, ClrObject object_)
         {
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", Common.ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6,
-                new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
+                new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
                 object_);
         }
 

@@ -427,7 +427,7 @@ public class GenericFunc10 : IClrObject
 		// The delegate's BeginInvoke signature is the nine parameter types followed by
 		// AsyncCallback and object, in that order. The client's callback is wrapped so that it
 		// receives a wrapped IAsyncResult instead of the runtime one.
-		return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+		return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
 	}
 
 	/// <summary>
@@ -451,7 +451,7 @@ public class GenericFunc10 : IClrObject
 		// This is identical to the object overload apart from the argument wrappers. The lookup
 		// still uses typeof(object) for the state argument, because that is the declared parameter
 		// type.
-		return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+		return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
 	}
 
 	/// <summary>
@@ -1084,7 +1084,7 @@ public class GenericFunc11 : IClrObject
 	{
 		// The signature is the ten parameter types followed by AsyncCallback and object. The
 		// callback receives a wrapped IAsyncResult.
-		return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+		return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
 	}
 
 	/// <summary>
@@ -1106,7 +1106,7 @@ public class GenericFunc11 : IClrObject
 		VallaRel.ClrObject object_
 				)
 	{
-		return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+		return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
 	}
 
 	/// <summary>

@@ -262,7 +262,7 @@ namespace VallaRel
             // the client receives an IAsyncResult passed through ClrUtils.Wrap rather than the raw
             // runtime object. The two trailing types, AsyncCallback and object, complete the
             // BeginInvoke signature so the lookup finds the compiler-generated method.
-            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, new System.AsyncCallback((ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_ });
+            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, new System.AsyncCallback((ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_ });
         }
 
        [DispId(14)]
@@ -270,7 +270,7 @@ namespace VallaRel
         {
             // Same as the object overload. The state argument is a ClrObject, but it is matched
             // against typeof(object) in the signature.
-            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, new System.AsyncCallback((ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_ });
+            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, new System.AsyncCallback((ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_ });
         }
 
        [DispId(15)]
@@ -643,13 +643,13 @@ namespace VallaRel
         {
             // The callback is rewrapped as in GenericFunc8. The signature ends with AsyncCallback
             // and object after the eight parameter types.
-            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, new System.AsyncCallback((ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_ });
+            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, new System.AsyncCallback((ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_ });
         }
 
        [DispId(15)]
         public IAsyncResult BeginInvoke(ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject arg4, ClrObject arg5, ClrObject arg6, ClrObject arg7, ClrObject arg8, AsyncCallback callback, ClrObject object_)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, new System.AsyncCallback((ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_ });
+            return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, typeof(System.AsyncCallback), typeof(object)), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, new System.AsyncCallback((ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_ });
         }
 
        [DispId(16)]

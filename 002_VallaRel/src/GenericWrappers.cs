@@ -206,7 +206,7 @@ namespace VallaRel
 				"BeginInvoke", 
 				ClrUtils.CreateTypeArray(_t, typeof(System.AsyncCallback), typeof(object)), 
 				obj,
-				new System.AsyncCallback((ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+				new System.AsyncCallback((ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
 				object_);
 		}
 		[System.Runtime.InteropServices.DispId(7)]
@@ -220,7 +220,7 @@ namespace VallaRel
 				"BeginInvoke",
 				ClrUtils.CreateTypeArray(_t, typeof(System.AsyncCallback), typeof(object)),
 				obj,
-				new System.AsyncCallback((ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+				new System.AsyncCallback((ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
 				object_);
 		}
 
@@ -550,7 +550,7 @@ namespace VallaRel
 				"BeginInvoke", 
 				ClrUtils.CreateTypeArray(_t1, typeof(System.AsyncCallback), typeof(object)), 
 				arg,
-				new System.AsyncCallback((ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+				new System.AsyncCallback((ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
 				object_);
 		}
 
@@ -565,7 +565,7 @@ namespace VallaRel
 				"BeginInvoke",
 				ClrUtils.CreateTypeArray(_t1, typeof(System.AsyncCallback), typeof(object)),
 				arg,
-				new System.AsyncCallback((ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+				new System.AsyncCallback((ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
 				object_);
 		}
 

@@ -449,7 +449,7 @@ namespace VallaRel {
                         arg14,
                         arg15,
                         arg16,
-                        new System.AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar))),
+                        new System.AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar))),
                         object_});
         }
 
@@ -494,7 +494,7 @@ namespace VallaRel {
                         arg14,
                         arg15,
                         arg16,
-                        new System.AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar))),
+                        new System.AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar))),
                         object_});
         }
 
@@ -841,7 +841,7 @@ namespace VallaRel {
                         typeof(object)}), new object[] {
                         arg1,
                         arg2,
-                        new System.AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar))),
+                        new System.AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar))),
                         object_});
         }
 
@@ -854,7 +854,7 @@ namespace VallaRel {
                         typeof(object)}), new object[] {
                         arg1,
                         arg2,
-                        new System.AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar))),
+                        new System.AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar))),
                         object_});
         }
 

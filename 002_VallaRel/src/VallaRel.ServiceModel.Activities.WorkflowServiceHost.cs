@@ -640,7 +640,7 @@ namespace VallaRel
                     // The host's callback receives the raw IAsyncResult, which is wrapped again
                     // before it reaches the caller's callback, so the caller always sees the
                     // VallaRel type on both the return value and the callback argument.
-                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginClose(delegate(System.IAsyncResult ar) { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginClose(delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
                 }
                 #endregion // Method BeginClose
 
@@ -651,7 +651,7 @@ namespace VallaRel
                 {
                     // Same as the object-state overload; ClrObject state is unwrapped first so the
                     // host sees the underlying CLR object in AsyncState.
-                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginClose(delegate(System.IAsyncResult ar) { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginClose(delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
                 }
                 #endregion // Method BeginClose
 
@@ -662,7 +662,7 @@ namespace VallaRel
                 {
                     // The timeout is passed as System.TimeSpan; the other close overloads fall
                     // back to the host's CloseTimeout.
-                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginClose((System.TimeSpan)timeout, delegate(System.IAsyncResult ar) { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginClose((System.TimeSpan)timeout, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
                 }
                 #endregion // Method BeginClose
 
@@ -673,7 +673,7 @@ namespace VallaRel
                 {
                     // Timed variant for ClrObject state; the unwrapped state and the rewrapped
                     // IAsyncResult follow the same rules as the untimed overloads.
-                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginClose((System.TimeSpan)timeout, delegate(System.IAsyncResult ar) { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginClose((System.TimeSpan)timeout, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
                 }
                 #endregion // Method BeginClose
 
@@ -684,7 +684,7 @@ namespace VallaRel
                 {
                     // The callback argument and the returned value are both wrapped views of one
                     // underlying IAsyncResult, so either can be passed to EndOpen.
-                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginOpen(delegate(System.IAsyncResult ar) { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginOpen(delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
                 }
                 #endregion // Method BeginOpen
 
@@ -695,7 +695,7 @@ namespace VallaRel
                 {
                     // ClrObject state is unwrapped before it is handed to the host, so AsyncState
                     // holds the CLR object rather than the wrapper.
-                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginOpen(delegate(System.IAsyncResult ar) { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginOpen(delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
                 }
                 #endregion // Method BeginOpen
 
@@ -705,7 +705,7 @@ namespace VallaRel
                 public VallaRel.IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, System.Object state)
                 {
                     // Timed open; without a timeout the host's OpenTimeout property applies.
-                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginOpen((System.TimeSpan)timeout, delegate(System.IAsyncResult ar) { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginOpen((System.TimeSpan)timeout, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
                 }
                 #endregion // Method BeginOpen
 
@@ -716,7 +716,7 @@ namespace VallaRel
                 {
                     // Timed open with ClrObject state, same wrapping rules as the other BeginOpen
                     // overloads.
-                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginOpen((System.TimeSpan)timeout, delegate(System.IAsyncResult ar) { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                    return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(((System.ServiceModel.Channels.CommunicationObject)_WorkflowServiceHost).BeginOpen((System.TimeSpan)timeout, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
                 }
                 #endregion // Method BeginOpen
 

@@ -164,7 +164,7 @@ namespace VallaRel.IO
             {
                 // callback is invoked without a null check, so a null callback throws here on the
                 // completion path.
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state))));
         }
 
@@ -177,7 +177,7 @@ namespace VallaRel.IO
         {
             return (ClrUtils.Wrap<IAsyncResult>(_BufferedStream.BeginRead((byte[])buffer, offset, count, (ar) =>
             {
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state))));
         }
 
@@ -229,7 +229,7 @@ namespace VallaRel.IO
         {
             return (ClrUtils.Wrap<IAsyncResult>(_BufferedStream.BeginWrite((byte[])buffer, offset, count, (ar) =>
             {
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state))));
         }
 
@@ -238,7 +238,7 @@ namespace VallaRel.IO
         {
             return (ClrUtils.Wrap<IAsyncResult>(_BufferedStream.BeginWrite((byte[])buffer, offset, count, (ar) =>
             {
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state))));
         }
 

@@ -354,7 +354,7 @@ namespace VallaRel.IO
             return ClrUtils.Wrap<IAsyncResult>(this._MemoryStream.BeginRead((Byte[]) buffer, offset, count
                 , (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }
                 , ClrUtils.UnwrapObject(state)));
         }
@@ -369,7 +369,7 @@ namespace VallaRel.IO
             return ClrUtils.Wrap<IAsyncResult>(this._MemoryStream.BeginRead((Byte[]) buffer, offset, count
                 , (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }
                 , ClrUtils.UnwrapObject(state)));
         }
@@ -402,7 +402,7 @@ namespace VallaRel.IO
             return ClrUtils.Wrap<IAsyncResult>(this._MemoryStream.BeginWrite((Byte[]) buffer, offset, count
                 , (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }
                 , ClrUtils.UnwrapObject(state)));
         }
@@ -413,7 +413,7 @@ namespace VallaRel.IO
             return ClrUtils.Wrap<IAsyncResult>(this._MemoryStream.BeginWrite((Byte[]) buffer, offset, count
                 , (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }
                 , ClrUtils.UnwrapObject(state)));
         }

@@ -241,7 +241,7 @@ namespace VallaRel.IO
             // The callback runs on completion, usually on a pool thread, and gets the result
             // wrapped; calling EndRead unwraps it again. A null callback makes the lambda throw
             // when it runs.
-            return _Stream.BeginRead(buffer, offset, count, ar => callback(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _Stream.BeginRead(buffer, offset, count, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace VallaRel.IO
         {
             // Same as the object overload, offered separately so COM dispatch can pick a ClrObject
             // state argument by its own id.
-            return _Stream.BeginRead(buffer, offset, count, ar => callback(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _Stream.BeginRead(buffer, offset, count, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace VallaRel.IO
         {
             // Same wrapping rules as BeginRead. Pair each call with EndWrite so that write errors
             // come back to the caller.
-            return _Stream.BeginWrite(buffer, offset, count, ar => callback(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _Stream.BeginWrite(buffer, offset, count, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace VallaRel.IO
         [DispId(24)]
         public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
         {
-            return _Stream.BeginWrite(buffer, offset, count, ar => callback(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _Stream.BeginWrite(buffer, offset, count, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         /// <summary>

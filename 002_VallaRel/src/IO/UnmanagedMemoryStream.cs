@@ -154,14 +154,14 @@ public class UnmanagedMemoryStream : IClrObject {
     [DispId(28)]
     public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, object state) {
         return ClrUtils.Wrap<IAsyncResult>(_UnmanagedMemoryStream.BeginRead((byte[])buffer, offset, count, (System.IAsyncResult ar) => {
-            callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+            callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
         }
         , ClrUtils.UnwrapObject(state)));
     }
     [DispId(29)]
     public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state) {
         return ClrUtils.Wrap<IAsyncResult>(_UnmanagedMemoryStream.BeginRead((byte[])buffer, offset, count, (System.IAsyncResult ar) => {
-            callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+            callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
         }
         , ClrUtils.UnwrapObject(state)));
     }
@@ -176,14 +176,14 @@ public class UnmanagedMemoryStream : IClrObject {
     [DispId(32)]
     public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, object state) {
         return ClrUtils.Wrap<IAsyncResult>(_UnmanagedMemoryStream.BeginWrite((byte[])buffer, offset, count, (System.IAsyncResult ar) => {
-            callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+            callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
         }
         , ClrUtils.UnwrapObject(state)));
     }
     [DispId(33)]
     public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state) {
         return ClrUtils.Wrap<IAsyncResult>(_UnmanagedMemoryStream.BeginWrite((byte[])buffer, offset, count, (System.IAsyncResult ar) => {
-            callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+            callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
         }
         , ClrUtils.UnwrapObject(state)));
     }

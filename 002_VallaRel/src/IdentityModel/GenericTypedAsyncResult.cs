@@ -61,11 +61,11 @@ namespace VallaRel.IdentityModel
 		{
 			// The caller's callback receives the framework IAsyncResult wrapped again, so script
 			// code never sees the raw object.
-			CreateGenericTypedAsyncResult(t, new System.AsyncCallback((ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), ClrUtils.UnwrapObject(state));
+			CreateGenericTypedAsyncResult(t, new System.AsyncCallback((ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), ClrUtils.UnwrapObject(state));
 		}
 		public GenericTypedAsyncResult(Type t, AsyncCallback callback, ClrObject state)
 		{
-			CreateGenericTypedAsyncResult(t, new System.AsyncCallback((ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), ClrUtils.UnwrapObject(state));
+			CreateGenericTypedAsyncResult(t, new System.AsyncCallback((ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), ClrUtils.UnwrapObject(state));
 		}
 		#endregion
 

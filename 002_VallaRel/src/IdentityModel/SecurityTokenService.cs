@@ -177,7 +177,7 @@ namespace VallaRel.IdentityModel
         {
             // State is unwrapped before it is passed in, so AsyncState on the raw result holds the
             // inner object rather than the caller's wrapper.
-            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginCancel((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
+            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginCancel((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace VallaRel.IdentityModel
         [System.Runtime.InteropServices.DispId(5)]
         public IAsyncResult BeginCancel(VallaRel.Security.Claims.ClaimsPrincipal principal, VallaRel.IdentityModel.Protocols.WSTrust.RequestSecurityToken request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginCancel((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
+            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginCancel((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
         }
 
         /// <summary>
@@ -197,13 +197,13 @@ namespace VallaRel.IdentityModel
         [System.Runtime.InteropServices.DispId(6)]
         public IAsyncResult BeginIssue(VallaRel.Security.Claims.ClaimsPrincipal principal, VallaRel.IdentityModel.Protocols.WSTrust.RequestSecurityToken request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginIssue((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
+            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginIssue((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
         }
 
         [System.Runtime.InteropServices.DispId(7)]
         public IAsyncResult BeginIssue(VallaRel.Security.Claims.ClaimsPrincipal principal, VallaRel.IdentityModel.Protocols.WSTrust.RequestSecurityToken request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginIssue((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
+            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginIssue((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
         }
 
         /// <summary>
@@ -213,13 +213,13 @@ namespace VallaRel.IdentityModel
         [System.Runtime.InteropServices.DispId(8)]
         public IAsyncResult BeginRenew(VallaRel.Security.Claims.ClaimsPrincipal principal, VallaRel.IdentityModel.Protocols.WSTrust.RequestSecurityToken request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginRenew((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
+            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginRenew((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
         }
 
         [System.Runtime.InteropServices.DispId(9)]
         public IAsyncResult BeginRenew(VallaRel.Security.Claims.ClaimsPrincipal principal, VallaRel.IdentityModel.Protocols.WSTrust.RequestSecurityToken request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginRenew((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
+            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginRenew((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
         }
 
         /// <summary>
@@ -229,13 +229,13 @@ namespace VallaRel.IdentityModel
         [System.Runtime.InteropServices.DispId(10)]
         public IAsyncResult BeginValidate(VallaRel.Security.Claims.ClaimsPrincipal principal, VallaRel.IdentityModel.Protocols.WSTrust.RequestSecurityToken request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginValidate((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
+            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginValidate((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
         }
 
         [System.Runtime.InteropServices.DispId(11)]
         public IAsyncResult BeginValidate(VallaRel.Security.Claims.ClaimsPrincipal principal, VallaRel.IdentityModel.Protocols.WSTrust.RequestSecurityToken request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginValidate((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
+            return ClrUtils.Wrap<IAsyncResult>(this._SecurityTokenService.BeginValidate((System.Security.Claims.ClaimsPrincipal)principal, (System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, (ar) =>callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));        	
         }
 
         [System.Runtime.InteropServices.DispId(12)]

@@ -446,13 +446,13 @@ namespace VallaRel.Messaging
             // The callback is only invoked when the peek completes, inside the lambda. A null
             // callback therefore does not fail here but throws at completion on a queue thread.
             // The host receives a newly wrapped IAsyncResult there.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
 
         [DispId(52)]
         public IAsyncResult BeginPeek(TimeSpan timeout, ClrObject stateObject, AsyncCallback callback)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
 
         [DispId(53)]
@@ -460,13 +460,13 @@ namespace VallaRel.Messaging
         {
             // The cursor and action are passed through unchanged. The cursor must come from
             // CreateCursor on this same queue.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, cursor, action, VallaRel.Common.ClrUtils.UnwrapObject(state), ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, cursor, action, VallaRel.Common.ClrUtils.UnwrapObject(state), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
 
         [DispId(54)]
         public IAsyncResult BeginPeek(TimeSpan timeout, Cursor cursor, PeekAction action, ClrObject state, AsyncCallback callback)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, cursor, action, VallaRel.Common.ClrUtils.UnwrapObject(state), ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, cursor, action, VallaRel.Common.ClrUtils.UnwrapObject(state), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
         //////////////////////////////////////////////////////////////////////////
         [DispId(55)]
@@ -500,26 +500,26 @@ namespace VallaRel.Messaging
         {
             // As with BeginPeek, a null callback only fails when the receive completes, inside the
             // lambda.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
 
         [DispId(60)]
         public IAsyncResult BeginReceive(TimeSpan timeout, ClrObject stateObject, AsyncCallback callback)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
 
         [DispId(61)]
         public IAsyncResult BeginReceive(TimeSpan timeout, Cursor cursor, object state, AsyncCallback callback)
         {
             // The cursor is passed through unchanged and must belong to this queue.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, cursor, VallaRel.Common.ClrUtils.UnwrapObject(state), ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, cursor, VallaRel.Common.ClrUtils.UnwrapObject(state), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
 
         [DispId(62)]
         public IAsyncResult BeginReceive(TimeSpan timeout, Cursor cursor, ClrObject state, AsyncCallback callback)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, cursor, VallaRel.Common.ClrUtils.UnwrapObject(state), ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, cursor, VallaRel.Common.ClrUtils.UnwrapObject(state), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
 
         [DispId(63)]

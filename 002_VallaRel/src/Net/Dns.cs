@@ -41,7 +41,7 @@ namespace VallaRel.Net
         [DispId(4)]
         public IAsyncResult BeginGetHostEntry(string hostNameOrAddress, VallaRel.AsyncCallback requestCallback, object stateObject)
         {
-            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostEntry(hostNameOrAddress, new System.AsyncCallback(ar => { requestCallback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(stateObject)));
+            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostEntry(hostNameOrAddress, new System.AsyncCallback(ar => { requestCallback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(stateObject)));
         }
 
         /// <summary>
@@ -51,19 +51,19 @@ namespace VallaRel.Net
         [DispId(5)]
         public IAsyncResult BeginGetHostEntry(string hostNameOrAddress, VallaRel.AsyncCallback requestCallback, VallaRel.ClrObject stateObject)
         {
-            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostEntry(hostNameOrAddress, new System.AsyncCallback(ar => { requestCallback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(stateObject)));
+            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostEntry(hostNameOrAddress, new System.AsyncCallback(ar => { requestCallback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(stateObject)));
         }
 
         [DispId(6)]
         public IAsyncResult BeginGetHostEntry(VallaRel.Net.IPAddress address, VallaRel.AsyncCallback requestCallback, object stateObject)
         {
-            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostEntry((System.Net.IPAddress)address, new System.AsyncCallback(ar => { requestCallback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(stateObject)));
+            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostEntry((System.Net.IPAddress)address, new System.AsyncCallback(ar => { requestCallback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(stateObject)));
         }
 
         [DispId(7)]
         public IAsyncResult BeginGetHostEntry(VallaRel.Net.IPAddress address, VallaRel.AsyncCallback requestCallback, VallaRel.ClrObject stateObject)
         {
-            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostEntry((System.Net.IPAddress)address, new System.AsyncCallback(ar => { requestCallback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(stateObject)));
+            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostEntry((System.Net.IPAddress)address, new System.AsyncCallback(ar => { requestCallback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(stateObject)));
         }
 
         /// <summary>
@@ -79,13 +79,13 @@ namespace VallaRel.Net
         [DispId(9)]
         public IAsyncResult BeginGetHostAddresses(string hostNameOrAddress, VallaRel.AsyncCallback requestCallback, object state)
         {
-            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostAddresses(hostNameOrAddress, new System.AsyncCallback(ar => { requestCallback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(state)));
+            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostAddresses(hostNameOrAddress, new System.AsyncCallback(ar => { requestCallback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(10)]
         public IAsyncResult BeginGetHostAddresses(string hostNameOrAddress, VallaRel.AsyncCallback requestCallback, VallaRel.ClrObject state)
         {
-            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostAddresses(hostNameOrAddress, new System.AsyncCallback(ar => { requestCallback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(state)));
+            return Common.ClrUtils.Wrap<IAsyncResult>(System.Net.Dns.BeginGetHostAddresses(hostNameOrAddress, new System.AsyncCallback(ar => { requestCallback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>

@@ -256,7 +256,7 @@ namespace VallaRel.Net
         {
             // The callback is wrapped so a script receives the library's IAsyncResult; state is
             // unwrapped first, so the framework stores the raw object.
-            return ClrUtils.Wrap<IAsyncResult>(_FileWebRequest.BeginGetResponse(new System.AsyncCallback((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state.UnwrapObject()));
+            return ClrUtils.Wrap<IAsyncResult>(_FileWebRequest.BeginGetResponse(new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state.UnwrapObject()));
         }
 
         /// <summary>
@@ -266,7 +266,7 @@ namespace VallaRel.Net
         [DispId(15)]
         public IAsyncResult BeginGetResponse(AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_FileWebRequest.BeginGetResponse(new System.AsyncCallback((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state.UnwrapObject()));
+            return ClrUtils.Wrap<IAsyncResult>(_FileWebRequest.BeginGetResponse(new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state.UnwrapObject()));
         }
 
         [DispId(16)]
@@ -286,13 +286,13 @@ namespace VallaRel.Net
         [DispId(18)]
         public IAsyncResult BeginGetRequestStream(AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_FileWebRequest.BeginGetRequestStream(new System.AsyncCallback((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state.UnwrapObject()));
+            return ClrUtils.Wrap<IAsyncResult>(_FileWebRequest.BeginGetRequestStream(new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state.UnwrapObject()));
         }
 
         [DispId(19)]
         public IAsyncResult BeginGetRequestStream(AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_FileWebRequest.BeginGetRequestStream(new System.AsyncCallback((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state.UnwrapObject()));
+            return ClrUtils.Wrap<IAsyncResult>(_FileWebRequest.BeginGetRequestStream(new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state.UnwrapObject()));
         }
 
         [DispId(20)]

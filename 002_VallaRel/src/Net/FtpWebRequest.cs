@@ -243,7 +243,7 @@ namespace VallaRel.Net
 		{
 			// State is unwrapped before it is stored, so the framework result's state holds the
 			// underlying object rather than the script wrapper.
-			return ClrUtils.Wrap<IAsyncResult>(_FtpWebRequest.BeginGetResponse(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_FtpWebRequest.BeginGetResponse(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		/// <summary>
@@ -253,7 +253,7 @@ namespace VallaRel.Net
 		[System.Runtime.InteropServices.DispId(25)]
 		public VallaRel.IAsyncResult BeginGetResponse(VallaRel.AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_FtpWebRequest.BeginGetResponse(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_FtpWebRequest.BeginGetResponse(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		/// <summary>
@@ -275,13 +275,13 @@ namespace VallaRel.Net
 		[System.Runtime.InteropServices.DispId(28)]
 		public VallaRel.IAsyncResult BeginGetRequestStream(VallaRel.AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_FtpWebRequest.BeginGetRequestStream(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_FtpWebRequest.BeginGetRequestStream(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[System.Runtime.InteropServices.DispId(29)]
 		public VallaRel.IAsyncResult BeginGetRequestStream(VallaRel.AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_FtpWebRequest.BeginGetRequestStream(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_FtpWebRequest.BeginGetRequestStream(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[System.Runtime.InteropServices.DispId(30)]

@@ -193,13 +193,13 @@ namespace VallaRel.Net
 		[System.Runtime.InteropServices.DispId(16)]
 		public VallaRel.IAsyncResult BeginGetContext(VallaRel.AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_HttpListener.BeginGetContext(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_HttpListener.BeginGetContext(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[System.Runtime.InteropServices.DispId(17)]
 		public VallaRel.IAsyncResult BeginGetContext(VallaRel.AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_HttpListener.BeginGetContext(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_HttpListener.BeginGetContext(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		/// <summary>

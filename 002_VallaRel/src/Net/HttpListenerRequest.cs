@@ -169,7 +169,7 @@ namespace VallaRel.Net {
 			// The framework's IAsyncResult is wrapped before it reaches the COM callback, and
 			// state is passed on unwrapped. requestCallback is invoked unconditionally on
 			// completion, so it must not be null.
-			return ClrUtils.Wrap<IAsyncResult>(_HttpListenerRequest.BeginGetClientCertificate(new System.AsyncCallback( (ar) => requestCallback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_HttpListenerRequest.BeginGetClientCertificate(new System.AsyncCallback( (ar) => requestCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
 		}
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace VallaRel.Net {
         /// </summary>
         [DispId(31)]
 		public IAsyncResult BeginGetClientCertificate(AsyncCallback requestCallback, ClrObject state) {
-			return ClrUtils.Wrap<IAsyncResult>(_HttpListenerRequest.BeginGetClientCertificate(new System.AsyncCallback((ar) => requestCallback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_HttpListenerRequest.BeginGetClientCertificate(new System.AsyncCallback((ar) => requestCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
 		}
 
         [DispId(32)]

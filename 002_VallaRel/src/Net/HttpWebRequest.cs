@@ -464,7 +464,7 @@ namespace VallaRel.Net
             // script callback sees it, so that the same wrapped handle can later be passed to
             // EndGetRequestStream. The state object is unwrapped, so the framework holds the
             // underlying object.
-            return _HttpWebRequest.BeginGetRequestStream(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult> ();
+            return _HttpWebRequest.BeginGetRequestStream(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult> ();
         }
         #endregion
         #region Method BeginGetRequestStream(AsyncCallback callback, ClrObject state)
@@ -473,7 +473,7 @@ namespace VallaRel.Net
         {
             // Same as the object overload, for callers that pass the state already boxed as a
             // ClrObject. The two are told apart by their separate DispIds.
-            return _HttpWebRequest.BeginGetRequestStream(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult> ();
+            return _HttpWebRequest.BeginGetRequestStream(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult> ();
         }
         #endregion
         #region Method EndGetRequestStream(IAsyncResult asyncResult)
@@ -526,14 +526,14 @@ namespace VallaRel.Net
         public IAsyncResult BeginGetResponse(AsyncCallback callback, object state)
         {
             // Same callback wrapping and state unwrapping as BeginGetRequestStream.
-            return _HttpWebRequest.BeginGetResponse(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult> ();
+            return _HttpWebRequest.BeginGetResponse(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult> ();
         }
         #endregion
         #region Method BeginGetResponse(AsyncCallback callback, ClrObject state)
         [DispId(52)]
         public IAsyncResult BeginGetResponse(AsyncCallback callback, ClrObject state)
         {
-            return _HttpWebRequest.BeginGetResponse(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult> ();
+            return _HttpWebRequest.BeginGetResponse(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult> ();
         }
         #endregion
         #region Method EndGetResponse(IAsyncResult asyncResult)

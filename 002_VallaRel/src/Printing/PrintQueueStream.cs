@@ -146,14 +146,14 @@ namespace VallaRel.Printing
 			// The callback is wrapped so the client receives a wrapped IAsyncResult; EndWrite must
 			// be given that same wrapped result, which it unwraps before passing on. A null
 			// callback still produces a delegate, which then fails when the write completes.
-			return Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginWrite(buffer, offset, count, (ar) => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginWrite(buffer, offset, count, (ar) => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(10)]
 		public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
 		{
 			// Same as the overload above, with the state first unwrapped from a ClrObject.
-			return Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginWrite(buffer, offset, count, (ar) => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginWrite(buffer, offset, count, (ar) => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(11)]
@@ -253,11 +253,11 @@ namespace VallaRel.Printing
 		/// </summary>
 		[DispId(28)]
 		public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, object state)
-			=> Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginRead((byte[])buffer, offset, count, (ar) => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+			=> Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginRead((byte[])buffer, offset, count, (ar) => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
 		[DispId(29)]
 		public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
-			=> Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginRead((byte[])buffer, offset, count, (ar) => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+			=> Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginRead((byte[])buffer, offset, count, (ar) => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
 		/// <summary>
 		/// Expects the wrapped result from BeginRead, as EndWrite does.

@@ -556,7 +556,7 @@ namespace VallaRel.ServiceModel
 			// reaching the caller's callback, so the caller only ever sees wrapper types.
 			System.AsyncCallback callbackwrapper_24 = delegate(System.IAsyncResult ar)
 			{
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			};
 			
 			// The state is unwrapped so the factory stores the underlying object. The returned
@@ -576,7 +576,7 @@ namespace VallaRel.ServiceModel
 		{			
 			System.AsyncCallback callbackwrapper_24 = delegate(System.IAsyncResult ar)
 			{
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			};
 			
 			// This overload takes the state as a ClrObject. It is unwrapped the same way as the
@@ -596,7 +596,7 @@ namespace VallaRel.ServiceModel
 		{			
 			System.AsyncCallback callbackwrapper_24 = delegate(System.IAsyncResult ar)
 			{
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			};
 			
 			// The timeout goes to the factory unchanged; the callback and state are handled as in
@@ -616,7 +616,7 @@ namespace VallaRel.ServiceModel
 		{			
 			System.AsyncCallback callbackwrapper_24 = delegate(System.IAsyncResult ar)
 			{
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			};
 			
 			return ClrUtils.Wrap<IAsyncResult>(_ChannelFactory.BeginClose(timeout, callbackwrapper_24, ClrUtils.UnwrapObject(state)));	
@@ -633,7 +633,7 @@ namespace VallaRel.ServiceModel
 		{			
 			System.AsyncCallback callbackwrapper_24 = delegate(System.IAsyncResult ar)
 			{
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			};
 			
 			// The open path mirrors BeginClose: the state is unwrapped going in, and the result is
@@ -652,7 +652,7 @@ namespace VallaRel.ServiceModel
 		{			
 			System.AsyncCallback callbackwrapper_24 = delegate(System.IAsyncResult ar)
 			{
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			};
 			
 			return ClrUtils.Wrap<IAsyncResult>(_ChannelFactory.BeginOpen(callbackwrapper_24, ClrUtils.UnwrapObject(state)));	
@@ -670,7 +670,7 @@ namespace VallaRel.ServiceModel
 		{			
 			System.AsyncCallback callbackwrapper_24 = delegate(System.IAsyncResult ar)
 			{
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			};
 			
 			return ClrUtils.Wrap<IAsyncResult>(_ChannelFactory.BeginOpen(timeout, callbackwrapper_24, ClrUtils.UnwrapObject(state)));	
@@ -688,7 +688,7 @@ namespace VallaRel.ServiceModel
 		{			
 			System.AsyncCallback callbackwrapper_24 = delegate(System.IAsyncResult ar)
 			{
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			};
 			
 			return ClrUtils.Wrap<IAsyncResult>(_ChannelFactory.BeginOpen(timeout, callbackwrapper_24, ClrUtils.UnwrapObject(state)));	

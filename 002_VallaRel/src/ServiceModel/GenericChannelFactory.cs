@@ -518,7 +518,7 @@ public IAsyncResult BeginClose(AsyncCallback callback, object state) {
             // The managed completion is wrapped so the client callback receives a wrapped
             // IAsyncResult. callback is invoked with no null check, so it must be non-null or the
             // completion throws.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
@@ -526,7 +526,7 @@ public IAsyncResult BeginClose(AsyncCallback callback, object state) {
 public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state) {
             // The ClrObject state is still described as object in the type array, so this overload
             // and the object overload reach the same BeginClose.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
@@ -534,37 +534,37 @@ public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state) {
 public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state) {
             // The timeout comes first, matching BeginClose(TimeSpan, AsyncCallback, object), and
             // the order of the type array and the arguments must agree.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(64)]
 public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(65)]
 public IAsyncResult BeginOpen(AsyncCallback callback, object state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(66)]
 public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(67)]
 public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(68)]
 public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method

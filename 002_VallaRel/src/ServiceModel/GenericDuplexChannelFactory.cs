@@ -840,7 +840,7 @@ namespace VallaRel.ServiceModel
             // one. The same result must later be passed to EndClose.
             return _instance.InvokeMethod<IAsyncResult>("BeginClose",
                 Common.ClrUtils.CreateTypeArray(new[] {typeof(System.AsyncCallback), typeof(object)}),
-                new System.AsyncCallback(ar => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
+                new System.AsyncCallback(ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
         }
 
         [System.Runtime.InteropServices.DispId(68)]
@@ -850,7 +850,7 @@ namespace VallaRel.ServiceModel
             // object.
             return _instance.InvokeMethod<IAsyncResult>("BeginClose",
                 Common.ClrUtils.CreateTypeArray(new[] {typeof(System.AsyncCallback), typeof(object)}),
-                new System.AsyncCallback(ar => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
+                new System.AsyncCallback(ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
         }
 
         [System.Runtime.InteropServices.DispId(69)]
@@ -861,7 +861,7 @@ namespace VallaRel.ServiceModel
             return _instance.InvokeMethod<IAsyncResult>("BeginClose",
                 Common.ClrUtils.CreateTypeArray(new[] {typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)}),
                 timeout,
-                new System.AsyncCallback(ar => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
+                new System.AsyncCallback(ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
         }
 
         [System.Runtime.InteropServices.DispId(70)]
@@ -870,7 +870,7 @@ namespace VallaRel.ServiceModel
             return _instance.InvokeMethod<IAsyncResult>("BeginClose",
                 Common.ClrUtils.CreateTypeArray(new[] {typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)}),
                 timeout,
-                new System.AsyncCallback(ar => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
+                new System.AsyncCallback(ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
         }
 
         [System.Runtime.InteropServices.DispId(71)]
@@ -880,7 +880,7 @@ namespace VallaRel.ServiceModel
             // completion and any error are observed.
             return _instance.InvokeMethod<IAsyncResult>("BeginOpen",
                 Common.ClrUtils.CreateTypeArray(new[] {typeof(System.AsyncCallback), typeof(object)}),
-                new System.AsyncCallback(ar => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
+                new System.AsyncCallback(ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
         }
 
         [System.Runtime.InteropServices.DispId(72)]
@@ -888,7 +888,7 @@ namespace VallaRel.ServiceModel
         {
             return _instance.InvokeMethod<IAsyncResult>("BeginOpen",
                 Common.ClrUtils.CreateTypeArray(new[] {typeof(System.AsyncCallback), typeof(object)}),
-                new System.AsyncCallback(ar => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
+                new System.AsyncCallback(ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
         }
 
 
@@ -898,7 +898,7 @@ namespace VallaRel.ServiceModel
             return _instance.InvokeMethod<IAsyncResult>("BeginOpen",
                 Common.ClrUtils.CreateTypeArray(new[] {typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)}),
                 timeout,
-                new System.AsyncCallback(ar => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
+                new System.AsyncCallback(ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
         }
 
         [System.Runtime.InteropServices.DispId(74)]
@@ -907,7 +907,7 @@ namespace VallaRel.ServiceModel
             return _instance.InvokeMethod<IAsyncResult>("BeginOpen",
                 Common.ClrUtils.CreateTypeArray(new[] {typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)}),
                 timeout,
-                new System.AsyncCallback(ar => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
+                new System.AsyncCallback(ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar))), state);
         }
 
         [System.Runtime.InteropServices.DispId(75)]

@@ -335,7 +335,7 @@ namespace VallaRel.ServiceModel
             // so script code only sees wrapper types.
             return _IDuplexContextChannel.BeginCloseOutputSession(
                 (System.TimeSpan)timeout,
-                (ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); },
+                (ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); },
                 state.UnwrapObject()).Wrap<IAsyncResult>();
 
         }
@@ -349,7 +349,7 @@ namespace VallaRel.ServiceModel
         {
             return _IDuplexContextChannel.BeginCloseOutputSession(
                 (System.TimeSpan)timeout,
-                (ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); },
+                (ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); },
                 state.UnwrapObject()).Wrap<IAsyncResult>();
 
         }

@@ -96,7 +96,7 @@ namespace VallaRel.ServiceModel
 				{ 
 					// Runs on whatever thread WCF completes the operation on, and invokes callback
 					// even if it was passed as null.
-					callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+					callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 					return;
 				}), ClrUtils.UnwrapObject(state)));
 		}
@@ -112,7 +112,7 @@ namespace VallaRel.ServiceModel
 			return ClrUtils.Wrap<IAsyncResult>(_IClientChannel.BeginDisplayInitializationUI(
 				new System.AsyncCallback(delegate(System.IAsyncResult ar)
 				{ 
-					callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+					callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 					return;
 				}), ClrUtils.UnwrapObject(state)));
 		}

@@ -377,7 +377,7 @@ namespace VallaRel.ServiceModel
                 {
                     // Runs on whatever thread completes the operation, which need not be the
                     // caller's thread.
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -390,7 +390,7 @@ namespace VallaRel.ServiceModel
         {
             return ClrUtils.Wrap<IAsyncResult>(_ICommunicationObject.BeginClose((ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -402,7 +402,7 @@ namespace VallaRel.ServiceModel
         {
             return ClrUtils.Wrap<IAsyncResult>(_ICommunicationObject.BeginClose((global::System.TimeSpan)timeout, (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -411,7 +411,7 @@ namespace VallaRel.ServiceModel
         {
             return ClrUtils.Wrap<IAsyncResult>(_ICommunicationObject.BeginClose((global::System.TimeSpan)timeout, (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -447,7 +447,7 @@ namespace VallaRel.ServiceModel
             return ClrUtils.Wrap<IAsyncResult>(_ICommunicationObject.BeginOpen(
                 (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -456,7 +456,7 @@ namespace VallaRel.ServiceModel
         {
             return ClrUtils.Wrap<IAsyncResult>(_ICommunicationObject.BeginOpen((ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -465,7 +465,7 @@ namespace VallaRel.ServiceModel
         {
             return ClrUtils.Wrap<IAsyncResult>(_ICommunicationObject.BeginOpen((global::System.TimeSpan)timeout, (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -474,7 +474,7 @@ namespace VallaRel.ServiceModel
         {
             return ClrUtils.Wrap<IAsyncResult>(_ICommunicationObject.BeginOpen((global::System.TimeSpan)timeout, (ar) =>
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 }, ClrUtils.UnwrapObject(state)));
         }
 

@@ -476,49 +476,49 @@ namespace VallaRel.ServiceModel
             // The completion callback gets the wrapped IAsyncResult rather than the raw one.
             // EndClose and EndOpen unwrap it again before passing it to the host, so both sides
             // must keep using the same wrapper type.
-            return _ServiceHost.BeginClose((System.IAsyncResult ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _ServiceHost.BeginClose((System.IAsyncResult ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
 
         [DispId(61)]
         public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
         {
-            return _ServiceHost.BeginClose((System.IAsyncResult ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _ServiceHost.BeginClose((System.IAsyncResult ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
 
         [DispId(62)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return _ServiceHost.BeginClose(timeout, (System.IAsyncResult ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _ServiceHost.BeginClose(timeout, (System.IAsyncResult ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
 
         [DispId(63)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return _ServiceHost.BeginClose(timeout, (System.IAsyncResult ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _ServiceHost.BeginClose(timeout, (System.IAsyncResult ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
 
         [DispId(64)]
         public IAsyncResult BeginOpen(AsyncCallback callback, object state)
         {
-            return _ServiceHost.BeginOpen((System.IAsyncResult ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _ServiceHost.BeginOpen((System.IAsyncResult ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
 
         [DispId(65)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-            return _ServiceHost.BeginOpen((System.IAsyncResult ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _ServiceHost.BeginOpen((System.IAsyncResult ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
 
         [DispId(66)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return _ServiceHost.BeginOpen(timeout, (System.IAsyncResult ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _ServiceHost.BeginOpen(timeout, (System.IAsyncResult ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
 
         [DispId(67)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return _ServiceHost.BeginOpen(timeout, (System.IAsyncResult ar) => { callback.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _ServiceHost.BeginOpen(timeout, (System.IAsyncResult ar) => { callback?.Invoke(ar.Wrap<IAsyncResult>()); return; }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
 
         [DispId(68)]

@@ -600,7 +600,7 @@ namespace VallaRel.ServiceModel
             return ClrUtils.Wrap<IAsyncResult>(((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).BeginClose(
                 delegate (global::System.IAsyncResult ar)
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 },
                 ClrUtils.UnwrapObject(state)));
         }
@@ -615,7 +615,7 @@ namespace VallaRel.ServiceModel
             return ClrUtils.Wrap<IAsyncResult>(((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).BeginClose(
                 delegate (global::System.IAsyncResult ar)
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 },
                 ClrUtils.UnwrapObject(state)));
         }
@@ -630,7 +630,7 @@ namespace VallaRel.ServiceModel
                 (global::System.TimeSpan)timeout,
                 delegate (global::System.IAsyncResult ar)
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 },
                 ClrUtils.UnwrapObject(state)));
         }
@@ -642,7 +642,7 @@ namespace VallaRel.ServiceModel
                 (global::System.TimeSpan)timeout,
                 delegate (global::System.IAsyncResult ar)
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 },
                 ClrUtils.UnwrapObject(state)));
         }
@@ -657,7 +657,7 @@ namespace VallaRel.ServiceModel
             return ClrUtils.Wrap<IAsyncResult>(((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).BeginOpen(
                 delegate (global::System.IAsyncResult ar)
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 },
                 ClrUtils.UnwrapObject(state)));
         }
@@ -668,7 +668,7 @@ namespace VallaRel.ServiceModel
             return ClrUtils.Wrap<IAsyncResult>(((global::System.ServiceModel.Channels.CommunicationObject)_ServiceHostBase).BeginOpen(
                 delegate (global::System.IAsyncResult ar)
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 },
                 ClrUtils.UnwrapObject(state)));
         }
@@ -680,7 +680,7 @@ namespace VallaRel.ServiceModel
                 (global::System.TimeSpan)timeout,
                 delegate (global::System.IAsyncResult ar)
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 },
                 ClrUtils.UnwrapObject(state)));
         }
@@ -692,7 +692,7 @@ namespace VallaRel.ServiceModel
                 (global::System.TimeSpan)timeout,
                 delegate (global::System.IAsyncResult ar)
                 {
-                    callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                    callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                 },
                 ClrUtils.UnwrapObject(state)));
         }

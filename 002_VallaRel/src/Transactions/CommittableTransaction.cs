@@ -166,13 +166,13 @@ namespace VallaRel.Transactions
 		{
 			// asyncState is unwrapped before it is handed to .NET. The value seen later through
 			// AsyncState is therefore the inner object, not the caller's wrapper.
-			return _CommittableTransaction.BeginCommit((ar) => {asyncCallback(ar.Wrap<IAsyncResult>());}, asyncState.UnwrapObject()).Wrap<IAsyncResult>();
+			return _CommittableTransaction.BeginCommit((ar) => {asyncCallback?.Invoke(ar.Wrap<IAsyncResult>());}, asyncState.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 
 		[DispId(9)]
 		public IAsyncResult BeginCommit(AsyncCallback asyncCallback, ClrObject asyncState)
 		{
-			return _CommittableTransaction.BeginCommit((ar) => {asyncCallback(ar.Wrap<IAsyncResult>());}, asyncState.UnwrapObject()).Wrap<IAsyncResult>();
+			return _CommittableTransaction.BeginCommit((ar) => {asyncCallback?.Invoke(ar.Wrap<IAsyncResult>());}, asyncState.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 
 

@@ -80,7 +80,7 @@ namespace VallaRel.Web
             // The callback is adapted so the caller receives a wrapped IAsyncResult instead of the
             // native one. A null callback is still wrapped in the lambda, so it fails when
             // completion invokes it.
-            return ClrUtils.Wrap<IAsyncResult>(_DefaultHttpHandler.BeginProcessRequest(context, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_DefaultHttpHandler.BeginProcessRequest(context, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace VallaRel.Web
         [DispId(4)]
         public IAsyncResult BeginProcessRequest(HttpContext context, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_DefaultHttpHandler.BeginProcessRequest(context, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_DefaultHttpHandler.BeginProcessRequest(context, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(5)]

@@ -325,11 +325,11 @@ namespace VallaRel.Web
 
 		[DispId(74)]
 		public IAsyncResult BeginFlush(AsyncCallback callback, object state)
-			=> ClrUtils.Wrap<IAsyncResult>(_HttpResponse.BeginFlush(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			=> ClrUtils.Wrap<IAsyncResult>(_HttpResponse.BeginFlush(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 
 		[DispId(75)]
 		public IAsyncResult BeginFlush(AsyncCallback callback, ClrObject state)
-			=> ClrUtils.Wrap<IAsyncResult>(_HttpResponse.BeginFlush(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			=> ClrUtils.Wrap<IAsyncResult>(_HttpResponse.BeginFlush(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 
 		[DispId(76)]
 		public void EndFlush(IAsyncResult asyncResult)

@@ -387,7 +387,7 @@ namespace VallaRel.Web
             // The completion callback receives a wrapped IAsyncResult, and the same wrapping is
             // applied to the value returned here. EndFlush unwraps it again, so callers must pass
             // back a value from BeginFlush.
-            return ClrUtils.Wrap<IAsyncResult>(_HttpResponseBase.BeginFlush(ar =>  callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_HttpResponseBase.BeginFlush(ar =>  callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -397,7 +397,7 @@ namespace VallaRel.Web
         [DispId(43)]
         public IAsyncResult BeginFlush(AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_HttpResponseBase.BeginFlush(ar =>  callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_HttpResponseBase.BeginFlush(ar =>  callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(44)]

@@ -549,7 +549,7 @@ namespace VallaRel.Web
             // The completion callback receives the async result wrapped for the host, and the
             // returned one is wrapped too; EndFlush unwraps it again, so pass back the value this
             // call returned.
-            return Common.ClrUtils.Wrap<IAsyncResult>(_HttpResponseWrapper.BeginFlush((ar) => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+            return Common.ClrUtils.Wrap<IAsyncResult>(_HttpResponseWrapper.BeginFlush((ar) => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace VallaRel.Web
         [DispId(43)]
         public IAsyncResult BeginFlush(AsyncCallback callback, ClrObject state)
         {
-            return Common.ClrUtils.Wrap<IAsyncResult>(_HttpResponseWrapper.BeginFlush((ar) => callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+            return Common.ClrUtils.Wrap<IAsyncResult>(_HttpResponseWrapper.BeginFlush((ar) => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(44)]

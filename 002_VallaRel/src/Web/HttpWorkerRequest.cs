@@ -400,7 +400,7 @@ namespace VallaRel.Web
                 // never the native one; the state is unwrapped first, so the native side stores
                 // the plain object. A null callback is not checked here, so one would throw when
                 // the flush completes.
-                return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginFlush(ar =>{ callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+                return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginFlush(ar =>{ callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DisplayName("_HttpWorkerRequest.BeginFlush")]
@@ -410,7 +410,7 @@ namespace VallaRel.Web
         {
                 // This overload is the same as the one above but lets clients pass a ClrObject as
                 // the state directly.
-                return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginFlush(ar =>{ callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+                return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginFlush(ar =>{ callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DisplayName("_HttpWorkerRequest.EndFlush")]
@@ -431,7 +431,7 @@ namespace VallaRel.Web
                 // The buffer conversion happens before the read starts, so the native read fills
                 // the array behind the ByteArray rather than a new copy, as long as the conversion
                 // does not copy.
-                return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginRead((byte[])buffer, offset, count, ar =>{ callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+                return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginRead((byte[])buffer, offset, count, ar =>{ callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DisplayName("_HttpWorkerRequest.BeginRead")]
@@ -439,7 +439,7 @@ namespace VallaRel.Web
         [DispId(42)]
         public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
         {
-                return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginRead((byte[])buffer, offset, count, ar =>{ callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+                return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginRead((byte[])buffer, offset, count, ar =>{ callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DisplayName("_HttpWorkerRequest.EndRead")]

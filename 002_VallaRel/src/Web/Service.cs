@@ -675,7 +675,7 @@ namespace VallaRel.Web
 			// cb is called from inside the completion callback without a null check, so it must be
 			// non-null. The IAsyncResult handed to cb is wrapped again, so it is a different
 			// object from the one this method returns.
-			return ClrUtils.Wrap<IAsyncResult>(AsObject.BeginProcessRequest(context, new System.AsyncCallback(cbar => cb.Invoke(ClrUtils.Wrap<IAsyncResult>(cbar))), ClrUtils.UnwrapObject(extraData)));
+			return ClrUtils.Wrap<IAsyncResult>(AsObject.BeginProcessRequest(context, new System.AsyncCallback(cbar => cb?.Invoke(ClrUtils.Wrap<IAsyncResult>(cbar))), ClrUtils.UnwrapObject(extraData)));
 		}
 
 		/// <summary>
@@ -685,7 +685,7 @@ namespace VallaRel.Web
 		[System.Runtime.InteropServices.DispId(1)]
 		public IAsyncResult BeginProcessRequest(HttpContext context, AsyncCallback cb, ClrObject extraData)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(AsObject.BeginProcessRequest(context, new System.AsyncCallback(cbar => cb.Invoke(ClrUtils.Wrap<IAsyncResult>(cbar))), ClrUtils.UnwrapObject(extraData)));
+			return ClrUtils.Wrap<IAsyncResult>(AsObject.BeginProcessRequest(context, new System.AsyncCallback(cbar => cb?.Invoke(ClrUtils.Wrap<IAsyncResult>(cbar))), ClrUtils.UnwrapObject(extraData)));
 		}
 
 		/// <summary>

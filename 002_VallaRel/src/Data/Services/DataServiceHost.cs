@@ -561,14 +561,14 @@ namespace VallaRel.Data.Services
             // whatever they receive, so either the returned wrapper or the one handed to the
             // callback can be passed back.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginClose((System.IAsyncResult ar) 
-                => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(61)]
         public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginClose((System.IAsyncResult ar) 
-                => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(62)]
@@ -576,14 +576,14 @@ namespace VallaRel.Data.Services
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginClose((System.TimeSpan)timeout, (System.IAsyncResult ar) 
-                => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(63)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginClose((System.TimeSpan)timeout, (System.IAsyncResult ar) 
-                => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(64)]
@@ -591,14 +591,14 @@ namespace VallaRel.Data.Services
         public IAsyncResult BeginOpen(AsyncCallback callback, object state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginOpen((System.IAsyncResult ar) 
-                => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(65)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginOpen((System.IAsyncResult ar) 
-                => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(66)]
@@ -606,14 +606,14 @@ namespace VallaRel.Data.Services
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginOpen((System.TimeSpan)timeout, (System.IAsyncResult ar) 
-                => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(67)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginOpen((System.TimeSpan)timeout, (System.IAsyncResult ar) 
-                => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+                => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(68)]

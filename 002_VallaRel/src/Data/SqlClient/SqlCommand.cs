@@ -404,13 +404,13 @@ namespace VallaRel.Data.SqlClient
         {
             // The completion callback receives the wrapped IAsyncResult, not the raw one. The
             // state object is unwrapped first, so the inner command carries the CLR object.
-            return _SqlCommand.BeginExecuteNonQuery(ar => callback(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
+            return _SqlCommand.BeginExecuteNonQuery(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
         }
              
         [DispId(33)]
         public IAsyncResult BeginExecuteNonQuery(AsyncCallback callback, ClrObject stateObject)
         {
-            return _SqlCommand.BeginExecuteNonQuery(ar => callback(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
+            return _SqlCommand.BeginExecuteNonQuery(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
         }
              
         [DispId(34)]
@@ -438,13 +438,13 @@ namespace VallaRel.Data.SqlClient
         {
             // Uses the same wrapping scheme as the non-query overloads. The callback sees the
             // wrapped result, and the state is passed unwrapped.
-            return _SqlCommand.BeginExecuteXmlReader(ar => callback(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
+            return _SqlCommand.BeginExecuteXmlReader(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
         }
              
         [DispId(38)]
         public IAsyncResult BeginExecuteXmlReader(AsyncCallback callback, ClrObject stateObject)
         {
-            return _SqlCommand.BeginExecuteXmlReader(ar => callback(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
+            return _SqlCommand.BeginExecuteXmlReader(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
         }
              
         [DispId(39)]
@@ -466,13 +466,13 @@ namespace VallaRel.Data.SqlClient
         {
             // The callback sees the wrapped result, and the state is unwrapped. Overloads 46 and
             // 47 add a CommandBehavior but wrap the same way.
-            return _SqlCommand.BeginExecuteReader(ar => callback(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
+            return _SqlCommand.BeginExecuteReader(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
         }
              
         [DispId(42)]
         public IAsyncResult BeginExecuteReader(AsyncCallback callback, ClrObject stateObject)
         {
-            return _SqlCommand.BeginExecuteReader(ar => callback(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
+            return _SqlCommand.BeginExecuteReader(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject()).Wrap<IAsyncResult>();
         }
              
         [DispId(43)]
@@ -496,13 +496,13 @@ namespace VallaRel.Data.SqlClient
         [DispId(46)]
         public IAsyncResult BeginExecuteReader(AsyncCallback callback, Object stateObject, System.Data.CommandBehavior behavior)
         {
-            return _SqlCommand.BeginExecuteReader(ar => callback(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject(), behavior).Wrap<IAsyncResult>();
+            return _SqlCommand.BeginExecuteReader(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject(), behavior).Wrap<IAsyncResult>();
         }
              
         [DispId(47)]
         public IAsyncResult BeginExecuteReader(AsyncCallback callback, ClrObject stateObject, System.Data.CommandBehavior behavior)
         {
-            return _SqlCommand.BeginExecuteReader(ar => callback(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject(), behavior).Wrap<IAsyncResult>();
+            return _SqlCommand.BeginExecuteReader(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), stateObject.UnwrapObject(), behavior).Wrap<IAsyncResult>();
         }
              
         [DispId(48)]

@@ -212,7 +212,7 @@ namespace VallaRel.DirectoryServices.Protocols
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._DsmlSoapHttpConnection.BeginSendRequest(request, new System.AsyncCallback(
                             (System.IAsyncResult ar) =>
                             {
-                                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                             }), ClrUtils.UnwrapObject(state)));
         }
         
@@ -225,7 +225,7 @@ namespace VallaRel.DirectoryServices.Protocols
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._DsmlSoapHttpConnection.BeginSendRequest(request, new System.AsyncCallback(
                             (System.IAsyncResult ar) =>
                             {
-                                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
                             }), ClrUtils.UnwrapObject(state)));
         }
         

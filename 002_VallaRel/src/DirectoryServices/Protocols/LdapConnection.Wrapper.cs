@@ -168,17 +168,17 @@ namespace VallaRel.DirectoryServices.Protocols {
 		[System.Runtime.InteropServices.DispId(10)]public IAsyncResult BeginSendRequest(DirectoryRequest request, System.DirectoryServices.Protocols.PartialResultProcessing partialMode, AsyncCallback callback, ClrObject state)
 		{
 			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_LdapConnection.BeginSendRequest((System.DirectoryServices.Protocols.DirectoryRequest)request, partialMode, new System.AsyncCallback((ar)=> {
-			callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); return;} ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); return;} ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(11)]public IAsyncResult BeginSendRequest(DirectoryRequest request, TimeSpan requestTimeout, System.DirectoryServices.Protocols.PartialResultProcessing partialMode, AsyncCallback callback, object state)
 		{
 			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_LdapConnection.BeginSendRequest((System.DirectoryServices.Protocols.DirectoryRequest)request, (System.TimeSpan)requestTimeout, partialMode, new System.AsyncCallback((ar)=> {
-			callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); return;} ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); return;} ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(12)]public IAsyncResult BeginSendRequest(DirectoryRequest request, TimeSpan requestTimeout, System.DirectoryServices.Protocols.PartialResultProcessing partialMode, AsyncCallback callback, ClrObject state)
 		{
 			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_LdapConnection.BeginSendRequest((System.DirectoryServices.Protocols.DirectoryRequest)request, (System.TimeSpan)requestTimeout, partialMode, new System.AsyncCallback((ar)=> {
-			callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); return;} ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); return;} ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		/// <summary>
 		/// The result is unwrapped to the library's own IAsyncResult; a wrapper from

@@ -161,7 +161,7 @@ namespace VallaRel.IO.Compression
         {
             // The state is unwrapped before it is stored, so the framework's AsyncState holds the
             // underlying object rather than the client's wrapper.
-            return  ClrUtils.Wrap<IAsyncResult>(_DeflateStream.BeginRead(array, offset, count, ar => asyncCallback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return  ClrUtils.Wrap<IAsyncResult>(_DeflateStream.BeginRead(array, offset, count, ar => asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }//function
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace VallaRel.IO.Compression
         [DispId(14)]
         public IAsyncResult BeginRead( ByteArray array,  int offset,  int count,  AsyncCallback asyncCallback,  ClrObject asyncState)
         {
-            return  ClrUtils.Wrap<IAsyncResult>(_DeflateStream.BeginRead(array, offset, count, ar => asyncCallback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return  ClrUtils.Wrap<IAsyncResult>(_DeflateStream.BeginRead(array, offset, count, ar => asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }//function
 
         [DispId(15)]
@@ -195,13 +195,13 @@ namespace VallaRel.IO.Compression
         [DispId(17)]
         public IAsyncResult BeginWrite(ByteArray array, int offset, int count, AsyncCallback asyncCallback, object asyncState)
         {
-            return  ClrUtils.Wrap<IAsyncResult>(_DeflateStream.BeginWrite(array, offset, count, ar => asyncCallback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return  ClrUtils.Wrap<IAsyncResult>(_DeflateStream.BeginWrite(array, offset, count, ar => asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }//function
 
         [DispId(18)]
         public IAsyncResult BeginWrite(ByteArray array, int offset, int count, AsyncCallback asyncCallback, ClrObject asyncState)
         {
-            return  ClrUtils.Wrap<IAsyncResult>(_DeflateStream.BeginWrite(array, offset, count, ar => asyncCallback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return  ClrUtils.Wrap<IAsyncResult>(_DeflateStream.BeginWrite(array, offset, count, ar => asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }//function
 
         [DispId(19)]

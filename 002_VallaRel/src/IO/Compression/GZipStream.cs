@@ -131,12 +131,12 @@ namespace VallaRel.IO.Compression
         [DispId(12)]
         public IAsyncResult BeginRead( ByteArray array,  int offset,  int count,  AsyncCallback asyncCallback,  object asyncState)
         {
-            return  ClrUtils.Wrap<IAsyncResult>(_GZipStream.BeginRead(array, offset, count, ar => asyncCallback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return  ClrUtils.Wrap<IAsyncResult>(_GZipStream.BeginRead(array, offset, count, ar => asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }//function
         [DispId(13)]
         public IAsyncResult BeginRead( ByteArray array,  int offset,  int count,  AsyncCallback asyncCallback,  ClrObject asyncState)
         {
-            return  ClrUtils.Wrap<IAsyncResult>(_GZipStream.BeginRead(array, offset, count, ar => asyncCallback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return  ClrUtils.Wrap<IAsyncResult>(_GZipStream.BeginRead(array, offset, count, ar => asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }//function
         /// <summary>
         /// Expects a result from BeginRead on this wrapper. It is unwrapped back to the framework's
@@ -154,12 +154,12 @@ namespace VallaRel.IO.Compression
         [DispId(15)]
         public IAsyncResult BeginWrite(ByteArray array, int offset, int count, AsyncCallback asyncCallback, object asyncState)
         {
-            return  ClrUtils.Wrap<IAsyncResult>(_GZipStream.BeginWrite(array, offset, count, ar => asyncCallback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return  ClrUtils.Wrap<IAsyncResult>(_GZipStream.BeginWrite(array, offset, count, ar => asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }//function
         [DispId(16)]
         public IAsyncResult BeginWrite(ByteArray array, int offset, int count, AsyncCallback asyncCallback, ClrObject asyncState)
         {
-            return  ClrUtils.Wrap<IAsyncResult>(_GZipStream.BeginWrite(array, offset, count, ar => asyncCallback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return  ClrUtils.Wrap<IAsyncResult>(_GZipStream.BeginWrite(array, offset, count, ar => asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }//function
         [DispId(17)]
         public void EndWrite(IAsyncResult asyncResult)

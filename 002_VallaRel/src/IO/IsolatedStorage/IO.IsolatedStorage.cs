@@ -285,7 +285,7 @@ namespace VallaRel.IO.IsolatedStorage {
 			// rather than the framework one, and the state object is unwrapped before reaching the
 			// framework.
 			return ClrUtils.Wrap<IAsyncResult>(_IsolatedStorageFileStream.BeginRead((byte[])buffer, offset, numBytes, (System.IAsyncResult ar) => {
-				userCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+				userCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(stateObject)));
 		}
 		
@@ -297,7 +297,7 @@ namespace VallaRel.IO.IsolatedStorage {
 		public IAsyncResult BeginRead(ByteArray buffer, int offset, int numBytes, AsyncCallback userCallback, ClrObject stateObject) {
 			
 			return ClrUtils.Wrap<IAsyncResult>(_IsolatedStorageFileStream.BeginRead((byte[])buffer, offset, numBytes, (System.IAsyncResult ar) => {
-				userCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+				userCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(stateObject)));
 		}
 		
@@ -313,7 +313,7 @@ namespace VallaRel.IO.IsolatedStorage {
 		public IAsyncResult BeginWrite(ByteArray buffer, int offset, int numBytes, AsyncCallback userCallback, object stateObject) {
 			
 			return ClrUtils.Wrap<IAsyncResult>(_IsolatedStorageFileStream.BeginWrite((byte[])buffer, offset, numBytes, (System.IAsyncResult ar) => {
-				userCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+				userCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(stateObject)));
 		}
 		
@@ -321,7 +321,7 @@ namespace VallaRel.IO.IsolatedStorage {
 		public IAsyncResult BeginWrite(ByteArray buffer, int offset, int numBytes, AsyncCallback userCallback, ClrObject stateObject) {
 			
 			return ClrUtils.Wrap<IAsyncResult>(_IsolatedStorageFileStream.BeginWrite((byte[])buffer, offset, numBytes, (System.IAsyncResult ar) => {
-				userCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+				userCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(stateObject)));
 		}
 		

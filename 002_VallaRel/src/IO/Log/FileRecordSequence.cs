@@ -189,70 +189,70 @@ namespace VallaRel.IO.Log
       // The state is unwrapped before it is handed to the library. The library then stores the
       // underlying object, not the host-side wrapper.
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginAppend( (System.ArraySegment<System.Byte>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 16 )]
     public IAsyncResult 
            BeginAppend(GenericArraySegment data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginAppend( (System.ArraySegment<System.Byte>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 17 )]
     public IAsyncResult 
            BeginAppend(GenericArraySegment data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , ReservationCollection reservations , AsyncCallback callback , Object state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginAppend( (System.ArraySegment<System.Byte>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions , (System.IO.Log.ReservationCollection) reservations ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 18 )]
     public IAsyncResult 
            BeginAppend(GenericArraySegment data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , ReservationCollection reservations , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginAppend( (System.ArraySegment<System.Byte>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions , (System.IO.Log.ReservationCollection) reservations ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 19 )]
     public IAsyncResult 
            BeginAppend(GenericIList data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , AsyncCallback callback , Object state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginAppend( (System.Collections.Generic.IList<System.ArraySegment<System.Byte>>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 20 )]
     public IAsyncResult 
            BeginAppend(GenericIList data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginAppend( (System.Collections.Generic.IList<System.ArraySegment<System.Byte>>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 21 )]
     public IAsyncResult 
            BeginAppend(GenericIList data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , ReservationCollection reservations , AsyncCallback callback , Object state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginAppend( (System.Collections.Generic.IList<System.ArraySegment<System.Byte>>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions , (System.IO.Log.ReservationCollection) reservations ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 22 )]
     public IAsyncResult 
            BeginAppend(GenericIList data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , ReservationCollection reservations , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginAppend( (System.Collections.Generic.IList<System.ArraySegment<System.Byte>>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions , (System.IO.Log.ReservationCollection) reservations ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 23 )]
     public IAsyncResult 
            BeginFlush(SequenceNumber sequenceNumber , AsyncCallback callback , Object state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginFlush( (System.IO.Log.SequenceNumber) sequenceNumber ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 24 )]
     public IAsyncResult 
            BeginFlush(SequenceNumber sequenceNumber , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginFlush( (System.IO.Log.SequenceNumber) sequenceNumber ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 25 )]
     public IAsyncResult 
@@ -261,56 +261,56 @@ namespace VallaRel.IO.Log
       // The reservations array is converted to long[] before the library call, which both reserves
       // space and appends the record.
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginReserveAndAppend( (System.ArraySegment<System.Byte>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions , (System.IO.Log.ReservationCollection) reservationCollection , (System.Int64[]) reservations ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 26 )]
     public IAsyncResult 
            BeginReserveAndAppend(GenericArraySegment data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , ReservationCollection reservationCollection , Int64Array reservations , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginReserveAndAppend( (System.ArraySegment<System.Byte>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions , (System.IO.Log.ReservationCollection) reservationCollection , (System.Int64[]) reservations ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 27 )]
     public IAsyncResult 
            BeginReserveAndAppend(GenericIList data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , ReservationCollection reservationCollection , Int64Array reservations , AsyncCallback callback , Object state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginReserveAndAppend( (System.Collections.Generic.IList<System.ArraySegment<System.Byte>>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions , (System.IO.Log.ReservationCollection) reservationCollection , (System.Int64[]) reservations ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 28 )]
     public IAsyncResult 
            BeginReserveAndAppend(GenericIList data , SequenceNumber nextUndoRecord , SequenceNumber previousRecord , System.IO.Log.RecordAppendOptions recordAppendOptions , ReservationCollection reservationCollection , Int64Array reservations , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginReserveAndAppend( (System.Collections.Generic.IList<System.ArraySegment<System.Byte>>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) nextUndoRecord , (System.IO.Log.SequenceNumber) previousRecord , recordAppendOptions , (System.IO.Log.ReservationCollection) reservationCollection , (System.Int64[]) reservations ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 29 )]
     public IAsyncResult 
            BeginWriteRestartArea(GenericArraySegment data , SequenceNumber newBaseSeqNum , ReservationCollection reservation , AsyncCallback callback , Object state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginWriteRestartArea( (System.ArraySegment<System.Byte>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) newBaseSeqNum , (System.IO.Log.ReservationCollection) reservation ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 30 )]
     public IAsyncResult 
            BeginWriteRestartArea(GenericArraySegment data , SequenceNumber newBaseSeqNum , ReservationCollection reservation , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginWriteRestartArea( (System.ArraySegment<System.Byte>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) newBaseSeqNum , (System.IO.Log.ReservationCollection) reservation ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 31 )]
     public IAsyncResult 
            BeginWriteRestartArea(GenericIList data , SequenceNumber newBaseSeqNum , ReservationCollection reservation , AsyncCallback callback , Object state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginWriteRestartArea( (System.Collections.Generic.IList<System.ArraySegment<System.Byte>>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) newBaseSeqNum , (System.IO.Log.ReservationCollection) reservation ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 32 )]
     public IAsyncResult 
            BeginWriteRestartArea(GenericIList data , SequenceNumber newBaseSeqNum , ReservationCollection reservation , AsyncCallback callback , ClrObject state)
     {
       return ClrUtils.Wrap<IAsyncResult>( _FileRecordSequence.BeginWriteRestartArea( (System.Collections.Generic.IList<System.ArraySegment<System.Byte>>) ClrUtils.UnwrapObject(data) , (System.IO.Log.SequenceNumber) newBaseSeqNum , (System.IO.Log.ReservationCollection) reservation ,
-      (System.IAsyncResult ar) => {callback.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
+      (System.IAsyncResult ar) => {callback?.Invoke( ClrUtils.Wrap<IAsyncResult>(ar) ); } , ClrUtils.UnwrapObject(state) ));
     }
     [DispId( 33 )]
     public ReservationCollection CreateReservationCollection()

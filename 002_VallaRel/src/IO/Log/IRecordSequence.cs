@@ -174,7 +174,7 @@ namespace VallaRel.IO.Log
             // has to unwrap it again. The callback is invoked without a null check, so callers
             // must always supply one. State is unwrapped first, so the underlying operation
             // carries the plain .NET object rather than the host wrapper.
-            return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(16)]
@@ -183,49 +183,49 @@ namespace VallaRel.IO.Log
         {
             // This is the same as the object-state overload. A ClrObject state goes through the
             // same UnwrapObject call, so both overloads hand identical state to the log.
-            return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(17)]
         public IAsyncResult BeginAppend(GenericArraySegment data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord,
                                         wIO.Log.RecordAppendOptions recordAppendOptions, ReservationCollection reservations, AsyncCallback callback, object state)
         {
-            return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservations, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservations, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(18)]
         public IAsyncResult BeginAppend(GenericArraySegment data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord,
                                         wIO.Log.RecordAppendOptions recordAppendOptions, ReservationCollection reservations, AsyncCallback callback, ClrObject state)
         {
-            return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservations, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservations, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(19)]
         public IAsyncResult BeginAppend(GenericIList data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord,
                                         wIO.Log.RecordAppendOptions recordAppendOptions, AsyncCallback callback, object state)
         {
-            return _IRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(20)]
         public IAsyncResult BeginAppend(GenericIList data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord,
                                         wIO.Log.RecordAppendOptions recordAppendOptions, AsyncCallback callback, ClrObject state)
         {
-            return _IRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(21)]
         public IAsyncResult BeginAppend(GenericIList data, SequenceNumber nextUndoRecord, SequenceNumber previousUndoRecord,
                                         wIO.Log.RecordAppendOptions recordAppendOptions, ReservationCollection reservations, AsyncCallback callback, object state)
         {
-            return _IRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousUndoRecord, recordAppendOptions, reservations, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousUndoRecord, recordAppendOptions, reservations, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(22)]
         public IAsyncResult BeginAppend(GenericIList data, SequenceNumber nextUndoRecord, SequenceNumber previousUndoRecord,
                                         wIO.Log.RecordAppendOptions recordAppendOptions, ReservationCollection reservations, AsyncCallback callback, ClrObject state)
         {
-            return _IRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousUndoRecord, recordAppendOptions, reservations, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousUndoRecord, recordAppendOptions, reservations, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(23)]
@@ -233,13 +233,13 @@ namespace VallaRel.IO.Log
         {
             // The flush completion follows the same wrap-on-callback and unwrap-state pattern as
             // BeginAppend. Pair it with EndFlush.
-            return _IRecordSequence.BeginFlush(sequenceNumber, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginFlush(sequenceNumber, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(24)]
         public IAsyncResult BeginFlush(SequenceNumber sequenceNumber, AsyncCallback callback, ClrObject state)
         {
-            return _IRecordSequence.BeginFlush(sequenceNumber, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginFlush(sequenceNumber, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(25)]
@@ -249,7 +249,7 @@ namespace VallaRel.IO.Log
         {
             // The reservation sizes go straight through to the log together with the reservation
             // collection they are made in.
-            return _IRecordSequence.BeginReserveAndAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginReserveAndAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(26)]
@@ -257,7 +257,7 @@ namespace VallaRel.IO.Log
                                                   wIO.Log.RecordAppendOptions recordAppendOptions, ReservationCollection reservationCollection,
                                                   Int64Array reservations, AsyncCallback callback, ClrObject state)
         {
-            return _IRecordSequence.BeginReserveAndAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginReserveAndAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(27)]
@@ -265,7 +265,7 @@ namespace VallaRel.IO.Log
                                                   wIO.Log.RecordAppendOptions recordAppendOptions, ReservationCollection reservationCollection,
                                                   Int64Array reservations, AsyncCallback callback, object state)
         {
-            return _IRecordSequence.BeginReserveAndAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginReserveAndAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(28)]
@@ -273,7 +273,7 @@ namespace VallaRel.IO.Log
                                                   wIO.Log.RecordAppendOptions recordAppendOptions, ReservationCollection reservationCollection,
                                                   Int64Array reservations, AsyncCallback callback, ClrObject state)
         {
-            return _IRecordSequence.BeginReserveAndAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginReserveAndAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(29)]
@@ -281,25 +281,25 @@ namespace VallaRel.IO.Log
         {
             // The restart area completion is wrapped for the host in the same way. Pair it with
             // EndWriteRestartArea.
-            return _IRecordSequence.BeginWriteRestartArea((ArraySegment<byte>)ClrUtils.UnwrapObject(data), newBaseSequenceNumber, reservation, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginWriteRestartArea((ArraySegment<byte>)ClrUtils.UnwrapObject(data), newBaseSequenceNumber, reservation, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(30)]
         public IAsyncResult BeginWriteRestartArea(GenericArraySegment data, SequenceNumber newBaseSequenceNumber, ReservationCollection reservation, AsyncCallback callback, ClrObject state)
         {
-            return _IRecordSequence.BeginWriteRestartArea((ArraySegment<byte>)ClrUtils.UnwrapObject(data), newBaseSequenceNumber, reservation, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginWriteRestartArea((ArraySegment<byte>)ClrUtils.UnwrapObject(data), newBaseSequenceNumber, reservation, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(31)]
         public IAsyncResult BeginWriteRestartArea(GenericIList data, SequenceNumber newBaseSequenceNumber, ReservationCollection reservation, AsyncCallback callback, object state)
         {
-            return _IRecordSequence.BeginWriteRestartArea((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), newBaseSequenceNumber, reservation, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginWriteRestartArea((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), newBaseSequenceNumber, reservation, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(32)]
         public IAsyncResult BeginWriteRestartArea(GenericIList data, SequenceNumber newBaseSequenceNumber, ReservationCollection reservation, AsyncCallback callback, ClrObject state)
         {
-            return _IRecordSequence.BeginWriteRestartArea((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), newBaseSequenceNumber, reservation, ar => { callback(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
+            return _IRecordSequence.BeginWriteRestartArea((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), newBaseSequenceNumber, reservation, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 
         [DispId(33)]

@@ -244,7 +244,7 @@ namespace VallaRel.IO.Log
         [DispId(16)]
         public IAsyncResult BeginAppend(GenericArraySegment data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -254,43 +254,43 @@ namespace VallaRel.IO.Log
         [DispId(17)]
         public IAsyncResult BeginAppend(GenericArraySegment data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(18)]
         public IAsyncResult BeginAppend(GenericArraySegment data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, ReservationCollection reservations, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservations, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservations, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(19)]
         public IAsyncResult BeginAppend(GenericArraySegment data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, ReservationCollection reservations, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservations, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservations, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(20)]
         public IAsyncResult BeginAppend(GenericIList data, SequenceNumber userRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(21)]
         public IAsyncResult BeginAppend(GenericIList data, SequenceNumber userRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(22)]
         public IAsyncResult BeginAppend(GenericIList data, SequenceNumber userRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, ReservationCollection reservations, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, reservations, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, reservations, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(23)]
         public IAsyncResult BeginAppend(GenericIList data, SequenceNumber userRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, ReservationCollection reservations, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, reservations, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, reservations, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -300,13 +300,13 @@ namespace VallaRel.IO.Log
         [DispId(24)]
         public IAsyncResult BeginFlush(SequenceNumber sequenceNumber, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginFlush(sequenceNumber, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginFlush(sequenceNumber, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(25)]
         public IAsyncResult BeginFlush(SequenceNumber sequenceNumber, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginFlush(sequenceNumber, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginFlush(sequenceNumber, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -316,25 +316,25 @@ namespace VallaRel.IO.Log
         [DispId(26)]
         public IAsyncResult BeginReserveAndAppend(GenericArraySegment data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, ReservationCollection reservationCollection,  Int64Array reservations, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginReserveAndAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginReserveAndAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(27)]
         public IAsyncResult BeginReserveAndAppend(GenericArraySegment data, SequenceNumber nextUndoRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, ReservationCollection reservationCollection, Int64Array reservations, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginReserveAndAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginReserveAndAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(28)]
         public IAsyncResult BeginReserveAndAppend(GenericIList data, SequenceNumber userRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, ReservationCollection reservationCollection, Int64Array reservations, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginReserveAndAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginReserveAndAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(29)]
         public IAsyncResult BeginReserveAndAppend(GenericIList data, SequenceNumber userRecord, SequenceNumber previousRecord, RecordAppendOptions recordAppendOptions, ReservationCollection reservationCollection, Int64Array reservations, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginReserveAndAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginReserveAndAppend((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), userRecord, previousRecord, recordAppendOptions, reservationCollection, reservations, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -344,25 +344,25 @@ namespace VallaRel.IO.Log
         [DispId(30)]
         public IAsyncResult BeginWriteRestartArea(GenericArraySegment data, SequenceNumber newBaseSeqNum, ReservationCollection reservation, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginWriteRestartArea((ArraySegment<byte>)ClrUtils.UnwrapObject(data), newBaseSeqNum, reservation, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginWriteRestartArea((ArraySegment<byte>)ClrUtils.UnwrapObject(data), newBaseSeqNum, reservation, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(31)]
         public IAsyncResult BeginWriteRestartArea(GenericArraySegment data, SequenceNumber newBaseSeqNum, ReservationCollection reservation, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginWriteRestartArea((ArraySegment<byte>)ClrUtils.UnwrapObject(data), newBaseSeqNum, reservation, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginWriteRestartArea((ArraySegment<byte>)ClrUtils.UnwrapObject(data), newBaseSeqNum, reservation, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(32)]
         public IAsyncResult BeginWriteRestartArea(GenericIList data, SequenceNumber newBaseSeqNum, ReservationCollection reservationCollection, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginWriteRestartArea((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), newBaseSeqNum, reservationCollection, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginWriteRestartArea((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), newBaseSeqNum, reservationCollection, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(33)]
         public IAsyncResult BeginWriteRestartArea(GenericIList data, SequenceNumber newBaseSeqNum, ReservationCollection reservationCollection, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginWriteRestartArea((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), newBaseSeqNum, reservationCollection, delegate(System.IAsyncResult ar) { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_LogRecordSequence.BeginWriteRestartArea((IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(data), newBaseSeqNum, reservationCollection, delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>

@@ -279,7 +279,7 @@ namespace VallaRel.IO.Pipes
 		{
 			// The callback is adapted so the caller receives a wrapped IAsyncResult instead of the
 			// framework one; state is unwrapped before it is handed to the stream.
-			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_AnonymousPipeClientStream.BeginRead((byte[])buffer, offset, count, (System.AsyncCallback)delegate (System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_AnonymousPipeClientStream.BeginRead((byte[])buffer, offset, count, (System.AsyncCallback)delegate (System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		/// <summary>
@@ -289,7 +289,7 @@ namespace VallaRel.IO.Pipes
 		[DispId(19)]
 		public IAsyncResult BeginRead(ByteArray buffer, Int32 offset, Int32 count, AsyncCallback callback, ClrObject state)
 		{
-			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_AnonymousPipeClientStream.BeginRead((byte[])buffer, offset, count, (System.AsyncCallback)delegate (System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_AnonymousPipeClientStream.BeginRead((byte[])buffer, offset, count, (System.AsyncCallback)delegate (System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(20)]
@@ -311,13 +311,13 @@ namespace VallaRel.IO.Pipes
 		[DispId(22)]
 		public IAsyncResult BeginWrite(ByteArray buffer, Int32 offset, Int32 count, AsyncCallback callback, object state)
 		{
-			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_AnonymousPipeClientStream.BeginWrite((byte[])buffer, offset, count, (System.AsyncCallback)delegate (System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_AnonymousPipeClientStream.BeginWrite((byte[])buffer, offset, count, (System.AsyncCallback)delegate (System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(23)]
 		public IAsyncResult BeginWrite(ByteArray buffer, Int32 offset, Int32 count, AsyncCallback callback, ClrObject state)
 		{
-			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_AnonymousPipeClientStream.BeginWrite((byte[])buffer, offset, count, (System.AsyncCallback)delegate (System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_AnonymousPipeClientStream.BeginWrite((byte[])buffer, offset, count, (System.AsyncCallback)delegate (System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(24)]

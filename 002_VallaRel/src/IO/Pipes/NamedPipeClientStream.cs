@@ -263,7 +263,7 @@ namespace VallaRel.IO.Pipes {
             // IAsyncResult. The callback is invoked when the read completes, on the thread that
             // completes it, so it must not be null. State is unwrapped first, so AsyncState on the
             // result holds the underlying object.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginRead((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginRead((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace VallaRel.IO.Pipes {
         /// </summary>
         [DispId(22)]
         public VallaRel.IAsyncResult BeginRead(VallaRel.ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback callback, ClrObject state) {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginRead((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginRead((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(23)]
@@ -291,12 +291,12 @@ namespace VallaRel.IO.Pipes {
         public VallaRel.IAsyncResult BeginWrite(VallaRel.ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback callback, Object state) {
             // Same adaptation as BeginRead: the callback gets a wrapped result on completion and
             // must not be null.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginWrite((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginWrite((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(26)]
         public VallaRel.IAsyncResult BeginWrite(VallaRel.ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback callback, ClrObject state) {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginWrite((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginWrite((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(27)]

@@ -55,7 +55,7 @@ namespace VallaRel.IO.Pipes {
 			// The framework callback receives a raw IAsyncResult; it is wrapped before reaching
 			// the caller, so the caller's delegate never sees framework types.
 			System.IAsyncResult result = this._NamedPipeServerStream.BeginWaitForConnection((System.IAsyncResult ar) => {
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(state));
 			return ClrUtils.Wrap<IAsyncResult>(result);
 		}
@@ -66,7 +66,7 @@ namespace VallaRel.IO.Pipes {
 		[DispId(18)]
 		public IAsyncResult BeginWaitForConnection(AsyncCallback callback, ClrObject state) {
 			System.IAsyncResult result = this._NamedPipeServerStream.BeginWaitForConnection((System.IAsyncResult ar) => {
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(state));
 			return ClrUtils.Wrap<IAsyncResult>(result);
 		}
@@ -105,14 +105,14 @@ namespace VallaRel.IO.Pipes {
 		[DispId(25)]
 		public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, object state) {
 			System.IAsyncResult result = this._NamedPipeServerStream.BeginRead((byte[])buffer, offset, count, (System.IAsyncResult ar) => {
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(state));
 			return ClrUtils.Wrap<IAsyncResult>(result);
 		}
 		[DispId(26)]
 		public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state) {
 			System.IAsyncResult result = this._NamedPipeServerStream.BeginRead((byte[])buffer, offset, count, (System.IAsyncResult ar) => {
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(state));
 			return ClrUtils.Wrap<IAsyncResult>(result);
 		}
@@ -130,14 +130,14 @@ namespace VallaRel.IO.Pipes {
 		[DispId(29)]
 		public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, object state) {
 			System.IAsyncResult result = this._NamedPipeServerStream.BeginWrite((byte[])buffer, offset, count, (System.IAsyncResult ar) => {
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(state));
 			return ClrUtils.Wrap<IAsyncResult>(result);
 		}
 		[DispId(30)]
 		public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state) {
 			System.IAsyncResult result = this._NamedPipeServerStream.BeginWrite((byte[])buffer, offset, count, (System.IAsyncResult ar) => {
-				callback(ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 			}, ClrUtils.UnwrapObject(state));
 			return ClrUtils.Wrap<IAsyncResult>(result);
 		}

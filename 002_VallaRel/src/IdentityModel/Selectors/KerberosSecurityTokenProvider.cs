@@ -109,7 +109,7 @@ namespace VallaRel.IdentityModel.Selectors
 
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, object state)
-        { return _KerberosSecurityTokenProvider.BeginGetToken(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        { return _KerberosSecurityTokenProvider.BeginGetToken(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         /// <summary>
         /// Overload for state that arrives as a ClrObject; the body is the same as the object
@@ -117,7 +117,7 @@ namespace VallaRel.IdentityModel.Selectors
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, ClrObject state)
-        { return _KerberosSecurityTokenProvider.BeginGetToken(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        { return _KerberosSecurityTokenProvider.BeginGetToken(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         public SecurityToken EndGetToken(IAsyncResult result)
@@ -129,11 +129,11 @@ namespace VallaRel.IdentityModel.Selectors
 
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         public IAsyncResult BeginRenewToken(TimeSpan timeout, SecurityToken tokenToBeRenewed, AsyncCallback callback, object state)
-        { return _KerberosSecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        { return _KerberosSecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public IAsyncResult BeginRenewToken(TimeSpan timeout, SecurityToken tokenToBeRenewed, AsyncCallback callback, ClrObject state)
-        { return _KerberosSecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        { return _KerberosSecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         public SecurityToken EndRenewToken(IAsyncResult result)
@@ -145,11 +145,11 @@ namespace VallaRel.IdentityModel.Selectors
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public IAsyncResult BeginCancelToken(TimeSpan timeout, SecurityToken token, AsyncCallback callback, object state)
-        { return _KerberosSecurityTokenProvider.BeginCancelToken(timeout, token, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        { return _KerberosSecurityTokenProvider.BeginCancelToken(timeout, token, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public IAsyncResult BeginCancelToken(TimeSpan timeout, SecurityToken token, AsyncCallback callback, ClrObject state)
-        { return _KerberosSecurityTokenProvider.BeginCancelToken(timeout, token, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        { return _KerberosSecurityTokenProvider.BeginCancelToken(timeout, token, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         public void EndCancelToken(IAsyncResult result)

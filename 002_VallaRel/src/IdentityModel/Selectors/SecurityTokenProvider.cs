@@ -83,7 +83,7 @@ namespace VallaRel.IdentityModel.Selectors
             // The raw callback gets a raw IAsyncResult, and the lambda wraps it before invoking
             // the caller's callback. The state is unwrapped, so the raw provider carries the
             // underlying object, not the wrapper.
-            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace VallaRel.IdentityModel.Selectors
         [System.Runtime.InteropServices.DispId(4)]
         public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(5)]
@@ -117,13 +117,13 @@ namespace VallaRel.IdentityModel.Selectors
         {
             // Same pattern as BeginGetToken: the callback receives a wrapped result and the state
             // reaches the raw provider unwrapped.
-            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(8)]
         public IAsyncResult BeginRenewToken(TimeSpan timeout, SecurityToken tokenToBeRenewed, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(9)]
@@ -144,13 +144,13 @@ namespace VallaRel.IdentityModel.Selectors
         public IAsyncResult BeginCancelToken(TimeSpan timeout, SecurityToken token, AsyncCallback callback, object state)
         {
             // Same callback and state handling as the other Begin methods.
-            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(12)]
         public IAsyncResult BeginCancelToken(TimeSpan timeout, SecurityToken token, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_SecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, (System.AsyncCallback)new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(13)]

@@ -191,7 +191,7 @@ return (VallaRel.IdentityModel.Tokens.SecurityToken)_UserNameSecurityTokenProvid
 // framework.
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, new System.AsyncCallback(delegate(System.IAsyncResult ar)
 {
-     callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
+     callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
 }
 ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
@@ -211,7 +211,7 @@ return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTok
 // before it reaches the framework.
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, new System.AsyncCallback(delegate(System.IAsyncResult ar)
 {
-     callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
+     callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
 }
 ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
@@ -261,7 +261,7 @@ return (VallaRel.IdentityModel.Tokens.SecurityToken)_UserNameSecurityTokenProvid
 // only when the operation completes, not at this call.
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, new System.AsyncCallback(delegate(System.IAsyncResult ar)
 {
-     callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
+     callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
 }
 ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
@@ -280,7 +280,7 @@ return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTok
         {
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, new System.AsyncCallback(delegate(System.IAsyncResult ar)
 {
-     callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
+     callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
 }
 ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
@@ -327,7 +327,7 @@ _UserNameSecurityTokenProvider.CancelToken((System.TimeSpan)timeout, (System.Ide
 // only when the operation completes, not at this call.
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, new System.AsyncCallback(delegate(System.IAsyncResult ar)
 {
-     callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
+     callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
 }
 ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
@@ -346,7 +346,7 @@ return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTok
         {
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, new System.AsyncCallback(delegate(System.IAsyncResult ar)
 {
-     callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
+     callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
 }
 ), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }

@@ -103,7 +103,7 @@ namespace VallaRel.IdentityModel.Selectors
         /// <param name="state"></param>
         /// <returns></returns>
         [DispId(5)]
-        public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, Object state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginGetToken(timeout, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
+        public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, Object state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginGetToken(timeout, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
         /// <summary>
         /// BeginGetToken
         /// </summary>
@@ -112,7 +112,7 @@ namespace VallaRel.IdentityModel.Selectors
         /// <param name="state"></param>
         /// <returns></returns>
         [DispId(6)]
-        public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, ClrObject state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginGetToken(timeout, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
+        public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, ClrObject state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginGetToken(timeout, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
         /// <summary>
         /// EndGetToken
         /// </summary>
@@ -137,7 +137,7 @@ namespace VallaRel.IdentityModel.Selectors
         /// <param name="state"></param>
         /// <returns></returns>
         [DispId(9)]
-        public IAsyncResult BeginRenewToken(TimeSpan timeout, SecurityToken tokenToBeRenewed, AsyncCallback callback, Object state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
+        public IAsyncResult BeginRenewToken(TimeSpan timeout, SecurityToken tokenToBeRenewed, AsyncCallback callback, Object state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
         /// <summary>
         /// BeginRenewToken
         /// </summary>
@@ -147,7 +147,7 @@ namespace VallaRel.IdentityModel.Selectors
         /// <param name="state"></param>
         /// <returns></returns>
         [DispId(10)]
-        public IAsyncResult BeginRenewToken(TimeSpan timeout, SecurityToken tokenToBeRenewed, AsyncCallback callback, ClrObject state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
+        public IAsyncResult BeginRenewToken(TimeSpan timeout, SecurityToken tokenToBeRenewed, AsyncCallback callback, ClrObject state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
         /// <summary>
         /// EndRenewToken
         /// </summary>
@@ -171,7 +171,7 @@ namespace VallaRel.IdentityModel.Selectors
         /// <param name="state"></param>
         /// <returns></returns>
         [DispId(13)]
-        public IAsyncResult BeginCancelToken(TimeSpan timeout, SecurityToken token, AsyncCallback callback, Object state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginCancelToken(timeout, token, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
+        public IAsyncResult BeginCancelToken(TimeSpan timeout, SecurityToken token, AsyncCallback callback, Object state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginCancelToken(timeout, token, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
         /// <summary>
         /// BeginCancelToken
         /// </summary>
@@ -181,7 +181,7 @@ namespace VallaRel.IdentityModel.Selectors
         /// <param name="state"></param>
         /// <returns></returns>
         [DispId(14)]
-        public IAsyncResult BeginCancelToken(TimeSpan timeout, SecurityToken token, AsyncCallback callback, ClrObject state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginCancelToken(timeout, token, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
+        public IAsyncResult BeginCancelToken(TimeSpan timeout, SecurityToken token, AsyncCallback callback, ClrObject state) { return ClrUtils.Wrap<IAsyncResult>(_X509SecurityTokenProvider.BeginCancelToken(timeout, token, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); }
         /// <summary>
         /// EndCancelToken
         /// </summary>

@@ -165,7 +165,7 @@ namespace VallaRel.Net.NetworkInformation
                 // The framework result is wrapped again before the script callback sees it. The
                 // callback runs wherever the framework completes the operation, not on the
                 // caller's thread.
-                callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar));
               }), Common.ClrUtils.UnwrapObject(state)));
     }
 
@@ -177,7 +177,7 @@ namespace VallaRel.Net.NetworkInformation
           _IPGlobalProperties.BeginGetUnicastAddresses(new System.AsyncCallback(
               (ar) =>
               {
-                callback.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar));
               }), Common.ClrUtils.UnwrapObject(state)));
     }
 

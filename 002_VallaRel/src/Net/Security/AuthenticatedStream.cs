@@ -249,7 +249,7 @@ namespace VallaRel.Net.Security
             // is unwrapped so the inner stream holds the native object. The result handed back is
             // wrapped the same way, so EndRead must unwrap it again before the inner stream sees
             // it.
-            return _AuthenticatedStream.BeginRead(buffer, offset, count, ar => { callback(ar.Wrap<IAsyncResult>()); }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _AuthenticatedStream.BeginRead(buffer, offset, count, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         /// <summary>
         /// This overload has the same body as the object-state one and exists so COM clients can
@@ -258,7 +258,7 @@ namespace VallaRel.Net.Security
         [DispId(25)]
         public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
         {
-            return _AuthenticatedStream.BeginRead(buffer, offset, count, ar => { callback(ar.Wrap<IAsyncResult>()); }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _AuthenticatedStream.BeginRead(buffer, offset, count, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         [DispId(26)]
         public int EndRead(IAsyncResult asyncResult)
@@ -285,12 +285,12 @@ namespace VallaRel.Net.Security
         {
             // Same wrapping rules as BeginRead: the callback gets a wrapped IAsyncResult and the
             // inner stream gets the unwrapped state.
-            return _AuthenticatedStream.BeginWrite(buffer, offset, count, ar => { callback(ar.Wrap<IAsyncResult>()); }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _AuthenticatedStream.BeginWrite(buffer, offset, count, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         [DispId(30)]
         public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
         {
-            return _AuthenticatedStream.BeginWrite(buffer, offset, count, ar => { callback(ar.Wrap<IAsyncResult>()); }, state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _AuthenticatedStream.BeginWrite(buffer, offset, count, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         [DispId(31)]
         public void EndWrite(IAsyncResult asyncResult)

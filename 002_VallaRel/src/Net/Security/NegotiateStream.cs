@@ -225,7 +225,7 @@ namespace VallaRel.Net.Security
             // The library never receives the host callback directly. The lambda wraps the runtime
             // IAsyncResult before calling back, so host code only ever sees wrapped results. The
             // state is unwrapped so the runtime result carries the raw object.
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         /// <summary>
@@ -235,55 +235,55 @@ namespace VallaRel.Net.Security
         [System.Runtime.InteropServices.DispIdAttribute(22)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(23)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, String targetName, VallaRel.AsyncCallback asyncCallback, Object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, String targetName, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(25)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ChannelBinding binding, String targetName, VallaRel.AsyncCallback asyncCallback, Object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(26)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ChannelBinding binding, String targetName, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, String targetName, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel allowedImpersonationLevel, VallaRel.AsyncCallback asyncCallback, Object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(28)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, String targetName, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel allowedImpersonationLevel, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(29)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ChannelBinding binding, String targetName, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel allowedImpersonationLevel, VallaRel.AsyncCallback asyncCallback, Object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ChannelBinding binding, String targetName, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel allowedImpersonationLevel, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(31)]
@@ -324,49 +324,49 @@ namespace VallaRel.Net.Security
         {
             // In these server overloads AsyncCallback is the short name resolved through the
             // usings. It is the same callback shape invoked with a wrapped result.
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(37)]
         public IAsyncResult BeginAuthenticateAsServer(AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(38)]
         public IAsyncResult BeginAuthenticateAsServer(VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy policy, AsyncCallback asyncCallback, Object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(policy, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(policy, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(39)]
         public IAsyncResult BeginAuthenticateAsServer(VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy policy, AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(policy, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(policy, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(40)]
         public IAsyncResult BeginAuthenticateAsServer(VallaRel.Net.NetworkCredential credential, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel requiredImpersonationLevel, AsyncCallback asyncCallback, Object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(41)]
         public IAsyncResult BeginAuthenticateAsServer(VallaRel.Net.NetworkCredential credential, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel requiredImpersonationLevel, AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(42)]
         public IAsyncResult BeginAuthenticateAsServer(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy policy, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel requiredImpersonationLevel, AsyncCallback asyncCallback, Object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, policy, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, policy, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(43)]
         public IAsyncResult BeginAuthenticateAsServer(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy policy, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel requiredImpersonationLevel, AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, policy, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, policy, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }        
 
         [System.Runtime.InteropServices.DispIdAttribute(44)]
@@ -473,13 +473,13 @@ namespace VallaRel.Net.Security
         {
             // Same callback and state handling as the authentication Begin calls. The buffer must
             // stay valid until EndRead completes.
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginRead((Byte[])buffer, offset, count, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginRead((Byte[])buffer, offset, count, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(60)]
         public IAsyncResult BeginRead(ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginRead((Byte[])buffer, offset, count, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginRead((Byte[])buffer, offset, count, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(61)]
@@ -493,13 +493,13 @@ namespace VallaRel.Net.Security
         [System.Runtime.InteropServices.DispIdAttribute(62)]
         public IAsyncResult BeginWrite(ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback asyncCallback, Object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginWrite((Byte[])buffer, offset, count, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginWrite((Byte[])buffer, offset, count, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(63)]
         public IAsyncResult BeginWrite(ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginWrite((Byte[])buffer, offset, count, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginWrite((Byte[])buffer, offset, count, ar => { asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(64)]

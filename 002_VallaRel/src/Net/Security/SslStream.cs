@@ -415,7 +415,7 @@ namespace VallaRel.Net.Security
             // must not be null.
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsClient((string)targetHost, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject((object)asyncState)));
         }
 
@@ -424,7 +424,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsClient((string)targetHost, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -433,7 +433,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsClient((string)targetHost, (System.Security.Cryptography.X509Certificates.X509CertificateCollection)clientCertificates, (SslProtocols)enabledSslProtocols, (bool)checkCertificateRevocation, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject((object)asyncState)));
         }
 
@@ -442,7 +442,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsClient((string)targetHost, (System.Security.Cryptography.X509Certificates.X509CertificateCollection)clientCertificates, (SslProtocols)enabledSslProtocols, (bool)checkCertificateRevocation, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -477,7 +477,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsServer((System.Security.Cryptography.X509Certificates.X509Certificate)serverCertificate, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject((object)asyncState)));
         }
 
@@ -486,7 +486,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsServer((System.Security.Cryptography.X509Certificates.X509Certificate)serverCertificate, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -495,7 +495,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsServer((System.Security.Cryptography.X509Certificates.X509Certificate)serverCertificate, (bool)clientCertificateRequired, (SslProtocols)enabledSslProtocols, (bool)checkCertificateRevocation, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject((object)asyncState)));
         }
 
@@ -504,7 +504,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsServer((System.Security.Cryptography.X509Certificates.X509Certificate)serverCertificate, (bool)clientCertificateRequired, (SslProtocols)enabledSslProtocols, (bool)checkCertificateRevocation, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -594,7 +594,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginRead((byte[])buffer, (Int32)offset, (Int32)count, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject((object)asyncState)));
         }
 
@@ -603,7 +603,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginRead((byte[])buffer, (Int32)offset, (Int32)count, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -621,7 +621,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginWrite((byte[])buffer, (Int32)offset, (Int32)count, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject((object)asyncState)));
         }
 
@@ -630,7 +630,7 @@ namespace VallaRel.Net.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginWrite((byte[])buffer, (Int32)offset, (Int32)count, new System.AsyncCallback((ar) =>
             {
-                asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar));
+                asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }), ClrUtils.UnwrapObject(asyncState)));
         }
 

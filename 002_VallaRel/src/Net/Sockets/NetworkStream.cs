@@ -194,13 +194,13 @@ namespace VallaRel.Net.Sockets
 			// The native IAsyncResult is wrapped before it reaches the script callback, and the
 			// state is unwrapped so the underlying stream holds the raw object. The result passed
 			// to EndRead must be that same wrapped object.
-			return ClrUtils.Wrap<IAsyncResult>(_NetworkStream.BeginRead(buffer, offset, size, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_NetworkStream.BeginRead(buffer, offset, size, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(13)]
 		public IAsyncResult BeginRead(ByteArray buffer, int offset, int size, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_NetworkStream.BeginRead(buffer, offset, size, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_NetworkStream.BeginRead(buffer, offset, size, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(14)]
@@ -214,13 +214,13 @@ namespace VallaRel.Net.Sockets
 		[DispId(15)]
 		public IAsyncResult BeginWrite(ByteArray buffer, int offset, int size, AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_NetworkStream.BeginWrite(buffer, offset, size, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_NetworkStream.BeginWrite(buffer, offset, size, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
 		}
 		
 		[DispId(16)]
 		public IAsyncResult BeginWrite(ByteArray buffer, int offset, int size, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_NetworkStream.BeginWrite(buffer, offset, size, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_NetworkStream.BeginWrite(buffer, offset, size, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
 		}
 		
 		[DispId(17)]

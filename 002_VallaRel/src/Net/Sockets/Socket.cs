@@ -778,7 +778,7 @@ namespace VallaRel.Net.Sockets
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginSendFile(
                 fileName: fileName,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -791,7 +791,7 @@ namespace VallaRel.Net.Sockets
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginSendFile(
                 fileName: fileName,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -800,7 +800,7 @@ namespace VallaRel.Net.Sockets
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginConnect(
                 remoteEP: remoteEP,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -809,7 +809,7 @@ namespace VallaRel.Net.Sockets
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginConnect(
                 remoteEP: remoteEP,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -830,7 +830,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginConnect(
                 host: host,
                 port: port,
-                requestCallback: (ar) => requestCallback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                requestCallback: (ar) => requestCallback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -840,7 +840,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginConnect(
                 host: host,
                 port: port,
-                requestCallback: (ar) => requestCallback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                requestCallback: (ar) => requestCallback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -850,7 +850,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginConnect(
                 address: address,
                 port: port,
-                requestCallback: (ar) => requestCallback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                requestCallback: (ar) => requestCallback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -860,7 +860,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginConnect(
                 address: address,
                 port: port,
-                requestCallback: (ar) => requestCallback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                requestCallback: (ar) => requestCallback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -870,7 +870,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginConnect(
                 addresses: addresses,
                 port: port,
-                requestCallback: (ar) => requestCallback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                requestCallback: (ar) => requestCallback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -880,7 +880,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginConnect(
                 addresses: addresses,
                 port: port,
-                requestCallback: (ar) => requestCallback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                requestCallback: (ar) => requestCallback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -889,7 +889,7 @@ namespace VallaRel.Net.Sockets
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginDisconnect(
                 reuseSocket: reuseSocket,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -898,7 +898,7 @@ namespace VallaRel.Net.Sockets
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginDisconnect(
                 reuseSocket: reuseSocket,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -936,7 +936,7 @@ namespace VallaRel.Net.Sockets
                 offset: offset,
                 size: size,
                 socketFlags: socketFlags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -948,7 +948,7 @@ namespace VallaRel.Net.Sockets
                 offset: offset,
                 size: size,
                 socketFlags: socketFlags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -969,7 +969,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 errorCode: out errorCode_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             errorCode = errorCode_;
             return retVal;
@@ -989,7 +989,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 errorCode: out errorCode_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             errorCode = errorCode_;
             return retVal;
@@ -1003,7 +1003,7 @@ namespace VallaRel.Net.Sockets
                 preBuffer: preBuffer,
                 postBuffer: postBuffer,
                 flags: flags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1015,7 +1015,7 @@ namespace VallaRel.Net.Sockets
                 preBuffer: preBuffer,
                 postBuffer: postBuffer,
                 flags: flags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1025,7 +1025,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginSend(
                 buffers: (IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(buffers),
                 socketFlags: socketFlags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1035,7 +1035,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginSend(
                 buffers: (IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(buffers),
                 socketFlags: socketFlags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1049,7 +1049,7 @@ namespace VallaRel.Net.Sockets
                 buffers: (IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(buffers),
                 socketFlags: socketFlags,
                 errorCode: out errorCode_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             errorCode = errorCode_;
             return retVal;
@@ -1063,7 +1063,7 @@ namespace VallaRel.Net.Sockets
                 buffers: (IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(buffers),
                 socketFlags: socketFlags,
                 errorCode: out errorCode_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             errorCode = errorCode_;
             return retVal;
@@ -1109,7 +1109,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 remoteEP: remoteEP,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1122,7 +1122,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 remoteEP: remoteEP,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1141,7 +1141,7 @@ namespace VallaRel.Net.Sockets
                 offset: offset,
                 size: size,
                 socketFlags: socketFlags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1153,7 +1153,7 @@ namespace VallaRel.Net.Sockets
                 offset: offset,
                 size: size,
                 socketFlags: socketFlags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1169,7 +1169,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 errorCode: out errorCode_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             errorCode = errorCode_;
             return retVal;
@@ -1185,7 +1185,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 errorCode: out errorCode_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             errorCode = errorCode_;
             return retVal;
@@ -1197,7 +1197,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginReceive(
                 buffers: (IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(buffers),
                 socketFlags: socketFlags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1207,7 +1207,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginReceive(
                 buffers: (IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(buffers),
                 socketFlags: socketFlags,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1221,7 +1221,7 @@ namespace VallaRel.Net.Sockets
                 buffers: (IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(buffers),
                 socketFlags: socketFlags,
                 errorCode: out errorCode_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             errorCode = errorCode_;
             return retVal;
@@ -1235,7 +1235,7 @@ namespace VallaRel.Net.Sockets
                 buffers: (IList<ArraySegment<byte>>)ClrUtils.UnwrapObject(buffers),
                 socketFlags: socketFlags,
                 errorCode: out errorCode_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             errorCode = errorCode_;
             return retVal;
@@ -1275,7 +1275,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 remoteEP: ref remoteEP_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             remoteEP = remoteEP_;
             return retVal;
@@ -1291,7 +1291,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 remoteEP: ref remoteEP_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             remoteEP = remoteEP_;
             return retVal;
@@ -1334,7 +1334,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 remoteEP: ref remoteEP_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             remoteEP = remoteEP_;
             return retVal;
@@ -1350,7 +1350,7 @@ namespace VallaRel.Net.Sockets
                 size: size,
                 socketFlags: socketFlags,
                 remoteEP: ref remoteEP_,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
             remoteEP = remoteEP_;
             return retVal;
@@ -1375,7 +1375,7 @@ namespace VallaRel.Net.Sockets
         public IAsyncResult BeginAccept(AsyncCallback callback, object state)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginAccept(
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1383,7 +1383,7 @@ namespace VallaRel.Net.Sockets
         public IAsyncResult BeginAccept(AsyncCallback callback, ClrObject state)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginAccept(
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1392,7 +1392,7 @@ namespace VallaRel.Net.Sockets
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginAccept(
                 receiveSize: receiveSize,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1401,7 +1401,7 @@ namespace VallaRel.Net.Sockets
         {
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginAccept(
                 receiveSize: receiveSize,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1415,7 +1415,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginAccept(
                 acceptSocket: acceptSocket,
                 receiveSize: receiveSize,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 
@@ -1425,7 +1425,7 @@ namespace VallaRel.Net.Sockets
             return ClrUtils.Wrap<IAsyncResult>(this._Socket.BeginAccept(
                 acceptSocket: acceptSocket,
                 receiveSize: receiveSize,
-                callback: (ar) => callback((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
+                callback: (ar) => callback?.Invoke((IAsyncResult)ClrUtils.Wrap<IAsyncResult>(ar)),
                 state: ClrUtils.UnwrapObject(state)));
         }
 

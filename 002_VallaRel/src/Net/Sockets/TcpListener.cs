@@ -199,7 +199,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         public IAsyncResult BeginAcceptSocket(AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TcpListener.BeginAcceptSocket((ar) => { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TcpListener.BeginAcceptSocket((ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -214,7 +214,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public IAsyncResult BeginAcceptSocket(AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TcpListener.BeginAcceptSocket((ar) => { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TcpListener.BeginAcceptSocket((ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -241,7 +241,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         public IAsyncResult BeginAcceptTcpClient(AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TcpListener.BeginAcceptTcpClient((ar) => { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TcpListener.BeginAcceptTcpClient((ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -256,7 +256,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public IAsyncResult BeginAcceptTcpClient(AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TcpListener.BeginAcceptTcpClient((ar) => { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TcpListener.BeginAcceptTcpClient((ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>

@@ -348,7 +348,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public IAsyncResult BeginSend(ByteArray datagram, int bytes, IPEndPoint endPoint, AsyncCallback requestCallback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, (System.Net.IPEndPoint)endPoint, (ar) => { requestCallback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, (System.Net.IPEndPoint)endPoint, (ar) => { requestCallback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -372,7 +372,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         public IAsyncResult BeginSend(ByteArray datagram, int bytes, IPEndPoint endPoint, AsyncCallback requestCallback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, (System.Net.IPEndPoint)endPoint, (ar) => { requestCallback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, (System.Net.IPEndPoint)endPoint, (ar) => { requestCallback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -399,7 +399,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         public IAsyncResult BeginSend(ByteArray datagram, int bytes, string hostname, int port, AsyncCallback requestCallback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, hostname, port, (ar) => { requestCallback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, hostname, port, (ar) => { requestCallback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -426,7 +426,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         public IAsyncResult BeginSend(ByteArray datagram, int bytes, string hostname, int port, AsyncCallback requestCallback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, hostname, port, (ar) => { requestCallback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, hostname, port, (ar) => { requestCallback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -447,7 +447,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         public IAsyncResult BeginSend(ByteArray datagram, int bytes, AsyncCallback requestCallback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, (ar) => { requestCallback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, (ar) => { requestCallback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -468,7 +468,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(20)]
         public IAsyncResult BeginSend(ByteArray datagram, int bytes, AsyncCallback requestCallback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, (ar) => { requestCallback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginSend((byte[])datagram, bytes, (ar) => { requestCallback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -510,7 +510,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(23)]
         public IAsyncResult BeginReceive(AsyncCallback requestCallback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginReceive((ar) => { requestCallback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginReceive((ar) => { requestCallback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>
@@ -525,7 +525,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         public IAsyncResult BeginReceive(AsyncCallback requestCallback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginReceive((ar) => { requestCallback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_UdpClient.BeginReceive((ar) => { requestCallback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         
         /// <summary>

@@ -139,7 +139,7 @@ namespace VallaRel.Runtime.CompilerServices
             // IAsyncResult passed through ClrUtils.Wrap rather than the raw runtime object.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke",
                                                         ClrUtils.CreateTypeArray(_t1, typeof(System.AsyncCallback), typeof(object)),
-                                                        key, new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+                                                        key, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 
         [System.Runtime.InteropServices.DispId(8)]
@@ -147,7 +147,7 @@ namespace VallaRel.Runtime.CompilerServices
         {
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke",
                                                         ClrUtils.CreateTypeArray(_t1, typeof(System.AsyncCallback), typeof(object)),
-                                                        key, new System.AsyncCallback((System.IAsyncResult ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
+                                                        key, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 
         [System.Runtime.InteropServices.DispId(9)]

@@ -111,14 +111,14 @@ namespace VallaRel.Runtime.DurableInstancing
         /// EndBindReclaimedLock unwraps it, so callers must pass back the wrapper they were given.
         /// </summary>
         [DispId(16)]
-        public IAsyncResult BeginBindReclaimedLock(long instanceVersion, TimeSpan timeout, AsyncCallback callback, object state) { return this._InstancePersistenceContext.BeginBindReclaimedLock(instanceVersion, timeout, (ar) => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        public IAsyncResult BeginBindReclaimedLock(long instanceVersion, TimeSpan timeout, AsyncCallback callback, object state) { return this._InstancePersistenceContext.BeginBindReclaimedLock(instanceVersion, timeout, (ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         /// <summary>
         /// Same as the object-state overload; the ClrObject state is unwrapped so the native call
         /// sees the underlying object.
         /// </summary>
         [DispId(17)]
-        public IAsyncResult BeginBindReclaimedLock(long instanceVersion, TimeSpan timeout, AsyncCallback callback, [MarshalAs(UnmanagedType.Interface)] ClrObject state) { return this._InstancePersistenceContext.BeginBindReclaimedLock(instanceVersion, timeout, (ar) => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        public IAsyncResult BeginBindReclaimedLock(long instanceVersion, TimeSpan timeout, AsyncCallback callback, [MarshalAs(UnmanagedType.Interface)] ClrObject state) { return this._InstancePersistenceContext.BeginBindReclaimedLock(instanceVersion, timeout, (ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         /// <summary>
         /// The argument must be a wrapper that unwraps to the native IAsyncResult from the matching
@@ -165,10 +165,10 @@ namespace VallaRel.Runtime.DurableInstancing
         /// BeginBindReclaimedLock, so they pair with EndExecute.
         /// </summary>
         [DispId(30)]
-        public IAsyncResult BeginExecute([MarshalAs(UnmanagedType.Interface)] InstancePersistenceCommand command, TimeSpan timeout, AsyncCallback callback, object state) { return this._InstancePersistenceContext.BeginExecute(command, timeout, (ar) => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        public IAsyncResult BeginExecute([MarshalAs(UnmanagedType.Interface)] InstancePersistenceCommand command, TimeSpan timeout, AsyncCallback callback, object state) { return this._InstancePersistenceContext.BeginExecute(command, timeout, (ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         [DispId(31)]
-        public IAsyncResult BeginExecute([MarshalAs(UnmanagedType.Interface)] InstancePersistenceCommand command, TimeSpan timeout, AsyncCallback callback, [MarshalAs(UnmanagedType.Interface)] ClrObject state) { return this._InstancePersistenceContext.BeginExecute(command, timeout, (ar) => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
+        public IAsyncResult BeginExecute([MarshalAs(UnmanagedType.Interface)] InstancePersistenceCommand command, TimeSpan timeout, AsyncCallback callback, [MarshalAs(UnmanagedType.Interface)] ClrObject state) { return this._InstancePersistenceContext.BeginExecute(command, timeout, (ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); }
 
         /// <summary>
         /// Takes the wrapped result from BeginExecute; it is unwrapped before being passed to the

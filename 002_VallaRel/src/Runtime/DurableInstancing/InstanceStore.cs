@@ -93,7 +93,7 @@ namespace VallaRel.Runtime.DurableInstancing
 		/// </summary>
 		[DispId(4)] public IAsyncResult BeginExecute( InstanceHandle handle, InstancePersistenceCommand command, TimeSpan timeout, AsyncCallback callback, object state ) 
 		{
-			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_InstanceStore.BeginExecute((System.Runtime.DurableInstancing.InstanceHandle)handle, (System.Runtime.DurableInstancing.InstancePersistenceCommand)command, (System.TimeSpan)timeout, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_InstanceStore.BeginExecute((System.Runtime.DurableInstancing.InstanceHandle)handle, (System.Runtime.DurableInstancing.InstancePersistenceCommand)command, (System.TimeSpan)timeout, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		/// <summary>
 		/// Same as the object-state overload; both unwrap state, so the two overloads differ only
@@ -101,7 +101,7 @@ namespace VallaRel.Runtime.DurableInstancing
 		/// </summary>
 		[DispId(5)] public IAsyncResult BeginExecute( InstanceHandle handle, InstancePersistenceCommand command, TimeSpan timeout, AsyncCallback callback, ClrObject state ) 
 		{
-			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_InstanceStore.BeginExecute((System.Runtime.DurableInstancing.InstanceHandle)handle, (System.Runtime.DurableInstancing.InstancePersistenceCommand)command, (System.TimeSpan)timeout, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_InstanceStore.BeginExecute((System.Runtime.DurableInstancing.InstanceHandle)handle, (System.Runtime.DurableInstancing.InstancePersistenceCommand)command, (System.TimeSpan)timeout, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		/// <summary>
 		/// The result must unwrap to the library's own IAsyncResult, which means passing back the
@@ -132,11 +132,11 @@ namespace VallaRel.Runtime.DurableInstancing
 		/// </summary>
 		[DispId(10)] public IAsyncResult BeginWaitForEvents( InstanceHandle handle, TimeSpan timeout, AsyncCallback callback, object state ) 
 		{
-			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_InstanceStore.BeginWaitForEvents((System.Runtime.DurableInstancing.InstanceHandle)handle, (System.TimeSpan)timeout, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_InstanceStore.BeginWaitForEvents((System.Runtime.DurableInstancing.InstanceHandle)handle, (System.TimeSpan)timeout, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		[DispId(11)] public IAsyncResult BeginWaitForEvents( InstanceHandle handle, TimeSpan timeout, AsyncCallback callback, ClrObject state ) 
 		{
-			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_InstanceStore.BeginWaitForEvents((System.Runtime.DurableInstancing.InstanceHandle)handle, (System.TimeSpan)timeout, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_InstanceStore.BeginWaitForEvents((System.Runtime.DurableInstancing.InstanceHandle)handle, (System.TimeSpan)timeout, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		/// <summary>
 		/// Pass back the result returned by BeginWaitForEvents; it is unwrapped before

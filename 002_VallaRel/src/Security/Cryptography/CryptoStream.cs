@@ -185,11 +185,11 @@ namespace VallaRel.Security.Cryptography
         /// </summary>
         [DispId(27)]
         public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, object state)
-            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginRead(buffer, offset, count, ar => callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginRead(buffer, offset, count, ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
         [DispId(28)]
         public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
-            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginRead(buffer, offset, count, ar => callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginRead(buffer, offset, count, ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
         /// <summary>
         /// Expects the wrapped result produced by BeginRead; passing any other object makes the
@@ -205,11 +205,11 @@ namespace VallaRel.Security.Cryptography
 
         [DispId(31)]
         public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, object state)
-            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginWrite(buffer, offset, count, ar => callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginWrite(buffer, offset, count, ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
         [DispId(32)]
         public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
-            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginWrite(buffer, offset, count, ar => callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
+            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginWrite(buffer, offset, count, ar => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
         /// <summary>
         /// Pairs with BeginWrite in the same way that EndRead pairs with BeginRead.

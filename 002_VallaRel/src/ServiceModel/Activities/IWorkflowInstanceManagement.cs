@@ -53,7 +53,7 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(1)]
       public IAsyncResult BeginAbandon(Guid instanceId, string reason, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginAbandon(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginAbandon(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       /// <summary>
       /// Same as the object-state overload; this one lets callers that hold a ClrObject pick it
@@ -61,7 +61,7 @@ namespace VallaRel.ServiceModel.Activities
       /// </summary>
       [DispId(2)]
       public IAsyncResult BeginAbandon(Guid instanceId, string reason, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginAbandon(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginAbandon(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(3)]
       public void EndAbandon(IAsyncResult result) => 
@@ -77,11 +77,11 @@ namespace VallaRel.ServiceModel.Activities
       /// </summary>
       [DispId(5)]
       public IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginCancel(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginCancel(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(6)]
       public IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginCancel(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginCancel(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(7)]
       public void EndCancel(IAsyncResult result) => 
@@ -93,11 +93,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(9)]
       public IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginRun(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginRun(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(10)]
       public IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginRun(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginRun(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(11)]
       public void EndRun(IAsyncResult result) => 
@@ -109,11 +109,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(13)]
       public IAsyncResult BeginSuspend(Guid instanceId, string reason, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginSuspend(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginSuspend(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(14)]
       public IAsyncResult BeginSuspend(Guid instanceId, string reason, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginSuspend(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginSuspend(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(15)]
       public void EndSuspend(IAsyncResult result) => 
@@ -125,11 +125,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(17)]
       public IAsyncResult BeginTerminate(Guid instanceId, string reason, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginTerminate(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTerminate(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(18)]
       public IAsyncResult BeginTerminate(Guid instanceId, string reason, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginTerminate(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTerminate(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(19)]
       public void EndTerminate(IAsyncResult result) => 
@@ -141,11 +141,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(21)]
       public IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginUnsuspend(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginUnsuspend(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(22)]
       public IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginUnsuspend(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginUnsuspend(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(23)]
       public void EndUnsuspend(IAsyncResult result) => 
@@ -157,11 +157,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(25)]
       public IAsyncResult BeginTransactedCancel(Guid instanceId, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginTransactedCancel(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedCancel(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(26)]
       public IAsyncResult BeginTransactedCancel(Guid instanceId, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginTransactedCancel(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedCancel(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(27)]
       public void EndTransactedCancel(IAsyncResult result) => 
@@ -173,11 +173,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(29)]
       public IAsyncResult BeginTransactedRun(Guid instanceId, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginTransactedRun(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedRun(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(30)]
       public IAsyncResult BeginTransactedRun(Guid instanceId, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginTransactedRun(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedRun(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(31)]
       public void EndTransactedRun(IAsyncResult result) => 
@@ -189,11 +189,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(33)]
       public IAsyncResult BeginTransactedSuspend(Guid instanceId, string reason, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginTransactedSuspend(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedSuspend(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(34)]
       public IAsyncResult BeginTransactedSuspend(Guid instanceId, string reason, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginTransactedSuspend(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedSuspend(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(35)]
       public void EndTransactedSuspend(IAsyncResult result) => 
@@ -205,11 +205,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(37)]
       public IAsyncResult BeginTransactedTerminate(Guid instanceId, string reason, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginTransactedTerminate(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedTerminate(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(38)]
       public IAsyncResult BeginTransactedTerminate(Guid instanceId, string reason, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginTransactedTerminate(instanceId, reason, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedTerminate(instanceId, reason, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(39)]
       public void EndTransactedTerminate(IAsyncResult result) => 
@@ -221,11 +221,11 @@ namespace VallaRel.ServiceModel.Activities
 
       [DispId(41)]
       public IAsyncResult BeginTransactedUnsuspend(Guid instanceId, AsyncCallback callback, object state) => 
-         _IWorkflowInstanceManagement.BeginTransactedUnsuspend(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedUnsuspend(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(42)]
       public IAsyncResult BeginTransactedUnsuspend(Guid instanceId, AsyncCallback callback, ClrObject state) => 
-         _IWorkflowInstanceManagement.BeginTransactedUnsuspend(instanceId, ar => callback.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+         _IWorkflowInstanceManagement.BeginTransactedUnsuspend(instanceId, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 
       [DispId(43)]
       public void EndTransactedUnsuspend(IAsyncResult result) => 

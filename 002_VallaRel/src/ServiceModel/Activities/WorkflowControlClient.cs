@@ -683,7 +683,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // The lambda captures the host callback and invokes it on completion, so the callback
             // must be callable by then.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(66)]
@@ -691,7 +691,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // Same as the overload above, with host-wrapped state unwrapped before it reaches the
             // runtime.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -701,13 +701,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(67)]
         public VallaRel.IAsyncResult BeginAbandon(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, reason, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(68)]
         public VallaRel.IAsyncResult BeginAbandon(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, reason, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -727,13 +727,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(70)]
         public VallaRel.IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginCancel(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginCancel(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(71)]
         public VallaRel.IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginCancel(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginCancel(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -751,13 +751,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(73)]
         public VallaRel.IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginRun(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginRun(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(74)]
         public VallaRel.IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginRun(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginRun(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -775,13 +775,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(76)]
         public VallaRel.IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(77)]
         public VallaRel.IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -790,13 +790,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(78)]
         public VallaRel.IAsyncResult BeginSuspend(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, reason, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(79)]
         public VallaRel.IAsyncResult BeginSuspend(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, reason, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -814,13 +814,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(81)]
         public VallaRel.IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginUnsuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginUnsuspend(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(82)]
         public VallaRel.IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginUnsuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginUnsuspend(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -838,13 +838,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(84)]
         public VallaRel.IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(85)]
         public VallaRel.IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -853,13 +853,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(86)]
         public VallaRel.IAsyncResult BeginTerminate(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, reason, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(87)]
         public VallaRel.IAsyncResult BeginTerminate(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, reason, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>

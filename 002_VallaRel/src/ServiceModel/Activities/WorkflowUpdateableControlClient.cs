@@ -1051,7 +1051,7 @@ namespace VallaRel.ServiceModel.Activities
             // NullReferenceException on the completion thread. The state argument is unwrapped
             // first, so AsyncState on the inner result holds the plain CLR object, not the
             // host-side wrapper.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1069,7 +1069,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // Follows the same pattern as the first BeginAbandon: the callback must be non-null,
             // the state is unwrapped and the result is wrapped.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1088,7 +1088,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // The reason is sent to the service. The callback wrapping and state handling match
             // the other Begin methods.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, reason, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, reason, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1106,7 +1106,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginAbandon(Guid instanceId, string reason, AsyncCallback callback, VallaRel.ClrObject state)
         {
             // The same as above with the state given as a ClrObject.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, reason, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, reason, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1139,7 +1139,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // The callback must be non-null, because it is invoked unchecked on completion. Finish
             // the operation with EndCancel.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginCancel(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginCancel(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1156,7 +1156,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, VallaRel.ClrObject state)
         {
             // The ClrObject-state variant of the overload above.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginCancel(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginCancel(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1184,7 +1184,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, object state)
         {
             // The callback must be non-null. Finish the operation with EndRun.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginRun(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginRun(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1201,7 +1201,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, VallaRel.ClrObject state)
         {
             // The ClrObject-state variant of the overload above.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginRun(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginRun(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1230,7 +1230,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, object state)
         {
             // The callback must be non-null. Finish the operation with EndSuspend.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1247,7 +1247,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, VallaRel.ClrObject state)
         {
             // The ClrObject-state variant of the overload above.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1265,7 +1265,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginSuspend(Guid instanceId, string reason, AsyncCallback callback, object state)
         {
             // Sends the reason. The callback and state handling match the other Begin methods.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, reason, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, reason, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1283,7 +1283,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginSuspend(Guid instanceId, string reason, AsyncCallback callback, VallaRel.ClrObject state)
         {
             // The same as above with a ClrObject state.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, reason, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, reason, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1311,7 +1311,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, object state)
         {
             // The callback must be non-null. Finish the operation with EndUnsuspend.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginUnsuspend(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginUnsuspend(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1328,7 +1328,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, VallaRel.ClrObject state)
         {
             // The ClrObject-state variant of the overload above.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginUnsuspend(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginUnsuspend(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1356,7 +1356,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, object state)
         {
             // The callback must be non-null. Finish the operation with EndTerminate.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1373,7 +1373,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, VallaRel.ClrObject state)
         {
             // The ClrObject-state variant of the overload above.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1391,7 +1391,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginTerminate(Guid instanceId, string reason, AsyncCallback callback, object state)
         {
             // Sends the reason. The callback and state handling match the other Begin methods.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, reason, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, reason, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>
@@ -1409,7 +1409,7 @@ namespace VallaRel.ServiceModel.Activities
         public IAsyncResult BeginTerminate(Guid instanceId, string reason, AsyncCallback callback, VallaRel.ClrObject state)
         {
             // The same as above with a ClrObject state.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, reason, delegate(System.IAsyncResult ar) { callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, reason, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
 /// <summary>

@@ -98,7 +98,7 @@ namespace VallaRel.ServiceModel.Channels
             // unwrapped before it is passed on.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._BodyWriter.BeginWriteBodyContents(
                 writer,
-                ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         [System.Runtime.InteropServices.DispId(4)]
@@ -109,7 +109,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._BodyWriter.BeginWriteBodyContents(
                 writer,
-                ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         [System.Runtime.InteropServices.DispId(5)]

@@ -562,7 +562,7 @@
  				// returned here is the wrapped result, and EndClose unwraps it again. A result
  				// must go back through EndClose on this wrapper, not straight to the inner
  				// channel.
- 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginClose(ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+ 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginClose(ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
  			}
 
  			/// <summary>
@@ -592,7 +592,7 @@
  				// This overload exists so a COM host can pass its state as a ClrObject. It unwraps
  				// that state to the inner object before BeginClose sees it. Otherwise it matches
  				// the object-state overload.
- 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginClose(ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+ 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginClose(ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
  			}
 
  			/// <summary>
@@ -627,7 +627,7 @@
  				// The timeout goes to the channel as given. Wrapping and unwrapping of the
  				// callback, state and returned result follow the same rules as the overload
  				// without a timeout.
- 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginClose(timeout, ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+ 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginClose(timeout, ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
  			}
 
  			/// <summary>
@@ -661,7 +661,7 @@
  			public IAsyncResult BeginClose(System.TimeSpan timeout , AsyncCallback callback , VallaRel.ClrObject state ){
  				// This is the ClrObject-state variant of the timed BeginClose. The state is
  				// unwrapped before the call and the completion result is wrapped for the host.
- 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginClose(timeout, ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+ 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginClose(timeout, ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
  			}
 
  		// BeginOpen
@@ -692,7 +692,7 @@
  				// The wrapping rules mirror BeginClose: the callback receives a wrapped
  				// IAsyncResult, the state is unwrapped, and the returned value is wrapped. Pass it
  				// back to EndOpen on this wrapper.
- 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginOpen(ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+ 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginOpen(ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
  			}
 
  			/// <summary>
@@ -721,7 +721,7 @@
  			public IAsyncResult BeginOpen(AsyncCallback callback , VallaRel.ClrObject state ){
  				// This is the ClrObject-state variant; the state is unwrapped to the inner object
  				// before BeginOpen sees it.
- 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginOpen(ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+ 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginOpen(ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
  			}
 
  			/// <summary>
@@ -755,7 +755,7 @@
  			public IAsyncResult BeginOpen(System.TimeSpan timeout , AsyncCallback callback , object state ){
  				// The timeout is forwarded unchanged to the channel's timed BeginOpen. Wrapping
  				// works as in the untimed overload.
- 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginOpen(timeout, ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+ 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginOpen(timeout, ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
  			}
 
  			/// <summary>
@@ -788,7 +788,7 @@
  			[System.Runtime.InteropServices.DispIdAttribute(41)]
  			public IAsyncResult BeginOpen(System.TimeSpan timeout , AsyncCallback callback , VallaRel.ClrObject state ){
  				// This is the ClrObject-state variant of the timed BeginOpen.
- 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginOpen(timeout, ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+ 				return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelBase.BeginOpen(timeout, ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
  			}
 
  		// Close

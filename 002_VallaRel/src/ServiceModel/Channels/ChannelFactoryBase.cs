@@ -351,7 +351,7 @@ namespace VallaRel.ServiceModel.Channels
 			// The framework callback receives the raw async result and re-wraps it before calling
 			// the host, so the host only ever sees wrapped results. The state is unwrapped first,
 			// so the framework stores the underlying object.
-			return _ChannelFactoryBase.BeginClose ((ar) => { callback.Invoke (ar.Wrap<IAsyncResult> ()); }, 
+			return _ChannelFactoryBase.BeginClose ((ar) => { callback?.Invoke(ar.Wrap<IAsyncResult> ()); }, 
 				state.UnwrapObject ()).Wrap<IAsyncResult> ();
 		}
 
@@ -359,7 +359,7 @@ namespace VallaRel.ServiceModel.Channels
 		public IAsyncResult BeginClose (AsyncCallback callback, ClrObject state)
 		{
 			// Same as the overload above, except that the state arrives as a ClrObject.
-			return _ChannelFactoryBase.BeginClose ((ar) => { callback.Invoke (ar.Wrap<IAsyncResult> ()); },
+			return _ChannelFactoryBase.BeginClose ((ar) => { callback?.Invoke(ar.Wrap<IAsyncResult> ()); },
 				state.UnwrapObject ()).Wrap<IAsyncResult> ();
 		}
 
@@ -368,14 +368,14 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// The timeout bounds the whole close. The callback and state are handled as in the
 			// overloads without a timeout.
-			return _ChannelFactoryBase.BeginClose (timeout, (ar) => { callback.Invoke (ar.Wrap<IAsyncResult> ()); },
+			return _ChannelFactoryBase.BeginClose (timeout, (ar) => { callback?.Invoke(ar.Wrap<IAsyncResult> ()); },
 				state.UnwrapObject ()).Wrap<IAsyncResult> ();
 		}
 
 		[DispId(37)]
 		public IAsyncResult BeginClose (TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return _ChannelFactoryBase.BeginClose (timeout, (ar) => { callback.Invoke (ar.Wrap<IAsyncResult> ()); },
+			return _ChannelFactoryBase.BeginClose (timeout, (ar) => { callback?.Invoke(ar.Wrap<IAsyncResult> ()); },
 				state.UnwrapObject ()).Wrap<IAsyncResult> ();
 		}
 
@@ -384,28 +384,28 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// The open overloads mirror the close overloads, and the result handed back must later
 			// be passed to EndOpen.
-			return _ChannelFactoryBase.BeginOpen ((ar) => { callback.Invoke (ar.Wrap<IAsyncResult> ()); },
+			return _ChannelFactoryBase.BeginOpen ((ar) => { callback?.Invoke(ar.Wrap<IAsyncResult> ()); },
 				state.UnwrapObject ()).Wrap<IAsyncResult> ();
 		}
 
 		[DispId(39)]
 		public IAsyncResult BeginOpen (AsyncCallback callback, ClrObject state)
 		{
-			return _ChannelFactoryBase.BeginOpen ((ar) => { callback.Invoke (ar.Wrap<IAsyncResult> ()); },
+			return _ChannelFactoryBase.BeginOpen ((ar) => { callback?.Invoke(ar.Wrap<IAsyncResult> ()); },
 				state.UnwrapObject ()).Wrap<IAsyncResult> ();
 		}
 
 		[DispId(40)]
 		public IAsyncResult BeginOpen (TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return _ChannelFactoryBase.BeginOpen (timeout, (ar) => { callback.Invoke (ar.Wrap<IAsyncResult> ()); },
+			return _ChannelFactoryBase.BeginOpen (timeout, (ar) => { callback?.Invoke(ar.Wrap<IAsyncResult> ()); },
 				state.UnwrapObject ()).Wrap<IAsyncResult> ();
 		}
 
 		[DispId(41)]
 		public IAsyncResult BeginOpen (TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return _ChannelFactoryBase.BeginOpen (timeout, (ar) => { callback.Invoke (ar.Wrap<IAsyncResult> ()); },
+			return _ChannelFactoryBase.BeginOpen (timeout, (ar) => { callback?.Invoke(ar.Wrap<IAsyncResult> ()); },
 				state.UnwrapObject ()).Wrap<IAsyncResult> ();
 		}
 		[DispId(42)]

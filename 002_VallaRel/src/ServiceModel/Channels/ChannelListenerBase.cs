@@ -251,12 +251,12 @@ namespace VallaRel.ServiceModel.Channels
 			// The host's state is unwrapped before WCF sees it, and the async result is wrapped
 			// both for the callback and for the return value. Hand that same wrapper to
 			// EndWaitForChannel, which unwraps it again.
-			return _channellistenerbase.BeginWaitForChannel(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginWaitForChannel(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(36)]
 		public IAsyncResult BeginWaitForChannel(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return _channellistenerbase.BeginWaitForChannel(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginWaitForChannel(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(37)]
 		public bool EndWaitForChannel(IAsyncResult result)
@@ -276,42 +276,42 @@ namespace VallaRel.ServiceModel.Channels
 		public IAsyncResult BeginClose(AsyncCallback callback, object state)
 		{
 			// The overloads without a timeout use the listener's default close timeout.
-			return _channellistenerbase.BeginClose(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginClose(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(40)]
 		public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
 		{
-			return _channellistenerbase.BeginClose(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginClose(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(41)]
 		public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return _channellistenerbase.BeginClose(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginClose(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(42)]
 		public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return _channellistenerbase.BeginClose(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginClose(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(43)]
 		public IAsyncResult BeginOpen(AsyncCallback callback, object state)
 		{
-			return _channellistenerbase.BeginOpen(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginOpen(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(44)]
 		public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
 		{
-			return _channellistenerbase.BeginOpen(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginOpen(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(45)]
 		public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return _channellistenerbase.BeginOpen(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginOpen(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(46)]
 		public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return _channellistenerbase.BeginOpen(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+			return _channellistenerbase.BeginOpen(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
 		}
 		[DispId(47)]
 		public void Close()

@@ -297,26 +297,26 @@ namespace VallaRel.ServiceModel.Channels
 			// The completion callback receives a wrapped IAsyncResult, and the state is unwrapped
 			// before the manager sees it. A null callback makes the lambda throw
 			// NullReferenceException when the close completes, not here.
-			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose(ar => callback( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
+			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose(ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 
 		[System.Runtime.InteropServices.DispId(33)]
 		public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
         {
-			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose(ar => callback( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
+			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose(ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 
 		[System.Runtime.InteropServices.DispId(34)]
 		public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
         {
 			// The cast is an identity conversion; the timeout goes to the manager unchanged.
-			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose((System.TimeSpan)timeout, ar => callback( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
+			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose((System.TimeSpan)timeout, ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 
 		[System.Runtime.InteropServices.DispId(35)]
 		public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose((System.TimeSpan)timeout, ar => callback( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
+			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose((System.TimeSpan)timeout, ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 
 		[System.Runtime.InteropServices.DispId(36)]
@@ -324,25 +324,25 @@ namespace VallaRel.ServiceModel.Channels
         {
 			// Same wrapping rules as BeginClose. The returned wrapper is what EndOpen expects
 			// back.
-			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginOpen(ar => callback( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
+			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginOpen(ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 
 		[System.Runtime.InteropServices.DispId(37)]
 		public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginOpen(ar => callback( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
+			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginOpen(ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 
 		[System.Runtime.InteropServices.DispId(38)]
 		public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
-			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginOpen((System.TimeSpan)timeout, ar => callback( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
+			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginOpen((System.TimeSpan)timeout, ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 
 		[System.Runtime.InteropServices.DispId(39)]
 		public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginOpen((System.TimeSpan)timeout, ar => callback( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
+			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginOpen((System.TimeSpan)timeout, ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 
 		[System.Runtime.InteropServices.DispId(40)]

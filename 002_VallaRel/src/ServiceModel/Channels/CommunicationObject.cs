@@ -349,7 +349,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(32)]
         public IAsyncResult BeginClose(AsyncCallback callback, object state)
         {
-            return _CommunicationObject.BeginClose(new System.AsyncCallback(ar => {callback(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _CommunicationObject.BeginClose(new System.AsyncCallback(ar => {callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         
         /// <summary>
@@ -359,7 +359,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(33)]
         public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
         {
-            return _CommunicationObject.BeginClose(new System.AsyncCallback(ar => {callback(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _CommunicationObject.BeginClose(new System.AsyncCallback(ar => {callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         
         /// <summary>
@@ -368,13 +368,13 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(34)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return _CommunicationObject.BeginClose((System.TimeSpan) timeout, new System.AsyncCallback(ar => {callback(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _CommunicationObject.BeginClose((System.TimeSpan) timeout, new System.AsyncCallback(ar => {callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         
         [DispId(35)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return _CommunicationObject.BeginClose((System.TimeSpan) timeout, new System.AsyncCallback(ar => {callback(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _CommunicationObject.BeginClose((System.TimeSpan) timeout, new System.AsyncCallback(ar => {callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         
         /// <summary>
@@ -383,13 +383,13 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(36)]
         public IAsyncResult BeginOpen(AsyncCallback callback, object state)
         {
-            return _CommunicationObject.BeginOpen(new System.AsyncCallback(ar => {callback(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _CommunicationObject.BeginOpen(new System.AsyncCallback(ar => {callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         
         [DispId(37)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-            return _CommunicationObject.BeginOpen(new System.AsyncCallback(ar => {callback(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _CommunicationObject.BeginOpen(new System.AsyncCallback(ar => {callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         
         /// <summary>
@@ -398,13 +398,13 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(38)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return _CommunicationObject.BeginOpen((System.TimeSpan) timeout, new System.AsyncCallback(ar => {callback(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _CommunicationObject.BeginOpen((System.TimeSpan) timeout, new System.AsyncCallback(ar => {callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         
         [DispId(39)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return _CommunicationObject.BeginOpen((System.TimeSpan) timeout, new System.AsyncCallback(ar => {callback(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _CommunicationObject.BeginOpen((System.TimeSpan) timeout, new System.AsyncCallback(ar => {callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         
         [DispId(40)]

@@ -78,7 +78,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             // State is unwrapped before it goes to the framework, so the framework result carries
             // the original object.
-            return ClrUtils.Wrap<IAsyncResult>(_CorrelationCallbackMessageProperty.BeginFinalizeCorrelation(message, timeout, new System.AsyncCallback(ar =>  callback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_CorrelationCallbackMessageProperty.BeginFinalizeCorrelation(message, timeout, new System.AsyncCallback(ar =>  callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
         }	
 
     
@@ -88,7 +88,7 @@ namespace VallaRel.ServiceModel.Channels
         [System.Runtime.InteropServices.DispId(4)]
         public IAsyncResult BeginFinalizeCorrelation(VallaRel.ServiceModel.Channels.Message message, System.TimeSpan timeout, VallaRel.AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_CorrelationCallbackMessageProperty.BeginFinalizeCorrelation(message, timeout, new System.AsyncCallback(ar =>  callback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_CorrelationCallbackMessageProperty.BeginFinalizeCorrelation(message, timeout, new System.AsyncCallback(ar =>  callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
         }	
 
     

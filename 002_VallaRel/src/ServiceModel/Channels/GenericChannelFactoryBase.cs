@@ -366,7 +366,7 @@ namespace VallaRel.ServiceModel.Channels
             // the host, not the raw runtime object. The callback runs when the wrapped instance
             // completes the operation, possibly on another thread.
             return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(Object)),
-                              (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
+                              (object)(new AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
 
@@ -376,7 +376,7 @@ namespace VallaRel.ServiceModel.Channels
             // The ClrObject state is still declared as Object in the type array, so this resolves
             // to the same BeginClose(AsyncCallback, Object) overload as the Object form.
             return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(Object)),
-                              (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
+                              (object)(new AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
 
@@ -387,7 +387,7 @@ namespace VallaRel.ServiceModel.Channels
             // state. Swapping entries selects a different overload or none.
             return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(Object)),
                               (object)(timeout),
-                              (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
+                              (object)(new AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
 
@@ -396,7 +396,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(Object)),
                               (object)(timeout),
-                              (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
+                              (object)(new AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
 
@@ -404,7 +404,7 @@ namespace VallaRel.ServiceModel.Channels
         public IAsyncResult BeginOpen(AsyncCallback callback, Object state)
         {
             return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(Object)),
-                              (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
+                              (object)(new AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
 
@@ -412,7 +412,7 @@ namespace VallaRel.ServiceModel.Channels
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
             return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(Object)),
-                              (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
+                              (object)(new AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
 
@@ -421,7 +421,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(Object)),
                               (object)(timeout),
-                              (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
+                              (object)(new AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
 
@@ -430,7 +430,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(Object)),
                               (object)(timeout),
-                              (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
+                              (object)(new AsyncCallback((ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
 

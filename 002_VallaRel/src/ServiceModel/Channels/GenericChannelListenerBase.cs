@@ -294,7 +294,7 @@ namespace VallaRel.ServiceModel.Channels
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel"
         , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
-        , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     /// <summary>
     /// Same as the object-state overload; the ClrObject state is passed through as the object
@@ -305,21 +305,21 @@ namespace VallaRel.ServiceModel.Channels
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel"
         , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
-        , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(39)]
     public IAsyncResult BeginAcceptChannel(TimeSpan timeout, AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel"
         , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
-        , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { timeout, new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(40)]
     public IAsyncResult BeginAcceptChannel(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel"
         , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
-        , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { timeout, new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(41)]
     public object EndAcceptChannel(IAsyncResult result)
@@ -365,14 +365,14 @@ namespace VallaRel.ServiceModel.Channels
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginWaitForChannel"
         , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
-        , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { timeout, new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(47)]
     public IAsyncResult BeginWaitForChannel(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginWaitForChannel"
         , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
-        , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { timeout, new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(48)]
     public bool EndWaitForChannel(IAsyncResult result)
@@ -394,56 +394,56 @@ namespace VallaRel.ServiceModel.Channels
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginClose"
         , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
-        , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(51)]
     public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginClose"
         , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
-        , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(52)]
     public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginClose"
         , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
-        , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { timeout, new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(53)]
     public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginClose"
         , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
-        , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { timeout, new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(54)]
     public IAsyncResult BeginOpen(AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginOpen"
         , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
-        , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(55)]
     public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginOpen"
         , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
-        , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(56)]
     public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginOpen"
         , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
-        , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { timeout, new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(57)]
     public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginOpen"
         , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
-        , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
+        , new object[] { timeout, new AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(58)]
     public void Close()

@@ -82,7 +82,7 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// The callback gets a wrapped result, and host state is unwrapped before it goes in. A
 			// null callback would throw only when the operation completes, not here.
-			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest((ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
@@ -93,21 +93,21 @@ namespace VallaRel.ServiceModel.Channels
 		[System.Runtime.InteropServices.DispId(4)]
 		public IAsyncResult BeginReceiveRequest(AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest((ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
 		[System.Runtime.InteropServices.DispId(5)]
 		public IAsyncResult BeginReceiveRequest(TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest(timeout, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest(timeout, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
 		[System.Runtime.InteropServices.DispId(6)]
 		public IAsyncResult BeginReceiveRequest(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest(timeout, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest(timeout, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
@@ -140,14 +140,14 @@ namespace VallaRel.ServiceModel.Channels
 		[System.Runtime.InteropServices.DispId(9)]
 		public IAsyncResult BeginTryReceiveRequest(TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginTryReceiveRequest(timeout, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginTryReceiveRequest(timeout, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
 		[System.Runtime.InteropServices.DispId(10)]
 		public IAsyncResult BeginTryReceiveRequest(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginTryReceiveRequest(timeout, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginTryReceiveRequest(timeout, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
@@ -176,14 +176,14 @@ namespace VallaRel.ServiceModel.Channels
 		[System.Runtime.InteropServices.DispId(13)]
 		public IAsyncResult BeginWaitForRequest(TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginWaitForRequest(timeout, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginWaitForRequest(timeout, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
 		[System.Runtime.InteropServices.DispId(14)]
 		public IAsyncResult BeginWaitForRequest(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginWaitForRequest(timeout, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginWaitForRequest(timeout, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 

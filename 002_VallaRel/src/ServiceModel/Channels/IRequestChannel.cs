@@ -93,28 +93,28 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// The callback is adapted so the host receives a wrapped async result, and host state
 			// is unwrapped before it reaches the channel.
-			return ClrUtils.Wrap<IAsyncResult>(_IRequestChannel.BeginRequest(message, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IRequestChannel.BeginRequest(message, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
 		[System.Runtime.InteropServices.DispId(5)]
 		public IAsyncResult BeginRequest(VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IRequestChannel.BeginRequest(message, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IRequestChannel.BeginRequest(message, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
 		[System.Runtime.InteropServices.DispId(6)]
 		public IAsyncResult BeginRequest(VallaRel.ServiceModel.Channels.Message message, TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IRequestChannel.BeginRequest(message, timeout, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IRequestChannel.BeginRequest(message, timeout, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 
 		[System.Runtime.InteropServices.DispId(7)]
 		public IAsyncResult BeginRequest(VallaRel.ServiceModel.Channels.Message message, TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_IRequestChannel.BeginRequest(message, timeout, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_IRequestChannel.BeginRequest(message, timeout, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}
 

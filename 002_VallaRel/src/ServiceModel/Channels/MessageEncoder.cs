@@ -71,12 +71,12 @@ namespace VallaRel.ServiceModel.Channels
         /// being handed to the encoder.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public IAsyncResult BeginWriteMessage(Message message, Stream stream, AsyncCallback callback, object state) => ClrUtils.Wrap<IAsyncResult>(_MessageEncoder.BeginWriteMessage(message, stream, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+        public IAsyncResult BeginWriteMessage(Message message, Stream stream, AsyncCallback callback, object state) => ClrUtils.Wrap<IAsyncResult>(_MessageEncoder.BeginWriteMessage(message, stream, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         /// <summary>
         /// Overload taking state as a host object; the behaviour matches the plain-object overload.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        public IAsyncResult BeginWriteMessage(Message message, Stream stream, AsyncCallback callback, ClrObject state) => ClrUtils.Wrap<IAsyncResult>(_MessageEncoder.BeginWriteMessage(message, stream, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+        public IAsyncResult BeginWriteMessage(Message message, Stream stream, AsyncCallback callback, ClrObject state) => ClrUtils.Wrap<IAsyncResult>(_MessageEncoder.BeginWriteMessage(message, stream, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         /// <summary>
         /// The result is unwrapped back to the framework async result that the encoder expects.
         /// </summary>

@@ -72,12 +72,12 @@ namespace VallaRel.ServiceModel.Channels
             // The framework callback receives a raw IAsyncResult, which is wrapped before it
             // reaches the COM callback. The same wrapper type is returned, so EndWriteBodyContents
             // must be given that wrapper to be unwrapped.
-            return _Message.BeginWriteBodyContents((System.Xml.XmlDictionaryWriter)writer, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _Message.BeginWriteBodyContents((System.Xml.XmlDictionaryWriter)writer, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         [DispId(11)]
         public IAsyncResult BeginWriteBodyContents(XmlDictionaryWriter writer, AsyncCallback callback, ClrObject state)
         {
-            return _Message.BeginWriteBodyContents((System.Xml.XmlDictionaryWriter)writer, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); ;
+            return _Message.BeginWriteBodyContents((System.Xml.XmlDictionaryWriter)writer, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>(); ;
         }
         [DispId(12)]
         public void EndWriteBodyContents(IAsyncResult result)
@@ -136,12 +136,12 @@ namespace VallaRel.ServiceModel.Channels
         {
             // The state is unwrapped before being passed down, so the framework sees the raw
             // object, while the COM caller's AsyncState goes through the wrapped result.
-            return _Message.BeginWriteMessage((System.Xml.XmlDictionaryWriter)writer, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _Message.BeginWriteMessage((System.Xml.XmlDictionaryWriter)writer, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         [DispId(23)]
         public IAsyncResult BeginWriteMessage(XmlDictionaryWriter writer, AsyncCallback callback, ClrObject state)
         {
-            return _Message.BeginWriteMessage((System.Xml.XmlDictionaryWriter)writer, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+            return _Message.BeginWriteMessage((System.Xml.XmlDictionaryWriter)writer, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
         }
         [DispId(24)]
         public void EndWriteMessage(IAsyncResult result)

@@ -115,25 +115,25 @@ namespace VallaRel.ServiceModel.Channels
 		[DispId(9)]
 		public IAsyncResult BeginAbandon(TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginAbandon(timeout, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginAbandon(timeout, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(10)]
 		public IAsyncResult BeginAbandon(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginAbandon(timeout, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginAbandon(timeout, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(11)]
 		public IAsyncResult BeginAbandon(Exception exception, TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginAbandon((System.Exception)exception, timeout, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginAbandon((System.Exception)exception, timeout, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(12)]
 		public IAsyncResult BeginAbandon(Exception exception, TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginAbandon((System.Exception)exception, timeout, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginAbandon((System.Exception)exception, timeout, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		/// <summary>
@@ -142,13 +142,13 @@ namespace VallaRel.ServiceModel.Channels
 		[DispId(13)]
 		public IAsyncResult BeginComplete(TimeSpan timeout, AsyncCallback callback, object state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginComplete(timeout, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginComplete(timeout, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(14)]
 		public IAsyncResult BeginComplete(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginComplete(timeout, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_ReceiveContext.BeginComplete(timeout, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(15)]

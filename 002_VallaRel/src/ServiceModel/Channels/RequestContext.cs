@@ -91,7 +91,7 @@ namespace VallaRel.ServiceModel.Channels {
 		public IAsyncResult BeginReply(Message message, AsyncCallback callback, object state) {
 			System.AsyncCallback V_0 = new System.AsyncCallback(
 				delegate(System.IAsyncResult ar) {
-					callback(ClrUtils.Wrap<IAsyncResult>(ar));
+					callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 					return;
 				});
 			// State is unwrapped before it is handed over, so the framework holds the inner object
@@ -107,7 +107,7 @@ namespace VallaRel.ServiceModel.Channels {
 		public IAsyncResult BeginReply(Message message, AsyncCallback callback, ClrObject state) {
 			System.AsyncCallback V_0 = new System.AsyncCallback(
 				delegate(System.IAsyncResult ar) {
-					callback(ClrUtils.Wrap<IAsyncResult>(ar));
+					callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 					return;
 				});
 			object V_1 = ClrUtils.UnwrapObject(state);
@@ -121,7 +121,7 @@ namespace VallaRel.ServiceModel.Channels {
 		public IAsyncResult BeginReply(Message message, TimeSpan timeout, AsyncCallback callback, object state) {
 			System.AsyncCallback V_0 = new System.AsyncCallback(
 				delegate(System.IAsyncResult ar) {
-					callback(ClrUtils.Wrap<IAsyncResult>(ar));
+					callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 					return;
 				});
 			object V_1 = ClrUtils.UnwrapObject(state);
@@ -135,7 +135,7 @@ namespace VallaRel.ServiceModel.Channels {
 		public IAsyncResult BeginReply(Message message, TimeSpan timeout, AsyncCallback callback, ClrObject state) {
 			System.AsyncCallback V_0 = new System.AsyncCallback(
 				delegate(System.IAsyncResult ar) {
-					callback(ClrUtils.Wrap<IAsyncResult>(ar));
+					callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 					return;
 				});
 			object V_1 = ClrUtils.UnwrapObject(state);

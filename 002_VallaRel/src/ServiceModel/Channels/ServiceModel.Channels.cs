@@ -60,7 +60,7 @@ return (VallaRel.ServiceModel.Channels.Message)_IInputChannel.Receive((System.Ti
 // The native callback is adapted so the host receives a wrapped IAsyncResult rather than the raw
 // one; state is unwrapped first so the channel sees the underlying object, and the same object
 // comes back through AsyncState.
-return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive(new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive(new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 /// <summary>
 /// Same dispatch as the object overload; a separate number exists so a host passing a ClrObject
@@ -68,15 +68,15 @@ return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive(new System.Async
 /// </summary>
 [DispId(4)] public IAsyncResult BeginReceive(VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive(new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive(new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(5)] public IAsyncResult BeginReceive(TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(6)] public IAsyncResult BeginReceive(TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 /// <summary>
 /// The result must be one returned by a BeginReceive on this wrapper, since it is unwrapped back to
@@ -102,11 +102,11 @@ return result;
 }
 [DispId(9)] public IAsyncResult BeginTryReceive(TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginTryReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginTryReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(10)] public IAsyncResult BeginTryReceive(TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginTryReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginTryReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 /// <summary>
 /// Pairs only with BeginTryReceive on this channel; the out value is defaulted first and then
@@ -126,11 +126,11 @@ return _IInputChannel.WaitForMessage((System.TimeSpan)timeout);
 }
 [DispId(13)] public IAsyncResult BeginWaitForMessage(TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginWaitForMessage((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginWaitForMessage((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(14)] public IAsyncResult BeginWaitForMessage(TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginWaitForMessage((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginWaitForMessage((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(15)] public bool EndWaitForMessage(IAsyncResult result)
 {
@@ -199,19 +199,19 @@ _IOutputChannel.Send((System.ServiceModel.Channels.Message)message, (System.Time
 {
 // The host callback runs on whatever thread completes the send, with the completion wrapped before
 // it is passed on.
-return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(5)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(6)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, (System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, (System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(7)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, (System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, (System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 /// <summary>
 /// The result must come from a BeginSend on this wrapper, because it is unwrapped to the channel's
@@ -272,19 +272,19 @@ _IDuplexSession.CloseOutputSession((System.TimeSpan)timeout);
 {
 // State is unwrapped before passing it on, so a ClrObject handle and a plain object reach the
 // session as the same underlying value.
-return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession(new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession(new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(3)] public IAsyncResult BeginCloseOutputSession(VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession(new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession(new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(4)] public IAsyncResult BeginCloseOutputSession(TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 [DispId(5)] public IAsyncResult BeginCloseOutputSession(TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
-return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
+return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
 /// <summary>
 /// Accepts only a result from BeginCloseOutputSession on this wrapper, since it is unwrapped before

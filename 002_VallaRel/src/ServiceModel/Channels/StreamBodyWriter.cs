@@ -85,13 +85,13 @@ namespace VallaRel.ServiceModel.Channels
         {
             // The callback is adapted so the COM caller receives a wrapped IAsyncResult, and state
             // is unwrapped before it reaches WCF.
-            return ClrUtils.Wrap<IAsyncResult>(_StreamBodyWriter.BeginWriteBodyContents(writer, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_StreamBodyWriter.BeginWriteBodyContents(writer, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(4)]
         public IAsyncResult BeginWriteBodyContents(XmlDictionaryWriter writer, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_StreamBodyWriter.BeginWriteBodyContents(writer, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_StreamBodyWriter.BeginWriteBodyContents(writer, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(5)]

@@ -94,13 +94,13 @@ namespace VallaRel.ServiceModel.Channels
     {
       // The callback receives a wrapped IAsyncResult, and the state is unwrapped first. Pass the
       // returned wrapper to EndAcceptUpgrade.
-      return _StreamSecurityUpgradeAcceptor.BeginAcceptUpgrade((System.IO.Stream)stream, (ar) => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamSecurityUpgradeAcceptor.BeginAcceptUpgrade((System.IO.Stream)stream, (ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(4)]
     public IAsyncResult BeginAcceptUpgrade(VallaRel.IO.Stream stream, AsyncCallback callback, ClrObject state)
     {
-      return _StreamSecurityUpgradeAcceptor.BeginAcceptUpgrade((System.IO.Stream)stream, (ar) => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamSecurityUpgradeAcceptor.BeginAcceptUpgrade((System.IO.Stream)stream, (ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(5)]

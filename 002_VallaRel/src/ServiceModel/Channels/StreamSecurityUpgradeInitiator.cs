@@ -98,7 +98,7 @@ namespace VallaRel.ServiceModel.Channels
             return  ClrUtils.Wrap<IAsyncResult>(((System.ServiceModel.Channels.StreamUpgradeInitiator)_StreamSecurityUpgradeInitiator).BeginInitiateUpgrade((System.IO.Stream)stream, delegate(System.IAsyncResult ar)
             {
                 // A null callback is wrapped anyway and throws here when the operation completes.
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));
         }
@@ -108,7 +108,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             return  ClrUtils.Wrap<IAsyncResult>(((System.ServiceModel.Channels.StreamUpgradeInitiator)_StreamSecurityUpgradeInitiator).BeginInitiateUpgrade((System.IO.Stream)stream, delegate(System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));
         }

@@ -90,7 +90,7 @@ namespace VallaRel.ServiceModel.Channels
             {
                 // A null callback is passed through as a non-null delegate, so completion then
                 // throws NullReferenceException inside this lambda.
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));
         }
@@ -100,7 +100,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             return  ClrUtils.Wrap<IAsyncResult>(_StreamUpgradeAcceptor.BeginAcceptUpgrade((System.IO.Stream)stream, delegate(System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));
         }

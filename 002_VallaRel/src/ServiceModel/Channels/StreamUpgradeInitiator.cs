@@ -84,7 +84,7 @@ namespace VallaRel.ServiceModel.Channels
             return  ClrUtils.Wrap<IAsyncResult>(_StreamUpgradeInitiator.BeginInitiateUpgrade((System.IO.Stream)stream, delegate(System.IAsyncResult ar)
             {
                 // A null callback is not checked and throws here when the operation completes.
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));
         }
@@ -94,7 +94,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             return  ClrUtils.Wrap<IAsyncResult>(_StreamUpgradeInitiator.BeginInitiateUpgrade((System.IO.Stream)stream, delegate(System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));
         }

@@ -409,51 +409,51 @@ namespace VallaRel.ServiceModel.Channels
       // The callback is wrapped so the native side receives a wrapped IAsyncResult. The state is
       // unwrapped so the provider holds the underlying object. The returned wrapper is the value
       // EndClose expects.
-      return _StreamUpgradeProvider.BeginClose((ar) => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamUpgradeProvider.BeginClose((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(37)]
     public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
     {
-      return _StreamUpgradeProvider.BeginClose((ar) => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamUpgradeProvider.BeginClose((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(38)]
     public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
     {
       // Same as the untimed overload, with the timeout passed straight through to the provider.
-      return _StreamUpgradeProvider.BeginClose((System.TimeSpan)timeout, (System.AsyncCallback)((ar) => callback(ar.Wrap<IAsyncResult>())), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamUpgradeProvider.BeginClose((System.TimeSpan)timeout, (System.AsyncCallback)((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>())), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(39)]
     public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
-      return _StreamUpgradeProvider.BeginClose((System.TimeSpan)timeout, (System.AsyncCallback)((ar) => callback(ar.Wrap<IAsyncResult>())), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamUpgradeProvider.BeginClose((System.TimeSpan)timeout, (System.AsyncCallback)((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>())), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(40)]
     public IAsyncResult BeginOpen(AsyncCallback callback, object state)
     {
       // Same wrapping as BeginClose. Pass the returned value to EndOpen.
-      return _StreamUpgradeProvider.BeginOpen((ar) => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamUpgradeProvider.BeginOpen((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(41)]
     public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
     {
-      return _StreamUpgradeProvider.BeginOpen((ar) => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamUpgradeProvider.BeginOpen((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(42)]
     public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
     {
-      return _StreamUpgradeProvider.BeginOpen((System.TimeSpan)timeout, (System.AsyncCallback)((ar) => callback(ar.Wrap<IAsyncResult>())), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamUpgradeProvider.BeginOpen((System.TimeSpan)timeout, (System.AsyncCallback)((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>())), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(43)]
     public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
-      return _StreamUpgradeProvider.BeginOpen((System.TimeSpan)timeout, (System.AsyncCallback)((ar) => callback(ar.Wrap<IAsyncResult>())), state.UnwrapObject()).Wrap<IAsyncResult>();
+      return _StreamUpgradeProvider.BeginOpen((System.TimeSpan)timeout, (System.AsyncCallback)((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>())), state.UnwrapObject()).Wrap<IAsyncResult>();
     }
 
     [DispId(44)]

@@ -107,13 +107,13 @@ namespace VallaRel.ServiceModel.Channels
           [DispId(4)]
           public IAsyncResult BeginWaitForChannel(TimeSpan timeout, AsyncCallback callback, object state)
           {
-               return _IChannelListener.BeginWaitForChannel(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _IChannelListener.BeginWaitForChannel(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           [DispId(5)]
           public IAsyncResult BeginWaitForChannel(TimeSpan timeout, AsyncCallback callback, VallaRel.ClrObject state)
           {
-               return _IChannelListener.BeginWaitForChannel(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _IChannelListener.BeginWaitForChannel(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           /// <summary>

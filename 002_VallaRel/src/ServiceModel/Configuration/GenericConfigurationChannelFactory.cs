@@ -534,14 +534,14 @@ namespace VallaRel.ServiceModel.Configuration
             // The host callback is not passed to the factory directly. A new AsyncCallback
             // receives the CLR IAsyncResult and hands the host a wrapped one, so the host sees the
             // same wrapper type that this method returns.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
         [DispId(62)]
         public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
         {
             // A ClrObject state is passed under the object parameter type, so it selects the same
             // BeginClose(AsyncCallback, object) overload as the version above.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
         [DispId(63)]
@@ -549,12 +549,12 @@ namespace VallaRel.ServiceModel.Configuration
         {
             // The timeout comes first, matching BeginClose(TimeSpan, AsyncCallback, object).
             // Moving it would change the overload that gets selected.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
         [DispId(64)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
         [DispId(65)]
@@ -562,23 +562,23 @@ namespace VallaRel.ServiceModel.Configuration
         {
             // Completion reaches the host through the same wrapping lambda as BeginClose. The
             // state argument is passed through unchanged.
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
         [DispId(66)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
         [DispId(67)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
         [DispId(68)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
         [DispId(69)]

@@ -547,7 +547,7 @@ namespace VallaRel.ServiceModel.Configuration {
         // passed back through Wrap<IAsyncResult>() instead of as the raw framework object. The
         // parameter types listed select the BeginClose(AsyncCallback, object) overload by exact
         // signature, so they must stay in step with the argument array.
-        return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(System.Object)), new object[]{new System.AsyncCallback(ar => callback.Invoke(ar.Wrap<IAsyncResult>())), state});
+        return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(System.Object)), new object[]{new System.AsyncCallback(ar => callback?.Invoke(ar.Wrap<IAsyncResult>())), state});
         }
 
         [DispId(68)]
@@ -556,7 +556,7 @@ namespace VallaRel.ServiceModel.Configuration {
         // This overload differs only in taking a ClrObject state. The type array still names
         // System.Object, because the target overload's parameter is declared as object and
         // reflection matches declared types, not the runtime type of the argument.
-        return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(System.Object)), new object[]{new System.AsyncCallback(ar => callback.Invoke(ar.Wrap<IAsyncResult>())), state});
+        return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(System.Object)), new object[]{new System.AsyncCallback(ar => callback?.Invoke(ar.Wrap<IAsyncResult>())), state});
         }
 
         [DispId(69)]
@@ -565,13 +565,13 @@ namespace VallaRel.ServiceModel.Configuration {
         // The timeout comes first here, and in the type array, because the framework overload is
         // BeginClose(TimeSpan, AsyncCallback, object). Reordering either array alone makes the
         // lookup fail or pass arguments to the wrong parameters.
-        return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object)), new object[]{timeout, new System.AsyncCallback(ar => callback.Invoke(ar.Wrap<IAsyncResult>())), state});
+        return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object)), new object[]{timeout, new System.AsyncCallback(ar => callback?.Invoke(ar.Wrap<IAsyncResult>())), state});
         }
 
         [DispId(70)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-        return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object)), new object[]{timeout, new System.AsyncCallback(ar => callback.Invoke(ar.Wrap<IAsyncResult>())), state});
+        return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object)), new object[]{timeout, new System.AsyncCallback(ar => callback?.Invoke(ar.Wrap<IAsyncResult>())), state});
         }
 
         [DispId(71)]
@@ -579,25 +579,25 @@ namespace VallaRel.ServiceModel.Configuration {
         {
         // This uses the same callback wrapping as BeginClose, so the host always receives a
         // wrapped IAsyncResult. The host must hand that same result to EndOpen.
-        return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(System.Object)), new object[]{new System.AsyncCallback(ar => callback.Invoke(ar.Wrap<IAsyncResult>())), state});
+        return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(System.Object)), new object[]{new System.AsyncCallback(ar => callback?.Invoke(ar.Wrap<IAsyncResult>())), state});
         }
 
         [DispId(72)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-        return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(System.Object)), new object[]{new System.AsyncCallback(ar => callback.Invoke(ar.Wrap<IAsyncResult>())), state});
+        return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(System.Object)), new object[]{new System.AsyncCallback(ar => callback?.Invoke(ar.Wrap<IAsyncResult>())), state});
         }
 
         [DispId(73)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
-        return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object)), new object[]{timeout, new System.AsyncCallback(ar => callback.Invoke(ar.Wrap<IAsyncResult>())), state});
+        return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object)), new object[]{timeout, new System.AsyncCallback(ar => callback?.Invoke(ar.Wrap<IAsyncResult>())), state});
         }
 
         [DispId(74)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-        return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object)), new object[]{timeout, new System.AsyncCallback(ar => callback.Invoke(ar.Wrap<IAsyncResult>())), state});
+        return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object)), new object[]{timeout, new System.AsyncCallback(ar => callback?.Invoke(ar.Wrap<IAsyncResult>())), state});
         }
 
         [DispId(75)]

@@ -84,7 +84,7 @@ namespace VallaRel.ServiceModel.Description {
         public IAsyncResult BeginGet(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state) {  
             // The callback is wrapped in a lambda so the caller receives a wrapped IAsyncResult
             // and not the framework one; the state is unwrapped before it is handed on.
-            return ClrUtils.Wrap<IAsyncResult>( _IMetadataExchange.BeginGet((System.ServiceModel.Channels.Message) request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); 
+            return ClrUtils.Wrap<IAsyncResult>( _IMetadataExchange.BeginGet((System.ServiceModel.Channels.Message) request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); 
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace VallaRel.ServiceModel.Description {
         public IAsyncResult BeginGet(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state) {  
             // Same as the object overload; this one lets callers pass a ClrObject state that is
             // unwrapped to its framework value.
-            return ClrUtils.Wrap<IAsyncResult>( _IMetadataExchange.BeginGet((System.ServiceModel.Channels.Message) request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); 
+            return ClrUtils.Wrap<IAsyncResult>( _IMetadataExchange.BeginGet((System.ServiceModel.Channels.Message) request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state))); 
         }
 
         /// <summary>

@@ -621,7 +621,7 @@ namespace VallaRel.ServiceModel.Description
             return ClrUtils.Wrap<IAsyncResult>(System.ServiceModel.Description.MetadataResolver.BeginResolve(
                 (System.Type)contract,
                 (System.ServiceModel.EndpointAddress)address,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         /// <summary>
@@ -642,7 +642,7 @@ namespace VallaRel.ServiceModel.Description
             return ClrUtils.Wrap<IAsyncResult>(System.ServiceModel.Description.MetadataResolver.BeginResolve(
                 (System.Type)contract,
                 (System.ServiceModel.EndpointAddress)address,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(8)]
@@ -659,7 +659,7 @@ namespace VallaRel.ServiceModel.Description
             return ClrUtils.Wrap<IAsyncResult>(System.ServiceModel.Description.MetadataResolver.BeginResolve(
                 (IEnumerable<System.ServiceModel.Description.ContractDescription>)ClrUtils.UnwrapObject(contracts),
                 (System.ServiceModel.EndpointAddress)address,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(9)]
@@ -676,7 +676,7 @@ namespace VallaRel.ServiceModel.Description
             return ClrUtils.Wrap<IAsyncResult>(System.ServiceModel.Description.MetadataResolver.BeginResolve(
                 (IEnumerable<System.ServiceModel.Description.ContractDescription>)ClrUtils.UnwrapObject(contracts),
                 (System.ServiceModel.EndpointAddress)address,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(10)]
@@ -696,7 +696,7 @@ namespace VallaRel.ServiceModel.Description
                 (IEnumerable<System.ServiceModel.Description.ContractDescription>)ClrUtils.UnwrapObject(contracts),
                 (System.ServiceModel.EndpointAddress)address,
                 (System.ServiceModel.Description.MetadataExchangeClient)client,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(11)]
@@ -716,7 +716,7 @@ namespace VallaRel.ServiceModel.Description
                 (IEnumerable<System.ServiceModel.Description.ContractDescription>)ClrUtils.UnwrapObject(contracts),
                 (System.ServiceModel.EndpointAddress)address,
                 (System.ServiceModel.Description.MetadataExchangeClient)client,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(12)]
@@ -736,7 +736,7 @@ namespace VallaRel.ServiceModel.Description
                 (System.Type)contract,
                 (System.Uri)address,
                 mode,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(13)]
@@ -756,7 +756,7 @@ namespace VallaRel.ServiceModel.Description
                 (System.Type)contract,
                 (System.Uri)address,
                 mode,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(14)]
@@ -776,7 +776,7 @@ namespace VallaRel.ServiceModel.Description
                 (IEnumerable<System.ServiceModel.Description.ContractDescription>)ClrUtils.UnwrapObject(contracts),
                 (System.Uri)address,
                 mode,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(15)]
@@ -796,7 +796,7 @@ namespace VallaRel.ServiceModel.Description
                 (IEnumerable<System.ServiceModel.Description.ContractDescription>)ClrUtils.UnwrapObject(contracts),
                 (System.Uri)address,
                 mode,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(16)]
@@ -819,7 +819,7 @@ namespace VallaRel.ServiceModel.Description
                 (System.Uri)address,
                 mode,
                 (System.ServiceModel.Description.MetadataExchangeClient)client,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(17)]
@@ -842,7 +842,7 @@ namespace VallaRel.ServiceModel.Description
                 (System.Uri)address,
                 mode,
                 (System.ServiceModel.Description.MetadataExchangeClient)client,
-                new System.AsyncCallback(ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
+                new System.AsyncCallback(ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))),
                 ClrUtils.UnwrapObject(asyncState)));
         }
         /// <summary>

@@ -177,12 +177,12 @@ namespace VallaRel.ServiceModel.Discovery
 			// The native callback receives a native IAsyncResult, so it is wrapped before the
 			// host's callback sees it; EndAnnounceOnline unwraps it again, so the host must pass
 			// back the wrapped result it was given.
-			return ClrUtils.Wrap<IAsyncResult>(_AnnouncementClient.BeginAnnounceOnline(discoveryMetadata, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_AnnouncementClient.BeginAnnounceOnline(discoveryMetadata, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(23)]
 		public IAsyncResult BeginAnnounceOnline(EndpointDiscoveryMetadata discoveryMetadata, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_AnnouncementClient.BeginAnnounceOnline(discoveryMetadata, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_AnnouncementClient.BeginAnnounceOnline(discoveryMetadata, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(24)]
 		public void EndAnnounceOnline(IAsyncResult result)
@@ -207,12 +207,12 @@ namespace VallaRel.ServiceModel.Discovery
 			// Same wrapping as BeginAnnounceOnline: the host callback and the returned value both
 			// carry the wrapped result, and the state is unwrapped so the native client holds the
 			// plain object.
-			return ClrUtils.Wrap<IAsyncResult>(_AnnouncementClient.BeginAnnounceOffline(discoveryMetadata, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_AnnouncementClient.BeginAnnounceOffline(discoveryMetadata, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(28)]
 		public IAsyncResult BeginAnnounceOffline(EndpointDiscoveryMetadata discoveryMetadata, AsyncCallback callback, ClrObject state)
 		{
-			return ClrUtils.Wrap<IAsyncResult>(_AnnouncementClient.BeginAnnounceOffline(discoveryMetadata, (ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(_AnnouncementClient.BeginAnnounceOffline(discoveryMetadata, (ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(29)]
 		public void EndAnnounceOffline(IAsyncResult result)

@@ -593,7 +593,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             // The callback is captured without a null check. If the host passes null and the
             // framework invokes the completion callback, it throws.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginClose(
-               (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+               (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -605,7 +605,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginClose(
-               (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+               (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -617,7 +617,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginClose(
-                timeout, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                timeout, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -625,7 +625,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginClose(
-                timeout, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                timeout, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -636,7 +636,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         public IAsyncResult BeginOpen(AsyncCallback callback, object state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginOpen(
-                (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -644,7 +644,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginOpen(
-                (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
 
         }
@@ -653,7 +653,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginOpen(
-                timeout, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                timeout, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -661,7 +661,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginOpen(
-                timeout, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                timeout, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 

@@ -51,7 +51,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             // sees the plain object.
             return ClrUtils.Wrap<IAsyncResult>(_IInteractiveChannelInitializer.BeginDisplayInitializationUI(ClrUtils.UnWrap<System.ServiceModel.IClientChannel>(channel), delegate (System.IAsyncResult ar)
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -60,7 +60,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             return ClrUtils.Wrap<IAsyncResult>(_IInteractiveChannelInitializer.BeginDisplayInitializationUI(ClrUtils.UnWrap<System.ServiceModel.IClientChannel>(channel), delegate (System.IAsyncResult ar)
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, (System.Object)ClrUtils.UnwrapObject(state)));
         }
 

@@ -81,13 +81,13 @@ namespace VallaRel.ServiceModel.Dispatcher
         {
             // The callback is adapted so the host sees a wrapped IAsyncResult; a null callback
             // throws only when the operation completes, not here.
-            return ClrUtils.Wrap<IAsyncResult>(_IOperationInvoker.InvokeBegin(ClrUtils.UnwrapObject(instance), inputs, new System.AsyncCallback(delegate(System.IAsyncResult ar) { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IOperationInvoker.InvokeBegin(ClrUtils.UnwrapObject(instance), inputs, new System.AsyncCallback(delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId((int)5)]
         public IAsyncResult InvokeBegin(ClrObject instance, ObjectArray inputs, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IOperationInvoker.InvokeBegin(ClrUtils.UnwrapObject(instance), inputs, new System.AsyncCallback(delegate(System.IAsyncResult ar) { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IOperationInvoker.InvokeBegin(ClrUtils.UnwrapObject(instance), inputs, new System.AsyncCallback(delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId((int)6)]

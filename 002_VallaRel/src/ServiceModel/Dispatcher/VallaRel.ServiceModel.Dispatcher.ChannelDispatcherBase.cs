@@ -350,7 +350,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           [DispId(35)]
           public IAsyncResult BeginClose(AsyncCallback callback, object state)
           {
-               return _ChannelDispatcherBase.BeginClose(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _ChannelDispatcherBase.BeginClose(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           /// <summary>
@@ -360,7 +360,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           [DispId(36)]
           public IAsyncResult BeginClose(AsyncCallback callback, VallaRel.ClrObject state)
           {
-               return _ChannelDispatcherBase.BeginClose(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _ChannelDispatcherBase.BeginClose(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           /// <summary>
@@ -370,37 +370,37 @@ namespace VallaRel.ServiceModel.Dispatcher
           [DispId(37)]
           public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
           {
-               return _ChannelDispatcherBase.BeginClose(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _ChannelDispatcherBase.BeginClose(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           [DispId(38)]
           public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, VallaRel.ClrObject state)
           {
-               return _ChannelDispatcherBase.BeginClose(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _ChannelDispatcherBase.BeginClose(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           [DispId(39)]
           public IAsyncResult BeginOpen(AsyncCallback callback, object state)
           {
-               return _ChannelDispatcherBase.BeginOpen(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _ChannelDispatcherBase.BeginOpen(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           [DispId(40)]
           public IAsyncResult BeginOpen(AsyncCallback callback, VallaRel.ClrObject state)
           {
-               return _ChannelDispatcherBase.BeginOpen(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _ChannelDispatcherBase.BeginOpen(ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           [DispId(41)]
           public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
           {
-               return _ChannelDispatcherBase.BeginOpen(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _ChannelDispatcherBase.BeginOpen(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           [DispId(42)]
           public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, VallaRel.ClrObject state)
           {
-               return _ChannelDispatcherBase.BeginOpen(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
+               return _ChannelDispatcherBase.BeginOpen(timeout, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
 
           [DispId(43)]

@@ -71,7 +71,7 @@ namespace VallaRel.ServiceModel.Routing
 			// The callback is invoked with the native result re-wrapped, so script code only ever
 			// sees wrapped IAsyncResult values; the state is unwrapped before it reaches the
 			// router, so the native side holds the underlying object rather than the wrapper.
-			return Common.ClrUtils.Wrap<IAsyncResult>(_IDuplexSessionRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_IDuplexSessionRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace VallaRel.ServiceModel.Routing
 		[DispId(1)]
 		public IAsyncResult BeginProcessMessage(global::VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject state)
 		{
-			return Common.ClrUtils.Wrap<IAsyncResult>(_IDuplexSessionRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_IDuplexSessionRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(2)]
@@ -184,13 +184,13 @@ namespace VallaRel.ServiceModel.Routing
 		{
 			// As with the message routers, the callback receives a wrapped result and the state is
 			// unwrapped before the native call.
-			return Common.ClrUtils.Wrap<IAsyncResult>(_IRequestReplyRouter.BeginProcessRequest((global::System.ServiceModel.Channels.Message)message, (ar) => { callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_IRequestReplyRouter.BeginProcessRequest((global::System.ServiceModel.Channels.Message)message, (ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(1)]
 		public IAsyncResult BeginProcessRequest(global::VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject state)
 		{
-			return Common.ClrUtils.Wrap<IAsyncResult>(_IRequestReplyRouter.BeginProcessRequest((global::System.ServiceModel.Channels.Message)message, (ar) => { callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_IRequestReplyRouter.BeginProcessRequest((global::System.ServiceModel.Channels.Message)message, (ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(2)]
@@ -286,13 +286,13 @@ namespace VallaRel.ServiceModel.Routing
 		[DispId(0)]
 		public IAsyncResult BeginProcessMessage(global::VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, object state)
 		{
-			return Common.ClrUtils.Wrap<IAsyncResult>(_ISimplexDatagramRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_ISimplexDatagramRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(1)]
 		public IAsyncResult BeginProcessMessage(global::VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject state)
 		{
-			return Common.ClrUtils.Wrap<IAsyncResult>(_ISimplexDatagramRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_ISimplexDatagramRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(2)]
@@ -385,13 +385,13 @@ namespace VallaRel.ServiceModel.Routing
 		[DispId(0)]
 		public IAsyncResult BeginProcessMessage(global::VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, object state)
 		{
-			return Common.ClrUtils.Wrap<IAsyncResult>(_ISimplexSessionRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_ISimplexSessionRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(1)]
 		public IAsyncResult BeginProcessMessage(global::VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject state)
 		{
-			return Common.ClrUtils.Wrap<IAsyncResult>(_ISimplexSessionRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
+			return Common.ClrUtils.Wrap<IAsyncResult>(_ISimplexSessionRouter.BeginProcessMessage((global::System.ServiceModel.Channels.Message)message, (ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, Common.ClrUtils.UnwrapObject(state)));
 		}
 
 		[DispId(2)]

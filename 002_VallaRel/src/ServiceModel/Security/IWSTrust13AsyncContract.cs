@@ -68,7 +68,7 @@ namespace VallaRel.ServiceModel.Security
             // The framework result is wrapped before it is returned, and again before it reaches
             // the callback, so the caller only sees wrapped results. The state is unwrapped so the
             // framework keeps the raw object, not its wrapper.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Cancel(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Cancel(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(1)]
@@ -76,7 +76,7 @@ namespace VallaRel.ServiceModel.Security
         {
             // Same as the object overload. The separate ClrObject signature gives COM callers a
             // distinct dispatch id for wrapped states.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Cancel(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Cancel(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(2)]
@@ -92,13 +92,13 @@ namespace VallaRel.ServiceModel.Security
         {
             // The same wrapping of result, callback and state as the Cancel pair applies to every
             // Begin method below.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Issue(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Issue(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(4)]
         public IAsyncResult BeginTrust13Issue(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Issue(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Issue(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(5)]
@@ -112,13 +112,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(6)]
         public IAsyncResult BeginTrust13Renew(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Renew(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Renew(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(7)]
         public IAsyncResult BeginTrust13Renew(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Renew(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Renew(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(8)]
@@ -130,13 +130,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(9)]
         public IAsyncResult BeginTrust13Validate(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Validate(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Validate(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(10)]
         public IAsyncResult BeginTrust13Validate(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Validate(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13Validate(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(11)]
@@ -152,13 +152,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(12)]
         public IAsyncResult BeginTrust13CancelResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13CancelResponse(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13CancelResponse(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(13)]
         public IAsyncResult BeginTrust13CancelResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13CancelResponse(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13CancelResponse(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(14)]
@@ -170,13 +170,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(15)]
         public IAsyncResult BeginTrust13IssueResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13IssueResponse(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13IssueResponse(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(16)]
         public IAsyncResult BeginTrust13IssueResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13IssueResponse(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13IssueResponse(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(17)]
@@ -188,13 +188,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(18)]
         public IAsyncResult BeginTrust13RenewResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13RenewResponse(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13RenewResponse(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(19)]
         public IAsyncResult BeginTrust13RenewResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13RenewResponse(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13RenewResponse(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(20)]
@@ -206,13 +206,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(21)]
         public IAsyncResult BeginTrust13ValidateResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13ValidateResponse(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13ValidateResponse(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(22)]
         public IAsyncResult BeginTrust13ValidateResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13ValidateResponse(request, ar => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrust13AsyncContract.BeginTrust13ValidateResponse(request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(23)]

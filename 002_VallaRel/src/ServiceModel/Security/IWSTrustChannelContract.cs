@@ -78,7 +78,7 @@ namespace VallaRel.ServiceModel.Security
             // so the callback sees the same wrapped type that this method returns. A null callback
             // is not checked here; it only throws when the operation completes and the lambda
             // runs.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginCancel((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginCancel((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
         /// <summary>
         /// This overload exists so COM clients can pass a ClrObject as the state. Both overloads
@@ -87,7 +87,7 @@ namespace VallaRel.ServiceModel.Security
         [DispId(2)]
         public IAsyncResult BeginCancel(IdentityModel_Protocols_WSTrust.RequestSecurityToken request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginCancel((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginCancel((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
         [DispId(3)]
         public void EndCancel(IAsyncResult result, out IdentityModel_Protocols_WSTrust.RequestSecurityTokenResponse response)
@@ -126,12 +126,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(6)]
         public IAsyncResult BeginIssue(IdentityModel_Protocols_WSTrust.RequestSecurityToken request, AsyncCallback callback, object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginIssue((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginIssue((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(7)]
         public IAsyncResult BeginIssue(IdentityModel_Protocols_WSTrust.RequestSecurityToken request, AsyncCallback callback, ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginIssue((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginIssue((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(8)]
         public IdentityModel_Tokens.SecurityToken EndIssue(IAsyncResult result, out IdentityModel_Protocols_WSTrust.RequestSecurityTokenResponse response)
@@ -152,12 +152,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(10)]
         public IAsyncResult BeginRenew(IdentityModel_Protocols_WSTrust.RequestSecurityToken request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginRenew((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginRenew((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
         [DispId(11)]
         public IAsyncResult BeginRenew(IdentityModel_Protocols_WSTrust.RequestSecurityToken request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginRenew((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginRenew((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
         [DispId(12)]
         public void EndRenew(IAsyncResult result, out IdentityModel_Protocols_WSTrust.RequestSecurityTokenResponse response)
@@ -177,12 +177,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(14)]
         public IAsyncResult BeginValidate(IdentityModel_Protocols_WSTrust.RequestSecurityToken request, AsyncCallback callback, Object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginValidate((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginValidate((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
         [DispId(15)]
         public IAsyncResult BeginValidate(IdentityModel_Protocols_WSTrust.RequestSecurityToken request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginValidate((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginValidate((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
         [DispId(16)]
         public void EndValidate(IAsyncResult result, out IdentityModel_Protocols_WSTrust.RequestSecurityTokenResponse response)

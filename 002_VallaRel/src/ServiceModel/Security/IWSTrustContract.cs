@@ -62,7 +62,7 @@ namespace VallaRel.ServiceModel.Security
         {
             // The host callback never sees the native IAsyncResult; the lambda wraps it first, so
             // the value handed to the callback is the one the host must pass back to EndCancel.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginCancel((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginCancel((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(2)]
         public IAsyncResult BeginCancel(VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject asyncState)
@@ -70,7 +70,7 @@ namespace VallaRel.ServiceModel.Security
             // Same as the object-state overload; this overload lets a host handle arrive as
             // ClrObject, and both unwrap the state before it reaches the service, so the native
             // result carries the unwrapped state object.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginCancel((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginCancel((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(3)]
         public VallaRel.ServiceModel.Channels.Message EndCancel(IAsyncResult asyncResult)
@@ -90,12 +90,12 @@ namespace VallaRel.ServiceModel.Security
             // Issue, Renew and Validate follow the same Begin/End pattern as Cancel: wrap the
             // result for the host, wrap it again inside the callback, and unwrap the state before
             // the service gets it.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginIssue((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginIssue((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(6)]
         public IAsyncResult BeginIssue(VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginIssue((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginIssue((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(7)]
         public VallaRel.ServiceModel.Channels.Message EndIssue(IAsyncResult asyncResult)
@@ -110,12 +110,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(9)]
         public IAsyncResult BeginRenew(VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginRenew((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginRenew((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(10)]
         public IAsyncResult BeginRenew(VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginRenew((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginRenew((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(11)]
         public VallaRel.ServiceModel.Channels.Message EndRenew(IAsyncResult asyncResult)
@@ -130,12 +130,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(13)]
         public IAsyncResult BeginValidate(VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, object asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginValidate((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginValidate((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(14)]
         public IAsyncResult BeginValidate(VallaRel.ServiceModel.Channels.Message message, AsyncCallback callback, ClrObject asyncState)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginValidate((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustContract.BeginValidate((System.ServiceModel.Channels.Message)(message), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(asyncState)));
         }
         [DispId(15)]
         public VallaRel.ServiceModel.Channels.Message EndValidate(IAsyncResult asyncResult)

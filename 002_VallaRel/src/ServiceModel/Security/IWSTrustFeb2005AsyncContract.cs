@@ -56,7 +56,7 @@ namespace VallaRel.ServiceModel.Security
             // The native IAsyncResult handed to the callback is wrapped before the host callback
             // runs, so the host's callback and the returned value are both wrapped results that
             // EndTrustFeb2005Cancel must unwrap again.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Cancel((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Cancel((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(1)]
         public IAsyncResult BeginTrustFeb2005Cancel(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
@@ -64,7 +64,7 @@ namespace VallaRel.ServiceModel.Security
             // The ClrObject overload exists so a host handle can be passed as state; it is
             // unwrapped before the call exactly as in the object overload, so the service never
             // holds the host handle.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Cancel((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Cancel((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(2)]
         public VallaRel.ServiceModel.Channels.Message EndTrustFeb2005Cancel(IAsyncResult ar)
@@ -78,12 +78,12 @@ namespace VallaRel.ServiceModel.Security
         {
             // The Issue, Renew and Validate request pairs repeat the Cancel pattern; only the
             // target method differs.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Issue((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Issue((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(4)]
         public IAsyncResult BeginTrustFeb2005Issue(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Issue((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Issue((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(5)]
         public VallaRel.ServiceModel.Channels.Message EndTrustFeb2005Issue(IAsyncResult ar)
@@ -93,12 +93,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(6)]
         public IAsyncResult BeginTrustFeb2005Renew(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Renew((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Renew((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(7)]
         public IAsyncResult BeginTrustFeb2005Renew(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Renew((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Renew((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(8)]
         public VallaRel.ServiceModel.Channels.Message EndTrustFeb2005Renew(IAsyncResult ar)
@@ -108,12 +108,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(9)]
         public IAsyncResult BeginTrustFeb2005Validate(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Validate((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Validate((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(10)]
         public IAsyncResult BeginTrustFeb2005Validate(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Validate((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005Validate((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(11)]
         public VallaRel.ServiceModel.Channels.Message EndTrustFeb2005Validate(IAsyncResult ar)
@@ -125,12 +125,12 @@ namespace VallaRel.ServiceModel.Security
         {
             // The response pairs also take a Message named request and follow the same wrap/unwrap
             // rules as the request pairs.
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005CancelResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005CancelResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(13)]
         public IAsyncResult BeginTrustFeb2005CancelResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005CancelResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005CancelResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(14)]
         public VallaRel.ServiceModel.Channels.Message EndTrustFeb2005CancelResponse(IAsyncResult ar)
@@ -142,12 +142,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(15)]
         public IAsyncResult BeginTrustFeb2005IssueResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005IssueResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005IssueResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(16)]
         public IAsyncResult BeginTrustFeb2005IssueResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005IssueResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005IssueResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(17)]
         public VallaRel.ServiceModel.Channels.Message EndTrustFeb2005IssueResponse(IAsyncResult ar)
@@ -157,12 +157,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(18)]
         public IAsyncResult BeginTrustFeb2005RenewResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005RenewResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005RenewResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(19)]
         public IAsyncResult BeginTrustFeb2005RenewResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005RenewResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005RenewResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(20)]
         public VallaRel.ServiceModel.Channels.Message EndTrustFeb2005RenewResponse(IAsyncResult ar)
@@ -172,12 +172,12 @@ namespace VallaRel.ServiceModel.Security
         [DispId(21)]
         public IAsyncResult BeginTrustFeb2005ValidateResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005ValidateResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005ValidateResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(22)]
         public IAsyncResult BeginTrustFeb2005ValidateResponse(VallaRel.ServiceModel.Channels.Message request, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005ValidateResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IWSTrustFeb2005AsyncContract.BeginTrustFeb2005ValidateResponse((System.ServiceModel.Channels.Message)(request), (System.AsyncCallback)((System.IAsyncResult ar)=> { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), (object) ClrUtils.UnwrapObject(state)));
         }
         [DispId(23)]
         public VallaRel.ServiceModel.Channels.Message EndTrustFeb2005ValidateResponse(IAsyncResult ar)

@@ -70,7 +70,7 @@ namespace VallaRel.ServiceModel.Security
             // completes and the delegate runs.
             return ClrUtils.Wrap<IAsyncResult>(_InfocardInteractiveChannelInitializer.BeginDisplayInitializationUI(ClrUtils.UnWrap<System.ServiceModel.IClientChannel>(channel), delegate (System.IAsyncResult ar)
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -81,7 +81,7 @@ namespace VallaRel.ServiceModel.Security
             // ClrObject.
             return ClrUtils.Wrap<IAsyncResult>(_InfocardInteractiveChannelInitializer.BeginDisplayInitializationUI(ClrUtils.UnWrap<System.ServiceModel.IClientChannel>(channel), delegate (System.IAsyncResult ar)
             {
-                callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, (System.Object)ClrUtils.UnwrapObject(state)));
         }
 

@@ -104,7 +104,7 @@ namespace VallaRel.ServiceModel.Security {
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0x03)]
 		public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, object state) {
-			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, (System.IAsyncResult ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace VallaRel.ServiceModel.Security {
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0x04)]
 		public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, ClrObject state) {
-			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, (System.IAsyncResult ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		/// <summary>
@@ -132,12 +132,12 @@ namespace VallaRel.ServiceModel.Security {
 
 		[System.Runtime.InteropServices.DispId(0x07)]
 		public IAsyncResult BeginRenewToken(TimeSpan timeout, VallaRel.IdentityModel.Tokens.SecurityToken tokenToBeRenewed, AsyncCallback callback, object state) {
-			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, (System.IAsyncResult ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[System.Runtime.InteropServices.DispId(0x08)]
 		public IAsyncResult BeginRenewToken(TimeSpan timeout, VallaRel.IdentityModel.Tokens.SecurityToken tokenToBeRenewed, AsyncCallback callback, ClrObject state) {
-			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, (System.IAsyncResult ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[System.Runtime.InteropServices.DispId(0x09)]
@@ -152,12 +152,12 @@ namespace VallaRel.ServiceModel.Security {
 
 		[System.Runtime.InteropServices.DispId(0x0B)]
 		public IAsyncResult BeginCancelToken(TimeSpan timeout, VallaRel.IdentityModel.Tokens.SecurityToken token, AsyncCallback callback, object state) {
-			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, (System.IAsyncResult ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[System.Runtime.InteropServices.DispId(0x0C)]
 		public IAsyncResult BeginCancelToken(TimeSpan timeout, VallaRel.IdentityModel.Tokens.SecurityToken token, AsyncCallback callback, ClrObject state) {
-			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, (System.IAsyncResult ar) => callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+			return ClrUtils.Wrap<IAsyncResult>(this._SimpleSecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
 		}
 
 		[System.Runtime.InteropServices.DispId(0x0D)]

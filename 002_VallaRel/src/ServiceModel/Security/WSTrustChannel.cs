@@ -517,7 +517,7 @@ namespace VallaRel.ServiceModel.Security
             // result.
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginClose((System.TimeSpan)timeout, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -530,7 +530,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginClose((System.TimeSpan)timeout, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -542,7 +542,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginClose(delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -551,7 +551,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginClose(delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -563,7 +563,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginOpen((System.TimeSpan)timeout, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -572,7 +572,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginOpen((System.TimeSpan)timeout, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -584,7 +584,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginOpen(delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -593,7 +593,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginOpen(delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -693,7 +693,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginCancel((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)rst, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -702,7 +702,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginCancel((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)rst, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -729,7 +729,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginIssue((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)rst, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -738,7 +738,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginIssue((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)rst, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -764,7 +764,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginRenew((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)rst, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -773,7 +773,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginRenew((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)rst, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -797,7 +797,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginValidate((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)rst, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -806,7 +806,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginValidate((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)rst, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(state)));
         }
 
@@ -841,7 +841,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginCancel((System.ServiceModel.Channels.Message)message, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -850,7 +850,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginCancel((System.ServiceModel.Channels.Message)message, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -875,7 +875,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginIssue((System.ServiceModel.Channels.Message)message, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -884,7 +884,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginIssue((System.ServiceModel.Channels.Message)message, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -908,7 +908,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginRenew((System.ServiceModel.Channels.Message)message, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -917,7 +917,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginRenew((System.ServiceModel.Channels.Message)message, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -941,7 +941,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginValidate((System.ServiceModel.Channels.Message)message, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 
@@ -950,7 +950,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return ClrUtils.Wrap<IAsyncResult>(_ClrClass.BeginValidate((System.ServiceModel.Channels.Message)message, delegate (System.IAsyncResult ar)
             {
-                callback(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
+                callback?.Invoke(ClrUtils.Wrap<IAsyncResult>((System.IAsyncResult)ar));
             }, ClrUtils.UnwrapObject(asyncState)));
         }
 

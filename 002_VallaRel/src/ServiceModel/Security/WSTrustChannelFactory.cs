@@ -474,7 +474,7 @@ namespace VallaRel.ServiceModel.Security
             // because it is invoked unconditionally on completion.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginClose((ar) =>
             {
-                callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
             }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -487,7 +487,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginClose((ar) =>
             {
-                callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
             }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -500,7 +500,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginClose((System.TimeSpan)timeout, (ar) =>
             {
-                callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
             }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -509,7 +509,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginClose((System.TimeSpan)timeout, (ar) =>
             {
-                callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
             }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -522,7 +522,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginOpen((ar) =>
             {
-                callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
             }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -531,7 +531,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginOpen((ar) =>
             {
-                callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
             }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -540,7 +540,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginOpen((System.TimeSpan)timeout, (ar) =>
             {
-                callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
             }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -549,7 +549,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginOpen((System.TimeSpan)timeout, (ar) =>
             {
-                callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+                callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
             }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 

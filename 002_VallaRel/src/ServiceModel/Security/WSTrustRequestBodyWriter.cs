@@ -129,7 +129,7 @@ namespace VallaRel.ServiceModel.Security
             // unwrapped before it is passed on.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._WSTrustRequestBodyWriter.BeginWriteBodyContents(
                 writer,
-                ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         /// <summary>
@@ -144,7 +144,7 @@ namespace VallaRel.ServiceModel.Security
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._WSTrustRequestBodyWriter.BeginWriteBodyContents(
                 writer,
-                ar => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
+                ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
         [System.Runtime.InteropServices.DispId(5)]

@@ -690,14 +690,14 @@ namespace  VallaRel.ServiceModel.Security
 		   // The callback is wrapped so the native side receives a wrapped IAsyncResult. The
 		   // lambda calls the callback without a null check, so a null callback makes completion
 		   // throw instead of being skipped.
-		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.IAsyncResult a)=>{callback(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
+		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 		 [DispId(63)]
 		 public IAsyncResult BeginClose(AsyncCallback callback,ClrObject state)
 		 {
 		   // The ClrObject state is unwrapped before the call, so the framework carries the plain
 		   // object and the caller gets it back in AsyncState of the result.
-		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.IAsyncResult a)=>{callback(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
+		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 
 		/// <summary>
@@ -719,12 +719,12 @@ namespace  VallaRel.ServiceModel.Security
 		 public IAsyncResult BeginClose(TimeSpan timeout,AsyncCallback callback,System.Object state)
 		 {
 		   // Same wrapping as the timeout-free overload; the timeout goes through unchanged.
-		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.TimeSpan)timeout,(System.IAsyncResult a)=>{callback(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
+		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.TimeSpan)timeout,(System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 		 [DispId(65)]
 		 public IAsyncResult BeginClose(TimeSpan timeout,AsyncCallback callback,ClrObject state)
 		 {
-		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.TimeSpan)timeout,(System.IAsyncResult a)=>{callback(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
+		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.TimeSpan)timeout,(System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 
 
@@ -748,12 +748,12 @@ namespace  VallaRel.ServiceModel.Security
 		 {
 		   // Open uses the same callback and state wrapping as BeginClose, including the unchecked
 		   // call to the callback.
-		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.IAsyncResult a)=>{callback(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
+		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 		 [DispId(67)]
 		 public IAsyncResult BeginOpen(AsyncCallback callback,ClrObject state)
 		 {
-		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.IAsyncResult a)=>{callback(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
+		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 
 		/// <summary>
@@ -774,12 +774,12 @@ namespace  VallaRel.ServiceModel.Security
 		 [DispId(68)]
 		 public IAsyncResult BeginOpen(TimeSpan timeout,AsyncCallback callback,System.Object state)
 		 {
-		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.TimeSpan)timeout,(System.IAsyncResult a)=>{callback(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
+		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.TimeSpan)timeout,(System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 		 [DispId(69)]
 		 public IAsyncResult BeginOpen(TimeSpan timeout,AsyncCallback callback,ClrObject state)
 		 {
-		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.TimeSpan)timeout,(System.IAsyncResult a)=>{callback(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
+		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.TimeSpan)timeout,(System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 
 		/// <summary>

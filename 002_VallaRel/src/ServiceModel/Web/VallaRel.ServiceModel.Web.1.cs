@@ -1078,7 +1078,7 @@ namespace VallaRel.ServiceModel.Web
 			// the wrapped factory reaches the caller through Wrap<IAsyncResult>(), not as the raw
 			// object. The wrapped callback invokes the caller's delegate directly, so a null
 			// callback surfaces only when the operation completes, not when BeginClose is called.
-			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1097,7 +1097,7 @@ namespace VallaRel.ServiceModel.Web
 			// Same as the object-state overload. The type array still names object for the state
 			// slot, so the ClrObject overload resolves to the same BeginClose signature on the
 			// wrapped factory.
-			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1117,7 +1117,7 @@ namespace VallaRel.ServiceModel.Web
 			// The type array lists TimeSpan first to match the argument order timeout, callback,
 			// state. Reordering either the types or the arguments would select no overload or the
 			// wrong one.
-			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1136,7 +1136,7 @@ namespace VallaRel.ServiceModel.Web
 		{
 			// This mirrors the timed BeginClose above. The ClrObject state is passed under the
 			// object slot of the type array.
-			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1155,7 +1155,7 @@ namespace VallaRel.ServiceModel.Web
 			// The callback is wrapped so that the caller receives the result through
 			// Wrap<IAsyncResult>(). The caller's callback is invoked without a null check when the
 			// open completes.
-			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1173,7 +1173,7 @@ namespace VallaRel.ServiceModel.Web
 		{
 			// The ClrObject state shares the object slot in the type array, so both BeginOpen
 			// overloads reach the same target method.
-			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1191,7 +1191,7 @@ namespace VallaRel.ServiceModel.Web
 		public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
 		{
 			// The order of the type array must match the argument order timeout, callback, state.
-			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1209,7 +1209,7 @@ namespace VallaRel.ServiceModel.Web
 		public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
 			// This mirrors the timed BeginOpen above, with the state typed as ClrObject.
-			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		

@@ -553,7 +553,7 @@ namespace VallaRel.ServiceModel.Web
             // The callback given to the host wraps each completed result before passing it on, so
             // the caller's callback gets the same wrapped form that this method returns. The state
             // is unwrapped first, so the host carries the plain object.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginClose(ar => callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginClose(ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(61)]
@@ -561,43 +561,43 @@ namespace VallaRel.ServiceModel.Web
         {
             // This overload differs from the object overload only in the declared type of state.
             // Both unwrap it before passing it to the host.
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginClose(ar => callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginClose(ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(62)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginClose(timeout, ar => callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginClose(timeout, ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(63)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginClose(timeout, ar => callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginClose(timeout, ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(64)]
         public IAsyncResult BeginOpen(AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginOpen(ar => callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginOpen(ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(65)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginOpen(ar => callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginOpen(ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(66)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginOpen(timeout, ar => callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginOpen(timeout, ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(67)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginOpen(timeout, ar => callback.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WebServiceHost.BeginOpen(timeout, ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [DispId(68)]

@@ -82,7 +82,7 @@ namespace VallaRel.Web.UI
 				{ 
 					// The begin handler is called when the task runs, not here, so a null handler
 					// only fails at that point.
-					return beginHandler(sender, (EventArgs)e, (ar) => cb(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
+					return beginHandler(sender, (EventArgs)e, (ar) => cb?.Invoke(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
 				},
 				(ar) => {endHandler(ar.Wrap<IAsyncResult>());},
 				(ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());},
@@ -97,7 +97,7 @@ namespace VallaRel.Web.UI
 			this._PageAsyncTask = new System.Web.UI.PageAsyncTask(
 				(Object sender, System.EventArgs e, System.AsyncCallback cb, Object extraData) => 
 				{ 
-					return beginHandler(sender, (EventArgs)e, (ar) => cb(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
+					return beginHandler(sender, (EventArgs)e, (ar) => cb?.Invoke(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
 				},
 				(ar) => {endHandler(ar.Wrap<IAsyncResult>());},
 				(ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());},
@@ -113,7 +113,7 @@ namespace VallaRel.Web.UI
 			this._PageAsyncTask = new System.Web.UI.PageAsyncTask(
 				(Object sender, System.EventArgs e, System.AsyncCallback cb, Object extraData) => 
 				{ 
-					return beginHandler(sender, (EventArgs)e, (ar) => cb(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
+					return beginHandler(sender, (EventArgs)e, (ar) => cb?.Invoke(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
 				},
 				(ar) => {endHandler(ar.Wrap<IAsyncResult>());},
 				(ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());},
@@ -126,7 +126,7 @@ namespace VallaRel.Web.UI
 			this._PageAsyncTask = new System.Web.UI.PageAsyncTask(
 				(Object sender, System.EventArgs e, System.AsyncCallback cb, Object extraData) => 
 				{ 
-					return beginHandler(sender, (EventArgs)e, (ar) => cb(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
+					return beginHandler(sender, (EventArgs)e, (ar) => cb?.Invoke(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
 				},
 				(ar) => {endHandler(ar.Wrap<IAsyncResult>());},
 				(ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());},
@@ -185,7 +185,7 @@ namespace VallaRel.Web.UI
 						{ 
 							// Each read builds a new delegate, so two reads are never
 							// reference-equal.
-							return this._PageAsyncTask.BeginHandler(sender, (System.EventArgs)e, (ar) => cb(ar.Wrap<IAsyncResult>()), extraData).Wrap<IAsyncResult>(); 
+							return this._PageAsyncTask.BeginHandler(sender, (System.EventArgs)e, (ar) => cb?.Invoke(ar.Wrap<IAsyncResult>()), extraData).Wrap<IAsyncResult>(); 
 						};
 				}
 				return null;

@@ -1673,7 +1673,7 @@ namespace VallaRel.Web.UI
 		[System.Runtime.InteropServices.DispId(171)]
 		public void AddOnPreRenderCompleteAsync(VallaRel.Web.BeginEventHandler beginHandler, VallaRel.Web.EndEventHandler endHandler)
 		{
-			_Page.AddOnPreRenderCompleteAsync((System.Web.BeginEventHandler)((System.Object sender, System.EventArgs e, System.AsyncCallback cb, System.Object extraData) => { return VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(beginHandler((object)sender, (VallaRel.EventArgs)e, (VallaRel.AsyncCallback)((VallaRel.IAsyncResult a) => { cb(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(a)); }), (object)extraData)); }), (System.Web.EndEventHandler)((System.IAsyncResult ar) => { endHandler(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }));
+			_Page.AddOnPreRenderCompleteAsync((System.Web.BeginEventHandler)((System.Object sender, System.EventArgs e, System.AsyncCallback cb, System.Object extraData) => { return VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(beginHandler((object)sender, (VallaRel.EventArgs)e, (VallaRel.AsyncCallback)((VallaRel.IAsyncResult a) => { cb?.Invoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(a)); }), (object)extraData)); }), (System.Web.EndEventHandler)((System.IAsyncResult ar) => { endHandler(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }));
 		}
 
 		/// <summary>
@@ -1683,7 +1683,7 @@ namespace VallaRel.Web.UI
 		[System.Runtime.InteropServices.DispId(172)]
 		public void AddOnPreRenderCompleteAsync(VallaRel.Web.BeginEventHandler beginHandler, VallaRel.Web.EndEventHandler endHandler, System.Object state)
 		{
-			_Page.AddOnPreRenderCompleteAsync((System.Web.BeginEventHandler)((System.Object sender, System.EventArgs e, System.AsyncCallback cb, System.Object extraData) => { return VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(beginHandler((object)sender, (VallaRel.EventArgs)e, (VallaRel.AsyncCallback)((VallaRel.IAsyncResult a) => { cb(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(a)); }), (object)extraData)); }), (System.Web.EndEventHandler)((System.IAsyncResult ar) => { endHandler(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state));
+			_Page.AddOnPreRenderCompleteAsync((System.Web.BeginEventHandler)((System.Object sender, System.EventArgs e, System.AsyncCallback cb, System.Object extraData) => { return VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(beginHandler((object)sender, (VallaRel.EventArgs)e, (VallaRel.AsyncCallback)((VallaRel.IAsyncResult a) => { cb?.Invoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(a)); }), (object)extraData)); }), (System.Web.EndEventHandler)((System.IAsyncResult ar) => { endHandler(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state));
 		}
 
 		/// <summary>
@@ -1693,7 +1693,7 @@ namespace VallaRel.Web.UI
 		[System.Runtime.InteropServices.DispId(173)]
 		public void AddOnPreRenderCompleteAsync(VallaRel.Web.BeginEventHandler beginHandler, VallaRel.Web.EndEventHandler endHandler, VallaRel.ClrObject state)
 		{
-			_Page.AddOnPreRenderCompleteAsync((System.Web.BeginEventHandler)((System.Object sender, System.EventArgs e, System.AsyncCallback cb, System.Object extraData) => { return VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(beginHandler((object)sender, (VallaRel.EventArgs)e, (VallaRel.AsyncCallback)((VallaRel.IAsyncResult a) => { cb(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(a)); }), (object)extraData)); }), (System.Web.EndEventHandler)((System.IAsyncResult ar) => { endHandler(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state));
+			_Page.AddOnPreRenderCompleteAsync((System.Web.BeginEventHandler)((System.Object sender, System.EventArgs e, System.AsyncCallback cb, System.Object extraData) => { return VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(beginHandler((object)sender, (VallaRel.EventArgs)e, (VallaRel.AsyncCallback)((VallaRel.IAsyncResult a) => { cb?.Invoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(a)); }), (object)extraData)); }), (System.Web.EndEventHandler)((System.IAsyncResult ar) => { endHandler(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state));
 		}
 
 		[System.Runtime.InteropServices.DispId(174)]

@@ -340,7 +340,7 @@ namespace VallaRel.Data.Services.Client
 			// The runtime callback is wrapped, so the COM callback receives a wrapped IAsyncResult
 			// rather than the raw one. The explicit type array picks the (AsyncCallback, object)
 			// overload by name.
-			return _instance.InvokeMethod<IAsyncResult>(nameof(BeginExecute), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(object) }), new System.AsyncCallback((ar) => callback(ar.Wrap<IAsyncResult>())), state);
+			return _instance.InvokeMethod<IAsyncResult>(nameof(BeginExecute), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(object) }), new System.AsyncCallback((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>())), state);
 		}
 
 		[DispId(6)]
@@ -348,7 +348,7 @@ namespace VallaRel.Data.Services.Client
 		{
 			// This overload exists so that COM callers can pass a ClrObject as state. It resolves
 			// to the same (AsyncCallback, object) method as the overload above.
-			return _instance.InvokeMethod<IAsyncResult>(nameof(BeginExecute), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(object) }), new System.AsyncCallback((ar) => callback(ar.Wrap<IAsyncResult>())), state);
+			return _instance.InvokeMethod<IAsyncResult>(nameof(BeginExecute), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(object) }), new System.AsyncCallback((ar) => callback?.Invoke(ar.Wrap<IAsyncResult>())), state);
 		}
 
 		[DispId(7)]

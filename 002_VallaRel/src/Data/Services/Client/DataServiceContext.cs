@@ -343,36 +343,36 @@ namespace VallaRel.Data.Services.Client
       public IAsyncResult BeginLoadProperty(object entity, string propertyName, AsyncCallback callback, object state) {
          // The callback is adapted so the host receives a wrapped IAsyncResult. The state is
          // unwrapped so that the context stores the plain object and gives it back as AsyncState.
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(33)]
       public IAsyncResult BeginLoadProperty(ClrObject entity, string propertyName, AsyncCallback callback, ClrObject state) {
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(34)]
       public IAsyncResult BeginLoadProperty(object entity, string propertyName, Uri nextLinkUri, AsyncCallback callback, object state) {
          // The next-link Uri is converted to System.Uri so that the context can resume paging from
          // a link the service returned.
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.Uri) nextLinkUri, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.Uri) nextLinkUri, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(35)]
       public IAsyncResult BeginLoadProperty(ClrObject entity, string propertyName, Uri nextLinkUri, AsyncCallback callback, ClrObject state) {
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.Uri) nextLinkUri, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.Uri) nextLinkUri, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(36)]
       public IAsyncResult BeginLoadProperty(object entity, string propertyName, DataServiceQueryContinuation continuation, AsyncCallback callback, object state) {
          // The cast turns this library's continuation into the client library's type. Paging then
          // resumes from the token the service returned.
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.Data.Services.Client.DataServiceQueryContinuation) continuation, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.Data.Services.Client.DataServiceQueryContinuation) continuation, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(37)]
       public IAsyncResult BeginLoadProperty(ClrObject entity, string propertyName, DataServiceQueryContinuation continuation, AsyncCallback callback, ClrObject state) {
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.Data.Services.Client.DataServiceQueryContinuation) continuation, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginLoadProperty(ClrUtils.UnwrapObject(entity), propertyName, (System.Data.Services.Client.DataServiceQueryContinuation) continuation, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(38)]
@@ -440,12 +440,12 @@ namespace VallaRel.Data.Services.Client
       public IAsyncResult BeginGetReadStream(object entity, DataServiceRequestArgs args, AsyncCallback callback, object state) {
          // The request args are cast to the client library's type, so their headers and content
          // type reach the actual read-stream request.
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginGetReadStream(ClrUtils.UnwrapObject(entity), (System.Data.Services.Client.DataServiceRequestArgs) args, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginGetReadStream(ClrUtils.UnwrapObject(entity), (System.Data.Services.Client.DataServiceRequestArgs) args, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(50)]
       public IAsyncResult BeginGetReadStream(ClrObject entity, DataServiceRequestArgs args, AsyncCallback callback, ClrObject state) {
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginGetReadStream(ClrUtils.UnwrapObject(entity), (System.Data.Services.Client.DataServiceRequestArgs) args, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginGetReadStream(ClrUtils.UnwrapObject(entity), (System.Data.Services.Client.DataServiceRequestArgs) args, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(51)]
@@ -509,12 +509,12 @@ namespace VallaRel.Data.Services.Client
       public IAsyncResult BeginExecuteBatch(AsyncCallback callback, object state, DataServiceRequestArray queries) {
          // The request array is cast to DataServiceRequest[], so the batch holds the queries in
          // the order the host passed them.
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginExecuteBatch((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state), (System.Data.Services.Client.DataServiceRequest[]) queries));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginExecuteBatch((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state), (System.Data.Services.Client.DataServiceRequest[]) queries));
       }
       
       [DispId(63)]
       public IAsyncResult BeginExecuteBatch(AsyncCallback callback, ClrObject state, DataServiceRequestArray queries) {
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginExecuteBatch((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state), (System.Data.Services.Client.DataServiceRequest[]) queries));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginExecuteBatch((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state), (System.Data.Services.Client.DataServiceRequest[]) queries));
       }
       
       [DispId(64)]
@@ -532,24 +532,24 @@ namespace VallaRel.Data.Services.Client
          // BeginExecute has several generic overloads, so its parameter types are listed in full
          // to pick the Uri one. The callback is wrapped in an explicit System.AsyncCallback
          // because a reflective call cannot convert a lambda by itself.
-         return _instance.InvokeGenericMethod<IAsyncResult>("BeginExecute", ClrUtils.CreateTypeArray((System.Type) TElement), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.AsyncCallback), typeof(System.Object)), requestUri, new System.AsyncCallback((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state));
+         return _instance.InvokeGenericMethod<IAsyncResult>("BeginExecute", ClrUtils.CreateTypeArray((System.Type) TElement), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.AsyncCallback), typeof(System.Object)), requestUri, new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state));
       }
       
       [DispId(67)]
       public IAsyncResult BeginExecute(Type TElement, Uri requestUri, AsyncCallback callback, ClrObject state) {
-         return _instance.InvokeGenericMethod<IAsyncResult>("BeginExecute", ClrUtils.CreateTypeArray((System.Type) TElement), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.AsyncCallback), typeof(System.Object)), requestUri, new System.AsyncCallback((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state));
+         return _instance.InvokeGenericMethod<IAsyncResult>("BeginExecute", ClrUtils.CreateTypeArray((System.Type) TElement), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.AsyncCallback), typeof(System.Object)), requestUri, new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state));
       }
       
       [DispId(68)]
       public IAsyncResult BeginExecute(Type T, VallaRel.Data.Services.Client.GenericDataServiceQueryContinuation continuation, AsyncCallback callback, object state) {
          // The open continuation type separates this overload from the Uri one, even though both
          // take a callback and a state.
-         return _instance.InvokeGenericMethod<IAsyncResult>("BeginExecute", ClrUtils.CreateTypeArray((System.Type) T), ClrUtils.CreateTypeArray(typeof(System.Data.Services.Client.DataServiceQueryContinuation<>), typeof(System.AsyncCallback), typeof(System.Object)), continuation, new System.AsyncCallback((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state));
+         return _instance.InvokeGenericMethod<IAsyncResult>("BeginExecute", ClrUtils.CreateTypeArray((System.Type) T), ClrUtils.CreateTypeArray(typeof(System.Data.Services.Client.DataServiceQueryContinuation<>), typeof(System.AsyncCallback), typeof(System.Object)), continuation, new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state));
       }
       
       [DispId(69)]
       public IAsyncResult BeginExecute(Type T, VallaRel.Data.Services.Client.GenericDataServiceQueryContinuation continuation, AsyncCallback callback, ClrObject state) {
-         return _instance.InvokeGenericMethod<IAsyncResult>("BeginExecute", ClrUtils.CreateTypeArray((System.Type) T), ClrUtils.CreateTypeArray(typeof(System.Data.Services.Client.DataServiceQueryContinuation<>), typeof(System.AsyncCallback), typeof(System.Object)), continuation, new System.AsyncCallback((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state));
+         return _instance.InvokeGenericMethod<IAsyncResult>("BeginExecute", ClrUtils.CreateTypeArray((System.Type) T), ClrUtils.CreateTypeArray(typeof(System.Data.Services.Client.DataServiceQueryContinuation<>), typeof(System.AsyncCallback), typeof(System.Object)), continuation, new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state));
       }
       
       [DispId(70)]
@@ -572,22 +572,22 @@ namespace VallaRel.Data.Services.Client
       [DispId(73)]
       public IAsyncResult BeginSaveChanges(AsyncCallback callback, object state) {
          // With no options given, the context falls back to SaveChangesDefaultOptions.
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginSaveChanges((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginSaveChanges((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(74)]
       public IAsyncResult BeginSaveChanges(AsyncCallback callback, ClrObject state) {
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginSaveChanges((System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginSaveChanges((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(75)]
       public IAsyncResult BeginSaveChanges(System.Data.Services.Client.SaveChangesOptions options, AsyncCallback callback, object state) {
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginSaveChanges(options, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginSaveChanges(options, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(76)]
       public IAsyncResult BeginSaveChanges(System.Data.Services.Client.SaveChangesOptions options, AsyncCallback callback, ClrObject state) {
-         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginSaveChanges(options, (System.IAsyncResult ar) => callback(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
+         return ClrUtils.Wrap<IAsyncResult>(_DataServiceContext.BeginSaveChanges(options, (System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
       }
       
       [DispId(77)]

@@ -127,7 +127,7 @@ namespace VallaRel.Data.Services.Client
 		{
 			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._DataServiceQuery.BeginExecute(delegate(System.IAsyncResult ar)
 			{
-				callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
 			}, VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(6)]
@@ -135,7 +135,7 @@ namespace VallaRel.Data.Services.Client
 		{
 			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._DataServiceQuery.BeginExecute(delegate(System.IAsyncResult ar)
 			{
-				callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
+				callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));
 			}, VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(7)]

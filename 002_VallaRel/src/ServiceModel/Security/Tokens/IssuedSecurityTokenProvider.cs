@@ -470,7 +470,7 @@ namespace VallaRel.ServiceModel.Security.Tokens
             // The host callback must be non-null because it is invoked unconditionally on
             // completion. It receives a wrapped IAsyncResult, and state is unwrapped so the native
             // result carries the plain object.
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -480,19 +480,19 @@ namespace VallaRel.ServiceModel.Security.Tokens
         [System.Runtime.InteropServices.DispId(52)]
         public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(53)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(timeout, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(timeout, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(54)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(timeout, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(timeout, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(55)]
@@ -522,25 +522,25 @@ namespace VallaRel.ServiceModel.Security.Tokens
         [System.Runtime.InteropServices.DispId(58)]
         public IAsyncResult BeginOpen(AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginOpen(ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginOpen(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(59)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginOpen(ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginOpen(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(60)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginOpen(timeout, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginOpen(timeout, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(61)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginOpen(timeout, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginOpen(timeout, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(62)]
@@ -568,13 +568,13 @@ namespace VallaRel.ServiceModel.Security.Tokens
         [System.Runtime.InteropServices.DispId(65)]
         public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginGetToken(timeout, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginGetToken(timeout, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(66)]
         public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginGetToken(timeout, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginGetToken(timeout, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(67)]
@@ -595,13 +595,13 @@ namespace VallaRel.ServiceModel.Security.Tokens
         [System.Runtime.InteropServices.DispId(69)]
         public IAsyncResult BeginRenewToken(TimeSpan timeout, VallaRel.IdentityModel.Tokens.SecurityToken tokenToBeRenewed, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(70)]
         public IAsyncResult BeginRenewToken(TimeSpan timeout, VallaRel.IdentityModel.Tokens.SecurityToken tokenToBeRenewed, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginRenewToken(timeout, tokenToBeRenewed, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(71)]
@@ -620,13 +620,13 @@ namespace VallaRel.ServiceModel.Security.Tokens
         [System.Runtime.InteropServices.DispId(73)]
         public IAsyncResult BeginCancelToken(TimeSpan timeout, VallaRel.IdentityModel.Tokens.SecurityToken token, AsyncCallback callback, object state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginCancelToken(timeout, token, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginCancelToken(timeout, token, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(74)]
         public IAsyncResult BeginCancelToken(TimeSpan timeout, VallaRel.IdentityModel.Tokens.SecurityToken token, AsyncCallback callback, ClrObject state)
         {
-            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginCancelToken(timeout, token, ar => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
+            return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginCancelToken(timeout, token, ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 
         [System.Runtime.InteropServices.DispId(75)]
