@@ -56,6 +56,15 @@ namespace Tests
                         classes.Add(type.FullName);
             Assert.Empty(classes);
         }
+
+        [Fact]
+        public void DelegateWrappersEqualAnotherWrapperOfTheSameDelegate()
+        {
+            System.Action action = () => { };
+            Assert.True(new Delegate(action).Equals(new Delegate(action)));
+            Assert.True(new MulticastDelegate(action).Equals(new MulticastDelegate(action)));
+            Assert.False(new Delegate(action).Equals(new Delegate(new System.Action(() => { }))));
+        }
     }
 
     public class EventTests

@@ -161,6 +161,28 @@ namespace Tests
             Assert.False(System.IO.File.Exists(path));
         }
 
+        // Completes each read at once and calls the callback on the caller's thread.
+        private class InlineStream : System.IO.MemoryStream
+        {
+            public InlineStream(byte[] bytes) : base(bytes) { }
+            public override System.IAsyncResult BeginRead(byte[] buffer, int offset, int count, System.AsyncCallback callback, object state)
+            {
+                var read = System.Threading.Tasks.Task.FromResult(Read(buffer, offset, count));
+                callback?.Invoke(read);
+                return read;
+            }
+            public override int EndRead(System.IAsyncResult asyncResult) => ((System.Threading.Tasks.Task<int>)asyncResult).Result;
+        }
+
+        [Fact]
+        public void AStreamReadBegunWithoutACallbackEndsWithTheBytes()
+        {
+            var stream = new VallaRel.IO.Stream(new InlineStream(new byte[] { 7, 8, 9 }));
+            var buffer = new ByteArray(2);
+            Assert.Equal(2, stream.EndRead(stream.BeginRead(buffer, 0, 2, null, (object)null)));
+            Assert.Equal((byte)8, buffer[1]);
+        }
+
         [Fact]
         public void StringBuilderEncodingAndRegexForward()
         {

@@ -45,5 +45,18 @@ namespace Tests
             Assert.False(new Bitmap(plain).Equals((object)new Bitmap(marked)));
             Assert.True(new Bitmap(plain).Equals((object)new Bitmap(new System.Drawing.Bitmap(plain))));
         }
+
+        [Fact]
+        public void ImagesOfEqualContentHashAlikeAndANonImageIsNotEqual()
+        {
+            var first = new Bitmap(new System.Drawing.Bitmap(3, 2));
+            var second = new Bitmap(new System.Drawing.Bitmap(3, 2));
+            Assert.True(first.Equals((object)second));
+            Assert.Equal(first.GetHashCode(), second.GetHashCode());
+            Assert.True(first.AsImage().Equals((object)second.AsImage()));
+            Assert.Equal(first.AsImage().GetHashCode(), second.AsImage().GetHashCode());
+            Assert.False(first.Equals((object)"text"));
+            Assert.False(first.AsImage().Equals((object)"text"));
+        }
     }
 }
