@@ -395,9 +395,8 @@ namespace VallaRel
         [DispId(19)]
         public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object arg7, object arg8, object arg9, object arg10, object arg11, object arg12, object arg13, object arg14, AsyncCallback callback, object object_)
         {
-            // The lambda calls callback directly, so a null callback would raise
-            // NullReferenceException when the asynchronous call completes, not at BeginInvoke
-            // time.
+            // The lambda calls callback through ?.Invoke, so a null callback is skipped when the
+            // asynchronous call completes.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)_t1,(System.Type)_t2,(System.Type)_t3,(System.Type)_t4,(System.Type)_t5,(System.Type)_t6,(System.Type)_t7,(System.Type)_t8,(System.Type)_t9,(System.Type)_t10,(System.Type)_t11,(System.Type)_t12,(System.Type)_t13,(System.Type)_t14,typeof(System.AsyncCallback),typeof(object)}), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 

@@ -356,7 +356,7 @@ namespace VallaRel
 		}
 		/// <summary>
 		/// The caller's callback is wrapped so that it receives a wrapped IAsyncResult. A null
-		/// callback is invoked only when the call completes, and at that point it throws.
+		/// callback is allowed; it is skipped when the call completes.
 		/// </summary>
 		[DispId(21)]
 		public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object arg7, object arg8, object arg9, object arg10, object arg11, object arg12, object arg13, object arg14, object arg15, object arg16, AsyncCallback callback, object object_)

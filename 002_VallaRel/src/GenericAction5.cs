@@ -134,8 +134,7 @@ namespace VallaRel {
         [DispId(10)]
         public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, object arg5, AsyncCallback callback, object object_) {
             // The COM callback is wrapped in a .NET AsyncCallback so the completion result reaches
-            // it wrapped; a null callback causes an exception only when the call completes, not
-            // here.
+            // it wrapped; a null callback is skipped when the call completes.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { _t1, _t2, _t3, _t4, _t5, typeof(System.AsyncCallback), typeof(object) }), new object[] { arg1, arg2, arg3, arg4, arg5, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_ });
         }
 

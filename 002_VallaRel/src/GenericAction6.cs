@@ -133,7 +133,7 @@ namespace VallaRel {
         [DispId(11)]
         public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, AsyncCallback callback, object object_) {
             // The lambda adapts the result to a wrapped IAsyncResult for the COM callback; the
-            // callback is read only when the call completes, so a null one fails then.
+            // callback is read only when the call completes, and a null one is skipped then.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { _t1, _t2, _t3, _t4, _t5, _t6, typeof(System.AsyncCallback), typeof(object) }), new object[] { arg1, arg2, arg3, arg4, arg5, arg6, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_ });
         }
 

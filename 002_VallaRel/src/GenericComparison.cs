@@ -208,7 +208,7 @@ namespace VallaRel
 			public IAsyncResult BeginInvoke(object x, object y, AsyncCallback callback, object object_)
 			{
 				// The callback is rewrapped so the caller receives the result as a wrapped
-				// IAsyncResult; a null callback throws only when completion fires.
+				// IAsyncResult; a null callback is skipped when completion fires.
 				return _instance.InvokeMethod<IAsyncResult>
 				(
 					"BeginInvoke",

@@ -133,8 +133,8 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(Object input, AsyncCallback callback, Object object_)
         {
             // The caller's callback is wrapped so that it receives the IAsyncResult passed through
-            // Wrap rather than the raw CLR result. A null callback throws only when the operation
-            // completes, not here.
+            // Wrap rather than the raw CLR result. A null callback is skipped when the operation
+            // completes.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)_t1, typeof(System.AsyncCallback), typeof(Object) }), new Object[]{  input, new System.AsyncCallback((ar) => 
             {
                   callback?.Invoke(ar.Wrap<IAsyncResult>());

@@ -120,7 +120,7 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(Object sender, Object e, AsyncCallback callback, Object object_)
         {
             // The user callback is wrapped so that it receives a wrapped IAsyncResult. A null
-            // callback surfaces only when the call completes.
+            // callback is skipped when the call completes.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(Object), (System.Type)_t, typeof(System.AsyncCallback), typeof(Object) }), new Object[]{ sender, e, new System.AsyncCallback((ar) => 
             {
                   callback?.Invoke(ar.Wrap<IAsyncResult>());

@@ -249,8 +249,8 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, AsyncCallback callback, object object_)
         {
 			// The caller's callback is wrapped so that it receives the IAsyncResult passed through
-			// ClrUtils.Wrap rather than the raw one; a null callback is not checked here and the
-			// lambda would throw when the call completes.
+			// ClrUtils.Wrap rather than the raw one; a null callback is skipped by the lambda when
+			// the call completes.
 			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 
@@ -667,7 +667,7 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, AsyncCallback callback, object object_)
         {
 			// The callback is wrapped to hand the caller a wrapped IAsyncResult; a null callback
-			// is not checked and would fail when the call completes.
+			// is skipped when the call completes.
 			return  _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray( _t1, _t2, _t3, _t4, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4, new System.AsyncCallback(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), object_);
         }
 

@@ -118,7 +118,7 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(AsyncCallback callback, Object object_)
         {
             // The callback and state are the only BeginInvoke parameters because the function has
-            // no inputs. A null callback fails only on completion.
+            // no inputs. A null callback is skipped on completion.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(Object) }), new Object[]{  new System.AsyncCallback((ar) => 
             {
                   callback?.Invoke(ar.Wrap<IAsyncResult>());

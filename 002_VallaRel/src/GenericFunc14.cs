@@ -290,7 +290,7 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, object arg7, object arg8, object arg9, object arg10, object arg11, object arg12, object arg13, AsyncCallback callback, object object_)
         {
             // The callback is wrapped so the client receives a wrapped IAsyncResult. The lambda
-            // captures callback, so a null callback throws only when the call finishes, not here.
+            // skips a null callback when the call finishes.
             return this._instance.InvokeMethod<IAsyncResult>("BeginInvoke", ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, _t7, _t8, _t9, _t10, _t11, _t12, _t13, typeof(System.AsyncCallback), typeof(System.Object)), arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, new System.AsyncCallback((System.IAsyncResult ar) => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), object_);
         }
 

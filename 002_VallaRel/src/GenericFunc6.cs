@@ -158,8 +158,7 @@ namespace VallaRel
         public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, object arg5, AsyncCallback callback, object object_)
         {
             // The client callback is wrapped so that it receives a wrapped IAsyncResult instead of
-            // the raw one. A null callback throws only when the operation completes, not at this
-            // call.
+            // the raw one. A null callback is skipped when the operation completes.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", Common.ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4,arg5,
                 new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),
                 object_);

@@ -157,7 +157,7 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispId(12)]
         public IAsyncResult BeginInvoke(object arg1, object arg2, object arg3, object arg4, object arg5, object arg6, AsyncCallback callback, object object_)
         {
-            // The callback receives a wrapped IAsyncResult. A null callback fails only when the
+            // The callback receives a wrapped IAsyncResult. A null callback is skipped when the
             // asynchronous call completes.
             return _instance.InvokeMethod<IAsyncResult>("BeginInvoke", Common.ClrUtils.CreateTypeArray(_t1, _t2, _t3, _t4, _t5, _t6, typeof(System.AsyncCallback), typeof(object)), arg1, arg2, arg3, arg4,arg5,arg6,
                 new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)); }),

@@ -200,8 +200,7 @@ namespace VallaRel
 		object object_)
 		{
 			// The COM-side callback is wrapped in a System.AsyncCallback so it gets the result
-			// wrapped as IAsyncResult. callback is not checked for null here, so a null callback
-			// fails only when the call completes.
+			// wrapped as IAsyncResult. A null callback is skipped when the call completes.
 			return _instance.InvokeMethod<IAsyncResult>(
 				"BeginInvoke", 
 				ClrUtils.CreateTypeArray(_t, typeof(System.AsyncCallback), typeof(object)), 

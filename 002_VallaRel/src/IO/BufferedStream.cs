@@ -162,8 +162,7 @@ namespace VallaRel.IO
         {
             return (ClrUtils.Wrap<IAsyncResult>(_BufferedStream.BeginRead((byte[])buffer, offset, count, (ar) =>
             {
-                // callback is invoked without a null check, so a null callback throws here on the
-                // completion path.
+                // A null callback is skipped here on the completion path.
                 callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }, ClrUtils.UnwrapObject(state))));
         }
@@ -221,8 +220,8 @@ namespace VallaRel.IO
         }
 
         /// <summary>
-        /// Follows the same wrapping rules as BeginRead, including the callback that is invoked
-        /// without a null check.
+        /// Follows the same wrapping rules as BeginRead, including the null callback that is
+        /// skipped on completion.
         /// </summary>
         [DispId(17)]
         public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, object state)

@@ -346,7 +346,7 @@ namespace VallaRel.IO
 
         /// <summary>
         /// The callback is wrapped so the caller gets a wrapped IAsyncResult; a null callback is
-        /// not checked and is only called when the read completes.
+        /// skipped when the read completes.
         /// </summary>
         [System.Runtime.InteropServices.DispId(30)]
         public IAsyncResult BeginRead(ByteArray buffer, Int32 offset, Int32 count, AsyncCallback callback, System.Object state)

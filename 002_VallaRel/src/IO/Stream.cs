@@ -239,8 +239,8 @@ namespace VallaRel.IO
         public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, object state)
         {
             // The callback runs on completion, usually on a pool thread, and gets the result
-            // wrapped; calling EndRead unwraps it again. A null callback makes the lambda throw
-            // when it runs.
+            // wrapped; calling EndRead unwraps it again. A null callback is skipped when the
+            // lambda runs.
             return _Stream.BeginRead(buffer, offset, count, ar => callback?.Invoke(ar.Wrap<IAsyncResult>()), ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }
 

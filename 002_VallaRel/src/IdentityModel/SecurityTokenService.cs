@@ -168,9 +168,8 @@ namespace VallaRel.IdentityModel
 
         /// <summary>
         /// The user callback is wrapped in a lambda so it receives a wrapped IAsyncResult instead
-        /// of the raw one. A null callback is still wrapped, so the lambda throws
-        /// NullReferenceException when the operation completes instead of no callback being
-        /// skipped.
+        /// of the raw one. A null callback is still wrapped, and the lambda skips it when the
+        /// operation completes.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
         public IAsyncResult BeginCancel(VallaRel.Security.Claims.ClaimsPrincipal principal, VallaRel.IdentityModel.Protocols.WSTrust.RequestSecurityToken request, AsyncCallback callback, object state)

@@ -444,7 +444,7 @@ namespace VallaRel.Messaging
         public IAsyncResult BeginPeek(TimeSpan timeout, object stateObject, AsyncCallback callback)
         {
             // The callback is only invoked when the peek completes, inside the lambda. A null
-            // callback therefore does not fail here but throws at completion on a queue thread.
+            // callback is skipped at completion, on a queue thread.
             // The host receives a newly wrapped IAsyncResult there.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginPeek(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }
@@ -498,7 +498,7 @@ namespace VallaRel.Messaging
         [DispId(59)]
         public IAsyncResult BeginReceive(TimeSpan timeout, object stateObject, AsyncCallback callback)
         {
-            // As with BeginPeek, a null callback only fails when the receive completes, inside the
+            // As with BeginPeek, a null callback is skipped when the receive completes, inside the
             // lambda.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._MessageQueue.BeginReceive(timeout, VallaRel.Common.ClrUtils.UnwrapObject(stateObject), ar => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar))));
         }

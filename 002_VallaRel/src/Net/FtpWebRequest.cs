@@ -235,8 +235,8 @@ namespace VallaRel.Net
 
 		/// <summary>
 		/// The framework's callback receives a framework async result, so the lambda wraps it
-		/// before handing it to the script callback. The callback is invoked as given, so a null
-		/// callback fails when the operation completes, not here.
+		/// before handing it to the script callback. A null callback is skipped when the
+		/// operation completes.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(24)]
 		public VallaRel.IAsyncResult BeginGetResponse(VallaRel.AsyncCallback callback, object state)

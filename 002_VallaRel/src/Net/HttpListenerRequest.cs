@@ -167,8 +167,7 @@ namespace VallaRel.Net {
         [DispId(30)]
 		public IAsyncResult BeginGetClientCertificate(AsyncCallback requestCallback, object state) {
 			// The framework's IAsyncResult is wrapped before it reaches the COM callback, and
-			// state is passed on unwrapped. requestCallback is invoked unconditionally on
-			// completion, so it must not be null.
+			// state is passed on unwrapped. A null requestCallback is skipped on completion.
 			return ClrUtils.Wrap<IAsyncResult>(_HttpListenerRequest.BeginGetClientCertificate(new System.AsyncCallback( (ar) => requestCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
 		}
 

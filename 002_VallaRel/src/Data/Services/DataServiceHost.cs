@@ -556,8 +556,8 @@ namespace VallaRel.Data.Services
         [ComVisible(false)]
         public IAsyncResult BeginClose(AsyncCallback callback, object state)
         {
-            // The callback receives a fresh wrapper around the inner IAsyncResult, and it is
-            // invoked without a null check, so it must be supplied. EndClose and EndOpen unwrap
+            // The callback receives a fresh wrapper around the inner IAsyncResult, and a null
+            // callback is skipped when the operation completes. EndClose and EndOpen unwrap
             // whatever they receive, so either the returned wrapper or the one handed to the
             // callback can be passed back.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_DataServiceHost.BeginClose((System.IAsyncResult ar) 

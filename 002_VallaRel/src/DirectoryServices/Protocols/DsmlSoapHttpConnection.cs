@@ -208,7 +208,7 @@ namespace VallaRel.DirectoryServices.Protocols
         [System.Runtime.InteropServices.DispIdAttribute(0xC)]
         public VallaRel.IAsyncResult BeginSendRequest(VallaRel.DirectoryServices.Protocols.DsmlRequestDocument request, VallaRel.AsyncCallback callback, System.Object state) {
             // The callback is adapted so the caller receives a wrapped IAsyncResult; a null
-            // callback fails only when the operation completes, inside the lambda.
+            // callback is skipped when the operation completes, inside the lambda.
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._DsmlSoapHttpConnection.BeginSendRequest(request, new System.AsyncCallback(
                             (System.IAsyncResult ar) =>
                             {

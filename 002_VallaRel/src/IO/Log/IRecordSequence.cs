@@ -171,8 +171,8 @@ namespace VallaRel.IO.Log
         {
             // The host never sees the raw .NET IAsyncResult. The completion lambda wraps it before
             // calling the host callback, and the returned result is wrapped as well, so EndAppend
-            // has to unwrap it again. The callback is invoked without a null check, so callers
-            // must always supply one. State is unwrapped first, so the underlying operation
+            // has to unwrap it again. The callback may be null; it is then skipped on
+            // completion. State is unwrapped first, so the underlying operation
             // carries the plain .NET object rather than the host wrapper.
             return _IRecordSequence.BeginAppend((ArraySegment<byte>)ClrUtils.UnwrapObject(data), nextUndoRecord, previousRecord, recordAppendOptions, ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }, ClrUtils.UnwrapObject(state)).Wrap<IAsyncResult>();
         }

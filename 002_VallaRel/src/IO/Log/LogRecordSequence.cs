@@ -237,8 +237,8 @@ namespace VallaRel.IO.Log
         /// <summary>
         /// The library's completion delegate is replaced by a closure that wraps the
         /// System.IAsyncResult before calling the caller's callback. That way the callback sees the
-        /// same wrapper type that EndAppend expects. The callback is invoked without a null check,
-        /// so it must not be null. State is unwrapped first so the library stores the underlying
+        /// same wrapper type that EndAppend expects. The callback may be null; it is then skipped
+        /// on completion. State is unwrapped first so the library stores the underlying
         /// object.
         /// </summary>
         [DispId(16)]

@@ -261,7 +261,7 @@ namespace VallaRel.IO.Pipes {
         public VallaRel.IAsyncResult BeginRead(VallaRel.ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback callback, Object state) {
             // The framework callback is adapted so the script callback receives a wrapped
             // IAsyncResult. The callback is invoked when the read completes, on the thread that
-            // completes it, so it must not be null. State is unwrapped first, so AsyncState on the
+            // completes it, unless it is null. State is unwrapped first, so AsyncState on the
             // result holds the underlying object.
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginRead((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
@@ -290,7 +290,7 @@ namespace VallaRel.IO.Pipes {
         [DispId(25)]
         public VallaRel.IAsyncResult BeginWrite(VallaRel.ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback callback, Object state) {
             // Same adaptation as BeginRead: the callback gets a wrapped result on completion and
-            // must not be null.
+            // is skipped if null.
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_NamedPipeClientStream.BeginWrite((byte[])buffer, offset, count, new System.AsyncCallback((System.IAsyncResult ar) => { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)); }), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 

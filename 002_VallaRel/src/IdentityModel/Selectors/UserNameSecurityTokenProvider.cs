@@ -186,7 +186,7 @@ return (VallaRel.IdentityModel.Tokens.SecurityToken)_UserNameSecurityTokenProvid
         {
 // The framework's IAsyncResult is wrapped before the callback sees it, and callers must hand back
 // that same wrapper to EndGetToken so it can be unwrapped. A null callback still produces a
-// delegate here, and that delegate throws NullReferenceException when the operation completes. The
+// delegate here, and that delegate skips it when the operation completes. The
 // state is unwrapped before it is passed in, so the raw object, not its wrapper, reaches the
 // framework.
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginGetToken((System.TimeSpan)timeout, new System.AsyncCallback(delegate(System.IAsyncResult ar)
@@ -257,8 +257,8 @@ return (VallaRel.IdentityModel.Tokens.SecurityToken)_UserNameSecurityTokenProvid
         [DispId(7)]
         public IAsyncResult BeginRenewToken(TimeSpan timeout, IdSelIdentityModelTokens.SecurityToken tokenToBeRenewed, AsyncCallback callback, object state)
         {
-// The callback receives a wrapped IAsyncResult, and a null callback throws NullReferenceException
-// only when the operation completes, not at this call.
+// The callback receives a wrapped IAsyncResult, and a null callback is skipped when the
+// operation completes.
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginRenewToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)tokenToBeRenewed, new System.AsyncCallback(delegate(System.IAsyncResult ar)
 {
      callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
@@ -323,8 +323,8 @@ _UserNameSecurityTokenProvider.CancelToken((System.TimeSpan)timeout, (System.Ide
         [DispId(11)]
         public IAsyncResult BeginCancelToken(TimeSpan timeout, IdSelIdentityModelTokens.SecurityToken token, AsyncCallback callback, object state)
         {
-// The callback receives a wrapped IAsyncResult, and a null callback throws NullReferenceException
-// only when the operation completes, not at this call.
+// The callback receives a wrapped IAsyncResult, and a null callback is skipped when the
+// operation completes.
 return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_UserNameSecurityTokenProvider.BeginCancelToken((System.TimeSpan)timeout, (System.IdentityModel.Tokens.SecurityToken)token, new System.AsyncCallback(delegate(System.IAsyncResult ar)
 {
      callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar));
