@@ -145,7 +145,7 @@ namespace VallaRel.Printing
 		{
 			// The callback is wrapped so the client receives a wrapped IAsyncResult; EndWrite must
 			// be given that same wrapped result, which it unwraps before passing on. A null
-			// callback still produces a delegate, which then fails when the write completes.
+			// callback still produces a delegate, which skips it when the write completes.
 			return Common.ClrUtils.Wrap<IAsyncResult>(_PrintQueueStream.BeginWrite(buffer, offset, count, (ar) => callback?.Invoke(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 		}
 

@@ -411,8 +411,7 @@ namespace VallaRel.Net.Security
         public IAsyncResult BeginAuthenticateAsClient(string targetHost, AsyncCallback asyncCallback, object asyncState)
         {
             // The platform result is wrapped for the caller, and the same result is wrapped again
-            // for the callback. The callback runs unconditionally on completion, so asyncCallback
-            // must not be null.
+            // for the callback. The callback runs on completion; a null asyncCallback is skipped.
             return ClrUtils.Wrap<IAsyncResult>(_SslStream.BeginAuthenticateAsClient((string)targetHost, new System.AsyncCallback((ar) =>
             {
                 asyncCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));

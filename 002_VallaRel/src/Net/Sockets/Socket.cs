@@ -770,8 +770,7 @@ namespace VallaRel.Net.Sockets
 
         /// <summary>
         /// The caller's callback is wrapped in a lambda that converts the framework's IAsyncResult
-        /// to the wrapper type before calling it. The lambda calls the callback unconditionally, so
-        /// it must not be null.
+        /// to the wrapper type before calling it. The lambda skips the callback when it is null.
         /// </summary>
         [DispId(0x48)]
         public IAsyncResult BeginSendFile(string fileName, AsyncCallback callback, object state)

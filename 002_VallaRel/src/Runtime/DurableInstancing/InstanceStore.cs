@@ -88,8 +88,8 @@ namespace VallaRel.Runtime.DurableInstancing
 		}
 		/// <summary>
 		/// The library callback is adapted so the caller's delegate receives a wrapped
-		/// IAsyncResult, and state is unwrapped before it is passed on. A null callback makes the
-		/// adapter throw when it fires.
+		/// IAsyncResult, and state is unwrapped before it is passed on. A null callback is
+		/// skipped when the adapter fires.
 		/// </summary>
 		[DispId(4)] public IAsyncResult BeginExecute( InstanceHandle handle, InstancePersistenceCommand command, TimeSpan timeout, AsyncCallback callback, object state ) 
 		{

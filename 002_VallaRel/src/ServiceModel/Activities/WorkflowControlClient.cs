@@ -681,8 +681,8 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(65)]
         public VallaRel.IAsyncResult BeginAbandon(Guid instanceId, AsyncCallback callback, object state)
         {
-            // The lambda captures the host callback and invokes it on completion, so the callback
-            // must be callable by then.
+            // The lambda captures the host callback and invokes it on completion, or skips it if
+            // it is null.
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 

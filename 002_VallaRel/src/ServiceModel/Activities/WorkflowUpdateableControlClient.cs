@@ -1047,10 +1047,9 @@ namespace VallaRel.ServiceModel.Activities
             // The completion callback handed to the inner client is a new anonymous delegate. It
             // wraps the raw IAsyncResult before invoking the host's callback, so the host only
             // ever sees wrapped results. The host's callback is read only when the operation
-            // completes. A null callback is therefore not rejected here but throws a
-            // NullReferenceException on the completion thread. The state argument is unwrapped
-            // first, so AsyncState on the inner result holds the plain CLR object, not the
-            // host-side wrapper.
+            // completes. A null callback is therefore not rejected here but is skipped on the
+            // completion thread. The state argument is unwrapped first, so AsyncState on the
+            // inner result holds the plain CLR object, not the host-side wrapper.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -1067,7 +1066,7 @@ namespace VallaRel.ServiceModel.Activities
         [System.Runtime.InteropServices.DispId(70)]
         public IAsyncResult BeginAbandon(Guid instanceId, AsyncCallback callback, VallaRel.ClrObject state)
         {
-            // Follows the same pattern as the first BeginAbandon: the callback must be non-null,
+            // Follows the same pattern as the first BeginAbandon: the callback may be null,
             // the state is unwrapped and the result is wrapped.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginAbandon(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
@@ -1137,8 +1136,8 @@ namespace VallaRel.ServiceModel.Activities
         [System.Runtime.InteropServices.DispId(74)]
         public IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, object state)
         {
-            // The callback must be non-null, because it is invoked unchecked on completion. Finish
-            // the operation with EndCancel.
+            // The callback may be null; it is then skipped on completion. Finish the operation
+            // with EndCancel.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginCancel(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -1183,7 +1182,7 @@ namespace VallaRel.ServiceModel.Activities
         [System.Runtime.InteropServices.DispId(77)]
         public IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, object state)
         {
-            // The callback must be non-null. Finish the operation with EndRun.
+            // The callback may be null. Finish the operation with EndRun.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginRun(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -1229,7 +1228,7 @@ namespace VallaRel.ServiceModel.Activities
         [System.Runtime.InteropServices.DispId(80)]
         public IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, object state)
         {
-            // The callback must be non-null. Finish the operation with EndSuspend.
+            // The callback may be null. Finish the operation with EndSuspend.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginSuspend(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -1310,7 +1309,7 @@ namespace VallaRel.ServiceModel.Activities
         [System.Runtime.InteropServices.DispId(85)]
         public IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, object state)
         {
-            // The callback must be non-null. Finish the operation with EndUnsuspend.
+            // The callback may be null. Finish the operation with EndUnsuspend.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginUnsuspend(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
@@ -1355,7 +1354,7 @@ namespace VallaRel.ServiceModel.Activities
         [System.Runtime.InteropServices.DispId(88)]
         public IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, object state)
         {
-            // The callback must be non-null. Finish the operation with EndTerminate.
+            // The callback may be null. Finish the operation with EndTerminate.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WorkflowUpdateableControlClient.BeginTerminate(instanceId, delegate(System.IAsyncResult ar) { callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)); }, VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 

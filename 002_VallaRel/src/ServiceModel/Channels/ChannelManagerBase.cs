@@ -295,8 +295,7 @@ namespace VallaRel.ServiceModel.Channels
 		public IAsyncResult BeginClose(AsyncCallback callback, object state)
         {
 			// The completion callback receives a wrapped IAsyncResult, and the state is unwrapped
-			// before the manager sees it. A null callback makes the lambda throw
-			// NullReferenceException when the close completes, not here.
+			// before the manager sees it. A null callback is skipped when the close completes.
 			return Common.ClrUtils.Wrap<IAsyncResult>( this._ChannelManagerBase.BeginClose(ar => callback?.Invoke( Common.ClrUtils.Wrap<IAsyncResult>(ar) ), Common.ClrUtils.UnwrapObject(state) ) );
         }
 

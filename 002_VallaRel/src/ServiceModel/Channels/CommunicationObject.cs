@@ -344,7 +344,7 @@ namespace VallaRel.ServiceModel.Channels
         /// <summary>
         /// The WCF IAsyncResult is wrapped twice: once inside the callback and once for the return
         /// value. The host therefore sees wrapper objects, and EndClose has to unwrap them again.
-        /// The callback is invoked without a null check.
+        /// The callback is skipped when it is null.
         /// </summary>
         [DispId(32)]
         public IAsyncResult BeginClose(AsyncCallback callback, object state)

@@ -81,7 +81,7 @@ namespace VallaRel.ServiceModel.Channels
 		public IAsyncResult BeginReceiveRequest(AsyncCallback callback, object state)
 		{
 			// The callback gets a wrapped result, and host state is unwrapped before it goes in. A
-			// null callback would throw only when the operation completes, not here.
+			// null callback is skipped when the operation completes.
 			return ClrUtils.Wrap<IAsyncResult>(_IReplyChannel.BeginReceiveRequest((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>( ar)); }, ClrUtils.UnwrapObject(state)));
 
 		}

@@ -109,8 +109,8 @@ namespace VallaRel.ServiceModel.Channels
 
 		/// <summary>
 		/// The caller's callback receives a wrapped IAsyncResult. That same wrapper must be passed
-		/// to EndAbandon, which unwraps it again. A null callback throws when the operation
-		/// finishes, not at this call.
+		/// to EndAbandon, which unwraps it again. A null callback is skipped when the operation
+		/// finishes.
 		/// </summary>
 		[DispId(9)]
 		public IAsyncResult BeginAbandon(TimeSpan timeout, AsyncCallback callback, object state)

@@ -97,7 +97,7 @@ namespace VallaRel.ServiceModel.Channels
             // state is unwrapped before it is handed to the framework.
             return  ClrUtils.Wrap<IAsyncResult>(((System.ServiceModel.Channels.StreamUpgradeInitiator)_StreamSecurityUpgradeInitiator).BeginInitiateUpgrade((System.IO.Stream)stream, delegate(System.IAsyncResult ar)
             {
-                // A null callback is wrapped anyway and throws here when the operation completes.
+                // A null callback is wrapped anyway and skipped here when the operation completes.
                 callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));

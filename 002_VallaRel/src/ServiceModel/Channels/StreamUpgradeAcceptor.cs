@@ -88,8 +88,8 @@ namespace VallaRel.ServiceModel.Channels
             // framework.
             return  ClrUtils.Wrap<IAsyncResult>(_StreamUpgradeAcceptor.BeginAcceptUpgrade((System.IO.Stream)stream, delegate(System.IAsyncResult ar)
             {
-                // A null callback is passed through as a non-null delegate, so completion then
-                // throws NullReferenceException inside this lambda.
+                // A null callback is passed through as a non-null delegate, and this lambda then
+                // skips it when the operation completes.
                 callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));

@@ -83,7 +83,7 @@ namespace VallaRel.ServiceModel.Channels
             // gets the raw object.
             return  ClrUtils.Wrap<IAsyncResult>(_StreamUpgradeInitiator.BeginInitiateUpgrade((System.IO.Stream)stream, delegate(System.IAsyncResult ar)
             {
-                // A null callback is not checked and throws here when the operation completes.
+                // A null callback is skipped here when the operation completes.
                 callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
             }
             , ClrUtils.UnwrapObject(state)));
