@@ -516,8 +516,7 @@ public void Abort() {
 [DispId(61)]
 public IAsyncResult BeginClose(AsyncCallback callback, object state) {
             // The managed completion is wrapped so the client callback receives a wrapped
-            // IAsyncResult. callback is invoked with no null check, so it must be non-null or the
-            // completion throws.
+            // IAsyncResult. callback may be null; the completion then skips it.
             return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 

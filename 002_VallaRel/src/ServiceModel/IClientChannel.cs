@@ -94,8 +94,8 @@ namespace VallaRel.ServiceModel
 			return ClrUtils.Wrap<IAsyncResult>(_IClientChannel.BeginDisplayInitializationUI(
 				new System.AsyncCallback(delegate(System.IAsyncResult ar)
 				{ 
-					// Runs on whatever thread WCF completes the operation on, and invokes callback
-					// even if it was passed as null.
+					// Runs on whatever thread WCF completes the operation on, and skips callback if
+					// it was passed as null.
 					callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
 					return;
 				}), ClrUtils.UnwrapObject(state)));

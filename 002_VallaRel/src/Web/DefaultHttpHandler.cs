@@ -78,8 +78,8 @@ namespace VallaRel.Web
         public IAsyncResult BeginProcessRequest(HttpContext context, AsyncCallback callback, object state)
         {
             // The callback is adapted so the caller receives a wrapped IAsyncResult instead of the
-            // native one. A null callback is still wrapped in the lambda, so it fails when
-            // completion invokes it.
+            // native one. A null callback is still wrapped in the lambda, which skips it when
+            // the operation completes.
             return ClrUtils.Wrap<IAsyncResult>(_DefaultHttpHandler.BeginProcessRequest(context, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
 

@@ -398,8 +398,7 @@ namespace VallaRel.Web
         {
                 // The callback is re-wrapped so the client gets the wrapper's IAsyncResult and
                 // never the native one; the state is unwrapped first, so the native side stores
-                // the plain object. A null callback is not checked here, so one would throw when
-                // the flush completes.
+                // the plain object. A null callback is skipped when the flush completes.
                 return ClrUtils.Wrap<IAsyncResult>(_HttpWorkerRequest.BeginFlush(ar =>{ callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
         }
 

@@ -672,8 +672,8 @@ namespace VallaRel.Web
 		[System.Runtime.InteropServices.DispId(0)]
 		public IAsyncResult BeginProcessRequest(HttpContext context, AsyncCallback cb, object extraData)
 		{
-			// cb is called from inside the completion callback without a null check, so it must be
-			// non-null. The IAsyncResult handed to cb is wrapped again, so it is a different
+			// cb is called from inside the completion callback only when it is not null, so it may
+			// be null. The IAsyncResult handed to cb is wrapped again, so it is a different
 			// object from the one this method returns.
 			return ClrUtils.Wrap<IAsyncResult>(AsObject.BeginProcessRequest(context, new System.AsyncCallback(cbar => cb?.Invoke(ClrUtils.Wrap<IAsyncResult>(cbar))), ClrUtils.UnwrapObject(extraData)));
 		}

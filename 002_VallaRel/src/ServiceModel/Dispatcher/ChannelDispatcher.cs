@@ -590,8 +590,8 @@ namespace VallaRel.ServiceModel.Dispatcher
         [DispId(53)]
         public IAsyncResult BeginClose(AsyncCallback callback, object state)
         {
-            // The callback is captured without a null check. If the host passes null and the
-            // framework invokes the completion callback, it throws.
+            // The callback may be null. If the host passes null and the framework invokes the
+            // completion callback, the null callback is skipped.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_ChannelDispatcher.BeginClose(
                (ar) => callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)),
                 VallaRel.Common.ClrUtils.UnwrapObject(state)));

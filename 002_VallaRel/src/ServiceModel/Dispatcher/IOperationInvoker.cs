@@ -80,7 +80,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         public IAsyncResult InvokeBegin(object instance, ObjectArray inputs, AsyncCallback callback, object state)
         {
             // The callback is adapted so the host sees a wrapped IAsyncResult; a null callback
-            // throws only when the operation completes, not here.
+            // is skipped when the operation completes.
             return ClrUtils.Wrap<IAsyncResult>(_IOperationInvoker.InvokeBegin(ClrUtils.UnwrapObject(instance), inputs, new System.AsyncCallback(delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 

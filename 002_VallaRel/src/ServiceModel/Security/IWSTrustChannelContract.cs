@@ -76,8 +76,7 @@ namespace VallaRel.ServiceModel.Security
         {
             // The lambda wraps the .NET IAsyncResult before handing it to the caller's callback,
             // so the callback sees the same wrapped type that this method returns. A null callback
-            // is not checked here; it only throws when the operation completes and the lambda
-            // runs.
+            // is skipped when the operation completes and the lambda runs.
             return ClrUtils.Wrap<IAsyncResult>(_IWSTrustChannelContract.BeginCancel((System.IdentityModel.Protocols.WSTrust.RequestSecurityToken)request, ar => callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)), ClrUtils.UnwrapObject(state)));
         }
         /// <summary>

@@ -66,7 +66,7 @@ namespace VallaRel.ServiceModel.Security
         public IAsyncResult BeginDisplayInitializationUI(IClientChannel channel, AsyncCallback callback, object state)
         {
             // The caller's callback is wrapped in a delegate so it receives a wrapped
-            // IAsyncResult, not the framework one. A null callback only fails when the operation
+            // IAsyncResult, not the framework one. A null callback is skipped when the operation
             // completes and the delegate runs.
             return ClrUtils.Wrap<IAsyncResult>(_InfocardInteractiveChannelInitializer.BeginDisplayInitializationUI(ClrUtils.UnWrap<System.ServiceModel.IClientChannel>(channel), delegate (System.IAsyncResult ar)
             {

@@ -100,7 +100,7 @@ namespace VallaRel.ServiceModel.Security {
 
 		/// <summary>
 		/// The callback is adapted so the caller receives a wrapped IAsyncResult; a null callback
-		/// is not checked here and throws inside the lambda when the operation completes.
+		/// is skipped inside the lambda when the operation completes.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0x03)]
 		public IAsyncResult BeginGetToken(TimeSpan timeout, AsyncCallback callback, object state) {

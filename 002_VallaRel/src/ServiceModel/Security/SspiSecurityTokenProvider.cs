@@ -109,7 +109,7 @@ namespace VallaRel.ServiceModel.Security {
 		}
 
 		/// <summary>
-		/// The caller's callback receives a wrapped IAsyncResult; a null callback throws only when
+		/// The caller's callback receives a wrapped IAsyncResult; a null callback is skipped when
 		/// the operation completes, inside the lambda.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0x03)]

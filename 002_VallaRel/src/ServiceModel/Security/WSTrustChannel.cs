@@ -506,8 +506,7 @@ namespace VallaRel.ServiceModel.Security
 
         /// <summary>
         /// The caller's callback is wrapped in a closure that rewraps the framework IAsyncResult
-        /// before invoking it. The closure calls the callback without a null check, so callback
-        /// must be non-null when the operation completes.
+        /// before invoking it. The closure skips a null callback when the operation completes.
         /// </summary>
         [DispId(42)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)

@@ -470,8 +470,8 @@ namespace VallaRel.ServiceModel.Security
         public IAsyncResult BeginClose(AsyncCallback callback, object state)
         {
             // The state is unwrapped before it reaches the framework, and the completion result is
-            // wrapped again before the host callback sees it. The callback must not be null,
-            // because it is invoked unconditionally on completion.
+            // wrapped again before the host callback sees it. The callback may be null; it is
+            // then skipped on completion.
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_WSTrustChannelFactory.BeginClose((ar) =>
             {
                 callback?.Invoke(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar));

@@ -688,8 +688,7 @@ namespace  VallaRel.ServiceModel.Security
 		 public IAsyncResult BeginClose(AsyncCallback callback,System.Object state)
 		 {
 		   // The callback is wrapped so the native side receives a wrapped IAsyncResult. The
-		   // lambda calls the callback without a null check, so a null callback makes completion
-		   // throw instead of being skipped.
+		   // lambda skips a null callback when the operation completes.
 		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginClose((System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 		 [DispId(63)]
@@ -746,8 +745,8 @@ namespace  VallaRel.ServiceModel.Security
 		 [DispId(66)]
 		 public IAsyncResult BeginOpen(AsyncCallback callback,System.Object state)
 		 {
-		   // Open uses the same callback and state wrapping as BeginClose, including the unchecked
-		   // call to the callback.
+		   // Open uses the same callback and state wrapping as BeginClose, including skipping a
+		   // null callback.
 		   return ClrUtils.Wrap<IAsyncResult>(_WSTrustServiceHost.BeginOpen((System.IAsyncResult a)=>{callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(a));},ClrUtils.UnwrapObject(state)));
 		 }
 		 [DispId(67)]

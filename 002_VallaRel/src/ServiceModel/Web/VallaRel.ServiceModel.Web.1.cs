@@ -1076,8 +1076,8 @@ namespace VallaRel.ServiceModel.Web
 		{
 			// The callback is wrapped in a new AsyncCallback so the IAsyncResult handed back by
 			// the wrapped factory reaches the caller through Wrap<IAsyncResult>(), not as the raw
-			// object. The wrapped callback invokes the caller's delegate directly, so a null
-			// callback surfaces only when the operation completes, not when BeginClose is called.
+			// object. The wrapped callback invokes the caller's delegate only when it is not null,
+			// so a null callback is skipped when the operation completes.
 			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
@@ -1153,8 +1153,8 @@ namespace VallaRel.ServiceModel.Web
 		public IAsyncResult BeginOpen(AsyncCallback callback, object state)
 		{
 			// The callback is wrapped so that the caller receives the result through
-			// Wrap<IAsyncResult>(). The caller's callback is invoked without a null check when the
-			// open completes.
+			// Wrap<IAsyncResult>(). If the caller's callback is null, it is skipped when the open
+			// completes.
 			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback?.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		

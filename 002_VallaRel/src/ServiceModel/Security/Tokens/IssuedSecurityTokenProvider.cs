@@ -467,7 +467,7 @@ namespace VallaRel.ServiceModel.Security.Tokens
         [System.Runtime.InteropServices.DispId(51)]
         public IAsyncResult BeginClose(AsyncCallback callback, object state)
         {
-            // The host callback must be non-null because it is invoked unconditionally on
+            // The host callback may be null, because a null one is skipped rather than invoked on
             // completion. It receives a wrapped IAsyncResult, and state is unwrapped so the native
             // result carries the plain object.
             return ClrUtils.Wrap<IAsyncResult>(_IssuedSecurityTokenProvider.BeginClose(ar => { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(state)));
