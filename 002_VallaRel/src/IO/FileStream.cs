@@ -260,15 +260,15 @@ namespace VallaRel.IO
         /// <summary>
         /// The host callback is captured in a local, and the native IAsyncResult is wrapped before
         /// it reaches the host. The same wrapped kind of result must later be passed to EndRead,
-        /// which unwraps it again. A null userCallback is still wrapped in a lambda that would
-        /// throw when invoked on completion.
+        /// which unwraps it again. A null userCallback is still wrapped in a lambda, which then
+        /// does nothing on completion.
         /// </summary>
         [DispId(19)]
         public IAsyncResult BeginRead(ByteArray array, int offset, int numBytes, AsyncCallback userCallback, object stateObject)
         {
             // Capture for the completion lambda.
             AsyncCallback __userCallback = userCallback;
-            return ClrUtils.Wrap<IAsyncResult>(this._FileStream.BeginRead((byte[])array, offset, numBytes, ((ar) => { __userCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(stateObject)));
+            return ClrUtils.Wrap<IAsyncResult>(this._FileStream.BeginRead((byte[])array, offset, numBytes, ((ar) => { __userCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(stateObject)));
         }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace VallaRel.IO
         public IAsyncResult BeginRead(ByteArray array, int offset, int numBytes, AsyncCallback userCallback, ClrObject stateObject)
         {
             AsyncCallback __userCallback = userCallback;
-            return ClrUtils.Wrap<IAsyncResult>(this._FileStream.BeginRead((byte[])array, offset, numBytes, ((ar) => { __userCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(stateObject)));
+            return ClrUtils.Wrap<IAsyncResult>(this._FileStream.BeginRead((byte[])array, offset, numBytes, ((ar) => { __userCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(stateObject)));
         }
 
         /// <summary>
@@ -308,14 +308,14 @@ namespace VallaRel.IO
         public IAsyncResult BeginWrite(ByteArray array, int offset, int numBytes, AsyncCallback userCallback, object stateObject)
         {
             AsyncCallback __userCallback = userCallback;
-            return ClrUtils.Wrap<IAsyncResult>(this._FileStream.BeginWrite((byte[])array, offset, numBytes, ((ar) => { __userCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(stateObject)));
+            return ClrUtils.Wrap<IAsyncResult>(this._FileStream.BeginWrite((byte[])array, offset, numBytes, ((ar) => { __userCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(stateObject)));
         }
 
         [DispId(24)]
         public IAsyncResult BeginWrite(ByteArray array, int offset, int numBytes, AsyncCallback userCallback, ClrObject stateObject)
         {
             AsyncCallback __userCallback = userCallback;
-            return ClrUtils.Wrap<IAsyncResult>(this._FileStream.BeginWrite((byte[])array, offset, numBytes, ((ar) => { __userCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(stateObject)));
+            return ClrUtils.Wrap<IAsyncResult>(this._FileStream.BeginWrite((byte[])array, offset, numBytes, ((ar) => { __userCallback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(stateObject)));
         }
 
         [DispId(25)]
