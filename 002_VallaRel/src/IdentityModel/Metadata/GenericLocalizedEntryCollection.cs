@@ -333,8 +333,8 @@ namespace VallaRel.IdentityModel.Metadata
 		[DispId(4)]
         public object this[int index]
 		{
-			get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(System.Globalization.CultureInfo), typeof(int)), (object)new object[] { index }); }
-			set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(System.Globalization.CultureInfo), typeof(int)), value, (ObjectArray)new object[] { index }); }
+			get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(int)), (object)new object[] { index }); }
+			set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(int)), value, (ObjectArray)new object[] { index }); }
 		}
 
 		#endregion Item[int]
