@@ -85,7 +85,7 @@ namespace VallaRel.IdentityModel.Policy
         {
             // The ClrObject is turned back into a raw object for the policy; a null state, as on
             // the first call, passes through as null.
-            object state_obj = state != null ? state.AsClrObject() : null;
+            object state_obj = state != null ? Common.ClrUtils.UnwrapObject(state) : null;
             bool retval = _IAuthorizationPolicy.Evaluate((System.IdentityModel.Policy.EvaluationContext)evaluationContext, ref state_obj);
             // The state the policy writes back is rewrapped so a COM caller can pass it into the
             // next call.
