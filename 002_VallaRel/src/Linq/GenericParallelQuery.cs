@@ -44,14 +44,25 @@ namespace VallaRel.Linq {
 			// The argument name lets exceptions point at the caller's parameter.
 			if (genericObject == null) { throw new ArgumentNullException(paramName); }
 			System.Type obj = genericObject.GetType();
-			// Non-generic objects get their own error before the template check.
-			if (obj.IsGenericType == false) { throw new ApplicationException(paramName + " is not a generic type"); }
-			// Only objects that ValidateGenericType accepts against ParallelQuery<> pass; anything
-			// else throws ApplicationException.
-			if (ClrUtils.ValidateGenericType(obj, typeof(System.Linq.ParallelQuery<>)) == false) { throw new ApplicationException(paramName + " object is not of generic type 'System.Linq.ParallelQuery<>'"); }
+			// Objects with no generic ParallelQuery<T> base get their own error before the template check.
+			System.Type pq = FindParallelQueryType(obj);
+			if (pq == null) { throw new ApplicationException(paramName + " is not a generic type"); }
+			// The ParallelQuery<T> base is checked, so a non-generic subclass such as a parallel
+			// range passes; a type that ValidateGenericType refuses throws ApplicationException.
+			if (ClrUtils.ValidateGenericType(pq, typeof(System.Linq.ParallelQuery<>)) == false) { throw new ApplicationException(paramName + " object is not of generic type 'System.Linq.ParallelQuery<>'"); }
 			this._instance = ClrUtils.AsClrObject(genericObject);
-			// The element type is read from index 0 of the runtime type's generic arguments.
-			this._t = (Type)obj.GetGenericArguments()[0];
+			// The element type is read from the generic argument of the ParallelQuery<T> base type.
+			this._t = (Type)pq.GetGenericArguments()[0];
+		}
+
+		/// <summary>
+		/// Finds the constructed ParallelQuery&lt;T&gt; type in the type's base chain.
+		/// </summary>
+		private static Type FindParallelQueryType(Type type) {
+			for (Type t = type; t != null; t = t.BaseType) {
+				if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(System.Linq.ParallelQuery<>)) { return t; }
+			}
+			return null;
 		}
 
 		/// <summary>
