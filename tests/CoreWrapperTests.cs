@@ -181,6 +181,15 @@ namespace Tests
             var buffer = new ByteArray(2);
             Assert.Equal(2, stream.EndRead(stream.BeginRead(buffer, 0, 2, null, (object)null)));
             Assert.Equal((byte)8, buffer[1]);
+
+            string path = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(path, new byte[] { 4, 5 });
+            var file = new VallaRel.IO.FileStream(path, System.IO.FileMode.Open);
+            Assert.Equal(2, file.EndRead(file.BeginRead(buffer, 0, 2, null, (object)null)));
+            System.Threading.Thread.Sleep(200);
+            file.Dispose();
+            System.IO.File.Delete(path);
+            Assert.Equal((byte)5, buffer[1]);
         }
 
         [Fact]

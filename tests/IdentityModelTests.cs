@@ -35,5 +35,27 @@ namespace Tests
             Assert.Equal(new Rights().PossessProperty, name.Right);
             Assert.Equal("alice", name.Resource);
         }
+
+        [Fact]
+        public void APolicyGetsItsOwnStateBackOnTheNextEvaluate()
+        {
+            var policy = new VallaRel.IdentityModel.Policy.IAuthorizationPolicy(new CountingPolicy());
+            ClrObject state = null;
+            Assert.False(policy.Evaluate(null, ref state));
+            Assert.True(policy.Evaluate(null, ref state));
+            Assert.Equal(2, ((System.Collections.Generic.List<int>)state.Unwrap()).Count);
+        }
+
+        private class CountingPolicy : System.IdentityModel.Policy.IAuthorizationPolicy
+        {
+            public string Id { get { return "counting"; } }
+            public System.IdentityModel.Claims.ClaimSet Issuer { get { return null; } }
+            public bool Evaluate(System.IdentityModel.Policy.EvaluationContext evaluationContext, ref object state)
+            {
+                if (state == null) { state = new System.Collections.Generic.List<int> { 1 }; return false; }
+                ((System.Collections.Generic.List<int>)state).Add(2);
+                return true;
+            }
+        }
     }
 }

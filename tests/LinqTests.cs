@@ -36,5 +36,14 @@ namespace Tests
             LambdaExpression parsed = new ClrDynamicExpression().ParseLambda(typeof(int), typeof(bool), "it % 2 == 0", new object[0]);
             Assert.Equal(true, parsed.Compile().DynamicInvoke(new object[] { 8 }));
         }
+
+        [Fact]
+        public void AParallelQueryWrapperTakesTheElementTypeOfItsQuery()
+        {
+            var range = System.Linq.ParallelEnumerable.Range(1, 3);
+            Assert.Equal(typeof(int), (System.Type)new VallaRel.Linq.GenericParallelQuery((object)range).T);
+            var names = System.Linq.ParallelEnumerable.Select(range, i => "n" + i);
+            Assert.Equal(typeof(string), (System.Type)new VallaRel.Linq.GenericParallelQuery((object)names).T);
+        }
     }
 }
