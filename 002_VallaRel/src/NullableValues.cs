@@ -129,9 +129,8 @@ namespace VallaRel
 			else
 			{
 				_instance = ClrUtils.AsClrObject(o);
-				// Takes the type argument from the argument's own runtime type, not from the
-				// unwrapped value.
-				_t = (Type)nullableObj.GetType().GetGenericArguments()[0];
+				// Takes the type argument from the runtime type of the unwrapped value.
+				_t = (Type)o.GetType().GetGenericArguments()[0];
 				_default = ClrUtils.GetDefaultValue(_t);
 			}
 		}
@@ -165,9 +164,9 @@ namespace VallaRel
 		}
 		public static implicit operator Boolean(GenericNullable gValue)
 		{
-			// A null wrapper converts to false, and each numeric conversion below turns null into
-			// 0.
-			return gValue != null && gValue._instance.AsBoolean();
+			// A null wrapper, or one that holds no value, converts to false, and each numeric
+			// conversion below turns it into 0.
+			return gValue != null && gValue._instance != null && gValue._instance.AsBoolean();
 		}
 
 		public static implicit operator GenericNullable(Byte rValue)
@@ -176,7 +175,7 @@ namespace VallaRel
 		}
 		public static implicit operator Byte(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsByte() : (Byte)0;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsByte() : (Byte)0;
 		}
 
 		public static implicit operator GenericNullable(SByte rValue)
@@ -185,7 +184,7 @@ namespace VallaRel
 		}
 		public static implicit operator SByte(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsSByte() : (SByte)0;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsSByte() : (SByte)0;
 		}
 
 		public static implicit operator GenericNullable(Char rValue)
@@ -194,7 +193,7 @@ namespace VallaRel
 		}
 		public static implicit operator Char(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsChar() : null;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsChar() : null;
 		}
 
 		public static implicit operator GenericNullable(Decimal rValue)
@@ -203,7 +202,7 @@ namespace VallaRel
 		}
 		public static implicit operator Decimal(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsDecimal() : null;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsDecimal() : null;
 		}
 
 		public static implicit operator GenericNullable(Double rValue)
@@ -212,7 +211,7 @@ namespace VallaRel
 		}
 		public static implicit operator Double(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsDouble() : (Double)0.0d;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsDouble() : (Double)0.0d;
 		}
 
 		public static implicit operator GenericNullable(Single rValue)
@@ -221,7 +220,7 @@ namespace VallaRel
 		}
 		public static implicit operator Single(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsSingle() : (Single)0.0f;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsSingle() : (Single)0.0f;
 		}
 
 		public static implicit operator GenericNullable(Int32 rValue)
@@ -230,7 +229,7 @@ namespace VallaRel
 		}
 		public static implicit operator Int32(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsInt32() : (Int32)0;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsInt32() : (Int32)0;
 		}
 
 		public static implicit operator GenericNullable(UInt32 rValue)
@@ -239,7 +238,7 @@ namespace VallaRel
 		}
 		public static implicit operator UInt32(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsUInt32() : (UInt32)0;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsUInt32() : (UInt32)0;
 		}
 
 		public static implicit operator GenericNullable(Int64 rValue)
@@ -248,7 +247,7 @@ namespace VallaRel
 		}
 		public static implicit operator Int64(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsInt64() : (Int64)0;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsInt64() : (Int64)0;
 		}
 
 		public static implicit operator GenericNullable(UInt64 rValue)
@@ -257,7 +256,7 @@ namespace VallaRel
 		}
 		public static implicit operator UInt64(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsUInt64() : (UInt64)0;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsUInt64() : (UInt64)0;
 		}
 
 		public static implicit operator GenericNullable(Int16 rValue)
@@ -266,7 +265,7 @@ namespace VallaRel
 		}
 		public static implicit operator Int16(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsInt16() : (Int16)0;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsInt16() : (Int16)0;
 		}
 
 		public static implicit operator GenericNullable(UInt16 rValue)
@@ -275,7 +274,7 @@ namespace VallaRel
 		}
 		public static implicit operator UInt16(GenericNullable gValue)
 		{
-			return gValue != null ? gValue._instance.AsUInt16() : (UInt16)0;
+			return gValue != null && gValue._instance != null ? gValue._instance.AsUInt16() : (UInt16)0;
 		}
 
 		public static implicit operator GenericNullable(String rValue)
@@ -285,7 +284,7 @@ namespace VallaRel
 		public static implicit operator String(GenericNullable gValue)
 		{
 			// A null wrapper converts to an empty string, not to null.
-			return gValue != null ? gValue._instance.AsString() : "";
+			return gValue != null && gValue._instance != null ? gValue._instance.AsString() : "";
 		}
 
 		private void CheckNullable()
