@@ -73,7 +73,8 @@ namespace VallaRel.Runtime.CompilerServices
 		{
 			get
 			{
-				return _AsyncTaskMethodBuilder.Task;
+				object builder = VallaRel.Common.ClrUtils.UnwrapObject(_instance);
+				return (System.Threading.Tasks.Task) builder.GetType().GetProperty("Task").GetValue(builder, null);
 			}
 		}
 
@@ -171,18 +172,20 @@ namespace VallaRel.Runtime.CompilerServices
 		}
 
 		/// <summary>
-		/// Goes to the field copy, not the cached box used by Start and the await calls.
+		/// Goes to the cached box used by Start and the await calls, not the field copy.
 		/// </summary>
 		[DispId(8)]
 		public void SetResult()
 		{
-			_AsyncTaskMethodBuilder.SetResult();
+			object builder = VallaRel.Common.ClrUtils.UnwrapObject(_instance);
+			builder.GetType().GetMethod("SetResult", System.Type.EmptyTypes).Invoke(builder, null);
 		}
 
 		[DispId(9)]
 		public void SetException(Exception exception)
 		{
-			_AsyncTaskMethodBuilder.SetException(exception);
+			object builder = VallaRel.Common.ClrUtils.UnwrapObject(_instance);
+			builder.GetType().GetMethod("SetException").Invoke(builder, new object[] { (System.Exception) exception });
 		}
 
 		[DispId(10)]
