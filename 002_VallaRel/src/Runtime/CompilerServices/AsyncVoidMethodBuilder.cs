@@ -148,18 +148,22 @@ namespace VallaRel.Runtime.CompilerServices
 		}
 
 		/// <summary>
-		/// Goes to the field copy, which is separate from the box used by the reflective calls.
+		/// Takes the state from the box used by the reflective calls into the field before completing.
 		/// </summary>
 		[DispId(7)]
 		public void SetResult()
 		{
+			if (_Instance != null) _AsyncVoidMethodBuilder = (System.Runtime.CompilerServices.AsyncVoidMethodBuilder) VallaRel.Common.ClrUtils.UnwrapObject(_Instance);
 			_AsyncVoidMethodBuilder.SetResult();
+			_Instance = null;
 		}
 
 		[DispId(8)]
 		public void SetException(Exception exception)
 		{
+			if (_Instance != null) _AsyncVoidMethodBuilder = (System.Runtime.CompilerServices.AsyncVoidMethodBuilder) VallaRel.Common.ClrUtils.UnwrapObject(_Instance);
 			_AsyncVoidMethodBuilder.SetException(exception);
+			_Instance = null;
 		}
 
 		[DispId(9)]
