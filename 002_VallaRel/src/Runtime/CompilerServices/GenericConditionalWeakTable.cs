@@ -169,7 +169,7 @@ namespace VallaRel.Runtime.CompilerServices
         {
             return _instance.InvokeMethod<object>("GetValue",
                                                 ClrUtils.CreateTypeArray(_t1,
-                                                                        typeof(System.Runtime.CompilerServices.ConditionalWeakTable<,>.CreateValueCallback)),
+                                                                        typeof(System.Runtime.CompilerServices.ConditionalWeakTable<,>.CreateValueCallback).MakeGenericType(_t1, _t2)),
                                                 key,
                                                 ClrUtils.UnwrapObject(createValueCallback));
         }
@@ -179,7 +179,7 @@ namespace VallaRel.Runtime.CompilerServices
         {
             return _instance.InvokeMethod<ClrObject>("GetValue",
                                                     ClrUtils.CreateTypeArray(_t1,
-                                                            typeof(System.Runtime.CompilerServices.ConditionalWeakTable<,>.CreateValueCallback)),
+                                                            typeof(System.Runtime.CompilerServices.ConditionalWeakTable<,>.CreateValueCallback).MakeGenericType(_t1, _t2)),
                                                             key,
                                                             ClrUtils.UnwrapObject(createValueCallback));
         }
