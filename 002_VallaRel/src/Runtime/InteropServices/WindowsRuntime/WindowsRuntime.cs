@@ -321,7 +321,7 @@ namespace VallaRel.Runtime.InteropServices.WindowsRuntime
         #region public EventRegistrationTokenTable<T> GetOrCreateEventRegistrationTokenTable<T>(ref EventRegistrationTokenTable<T> refEventTable)
 
         /// <summary>
-        /// refEventTable must not be null, because its T is read to choose the overload. The
+        /// refEventTable may be null, because the overload is chosen from _t. The
         /// parameter array is kept in a local because the invoked method writes the ref argument
         /// back into parms[0]. That written value is wrapped again and assigned to refEventTable,
         /// so the caller sees a table that was newly created.
@@ -333,10 +333,9 @@ namespace VallaRel.Runtime.InteropServices.WindowsRuntime
                              {
                                      refEventTable
                              };
-             // The parameter type is built from refEventTable.T, not from _t. The two are expected
-             // to be the same type.
+             // The parameter type is built from _t, so refEventTable may be null.
              var result = _instance.InvokeMethod<GenericEventRegistrationTokenTable>("GetOrCreateEventRegistrationTokenTable",
-               ClrUtils.CreateTypeArray(new System.Type[] { typeof(EventRegistrationTokenTable<>).MakeGenericType(refEventTable.T) }), parms);
+               ClrUtils.CreateTypeArray(new System.Type[] { typeof(EventRegistrationTokenTable<>).MakeGenericType(_t).MakeByRefType() }), parms);
             // This must run after the invoke. Reading parms[0] before the call would return the
             // old table.
             refEventTable = parms[0].Wrap<GenericEventRegistrationTokenTable>();
