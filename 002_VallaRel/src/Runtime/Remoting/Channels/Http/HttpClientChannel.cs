@@ -277,7 +277,10 @@ namespace VallaRel.Runtime.Remoting.Channels.Http
         /// </returns>
         [DispId(dispId: 14)]
         public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(string url, object remoteChannelData, out string objectURI)
-            => new VallaRel.Runtime.Remoting.Messaging.IMessageSink(_HttpClientChannel.CreateMessageSink(url: url, remoteChannelData: ClrUtils.UnwrapObject(remoteChannelData), objectURI: out objectURI));
+        {
+            var sink = _HttpClientChannel.CreateMessageSink(url: url, remoteChannelData: ClrUtils.UnwrapObject(remoteChannelData), objectURI: out objectURI);
+            return sink == null ? null : new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink);
+        }
 
         /// <summary>
         /// Creates a channel sink chain (<see cref="T:System.Runtime.Remoting.Channels.IMessageSink"></see> implementation) that delivers messages to a given message sink chain, and also provides the channel's URI that is hosted by the returned sink.
@@ -290,7 +293,10 @@ namespace VallaRel.Runtime.Remoting.Channels.Http
         /// </returns>
         [DispId(dispId: 15)]
         public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(string url, ClrObject remoteChannelData, out string objectURI)
-            => new VallaRel.Runtime.Remoting.Messaging.IMessageSink(_HttpClientChannel.CreateMessageSink(url: url, remoteChannelData: ClrUtils.UnwrapObject(remoteChannelData), objectURI: out objectURI));
+        {
+            var sink = _HttpClientChannel.CreateMessageSink(url: url, remoteChannelData: ClrUtils.UnwrapObject(remoteChannelData), objectURI: out objectURI);
+            return sink == null ? null : new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink);
+        }
 
         /// <summary>
         /// Determines whether the system.Collections.IDictionary object contains an element with the specified key.
