@@ -43,12 +43,13 @@ namespace VallaRel.Runtime.Remoting.Channels
             
         /// <summary>
         /// objectURI is set by the framework call; the result is wrapped with a constructor, not
-        /// Wrap, so a null sink from the sender still yields a wrapper object.
+        /// Wrap, and a null sink from the sender yields null.
         /// </summary>
         [DispId(0)]
         public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(string url, object remoteChannelData, out string objectURI)
         {  
-            return new VallaRel.Runtime.Remoting.Messaging.IMessageSink(_IChannelSender.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+            System.Runtime.Remoting.Messaging.IMessageSink sink = _IChannelSender.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+            return sink != null ? new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink) : null;
         }
         
         /// <summary>
@@ -58,7 +59,8 @@ namespace VallaRel.Runtime.Remoting.Channels
         [DispId(1)]
         public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(string url, ClrObject remoteChannelData, out string objectURI)
         {  
-            return new VallaRel.Runtime.Remoting.Messaging.IMessageSink(_IChannelSender.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+            System.Runtime.Remoting.Messaging.IMessageSink sink = _IChannelSender.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+            return sink != null ? new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink) : null;
         }
 
         /// <summary>
