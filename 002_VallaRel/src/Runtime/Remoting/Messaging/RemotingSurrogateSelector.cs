@@ -141,7 +141,8 @@ namespace VallaRel.Runtime.Remoting.Messaging
 						System.Runtime.Serialization.ISurrogateSelector selectorOut = ClrUtils.GetDefault<System.Runtime.Serialization.ISurrogateSelector>();
 						// The inner GetSurrogate fills selectorOut, and only then can it be
 						// wrapped for the host.
-						VallaRel.Runtime.Serialization.ISerializationSurrogate result = new VallaRel.Runtime.Serialization.ISerializationSurrogate(_RemotingSurrogateSelector.GetSurrogate((System.Type)type, (System.Runtime.Serialization.StreamingContext)context, out selectorOut));
+						System.Runtime.Serialization.ISerializationSurrogate innerResult = _RemotingSurrogateSelector.GetSurrogate((System.Type)type, (System.Runtime.Serialization.StreamingContext)context, out selectorOut);
+						VallaRel.Runtime.Serialization.ISerializationSurrogate result = innerResult != null ? new VallaRel.Runtime.Serialization.ISerializationSurrogate(innerResult) : null;
 						ssout = ClrUtils.Wrap<VallaRel.Runtime.Serialization.ISurrogateSelector>(selectorOut);
 						return result;
 					}
