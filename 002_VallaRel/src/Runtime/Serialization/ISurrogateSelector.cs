@@ -53,9 +53,10 @@ namespace VallaRel.Runtime.Serialization
 		    selector = ClrUtils.GetDefault<VallaRel.Runtime.Serialization.ISurrogateSelector>();
 		    System.Runtime.Serialization.ISurrogateSelector arg_selector = ClrUtils.GetDefault<System.Runtime.Serialization.ISurrogateSelector>();
 
-		    // The surrogate result is always put inside a new wrapper, even when the framework
-		    // returns null, so callers never get a null back from this call.
-		    VallaRel.Runtime.Serialization.ISerializationSurrogate surrogateResult = new VallaRel.Runtime.Serialization.ISerializationSurrogate(_ISurrogateSelector.GetSurrogate((System.Type)type, (System.Runtime.Serialization.StreamingContext)context, out arg_selector));
+		    // The surrogate result is put inside a new wrapper only when the framework returns one,
+		    // so a missing surrogate comes back as null.
+		    System.Runtime.Serialization.ISerializationSurrogate arg_surrogate = _ISurrogateSelector.GetSurrogate((System.Type)type, (System.Runtime.Serialization.StreamingContext)context, out arg_selector);
+		    VallaRel.Runtime.Serialization.ISerializationSurrogate surrogateResult = (arg_surrogate != null) ? new VallaRel.Runtime.Serialization.ISerializationSurrogate(arg_surrogate) : null;
 
 		    // The selector that supplied the surrogate is wrapped only after the call completes.
 		    selector = ClrUtils.Wrap<VallaRel.Runtime.Serialization.ISurrogateSelector>(arg_selector);
