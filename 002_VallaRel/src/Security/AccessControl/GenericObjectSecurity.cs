@@ -331,12 +331,14 @@ namespace VallaRel.Security.AccessControl
         public bool ModifyAccessRule(AccessControlModification modification, AccessRule rule, out bool modified) 
         {
             // The out value is only a placeholder; the result written back through the by-ref slot
-            // of args is never read, so modified always stays false.
+            // of args is read after the call.
             modified = ClrUtils.GetDefault<bool>();
             var args = new object[] { modification, rule, modified };
             // typeof(bool).MakeByRefType() is needed to match the out parameter; a plain bool type
             // would find no overload.
-            return _instance.InvokeMethod<bool>("ModifyAccessRule", ClrUtils.CreateTypeArray(typeof(AccessControlModification), typeof(System.Security.AccessControl.AccessRule), typeof(bool).MakeByRefType()), args);
+            var result = _instance.InvokeMethod<bool>("ModifyAccessRule", ClrUtils.CreateTypeArray(typeof(AccessControlModification), typeof(System.Security.AccessControl.AccessRule), typeof(bool).MakeByRefType()), args);
+            modified = (bool)args[2];
+            return result;
         }
 
         [DispId(38)]
@@ -344,7 +346,9 @@ namespace VallaRel.Security.AccessControl
         {
             modified = ClrUtils.GetDefault<bool>();
             var args = new object[] { modification, rule, modified };
-            return _instance.InvokeMethod<bool>("ModifyAuditRule", ClrUtils.CreateTypeArray(typeof(AccessControlModification), typeof(System.Security.AccessControl.AuditRule), typeof(bool).MakeByRefType()), args);
+            var result = _instance.InvokeMethod<bool>("ModifyAuditRule", ClrUtils.CreateTypeArray(typeof(AccessControlModification), typeof(System.Security.AccessControl.AuditRule), typeof(bool).MakeByRefType()), args);
+            modified = (bool)args[2];
+            return result;
         }
 
         [DispId(39)]
