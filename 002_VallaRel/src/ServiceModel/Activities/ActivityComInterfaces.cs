@@ -5,11 +5,6 @@ namespace VallaRel.ServiceModel.Activities
     {
     }
 
-    /// <summary>Default COM interface named by SendReceiveExtension.</summary>
-    public interface BaseSendReceiveExtension
-    {
-    }
-
     /// <summary>Default COM interface named by SendReplyHelper.</summary>
     public interface BaseSendReplyHelper
     {

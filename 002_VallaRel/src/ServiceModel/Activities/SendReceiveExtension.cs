@@ -19,7 +19,7 @@ namespace VallaRel.ServiceModel.Activities
     /// </summary>
     [Guid("3AC687D0-F876-4098-BD56-715F7E53A09A")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof (BaseSendReceiveExtension))]
+    [ComDefaultInterface(typeof (IClrObject))]
     [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendReceiveExtension")]
