@@ -100,9 +100,9 @@ namespace VallaRel.ServiceModel.Channels
         public object this[int index] 
         { 
             get { return _ChannelParameterCollection[index]; }
-            // The value is stored as passed, without unwrapping, unlike Add and Insert, so a
-            // wrapper assigned here stays a wrapper inside the collection.
-            set { _ChannelParameterCollection[index] = value; }
+            // The value is unwrapped before storage, like Add and Insert, so the collection
+            // holds the real object rather than its wrapper.
+            set { _ChannelParameterCollection[index] = value.UnwrapObject(); }
         }
         #endregion
 
