@@ -110,15 +110,15 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		/// <summary>
-		/// The position indexer resolves "Item" with the types object and int, not int alone, and
-		/// passes the index as a plain array. If that pair matches no indexer on the collection,
-		/// the lookup fails at run time.
+		/// The position indexer resolves "Item" with the single type int and passes the index as
+		/// a plain array. If that type matches no indexer on the collection, the lookup fails at
+		/// run time.
 		/// </summary>
 		[DispId(3)]
 		public object this[int index]
 		{
-			get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(new System.Type[] { typeof(object), typeof(int) }), (object)new object[] { index }); }
-			set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(new System.Type[] { typeof(object), typeof(int) }), value, (ObjectArray)new object[] { index }); }
+			get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(new System.Type[] { typeof(int) }), (object)new object[] { index }); }
+			set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(new System.Type[] { typeof(int) }), value, (ObjectArray)new object[] { index }); }
 		}
 
 		[DispId(4)]
