@@ -175,10 +175,10 @@ namespace VallaRel.ServiceModel.Configuration
     ]
     public object this[int index]
     {
-      // Here the type array lists the return type first and then the int parameter, unlike the key
-      // indexer above. The reflective lookup depends on that order to choose this overload.
-      get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(object), typeof(int)), new object[]{ index }); }
-      set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(object), typeof(int)), value, new object[]{ index }); }
+      // Here the type array lists only the int parameter, which keeps this overload apart from the
+      // key indexer above during reflective lookup.
+      get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(int)), new object[]{ index }); }
+      set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(int)), value, new object[]{ index }); }
     } 
     
     
