@@ -104,19 +104,19 @@ namespace VallaRel.ServiceModel.Configuration
 
 
         /// <summary>
-        /// Both the object and int parameter types are listed here, unlike the key indexer, which
-        /// names only object.
+        /// Only the int parameter type is named here, unlike the key indexer, which names only
+        /// object.
         /// </summary>
         [DispId(3)]
         public object this[int index]
         {
             get
             {
-                return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof (object),typeof(int)), (object) new object[] { index });
+                return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(int)), (object) new object[] { index });
             }
             set
             {
-                _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof (object), typeof(int)), value, (ObjectArray) new object[] { index });
+                _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(int)), value, (ObjectArray) new object[] { index });
             }
         }
 
