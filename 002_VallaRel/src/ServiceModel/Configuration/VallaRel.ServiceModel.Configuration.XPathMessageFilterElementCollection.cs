@@ -100,15 +100,15 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(0)]
 		public XPathMessageFilterElement this[object key] {
 		  get {
-		    // The key goes to the framework indexer as it is and is not passed through
-		    // ClrUtils.UnwrapObject, unlike ContainsKey and RemoveAt. A ClrObject used as a key
-		    // here is therefore not unwrapped first.
-		    return _XPathMessageFilterElementCollection[key];
+		    // The key is passed through ClrUtils.UnwrapObject before it reaches the framework
+		    // indexer, like ContainsKey and RemoveAt. A ClrObject used as a key here is therefore
+		    // unwrapped first.
+		    return _XPathMessageFilterElementCollection[ClrUtils.UnwrapObject(key)];
 		  }
 		  set {
 		    // The wrapper value is turned into the framework element through its implicit
 		    // conversion before it is stored.
-		    _XPathMessageFilterElementCollection[key] = value;
+		    _XPathMessageFilterElementCollection[ClrUtils.UnwrapObject(key)] = value;
 		  }
 		}
 		/// <summary>
