@@ -43,20 +43,20 @@ namespace VallaRel.ServiceModel
 
             object rawObj = ClrUtils.UnwrapObject(genericObject);
             Type rType = rawObj.GetType();
-            // Base types are not examined, so an object that implements IExtension<T> without
-            // itself being a generic type is rejected here.
-            if (!rType.IsGenericType)
+            // The IExtension<T> interface implemented by the object supplies T, so the object's
+            // own type need not be generic.
+            System.Type extType = System.Array.Find(((System.Type)rType).GetInterfaces(), i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IExtension<>));
+            if (extType == null)
             {
                 throw new ApplicationException("Object is not a generic type");
             }
 
-            if (!ClrUtils.ValidateGenericType(rType, typeof(IExtension<>))) throw new ApplicationException("Object is not of generic type 'System.ServiceModel.IExtension<>'");
+            if (!ClrUtils.ValidateGenericType(extType, typeof(IExtension<>))) throw new ApplicationException("Object is not of generic type 'System.ServiceModel.IExtension<>'");
 
             _instance = ClrUtils.AsClrObject(rawObj);
 
-            // The first generic argument of the object's own type is taken as T, which assumes
-            // that it lines up with the IExtension<T> argument.
-            _t = (Type)rType.GetGenericArguments()[0];
+            // The generic argument of the implemented IExtension<T> interface is taken as T.
+            _t = (Type)extType.GetGenericArguments()[0];
         }
         #endregion
 
