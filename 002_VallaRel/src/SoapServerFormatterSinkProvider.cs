@@ -517,14 +517,16 @@ namespace VallaRel
 		        // The framework sink is wrapped in a new IMessageSink each call; remoteChannelData
 		        // is unwrapped first so a host wrapper reaches the framework as the object inside
 		        // it.
-		        return new IMessageSink(_TcpChannel.CreateMessageSink(url, ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+		        var sink = _TcpChannel.CreateMessageSink(url, ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+		        return sink == null ? null : new IMessageSink(sink);
 		    }
 		    
 		    
 		    [System.Runtime.InteropServices.DispId(7)]
 		    public IMessageSink CreateMessageSink(string url, ClrObject remoteChannelData, out string objectURI)
 		    {
-		        return new IMessageSink(_TcpChannel.CreateMessageSink(url, ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+		        var sink = _TcpChannel.CreateMessageSink(url, ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+		        return sink == null ? null : new IMessageSink(sink);
 		    }
 		    
 		    
@@ -758,14 +760,16 @@ namespace VallaRel
 		    [System.Runtime.InteropServices.DispId(4)]
 		    public IMessageSink CreateMessageSink(string url, object remoteChannelData, out string objectURI)
 		    {
-		        return new IMessageSink(_TcpClientChannel.CreateMessageSink(url, ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+		        var sink = _TcpClientChannel.CreateMessageSink(url, ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+		        return sink == null ? null : new IMessageSink(sink);
 		    }
 		    
 		    
 		    [System.Runtime.InteropServices.DispId(5)]
 		    public IMessageSink CreateMessageSink(string url, ClrObject remoteChannelData, out string objectURI)
 		    {
-		        return new IMessageSink(_TcpClientChannel.CreateMessageSink(url, ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+		        var sink = _TcpClientChannel.CreateMessageSink(url, ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+		        return sink == null ? null : new IMessageSink(sink);
 		    }
 
 		    [System.Runtime.InteropServices.DispId(6)]

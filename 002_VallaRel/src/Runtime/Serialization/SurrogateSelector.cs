@@ -173,7 +173,8 @@ namespace VallaRel.Runtime.Serialization
             // The inner call needs an unwrapped out variable of the framework type; it is wrapped
             // only after the call returns.
             System.Runtime.Serialization.ISurrogateSelector selector_Nested1 = VallaRel.Common.ClrUtils.GetDefault<System.Runtime.Serialization.ISurrogateSelector>();
-            var returnToCaller = new ISerializationSurrogate(_SurrogateSelector.GetSurrogate(type, context, out selector_Nested1));
+            var surrogate = _SurrogateSelector.GetSurrogate(type, context, out selector_Nested1);
+            var returnToCaller = surrogate == null ? null : new ISerializationSurrogate(surrogate);
             selector = selector_Nested1.Wrap<ISurrogateSelector>();
             return returnToCaller;
         }

@@ -320,7 +320,10 @@ namespace VallaRel.Runtime.Remoting.Channels.Http
         /// </returns>
         [DispId(dispId: 19)]
         public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(string url, object remoteChannelData, out string objectURI) 
-            => new VallaRel.Runtime.Remoting.Messaging.IMessageSink(_HttpChannel.CreateMessageSink(url: url, remoteChannelData: ClrUtils.UnwrapObject(remoteChannelData), objectURI: out objectURI));
+        {
+            var sink = _HttpChannel.CreateMessageSink(url: url, remoteChannelData: ClrUtils.UnwrapObject(remoteChannelData), objectURI: out objectURI);
+            return sink == null ? null : new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink);
+        }
 
         /// <summary>
         /// Creates a channel sink chain (<see cref="T:System.Runtime.Remoting.Channels.IMessageSink"></see> implementation) that delivers messages to a given message sink chain, and also provides the channel's URI that is hosted by the returned sink.
@@ -333,7 +336,10 @@ namespace VallaRel.Runtime.Remoting.Channels.Http
         /// </returns>
         [DispId(dispId: 20)]
         public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(string url, ClrObject remoteChannelData, out string objectURI)
-            => new VallaRel.Runtime.Remoting.Messaging.IMessageSink(_HttpChannel.CreateMessageSink(url: url, remoteChannelData: ClrUtils.UnwrapObject(remoteChannelData), objectURI: out objectURI));
+        {
+            var sink = _HttpChannel.CreateMessageSink(url: url, remoteChannelData: ClrUtils.UnwrapObject(remoteChannelData), objectURI: out objectURI);
+            return sink == null ? null : new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink);
+        }
 
         /// <summary>
         /// Gets an array of all the URLs for a given object URI.

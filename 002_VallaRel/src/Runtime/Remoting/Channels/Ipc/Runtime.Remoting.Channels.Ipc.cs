@@ -154,10 +154,10 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
   [System.Runtime.InteropServices.DispId(6)]
   public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(String url, System.Object remoteChannelData, [System.Runtime.InteropServices.Out] out System.String objectURI)
   {
-   // Every call wraps the returned sink in a new IMessageSink, even when the framework returns
-   // null, so callers get a wrapper and cannot test the result itself for null.
-   return new VallaRel.Runtime.Remoting.Messaging.IMessageSink(
-    _IpcChannel.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+   // Every call wraps the returned sink in a new IMessageSink; a null sink from the framework
+   // stays null.
+   System.Runtime.Remoting.Messaging.IMessageSink sink = _IpcChannel.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+   return sink == null ? null : new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink);
   }
   #endregion
 
@@ -165,8 +165,8 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
   [System.Runtime.InteropServices.DispId(7)]
   public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(String url, VallaRel.ClrObject remoteChannelData, [System.Runtime.InteropServices.Out] out System.String objectURI)
   {
-   return new VallaRel.Runtime.Remoting.Messaging.IMessageSink(
-    _IpcChannel.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+   System.Runtime.Remoting.Messaging.IMessageSink sink = _IpcChannel.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+   return sink == null ? null : new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink);
   }
   #endregion
 
@@ -415,8 +415,8 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
   public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(String url, System.Object remoteChannelData, [System.Runtime.InteropServices.Out] out System.String objectURI)
   {
    // The sink is wrapped again on each call, so repeated calls give distinct wrapper objects.
-   return new VallaRel.Runtime.Remoting.Messaging.IMessageSink(
-    _IpcClientChannel.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+   System.Runtime.Remoting.Messaging.IMessageSink sink = _IpcClientChannel.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+   return sink == null ? null : new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink);
   }
   #endregion
 
@@ -424,8 +424,8 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
   [System.Runtime.InteropServices.DispId(5)]
   public VallaRel.Runtime.Remoting.Messaging.IMessageSink CreateMessageSink(String url, VallaRel.ClrObject remoteChannelData, [System.Runtime.InteropServices.Out] out System.String objectURI)
   {
-   return new VallaRel.Runtime.Remoting.Messaging.IMessageSink(
-    _IpcClientChannel.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI));
+   System.Runtime.Remoting.Messaging.IMessageSink sink = _IpcClientChannel.CreateMessageSink(url, VallaRel.Common.ClrUtils.UnwrapObject(remoteChannelData), out objectURI);
+   return sink == null ? null : new VallaRel.Runtime.Remoting.Messaging.IMessageSink(sink);
   }
   #endregion
 
