@@ -25,7 +25,7 @@ namespace VallaRel.Net
     [Guid("AC19E68F-2E14-463C-A360-0E288A399EBA")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IHttpWebResponse))]
-    public class HttpWebResponse : IClrObject
+    public class HttpWebResponse : IClrObject, IHttpWebResponse
     {
         /// <summary>
         /// Never reassigned after construction, so every member reads the same response. A null

@@ -25,7 +25,7 @@ namespace VallaRel.Net
     [Guid("28D9F97A-5B48-460B-9C10-5111144EF8BF")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IICertificatePolicy))]
-    public class ICertificatePolicy : IClrObject
+    public class ICertificatePolicy : IClrObject, IICertificatePolicy
     {
         private System.Net.ICertificatePolicy _ICertificatePolicy;
 

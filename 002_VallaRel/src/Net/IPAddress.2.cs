@@ -27,7 +27,7 @@ namespace VallaRel.Net
     [Guid("2E4AE535-F099-44E1-A715-78EEB689EDE1")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IIPAddressHelper))]
-    public class IPAddressHelper
+    public class IPAddressHelper : IIPAddressHelper
     {
         #region IPAddressHelper Members
 

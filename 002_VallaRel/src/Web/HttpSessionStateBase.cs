@@ -25,7 +25,7 @@ namespace VallaRel.Web
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDispatch)]
     [ComDefaultInterface(typeof(IHttpSessionStateBase))]
-    public class HttpSessionStateBase : IClrObject
+    public class HttpSessionStateBase : IClrObject, IHttpSessionStateBase
     {
         /// <summary>
         /// The wrapped session; all members forward to it.

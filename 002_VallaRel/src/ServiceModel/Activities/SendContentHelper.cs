@@ -23,7 +23,7 @@ namespace VallaRel.ServiceModel.Activities
     [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendContentHelper")]
-    public class SendContentHelper
+    public class SendContentHelper : BaseSendContentHelper
     {
         #region Methods
 

@@ -27,7 +27,7 @@ namespace VallaRel.ServiceModel.Activities
     [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendReplyHelper")]
-    public class SendReplyHelper
+    public class SendReplyHelper : BaseSendReplyHelper
     {
         #region Methods
 

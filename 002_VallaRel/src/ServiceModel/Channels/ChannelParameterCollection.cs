@@ -18,7 +18,7 @@ namespace VallaRel.ServiceModel.Channels
     [Guid(IClrServiceUtils.ChannelParameterCollectionIid)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IChannelParameterCollection)), ComVisible(true)]
-    public class ChannelParameterCollection : IClrObject
+    public class ChannelParameterCollection : IClrObject, IChannelParameterCollection
     {
         /// <summary>
         /// Stores the instance as given, without copying; a null argument leaves the wrapper

@@ -16,7 +16,7 @@ namespace VallaRel.ServiceModel.Channels
     [Guid(IClrServiceUtils.ChannelPoolSettingsIid)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IChannelPoolSettings)), ComVisible(true)]
-    public class ChannelPoolSettings : IClrObject
+    public class ChannelPoolSettings : IClrObject, IChannelPoolSettings
     {
         public ChannelPoolSettings(System.ServiceModel.Channels.ChannelPoolSettings channelPoolSettings)
         {

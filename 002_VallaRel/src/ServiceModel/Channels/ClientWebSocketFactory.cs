@@ -18,7 +18,7 @@ namespace VallaRel.ServiceModel.Channels
     [Guid(IClrServiceUtils.ClientWebSocketFactoryIid)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IClientWebSocketFactory)), ComVisible(true)]
-    public class ClientWebSocketFactory : IClrObject
+    public class ClientWebSocketFactory : IClrObject, IClientWebSocketFactory
     {
         public ClientWebSocketFactory(System.ServiceModel.Channels.ClientWebSocketFactory clientWebSocketFactory)
         {

@@ -16,7 +16,7 @@ namespace VallaRel.ServiceModel.Channels
     [Guid(IClrServiceUtils.CompositeDuplexBindingElementIid)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(ICompositeDuplexBindingElement)), ComVisible(true)]
-    public class CompositeDuplexBindingElement : IClrObject
+    public class CompositeDuplexBindingElement : IClrObject, ICompositeDuplexBindingElement
     {
         public CompositeDuplexBindingElement(System.ServiceModel.Channels.CompositeDuplexBindingElement compositeDuplexBindingElement)
         {

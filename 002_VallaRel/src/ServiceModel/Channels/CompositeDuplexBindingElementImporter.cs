@@ -14,7 +14,7 @@ namespace VallaRel.ServiceModel.Channels
     [Guid(IClrServiceUtils.CompositeDuplexBindingElementImporterIid)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(ICompositeDuplexBindingElementImporter)), ComVisible(true)]
-    public class CompositeDuplexBindingElementImporter : IClrObject
+    public class CompositeDuplexBindingElementImporter : IClrObject, ICompositeDuplexBindingElementImporter
     {
         public CompositeDuplexBindingElementImporter(System.ServiceModel.Channels.CompositeDuplexBindingElementImporter compositeDuplexBindingElementImporter)
         {

@@ -17,7 +17,7 @@ namespace VallaRel.ServiceModel.Channels
 	[ComDefaultInterface(typeof(GCollection))]
 	[ClrType(typeof(System.ServiceModel.Channels.UnderstoodHeaders))]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class UnderstoodHeaders : IClrObject
+	public class UnderstoodHeaders : IClrObject, GCollection
 	{
     private System.ServiceModel.Channels.UnderstoodHeaders _UnderstoodHeaders;
 		public UnderstoodHeaders(System.ServiceModel.Channels.UnderstoodHeaders understoodHeaders)

@@ -23,7 +23,7 @@ namespace VallaRel.Web.UI.Design
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(_ContentDefinition))]
-    public class ContentDefinition : IClrObject
+    public class ContentDefinition : IClrObject, _ContentDefinition
     {
         /// <summary>
         /// Every member reads through this field; the constructor that takes the .NET object does
