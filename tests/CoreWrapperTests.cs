@@ -325,5 +325,17 @@ namespace Tests
             ClrObject parseError = new VallaRel.DynamicLinq.ClrParseException("Unknown identifier", 7);
             Assert.Equal(7, ((VallaRel.DynamicLinq.ClrParseException)parseError).Position);
         }
+
+        [Fact]
+        public void AGenericNullableTakesAWrappedGenericValueAndAnEmptyOneConvertsToDefaults()
+        {
+            var pair = new GenericNullable((object)new ClrObject((object)new KeyValuePair<int, string>(1, "a")));
+            Assert.True(pair.HasValue);
+
+            var empty = new GenericNullable((object)null);
+            Assert.Equal(0, (int)empty);
+            Assert.False((bool)empty);
+            Assert.Null((VallaRel.Char)empty);
+        }
     }
 }

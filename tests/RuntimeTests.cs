@@ -60,5 +60,21 @@ namespace Tests
             Assert.Null(cache["missing"]);
             cache.Dispose();
         }
+
+        [Fact]
+        public void ADeclinedSinkOrAMissingSurrogateComesBackAsNullAndATokenTableIsMadeForAnEmptyReference()
+        {
+            string uri;
+            Assert.Null(new VallaRel.Runtime.Remoting.Channels.Http.HttpClientChannel().CreateMessageSink("tcp://localhost:1/x", (object)null, out uri));
+            VallaRel.Runtime.Serialization.ISurrogateSelector found;
+            Assert.Null(new VallaRel.Runtime.Serialization.ISurrogateSelector(new SurrogateSelector()).GetSurrogate(typeof(string), new StreamingContext(), out found));
+            Assert.Null(new VallaRel.Runtime.Serialization.SurrogateSelector().GetSurrogate(typeof(string), new StreamingContext(), out found));
+
+            var helper = new VallaRel.Runtime.InteropServices.WindowsRuntime.GenericEventRegistrationTokenTableHelper(typeof(System.EventHandler));
+            VallaRel.Runtime.InteropServices.WindowsRuntime.GenericEventRegistrationTokenTable table = null;
+            var made = helper.GetOrCreateEventRegistrationTokenTable(ref table);
+            Assert.NotNull(table);
+            Assert.Same(made.Unwrap(), table.Unwrap());
+        }
     }
 }

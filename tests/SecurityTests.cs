@@ -82,5 +82,23 @@ namespace Tests
             Assert.True(principal.IsInRole("Writers"));
             Assert.False(principal.IsInRole("Admins"));
         }
+
+        public class RuleSet<T> : System.Security.AccessControl.ObjectSecurity<T> where T : struct
+        {
+            public RuleSet() : base(false, System.Security.AccessControl.ResourceType.FileObject) { }
+        }
+
+        [Fact]
+        public void ModifyingAnAccessRuleReportsTheChange()
+        {
+            var security = new RuleSet<System.Security.AccessControl.FileSystemRights>();
+            var rule = security.AccessRuleFactory(new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null),
+                (int)System.Security.AccessControl.FileSystemRights.Read, false, System.Security.AccessControl.InheritanceFlags.None,
+                System.Security.AccessControl.PropagationFlags.None, System.Security.AccessControl.AccessControlType.Allow);
+            bool modified;
+            Assert.True(new VallaRel.Security.AccessControl.GenericObjectSecurity((object)security).ModifyAccessRule(
+                System.Security.AccessControl.AccessControlModification.Add, (VallaRel.Security.AccessControl.AccessRule)rule, out modified));
+            Assert.True(modified);
+        }
     }
 }

@@ -98,5 +98,27 @@ namespace Tests
                 write(writer);
             return text.ToString();
         }
+
+        public class HostExtension : IExtension<ServiceHostBase>
+        {
+            public void Attach(ServiceHostBase owner) { }
+            public void Detach(ServiceHostBase owner) { }
+        }
+
+        [Fact]
+        public void ConfigurationCollectionsIndexByPositionAndParametersAndExtensionsReachTheFrameworkObjects()
+        {
+            StartBehindTheLicence();
+            var bindings = new System.ServiceModel.Configuration.StandardBindingElementCollection<System.ServiceModel.Configuration.BasicHttpBindingElement>();
+            bindings.Add(new System.ServiceModel.Configuration.BasicHttpBindingElement("b1"));
+            Assert.Same(bindings[0], new RS.Configuration.GenericServiceModelConfigurationElementCollection((object)bindings)[0]);
+            Assert.Same(bindings[0], new RS.Configuration.GenericServiceModelEnhancedConfigurationElementCollection((object)bindings)[0]);
+
+            var parameters = new System.ServiceModel.Channels.ChannelParameterCollection { "x" };
+            new RS.Channels.ChannelParameterCollection(parameters)[0] = new ClrObject((object)"y");
+            Assert.Equal("y", parameters[0]);
+
+            Assert.Equal(typeof(ServiceHostBase), (System.Type)new RS.GenericIExtension((object)new HostExtension()).T);
+        }
     }
 }
