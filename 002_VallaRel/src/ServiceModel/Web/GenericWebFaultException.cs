@@ -83,15 +83,16 @@ namespace VallaRel.ServiceModel.Web
         }
     
         /// <summary>
-        /// The detail type is taken from knownTypes.T, so a null knownTypes throws
-        /// NullReferenceException before anything is created.
+        /// The detail type is taken from the detail object itself. Only a null detail falls back
+        /// to knownTypes.T, and then a null knownTypes throws NullReferenceException.
         /// </summary>
         public GenericWebFaultException( object detail, System.Net.HttpStatusCode statusCode, VallaRel.Collections.Generic.GenericIEnumerable knownTypes )
         {
+            var unwrappedDetail = VallaRel.Common.ClrUtils.UnwrapObject( detail );
             // The fourth argument selects the WebFaultException<T> constructor that takes known
             // types.
-            CreateGenericWebFaultException( knownTypes.T, 
-                                            VallaRel.Common.ClrUtils.UnwrapObject( detail ), 
+            CreateGenericWebFaultException( unwrappedDetail != null ? unwrappedDetail.GetType() : knownTypes.T, 
+                                            unwrappedDetail, 
                                             VallaRel.Common.ClrUtils.UnwrapObject( statusCode ),
                                             VallaRel.Common.ClrUtils.UnwrapObject( knownTypes ) );
         }
@@ -101,8 +102,9 @@ namespace VallaRel.ServiceModel.Web
         /// </summary>
         public GenericWebFaultException( ClrObject detail, System.Net.HttpStatusCode statusCode, VallaRel.Collections.Generic.GenericIEnumerable knownTypes )
         {
-            CreateGenericWebFaultException( knownTypes.T, 
-                                            VallaRel.Common.ClrUtils.UnwrapObject( detail ), 
+            var unwrappedDetail = VallaRel.Common.ClrUtils.UnwrapObject( detail );
+            CreateGenericWebFaultException( unwrappedDetail != null ? unwrappedDetail.GetType() : knownTypes.T, 
+                                            unwrappedDetail, 
                                             VallaRel.Common.ClrUtils.UnwrapObject( statusCode ),
                                             VallaRel.Common.ClrUtils.UnwrapObject( knownTypes ) );
         }
