@@ -222,12 +222,12 @@ namespace VallaRel.ServiceModel.Web
         {
             // XDocument and XElement get their own non-generic entry points, so hosts can build
             // XML replies without supplying a Type.
-            return (VallaRel.ServiceModel.Channels.Message)this._WebOperationContext.CreateXmlResponse<VallaRel.Xml.Linq.XDocument>(document);
+            return (VallaRel.ServiceModel.Channels.Message)this._WebOperationContext.CreateXmlResponse((System.Xml.Linq.XDocument)document);
         }
         [System.Runtime.InteropServices.DispId(17)]
         public VallaRel.ServiceModel.Channels.Message CreateXmlResponse(VallaRel.Xml.Linq.XElement element) 
         {
-            return (VallaRel.ServiceModel.Channels.Message)this._WebOperationContext.CreateXmlResponse<VallaRel.Xml.Linq.XElement>(element);
+            return (VallaRel.ServiceModel.Channels.Message)this._WebOperationContext.CreateXmlResponse((System.Xml.Linq.XElement)element);
         }
         [System.Runtime.InteropServices.DispId(18)]
         public VallaRel.ServiceModel.Channels.Message CreateAtom10Response(VallaRel.ServiceModel.Syndication.SyndicationItem item) 
