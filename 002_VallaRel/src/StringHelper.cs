@@ -454,9 +454,9 @@ namespace VallaRel
         }
 
         /// <summary>
-        /// This shares dispatch number 5 with the ranged Join overload above.
+        /// This takes the first dispatch number after those used by the instance methods below.
         /// </summary>
-        [DispId(5)]
+        [DispId(137)]
         public string GetString(CharArray value)
         {
             return new string((char[]) value);
