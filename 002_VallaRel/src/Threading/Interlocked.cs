@@ -183,7 +183,7 @@ namespace VallaRel.Threading
         {
             // As with Exchange, the comparison runs on a local copy, so concurrent callers never
             // contend on one shared slot.
-            var obj = (object)location1.AsClrObject();
+            var obj = (object)ClrUtils.UnwrapObject(location1);
             
             var result = ClrUtils.AsClrObject(
                         System.Threading.Interlocked.CompareExchange(ref obj, ClrUtils.UnwrapObject(value), ClrUtils.UnwrapObject(comparand)))
