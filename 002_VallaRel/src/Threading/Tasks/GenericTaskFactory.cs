@@ -298,10 +298,10 @@ namespace VallaRel.Threading.Tasks
 		[DispId(24)]
 		public GenericTask FromAsync(GenericFunc4 beginMethod, GenericFunc2 endMethod, object arg1, object state)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,>).MakeGenericType(beginMethod.T1, typeof(AsyncCallback),
 				typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, state);
+				beginMethod.T1, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, state);
 		}
 		[DispId(25)]
 		public GenericTask FromAsync(GenericFunc4 beginMethod, GenericFunc2 endMethod, ClrObject arg1, ClrObject state)
