@@ -56,9 +56,9 @@ namespace VallaRel
         [DispId(4)]
         public bool Equals(System.Int16 ui16, object obj)
         {
-            // Takes a signed Int16, so obj equals it only if it is a boxed Int16 of the same
-            // value; a UInt16 never matches.
-            return ui16.Equals(obj);
+            // Takes a signed Int16, so obj equals it if it is a boxed Int16 of the same
+            // value, or a boxed UInt16 of the same bits, as GetHashCode reads them.
+            return ui16.Equals(obj) || unchecked((System.UInt16)ui16).Equals(obj);
         }
 
         [DispId(5)]
@@ -71,7 +71,7 @@ namespace VallaRel
         [DispId(6)]
         public int GetHashCode(System.Int16 ui16)
         {
-            return ui16.GetHashCode();
+            return unchecked((System.UInt16)ui16).GetHashCode();
         }
 
         [DispId(7)]
