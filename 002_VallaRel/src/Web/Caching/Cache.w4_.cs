@@ -204,12 +204,11 @@ namespace VallaRel.Web.Caching
 		[DispId(13)]
 		public void Insert(string key, object value, CacheDependency dependencies, System.DateTime absoluteExpiration, TimeSpan slidingExpiration, System.Web.Caching.CacheItemPriority priority, CacheItemRemovedCallback onRemoveCallback)
 		{
-			// The removal delegate is always created, even when onRemoveCallback is null, so a
-			// null callback throws a NullReferenceException at the moment of removal rather than
-			// at insert time.
+			// The removal delegate is always created, even when onRemoveCallback is null; with a
+			// null callback it does nothing at the moment of removal.
 			_Cache.Insert(key, ClrUtils.UnwrapObject(value), (System.Web.Caching.CacheDependency)dependencies, absoluteExpiration, (System.TimeSpan)slidingExpiration, priority, delegate(string key_, object value_, System.Web.Caching.CacheItemRemovedReason reason) 
 			{
-				onRemoveCallback(key_, value_, reason);
+				if (onRemoveCallback != null) onRemoveCallback(key_, value_, reason);
 			});
 		}
 		
@@ -218,7 +217,7 @@ namespace VallaRel.Web.Caching
 		{
 			_Cache.Insert(key, ClrUtils.UnwrapObject(value), (System.Web.Caching.CacheDependency)dependencies, absoluteExpiration, (System.TimeSpan)slidingExpiration, priority, delegate(string key_, object value_, System.Web.Caching.CacheItemRemovedReason reason) 
 			{
-				onRemoveCallback(key_, value_, reason);
+				if (onRemoveCallback != null) onRemoveCallback(key_, value_, reason);
 			});
 		}
 		#endregion
@@ -273,7 +272,7 @@ namespace VallaRel.Web.Caching
 			// overload below.
 			return _Cache.Add(key, ClrUtils.UnwrapObject(value), (System.Web.Caching.CacheDependency)dependencies, absoluteExpiration, (System.TimeSpan)slidingExpiration, priority, delegate(string key_, object value_, System.Web.Caching.CacheItemRemovedReason reason) 
 			{
-				onRemoveCallback(key_, value_, reason);
+				if (onRemoveCallback != null) onRemoveCallback(key_, value_, reason);
 			});
 		}
 		
@@ -282,7 +281,7 @@ namespace VallaRel.Web.Caching
 		{
 			return ClrUtils.AsClrObject(_Cache.Add(key, ClrUtils.UnwrapObject(value), (System.Web.Caching.CacheDependency)dependencies, absoluteExpiration, (System.TimeSpan)slidingExpiration, priority, delegate(string key_, object value_, System.Web.Caching.CacheItemRemovedReason reason) 
 			{
-				onRemoveCallback(key_, value_, reason);
+				if (onRemoveCallback != null) onRemoveCallback(key_, value_, reason);
 			}));
 		}
 		#endregion
