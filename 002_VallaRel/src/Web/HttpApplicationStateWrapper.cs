@@ -226,10 +226,9 @@ namespace VallaRel.Web {
 				return _HttpApplicationStateWrapper[name];
 			}
 			set { 
-				// The value is stored as passed, without ClrUtils.UnwrapObject. A ClrObject
-				// assigned through this indexer is therefore kept as the wrapper object, unlike
-				// Add and Set.
-				_HttpApplicationStateWrapper[name] = value;
+				// The value is unwrapped before storing, so a ClrObject assigned through this
+				// indexer is kept as the underlying object, like Add and Set.
+				_HttpApplicationStateWrapper[name] = ClrUtils.UnwrapObject(value);
 			}
 		}
 				
