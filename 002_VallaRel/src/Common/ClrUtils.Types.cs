@@ -869,6 +869,13 @@ namespace VallaRel.Common
                 if (elementType.IsDelegate())
                 {
                     var uwval = UnwrapObject(value);
+                    // A managed delegate that already fits the method's parameter is passed on
+                    // as it is.
+                    if (method != null && method.GetParameters()[i].ParameterType.IsInstanceOfType(uwval))
+                    {
+                        objectArray.SetValue(uwval, i);
+                        continue;
+                    }
                     // The value is taken as a native function pointer, from IntPtr, nint, int or
                     // any other value, and registered as a callback named after the method. This
                     // branch therefore needs method to be non-null.
