@@ -306,97 +306,97 @@ namespace VallaRel.Threading.Tasks
 		[DispId(25)]
 		public GenericTask FromAsync(GenericFunc4 beginMethod, GenericFunc2 endMethod, ClrObject arg1, ClrObject state)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,>).MakeGenericType(beginMethod.T1, typeof(AsyncCallback),
 				typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, state);
+				beginMethod.T1, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, state);
 		}
 		[DispId(26)]
 		public GenericTask FromAsync(GenericFunc4 beginMethod, GenericFunc2 endMethod, object arg1, object state, TaskCreationOptions creationOptions)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,>).MakeGenericType(beginMethod.T1, typeof(AsyncCallback),
 				typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
+				beginMethod.T1, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
 				arg1, state, creationOptions);
 		}
 		[DispId(27)]
 		public GenericTask FromAsync(GenericFunc4 beginMethod, GenericFunc2 endMethod, ClrObject arg1, ClrObject state, TaskCreationOptions creationOptions)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,>).MakeGenericType(beginMethod.T1, typeof(AsyncCallback),
 				typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
+				beginMethod.T1, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
 				arg1, state, creationOptions);
 		}
 
 		[DispId(28)]
 		public GenericTask FromAsync(GenericFunc5 beginMethod, GenericFunc2 endMethod, object arg1, object arg2, object state)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1, beginMethod.T2),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,,>).MakeGenericType(beginMethod.T1, beginMethod.T2, typeof(AsyncCallback),
 				typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, _t, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, arg2, state);
+				beginMethod.T1, beginMethod.T2, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, arg2, state);
 		}
 		[DispId(29)]
 		public GenericTask FromAsync(GenericFunc5 beginMethod, GenericFunc2 endMethod, ClrObject arg1, ClrObject arg2, ClrObject state)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1, beginMethod.T2),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,,>).MakeGenericType(beginMethod.T1, beginMethod.T2, typeof(AsyncCallback),
 				typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, _t, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, arg2, state);
+				beginMethod.T1, beginMethod.T2, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, arg2, state);
 		}
 		[DispId(30)]
 		public GenericTask FromAsync(GenericFunc5 beginMethod, GenericFunc2 endMethod, object arg1, object arg2, object state, TaskCreationOptions creationOptions)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1, beginMethod.T2),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,,>).MakeGenericType(beginMethod.T1, beginMethod.T2, typeof(AsyncCallback),
 				typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, _t, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
+				beginMethod.T1, beginMethod.T2, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
 				arg1, arg2, state, creationOptions);
 		}
 		[DispId(31)]
 		public GenericTask FromAsync(GenericFunc5 beginMethod, GenericFunc2 endMethod, ClrObject arg1, ClrObject arg2, ClrObject state, TaskCreationOptions creationOptions)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1, beginMethod.T2),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,,>).MakeGenericType(beginMethod.T1, beginMethod.T2, typeof(AsyncCallback),
 				typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, _t, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
+				beginMethod.T1, beginMethod.T2, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
 				arg1, arg2, state, creationOptions);
 		}
 
 		[DispId(32)]
 		public GenericTask FromAsync(GenericFunc6 beginMethod, GenericFunc2 endMethod, object arg1, object arg2, object arg3, object state)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1, beginMethod.T2, beginMethod.T3),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,,,>).MakeGenericType(beginMethod.T1, beginMethod.T2, beginMethod.T3,
 				typeof(AsyncCallback), typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, _t, _t, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, arg2, arg3, state);
+				beginMethod.T1, beginMethod.T2, beginMethod.T3, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, arg2, arg3, state);
 		}
 		[DispId(33)]
 		public GenericTask FromAsync(GenericFunc6 beginMethod, GenericFunc2 endMethod, ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject state)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1, beginMethod.T2, beginMethod.T3),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,,,>).MakeGenericType(beginMethod.T1, beginMethod.T2, beginMethod.T3,
 				typeof(AsyncCallback), typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, _t, _t, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, arg2, arg3, state);
+				beginMethod.T1, beginMethod.T2, beginMethod.T3, typeof(object)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod), arg1, arg2, arg3, state);
 		}
 		[DispId(34)]
 		public GenericTask FromAsync(GenericFunc6 beginMethod, GenericFunc2 endMethod, object arg1, object arg2, object arg3, object state, TaskCreationOptions creationOptions)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1, beginMethod.T2, beginMethod.T3),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,,,>).MakeGenericType(beginMethod.T1, beginMethod.T2, beginMethod.T3,
 				typeof(AsyncCallback), typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, _t, _t, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
+				beginMethod.T1, beginMethod.T2, beginMethod.T3, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
 				arg1, arg2, arg3, state, creationOptions);
 		}
 		[DispId(35)]
 		public GenericTask FromAsync(GenericFunc6 beginMethod, GenericFunc2 endMethod, ClrObject arg1, ClrObject arg2, ClrObject arg3, ClrObject state, TaskCreationOptions creationOptions)
 		{
-			return _instance.InvokeMethod<GenericTask>("FromAsync",
+			return _instance.InvokeGenericMethod<GenericTask>("FromAsync", ClrUtils.CreateTypeArray(beginMethod.T1, beginMethod.T2, beginMethod.T3),
 				ClrUtils.CreateTypeArray(typeof(Func<,,,,,>).MakeGenericType(beginMethod.T1, beginMethod.T2, beginMethod.T3,
 				typeof(AsyncCallback), typeof(object), typeof(IAsyncResult)), typeof(Func<,>).MakeGenericType(typeof(IAsyncResult), endMethod.T1),
-				_t, _t, _t, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
+				beginMethod.T1, beginMethod.T2, beginMethod.T3, typeof(object), typeof(TaskCreationOptions)), ClrUtils.UnwrapObject(beginMethod), ClrUtils.UnwrapObject(endMethod),
 				arg1, arg2, arg3, state, creationOptions);
 		}
 
