@@ -46,6 +46,10 @@ namespace Tests
             System.TimeSpan span = new TimeSpan(1, 2, 3).Add(System.TimeSpan.FromSeconds(7));
             Assert.Equal(3730, span.TotalSeconds);
 
+            var word = new UInt16Helper();
+            Assert.True(word.Equals(unchecked((short)40000), (object)(ushort)40000));
+            Assert.Equal(((ushort)40000).GetHashCode(), word.GetHashCode(unchecked((short)40000)));
+
             var uri = new Uri(new Uri("http://127.0.0.1:8080/a/"), "b?x=1");
             Assert.Equal("/a/b", uri.AbsolutePath);
             Assert.Equal(8080, uri.Port);
@@ -268,6 +272,26 @@ namespace Tests
             Assert.Equal(5, seen);
             Assert.Equal("core-worker", ((System.Threading.Thread)thread).Name);
             Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, new VallaRel.Threading.ThreadHelper().CurrentThread.ManagedThreadId);
+        }
+
+        [Fact]
+        public void InterlockedSwapsAMatchingWrappedReferenceAndFromAsyncHandsTheBeginMethodItsArgument()
+        {
+            var held = new object();
+            ClrObject location = new ClrObject(held);
+            new VallaRel.Threading.Interlocked().CompareExchange(ref location, new ClrObject("new"), new ClrObject(held));
+            Assert.Equal("new", location.Unwrap());
+
+            var factory = new VallaRel.Threading.Tasks.GenericTaskFactory(new System.Threading.Tasks.TaskFactory<int>());
+            System.Func<string, System.AsyncCallback, object, System.IAsyncResult> begin = (text, callback, state) =>
+            {
+                var started = System.Threading.Tasks.Task.FromResult(text.Length);
+                callback(started);
+                return started;
+            };
+            System.Func<System.IAsyncResult, int> end = result => ((System.Threading.Tasks.Task<int>)result).Result;
+            var task = factory.FromAsync(new GenericFunc4(begin), new GenericFunc2(end), (object)"abc", null);
+            Assert.Equal(3, ((System.Threading.Tasks.Task<int>)((ClrObject)task).Unwrap()).Result);
         }
 
         [Fact]
