@@ -85,7 +85,7 @@ namespace VallaRel.Web.UI
 					return beginHandler(sender, (EventArgs)e, (ar) => cb?.Invoke(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
 				},
 				(ar) => {endHandler(ar.Wrap<IAsyncResult>());},
-				(ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());},
+				timeoutHandler == null ? null : (System.Web.EndEventHandler)((ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());}),
 				state);
 		}
 
@@ -100,7 +100,7 @@ namespace VallaRel.Web.UI
 					return beginHandler(sender, (EventArgs)e, (ar) => cb?.Invoke(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
 				},
 				(ar) => {endHandler(ar.Wrap<IAsyncResult>());},
-				(ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());},
+				timeoutHandler == null ? null : (System.Web.EndEventHandler)((ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());}),
 				state.UnwrapObject());
 		}
 
@@ -116,7 +116,7 @@ namespace VallaRel.Web.UI
 					return beginHandler(sender, (EventArgs)e, (ar) => cb?.Invoke(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
 				},
 				(ar) => {endHandler(ar.Wrap<IAsyncResult>());},
-				(ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());},
+				timeoutHandler == null ? null : (System.Web.EndEventHandler)((ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());}),
 				state,
 				executeInParallel);
 		}
@@ -129,7 +129,7 @@ namespace VallaRel.Web.UI
 					return beginHandler(sender, (EventArgs)e, (ar) => cb?.Invoke(ar.UnWrap<System.IAsyncResult>()), extraData).UnWrap<System.IAsyncResult>(); 
 				},
 				(ar) => {endHandler(ar.Wrap<IAsyncResult>());},
-				(ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());},
+				timeoutHandler == null ? null : (System.Web.EndEventHandler)((ar) => {timeoutHandler(ar.Wrap<IAsyncResult>());}),
 				state.UnwrapObject(),
 				executeInParallel);
 		}
