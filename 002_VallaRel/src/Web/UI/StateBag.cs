@@ -126,13 +126,13 @@ namespace VallaRel.Web.UI
         {
             get
             {
-                // Returns null for a missing key. Unlike Add, this indexer does not unwrap, so a
-                // library wrapper assigned here is stored as the wrapper object itself.
+                // Returns null for a missing key. Like Add, the setter unwraps, so a library
+                // wrapper assigned here is stored as the framework object.
                 return _StateBag[key];
             }
             set
             {
-                _StateBag[key] = value;
+                _StateBag[key] = ClrUtils.UnwrapObject(value);
             }
         }
 
