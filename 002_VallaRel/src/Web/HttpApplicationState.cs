@@ -55,7 +55,7 @@ namespace VallaRel.Web
         [DispId(0)]
         public int Count => _HttpApplicationState.Count;
         [DispId(1)]
-        public object this[string name] { get => _HttpApplicationState[name]; set => _HttpApplicationState[name] = value; }
+        public object this[string name] { get => _HttpApplicationState[name]; set => _HttpApplicationState[name] = ClrUtils.UnwrapObject(value); }
         [DispId(2)]
         public object this[int index] => _HttpApplicationState[index];
 

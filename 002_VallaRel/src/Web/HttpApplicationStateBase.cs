@@ -140,11 +140,10 @@ namespace VallaRel.Web
             {
                 return _HttpApplicationStateBase[name];
             }
-            // The value is stored as given without unwrapping, unlike Add and Set, so a wrapper
-            // passed here is stored as the wrapper.
+            // The value is unwrapped before storage, as Add and Set do.
             set
             {
-                _HttpApplicationStateBase[name] = value;
+                _HttpApplicationStateBase[name] = value.UnwrapObject();
             }
         }
 

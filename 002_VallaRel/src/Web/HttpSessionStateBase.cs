@@ -100,12 +100,12 @@ namespace VallaRel.Web
         [DispId(11)]
         public int Timeout { get { return _HttpSessionStateBase.Timeout; } set { _HttpSessionStateBase.Timeout = value; } }
         /// <summary>
-        /// Index and name indexers store values as given; only Add unwraps ClrObject values first.
+        /// Index and name indexers unwrap ClrObject values first, as Add does.
         /// </summary>
         [DispId(12)]
-        public object this[int index] { get { return _HttpSessionStateBase[index]; } set { _HttpSessionStateBase[index] = value; } }
+        public object this[int index] { get { return _HttpSessionStateBase[index]; } set { _HttpSessionStateBase[index] = ClrUtils.UnwrapObject(value); } }
         [DispId(13)]
-        public object this[string name] { get { return _HttpSessionStateBase[name]; } set { _HttpSessionStateBase[name] = value; } }
+        public object this[string name] { get { return _HttpSessionStateBase[name]; } set { _HttpSessionStateBase[name] = ClrUtils.UnwrapObject(value); } }
         [DispId(14)]
         public int Count { get { return _HttpSessionStateBase.Count; } }
         [DispId(15)]

@@ -201,7 +201,7 @@ namespace VallaRel.Web
                 return ((System.Web.HttpSessionStateBase) _HttpSessionStateWrapper)[index];
             }
             set {
-                ((System.Web.HttpSessionStateBase) _HttpSessionStateWrapper)[index] = value;
+                ((System.Web.HttpSessionStateBase) _HttpSessionStateWrapper)[index] = VallaRel.Common.ClrUtils.UnwrapObject (value);
             }
         }
         /* (object)'this[string]' (get/set).*/ 
@@ -213,7 +213,7 @@ namespace VallaRel.Web
                 return ((System.Web.HttpSessionStateBase) _HttpSessionStateWrapper)[name];
             }
             set {
-                ((System.Web.HttpSessionStateBase) _HttpSessionStateWrapper)[name] = value;
+                ((System.Web.HttpSessionStateBase) _HttpSessionStateWrapper)[name] = VallaRel.Common.ClrUtils.UnwrapObject (value);
             }
         }
 

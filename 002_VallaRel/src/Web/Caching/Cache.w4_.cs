@@ -93,7 +93,7 @@ namespace VallaRel.Web.Caching
 			}
 			set
 			{
-				_Cache[key] = value;
+				_Cache[key] = ClrUtils.UnwrapObject(value);
 			}
 		}
 		#endregion

@@ -90,11 +90,10 @@ namespace VallaRel.Web.Profile
         #region IProfileBase Members
 
         /// <summary>
-        /// The indexer stores the value exactly as given. Unlike SetPropertyValue, it does not pass
-        /// the value through ClrUtils.UnwrapObject first.
+        /// Like SetPropertyValue, the indexer passes the value through ClrUtils.UnwrapObject first.
         /// </summary>
         [DispId(0)]
-        public object this[string propertyName] { get { return _ProfileBase[propertyName]; } set { _ProfileBase[propertyName] = value; } }
+        public object this[string propertyName] { get { return _ProfileBase[propertyName]; } set { _ProfileBase[propertyName] = ClrUtils.UnwrapObject(value); } }
 
         [DispId(1)]
         public string UserName { get { return _ProfileBase.UserName; } }

@@ -67,8 +67,7 @@ namespace VallaRel.Web.Profile
         }
 
         /// <summary>
-        /// The value is stored as given; SetPropertyValue unwraps ClrObject values first, so the
-        /// two setters differ for wrapped arguments.
+        /// The value is unwrapped first, as SetPropertyValue does, so the two setters agree.
         /// </summary>
         [DispId(0)]
         public object this[string propertyName]
@@ -79,7 +78,7 @@ namespace VallaRel.Web.Profile
             }
             set
             {
-                _ProfileGroupBase[propertyName] = value;
+                _ProfileGroupBase[propertyName] = ClrUtils.UnwrapObject(value);
             }
         }
 

@@ -75,11 +75,11 @@ namespace VallaRel.Web.Routing
 		[DispId(2)] public GenericDictionary_ValueCollection Values { get { return ClrUtils.Wrap<GenericDictionary_ValueCollection>(_RouteValueDictionary.Values); } }
 
 		/// <summary>
-		/// The indexer stores the value as passed, with no unwrapping, unlike Add, so a host
-		/// wrapper set here is kept as the wrapper itself.
+		/// Like Add, the indexer unwraps the value, so a host wrapper set here is stored as the
+		/// object it wraps.
 		/// </summary>
 		[DispId(3)] public object this[string key]
-			{ get { return _RouteValueDictionary[key]; } set { _RouteValueDictionary[key] = value; } }
+			{ get { return _RouteValueDictionary[key]; } set { _RouteValueDictionary[key] = ClrUtils.UnwrapObject(value); } }
 
 		/// <summary>
 		/// Values are unwrapped before storing so that lookups from managed code see the underlying

@@ -68,14 +68,14 @@ namespace VallaRel.Web.SessionState
 		public HttpStaticObjectsCollection StaticObjects => (HttpStaticObjectsCollection)_HttpSessionState.StaticObjects;
 
 		/// <summary>
-		/// Unlike Add, this setter stores the value without unwrapping it, so a wrapper assigned
-		/// here is stored as the wrapper itself.
+		/// Like Add, this setter unwraps the value, so a wrapper assigned here is stored as the
+		/// framework object.
 		/// </summary>
 		[DispId(10)]
 		public object this[string name]
 		{
 			get => _HttpSessionState[name];
-			set => _HttpSessionState[name] = value;
+			set => _HttpSessionState[name] = ClrUtils.UnwrapObject(value);
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace VallaRel.Web.SessionState
 		public object this[int index]
 		{
 			get => _HttpSessionState[index];
-			set => _HttpSessionState[index] = value;
+			set => _HttpSessionState[index] = ClrUtils.UnwrapObject(value);
 		}
 
 		[DispId(12)]
