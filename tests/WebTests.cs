@@ -37,6 +37,17 @@ namespace Tests
             Assert.Equal("/app", ((System.Web.HttpCookie)cookie.Unwrap()).Path);
         }
 
+        [Fact]
+        public void AStateBagStoresTheWrappedObjectAndAPageTaskLeavesOutAMissingTimeoutHandler()
+        {
+            var bag = new System.Web.UI.StateBag();
+            new VallaRel.Web.UI.StateBag(bag)["k"] = new ClrObject((object)new StringBuilder("x"));
+            Assert.IsType<StringBuilder>(bag["k"]);
+
+            var task = new VallaRel.Web.UI.PageAsyncTask((s, e, cb, x) => null, ar => { }, null, (object)null);
+            Assert.Null(((System.Web.UI.PageAsyncTask)task.Unwrap()).TimeoutHandler);
+        }
+
         /// <summary>The test WSDL, alone in a fresh folder: ClrWSDL also reads the files beside it.</summary>
         static string CalculatorWsdl()
         {
