@@ -846,7 +846,7 @@ namespace VallaRel.Windows.Forms
 
     /// <summary>
     /// DispIds of DataGridView's events in this piece, in file order; they continue the numbering of
-    /// Windows.Forms.DataGridView.cs (last 1169) up to DataGridView.10.cs (first 1273).
+    /// Windows.Forms.DataGridView.cs (last 1169) up to DataGridView.Methods.cs (first 1273).
     /// </summary>
     internal enum ClrObjectEvent
     {
