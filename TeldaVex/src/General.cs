@@ -106,7 +106,7 @@ namespace TeldaVex
             AppDomain.CurrentDomain.AssemblyResolve += CNAssemblyResolve;
             // Accepts both CRLF and LF line endings. Empty lines are kept, so line positions are
             // preserved.
-            MscorLibStrLines = Resources.MscorLinIntfDecl.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+            MscorLibStrLines = Resources.MscorLibIntfDecl.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
             LoadDataTypeMappings();
         }
 

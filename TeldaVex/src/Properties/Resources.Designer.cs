@@ -118,9 +118,9 @@ namespace TeldaVex.Properties
             }
         }
 
-        internal static string MscorLinIntfDecl {
+        internal static string MscorLibIntfDecl {
             get {
-                return ResourceManager.GetString("MscorLinIntfDecl", resourceCulture);
+                return ResourceManager.GetString("MscorLibIntfDecl", resourceCulture);
             }
         }
 
