@@ -1338,7 +1338,7 @@ namespace TeldaVex.CodeDOM
 
                 // Wraps the uses list once a line would pass 90 characters. The 2 counts the ", "
                 // separator.
-                if (usesTmp.Length + this._uses[i].Length + 2 > 90)
+                if (usesTmp.Length + this._uses[i].Length + 2 > CodeConst.MaxLine)
                 {
                     _UnitCode.Append("\t").Append(usesTmp).AppendLine(", ");
                     usesTmp = "";
