@@ -539,7 +539,7 @@ namespace VallaRel
                     System.Reflection.ParameterInfo[] pits = m.GetParameters();
                     // The attribute check covers only the last parameter, because params is
                     // allowed only there.
-                    object[] paramAttrs = (object[])pits[pits.Length - 1].GetCustomAttributes(typeof(ParamArrayAttribute), false/*inherit*/);
+                    object[] paramAttrs = pits[pits.Length - 1].GetCustomAttributes(typeof(ParamArrayAttribute), false/*inherit*/);
 
                     if ((paramAttrs != null) && (paramAttrs.Length > 0))
                     {
