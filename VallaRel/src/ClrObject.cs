@@ -454,9 +454,9 @@ namespace VallaRel
 
                     if (mi == null)
                     {
-                        var mms = type.GetMethods().Where(m => m.Name.Equals(MethodName, StringComparison.CurrentCultureIgnoreCase));
-                        int maths = mms.Count();
-                        foreach (System.Reflection.MethodInfo item in mms)
+                        var sameNamed = type.GetMethods().Where(m => m.Name.Equals(MethodName, StringComparison.CurrentCultureIgnoreCase));
+                        int sameNamedCount = sameNamed.Count();
+                        foreach (System.Reflection.MethodInfo item in sameNamed)
                         {
                             // Generic method definitions are skipped here. Callers must resolve
                             // those through GetGenericMethod.
@@ -472,7 +472,7 @@ namespace VallaRel
                                         // delegate-typed parameter, or any parameter when only one
                                         // method has this name. Every other position must match
                                         // the parameter type exactly.
-                                        if (((Types[i] == null) && ((ClrUtils.IsDelegate(mpits[i].ParameterType)) || (maths == 1)))
+                                        if (((Types[i] == null) && ((ClrUtils.IsDelegate(mpits[i].ParameterType)) || (sameNamedCount == 1)))
                                             || (mpits[i].ParameterType.Equals((System.Type)Types[i])))
                                         {
                                             paramCount++;
