@@ -570,15 +570,13 @@ namespace VallaRel
         [DispId(3)]
         public int CompareTo(bool x , Object obj )
         {
-            int iRetCode = x.CompareTo(obj);
-            return iRetCode;
+            return x.CompareTo(obj);
         }
 
         [DispId(4)]
         public bool Equals(bool x, bool y)
         {
-            bool bRetCode = x.Equals(y);
-            return bRetCode;
+            return x.Equals(y);
         }
 
         [DispId(5)]
@@ -586,8 +584,7 @@ namespace VallaRel
         {
             // This is true only when obj is a boxed bool with the same value, so an integer 1 from
             // a script compares unequal to true.
-            bool bRetCode = x.Equals(obj);
-            return bRetCode;
+            return x.Equals(obj);
         }
 
         [DispId(6)]
