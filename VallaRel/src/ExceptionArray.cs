@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using i32 = System.Int32;
 using iNT = System.IntPtr;
 using VallaRel.Common;
 
@@ -115,7 +114,7 @@ namespace VallaRel
     }
 
     [DispId(3)]
-    public i32 Length
+    public Int32 Length
     {
       get { return _array.Length; }
     }
@@ -128,7 +127,7 @@ namespace VallaRel
     }
 
     [DispId(5)]
-    public i32 Rank
+    public Int32 Rank
     {
       get { return _array.Rank; }
     }
@@ -147,7 +146,7 @@ namespace VallaRel
     }
 
     [DispId(8)]
-    public Exception this[i32 Index]
+    public Exception this[Int32 Index]
     {
       get { return GetValue(Index); }
       set { SetValue(value, Index); }
@@ -156,7 +155,7 @@ namespace VallaRel
     #endregion
     #region Methods
     [DispId(9)]
-    public i32 BinarySearch(Exception value)
+    public Int32 BinarySearch(Exception value)
     {
       // Binary search needs the array already sorted by the same ordering. Otherwise the result is
       // undefined. A miss returns a negative value, the bitwise complement of the insertion point
@@ -165,7 +164,7 @@ namespace VallaRel
     }
 
     [DispId(10)]
-    public i32 BinarySearch(Exception value, Collections.IComparer comparer)
+    public Int32 BinarySearch(Exception value, Collections.IComparer comparer)
     {
       // A null comparer passes null through, so the elements' default IComparable ordering is
       // used.
@@ -173,19 +172,19 @@ namespace VallaRel
     }
 
     [DispId(11)]
-    public i32 BinarySearch(i32 index, i32 length, Exception value)
+    public Int32 BinarySearch(Int32 index, Int32 length, Exception value)
     {
       return System.Array.BinarySearch(_array, index, length, (System.Exception)value);
     }
 
     [DispId(12)]
-    public i32 BinarySearch(i32 index, i32 length, Exception value, Collections.IComparer comparer)
+    public Int32 BinarySearch(Int32 index, Int32 length, Exception value, Collections.IComparer comparer)
     {
       return System.Array.BinarySearch(_array, index, length, (System.Exception)value, comparer==null?null:comparer.AsObject);
     }
 
     [DispId(13)]
-    public void Clear(i32 index, i32 length)
+    public void Clear(Int32 index, Int32 length)
     {
       System.Array.Clear(_array, index, length);
     }
@@ -198,7 +197,7 @@ namespace VallaRel
     }
 
     [DispId(15)]
-    public void ConstrainedCopy(i32 sourceIndex, Array destinationArray, i32 destinationIndex, i32 length)
+    public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)
     {
       // ConstrainedCopy either copies everything or leaves the destination unchanged. It throws if
       // a cast or widening would be needed, whereas Copy may do that conversion.
@@ -206,7 +205,7 @@ namespace VallaRel
     }
 
     [DispId(16)]
-    public void Copy(Array destinationArray, i32 length)
+    public void Copy(Array destinationArray, Int32 length)
     {
       System.Array.Copy(_array, (System.Array)destinationArray, length);
     }
@@ -218,7 +217,7 @@ namespace VallaRel
     }
 
     [DispId(18)]
-    public void Copy(i32 sourceIndex, Array destinationArray, i32 destinationIndex, i32 length)
+    public void Copy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)
     {
       System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
     }
@@ -230,7 +229,7 @@ namespace VallaRel
     }
 
     [DispId(20)]
-    public void CopyTo(Array array, i32 index)
+    public void CopyTo(Array array, Int32 index)
     {
       _array.CopyTo((System.Array)array, index);
     }
@@ -266,31 +265,31 @@ namespace VallaRel
     }
 
     [DispId(26)]
-    public i32 GetLength(i32 dimension)
+    public Int32 GetLength(Int32 dimension)
     {
       return _array.GetLength(dimension);
     }
 
     [DispId(27)]
-    public Int64 GetLongLength(i32 dimension)
+    public Int64 GetLongLength(Int32 dimension)
     {
       return _array.GetLongLength(dimension);
     }
 
     [DispId(28)]
-    public i32 GetLowerBound(i32 dimension)
+    public Int32 GetLowerBound(Int32 dimension)
     {
       return _array.GetLowerBound(dimension);
     }
 
     [DispId(29)]
-    public i32 GetUpperBound(i32 dimension)
+    public Int32 GetUpperBound(Int32 dimension)
     {
       return _array.GetUpperBound(dimension);
     }
 
     [DispId(30)]
-    public Exception GetValue(i32 index)
+    public Exception GetValue(Int32 index)
     {
       // The first cast unboxes to System.Exception. The second uses a conversion into the wrapper
       // Exception type declared elsewhere.
@@ -318,7 +317,7 @@ namespace VallaRel
     }
 
     [DispId(34)]
-    public Exception GetValue(i32 index1, i32 index2)
+    public Exception GetValue(Int32 index1, Int32 index2)
     {
       return (Exception)(System.Exception)_array.GetValue(index1, index2);
     }
@@ -330,7 +329,7 @@ namespace VallaRel
     }
 
     [DispId(36)]
-    public Exception GetValue(i32 index1, i32 index2, i32 index3)
+    public Exception GetValue(Int32 index1, Int32 index2, Int32 index3)
     {
       return (Exception)(System.Exception)_array.GetValue(index1, index2, index3);
     }
@@ -342,18 +341,18 @@ namespace VallaRel
     }
 
     [DispId(38)]
-    public i32 IndexOf(Exception value)
+    public Int32 IndexOf(Exception value)
     {
       return System.Array.IndexOf(_array, (System.Exception)value);
     }
 
     [DispId(39)]
-    public i32 IndexOf(Exception value, i32 startIndex)
+    public Int32 IndexOf(Exception value, Int32 startIndex)
     {
       return System.Array.IndexOf(_array, (System.Exception)value, startIndex);
     }
     [DispId(40)]
-    public i32 IndexOf(Exception value, i32 startIndex, i32 count)
+    public Int32 IndexOf(Exception value, Int32 startIndex, Int32 count)
     {
       return System.Array.IndexOf(_array, (System.Exception)value, startIndex, count);
     }
@@ -365,19 +364,19 @@ namespace VallaRel
     }
 
     [DispId(42)]
-    public i32 LastIndexOf(Exception value)
+    public Int32 LastIndexOf(Exception value)
     {
       return System.Array.LastIndexOf(_array, (System.Exception)value);
     }
 
     [DispId(43)]
-    public i32 LastIndexOf(Exception value, i32 startIndex)
+    public Int32 LastIndexOf(Exception value, Int32 startIndex)
     {
       return System.Array.LastIndexOf(_array, (System.Exception)value, startIndex);
     }
 
     [DispId(44)]
-    public i32 LastIndexOf(Exception value, i32 startIndex, i32 count)
+    public Int32 LastIndexOf(Exception value, Int32 startIndex, Int32 count)
     {
       return System.Array.LastIndexOf(_array, (System.Exception)value, startIndex, count);
     }
@@ -389,13 +388,13 @@ namespace VallaRel
     }
 
     [DispId(46)]
-    public void Reverse(i32 index, i32 length)
+    public void Reverse(Int32 index, Int32 length)
     {
       System.Array.Reverse(_array, index, length);
     }
 
     [DispId(47)]
-    public void SetValue(Exception value, i32 index)
+    public void SetValue(Exception value, Int32 index)
     {
       _array.SetValue((System.Exception)value, index);
     }
@@ -419,7 +418,7 @@ namespace VallaRel
     }
 
     [DispId(51)]
-    public void SetValue(Exception value, i32 index1, i32 index2)
+    public void SetValue(Exception value, Int32 index1, Int32 index2)
     {
       _array.SetValue((System.Exception)value, index1, index2);
     }
@@ -431,7 +430,7 @@ namespace VallaRel
     }
 
     [DispId(53)]
-    public void SetValue(Exception value, i32 index1, i32 index2, i32 index3)
+    public void SetValue(Exception value, Int32 index1, Int32 index2, Int32 index3)
     {
       _array.SetValue((System.Exception)value, index1, index2, index3);
     }
@@ -467,25 +466,25 @@ namespace VallaRel
     }
 
     [DispId(59)]
-    public void Sort(i32 index, i32 length)
+    public void Sort(Int32 index, Int32 length)
     {
       System.Array.Sort(_array, index, length);
     }
 
     [DispId(60)]
-    public void Sort(Array keys, Array items, i32 index, i32 length)
+    public void Sort(Array keys, Array items, Int32 index, Int32 length)
     {
       System.Array.Sort((System.Array)keys, (System.Array)items, index, length);
     }
 
     [DispId(61)]
-    public void Sort(i32 index, i32 length, Collections.IComparer comparer)
+    public void Sort(Int32 index, Int32 length, Collections.IComparer comparer)
     {
       System.Array.Sort(_array, index, length, comparer==null?null:comparer.AsObject);
     }
 
     [DispId(62)]
-    public void Sort(Array keys, Array items, i32 index, i32 length, Collections.IComparer comparer)
+    public void Sort(Array keys, Array items, Int32 index, Int32 length, Collections.IComparer comparer)
     {
       System.Array.Sort((System.Array)keys, (System.Array)items, index, length, comparer==null?null:comparer.AsObject);
     }
@@ -521,7 +520,7 @@ namespace VallaRel
     #region Special
 
     [DispId(68)]
-    public void Resize(i32 newSize)
+    public void Resize(Int32 newSize)
     {
       // Array.Resize swaps in a new array, so wrappers or callers still holding the old array no
       // longer see updates from this one. Growing pads with null, and shrinking drops the tail.
@@ -568,20 +567,20 @@ namespace VallaRel
     }
 
     [DispId(74)]
-    public i32 FindIndex(GenericPredicate match)
+    public Int32 FindIndex(GenericPredicate match)
     {
       return System.Array.FindIndex(_array, (a)=>((Predicate<System.Exception>)match.UnwrapObject())(a));    
     }
 
     [DispId(75)]
-    public i32 FindIndex(i32 startIndex, GenericPredicate match)
+    public Int32 FindIndex(Int32 startIndex, GenericPredicate match)
     {
       // Searches from startIndex to the end. It returns -1 when nothing matches.
       return System.Array.FindIndex(_array, startIndex, (a)=>((Predicate<System.Exception>)match.UnwrapObject())(a));    
     }
 
     [DispId(76)]
-    public i32 FindIndex(i32 startIndex, i32 count, GenericPredicate match)
+    public Int32 FindIndex(Int32 startIndex, Int32 count, GenericPredicate match)
     {
       return System.Array.FindIndex(_array, startIndex, count, (a)=>((Predicate<System.Exception>)match.UnwrapObject())(a));    
     }
@@ -593,13 +592,13 @@ namespace VallaRel
     }
 
     [DispId(78)]
-    public i32 FindLastIndex(GenericPredicate match)
+    public Int32 FindLastIndex(GenericPredicate match)
     {
       return System.Array.FindLastIndex(_array, (a)=>((Predicate<System.Exception>)match.UnwrapObject())(a));    
     }
 
     [DispId(79)]
-    public i32 FindLastIndex(i32 startIndex, GenericPredicate match)
+    public Int32 FindLastIndex(Int32 startIndex, GenericPredicate match)
     {
       // The search runs backward from startIndex toward index 0, so count, where given, counts
       // downward.
@@ -607,7 +606,7 @@ namespace VallaRel
     }
 
     [DispId(80)]
-    public i32 FindLastIndex(i32 startIndex, i32 count, GenericPredicate match)
+    public Int32 FindLastIndex(Int32 startIndex, Int32 count, GenericPredicate match)
     {
       return System.Array.FindLastIndex(_array, startIndex, count, (a)=>((Predicate<System.Exception>)match.UnwrapObject())(a));    
     }
