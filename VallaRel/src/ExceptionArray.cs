@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using iNT = System.IntPtr;
 using VallaRel.Common;
 
 namespace VallaRel
