@@ -554,9 +554,9 @@ namespace TeldaVex
             // "System.Type_".
             if (pName.Contains("."))
             {
-                string pName1 = pName.Substring(0, pName.LastIndexOf("."));
-                string pName2 = pName.Substring(pName.LastIndexOf(".") + 1);
-                pName = pName1 + "." + pName2.GetNonKeywordName();
+                string qualifier = pName.Substring(0, pName.LastIndexOf("."));
+                string lastSegment = pName.Substring(pName.LastIndexOf(".") + 1);
+                pName = qualifier + "." + lastSegment.GetNonKeywordName();
 
             }
 
