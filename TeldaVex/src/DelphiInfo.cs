@@ -96,21 +96,21 @@ namespace TeldaVex
             // 64-bit. The first non-empty value marks the version as installed.
             for (var i = 0; i < DelphiRegPaths.Count(); i++)
             {
-                string er = RegistryWOW6432.GetRegKey32(RegHive.HKEY_LOCAL_MACHINE, DelphiRegPaths[i], "App");
-                if (string.IsNullOrEmpty(er))
+                string appPath = RegistryWOW6432.GetRegKey32(RegHive.HKEY_LOCAL_MACHINE, DelphiRegPaths[i], "App");
+                if (string.IsNullOrEmpty(appPath))
                 {
-                    er = RegistryWOW6432.GetRegKey64(RegHive.HKEY_LOCAL_MACHINE, DelphiRegPaths[i], "App");
+                    appPath = RegistryWOW6432.GetRegKey64(RegHive.HKEY_LOCAL_MACHINE, DelphiRegPaths[i], "App");
                 }
-                if (string.IsNullOrEmpty(er))
+                if (string.IsNullOrEmpty(appPath))
                 {
-                    er = RegistryWOW6432.GetRegKey32(RegHive.HKEY_CURRENT_USER, DelphiRegPaths[i], "App");
-                    if (string.IsNullOrEmpty(er))
+                    appPath = RegistryWOW6432.GetRegKey32(RegHive.HKEY_CURRENT_USER, DelphiRegPaths[i], "App");
+                    if (string.IsNullOrEmpty(appPath))
                     {
-                        er = RegistryWOW6432.GetRegKey64(RegHive.HKEY_CURRENT_USER, DelphiRegPaths[i], "App");
+                        appPath = RegistryWOW6432.GetRegKey64(RegHive.HKEY_CURRENT_USER, DelphiRegPaths[i], "App");
                     }
                 }
 
-                if (!string.IsNullOrEmpty(er))
+                if (!string.IsNullOrEmpty(appPath))
                 {
                     // Results keep the table order, oldest version first.
                     vers.Add(new DelphiVer(){DelphiVersionName = DelphiVersionsNames[i],
