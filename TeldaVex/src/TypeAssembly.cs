@@ -259,11 +259,11 @@ namespace TeldaVex
             // Matching ignores case and counts both "TFoo" and any "TFoo_..." entry. With "TFoo"
             // and "TFoo_1" present, the next Foo becomes "TFoo_2". A type named "Foo_Bar"
             // ("TFoo_Bar") is counted too.
-            var cName = TypeInfo.FindAll(fnd => fnd.ClassName.Equals(className, StringComparison.CurrentCultureIgnoreCase)
+            var sameNamed = TypeInfo.FindAll(fnd => fnd.ClassName.Equals(className, StringComparison.CurrentCultureIgnoreCase)
                  || fnd.ClassName.StartsWith(className + "_", StringComparison.CurrentCultureIgnoreCase));
-            if (cName.Count > 0)
+            if (sameNamed.Count > 0)
             {
-                className = className + "_" + cName.Count.ToString();
+                className = className + "_" + sameNamed.Count.ToString();
             }
 
             this.TypeInfo.Add(new TeldaVex.TypeInfo()
