@@ -1543,10 +1543,10 @@ namespace TeldaVex.CodeDOM
                         Type tmpType = tenum;
                         // Enums with the same name, compared without case, are declared once. The
                         // bit-flags variant is preferred so the set helpers get generated.
-                        var _enMb = this._enumTypes.FindAll(fnd => fnd.Name.Equals(tenum.Name, StringComparison.CurrentCultureIgnoreCase));
-                        if (_enMb.Count > 1)
+                        var sameNamedEnums = this._enumTypes.FindAll(fnd => fnd.Name.Equals(tenum.Name, StringComparison.CurrentCultureIgnoreCase));
+                        if (sameNamedEnums.Count > 1)
                         {
-                            Type t = _enMb.Find(fnd => General.EnumTypeAsBitFlags(fnd));
+                            Type t = sameNamedEnums.Find(fnd => General.EnumTypeAsBitFlags(fnd));
                             if (t != null)
                                 tmpType = t;
                         }
