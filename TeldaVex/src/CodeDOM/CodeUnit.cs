@@ -1695,10 +1695,10 @@ namespace TeldaVex.CodeDOM
                     IndEnumName = tmpEnumParts[tmpEnumParts.Length - 1].Trim();
                 }
 
-                int _wEn = this._enumNames.FindAll(fd => General.Contains(fd, EnumName + "_" + IndEnumName, StringComparison.CurrentCultureIgnoreCase)).Count;
+                int repeatCount = this._enumNames.FindAll(fd => General.Contains(fd, EnumName + "_" + IndEnumName, StringComparison.CurrentCultureIgnoreCase)).Count;
                 // A repeated member name gets a counter suffix. The first repeat gets "_0".
-                if (_wEn > 0)
-                    IndEnumName = IndEnumName + "_" + (_wEn - 1);
+                if (repeatCount > 0)
+                    IndEnumName = IndEnumName + "_" + (repeatCount - 1);
                 this._enumNames.Add(EnumName + "_" + IndEnumName);
 
                 string enumVal = string.Format("\t{0}_{1} = ${2};", EnumName, IndEnumName, 
