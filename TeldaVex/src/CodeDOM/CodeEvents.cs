@@ -373,7 +373,7 @@ namespace TeldaVex.CodeDOM
         /// </summary>
         private string GenerateStdEventArgs(ParameterInfo[] parameterInfo)
         {
-            List<string> temp = new List<string>();
+            List<string> paramDecls = new List<string>();
             foreach (ParameterInfo info in parameterInfo)
             {
                 String dtype;
@@ -390,10 +390,10 @@ namespace TeldaVex.CodeDOM
                 }
                 else
                     dtype = "IDispatch";
-                temp.Add(String.Format("{0}: {1}", CodeUnit.GetMemberName(info.Name), dtype));
+                paramDecls.Add(String.Format("{0}: {1}", CodeUnit.GetMemberName(info.Name), dtype));
             }
 
-            return String.Format("({0})", String.Join("; ", temp));
+            return String.Format("({0})", String.Join("; ", paramDecls));
         }
 
         /// <summary>
