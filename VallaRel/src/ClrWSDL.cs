@@ -326,7 +326,7 @@ namespace VallaRel
             {
                 if (!System.Web.Services.Description.ServiceDescription.CanRead(reader)) throw new System.Exception("Invalid Web Service Description");
 
-                System.Web.Services.Description.ServiceDescription serviceDescription = System.Web.Services.Description.ServiceDescription.Read((System.Xml.XmlReader)reader);
+                System.Web.Services.Description.ServiceDescription serviceDescription = System.Web.Services.Description.ServiceDescription.Read(reader);
                 methodNames = new string[serviceDescription.Services.Count];
                 for (int i = 0; i < methodNames.Length; i++)
                 {
