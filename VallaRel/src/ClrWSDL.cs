@@ -319,7 +319,7 @@ namespace VallaRel
 
         private string[] GetWSDLServices()
         {
-            string[] methodNames = null;
+            string[] serviceNames = null;
             // Only the first configured path is read, and it must be something XmlTextReader can
             // open as a single WSDL document. DTDs are refused.
             using (XmlTextReader reader = new XmlTextReader(this._parameters.AbsoluteWSDLPaths[0].AbsolutePath) { DtdProcessing = DtdProcessing.Prohibit })
@@ -327,13 +327,13 @@ namespace VallaRel
                 if (!System.Web.Services.Description.ServiceDescription.CanRead(reader)) throw new System.Exception("Invalid Web Service Description");
 
                 System.Web.Services.Description.ServiceDescription serviceDescription = System.Web.Services.Description.ServiceDescription.Read(reader);
-                methodNames = new string[serviceDescription.Services.Count];
-                for (int i = 0; i < methodNames.Length; i++)
+                serviceNames = new string[serviceDescription.Services.Count];
+                for (int i = 0; i < serviceNames.Length; i++)
                 {
-                    methodNames[i] = serviceDescription.Services[i].Name;
+                    serviceNames[i] = serviceDescription.Services[i].Name;
                 }
             }
-            return methodNames;
+            return serviceNames;
         }
 
         /// <summary>
