@@ -347,11 +347,11 @@ namespace VallaRel
 
             // Current is the configuration section in effect. TurnOnGetAndPost enables the HttpGet
             // and HttpPost protocols on it for this process.
-            object key = type.GetProperty("Current", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).
+            object section = type.GetProperty("Current", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).
                 GetGetMethod(true).Invoke(null, new object[0]);
 
             type.GetMethod("TurnOnGetAndPost", BindingFlags.NonPublic | BindingFlags.Instance).
-                Invoke(key, new object[0]);
+                Invoke(section, new object[0]);
         }
 
         private static void ShowDicoveryErrors(DiscoveryClientProtocol client, string topUrl)
