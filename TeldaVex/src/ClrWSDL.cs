@@ -118,15 +118,15 @@ namespace TeldaVex
                 //Compiling it as an assembly and passing the Assembly Params and the Code Unit
                 CompilerResults results = returnerCSharp.CompileAssemblyFromDom(returnerParams, finalAssembly);
 
-                foreach (CompilerError oops in results.Errors)
+                foreach (CompilerError error in results.Errors)
                 {
-                    if (oops.IsWarning)
+                    if (error.IsWarning)
                     {
                         continue;
                     }
                     // Only the first compiler error is reported, because the throw leaves the
                     // loop.
-                    throw new Exception("Compilation Error Creating Assembly!!\r\n" + oops.ErrorText);
+                    throw new Exception("Compilation Error Creating Assembly!!\r\n" + error.ErrorText);
 
                 }
 
