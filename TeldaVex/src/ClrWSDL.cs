@@ -110,13 +110,13 @@ namespace TeldaVex
             if (serviceImport == 0)
             {
 
-                CodeDomProvider returnerCSharp = CodeDomProvider.CreateProvider("CSharp");
+                CodeDomProvider provider = CodeDomProvider.CreateProvider("CSharp");
                 //Setting the Assembly Parameters
 
-                CompilerParameters returnerParams = new CompilerParameters(new string[] { "System.Web.Services.dll", "System.Xml.dll" });
+                CompilerParameters compilerParameters = new CompilerParameters(new string[] { "System.Web.Services.dll", "System.Xml.dll" });
 
                 //Compiling it as an assembly and passing the Assembly Params and the Code Unit
-                CompilerResults results = returnerCSharp.CompileAssemblyFromDom(returnerParams, finalAssembly);
+                CompilerResults results = provider.CompileAssemblyFromDom(compilerParameters, finalAssembly);
 
                 foreach (CompilerError error in results.Errors)
                 {
