@@ -97,17 +97,17 @@ namespace TeldaVex
 
 
             //The final output of the returned assembly
-            CodeCompileUnit finalAssembly = new CodeCompileUnit();
+            CodeCompileUnit compileUnit = new CodeCompileUnit();
             // The namespace has no name, so the generated proxy types land in the global
             // namespace.
-            finalAssembly.Namespaces.Add(proxyNameSpace);
+            compileUnit.Namespaces.Add(proxyNameSpace);
 
             //Code is only compiled when the import reports no warnings
-            ServiceDescriptionImportWarnings serviceImport = descriptionImporter.Import(proxyNameSpace, finalAssembly);
+            ServiceDescriptionImportWarnings importWarnings = descriptionImporter.Import(proxyNameSpace, compileUnit);
 
             // Zero means the import gave no warnings. Any warning at all is reported as invalid
             // WSDL.
-            if (serviceImport == 0)
+            if (importWarnings == 0)
             {
 
                 CodeDomProvider provider = CodeDomProvider.CreateProvider("CSharp");
@@ -116,7 +116,7 @@ namespace TeldaVex
                 CompilerParameters compilerParameters = new CompilerParameters(new string[] { "System.Web.Services.dll", "System.Xml.dll" });
 
                 //Compiling it as an assembly and passing the Assembly Params and the Code Unit
-                CompilerResults results = provider.CompileAssemblyFromDom(compilerParameters, finalAssembly);
+                CompilerResults results = provider.CompileAssemblyFromDom(compilerParameters, compileUnit);
 
                 foreach (CompilerError error in results.Errors)
                 {
