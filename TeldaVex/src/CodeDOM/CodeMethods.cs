@@ -263,7 +263,7 @@ namespace TeldaVex.CodeDOM
                 CodeParameters parameters = new CodeParameters(this);
                 parameters.AddRange(mParams);
                 var returnValue = (item.ReturnType != typeof(void));
-                var returnCODAblTypeName = CodeUnit.GetDataType(item.ReturnType, true);
+                var returnDelphiType = CodeUnit.GetDataType(item.ReturnType, true);
                 // This flag decides whether the result is wrapped in a Delphi object built from
                 // the returned value. Arrays always count, while interfaces and bit-flag enums are
                 // later excluded because they are converted another way.
@@ -317,12 +317,12 @@ namespace TeldaVex.CodeDOM
                                     strBuilder.Append(string.Format("Co{0}.Wrap(", returnDotNetCorTypeName.Name));
                                 }
                                 else
-                                    strBuilder.Append(returnCODAblTypeName + "(IDispatch(");
+                                    strBuilder.Append(returnDelphiType + "(IDispatch(");
                             }
                             else if (returnTypeIsArray)
-                                strBuilder.Append(returnCODAblTypeName + ".Create(");
+                                strBuilder.Append(returnDelphiType + ".Create(");
                             else if (retCanBeCreatedByUser)
-                                strBuilder.Append(returnCODAblTypeName + "(TClrBaseObject.CreateInstance(");
+                                strBuilder.Append(returnDelphiType + "(TClrBaseObject.CreateInstance(");
                             else if (item.ReturnType.IsGenericParameter)
                                 strBuilder.Append("TClrBaseObject.CreateInstance(");
                             else if (returnTypeIsEnum)
@@ -358,12 +358,12 @@ namespace TeldaVex.CodeDOM
                                     strBuilder.Append(string.Format("Co{0}.Wrap(", returnDotNetCorTypeName.Name));
                                 }
                                 else
-                                    strBuilder.Append(returnCODAblTypeName + "(IDispatch(");
+                                    strBuilder.Append(returnDelphiType + "(IDispatch(");
                             }
                             else if (returnTypeIsArray)
-                                strBuilder.Append(returnCODAblTypeName + ".Create(");
+                                strBuilder.Append(returnDelphiType + ".Create(");
                             else if (retCanBeCreatedByUser)
-                                strBuilder.Append(returnCODAblTypeName + "(TClrBaseObject.CreateInstance(");
+                                strBuilder.Append(returnDelphiType + "(TClrBaseObject.CreateInstance(");
                             else if (returnTypeIsEnum)
                                 strBuilder.Append(string.Format("OleEnumAs{0}(", CodeUnit.GetEnumName(item.ReturnType)));
 
@@ -407,7 +407,7 @@ namespace TeldaVex.CodeDOM
                                     strBuilder.Append(string.Format("Co{0}.Wrap(", returnDotNetCorTypeName.Name));
                                 }
                                 else
-                                    strBuilder.Append(returnCODAblTypeName + "(IDispatch(");
+                                    strBuilder.Append(returnDelphiType + "(IDispatch(");
                             }
                             else if (returnTypeIsEnum)
                                 strBuilder.Append(string.Format("OleEnumAs{0}(", CodeUnit.GetEnumName(item.ReturnType)));
@@ -442,9 +442,9 @@ namespace TeldaVex.CodeDOM
                             // the result keeps its nil value unless the call returned something.
                             strBuilder.AppendLine("\tif VarIsAssigned(objVar) then");
                             if (returnTypeIsArray)
-                                strBuilder.AppendLine("\t\tResult := " + returnCODAblTypeName + ".Create(objVar);");
+                                strBuilder.AppendLine("\t\tResult := " + returnDelphiType + ".Create(objVar);");
                             else
-                                strBuilder.AppendLine("\t\tResult := " + returnCODAblTypeName + "(TClrBaseObject.Create(objVar));");
+                                strBuilder.AppendLine("\t\tResult := " + returnDelphiType + "(TClrBaseObject.Create(objVar));");
                         }
                     }
                     else
@@ -481,7 +481,7 @@ namespace TeldaVex.CodeDOM
                                     strBuilder.Append(string.Format("Co{0}.Wrap(", returnDotNetCorTypeName.Name));
                                 }
                                 else
-                                    strBuilder.Append(returnCODAblTypeName + "(IDispatch(");
+                                    strBuilder.Append(returnDelphiType + "(IDispatch(");
                             }
                             else if (returnTypeIsEnum)
                                 strBuilder.Append(string.Format("OleEnumAs{0}(", CodeUnit.GetEnumName(item.ReturnType)));
@@ -511,9 +511,9 @@ namespace TeldaVex.CodeDOM
                             strBuilder.AppendLine("\tobjVar := InvokeMethod('" + item.Name + "', " + parameters.GetFullTypeNames() + ", " + parameters.GetParameterNamesOnly() + (hasOutParams ? ", varParams" : "") + ");");
                             strBuilder.AppendLine("\tif VarIsAssigned(objVar) then");
                             if (returnTypeIsArray)
-                                strBuilder.AppendLine("\t\tResult := " + returnCODAblTypeName + ".Create(objVar);");
+                                strBuilder.AppendLine("\t\tResult := " + returnDelphiType + ".Create(objVar);");
                             else 
-                                strBuilder.AppendLine("\t\tResult := " + returnCODAblTypeName + "(TClrBaseObject.Create(objVar));");
+                                strBuilder.AppendLine("\t\tResult := " + returnDelphiType + "(TClrBaseObject.Create(objVar));");
                         }
                     }
                     else
