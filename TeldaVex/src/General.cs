@@ -740,29 +740,29 @@ namespace TeldaVex
             // A dot before a segment ending in a digit becomes '_': "Foo.Bar.V2" gives
             // "Foo.Bar_V2".
             string[] strs = unitName.Split('.');
-            string packageNameVersionOf = String.Empty;
+            string joinedName = String.Empty;
             foreach (var s in strs)
             {
-                if (packageNameVersionOf != String.Empty)
+                if (joinedName != String.Empty)
                 {
 
                     if (Char.IsNumber(s[s.Length - 1]))
                     {
-                        packageNameVersionOf += "_";
+                        joinedName += "_";
 
                     }
                     else
                     {
-                        packageNameVersionOf += ".";
+                        joinedName += ".";
                     }
 
 
                 }
-                packageNameVersionOf += s;
+                joinedName += s;
 
             }
 
-            return packageNameVersionOf;
+            return joinedName;
         }
 
         /// <summary>
