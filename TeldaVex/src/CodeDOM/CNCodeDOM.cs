@@ -310,24 +310,24 @@ namespace TeldaVex.CodeDOM
                     if (lines.Count > 1)
                     {
                         sb.AppendLine("+");
-                        string alineSpace = "\t";
+                        string indent = "\t";
                         // Continuation lines are indented by one tab plus one tab per two
                         // characters of the constant name, a space for an odd length, and three
                         // more spaces, e.g. a 13 character name gives seven tabs and four spaces.
                         for (int e = 0; e < ctName.Name.Length / 2; e++)
                         {
-                            alineSpace += "\t";
+                            indent += "\t";
                         }
                         if (ctName.Name.Length % 2 != 0)
                         {
-                            alineSpace += " ";
+                            indent += " ";
                         }
 
-                        alineSpace += "   ";
+                        indent += "   ";
 
                         for (int i = 1; i < lines.Count; i++)
                         {
-                            sb.Append(alineSpace).Append("'" + lines[i] + "'");
+                            sb.Append(indent).Append("'" + lines[i] + "'");
                             if (i < (lines.Count - 1))
                             {
                                 sb.AppendLine("+");
