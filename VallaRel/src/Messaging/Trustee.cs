@@ -15,7 +15,7 @@ namespace VallaRel.Messaging
     #endregion
 
     [Guid(VallaRel.Info.PUBLIC_CLSGUID)]
-    [PublicApi_EscapePointers_BeforeExitNotice]
+    [JetBrains.Annotations.PublicAPI]
     public class Trustee
         : IClrObject
     {

@@ -15,7 +15,7 @@ namespace VallaRel.Net.Cache
     #endregion
 
 	[Guid(VallaRel.Info.PUBLIC_CLSGUID)]
-    [PublicApi_EscapePointers_BeforeExitNotice]
+    [JetBrains.Annotations.PublicAPI]
     public class HttpRequestCachePolicy
         : IClrObject
     {

@@ -15,7 +15,7 @@ namespace VallaRel.Net.Configuration
     /// <para>Class: <see cref="System.Net.Configuration.WebRequestModuleElementCollection"/></para>
     /// </summary>
     [Guid(VallaRel.Info.PUBLIC_CLSGUID)]
-    [PublicApi_EscapePointers_BeforeExitNotice]
+    [JetBrains.Annotations.PublicAPI]
     public class WebRequestModuleElementCollection
         : IClrObject
     {
