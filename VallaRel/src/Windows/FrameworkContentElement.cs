@@ -7,7 +7,7 @@ namespace VallaRel.Windows
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("F221CD7D-D119-4BB5-84BA-85B2242A22E5")]
     [ComDefaultInterface(typeof(IClrObject))]
-    [ProgId("VallaRel.CLRServer.FrameworkContentElement_" + VallaRel.IUUnknown.version)]
+    [ProgId("VallaRel.CLRServer.FrameworkContentElement_" + VallaRel.ProgIdVersion.version)]
     public partial class FrameworkContentElement : IClrObject
     {
 
