@@ -82,7 +82,7 @@ namespace VallaRel.Common
             System.Type type = null;
             // A trailing '&' marks a by-ref type. Only the constructed-generic path turns this
             // flag into MakeByRefType.
-            var isReferance = typeName.EndsWith("&");
+            var isReference = typeName.EndsWith("&");
 
             // Assembly-qualified names are tried whole first. Generic names are excluded because
             // their type arguments carry their own "Version=" parts, and cutting at the first
@@ -166,12 +166,12 @@ namespace VallaRel.Common
                                 if (typeArgName.Contains('~')) 
                                 {
                                     var OpenBracket = typeArgName.Count((char f) => f == '[');
-                                    var ClosetBracket = typeArgName.Count((char f) => f == ']');
-                                    if (OpenBracket != ClosetBracket)
+                                    var CloseBracket = typeArgName.Count((char f) => f == ']');
+                                    if (OpenBracket != CloseBracket)
                                     {
                                         // Appends one ']' for each unmatched '['. For example,
                                         // "B~1[[C" has 2 '[' and 0 ']', so it becomes "B~1[[C]]".
-                                        for (int i = OpenBracket - ClosetBracket; i > 0; i--)
+                                        for (int i = OpenBracket - CloseBracket; i > 0; i--)
                                         {
                                             typeArgName += "]";
                                         }
@@ -216,7 +216,7 @@ namespace VallaRel.Common
                                 // result.
                                 type = (System.Type)t.MakeGenericType((TypeArray)includeGenericType);
                                 if (type != null)
-                                    return (Type)(isReferance ? type.MakeByRefType() : type);
+                                    return (Type)(isReference ? type.MakeByRefType() : type);
                             }
                         }
                     }
@@ -757,7 +757,7 @@ namespace VallaRel.Common
         /// Uses the low three bytes of the 64-bit value, little-endian, as red, green and blue,
         /// with full alpha.
         /// </summary>
-        private static bool TrybitFromArgb64(this object value, out object color)
+        private static bool TryGetColorFromInt64(this object value, out object color)
         {
             color = null;
             try
@@ -789,7 +789,7 @@ namespace VallaRel.Common
             if (!value.TryColorFromWin32(out color) &&
                 !value.TryGetColorFromArgb(out color) &&
                 !value.TryGetColorFromUInt32(out color) &&
-                !value.TrybitFromArgb64(out color))
+                !value.TryGetColorFromInt64(out color))
             {
                 return false;
             }

@@ -311,17 +311,17 @@ namespace VallaRel.ServiceModel.Configuration {
         /// </summary>
         private void CreateGenericConfigurationDuplexChannelFactory(Type t, params Object[] args)
         {
-            System.Type tDuplexd = typeof(ConfigurationDuplexChannelFactory<>).MakeGenericType((System.Type) t);
+            System.Type factoryType = typeof(ConfigurationDuplexChannelFactory<>).MakeGenericType((System.Type) t);
             // Activator.CreateInstance(Type, object[]) matches the constructor by the runtime
             // types of the arguments, so a null argument can match more than one overload. That is
             // why the empty case gets a call of its own.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(System.Activator.CreateInstance(tDuplexd, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(factoryType, args));
             }
             else
             {
-                _instance = new ClrObject(System.Activator.CreateInstance(tDuplexd));
+                _instance = new ClrObject(System.Activator.CreateInstance(factoryType));
             }
             _t = t;
         }

@@ -2233,9 +2233,9 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(581)]
         public bool PreProcessMessage(ref Message msg)
         {
-            System.Windows.Forms.Message systemMesssageMsg = (System.Windows.Forms.Message)msg;
-            bool result = _NumericUpDown.PreProcessMessage(ref systemMesssageMsg);
-            msg = (Message)systemMesssageMsg;
+            System.Windows.Forms.Message systemMessage = (System.Windows.Forms.Message)msg;
+            bool result = _NumericUpDown.PreProcessMessage(ref systemMessage);
+            msg = (Message)systemMessage;
             return result;            
         }
 
@@ -2246,9 +2246,9 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(582)]
         public System.Windows.Forms.PreProcessControlState PreProcessControlMessage(ref Message msg)
         {
-            System.Windows.Forms.Message systemMesssageMsg = (System.Windows.Forms.Message)msg;
-            System.Windows.Forms.PreProcessControlState result = _NumericUpDown.PreProcessControlMessage(ref systemMesssageMsg);
-            msg = (Message)systemMesssageMsg;
+            System.Windows.Forms.Message systemMessage = (System.Windows.Forms.Message)msg;
+            System.Windows.Forms.PreProcessControlState result = _NumericUpDown.PreProcessControlMessage(ref systemMessage);
+            msg = (Message)systemMessage;
             return result; 
         }
 

@@ -236,7 +236,7 @@ namespace VallaRel.ServiceModel.Security.Tokens {
     [System.Runtime.InteropServices.DispId(21)] public Boolean	TryGetProperty(Type	TValue,String	propertyName,out Object	result) {
       result=Common.ClrUtils.GetDefault<Object>();
       object[] vallaRelOutArgs=new object[]{propertyName,VallaRel.Common.ClrUtils.UnwrapObject(result)};
-      var tryGetPropertyReval=
+      var tryGetPropertyRetVal=
       _instance.InvokeGenericMethod<Boolean>(
       "TryGetProperty",
       VallaRel.Common.ClrUtils.CreateTypeArray((System.Type)TValue),
@@ -245,13 +245,13 @@ namespace VallaRel.ServiceModel.Security.Tokens {
       // Read from the array, not from result, because the framework writes the out value there; on
       // a false return slot 1 holds the framework's default.
       result=VallaRel.Common.ClrUtils.Wrap<Object>(vallaRelOutArgs[1]);
-      return tryGetPropertyReval;
+      return tryGetPropertyRetVal;
     }
     [System.Runtime.InteropServices.DispId(22)] public Boolean	TryGetProperty(Type	TValue,String	propertyName,out ClrObject	result) {
       // Same flow as the overload above, but the out value is returned as a generic object handle.
       result=Common.ClrUtils.GetDefault<ClrObject>();
       object[] vallaRelOutArgs=new object[]{propertyName,VallaRel.Common.ClrUtils.UnwrapObject(result)};
-      var tryGetPropertyReval=
+      var tryGetPropertyRetVal=
       _instance.InvokeGenericMethod<Boolean>(
       "TryGetProperty",
       VallaRel.Common.ClrUtils.CreateTypeArray((System.Type)TValue),
@@ -260,7 +260,7 @@ namespace VallaRel.ServiceModel.Security.Tokens {
       // The array slot is turned into a handle here, so the caller gets a handle even when the
       // framework leaves the default value.
       result=VallaRel.Common.ClrUtils.AsClrObject(vallaRelOutArgs[1]);
-      return tryGetPropertyReval;
+      return tryGetPropertyRetVal;
     }
     /// <summary>
     /// Equality is decided by the held framework object after unwrapping the argument, so two
