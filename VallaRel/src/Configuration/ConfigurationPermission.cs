@@ -1,4 +1,4 @@
-using Add = System.Configuration.ConfigurationPermission;
+using SystemConfigurationPermission = System.Configuration.ConfigurationPermission;
 using VallaRel.Common;
 using VallaRel.Security;
 using System;
@@ -17,18 +17,18 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Creates an instance of VallaRel.Configuration.ConfigurationPermission.
 		/// </summary>
-		public ConfigurationPermission(Add configurationPermission) { _ConfigurationPermission = configurationPermission; }
+		public ConfigurationPermission(SystemConfigurationPermission configurationPermission) { _ConfigurationPermission = configurationPermission; }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationPermission class.
 		/// </summary>
-		public ConfigurationPermission(System.Security.Permissions.PermissionState state) : this(new Add(state)) { }
+		public ConfigurationPermission(System.Security.Permissions.PermissionState state) : this(new SystemConfigurationPermission(state)) { }
 
 
         /// <summary>
 		/// Creates a new VallaRel.Configuration.ConfigurationPermission that wraps a VallaRel.Security.CodeAccessPermission object.
 		/// </summary>
-        public ConfigurationPermission(CodeAccessPermission codeaccesspermission) : this(ClrUtils.UnWrap<Add>(codeaccesspermission)) { }
+        public ConfigurationPermission(CodeAccessPermission codeaccesspermission) : this(ClrUtils.UnWrap<SystemConfigurationPermission>(codeaccesspermission)) { }
 
 
 		#endregion
@@ -39,7 +39,7 @@ namespace VallaRel.Configuration
 		/// A new wrapper is created per conversion, so reference equality between wrappers is not
 		/// meaningful; use Equals, which compares the wrapped permissions.
 		/// </summary>
-		public static implicit operator ConfigurationPermission(Add configurationPermission)
+		public static implicit operator ConfigurationPermission(SystemConfigurationPermission configurationPermission)
 		{
 			if (configurationPermission != null)
 				return new ConfigurationPermission(configurationPermission);
@@ -50,7 +50,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Hands back the same permission instance that this wrapper holds, so the two share state.
 		/// </summary>
-		public static implicit operator Add(ConfigurationPermission configurationPermission)
+		public static implicit operator SystemConfigurationPermission(ConfigurationPermission configurationPermission)
 		{
 			if (configurationPermission != null)
 				return configurationPermission._ConfigurationPermission;
@@ -64,7 +64,7 @@ namespace VallaRel.Configuration
 		public static implicit operator ConfigurationPermission(ClrObject rObject)
 		{
 			if (rObject != null)
-				return new ConfigurationPermission((Add)ClrUtils.UnwrapObject(rObject));
+				return new ConfigurationPermission((SystemConfigurationPermission)ClrUtils.UnwrapObject(rObject));
 
 			return null;
 		}
@@ -84,7 +84,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Not checked for null by any member, so a wrapper over null fails on first use.
 		/// </summary>
-		private Add _ConfigurationPermission;
+		private SystemConfigurationPermission _ConfigurationPermission;
 
 		#endregion
 

@@ -1,4 +1,4 @@
-using Add = System.Configuration.ConfigurationPermissionAttribute;
+using SystemConfigurationPermissionAttribute = System.Configuration.ConfigurationPermissionAttribute;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Security;
@@ -19,18 +19,18 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Creates an instance of VallaRel.Configuration.ConfigurationPermissionAttribute.
 		/// </summary>
-		public ConfigurationPermissionAttribute(Add configurationPermissionAttribute) { _ConfigurationPermissionAttribute = configurationPermissionAttribute; }
+		public ConfigurationPermissionAttribute(SystemConfigurationPermissionAttribute configurationPermissionAttribute) { _ConfigurationPermissionAttribute = configurationPermissionAttribute; }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationPermissionAttribute class.
 		/// </summary>
-		public ConfigurationPermissionAttribute(System.Security.Permissions.SecurityAction action) : this(new Add(action)) { }
+		public ConfigurationPermissionAttribute(System.Security.Permissions.SecurityAction action) : this(new SystemConfigurationPermissionAttribute(action)) { }
 
 
         /// <summary>
 		/// Creates a new VallaRel.Configuration.ConfigurationPermissionAttribute that wraps a VallaRel.Security.Permissions.CodeAccessSecurityAttribute object.
 		/// </summary>
-        public ConfigurationPermissionAttribute(CodeAccessSecurityAttribute codeaccesssecurityattribute) : this(ClrUtils.UnWrap<Add>(codeaccesssecurityattribute)) { }
+        public ConfigurationPermissionAttribute(CodeAccessSecurityAttribute codeaccesssecurityattribute) : this(ClrUtils.UnWrap<SystemConfigurationPermissionAttribute>(codeaccesssecurityattribute)) { }
 
 
 		#endregion
@@ -41,7 +41,7 @@ namespace VallaRel.Configuration
 		/// A new wrapper is created per conversion, and both wrappers share the same attribute
 		/// instance.
 		/// </summary>
-		public static implicit operator ConfigurationPermissionAttribute(Add configurationPermissionAttribute)
+		public static implicit operator ConfigurationPermissionAttribute(SystemConfigurationPermissionAttribute configurationPermissionAttribute)
 		{
 			if (configurationPermissionAttribute != null)
 				return new ConfigurationPermissionAttribute(configurationPermissionAttribute);
@@ -53,7 +53,7 @@ namespace VallaRel.Configuration
 		/// Returns the wrapped attribute itself, so setting Action or Unrestricted through either
 		/// side affects both.
 		/// </summary>
-		public static implicit operator Add(ConfigurationPermissionAttribute configurationPermissionAttribute)
+		public static implicit operator SystemConfigurationPermissionAttribute(ConfigurationPermissionAttribute configurationPermissionAttribute)
 		{
 			if (configurationPermissionAttribute != null)
 				return configurationPermissionAttribute._ConfigurationPermissionAttribute;
@@ -67,7 +67,7 @@ namespace VallaRel.Configuration
 		public static implicit operator ConfigurationPermissionAttribute(ClrObject rObject)
 		{
 			if (rObject != null)
-				return new ConfigurationPermissionAttribute((Add)ClrUtils.UnwrapObject(rObject));
+				return new ConfigurationPermissionAttribute((SystemConfigurationPermissionAttribute)ClrUtils.UnwrapObject(rObject));
 
 			return null;
 		}
@@ -87,7 +87,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Every member dereferences this field without a null check.
 		/// </summary>
-		private Add _ConfigurationPermissionAttribute;
+		private SystemConfigurationPermissionAttribute _ConfigurationPermissionAttribute;
 
 		#endregion
 

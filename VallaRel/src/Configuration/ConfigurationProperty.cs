@@ -1,4 +1,4 @@
-using Add = System.Configuration.ConfigurationProperty;
+using SystemConfigurationProperty = System.Configuration.ConfigurationProperty;
 using VallaRel.Common;
 using VallaRel.ComponentModel;
 using System;
@@ -16,52 +16,52 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Creates an instance of VallaRel.Configuration.ConfigurationProperty.
 		/// </summary>
-		public ConfigurationProperty(Add configurationProperty) { _ConfigurationProperty = configurationProperty; }
+		public ConfigurationProperty(SystemConfigurationProperty configurationProperty) { _ConfigurationProperty = configurationProperty; }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type) : this(new Add(name, (System.Type)type)) { }
+		public ConfigurationProperty(string name, Type type) : this(new SystemConfigurationProperty(name, (System.Type)type)) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class with the specified name, type, and default value.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type, object defaultValue) : this(new Add(name, (System.Type)type, defaultValue)) { }
+		public ConfigurationProperty(string name, Type type, object defaultValue) : this(new SystemConfigurationProperty(name, (System.Type)type, defaultValue)) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class with the specified name, type, and default value.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type, ClrObject defaultValue) : this(new Add(name, (System.Type)type, ClrUtils.UnwrapObject(defaultValue))) { }
+		public ConfigurationProperty(string name, Type type, ClrObject defaultValue) : this(new SystemConfigurationProperty(name, (System.Type)type, ClrUtils.UnwrapObject(defaultValue))) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class with the specified name, type, default value, and property options.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type, object defaultValue, System.Configuration.ConfigurationPropertyOptions options) : this(new Add(name, (System.Type)type, defaultValue, options)) { }
+		public ConfigurationProperty(string name, Type type, object defaultValue, System.Configuration.ConfigurationPropertyOptions options) : this(new SystemConfigurationProperty(name, (System.Type)type, defaultValue, options)) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class with the specified name, type, default value, and property options.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type, ClrObject defaultValue, System.Configuration.ConfigurationPropertyOptions options) : this(new Add(name, (System.Type)type, ClrUtils.UnwrapObject(defaultValue), options)) { }
+		public ConfigurationProperty(string name, Type type, ClrObject defaultValue, System.Configuration.ConfigurationPropertyOptions options) : this(new SystemConfigurationProperty(name, (System.Type)type, ClrUtils.UnwrapObject(defaultValue), options)) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class with the specified name, type, default value, type converter, validator, and property options.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type, object defaultValue, TypeConverter typeConverter, ConfigurationValidatorBase validator, System.Configuration.ConfigurationPropertyOptions options) : this(new Add(name, (System.Type)type, defaultValue, (System.ComponentModel.TypeConverter)typeConverter, (System.Configuration.ConfigurationValidatorBase)validator, options)) { }
+		public ConfigurationProperty(string name, Type type, object defaultValue, TypeConverter typeConverter, ConfigurationValidatorBase validator, System.Configuration.ConfigurationPropertyOptions options) : this(new SystemConfigurationProperty(name, (System.Type)type, defaultValue, (System.ComponentModel.TypeConverter)typeConverter, (System.Configuration.ConfigurationValidatorBase)validator, options)) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class with the specified name, type, default value, type converter, validator, and property options.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type, ClrObject defaultValue, TypeConverter typeConverter, ConfigurationValidatorBase validator, System.Configuration.ConfigurationPropertyOptions options) : this(new Add(name, (System.Type)type, ClrUtils.UnwrapObject(defaultValue), (System.ComponentModel.TypeConverter)typeConverter, (System.Configuration.ConfigurationValidatorBase)validator, options)) { }
+		public ConfigurationProperty(string name, Type type, ClrObject defaultValue, TypeConverter typeConverter, ConfigurationValidatorBase validator, System.Configuration.ConfigurationPropertyOptions options) : this(new SystemConfigurationProperty(name, (System.Type)type, ClrUtils.UnwrapObject(defaultValue), (System.ComponentModel.TypeConverter)typeConverter, (System.Configuration.ConfigurationValidatorBase)validator, options)) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class with the specified name, type, default value, type converter, validator, and property options.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type, object defaultValue, TypeConverter typeConverter, ConfigurationValidatorBase validator, System.Configuration.ConfigurationPropertyOptions options, string description) : this(new Add(name, (System.Type)type, defaultValue, (System.ComponentModel.TypeConverter)typeConverter, (System.Configuration.ConfigurationValidatorBase)validator, options, description)) { }
+		public ConfigurationProperty(string name, Type type, object defaultValue, TypeConverter typeConverter, ConfigurationValidatorBase validator, System.Configuration.ConfigurationPropertyOptions options, string description) : this(new SystemConfigurationProperty(name, (System.Type)type, defaultValue, (System.ComponentModel.TypeConverter)typeConverter, (System.Configuration.ConfigurationValidatorBase)validator, options, description)) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ConfigurationProperty class with the specified name, type, default value, type converter, validator, and property options.
 		/// </summary>
-		public ConfigurationProperty(string name, Type type, ClrObject defaultValue, TypeConverter typeConverter, ConfigurationValidatorBase validator, System.Configuration.ConfigurationPropertyOptions options, string description) : this(new Add(name, (System.Type)type, ClrUtils.UnwrapObject(defaultValue), (System.ComponentModel.TypeConverter)typeConverter, (System.Configuration.ConfigurationValidatorBase)validator, options, description)) { }
+		public ConfigurationProperty(string name, Type type, ClrObject defaultValue, TypeConverter typeConverter, ConfigurationValidatorBase validator, System.Configuration.ConfigurationPropertyOptions options, string description) : this(new SystemConfigurationProperty(name, (System.Type)type, ClrUtils.UnwrapObject(defaultValue), (System.ComponentModel.TypeConverter)typeConverter, (System.Configuration.ConfigurationValidatorBase)validator, options, description)) { }
 
 
 		#endregion
@@ -72,7 +72,7 @@ namespace VallaRel.Configuration
 		/// Each conversion allocates a new wrapper over the same property, so compare wrappers with
 		/// Equals rather than by reference.
 		/// </summary>
-		public static implicit operator ConfigurationProperty(Add configurationProperty)
+		public static implicit operator ConfigurationProperty(SystemConfigurationProperty configurationProperty)
 		{
 			if (configurationProperty != null)
 				return new ConfigurationProperty(configurationProperty);
@@ -83,7 +83,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Returns the same property instance that the wrapper holds, not a copy.
 		/// </summary>
-		public static implicit operator Add(ConfigurationProperty configurationProperty)
+		public static implicit operator SystemConfigurationProperty(ConfigurationProperty configurationProperty)
 		{
 			if (configurationProperty != null)
 				return configurationProperty._ConfigurationProperty;
@@ -97,7 +97,7 @@ namespace VallaRel.Configuration
 		public static implicit operator ConfigurationProperty(ClrObject rObject)
 		{
 			if (rObject != null)
-				return new ConfigurationProperty((Add)ClrUtils.UnwrapObject(rObject));
+				return new ConfigurationProperty((SystemConfigurationProperty)ClrUtils.UnwrapObject(rObject));
 
 			return null;
 		}
@@ -117,7 +117,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Set only by the constructors; no member checks it for null.
 		/// </summary>
-		private Add _ConfigurationProperty;
+		private SystemConfigurationProperty _ConfigurationProperty;
 
 		#endregion
 

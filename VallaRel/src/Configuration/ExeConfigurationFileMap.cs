@@ -1,4 +1,4 @@
-using Add = System.Configuration.ExeConfigurationFileMap;
+using SystemExeConfigurationFileMap = System.Configuration.ExeConfigurationFileMap;
 using VallaRel.Common;
 using System;
 using System.Runtime.InteropServices;
@@ -15,23 +15,23 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Creates an instance of VallaRel.Configuration.ExeConfigurationFileMap.
 		/// </summary>
-		public ExeConfigurationFileMap(Add exeConfigurationFileMap) { _ExeConfigurationFileMap = exeConfigurationFileMap; }
+		public ExeConfigurationFileMap(SystemExeConfigurationFileMap exeConfigurationFileMap) { _ExeConfigurationFileMap = exeConfigurationFileMap; }
 
 		/// <summary>
 		/// Initializes an instance of the ExeConfigurationFileMap class.
 		/// </summary>
-		public ExeConfigurationFileMap() : this(new Add()) { }
+		public ExeConfigurationFileMap() : this(new SystemExeConfigurationFileMap()) { }
 
 		/// <summary>
 		/// Initializes an instance of the ExeConfigurationFileMap class with the specified machine configuration file name.
 		/// </summary>
-		public ExeConfigurationFileMap(string machineConfigFileName) : this(new Add(machineConfigFileName)) { }
+		public ExeConfigurationFileMap(string machineConfigFileName) : this(new SystemExeConfigurationFileMap(machineConfigFileName)) { }
 
 
         /// <summary>
 		/// Creates a new VallaRel.Configuration.ExeConfigurationFileMap that wraps a VallaRel.Configuration.ConfigurationFileMap object.
 		/// </summary>
-        public ExeConfigurationFileMap(ConfigurationFileMap configurationfilemap) : this(ClrUtils.UnWrap<Add>(configurationfilemap)) { }
+        public ExeConfigurationFileMap(ConfigurationFileMap configurationfilemap) : this(ClrUtils.UnWrap<SystemExeConfigurationFileMap>(configurationfilemap)) { }
 
 
 		#endregion
@@ -42,7 +42,7 @@ namespace VallaRel.Configuration
 		/// Converting from the framework object allocates a new wrapper on each call, so two
 		/// conversions of the same map give two distinct wrappers over one shared instance.
 		/// </summary>
-		public static implicit operator ExeConfigurationFileMap(Add exeConfigurationFileMap)
+		public static implicit operator ExeConfigurationFileMap(SystemExeConfigurationFileMap exeConfigurationFileMap)
 		{
 			if (exeConfigurationFileMap != null)
 				return new ExeConfigurationFileMap(exeConfigurationFileMap);
@@ -54,7 +54,7 @@ namespace VallaRel.Configuration
 		/// Returns the wrapped instance itself, not a copy, so changes made through the result are
 		/// visible through this wrapper.
 		/// </summary>
-		public static implicit operator Add(ExeConfigurationFileMap exeConfigurationFileMap)
+		public static implicit operator SystemExeConfigurationFileMap(ExeConfigurationFileMap exeConfigurationFileMap)
 		{
 			if (exeConfigurationFileMap != null)
 				return exeConfigurationFileMap._ExeConfigurationFileMap;
@@ -68,7 +68,7 @@ namespace VallaRel.Configuration
 		public static implicit operator ExeConfigurationFileMap(ClrObject rObject)
 		{
 			if (rObject != null)
-				return new ExeConfigurationFileMap((Add)ClrUtils.UnwrapObject(rObject));
+				return new ExeConfigurationFileMap((SystemExeConfigurationFileMap)ClrUtils.UnwrapObject(rObject));
 
 			return null;
 		}
@@ -93,7 +93,7 @@ namespace VallaRel.Configuration
 		/// Every member dereferences this field without a check, so a wrapper built over null
 		/// throws NullReferenceException on first use.
 		/// </summary>
-		private Add _ExeConfigurationFileMap;
+		private SystemExeConfigurationFileMap _ExeConfigurationFileMap;
 
 		#endregion
 

@@ -3,8 +3,8 @@ using System.Linq;
 using VallaRel.Runtime.InteropServices;
 using DispId = System.Runtime.InteropServices.DispIdAttribute;
 using Model = System.Security.Cryptography.Aes;
-using ModelType1 = System.Security.Cryptography.CipherMode;
-using ModelType2 = System.Security.Cryptography.PaddingMode;
+using SystemCipherMode = System.Security.Cryptography.CipherMode;
+using SystemPaddingMode = System.Security.Cryptography.PaddingMode;
 
 namespace VallaRel.Security.Cryptography
 {
@@ -180,7 +180,7 @@ namespace VallaRel.Security.Cryptography
 		///  Gets or sets the mode for operation of the symmetric algorithm.
 		/// </summary>
 		[DispId(7)]
-		public ModelType1 Mode
+		public SystemCipherMode Mode
 		{
 			get
 			{
@@ -196,7 +196,7 @@ namespace VallaRel.Security.Cryptography
 		///  Gets or sets the padding mode used in the symmetric algorithm.
 		/// </summary>
 		[DispId(8)]
-		public ModelType2 Padding
+		public SystemPaddingMode Padding
 		{
 			get
 			{

@@ -3,9 +3,9 @@ using System.Linq;
 using VallaRel.Runtime.InteropServices;
 using DispId = System.Runtime.InteropServices.DispIdAttribute;
 using Model = System.Security.Permissions.ZoneIdentityPermission;
-using ModelType1 = System.Security.IPermission;
-using ModelType2 = System.Security.SecurityElement;
-using ModelType3 = System.Security.SecurityZone;
+using SystemIPermission = System.Security.IPermission;
+using SystemSecurityElement = System.Security.SecurityElement;
+using SystemSecurityZone = System.Security.SecurityZone;
 
 namespace VallaRel.Security.Permissions
 {
@@ -34,7 +34,7 @@ namespace VallaRel.Security.Permissions
             _ZoneIdentityPermission = new Model(state);
         }
 
-        public ZoneIdentityPermission(ModelType3 zone)
+        public ZoneIdentityPermission(SystemSecurityZone zone)
         {
             _ZoneIdentityPermission = new Model(zone);
         }
@@ -87,7 +87,7 @@ namespace VallaRel.Security.Permissions
         /// Gets or sets the zone the code originatese from.
         /// </summary>
         [DispId(0)]
-        public ModelType3 SecurityZone
+        public SystemSecurityZone SecurityZone
         {
             get
             {
@@ -122,7 +122,7 @@ namespace VallaRel.Security.Permissions
         public bool IsSubsetOf(IPermission target)
         {
             // A null target is passed on as null, and the runtime permission decides the result.
-            return _ZoneIdentityPermission.IsSubsetOf(VallaRel.Common.ClrUtils.UnWrap<ModelType1>(target));
+            return _ZoneIdentityPermission.IsSubsetOf(VallaRel.Common.ClrUtils.UnWrap<SystemIPermission>(target));
         }
       
         /// <summary>
@@ -131,7 +131,7 @@ namespace VallaRel.Security.Permissions
         [DispId(3)]
         public IPermission Intersect(IPermission target)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IPermission>(_ZoneIdentityPermission.Intersect(VallaRel.Common.ClrUtils.UnWrap<ModelType1>(target)));
+            return VallaRel.Common.ClrUtils.Wrap<IPermission>(_ZoneIdentityPermission.Intersect(VallaRel.Common.ClrUtils.UnWrap<SystemIPermission>(target)));
         }
       
         /// <summary>
@@ -140,7 +140,7 @@ namespace VallaRel.Security.Permissions
         [DispId(4)]
         public IPermission Union(IPermission target)
         {
-            return VallaRel.Common.ClrUtils.Wrap<IPermission>(_ZoneIdentityPermission.Union(VallaRel.Common.ClrUtils.UnWrap<ModelType1>(target)));
+            return VallaRel.Common.ClrUtils.Wrap<IPermission>(_ZoneIdentityPermission.Union(VallaRel.Common.ClrUtils.UnWrap<SystemIPermission>(target)));
         }
       
         /// <summary>
@@ -162,7 +162,7 @@ namespace VallaRel.Security.Permissions
         {
             // Converts the wrapper back to the native element before passing it, because the
             // runtime only accepts its own type.
-            _ZoneIdentityPermission.FromXml((ModelType2)esd);
+            _ZoneIdentityPermission.FromXml((SystemSecurityElement)esd);
         }
       
         /// <summary>

@@ -2,9 +2,9 @@ using System;
 using VallaRel.Runtime.InteropServices;
 using DispId = System.Runtime.InteropServices.DispIdAttribute;
 using Model = System.Security.Permissions.ZoneIdentityPermissionAttribute;
-using ModelType1 = System.Security.IPermission;
-using ModelType2 = System.Security.Permissions.SecurityAction;
-using ModelType3 = System.Security.SecurityZone;
+using SystemIPermission = System.Security.IPermission;
+using SystemSecurityAction = System.Security.Permissions.SecurityAction;
+using SystemSecurityZone = System.Security.SecurityZone;
 
 namespace VallaRel.Security.Permissions
 {
@@ -25,7 +25,7 @@ namespace VallaRel.Security.Permissions
             _ZoneIdentityPermissionAttribute = zoneIdentityPermissionAttribute;
         }
 
-        public ZoneIdentityPermissionAttribute(ModelType2 action)
+        public ZoneIdentityPermissionAttribute(SystemSecurityAction action)
         {
             _ZoneIdentityPermissionAttribute = new Model(action);
         }
@@ -77,7 +77,7 @@ namespace VallaRel.Security.Permissions
         /// Gets or sets the zone allowed to access the code.
         /// </summary>
         [DispId(0)]
-        public ModelType3 Zone
+        public SystemSecurityZone Zone
         {
             get
             {
@@ -95,7 +95,7 @@ namespace VallaRel.Security.Permissions
         /// Gets or sets the System.Security.Permissions.SecurityAction causing a zone permission to be created.
         /// </summary>
         [DispId(1)]
-        public ModelType2 Action
+        public SystemSecurityAction Action
         {
             get
             {

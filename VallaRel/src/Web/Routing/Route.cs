@@ -2,7 +2,7 @@ using System;
 using VallaRel.Common;
 using System.Runtime.InteropServices;
 
-using something = System.Web.Routing.Route;
+using SystemRoute = System.Web.Routing.Route;
 
 namespace VallaRel.Web.Routing
 {
@@ -16,14 +16,14 @@ namespace VallaRel.Web.Routing
     {
         #region ---------------- Member Objects ----------------
 
-        private something _Route;
+        private SystemRoute _Route;
 
         #endregion //EOF Member Objects
 
 
         #region ---------------- Constructor / Destructor ----------------
 
-        public Route(something route)
+        public Route(SystemRoute route)
         {
             _Route = route;
         }
@@ -32,7 +32,7 @@ namespace VallaRel.Web.Routing
         {
             // The handler wrapper is unwrapped so the Route holds the raw System.Web handler, not
             // the COM wrapper.
-            _Route = new something(
+            _Route = new SystemRoute(
                 url
                 , ClrUtils.UnWrap<System.Web.Routing.IRouteHandler>(routeHandler));
         }
@@ -41,7 +41,7 @@ namespace VallaRel.Web.Routing
         {
             // Dictionary wrappers are cast to System.Web RouteValueDictionary before they are
             // passed on; the Route receives the underlying dictionaries.
-            _Route = new something(
+            _Route = new SystemRoute(
                 url
                 , (System.Web.Routing.RouteValueDictionary)defaults
                 , ClrUtils.UnWrap<System.Web.Routing.IRouteHandler>(routeHandler));
@@ -49,7 +49,7 @@ namespace VallaRel.Web.Routing
 
         public Route(string url, RouteValueDictionary defaults, RouteValueDictionary constraints, IRouteHandler routeHandler)
         {
-            _Route = new something(
+            _Route = new SystemRoute(
                 url
                 , (System.Web.Routing.RouteValueDictionary)defaults
                 , (System.Web.Routing.RouteValueDictionary)constraints
@@ -58,7 +58,7 @@ namespace VallaRel.Web.Routing
 
         public Route(string url, RouteValueDictionary defaults, RouteValueDictionary constraints, RouteValueDictionary dataTokens, IRouteHandler routeHandler)
         {
-            _Route = new something(
+            _Route = new SystemRoute(
                 url
                 , (System.Web.Routing.RouteValueDictionary)defaults
                 , (System.Web.Routing.RouteValueDictionary)constraints
@@ -70,22 +70,22 @@ namespace VallaRel.Web.Routing
         /// Lets a RouteBase wrapper be treated as a Route; this only succeeds when the wrapped
         /// object really is a Route.
         /// </summary>
-        public Route(RouteBase routebase) : this(ClrUtils.UnWrap<something>(routebase))
+        public Route(RouteBase routebase) : this(ClrUtils.UnWrap<SystemRoute>(routebase))
         { }
 
-        public static implicit operator Route(something route)
+        public static implicit operator Route(SystemRoute route)
         {
             return (route != null) ? new Route(route) : null;
         }
 
-        public static implicit operator something(Route route)
+        public static implicit operator SystemRoute(Route route)
         {
             return (route != null) ? route._Route : null;
         }
 
         public static implicit operator Route(ClrObject rObject)
         {
-            return (rObject != null) ? new Route((something)ClrUtils.UnwrapObject(rObject))
+            return (rObject != null) ? new Route((SystemRoute)ClrUtils.UnwrapObject(rObject))
                                      : null;
         }
 

@@ -2,7 +2,7 @@ using System;
 using VallaRel.Common;
 using System.Runtime.InteropServices;
 
-using something = System.Web.Routing.RouteBase;
+using SystemRouteBase = System.Web.Routing.RouteBase;
 namespace VallaRel.Web.Routing
 {
     /// <summary>
@@ -15,24 +15,24 @@ namespace VallaRel.Web.Routing
     {
         #region ---------------- Member Objects ----------------
 
-        private something _RouteBase;
+        private SystemRouteBase _RouteBase;
 
         #endregion //EOF Member Objects
 
         #region ---------------- Constructor / Destructor ----------------
 
-        public RouteBase(something routeBase)
+        public RouteBase(SystemRouteBase routeBase)
         {
             _RouteBase = routeBase;
         }
 
-        public static implicit operator RouteBase(something routeBase)
+        public static implicit operator RouteBase(SystemRouteBase routeBase)
         {
             return (routeBase != null)  ? new RouteBase(routeBase)
                                         : null;
         }
 
-        public static implicit operator something(RouteBase routeBase)
+        public static implicit operator SystemRouteBase(RouteBase routeBase)
         {
             return (routeBase != null) ? routeBase._RouteBase
                                       : null;
@@ -42,7 +42,7 @@ namespace VallaRel.Web.Routing
         {
             // The cast accepts any RouteBase subclass held in the ClrObject and throws for other
             // types.
-            return (rObject != null) ? new RouteBase((something)ClrUtils.UnwrapObject(rObject))
+            return (rObject != null) ? new RouteBase((SystemRouteBase)ClrUtils.UnwrapObject(rObject))
                                      : null;
         }
 

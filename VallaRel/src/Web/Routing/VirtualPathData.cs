@@ -2,7 +2,7 @@ using System;
 using VallaRel.Common;
 using System.Runtime.InteropServices;
 
-using something = System.Web.Routing.VirtualPathData;
+using SystemVirtualPathData = System.Web.Routing.VirtualPathData;
 
 namespace VallaRel.Web.Routing
 {
@@ -16,14 +16,14 @@ namespace VallaRel.Web.Routing
     {
         #region ---------------- Member Objects ----------------
 
-        private something _VirtualPathData;
+        private SystemVirtualPathData _VirtualPathData;
 
         #endregion //EOF Member Objects
 
 
         #region ---------------- Constructor / Destructor ----------------
 
-        public VirtualPathData(something virtualPathData)
+        public VirtualPathData(SystemVirtualPathData virtualPathData)
         {
             _VirtualPathData = virtualPathData;
         }
@@ -32,18 +32,18 @@ namespace VallaRel.Web.Routing
         {
             // The RouteBase wrapper converts implicitly to the System.Web RouteBase, so the new
             // data points at the underlying route.
-            _VirtualPathData = new something(
+            _VirtualPathData = new SystemVirtualPathData(
                 route
                 , virtualPath);
         }
 
-        public static implicit operator VirtualPathData(something virtualPathData)
+        public static implicit operator VirtualPathData(SystemVirtualPathData virtualPathData)
         {
             return (virtualPathData != null) ? new VirtualPathData(virtualPathData)
                                               : null;
         }
 
-        public static implicit operator something(VirtualPathData virtualPathData)
+        public static implicit operator SystemVirtualPathData(VirtualPathData virtualPathData)
         {
             return (virtualPathData != null) ? virtualPathData._VirtualPathData
                                              : null;
@@ -51,7 +51,7 @@ namespace VallaRel.Web.Routing
 
         public static implicit operator VirtualPathData(ClrObject rObject)
         {
-            return (rObject != null) ? new VirtualPathData((something)ClrUtils.UnwrapObject(rObject))
+            return (rObject != null) ? new VirtualPathData((SystemVirtualPathData)ClrUtils.UnwrapObject(rObject))
                                      : null;
         }
 

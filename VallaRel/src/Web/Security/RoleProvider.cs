@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using something = System.Web.Security.RoleProvider;
+using SystemRoleProvider = System.Web.Security.RoleProvider;
 using VallaRel.Common;
 using VallaRel.Configuration.Provider;
 using VallaRel.Collections.Specialized;
@@ -18,14 +18,14 @@ namespace VallaRel.Web.Security
     {
         #region ---------------- Member Objects ----------------
 
-        private something  _RoleProvider;
+        private SystemRoleProvider  _RoleProvider;
 
         #endregion //EOF Member Objects
 
 
         #region ---------------- Constructor / Destructor ----------------
 
-        public RoleProvider(something roleProvider)
+        public RoleProvider(SystemRoleProvider roleProvider)
         {
             _RoleProvider = roleProvider;
         }
@@ -34,19 +34,19 @@ namespace VallaRel.Web.Security
         /// Accepts the generic ProviderBase wrapper and unwraps it; the unwrapped object must
         /// really be a System.Web.Security.RoleProvider for this to succeed.
         /// </summary>
-        public RoleProvider(ProviderBase providerbase) : this(ClrUtils.UnWrap<something>(providerbase))
+        public RoleProvider(ProviderBase providerbase) : this(ClrUtils.UnWrap<SystemRoleProvider>(providerbase))
         { }
 
         /// <summary>
         /// Null maps to null in both directions, so conversions never create a wrapper around a
         /// null provider.
         /// </summary>
-        public static implicit operator RoleProvider(something roleProvider)
+        public static implicit operator RoleProvider(SystemRoleProvider roleProvider)
         {
             return (roleProvider != null) ? new RoleProvider(roleProvider) : null;
         }
 
-        public static implicit operator something(RoleProvider roleProvider)
+        public static implicit operator SystemRoleProvider(RoleProvider roleProvider)
         {
             return (roleProvider != null) ? roleProvider._RoleProvider : null;
         }
@@ -55,7 +55,7 @@ namespace VallaRel.Web.Security
         {
             // The cast throws InvalidCastException when the ClrObject holds something other than a
             // RoleProvider.
-            return (rObject != null) ? new RoleProvider((something)ClrUtils.UnwrapObject(rObject))
+            return (rObject != null) ? new RoleProvider((SystemRoleProvider)ClrUtils.UnwrapObject(rObject))
                                      : null;
         }
 

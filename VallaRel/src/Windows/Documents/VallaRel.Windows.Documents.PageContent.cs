@@ -3,7 +3,7 @@ namespace VallaRel.Windows.Documents
 	using VallaRel;
 	using VallaRel.Common;
 	using Event = System.Delegate;
-	using SumType = System.IntPtr;
+	using SystemIntPtr = System.IntPtr;
 	using System;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
@@ -1108,7 +1108,7 @@ namespace VallaRel.Windows.Documents
 		/// string must match the framework event's name exactly.
 		/// </summary>
 		[DispId(88)]
-		public void Add_GetPageRootCompleted(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_GetPageRootCompleted(VallaRel.IntPtr DelphiObject, SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("GetPageRootCompleted", _PageContent, DelphiObject, FunctionPointer);
 		}
@@ -1118,7 +1118,7 @@ namespace VallaRel.Windows.Documents
 		/// event name, the wrapped page and the same pointer that was passed when attaching.
 		/// </summary>
 		[DispId(89)]
-		public void Remove_GetPageRootCompleted(SumType FunctionPointer)
+		public void Remove_GetPageRootCompleted(SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("GetPageRootCompleted", _PageContent, FunctionPointer);
 		}
@@ -1143,13 +1143,13 @@ namespace VallaRel.Windows.Documents
 		/// No typed-handler overloads exist for them here.
 		/// </summary>
 		[DispId(92)]
-		public void Add_TargetUpdated(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_TargetUpdated(VallaRel.IntPtr DelphiObject, SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _PageContent, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(93)]
-		public void Remove_TargetUpdated(SumType FunctionPointer)
+		public void Remove_TargetUpdated(SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _PageContent, FunctionPointer);
 		}
@@ -1166,13 +1166,13 @@ namespace VallaRel.Windows.Documents
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _PageContent, ADelegate);
 		}
 		[DispId(96)]
-		public void Add_SourceUpdated(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_SourceUpdated(VallaRel.IntPtr DelphiObject, SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _PageContent, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(97)]
-		public void Remove_SourceUpdated(SumType FunctionPointer)
+		public void Remove_SourceUpdated(SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("SourceUpdated", _PageContent, FunctionPointer);
 		}
@@ -1211,13 +1211,13 @@ namespace VallaRel.Windows.Documents
 		/// registration can never be found again for removal.
 		/// </summary>
 		[DispId(102)]
-		public void Add_DataContextChanged(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_DataContextChanged(VallaRel.IntPtr DelphiObject, SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _PageContent, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(103)]
-		public void Remove_DataContextChanged(SumType FunctionPointer)
+		public void Remove_DataContextChanged(SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataContextChanged", _PageContent, FunctionPointer);
 		}
@@ -1252,13 +1252,13 @@ namespace VallaRel.Windows.Documents
 				_PageContent.RequestBringIntoView -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.RequestBringIntoViewEventHandler>("RequestBringIntoView", _PageContent, Event, (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e));
 		}
 		[DispId(108)]
-		public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("RequestBringIntoView", _PageContent, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(109)]
-		public void Remove_RequestBringIntoView(SumType FunctionPointer)
+		public void Remove_RequestBringIntoView(SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("RequestBringIntoView", _PageContent, FunctionPointer);
 		}
@@ -1293,13 +1293,13 @@ namespace VallaRel.Windows.Documents
 				_PageContent.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.SizeChangedEventHandler>("SizeChanged", _PageContent, Event, (sender, e) => Event(sender, (SizeChangedEventArgs)e));
 		}
 		[DispId(114)]
-		public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _PageContent, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(115)]
-		public void Remove_SizeChanged(SumType FunctionPointer)
+		public void Remove_SizeChanged(SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _PageContent, FunctionPointer);
 		}
@@ -1338,7 +1338,7 @@ namespace VallaRel.Windows.Documents
 		/// using the pointer form has no matching remove in this class.
 		/// </summary>
 		[DispId(120)]
-		public void Add_Initialized(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_Initialized(VallaRel.IntPtr DelphiObject, SystemIntPtr FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _PageContent, DelphiObject, FunctionPointer);
 		}

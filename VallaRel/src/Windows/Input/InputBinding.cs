@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
 using Interfaces = VallaRel.Windows.Input;
-using Stuff = VallaRel.Windows;
+using Windows = VallaRel.Windows;
 
 namespace VallaRel.Windows.Input
 {
@@ -36,7 +36,7 @@ namespace VallaRel.Windows.Input
 		/// Accepts the binding typed as a Freezable and unwraps it back to an InputBinding. The
 		/// generic unwrap decides what happens if the freezable is some other type.
 		/// </summary>
-		public InputBinding(Stuff.Freezable freezable) : this(ClrUtils.UnWrap<System.Windows.Input.InputBinding>(freezable))
+		public InputBinding(Windows.Freezable freezable) : this(ClrUtils.UnWrap<System.Windows.Input.InputBinding>(freezable))
 		{
 		}
 		#endregion
@@ -110,9 +110,9 @@ namespace VallaRel.Windows.Input
 		}
 
 		[DispId(3)]
-		public Stuff.IInputElement CommandTarget
+		public Windows.IInputElement CommandTarget
 		{
-			get { return ClrUtils.Wrap<Stuff.IInputElement>(_InputBinding.CommandTarget); }
+			get { return ClrUtils.Wrap<Windows.IInputElement>(_InputBinding.CommandTarget); }
 			set { _InputBinding.CommandTarget = ClrUtils.UnWrap<System.Windows.IInputElement>(value); }
 		}
 
@@ -138,7 +138,7 @@ namespace VallaRel.Windows.Input
 		}
 
 		[DispId(7)]
-		public Stuff.DependencyObjectType DependencyObjectType
+		public Windows.DependencyObjectType DependencyObjectType
 		{
 			get { return _InputBinding.DependencyObjectType; }
 		}
@@ -150,7 +150,7 @@ namespace VallaRel.Windows.Input
 		}
 
 		[DispId(9)]
-		public Stuff.Threading.Dispatcher Dispatcher
+		public Windows.Threading.Dispatcher Dispatcher
 		{
 			get { return _InputBinding.Dispatcher; }
 		}
@@ -206,25 +206,25 @@ namespace VallaRel.Windows.Input
 
 		#region Methods
 		[DispId(16)]
-		public Stuff.Freezable Clone()
+		public Windows.Freezable Clone()
 		{
 			return _InputBinding.Clone();
 		}
 
 		[DispId(17)]
-		public Stuff.Freezable CloneCurrentValue()
+		public Windows.Freezable CloneCurrentValue()
 		{
 			return _InputBinding.CloneCurrentValue();
 		}
 
 		[DispId(18)]
-		public Stuff.Freezable GetAsFrozen()
+		public Windows.Freezable GetAsFrozen()
 		{
 			return _InputBinding.GetAsFrozen();
 		}
 
 		[DispId(19)]
-		public Stuff.Freezable GetCurrentValueAsFrozen()
+		public Windows.Freezable GetCurrentValueAsFrozen()
 		{
 			return _InputBinding.GetCurrentValueAsFrozen();
 		}
@@ -257,19 +257,19 @@ namespace VallaRel.Windows.Input
 		}
 
 		[DispId(24)]
-		public object GetValue(Stuff.DependencyProperty dp)
+		public object GetValue(Windows.DependencyProperty dp)
 		{
 			return _InputBinding.GetValue(dp);
 		}
 
 		[DispId(25)]
-		public ClrObject GetValue_(Stuff.DependencyProperty dp)
+		public ClrObject GetValue_(Windows.DependencyProperty dp)
 		{
 			return ClrUtils.AsClrObject(_InputBinding.GetValue(dp));
 		}
 
 		[DispId(26)]
-		public void SetValue(Stuff.DependencyProperty dp, object value)
+		public void SetValue(Windows.DependencyProperty dp, object value)
 		{
 			// Values may come in wrapped, so they are unwrapped before WPF stores them. Storing a
 			// wrapper would fail the property's type check.
@@ -277,19 +277,19 @@ namespace VallaRel.Windows.Input
 		}
 
 		[DispId(27)]
-		public void SetValue(Stuff.DependencyProperty dp, ClrObject value)
+		public void SetValue(Windows.DependencyProperty dp, ClrObject value)
 		{
 			_InputBinding.SetValue(dp, ClrUtils.UnwrapObject(value));
 		}
 
 		[DispId(28)]
-		public void SetCurrentValue(Stuff.DependencyProperty dp, object value)
+		public void SetCurrentValue(Windows.DependencyProperty dp, object value)
 		{
 			_InputBinding.SetCurrentValue(dp, ClrUtils.UnwrapObject(value));
 		}
 
 		[DispId(29)]
-		public void SetCurrentValue(Stuff.DependencyProperty dp, ClrObject value)
+		public void SetCurrentValue(Windows.DependencyProperty dp, ClrObject value)
 		{
 			_InputBinding.SetCurrentValue(dp, ClrUtils.UnwrapObject(value));
 		}
@@ -298,37 +298,37 @@ namespace VallaRel.Windows.Input
 		/// The key overloads set or clear read-only dependency properties.
 		/// </summary>
 		[DispId(30)]
-		public void SetValue(Stuff.DependencyPropertyKey key, object value)
+		public void SetValue(Windows.DependencyPropertyKey key, object value)
 		{
 			_InputBinding.SetValue(key, ClrUtils.UnwrapObject(value));
 		}
 
 		[DispId(31)]
-		public void SetValue(Stuff.DependencyPropertyKey key, ClrObject value)
+		public void SetValue(Windows.DependencyPropertyKey key, ClrObject value)
 		{
 			_InputBinding.SetValue(key, ClrUtils.UnwrapObject(value));
 		}
 
 		[DispId(32)]
-		public void ClearValue(Stuff.DependencyProperty dp)
+		public void ClearValue(Windows.DependencyProperty dp)
 		{
 			_InputBinding.ClearValue(dp);
 		}
 
 		[DispId(33)]
-		public void ClearValue(Stuff.DependencyPropertyKey key)
+		public void ClearValue(Windows.DependencyPropertyKey key)
 		{
 			_InputBinding.ClearValue(key);
 		}
 
 		[DispId(34)]
-		public void CoerceValue(Stuff.DependencyProperty dp)
+		public void CoerceValue(Windows.DependencyProperty dp)
 		{
 			_InputBinding.CoerceValue(dp);
 		}
 
 		[DispId(35)]
-		public void InvalidateProperty(Stuff.DependencyProperty dp)
+		public void InvalidateProperty(Windows.DependencyProperty dp)
 		{
 			_InputBinding.InvalidateProperty(dp);
 		}
@@ -337,19 +337,19 @@ namespace VallaRel.Windows.Input
 		/// Returns the raw local value, which can be WPF's unset marker rather than null.
 		/// </summary>
 		[DispId(36)]
-		public object ReadLocalValue(Stuff.DependencyProperty dp)
+		public object ReadLocalValue(Windows.DependencyProperty dp)
 		{
 			return _InputBinding.ReadLocalValue(dp);
 		}
 
 		[DispId(37)]
-		public ClrObject ReadLocalValue_(Stuff.DependencyProperty dp)
+		public ClrObject ReadLocalValue_(Windows.DependencyProperty dp)
 		{
 			return ClrUtils.AsClrObject(_InputBinding.ReadLocalValue(dp));
 		}
 
 		[DispId(38)]
-		public Stuff.LocalValueEnumerator GetLocalValueEnumerator()
+		public Windows.LocalValueEnumerator GetLocalValueEnumerator()
 		{
 			return _InputBinding.GetLocalValueEnumerator();
 		}
@@ -373,9 +373,9 @@ namespace VallaRel.Windows.Input
 		}
 
 		[DispId(42)]
-		public Stuff.Freezable AsFreezable()
+		public Windows.Freezable AsFreezable()
 		{
-			return ClrUtils.Wrap<Stuff.Freezable>(_InputBinding);
+			return ClrUtils.Wrap<Windows.Freezable>(_InputBinding);
 		}
 
 		[DispId(43)]
