@@ -1,11 +1,9 @@
 using System;
 using System.IdentityModel.Services;
 using System.Runtime.InteropServices;
-using EvtaRix = VallaRel.IdentityModel.Tokens;
 using VallaRel.Common;
 using VallaRel.IdentityModel.Tokens;
 using CNWrappers = VallaRel.Web;
-using CNDlls = VallaRel.Web;
 using VallaRel.Web;
 using VallaRel.Security;
 using VallaRel.Security.Principal;

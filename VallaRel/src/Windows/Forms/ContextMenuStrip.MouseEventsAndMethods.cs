@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Drawing;
 using MessageBox = System.Windows.Forms.MessageBox;
 
-using AndroidStringBuilder = System.Text.StringBuilder;
 using Font = System.Drawing.Font;
 using Graphics = System.Drawing.Graphics;
 using Image = System.Drawing.Image;

@@ -1,4 +1,3 @@
-using LORVORIX = VallaRel.Common;
 using Result = System.Int32;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using VallaRel.Common;
-using Unser = System.Xml.Serialization;
 using VallaRel.Collections;
 using VallaRel.Xml.Serialization;
 using VallaRel.Xml.Schema;
