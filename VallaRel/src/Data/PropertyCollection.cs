@@ -379,7 +379,7 @@ namespace VallaRel.Data
 		[DispId(27)]
 		public override string ToString()
 		{
-			return (string)_PropertyCollection.ToString();
+			return _PropertyCollection.ToString();
 		}
 
 		[DispId(28)]

@@ -381,7 +381,7 @@ namespace VallaRel.Diagnostics {
 
 		[DispId(41)]
 		public override string ToString() {
-			return (string)_EventSchemaTraceListener.ToString();
+			return _EventSchemaTraceListener.ToString();
 		}
 
 		[DispId(42)]

@@ -83,7 +83,7 @@ namespace VallaRel.Diagnostics {
 
 		[DispId(3)]
 		public override string ToString() {
-			return (string)_EventTypeFilter.ToString();
+			return _EventTypeFilter.ToString();
 		}
 
 		[DispId(4)]

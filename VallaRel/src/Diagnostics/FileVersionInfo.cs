@@ -267,7 +267,7 @@ namespace VallaRel.Diagnostics {
 
 		[DispId(27)]
 		public override string ToString() {
-			return (string)_FileVersionInfo.ToString();
+			return _FileVersionInfo.ToString();
 		}
 
 		[DispId(28)]

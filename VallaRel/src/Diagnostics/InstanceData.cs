@@ -75,7 +75,7 @@ namespace VallaRel.Diagnostics {
 
 		[DispId(3)]
 		public override string ToString() {
-			return (string)_InstanceData.ToString();
+			return _InstanceData.ToString();
 		}
 
 		[DispId(4)]

@@ -462,7 +462,7 @@ namespace VallaRel.Drawing
         {
 			// The text comes from the inner converter, so the wrapper prints like the framework
 			// object it holds.
-			return (string)_FontNameConverter.ToString(); 
+			return _FontNameConverter.ToString(); 
         }
 
 		[System.Runtime.InteropServices.DispId(57)]

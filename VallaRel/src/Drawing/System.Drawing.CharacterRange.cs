@@ -97,7 +97,7 @@ namespace VallaRel.Drawing
         [DispId(5)]
         public override string ToString()
         {
-            return (string)this._CharacterRange.ToString();
+            return this._CharacterRange.ToString();
         }
 
         [DispId(6)]

@@ -1256,7 +1256,7 @@ namespace VallaRel.IdentityModel
         [DispId(207)]
         public override string ToString()
         {
-            return (string)_DelegatingXmlDictionaryReader.ToString();
+            return _DelegatingXmlDictionaryReader.ToString();
         }
         [DispId(208)]
         public override bool Equals(object obj)

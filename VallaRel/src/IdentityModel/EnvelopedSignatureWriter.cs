@@ -1160,7 +1160,7 @@ namespace VallaRel.IdentityModel
         [DispId(131)]
         public override string ToString()
         {
-            string __ret = (string)_EnvelopedSignatureWriter.ToString();
+            string __ret = _EnvelopedSignatureWriter.ToString();
             return __ret;
         }
 

@@ -113,7 +113,7 @@ namespace VallaRel.Management
 		public override string
 		ToString()
 		{
-			return (string) _PropertyData.ToString();
+			return _PropertyData.ToString();
 		}
 
 		[DispId(9)]

@@ -157,7 +157,7 @@ namespace VallaRel.Messaging
         [System.Runtime.InteropServices.DispId(4)]
         public override string ToString()
         {
-            return (string)_AccessControlEntry.ToString();
+            return _AccessControlEntry.ToString();
         }
 
 

@@ -155,7 +155,7 @@ namespace VallaRel.Messaging
         [System.Runtime.InteropServices.DispId(3)]
         public override string ToString()
         {
-            return (string)_Trustee.ToString();
+            return _Trustee.ToString();
         }
 
 

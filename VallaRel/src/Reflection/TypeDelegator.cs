@@ -349,7 +349,7 @@ namespace VallaRel.Reflection {
     [DispId(156), global::System.Runtime.InteropServices.ComVisible(true)] public bool IsInstanceOfType(VallaRel.ClrObject o) { return _TypeDelegator.IsInstanceOfType(ClrUtils.UnwrapObject(o)); }
     [DispId(157), global::System.Runtime.InteropServices.ComVisible(true)] public bool IsAssignableFrom(VallaRel.Type c) { return _TypeDelegator.IsAssignableFrom((System.Type)c); }
     [DispId(158), global::System.Runtime.InteropServices.ComVisible(true)] public bool IsEquivalentTo(VallaRel.Type other) { return _TypeDelegator.IsEquivalentTo((System.Type)other); }
-    [DispId(159), global::System.Runtime.InteropServices.ComVisible(true)] public override string ToString() { return (string)_TypeDelegator.ToString(); }
+    [DispId(159), global::System.Runtime.InteropServices.ComVisible(true)] public override string ToString() { return _TypeDelegator.ToString(); }
     /// <summary>
     /// Equality compares the wrapped delegator with the unwrapped argument, so a wrapper equals its
     /// raw delegator.

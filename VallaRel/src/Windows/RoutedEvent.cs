@@ -96,7 +96,7 @@ namespace VallaRel.Windows
         [DispId(5)]
         public override string ToString()
         {
-            return (string) _RoutedEvent.ToString();
+            return _RoutedEvent.ToString();
         }
 
 

@@ -439,7 +439,7 @@ namespace VallaRel.Xml
 		[System.Runtime.InteropServices.DispId(44)]
 		public override string ToString()
 		{
-			return (string)_XmlDocumentFragment.ToString();
+			return _XmlDocumentFragment.ToString();
 		}
 		[System.Runtime.InteropServices.DispId(45)]
 		public override bool Equals(object obj)

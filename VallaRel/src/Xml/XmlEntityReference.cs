@@ -432,7 +432,7 @@ namespace VallaRel.Xml
 		[System.Runtime.InteropServices.DispId(44)]
 		public override string ToString()
 		{
-			return (string)_XmlEntityReference.ToString();
+			return _XmlEntityReference.ToString();
 		}
 		[System.Runtime.InteropServices.DispId(45)]
 		public override bool Equals(object obj)

@@ -121,7 +121,7 @@ namespace VallaRel.Xml
         [System.Runtime.InteropServices.DispId(6)]
         public override string ToString()
         {
-            return (string) _XmlNodeChangedEventArgs.ToString();
+            return _XmlNodeChangedEventArgs.ToString();
         }
 
         /// <summary>

@@ -196,7 +196,7 @@ namespace VallaRel.Xml
         [System.Runtime.InteropServices.DispId(17)]
         public override string ToString()
         {
-            return (string) _XmlWriterSettings.ToString();
+            return _XmlWriterSettings.ToString();
         }
 
         /// <summary>

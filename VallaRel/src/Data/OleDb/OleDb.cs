@@ -15,7 +15,7 @@ namespace VallaRel.Data.OleDb
 	/// The Guid fixes this class's COM identity for the host, so changing it breaks hosts that were
 	/// built against the current value.
 	/// </summary>
-	[Guid((string) "a77630ab-fc28-46af-b3ab-ac177a89c0ca")]
+	[Guid("a77630ab-fc28-46af-b3ab-ac177a89c0ca")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class OleDbDataAdapter : IClrObject
 	{

@@ -96,7 +96,7 @@ public class LazyCommitControl : IClrObject
 		[DispId(4)]
 	public override string ToString()
 	{
-		return (string)_LazyCommitControl.ToString()
+		return _LazyCommitControl.ToString()
 		;
 	}
 

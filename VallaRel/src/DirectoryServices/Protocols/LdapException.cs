@@ -210,7 +210,7 @@ public class LdapException : IClrObject
 		[DispId(13)]
 	public override string ToString()
 	{
-		return (string)_LdapException.ToString()
+		return _LdapException.ToString()
 		;
 	}
 

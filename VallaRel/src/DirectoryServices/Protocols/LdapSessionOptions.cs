@@ -271,7 +271,7 @@ public class LdapSessionOptions : IClrObject
 		[DispId(28)]
 	public override string ToString()
 	{
-		return (string)_LdapSessionOptions.ToString()
+		return _LdapSessionOptions.ToString()
 		;
 	}
 

@@ -99,7 +99,7 @@ public class SecurityPackageContextConnectionInformation : IClrObject
 		[DispId(7)]
 	public override string ToString()
 	{
-		return (string)_SecurityPackageContextConnectionInformation.ToString()
+		return _SecurityPackageContextConnectionInformation.ToString()
 		;
 	}
 

@@ -161,7 +161,7 @@ namespace VallaRel.IdentityModel.Configuration
 		[System.Runtime.InteropServices.DispId(20)]
 		public override string ToString()
 		{
-			return (string) _SecurityTokenHandlerSetElementCollection.ToString();
+			return _SecurityTokenHandlerSetElementCollection.ToString();
 		}
 		[System.Runtime.InteropServices.DispId(21)]
 		public VallaRel.Configuration.ConfigurationElementCollection AsConfigurationElementCollection()

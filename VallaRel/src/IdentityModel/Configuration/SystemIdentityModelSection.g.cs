@@ -255,7 +255,7 @@ public class SecurityTokenHandlerConfigurationElement : IClrObject{
 		[DispId(21)]
 		public override string ToString()
 		{
-			return (string)_SecurityTokenHandlerConfigurationElement.ToString();
+			return _SecurityTokenHandlerConfigurationElement.ToString();
 		}
 
 		[DispId(22)]
@@ -504,7 +504,7 @@ public class SecurityTokenHandlerElementCollection : IClrObject{
 		[DispId(21)]
 		public override string ToString()
 		{
-			return (string)_SecurityTokenHandlerElementCollection.ToString();
+			return _SecurityTokenHandlerElementCollection.ToString();
 		}
 
 		[DispId(22)]
@@ -696,7 +696,7 @@ public class SystemIdentityModelSection : IClrObject{
 		[DispId(13)]
 		public override string ToString()
 		{
-			return (string)_SystemIdentityModelSection.ToString();
+			return _SystemIdentityModelSection.ToString();
 		}
 
 		[DispId(14)]

@@ -132,7 +132,7 @@ namespace VallaRel.IdentityModel.Configuration
 		[System.Runtime.InteropServices.DispId(13)]
 		public override string ToString()
 		{
-			return (string) _TokenReplayDetectionElement.ToString();
+			return _TokenReplayDetectionElement.ToString();
 		}
 		[System.Runtime.InteropServices.DispId(14)]
 		public VallaRel.Configuration.ConfigurationElement AsConfigurationElement()

@@ -84,7 +84,7 @@ namespace VallaRel.IdentityModel.Tokens
         [DispId(3)]
         public override string ToString()
         {
-            return (string)_Saml2SubjectConfirmation.ToString();
+            return _Saml2SubjectConfirmation.ToString();
         }
         [DispId(4)]
         public override bool Equals(object obj)

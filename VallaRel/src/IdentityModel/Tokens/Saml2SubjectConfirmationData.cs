@@ -91,7 +91,7 @@ namespace VallaRel.IdentityModel.Tokens
         [DispId(6)]
         public override string ToString()
         {
-            return (string)_Saml2SubjectConfirmationData.ToString();
+            return _Saml2SubjectConfirmationData.ToString();
         }
         [DispId(7)]
         public override bool Equals(object obj)

@@ -103,7 +103,7 @@ namespace VallaRel.IdentityModel.Tokens
         [DispId(6)]
         public override string ToString()
         {
-            return (string)_SamlAction.ToString();
+            return _SamlAction.ToString();
         }
         [DispId(7)]
         public override bool Equals(object obj)

@@ -100,7 +100,7 @@ namespace VallaRel.IdentityModel.Tokens
         [DispId(6)]
         public override string ToString()
         {
-            return (string)_SamlAdvice.ToString();
+            return _SamlAdvice.ToString();
         }
         [DispId(7)]
         public override bool Equals(object obj)

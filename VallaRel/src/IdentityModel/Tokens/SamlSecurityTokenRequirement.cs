@@ -105,7 +105,7 @@ namespace VallaRel.IdentityModel.Tokens
         [DispId(6)]
         public override string ToString()
         {
-            return (string)_SamlSecurityTokenRequirement.ToString();
+            return _SamlSecurityTokenRequirement.ToString();
         }
         [DispId(7)]
         public override bool Equals(object obj)

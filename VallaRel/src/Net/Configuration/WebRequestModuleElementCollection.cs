@@ -260,7 +260,7 @@ namespace VallaRel.Net.Configuration
         [System.Runtime.InteropServices.DispId(27)]
         public override string ToString()
         {
-            return (string)_WebRequestModuleElementCollection.ToString();
+            return _WebRequestModuleElementCollection.ToString();
         }
 
         [System.Runtime.InteropServices.DispId(28)]

@@ -781,7 +781,7 @@ namespace VallaRel.Net.Security
         [DispId(75)]
         public override string ToString()
         {
-            return (string)_SslStream.ToString();
+            return _SslStream.ToString();
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(4)]
         public override string ToString()
         {
-            return (string)this._YieldAwaitable.ToString();
+            return this._YieldAwaitable.ToString();
         }
 
         [DispId(5)]

@@ -218,7 +218,7 @@ namespace VallaRel.ServiceModel.Activities
         [DispId(9)]
         public override string ToString()
         {
-            return (string)_WorkflowControlEndpoint.ToString();
+            return _WorkflowControlEndpoint.ToString();
         }
         //Wrapper - originaltype
         //System.Boolean Equals(System.Object obj)

@@ -115,7 +115,7 @@ namespace VallaRel.ServiceModel.Activities
         [DispId(3)]
         public override string ToString()
         {
-            return (string)_WorkflowCreationContext.ToString();
+            return _WorkflowCreationContext.ToString();
         }
         //Wrapper - originaltype
         //System.Boolean Equals(System.Object obj)

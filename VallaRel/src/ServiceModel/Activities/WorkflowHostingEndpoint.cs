@@ -215,7 +215,7 @@ namespace VallaRel.ServiceModel.Activities
         [DispId(10)]
         public override string ToString()
         {
-            return (string)_WorkflowHostingEndpoint.ToString();
+            return _WorkflowHostingEndpoint.ToString();
         }
         //Wrapper - originaltype
         //System.Boolean Equals(System.Object obj)

@@ -83,7 +83,7 @@ namespace VallaRel.ServiceModel.Activities
         [DispId(2)]
         public override string ToString()
         {
-            return (string)_WorkflowHostingResponseContext.ToString();
+            return _WorkflowHostingResponseContext.ToString();
         }
         //Wrapper - originaltype
         //System.Boolean Equals(System.Object obj)

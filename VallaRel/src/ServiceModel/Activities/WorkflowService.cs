@@ -163,7 +163,7 @@ namespace VallaRel.ServiceModel.Activities
         [DispId(7)]
         public override string ToString()
         {
-            return (string)_WorkflowService.ToString();
+            return _WorkflowService.ToString();
         }
         //Wrapper - originaltype
         //System.Boolean Equals(System.Object obj)

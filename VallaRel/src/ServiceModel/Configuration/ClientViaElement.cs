@@ -268,7 +268,7 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(15)]
         public override string ToString()
         {
-            return (string)_ClientViaElement.ToString();
+            return _ClientViaElement.ToString();
         }
 
         /// <summary>

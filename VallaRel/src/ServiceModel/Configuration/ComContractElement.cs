@@ -323,7 +323,7 @@ namespace VallaRel.ServiceModel.Configuration
         public override string ToString()
         {
             // Forwarded so the host sees the platform's text for the element.
-            return (string)_ComContractElement.ToString();
+            return _ComContractElement.ToString();
         }
 
         /// <summary>

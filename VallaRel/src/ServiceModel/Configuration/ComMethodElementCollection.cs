@@ -439,7 +439,7 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(31)]
         public override string ToString()
         {
-            return (string)_ComMethodElementCollection.ToString();
+            return _ComMethodElementCollection.ToString();
         }
 
         /// <summary>

@@ -211,7 +211,7 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId( 24 )]
 		public override string ToString()
 		{
-			return (string)_ServiceBehaviorElement.ToString();
+			return _ServiceBehaviorElement.ToString();
 		}
 
 		#endregion

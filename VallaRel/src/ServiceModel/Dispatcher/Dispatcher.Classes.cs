@@ -209,7 +209,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
 
 
     [DispId(13)]
-    public override string ToString(){return (string)this._XPathMessageQueryCollection.ToString();}
+    public override string ToString(){return this._XPathMessageQueryCollection.ToString();}
 
     /// <summary>
     /// The argument is unwrapped first, so a wrapper compares equal to its own inner object and to
@@ -434,7 +434,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
 
 
     [DispId(10)]
-    public override string ToString(){return (string)this._XPathNavigatorException.ToString();}
+    public override string ToString(){return this._XPathNavigatorException.ToString();}
 
     [DispId(11)]
     public override bool Equals(object obj){return (bool)this._XPathNavigatorException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));}
@@ -591,7 +591,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
 
 
     [DispId(6)]
-    public override string ToString(){return (string)this._XPathResult.ToString();}
+    public override string ToString(){return this._XPathResult.ToString();}
 
     [DispId(7)]
     public override bool Equals(object obj){return (bool)this._XPathResult.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));}

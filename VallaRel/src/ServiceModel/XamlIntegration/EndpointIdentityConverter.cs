@@ -192,7 +192,7 @@ namespace VallaRel.ServiceModel.XamlIntegration
         /// holds.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(56)]
-        public override string ToString() { return (string)_EndpointIdentityConverter.ToString(); }
+        public override string ToString() { return _EndpointIdentityConverter.ToString(); }
         /// <summary>
         /// The argument passes through UnwrapObject first and is then compared against the wrapped
         /// converter. The result depends on the wrapped objects, not on which wrapper instances are

@@ -170,7 +170,7 @@ namespace VallaRel.Threading.Tasks
         [DispId(9)]
         public override string ToString()
         {
-            return (string)this._TaskSchedulerException.ToString();
+            return this._TaskSchedulerException.ToString();
         }
         [DispId(10)]
         public void GetObjectData(SerializationInfo info, StreamingContext context)

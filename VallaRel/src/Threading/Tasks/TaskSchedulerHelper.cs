@@ -158,7 +158,7 @@ namespace VallaRel.Threading.Tasks
         [DispId(3)]
         public override string ToString()
         {
-            return (string)this._UnobservedTaskExceptionEventArgs.ToString();
+            return this._UnobservedTaskExceptionEventArgs.ToString();
         }
         [DispId(4)]
         public override bool Equals(object obj)

@@ -102,7 +102,7 @@ namespace VallaRel.Windows.Controls{
     [System.Runtime.InteropServices.DispIdAttribute(0x00000002)]
     public override string ToString()
     {
-      return (string)_DataTemplateSelector.ToString();
+      return _DataTemplateSelector.ToString();
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000003)]

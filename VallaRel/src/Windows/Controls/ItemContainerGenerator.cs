@@ -277,7 +277,7 @@ namespace VallaRel.Windows.Controls{
     [System.Runtime.InteropServices.DispIdAttribute(0x00000016)]
     public override string ToString()
     {
-      return (string)_ItemContainerGenerator.ToString();
+      return _ItemContainerGenerator.ToString();
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000017)]

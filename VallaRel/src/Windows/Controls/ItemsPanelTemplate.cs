@@ -259,7 +259,7 @@ namespace VallaRel.Windows.Controls{
     [System.Runtime.InteropServices.DispIdAttribute(0x00000011)]
     public override string ToString()
     {
-      return (string)_ItemsPanelTemplate.ToString();
+      return _ItemsPanelTemplate.ToString();
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000012)]

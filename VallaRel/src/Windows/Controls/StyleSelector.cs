@@ -98,7 +98,7 @@ namespace VallaRel.Windows.Controls{
     [System.Runtime.InteropServices.DispIdAttribute(0x00000002)]
     public override string ToString()
     {
-      return (string)_StyleSelector.ToString();
+      return _StyleSelector.ToString();
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000003)]

@@ -77,7 +77,7 @@ namespace VallaRel.Windows.Forms // System.Windows.Forms.DataGridCell
 		;
 		[DispId(5)]
 		public override string ToString() => 
-			(string)_DataGridCell.ToString()
+			_DataGridCell.ToString()
 		;
 		[DispId(6)]
 		public ValueType AsValueType() => 

@@ -182,7 +182,7 @@ namespace VallaRel.Windows.Forms // System.Windows.Forms.GridTableStylesCollecti
 			(VallaRel.Runtime.Remoting.ObjRef)_GridTableStylesCollection.CreateObjRef((System.Type)requestedType)
 		;
 		[DispId(27)]
-		public override string ToString() => (string)_GridTableStylesCollection.ToString();
+		public override string ToString() => _GridTableStylesCollection.ToString();
 		[DispId(28)]
 		public override bool Equals(object obj) => 
 			_GridTableStylesCollection.Equals((System.Object)VallaRel.Common.ClrUtils.UnwrapObject(obj))

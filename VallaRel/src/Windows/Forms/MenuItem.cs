@@ -584,7 +584,7 @@ namespace VallaRel.Windows.Forms
         [DispId(67)]
         public override string ToString()
         {
-            return (string)_MenuItem.ToString();
+            return _MenuItem.ToString();
         }
 
         /// <summary>

@@ -206,7 +206,7 @@ namespace VallaRel.Windows.Forms
         [DispId(21)]
         public override string ToString()
         {
-            return (string)_MenuItemCollection.ToString();
+            return _MenuItemCollection.ToString();
         }
 
         [DispId(22)]

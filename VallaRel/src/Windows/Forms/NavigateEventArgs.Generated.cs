@@ -55,7 +55,7 @@ namespace VallaRel.Windows.Forms // System.Windows.Forms.NavigateEventArgs
 		}
 		
 		[DispId(1)]
-		public override string ToString() => (string)_NavigateEventArgs.ToString();
+		public override string ToString() => _NavigateEventArgs.ToString();
 		/// <summary>
 		/// Equality and hashing go through the wrapped args, so wrappers over the same instance
 		/// agree.

@@ -93,7 +93,7 @@ namespace VallaRel.Xml.Schema
         [System.Runtime.InteropServices.DispId(3)]
         public override string ToString()
         {
-            return (string) _ValidationEventArgs.ToString();
+            return _ValidationEventArgs.ToString();
         }
 
         /// <summary>

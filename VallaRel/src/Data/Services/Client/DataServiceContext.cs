@@ -791,7 +791,7 @@ namespace VallaRel.Data.Services.Client
 
       [DispId(108)]
       public override string ToString() {
-         return (string) _DataServiceContext.ToString();
+         return _DataServiceContext.ToString();
       }
       
       [DispId(109)]

@@ -221,7 +221,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         /// </summary>
         [System.Runtime.InteropServices.DispId(0x0000000b)]
         public override string ToString() {
-            return (string)_PeerCollaborationPermissionAttribute.ToString();
+            return _PeerCollaborationPermissionAttribute.ToString();
         }
 
         [System.Runtime.InteropServices.DispId(0x0000000c)]

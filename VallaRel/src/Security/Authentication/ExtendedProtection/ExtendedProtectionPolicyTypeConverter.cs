@@ -427,7 +427,7 @@ namespace VallaRel.Security.Authentication.ExtendedProtection
         {
             // The text comes from the inner converter, so it names the framework type rather than
             // this wrapper.
-            return (string)_ExtendedProtectionPolicyTypeConverter.ToString();
+            return _ExtendedProtectionPolicyTypeConverter.ToString();
         }
         [DispId(57)]
         public override bool Equals(Object obj)

@@ -54,7 +54,7 @@ namespace VallaRel.Speech.Synthesis.TtsEngine {
         }
 
         [DispId(2)]
-        public override string ToString() => (string)_SkipInfo.ToString();
+        public override string ToString() => _SkipInfo.ToString();
         /// <summary>
         /// The argument is unwrapped first, so a wrapper and the raw instance it holds are compared
         /// on the underlying value.

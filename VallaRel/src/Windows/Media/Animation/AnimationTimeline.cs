@@ -909,7 +909,7 @@ namespace VallaRel.Windows.Media.Animation
         [DispId(88)]
         public override string ToString()
         {
-            return (string) _AnimationTimeline.ToString();
+            return _AnimationTimeline.ToString();
         }
 
         /// <summary>

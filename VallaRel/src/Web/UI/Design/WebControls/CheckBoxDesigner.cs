@@ -350,7 +350,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         [DispId(36)]
         public override string ToString()
         {
-            return (string) _CheckBoxDesigner.ToString();
+            return _CheckBoxDesigner.ToString();
         }
 
         /// <summary>

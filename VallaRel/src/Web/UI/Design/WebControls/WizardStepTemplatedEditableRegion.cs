@@ -273,7 +273,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     [System.Runtime.InteropServices.DispId(19)]
     public override string ToString()
     {
-      return (string)_WizardStepTemplatedEditableRegion.ToString();
+      return _WizardStepTemplatedEditableRegion.ToString();
     }
     /// <summary>
     /// Compares the wrapped region with the unwrapped argument. Equality therefore follows the
