@@ -13,5 +13,5 @@ public class ChineseLunisolarCalendarHelper
     /// id.
     /// </summary>
     [System.Runtime.InteropServices.DispId(0)]
-    public int ChineseEra  {get { return 1; } }
+    public int ChineseEra  {get { return System.Globalization.ChineseLunisolarCalendar.ChineseEra; } }
 }

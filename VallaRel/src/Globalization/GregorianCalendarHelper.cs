@@ -15,7 +15,7 @@ namespace VallaRel.Globalization
 			get
 			{
 				// Mirrors GregorianCalendar.ADEra, which has the value 1.
-				return 1;
+				return System.Globalization.GregorianCalendar.ADEra;
 			}
 		}
 		

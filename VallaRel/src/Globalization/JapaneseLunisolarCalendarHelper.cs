@@ -9,7 +9,7 @@ namespace VallaRel.Globalization {
         public int JapaneseEra {
             get {
                 // Fixed value; nothing reads the calendar.
-                return 1;
+                return System.Globalization.JapaneseLunisolarCalendar.JapaneseEra;
             }
         }
     }

@@ -449,9 +449,7 @@ namespace VallaRel.Globalization
 	[DispId(0)]
 	public int KoreanEra
 	{
-		// Returned as a literal rather than read from the runtime's KoreanEra constant, so this
-		// value must stay equal to that constant and to the entry in Eras.
-		get { return 1; }
+		get { return System.Globalization.KoreanCalendar.KoreanEra; }
 	}
 	}
 	#endregion

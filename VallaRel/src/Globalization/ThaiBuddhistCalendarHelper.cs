@@ -12,6 +12,6 @@ namespace VallaRel.Globalization
         /// Era value returned by GetEra and accepted as the era argument.
         /// </summary>
         [System.Runtime.InteropServices.DispId(0)]
-        public int ThaiBuddhistEra { get { return (int) 1; } }
+        public int ThaiBuddhistEra { get { return System.Globalization.ThaiBuddhistCalendar.ThaiBuddhistEra; } }
     }
 }
