@@ -100,85 +100,73 @@ namespace VallaRel.Security
 		[DispId(6)]
 		public bool IsEmpty()
 		{
-			var result = _PermissionSet.IsEmpty();
-			return result;
+			return _PermissionSet.IsEmpty();
 		}
 
 		[DispId(7)]
 		public VallaRel.Security.IPermission GetPermission(VallaRel.Type permClass)
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IPermission>(_PermissionSet.GetPermission(permClass));
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IPermission>(_PermissionSet.GetPermission(permClass));
 		}
 
 		[DispId(8)]
 		public VallaRel.Security.IPermission SetPermission(VallaRel.Security.IPermission perm)
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IPermission>(_PermissionSet.SetPermission(VallaRel.Common.ClrUtils.UnWrap<global::System.Security.IPermission>(perm)));
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IPermission>(_PermissionSet.SetPermission(VallaRel.Common.ClrUtils.UnWrap<global::System.Security.IPermission>(perm)));
 		}
 
 		[DispId(9)]
 		public VallaRel.Security.IPermission AddPermission(VallaRel.Security.IPermission perm)
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IPermission>(_PermissionSet.AddPermission(VallaRel.Common.ClrUtils.UnWrap<global::System.Security.IPermission>(perm)));
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IPermission>(_PermissionSet.AddPermission(VallaRel.Common.ClrUtils.UnWrap<global::System.Security.IPermission>(perm)));
 		}
 
 		[DispId(10)]
 		public VallaRel.Security.IPermission RemovePermission(VallaRel.Type permClass)
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IPermission>(_PermissionSet.RemovePermission(permClass));
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IPermission>(_PermissionSet.RemovePermission(permClass));
 		}
 
 		[DispId(11)]
 		public bool IsUnrestricted()
 		{
-			var result = _PermissionSet.IsUnrestricted();
-			return result;
+			return _PermissionSet.IsUnrestricted();
 		}
 
 		[DispId(12)]
 		public bool IsSubsetOf(VallaRel.Security.PermissionSet target)
 		{
-			var result = _PermissionSet.IsSubsetOf(target);
-			return result;
+			return _PermissionSet.IsSubsetOf(target);
 		}
 
 		[DispId(13)]
 		public VallaRel.Security.PermissionSet Intersect(VallaRel.Security.PermissionSet other)
 		{
-			var result = (VallaRel.Security.PermissionSet)_PermissionSet.Intersect(other);
-			return result;
+			return (VallaRel.Security.PermissionSet)_PermissionSet.Intersect(other);
 		}
 
 		[DispId(14)]
 		public VallaRel.Security.PermissionSet Union(VallaRel.Security.PermissionSet other)
 		{
-			var result = (VallaRel.Security.PermissionSet)_PermissionSet.Union(other);
-			return result;
+			return (VallaRel.Security.PermissionSet)_PermissionSet.Union(other);
 		}
 
 		[DispId(15)]
 		public override bool Equals(object obj)
 		{
-			var result = _PermissionSet.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
-			return result;
+			return _PermissionSet.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 
 		[DispId(16)]
 		public bool Equals(VallaRel.ClrObject obj)
 		{
-			var result = _PermissionSet.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
-			return result;
+			return _PermissionSet.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 
 		[DispId(17)]
 		public override int GetHashCode()
 		{
-			var result = _PermissionSet.GetHashCode();
-			return result;
+			return _PermissionSet.GetHashCode();
 		}
 
 		[DispId(18)]
@@ -202,22 +190,19 @@ namespace VallaRel.Security
 		[DispId(21)]
 		public VallaRel.Security.PermissionSet Copy()
 		{
-			var result = (VallaRel.Security.PermissionSet)_PermissionSet.Copy();
-			return result;
+			return (VallaRel.Security.PermissionSet)_PermissionSet.Copy();
 		}
 
 		[DispId(22)]
 		public VallaRel.Collections.IEnumerator GetEnumerator()
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_PermissionSet.GetEnumerator());
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_PermissionSet.GetEnumerator());
 		}
 
 		[DispId(23)]
 		public override string ToString()
 		{
-			var result = _PermissionSet.ToString();
-			return result;
+			return _PermissionSet.ToString();
 		}
 
 		[DispId(24)]
@@ -229,81 +214,69 @@ namespace VallaRel.Security
 		[DispId(25)]
 		public VallaRel.Security.SecurityElement ToXml()
 		{
-			var result = (VallaRel.Security.SecurityElement)_PermissionSet.ToXml();
-			return result;
+			return (VallaRel.Security.SecurityElement)_PermissionSet.ToXml();
 		}
 
 		[DispId(26)]
 		public bool ContainsNonCodeAccessPermissions()
 		{
-			var result = _PermissionSet.ContainsNonCodeAccessPermissions();
-			return result;
+			return _PermissionSet.ContainsNonCodeAccessPermissions();
 		}
 
 		[DispId(27)]
 		public VallaRel.Security.ISecurityEncodable AsISecurityEncodable()
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.ISecurityEncodable>(_PermissionSet);
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.ISecurityEncodable>(_PermissionSet);
 		}
 
 		[DispId(28)]
 		public VallaRel.Collections.ICollection AsICollection()
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ICollection>(_PermissionSet);
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ICollection>(_PermissionSet);
 		}
 
 		[DispId(29)]
 		public VallaRel.Collections.IEnumerable AsIEnumerable()
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_PermissionSet);
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_PermissionSet);
 		}
 
 		[DispId(30)]
 		public VallaRel.Security.IStackWalk AsIStackWalk()
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IStackWalk>(_PermissionSet);
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IStackWalk>(_PermissionSet);
 		}
 
 		[DispId(31)]
 		public VallaRel.Runtime.Serialization.IDeserializationCallback AsIDeserializationCallback()
 		{
-			var result = VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.Serialization.IDeserializationCallback>(_PermissionSet);
-			return result;
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.Serialization.IDeserializationCallback>(_PermissionSet);
 		}
 
 		[DispId(32)]
 		public new VallaRel.Type GetType()
 		{
-			var result = (VallaRel.Type)_PermissionSet.GetType();
-			return result;
+			return (VallaRel.Type)_PermissionSet.GetType();
 		}
 		[DispId(33)]
 		public VallaRel.Type GetWrappedType()
 		{
-			var result = (VallaRel.Type)base.GetType();
-			return result;
+			return (VallaRel.Type)base.GetType();
 		}
 		[DispId(34)]
 		public object Unwrap()
 		{
-			var result = _PermissionSet;
-			return result;
+			return _PermissionSet;
 		}
 		[DispId(35)]
 		public IntPtr AsPointer()
 		{
-			var result = VallaRel.Common.ClrUtils.AsPointer(_PermissionSet);
-			return result;
+			return VallaRel.Common.ClrUtils.AsPointer(_PermissionSet);
 		}
 		[DispId(36)]
 		public VallaRel.ClrObject AsClrObject()
 		{
-			var result = VallaRel.Common.ClrUtils.AsClrObject(_PermissionSet);
-			return result;
+			return VallaRel.Common.ClrUtils.AsClrObject(_PermissionSet);
 		}
 	}
 }

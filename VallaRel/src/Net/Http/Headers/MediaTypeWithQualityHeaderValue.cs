@@ -188,16 +188,14 @@ namespace VallaRel.Net.Http.Headers
         public MediaTypeHeaderValue AsMediaTypeHeaderValue(
             )
         {
-            var mediaTypeHeaderValue = ClrUtils.Wrap<MediaTypeHeaderValue>(this._MediaTypeWithQualityHeaderValue);
-            return mediaTypeHeaderValue;
+            return ClrUtils.Wrap<MediaTypeHeaderValue>(this._MediaTypeWithQualityHeaderValue);
         }
 
         [DispId(9)]
         public ICloneable AsICloneable(
             )
         {
-            var cloneable = ClrUtils.Wrap<ICloneable>(this._MediaTypeWithQualityHeaderValue);
-            return cloneable;
+            return ClrUtils.Wrap<ICloneable>(this._MediaTypeWithQualityHeaderValue);
         }
 
         #endregion
@@ -210,37 +208,32 @@ namespace VallaRel.Net.Http.Headers
         [DispId(10)]
         public Type GetType()
         {
-            var type = _MediaTypeWithQualityHeaderValue.GetType();
-            return type;
+            return _MediaTypeWithQualityHeaderValue.GetType();
         }
 
         [DispId(11)]
         public Type GetWrappedType()
         {
             // base.GetType gives the wrapper's own type, the reverse of what the names suggest.
-            var type = base.GetType();
-            return type;
+            return base.GetType();
         }
 
         [DispId(12)]
         public System.Object Unwrap()
         {
-            var value = _MediaTypeWithQualityHeaderValue;
-            return value;
+            return _MediaTypeWithQualityHeaderValue;
         }
 
         [DispId(13)]
         public VallaRel.IntPtr AsPointer()
         {
-            var intPtr = ClrUtils.AsPointer(_MediaTypeWithQualityHeaderValue);
-            return intPtr;
+            return ClrUtils.AsPointer(_MediaTypeWithQualityHeaderValue);
         }
 
         [DispId(14)]
         public ClrObject AsClrObject()
         {
-            var clrObject = ClrUtils.AsClrObject(_MediaTypeWithQualityHeaderValue);
-            return clrObject;
+            return ClrUtils.AsClrObject(_MediaTypeWithQualityHeaderValue);
         }
 
         #endregion

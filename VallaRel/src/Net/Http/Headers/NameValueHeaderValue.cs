@@ -139,8 +139,7 @@ namespace VallaRel.Net.Http.Headers
         public ICloneable AsICloneable(
             )
         {
-            var cloneable = ClrUtils.Wrap<ICloneable>(this._NameValueHeaderValue);
-            return cloneable;
+            return ClrUtils.Wrap<ICloneable>(this._NameValueHeaderValue);
         }
 
         #endregion
@@ -153,37 +152,32 @@ namespace VallaRel.Net.Http.Headers
         [DispId(7)]
         public Type GetType()
         {
-            var type = _NameValueHeaderValue.GetType();
-            return type;
+            return _NameValueHeaderValue.GetType();
         }
 
         [DispId(8)]
         public Type GetWrappedType()
         {
             // base.GetType is this wrapper's own type.
-            var type = base.GetType();
-            return type;
+            return base.GetType();
         }
 
         [DispId(9)]
         public System.Object Unwrap()
         {
-            var value = _NameValueHeaderValue;
-            return value;
+            return _NameValueHeaderValue;
         }
 
         [DispId(10)]
         public VallaRel.IntPtr AsPointer()
         {
-            var intPtr = ClrUtils.AsPointer(_NameValueHeaderValue);
-            return intPtr;
+            return ClrUtils.AsPointer(_NameValueHeaderValue);
         }
 
         [DispId(11)]
         public ClrObject AsClrObject()
         {
-            var clrObject = ClrUtils.AsClrObject(_NameValueHeaderValue);
-            return clrObject;
+            return ClrUtils.AsClrObject(_NameValueHeaderValue);
         }
 
         #endregion

@@ -163,16 +163,14 @@ namespace VallaRel.Net.Http.Headers
         public NameValueHeaderValue AsNameValueHeaderValue(
             )
         {
-            var nameValueHeaderValue = ClrUtils.Wrap<NameValueHeaderValue>(this._NameValueWithParametersHeaderValue);
-            return nameValueHeaderValue;
+            return ClrUtils.Wrap<NameValueHeaderValue>(this._NameValueWithParametersHeaderValue);
         }
 
         [DispId(8)]
         public ICloneable AsICloneable(
             )
         {
-            var cloneable = ClrUtils.Wrap<ICloneable>(this._NameValueWithParametersHeaderValue);
-            return cloneable;
+            return ClrUtils.Wrap<ICloneable>(this._NameValueWithParametersHeaderValue);
         }
 
         #endregion
@@ -184,37 +182,32 @@ namespace VallaRel.Net.Http.Headers
         [DispId(9)]
         public Type GetType()
         {
-            var type = _NameValueWithParametersHeaderValue.GetType();
-            return type;
+            return _NameValueWithParametersHeaderValue.GetType();
         }
 
         [DispId(10)]
         public Type GetWrappedType()
         {
             // base.GetType gives this wrapper's own type.
-            var type = base.GetType();
-            return type;
+            return base.GetType();
         }
 
         [DispId(11)]
         public System.Object Unwrap()
         {
-            var value = _NameValueWithParametersHeaderValue;
-            return value;
+            return _NameValueWithParametersHeaderValue;
         }
 
         [DispId(12)]
         public VallaRel.IntPtr AsPointer()
         {
-            var intPtr = ClrUtils.AsPointer(_NameValueWithParametersHeaderValue);
-            return intPtr;
+            return ClrUtils.AsPointer(_NameValueWithParametersHeaderValue);
         }
 
         [DispId(13)]
         public ClrObject AsClrObject()
         {
-            var clrObject = ClrUtils.AsClrObject(_NameValueWithParametersHeaderValue);
-            return clrObject;
+            return ClrUtils.AsClrObject(_NameValueWithParametersHeaderValue);
         }
 
         #endregion

@@ -132,8 +132,7 @@ namespace VallaRel.Net.Http.Headers
         public ICloneable AsICloneable(
             )
         {
-            var cloneable = ClrUtils.Wrap<ICloneable>(this._ProductHeaderValue);
-            return cloneable;
+            return ClrUtils.Wrap<ICloneable>(this._ProductHeaderValue);
         }
 
         #endregion
@@ -143,37 +142,32 @@ namespace VallaRel.Net.Http.Headers
         public Type GetType()
         {
             // Returns the inner framework type, not the wrapper type.
-            var type = _ProductHeaderValue.GetType();
-            return type;
+            return _ProductHeaderValue.GetType();
         }
 
         [DispId(8)]
         public Type GetWrappedType()
         {
             // base.GetType gives this wrapper's own type.
-            var type = base.GetType();
-            return type;
+            return base.GetType();
         }
 
         [DispId(9)]
         public System.Object Unwrap()
         {
-            var value = _ProductHeaderValue;
-            return value;
+            return _ProductHeaderValue;
         }
 
         [DispId(10)]
         public VallaRel.IntPtr AsPointer()
         {
-            var intPtr = ClrUtils.AsPointer(_ProductHeaderValue);
-            return intPtr;
+            return ClrUtils.AsPointer(_ProductHeaderValue);
         }
 
         [DispId(11)]
         public ClrObject AsClrObject()
         {
-            var clrObject = ClrUtils.AsClrObject(_ProductHeaderValue);
-            return clrObject;
+            return ClrUtils.AsClrObject(_ProductHeaderValue);
         }
 
         #endregion

@@ -144,8 +144,7 @@ namespace VallaRel.Net.Http.Headers
         public ICloneable AsICloneable(
             )
         {
-            var cloneable = ClrUtils.Wrap<ICloneable>(this._ProductInfoHeaderValue);
-            return cloneable;
+            return ClrUtils.Wrap<ICloneable>(this._ProductInfoHeaderValue);
         }
 
         #endregion
@@ -155,37 +154,32 @@ namespace VallaRel.Net.Http.Headers
         public Type GetType()
         {
             // Returns the inner framework type, not the wrapper type.
-            var type = _ProductInfoHeaderValue.GetType();
-            return type;
+            return _ProductInfoHeaderValue.GetType();
         }
 
         [DispId(8)]
         public Type GetWrappedType()
         {
             // base.GetType gives this wrapper's own type.
-            var type = base.GetType();
-            return type;
+            return base.GetType();
         }
 
         [DispId(9)]
         public System.Object Unwrap()
         {
-            var value = _ProductInfoHeaderValue;
-            return value;
+            return _ProductInfoHeaderValue;
         }
 
         [DispId(10)]
         public VallaRel.IntPtr AsPointer()
         {
-            var intPtr = ClrUtils.AsPointer(_ProductInfoHeaderValue);
-            return intPtr;
+            return ClrUtils.AsPointer(_ProductInfoHeaderValue);
         }
 
         [DispId(11)]
         public ClrObject AsClrObject()
         {
-            var clrObject = ClrUtils.AsClrObject(_ProductInfoHeaderValue);
-            return clrObject;
+            return ClrUtils.AsClrObject(_ProductInfoHeaderValue);
         }
 
         #endregion
