@@ -40,7 +40,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)0)]
+		[System.Runtime.InteropServices.DispId(0)]
 		public VallaRel.Configuration.SettingsPropertyValue GetPreviousVersion(VallaRel.Configuration.SettingsContext context, VallaRel.Configuration.SettingsProperty property)
 		{
 			// Arguments and the result move between wrapper and framework types through implicit
@@ -48,43 +48,43 @@ namespace VallaRel.Configuration
 			return _IApplicationSettingsProvider.GetPreviousVersion(context, property);
 		}
 
-		[System.Runtime.InteropServices.DispId((int)1)]
+		[System.Runtime.InteropServices.DispId(1)]
 		public void Reset(VallaRel.Configuration.SettingsContext context)
 		{
 			_IApplicationSettingsProvider.Reset(context);
 		}
 
-		[System.Runtime.InteropServices.DispId((int)2)]
+		[System.Runtime.InteropServices.DispId(2)]
 		public void Upgrade(VallaRel.Configuration.SettingsContext context, VallaRel.Configuration.SettingsPropertyCollection properties)
 		{
 			_IApplicationSettingsProvider.Upgrade(context, properties);
 		}
 
-		[System.Runtime.InteropServices.DispId((int)3)]
+		[System.Runtime.InteropServices.DispId(3)]
 		public Type GetType()
 		{
 			return _IApplicationSettingsProvider.GetType();
 		}
 
-		[System.Runtime.InteropServices.DispId((int)4)]
+		[System.Runtime.InteropServices.DispId(4)]
 		public Type GetWrappedType()
 		{
 			return base.GetType();
 		}
 
-		[System.Runtime.InteropServices.DispId((int)5)]
+		[System.Runtime.InteropServices.DispId(5)]
 		public object Unwrap()
 		{
 			return _IApplicationSettingsProvider;
 		}
 
-		[System.Runtime.InteropServices.DispId((int)6)]
+		[System.Runtime.InteropServices.DispId(6)]
 		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IApplicationSettingsProvider);
 		}
 
-		[System.Runtime.InteropServices.DispId((int)7)]
+		[System.Runtime.InteropServices.DispId(7)]
 		public ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_IApplicationSettingsProvider);

@@ -44,7 +44,7 @@ namespace VallaRel.Configuration
 			return settingsPropertyValue == null ? null : ClrUtils.AsClrObject(settingsPropertyValue._SettingsPropertyValue);
 		}
 
-		[System.Runtime.InteropServices.DispId((int)0)]
+		[System.Runtime.InteropServices.DispId(0)]
 		public string Name
 		{
 			get
@@ -53,7 +53,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)1)]
+		[System.Runtime.InteropServices.DispId(1)]
 		public bool IsDirty
 		{
 			get
@@ -68,7 +68,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)2)]
+		[System.Runtime.InteropServices.DispId(2)]
 		public VallaRel.Configuration.SettingsProperty Property
 		{
 			get
@@ -77,7 +77,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)3)]
+		[System.Runtime.InteropServices.DispId(3)]
 		public bool UsingDefaultValue
 		{
 			get
@@ -86,7 +86,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)4)]
+		[System.Runtime.InteropServices.DispId(4)]
 		public object PropertyValue
 		{
 			get
@@ -101,7 +101,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)5)]
+		[System.Runtime.InteropServices.DispId(5)]
 		public ClrObject PropertyValue_
 		{
 			get
@@ -114,7 +114,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)6)]
+		[System.Runtime.InteropServices.DispId(6)]
 		public object SerializedValue
 		{
 			get
@@ -129,7 +129,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)7)]
+		[System.Runtime.InteropServices.DispId(7)]
 		public ClrObject SerializedValue_
 		{
 			get
@@ -142,7 +142,7 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)8)]
+		[System.Runtime.InteropServices.DispId(8)]
 		public bool Deserialized
 		{
 			get
@@ -157,13 +157,13 @@ namespace VallaRel.Configuration
 			}
 		}
 
-		[System.Runtime.InteropServices.DispId((int)9)]
+		[System.Runtime.InteropServices.DispId(9)]
 		public override string ToString()
 		{
 			return _SettingsPropertyValue.ToString();
 		}
 
-		[System.Runtime.InteropServices.DispId((int)10)]
+		[System.Runtime.InteropServices.DispId(10)]
 		public override bool Equals(object obj)
 		{
 			// Unwraps the argument first, so comparing against another wrapper of the same value
@@ -171,43 +171,43 @@ namespace VallaRel.Configuration
 			return _SettingsPropertyValue.Equals(ClrUtils.UnwrapObject(obj));
 		}
 
-		[System.Runtime.InteropServices.DispId((int)11)]
+		[System.Runtime.InteropServices.DispId(11)]
 		public bool Equals(ClrObject obj)
 		{
 			return _SettingsPropertyValue.Equals(ClrUtils.UnwrapObject(obj));
 		}
 
-		[System.Runtime.InteropServices.DispId((int)12)]
+		[System.Runtime.InteropServices.DispId(12)]
 		public override int GetHashCode()
 		{
 			return _SettingsPropertyValue.GetHashCode();
 		}
 
-		[System.Runtime.InteropServices.DispId((int)13)]
+		[System.Runtime.InteropServices.DispId(13)]
 		public Type GetType()
 		{
 			return _SettingsPropertyValue.GetType();
 		}
 
-		[System.Runtime.InteropServices.DispId((int)14)]
+		[System.Runtime.InteropServices.DispId(14)]
 		public Type GetWrappedType()
 		{
 			return base.GetType();
 		}
 
-		[System.Runtime.InteropServices.DispId((int)15)]
+		[System.Runtime.InteropServices.DispId(15)]
 		public object Unwrap()
 		{
 			return _SettingsPropertyValue;
 		}
 
-		[System.Runtime.InteropServices.DispId((int)16)]
+		[System.Runtime.InteropServices.DispId(16)]
 		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SettingsPropertyValue);
 		}
 
-		[System.Runtime.InteropServices.DispId((int)17)]
+		[System.Runtime.InteropServices.DispId(17)]
 		public ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_SettingsPropertyValue);

@@ -74,7 +74,7 @@ namespace VallaRel.IO
         }
 
         /* (Stream)BaseStream (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public Stream BaseStream
         {
             get {
@@ -82,7 +82,7 @@ namespace VallaRel.IO
             }
         }
         /* ()Close(). */ 
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public void Close()
 
         {
@@ -91,7 +91,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Dispose(). */ 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public void Dispose()
 
         {
@@ -99,7 +99,7 @@ namespace VallaRel.IO
             return;
         }
         /* (int)PeekChar(). */ 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public int PeekChar()
 
         {
@@ -108,7 +108,7 @@ namespace VallaRel.IO
             return _BinaryReader.PeekChar();
         }
         /* (int)Read(). */ 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public int Read()
 
         {
@@ -116,7 +116,7 @@ namespace VallaRel.IO
             return _BinaryReader.Read();
         }
         /* (bool)ReadBoolean(). */ 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public bool ReadBoolean()
 
         {
@@ -125,84 +125,84 @@ namespace VallaRel.IO
             return _BinaryReader.ReadBoolean();
         }
         /* (byte)ReadByte(). */ 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public byte ReadByte()
 
         {
             return _BinaryReader.ReadByte();
         }
         /* (sbyte)ReadSByte(). */ 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public sbyte ReadSByte()
 
         {
             return _BinaryReader.ReadSByte();
         }
         /* (Char)ReadChar(). */ 
-        [System.Runtime.InteropServices.DispId((int)8)]
+        [System.Runtime.InteropServices.DispId(8)]
         public Char ReadChar()
 
         {
             return (Char) (_BinaryReader.ReadChar());
         }
         /* (short)ReadInt16(). */ 
-        [System.Runtime.InteropServices.DispId((int)9)]
+        [System.Runtime.InteropServices.DispId(9)]
         public short ReadInt16()
 
         {
             return _BinaryReader.ReadInt16();
         }
         /* (ushort)ReadUInt16(). */ 
-        [System.Runtime.InteropServices.DispId((int)10)]
+        [System.Runtime.InteropServices.DispId(10)]
         public ushort ReadUInt16()
 
         {
             return _BinaryReader.ReadUInt16();
         }
         /* (int)ReadInt32(). */ 
-        [System.Runtime.InteropServices.DispId((int)11)]
+        [System.Runtime.InteropServices.DispId(11)]
         public int ReadInt32()
 
         {
             return _BinaryReader.ReadInt32();
         }
         /* (uint)ReadUInt32(). */ 
-        [System.Runtime.InteropServices.DispId((int)12)]
+        [System.Runtime.InteropServices.DispId(12)]
         public uint ReadUInt32()
 
         {
             return _BinaryReader.ReadUInt32();
         }
         /* (long)ReadInt64(). */ 
-        [System.Runtime.InteropServices.DispId((int)13)]
+        [System.Runtime.InteropServices.DispId(13)]
         public long ReadInt64()
 
         {
             return _BinaryReader.ReadInt64();
         }
         /* (ulong)ReadUInt64(). */ 
-        [System.Runtime.InteropServices.DispId((int)14)]
+        [System.Runtime.InteropServices.DispId(14)]
         public ulong ReadUInt64()
 
         {
             return _BinaryReader.ReadUInt64();
         }
         /* (float)ReadSingle(). */ 
-        [System.Runtime.InteropServices.DispId((int)15)]
+        [System.Runtime.InteropServices.DispId(15)]
         public float ReadSingle()
 
         {
             return _BinaryReader.ReadSingle();
         }
         /* (double)ReadDouble(). */ 
-        [System.Runtime.InteropServices.DispId((int)16)]
+        [System.Runtime.InteropServices.DispId(16)]
         public double ReadDouble()
 
         {
             return _BinaryReader.ReadDouble();
         }
         /* (Decimal)ReadDecimal(). */ 
-        [System.Runtime.InteropServices.DispId((int)17)]
+        [System.Runtime.InteropServices.DispId(17)]
         public Decimal ReadDecimal()
 
         {
@@ -210,7 +210,7 @@ namespace VallaRel.IO
             return (Decimal) (_BinaryReader.ReadDecimal());
         }
         /* (string)ReadString(). */ 
-        [System.Runtime.InteropServices.DispId((int)18)]
+        [System.Runtime.InteropServices.DispId(18)]
         public string ReadString()
 
         {
@@ -219,7 +219,7 @@ namespace VallaRel.IO
             return _BinaryReader.ReadString();
         }
         /* (int)Read(char[] buffer, int index, int count). */ 
-        [System.Runtime.InteropServices.DispId((int)19)]
+        [System.Runtime.InteropServices.DispId(19)]
         public int Read(CharArray buffer, int index, int count)
 
         {
@@ -228,7 +228,7 @@ namespace VallaRel.IO
             return _BinaryReader.Read((char[]) buffer, index, count);
         }
         /* (char[])ReadChars(int count). */ 
-        [System.Runtime.InteropServices.DispId((int)20)]
+        [System.Runtime.InteropServices.DispId(20)]
         public CharArray ReadChars(int count)
 
         {
@@ -236,7 +236,7 @@ namespace VallaRel.IO
             return (CharArray) (_BinaryReader.ReadChars(count));
         }
         /* (int)Read(byte[] buffer, int index, int count). */ 
-        [System.Runtime.InteropServices.DispId((int)21)]
+        [System.Runtime.InteropServices.DispId(21)]
         public int Read(ByteArray buffer, int index, int count)
 
         {
@@ -245,7 +245,7 @@ namespace VallaRel.IO
             return _BinaryReader.Read((byte[]) buffer, index, count);
         }
         /* (byte[])ReadBytes(int count). */ 
-        [System.Runtime.InteropServices.DispId((int)22)]
+        [System.Runtime.InteropServices.DispId(22)]
         public ByteArray ReadBytes(int count)
 
         {
@@ -254,14 +254,14 @@ namespace VallaRel.IO
             return (ByteArray) (_BinaryReader.ReadBytes(count));
         }
         /* (string)ToString(). */ 
-        [System.Runtime.InteropServices.DispId((int)23)]
+        [System.Runtime.InteropServices.DispId(23)]
         public override string ToString()
 
         {
             return _BinaryReader.ToString();
         }
         /* (bool)Equals(object obj). */ 
-        [System.Runtime.InteropServices.DispId((int)24)]
+        [System.Runtime.InteropServices.DispId(24)]
         public override bool Equals(object obj)
 
         {
@@ -269,14 +269,14 @@ namespace VallaRel.IO
             return _BinaryReader.Equals (VallaRel.Common.ClrUtils.UnwrapObject (obj));
         }
         /* (bool)Equals(ClrObject obj). */ 
-        [System.Runtime.InteropServices.DispId((int)25)]
+        [System.Runtime.InteropServices.DispId(25)]
         public bool Equals(ClrObject obj)
 
         {
             return _BinaryReader.Equals (VallaRel.Common.ClrUtils.UnwrapObject (obj));
         }
         /* (int)GetHashCode(). */ 
-        [System.Runtime.InteropServices.DispId((int)26)]
+        [System.Runtime.InteropServices.DispId(26)]
         public override int GetHashCode()
 
         {

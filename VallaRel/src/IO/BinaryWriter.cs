@@ -77,7 +77,7 @@ namespace VallaRel.IO
         }
 
         /* (Stream)BaseStream (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public Stream BaseStream
         {
             get {
@@ -87,7 +87,7 @@ namespace VallaRel.IO
             }
         }
         /* ()Close(). */ 
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public void Close()
 
         {
@@ -96,7 +96,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Dispose(). */ 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public void Dispose()
 
         {
@@ -106,7 +106,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Flush(). */ 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public void Flush()
 
         {
@@ -114,7 +114,7 @@ namespace VallaRel.IO
             return;
         }
         /* (long)Seek(int offset, SeekOrigin origin). */ 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public long Seek(int offset, System.IO.SeekOrigin origin)
 
         {
@@ -123,7 +123,7 @@ namespace VallaRel.IO
             return _BinaryWriter.Seek(offset, origin);
         }
         /* ()Write(bool value). */ 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public void Write(bool value)
 
         {
@@ -132,7 +132,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(byte value). */ 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public void Write(byte value)
 
         {
@@ -140,7 +140,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(sbyte value). */ 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public void Write(sbyte value)
 
         {
@@ -148,7 +148,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(byte[] buffer). */ 
-        [System.Runtime.InteropServices.DispId((int)8)]
+        [System.Runtime.InteropServices.DispId(8)]
         public void Write(ByteArray buffer)
 
         {
@@ -158,7 +158,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(byte[] buffer, int index, int count). */ 
-        [System.Runtime.InteropServices.DispId((int)9)]
+        [System.Runtime.InteropServices.DispId(9)]
         public void Write(ByteArray buffer, int index, int count)
 
         {
@@ -168,7 +168,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(char ch). */ 
-        [System.Runtime.InteropServices.DispId((int)10)]
+        [System.Runtime.InteropServices.DispId(10)]
         public void Write(Char ch)
 
         {
@@ -178,7 +178,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(char[] chars). */ 
-        [System.Runtime.InteropServices.DispId((int)11)]
+        [System.Runtime.InteropServices.DispId(11)]
         public void Write(CharArray chars)
 
         {
@@ -188,7 +188,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(char[] chars, int index, int count). */ 
-        [System.Runtime.InteropServices.DispId((int)12)]
+        [System.Runtime.InteropServices.DispId(12)]
         public void Write(CharArray chars, int index, int count)
 
         {
@@ -196,7 +196,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(double value). */ 
-        [System.Runtime.InteropServices.DispId((int)13)]
+        [System.Runtime.InteropServices.DispId(13)]
         public void Write(double value)
 
         {
@@ -204,7 +204,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(decimal value). */ 
-        [System.Runtime.InteropServices.DispId((int)14)]
+        [System.Runtime.InteropServices.DispId(14)]
         public void Write(Decimal value)
 
         {
@@ -213,7 +213,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(short value). */ 
-        [System.Runtime.InteropServices.DispId((int)15)]
+        [System.Runtime.InteropServices.DispId(15)]
         public void Write(short value)
 
         {
@@ -221,7 +221,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(ushort value). */ 
-        [System.Runtime.InteropServices.DispId((int)16)]
+        [System.Runtime.InteropServices.DispId(16)]
         public void Write(ushort value)
 
         {
@@ -229,7 +229,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(int value). */ 
-        [System.Runtime.InteropServices.DispId((int)17)]
+        [System.Runtime.InteropServices.DispId(17)]
         public void Write(int value)
 
         {
@@ -237,7 +237,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(uint value). */ 
-        [System.Runtime.InteropServices.DispId((int)18)]
+        [System.Runtime.InteropServices.DispId(18)]
         public void Write(uint value)
 
         {
@@ -245,7 +245,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(long value). */ 
-        [System.Runtime.InteropServices.DispId((int)19)]
+        [System.Runtime.InteropServices.DispId(19)]
         public void Write(long value)
 
         {
@@ -253,7 +253,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(ulong value). */ 
-        [System.Runtime.InteropServices.DispId((int)20)]
+        [System.Runtime.InteropServices.DispId(20)]
         public void Write(ulong value)
 
         {
@@ -261,7 +261,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(float value). */ 
-        [System.Runtime.InteropServices.DispId((int)21)]
+        [System.Runtime.InteropServices.DispId(21)]
         public void Write(float value)
 
         {
@@ -269,7 +269,7 @@ namespace VallaRel.IO
             return;
         }
         /* ()Write(string value). */ 
-        [System.Runtime.InteropServices.DispId((int)22)]
+        [System.Runtime.InteropServices.DispId(22)]
         public void Write(string value)
 
         {
@@ -280,14 +280,14 @@ namespace VallaRel.IO
             return;
         }
         /* (string)ToString(). */ 
-        [System.Runtime.InteropServices.DispId((int)23)]
+        [System.Runtime.InteropServices.DispId(23)]
         public override string ToString()
 
         {
             return _BinaryWriter.ToString();
         }
         /* (bool)Equals(object obj). */ 
-        [System.Runtime.InteropServices.DispId((int)24)]
+        [System.Runtime.InteropServices.DispId(24)]
         public override bool Equals(object obj)
 
         {
@@ -295,14 +295,14 @@ namespace VallaRel.IO
             return _BinaryWriter.Equals (VallaRel.Common.ClrUtils.UnwrapObject (obj));
         }
         /* (bool)Equals(ClrObject obj). */ 
-        [System.Runtime.InteropServices.DispId((int)25)]
+        [System.Runtime.InteropServices.DispId(25)]
         public bool Equals(ClrObject obj)
 
         {
             return _BinaryWriter.Equals (VallaRel.Common.ClrUtils.UnwrapObject (obj));
         }
         /* (int)GetHashCode(). */ 
-        [System.Runtime.InteropServices.DispId((int)26)]
+        [System.Runtime.InteropServices.DispId(26)]
         public override int GetHashCode()
 
         {

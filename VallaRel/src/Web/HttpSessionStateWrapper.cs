@@ -82,7 +82,7 @@ namespace VallaRel.Web
         }
 
         /* (int)CodePage (get/set).*/ 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public int CodePage
         {
             get {
@@ -95,7 +95,7 @@ namespace VallaRel.Web
             }
         }
         /* (HttpSessionStateBase)Contents (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public HttpSessionStateBase Contents
         {
             get {
@@ -103,7 +103,7 @@ namespace VallaRel.Web
             }
         }
         /* (HttpCookieMode)CookieMode (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public System.Web.HttpCookieMode CookieMode
         {
             get {
@@ -111,7 +111,7 @@ namespace VallaRel.Web
             }
         }
         /* (bool)IsCookieless (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public bool IsCookieless
         {
             get {
@@ -119,7 +119,7 @@ namespace VallaRel.Web
             }
         }
         /* (bool)IsNewSession (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public bool IsNewSession
         {
             get {
@@ -127,7 +127,7 @@ namespace VallaRel.Web
             }
         }
         /* (bool)IsReadOnly (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public bool IsReadOnly
         {
             get {
@@ -135,7 +135,7 @@ namespace VallaRel.Web
             }
         }
         /* (NameObjectCollectionBase.KeysCollection)Keys (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public VallaRel.Collections.Specialized.NameObjectCollectionBase_KeysCollection Keys
         {
             get {
@@ -143,7 +143,7 @@ namespace VallaRel.Web
             }
         }
         /* (int)LCID (get/set).*/ 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public int LCID
         {
             get {
@@ -156,7 +156,7 @@ namespace VallaRel.Web
             }
         }
         /* (SessionStateMode)Mode (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)8)]
+        [System.Runtime.InteropServices.DispId(8)]
         public System.Web.SessionState.SessionStateMode Mode
         {
             get {
@@ -164,7 +164,7 @@ namespace VallaRel.Web
             }
         }
         /* (string)SessionID (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)9)]
+        [System.Runtime.InteropServices.DispId(9)]
         public string SessionID
         {
             get {
@@ -172,7 +172,7 @@ namespace VallaRel.Web
             }
         }
         /* (HttpStaticObjectsCollectionBase)StaticObjects (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)10)]
+        [System.Runtime.InteropServices.DispId(10)]
         public HttpStaticObjectsCollectionBase StaticObjects
         {
             get {
@@ -180,7 +180,7 @@ namespace VallaRel.Web
             }
         }
         /* (int)Timeout (get/set).*/ 
-        [System.Runtime.InteropServices.DispId((int)11)]
+        [System.Runtime.InteropServices.DispId(11)]
         public int Timeout
         {
             // The session timeout is in minutes, as ASP.NET defines it.
@@ -218,7 +218,7 @@ namespace VallaRel.Web
         }
 
         /* (int)Count (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)14)]
+        [System.Runtime.InteropServices.DispId(14)]
         public int Count
         {
             get {
@@ -226,7 +226,7 @@ namespace VallaRel.Web
             }
         }
         /* (bool)IsSynchronized (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)15)]
+        [System.Runtime.InteropServices.DispId(15)]
         public bool IsSynchronized
         {
             get {
@@ -234,7 +234,7 @@ namespace VallaRel.Web
             }
         }
         /* (object)SyncRoot (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)16)]
+        [System.Runtime.InteropServices.DispId(16)]
         public object SyncRoot
         {
             get {
@@ -242,7 +242,7 @@ namespace VallaRel.Web
             }
         }
         /* (ClrObject)SyncRoot_ (get).*/ 
-        [System.Runtime.InteropServices.DispId((int)17)]
+        [System.Runtime.InteropServices.DispId(17)]
         public ClrObject SyncRoot_
         {
             // The same lock object as SyncRoot, returned as a handle for callers that cannot hold
@@ -252,7 +252,7 @@ namespace VallaRel.Web
             }
         }
         /* ()Abandon(). */ 
-        [System.Runtime.InteropServices.DispId((int)18)]
+        [System.Runtime.InteropServices.DispId(18)]
         public void Abandon()
 
         {
@@ -261,7 +261,7 @@ namespace VallaRel.Web
             return;
         }
         /* ()Add(string name, object value). */ 
-        [System.Runtime.InteropServices.DispId((int)19)]
+        [System.Runtime.InteropServices.DispId(19)]
         public void Add(string name, object value)
 
         {
@@ -271,7 +271,7 @@ namespace VallaRel.Web
             return;
         }
         /* ()Add(string name, ClrObject value). */ 
-        [System.Runtime.InteropServices.DispId((int)20)]
+        [System.Runtime.InteropServices.DispId(20)]
         public void Add(string name, ClrObject value)
 
         {
@@ -281,7 +281,7 @@ namespace VallaRel.Web
             return;
         }
         /* ()Clear(). */ 
-        [System.Runtime.InteropServices.DispId((int)21)]
+        [System.Runtime.InteropServices.DispId(21)]
         public void Clear()
 
         {
@@ -289,7 +289,7 @@ namespace VallaRel.Web
             return;
         }
         /* ()Remove(string name). */ 
-        [System.Runtime.InteropServices.DispId((int)22)]
+        [System.Runtime.InteropServices.DispId(22)]
         public void Remove(string name)
 
         {
@@ -297,7 +297,7 @@ namespace VallaRel.Web
             return;
         }
         /* ()RemoveAll(). */ 
-        [System.Runtime.InteropServices.DispId((int)23)]
+        [System.Runtime.InteropServices.DispId(23)]
         public void RemoveAll()
 
         {
@@ -305,7 +305,7 @@ namespace VallaRel.Web
             return;
         }
         /* ()RemoveAt(int index). */ 
-        [System.Runtime.InteropServices.DispId((int)24)]
+        [System.Runtime.InteropServices.DispId(24)]
         public void RemoveAt(int index)
 
         {
@@ -313,7 +313,7 @@ namespace VallaRel.Web
             return;
         }
         /* (void)CopyTo(Array array, int index). */ 
-        [System.Runtime.InteropServices.DispId((int)25)]
+        [System.Runtime.InteropServices.DispId(25)]
         public void CopyTo(Array array, int index)
 
         {
@@ -321,7 +321,7 @@ namespace VallaRel.Web
             return;
         }
         /* (IEnumerator)GetEnumerator(). */ 
-        [System.Runtime.InteropServices.DispId((int)26)]
+        [System.Runtime.InteropServices.DispId(26)]
         public VallaRel.Collections.IEnumerator GetEnumerator()
 
         {
@@ -329,14 +329,14 @@ namespace VallaRel.Web
             return VallaRel.Common.ClrUtils.Wrap <VallaRel.Collections.IEnumerator>(((System.Web.HttpSessionStateBase) _HttpSessionStateWrapper).GetEnumerator());
         }
         /* (string)ToString(). */ 
-        [System.Runtime.InteropServices.DispId((int)27)]
+        [System.Runtime.InteropServices.DispId(27)]
         public override string ToString()
 
         {
             return _HttpSessionStateWrapper.ToString();
         }
         /* (bool)Equals(object obj). */ 
-        [System.Runtime.InteropServices.DispId((int)28)]
+        [System.Runtime.InteropServices.DispId(28)]
         public override bool Equals(object obj)
 
         {
@@ -345,14 +345,14 @@ namespace VallaRel.Web
             return _HttpSessionStateWrapper.Equals (VallaRel.Common.ClrUtils.UnwrapObject (obj));
         }
         /* (bool)Equals(ClrObject obj). */ 
-        [System.Runtime.InteropServices.DispId((int)29)]
+        [System.Runtime.InteropServices.DispId(29)]
         public bool Equals(ClrObject obj)
 
         {
             return _HttpSessionStateWrapper.Equals (VallaRel.Common.ClrUtils.UnwrapObject (obj));
         }
         /* (int)GetHashCode(). */ 
-        [System.Runtime.InteropServices.DispId((int)30)]
+        [System.Runtime.InteropServices.DispId(30)]
         public override int GetHashCode()
 
         {

@@ -17,7 +17,7 @@ namespace VallaRel.Web
     public class HttpStaticObjectsCollectionHelper
     {
         /* (HttpStaticObjectsCollection)Deserialize(BinaryReader reader). */ 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public HttpStaticObjectsCollection Deserialize(VallaRel.IO.BinaryReader reader)
 
         {

@@ -8,7 +8,7 @@ namespace VallaRel.Data.Objects
     /// </summary>
     public class ObjectContextHelper
     {
-        [System.Runtime.InteropServices.DispId((int)(0))]
+        [System.Runtime.InteropServices.DispId(0)]
         public VallaRel.Collections.Generic.GenericIEnumerable GetKnownProxyTypes()
         {
             // The framework's result is wrapped as an enumerable so COM callers can iterate over
@@ -16,7 +16,7 @@ namespace VallaRel.Data.Objects
             return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(System.Data.Objects.ObjectContext.GetKnownProxyTypes());
         }
 
-        [System.Runtime.InteropServices.DispId((int)(1))]
+        [System.Runtime.InteropServices.DispId(1)]
         public Type GetObjectType(Type type)
         {
             return System.Data.Objects.ObjectContext.GetObjectType((System.Type)type);

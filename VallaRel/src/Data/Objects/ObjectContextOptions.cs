@@ -56,22 +56,22 @@ namespace VallaRel.Data.Objects
         /// DispIds are the numbers late-bound COM callers bind to; renumbering or reordering them
         /// breaks scripts already compiled against these slots.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(0))]
+        [System.Runtime.InteropServices.DispId(0)]
         public bool LazyLoadingEnabled { get { return this._ObjectContextOptions.LazyLoadingEnabled; } set { this._ObjectContextOptions.LazyLoadingEnabled = value; } }
 
-        [System.Runtime.InteropServices.DispId((int)(1))]
+        [System.Runtime.InteropServices.DispId(1)]
         public bool ProxyCreationEnabled { get { return this._ObjectContextOptions.ProxyCreationEnabled; } set { this._ObjectContextOptions.ProxyCreationEnabled = value; } }
 
-        [System.Runtime.InteropServices.DispId((int)(2))]
+        [System.Runtime.InteropServices.DispId(2)]
         public bool UseLegacyPreserveChangesBehavior { get { return this._ObjectContextOptions.UseLegacyPreserveChangesBehavior; } set { this._ObjectContextOptions.UseLegacyPreserveChangesBehavior = value; } }
 
-        [System.Runtime.InteropServices.DispId((int)(3))]
+        [System.Runtime.InteropServices.DispId(3)]
         public bool UseConsistentNullReferenceBehavior { get { return this._ObjectContextOptions.UseConsistentNullReferenceBehavior; } set { this._ObjectContextOptions.UseConsistentNullReferenceBehavior = value; } }
 
-        [System.Runtime.InteropServices.DispId((int)(4))]
+        [System.Runtime.InteropServices.DispId(4)]
         public bool UseCSharpNullComparisonBehavior { get { return this._ObjectContextOptions.UseCSharpNullComparisonBehavior; } set { this._ObjectContextOptions.UseCSharpNullComparisonBehavior = value; } }
 
-        [System.Runtime.InteropServices.DispId((int)(5))]
+        [System.Runtime.InteropServices.DispId(5)]
         public override string ToString()
         {
             return this._ObjectContextOptions.ToString();
@@ -81,19 +81,19 @@ namespace VallaRel.Data.Objects
         /// The argument is unwrapped first so that a wrapper and the bare options object it holds
         /// compare as equal.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(6))]
+        [System.Runtime.InteropServices.DispId(6)]
         public override bool Equals(object obj)
         {
             return this._ObjectContextOptions.Equals(ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(7))]
+        [System.Runtime.InteropServices.DispId(7)]
         public bool Equals(ClrObject obj)
         {
             return this._ObjectContextOptions.Equals(ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(8))]
+        [System.Runtime.InteropServices.DispId(8)]
         public override int GetHashCode()
         {
             return this._ObjectContextOptions.GetHashCode();
@@ -103,13 +103,13 @@ namespace VallaRel.Data.Objects
         /// This hides object.GetType and returns the wrapped framework type; GetWrappedType gives
         /// the type of the wrapper itself.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(9))]
+        [System.Runtime.InteropServices.DispId(9)]
         public VallaRel.Type GetType()
         {
             return this._ObjectContextOptions.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(10))]
+        [System.Runtime.InteropServices.DispId(10)]
         public Type GetWrappedType()
         {
             // base.GetType() resolves to object.GetType, so this returns the wrapper class rather
@@ -117,19 +117,19 @@ namespace VallaRel.Data.Objects
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(11))]
+        [System.Runtime.InteropServices.DispId(11)]
         public object Unwrap()
         {
             return this._ObjectContextOptions;
         }
 
-        [System.Runtime.InteropServices.DispId((int)(12))]
+        [System.Runtime.InteropServices.DispId(12)]
         public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ObjectContextOptions);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(13))]
+        [System.Runtime.InteropServices.DispId(13)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(this._ObjectContextOptions);

@@ -66,75 +66,75 @@ namespace VallaRel.Data.Objects
             return null;
         }
 
-        [System.Runtime.InteropServices.DispId((int)(0))]
+        [System.Runtime.InteropServices.DispId(0)]
         public string Name { get { return this._ObjectParameter.Name; } }
 
-        [System.Runtime.InteropServices.DispId((int)(1))]
+        [System.Runtime.InteropServices.DispId(1)]
         public Type ParameterType { get { return this._ObjectParameter.ParameterType; } }
 
         /// <summary>
         /// Value hands back the raw object, while Value_ wraps it for callers that need a
         /// ClrObject; both read and write the same stored value.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(2))]
+        [System.Runtime.InteropServices.DispId(2)]
         public object Value { get { return this._ObjectParameter.Value; } set { this._ObjectParameter.Value = value; } }
 
         /// <summary>
         /// On set, the value is unwrapped so the parameter never holds the ClrObject wrapper
         /// itself.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(3))]
+        [System.Runtime.InteropServices.DispId(3)]
         public ClrObject Value_ { get { return ClrUtils.AsClrObject(this._ObjectParameter.Value); } set { this._ObjectParameter.Value = ClrUtils.UnwrapObject(value); } }
 
-        [System.Runtime.InteropServices.DispId((int)(4))]
+        [System.Runtime.InteropServices.DispId(4)]
         public override string ToString()
         {
             return this._ObjectParameter.ToString();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(5))]
+        [System.Runtime.InteropServices.DispId(5)]
         public override bool Equals(object obj)
         {
             return this._ObjectParameter.Equals(ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(6))]
+        [System.Runtime.InteropServices.DispId(6)]
         public bool Equals(ClrObject obj)
         {
             return this._ObjectParameter.Equals(ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(7))]
+        [System.Runtime.InteropServices.DispId(7)]
         public override int GetHashCode()
         {
             return this._ObjectParameter.GetHashCode();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(8))]
+        [System.Runtime.InteropServices.DispId(8)]
         public VallaRel.Type GetType()
         {
             return this._ObjectParameter.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(9))]
+        [System.Runtime.InteropServices.DispId(9)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(10))]
+        [System.Runtime.InteropServices.DispId(10)]
         public object Unwrap()
         {
             return this._ObjectParameter;
         }
 
-        [System.Runtime.InteropServices.DispId((int)(11))]
+        [System.Runtime.InteropServices.DispId(11)]
         public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ObjectParameter);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(12))]
+        [System.Runtime.InteropServices.DispId(12)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(this._ObjectParameter);

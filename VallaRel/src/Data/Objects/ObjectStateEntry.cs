@@ -47,44 +47,44 @@ namespace VallaRel.Data.Objects
         /// Each read builds a new wrapper through the implicit conversion, so two reads give equal
         /// but separate wrapper objects.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(0))]
+        [System.Runtime.InteropServices.DispId(0)]
         public ObjectStateManager ObjectStateManager { get { return (ObjectStateManager)this._ObjectStateEntry.ObjectStateManager; } }
 
-        [System.Runtime.InteropServices.DispId((int)(1))]
+        [System.Runtime.InteropServices.DispId(1)]
         public Metadata.Edm.EntitySetBase EntitySet { get { return (Metadata.Edm.EntitySetBase)this._ObjectStateEntry.EntitySet; } }
 
-        [System.Runtime.InteropServices.DispId((int)(2))]
+        [System.Runtime.InteropServices.DispId(2)]
         public System.Data.EntityState State { get { return this._ObjectStateEntry.State; } }
 
         /// <summary>
         /// Entity gives the raw tracked object, and Entity_ gives the same object wrapped as a
         /// ClrObject.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(3))]
+        [System.Runtime.InteropServices.DispId(3)]
         public object Entity { get { return this._ObjectStateEntry.Entity; } }
 
-        [System.Runtime.InteropServices.DispId((int)(4))]
+        [System.Runtime.InteropServices.DispId(4)]
         public ClrObject Entity_ { get { return ClrUtils.AsClrObject(this._ObjectStateEntry.Entity); } }
 
-        [System.Runtime.InteropServices.DispId((int)(5))]
+        [System.Runtime.InteropServices.DispId(5)]
         public EntityKey EntityKey { get { return (EntityKey)this._ObjectStateEntry.EntityKey; } }
 
-        [System.Runtime.InteropServices.DispId((int)(6))]
+        [System.Runtime.InteropServices.DispId(6)]
         public bool IsRelationship { get { return this._ObjectStateEntry.IsRelationship; } }
 
-        [System.Runtime.InteropServices.DispId((int)(7))]
+        [System.Runtime.InteropServices.DispId(7)]
         public Data.Common.DbDataRecord OriginalValues { get { return (Data.Common.DbDataRecord)this._ObjectStateEntry.OriginalValues; } }
 
-        [System.Runtime.InteropServices.DispId((int)(8))]
+        [System.Runtime.InteropServices.DispId(8)]
         public CurrentValueRecord CurrentValues { get { return (CurrentValueRecord)this._ObjectStateEntry.CurrentValues; } }
 
-        [System.Runtime.InteropServices.DispId((int)(9))]
+        [System.Runtime.InteropServices.DispId(9)]
         public DataClasses.RelationshipManager RelationshipManager { get { return (DataClasses.RelationshipManager)this._ObjectStateEntry.RelationshipManager; } }
 
         /// <summary>
         /// Returns an updatable record; edits to it change the original values kept in the entry.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(10))]
+        [System.Runtime.InteropServices.DispId(10)]
         public OriginalValueRecord GetUpdatableOriginalValues()
         {
             return (OriginalValueRecord)this._ObjectStateEntry.GetUpdatableOriginalValues();
@@ -94,49 +94,49 @@ namespace VallaRel.Data.Objects
         /// AcceptChanges, Delete, SetModified and ChangeState change the entry's state and can
         /// throw if that state does not allow the call.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(11))]
+        [System.Runtime.InteropServices.DispId(11)]
         public void AcceptChanges()
         {
             this._ObjectStateEntry.AcceptChanges();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(12))]
+        [System.Runtime.InteropServices.DispId(12)]
         public void Delete()
         {
             this._ObjectStateEntry.Delete();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(13))]
+        [System.Runtime.InteropServices.DispId(13)]
         public VallaRel.Collections.Generic.GenericIEnumerable GetModifiedProperties()
         {
             return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(this._ObjectStateEntry.GetModifiedProperties());
         }
 
-        [System.Runtime.InteropServices.DispId((int)(14))]
+        [System.Runtime.InteropServices.DispId(14)]
         public void SetModified()
         {
             this._ObjectStateEntry.SetModified();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(15))]
+        [System.Runtime.InteropServices.DispId(15)]
         public void SetModifiedProperty(string propertyName)
         {
             this._ObjectStateEntry.SetModifiedProperty(propertyName);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(16))]
+        [System.Runtime.InteropServices.DispId(16)]
         public void RejectPropertyChanges(string propertyName)
         {
             this._ObjectStateEntry.RejectPropertyChanges(propertyName);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(17))]
+        [System.Runtime.InteropServices.DispId(17)]
         public bool IsPropertyChanged(string propertyName)
         {
             return this._ObjectStateEntry.IsPropertyChanged(propertyName);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(18))]
+        [System.Runtime.InteropServices.DispId(18)]
         public void ChangeState(System.Data.EntityState state)
         {
             this._ObjectStateEntry.ChangeState(state);
@@ -146,48 +146,48 @@ namespace VallaRel.Data.Objects
         /// Each overload unwraps its argument, so a wrapped entity and a plain entity get the same
         /// treatment.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(19))]
+        [System.Runtime.InteropServices.DispId(19)]
         public void ApplyCurrentValues(object currentEntity)
         {
             this._ObjectStateEntry.ApplyCurrentValues(ClrUtils.UnwrapObject(currentEntity));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(20))]
+        [System.Runtime.InteropServices.DispId(20)]
         public void ApplyCurrentValues(ClrObject currentEntity)
         {
             this._ObjectStateEntry.ApplyCurrentValues(ClrUtils.UnwrapObject(currentEntity));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(21))]
+        [System.Runtime.InteropServices.DispId(21)]
         public void ApplyOriginalValues(object originalEntity)
         {
             this._ObjectStateEntry.ApplyOriginalValues(ClrUtils.UnwrapObject(originalEntity));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(22))]
+        [System.Runtime.InteropServices.DispId(22)]
         public void ApplyOriginalValues(ClrObject originalEntity)
         {
             this._ObjectStateEntry.ApplyOriginalValues(ClrUtils.UnwrapObject(originalEntity));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(23))]
+        [System.Runtime.InteropServices.DispId(23)]
         public override string ToString()
         {
             return this._ObjectStateEntry.ToString();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(24))]
+        [System.Runtime.InteropServices.DispId(24)]
         public override bool Equals(object obj)
         {
             return this._ObjectStateEntry.Equals(ClrUtils.UnwrapObject(obj));
         }
-        [System.Runtime.InteropServices.DispId((int)(25))]
+        [System.Runtime.InteropServices.DispId(25)]
         public bool Equals(ClrObject obj)
         {
             return this._ObjectStateEntry.Equals(ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(26))]
+        [System.Runtime.InteropServices.DispId(26)]
         public override int GetHashCode()
         {
             return this._ObjectStateEntry.GetHashCode();
@@ -197,37 +197,37 @@ namespace VallaRel.Data.Objects
         /// Wraps this same entry as a change tracker, with no copy made, so calls through either
         /// wrapper act on one entry.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(27))]
+        [System.Runtime.InteropServices.DispId(27)]
         public DataClasses.IEntityChangeTracker AsIEntityChangeTracker()
         {
             return ClrUtils.Wrap<DataClasses.IEntityChangeTracker>(this._ObjectStateEntry);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(28))]
+        [System.Runtime.InteropServices.DispId(28)]
         public VallaRel.Type GetType()
         {
             return this._ObjectStateEntry.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(29))]
+        [System.Runtime.InteropServices.DispId(29)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(30))]
+        [System.Runtime.InteropServices.DispId(30)]
         public object Unwrap()
         {
             return this._ObjectStateEntry;
         }
 
-        [System.Runtime.InteropServices.DispId((int)(31))]
+        [System.Runtime.InteropServices.DispId(31)]
         public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ObjectStateEntry);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(32))]
+        [System.Runtime.InteropServices.DispId(32)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(this._ObjectStateEntry);

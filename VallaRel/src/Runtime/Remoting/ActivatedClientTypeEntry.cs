@@ -79,7 +79,7 @@ namespace VallaRel.Runtime.Remoting
 			}
 			return (ClrObject)null;
 		}
-		[DispId((int)0)]
+		[DispId(0)]
 		public String ApplicationUrl
 		{
 			get
@@ -87,7 +87,7 @@ namespace VallaRel.Runtime.Remoting
 				return _ActivatedClientTypeEntry.ApplicationUrl;
 			}
 		}
-		[DispId((int)1)]
+		[DispId(1)]
 		public Type ObjectType
 		{
 			get
@@ -95,7 +95,7 @@ namespace VallaRel.Runtime.Remoting
 				return (Type)_ActivatedClientTypeEntry.ObjectType;
 			}
 		}
-		[DispId((int)2)]
+		[DispId(2)]
 		public VallaRel.Runtime.Remoting.Contexts.IContextAttributeArray ContextAttributes
 		{
 			get
@@ -109,7 +109,7 @@ namespace VallaRel.Runtime.Remoting
 				_ActivatedClientTypeEntry.ContextAttributes = (System.Runtime.Remoting.Contexts.IContextAttribute[])value;
 			}
 		}
-		[DispId((int)3)]
+		[DispId(3)]
 		public String TypeName
 		{
 			get
@@ -121,7 +121,7 @@ namespace VallaRel.Runtime.Remoting
 				_ActivatedClientTypeEntry.TypeName = value;
 			}
 		}
-		[DispId((int)4)]
+		[DispId(4)]
 		public String AssemblyName
 		{
 			get
@@ -133,24 +133,24 @@ namespace VallaRel.Runtime.Remoting
 				_ActivatedClientTypeEntry.AssemblyName = value;
 			}
 		}
-		[DispId((int)5)]
+		[DispId(5)]
 		public override String ToString()
 		{
 			return _ActivatedClientTypeEntry.ToString();
 		}
-		[DispId((int)6)]
+		[DispId(6)]
 		public override Boolean Equals(Object obj)
 		{
 			// Unwrapping lets a wrapper and its raw entry compare equal, consistent with the
 			// forwarded hash code.
 			return _ActivatedClientTypeEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
-		[DispId((int)7)]
+		[DispId(7)]
 		public Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _ActivatedClientTypeEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
-		[DispId((int)8)]
+		[DispId(8)]
 		public override int GetHashCode()
 		{
 			return _ActivatedClientTypeEntry.GetHashCode();
@@ -159,34 +159,34 @@ namespace VallaRel.Runtime.Remoting
 		/// Dispatch ids follow declaration order; changing that order breaks clients that call by
 		/// id.
 		/// </summary>
-		[DispId((int)9)]
+		[DispId(9)]
 		public VallaRel.Runtime.Remoting.TypeEntry AsTypeEntry()
 		{
 			// Wraps the same underlying entry as its base form, so changes through either wrapper
 			// affect both.
 			return VallaRel.Common.ClrUtils.Wrap<TypeEntry>(_ActivatedClientTypeEntry);
 		}
-		[DispId((int)10)]
+		[DispId(10)]
 		public new Type GetType()
 		{
 			return (Type)_ActivatedClientTypeEntry.GetType();
 		}
-		[DispId((int)11)]
+		[DispId(11)]
 		public Type GetWrappedType()
 		{
 			return (Type)base.GetType();
 		}
-		[DispId((int)12)]
+		[DispId(12)]
 		public object Unwrap()
 		{
 			return _ActivatedClientTypeEntry;
 		}
-		[DispId((int)13)]
+		[DispId(13)]
 		public IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ActivatedClientTypeEntry);
 		}
-		[DispId((int)14)]
+		[DispId(14)]
 		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_ActivatedClientTypeEntry);

@@ -56,7 +56,7 @@ namespace VallaRel.Runtime.Remoting
 			}
 			return (ClrObject)null;
 		}
-		[DispId((int)0)]
+		[DispId(0)]
 		public String TypeName
 		{
 			get
@@ -68,7 +68,7 @@ namespace VallaRel.Runtime.Remoting
 				_TypeEntry.TypeName = value;
 			}
 		}
-		[DispId((int)1)]
+		[DispId(1)]
 		public String AssemblyName
 		{
 			get
@@ -80,48 +80,48 @@ namespace VallaRel.Runtime.Remoting
 				_TypeEntry.AssemblyName = value;
 			}
 		}
-		[DispId((int)2)]
+		[DispId(2)]
 		public override String ToString()
 		{
 			return _TypeEntry.ToString();
 		}
-		[DispId((int)3)]
+		[DispId(3)]
 		public override Boolean Equals(Object obj)
 		{
 			// Unwrapping before comparing keeps equality consistent with the forwarded hash code.
 			return _TypeEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
-		[DispId((int)4)]
+		[DispId(4)]
 		public Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _TypeEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
-		[DispId((int)5)]
+		[DispId(5)]
 		public override int GetHashCode()
 		{
 			return _TypeEntry.GetHashCode();
 		}
-		[DispId((int)6)]
+		[DispId(6)]
 		public new Type GetType()
 		{
 			return (Type)_TypeEntry.GetType();
 		}
-		[DispId((int)7)]
+		[DispId(7)]
 		public Type GetWrappedType()
 		{
 			return (Type)base.GetType();
 		}
-		[DispId((int)8)]
+		[DispId(8)]
 		public object Unwrap()
 		{
 			return _TypeEntry;
 		}
-		[DispId((int)9)]
+		[DispId(9)]
 		public IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_TypeEntry);
 		}
-		[DispId((int)10)]
+		[DispId(10)]
 		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TypeEntry);

@@ -49,7 +49,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             return (clientRuntimeCompatBase == null) ? null : ClrUtils.AsClrObject(clientRuntimeCompatBase._ClientRuntimeCompatBase);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public override string ToString()
         {
             return _ClientRuntimeCompatBase.ToString();
@@ -59,21 +59,21 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// Equality and hashing compare the wrapped objects, so two wrappers around one runtime are
         /// equal and hash alike.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public override bool Equals(object obj)
         {
             return _ClientRuntimeCompatBase.Equals(
                 ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public bool Equals(ClrObject obj)
         {
             return _ClientRuntimeCompatBase.Equals(
                 ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public override int GetHashCode()
         {
             return _ClientRuntimeCompatBase.GetHashCode();
@@ -83,19 +83,19 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// Hides object.GetType so the host sees the wrapped type; GetWrappedType is the only way
         /// to get this wrapper's own type.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public new Type GetType() { return _ClientRuntimeCompatBase.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public Type GetWrappedType() { return base.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public object Unwrap() { return _ClientRuntimeCompatBase; }
 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_ClientRuntimeCompatBase); }
 
-        [System.Runtime.InteropServices.DispId((int)8)]
+        [System.Runtime.InteropServices.DispId(8)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_ClientRuntimeCompatBase); }
     }
 }

@@ -61,13 +61,13 @@ namespace VallaRel.ServiceModel.Dispatcher
             return (endpointAddressMessageFilter == null) ? null : ClrUtils.AsClrObject(endpointAddressMessageFilter._EndpointAddressMessageFilter);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public EndpointAddress Address { get { return _EndpointAddressMessageFilter.Address; } }
 
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public bool IncludeHostNameInComparison { get { return _EndpointAddressMessageFilter.IncludeHostNameInComparison; } }
 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public bool Match(VallaRel.ServiceModel.Channels.MessageBuffer messageBuffer)
         {
             // The cast to MessageFilter calls the base Match overloads the host can reach by
@@ -75,13 +75,13 @@ namespace VallaRel.ServiceModel.Dispatcher
             return ((System.ServiceModel.Dispatcher.MessageFilter)_EndpointAddressMessageFilter).Match(messageBuffer);
         }
 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public bool Match(VallaRel.ServiceModel.Channels.Message message)
         {
             return ((System.ServiceModel.Dispatcher.MessageFilter)_EndpointAddressMessageFilter).Match(message);
         }
 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public override string ToString()
         {
             return _EndpointAddressMessageFilter.ToString();
@@ -91,46 +91,46 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// Equality and hashing go by the wrapped filter, so two wrappers around one filter are
         /// equal.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public override bool Equals(object obj)
         {
             return _EndpointAddressMessageFilter.Equals(
                 ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public bool Equals(ClrObject obj)
         {
             return _EndpointAddressMessageFilter.Equals(
                 ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public override int GetHashCode()
         {
             return _EndpointAddressMessageFilter.GetHashCode();
         }
 
-        [System.Runtime.InteropServices.DispId((int)8)]
+        [System.Runtime.InteropServices.DispId(8)]
         public MessageFilter AsMessageFilter()
         {
             // Returns the same filter typed as its base, for APIs that take any MessageFilter.
             return ClrUtils.Wrap<MessageFilter>(_EndpointAddressMessageFilter);
         }
 
-        [System.Runtime.InteropServices.DispId((int)9)]
+        [System.Runtime.InteropServices.DispId(9)]
         public new Type GetType() { return _EndpointAddressMessageFilter.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)10)]
+        [System.Runtime.InteropServices.DispId(10)]
         public Type GetWrappedType() { return base.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)11)]
+        [System.Runtime.InteropServices.DispId(11)]
         public object Unwrap() { return _EndpointAddressMessageFilter; }
 
-        [System.Runtime.InteropServices.DispId((int)12)]
+        [System.Runtime.InteropServices.DispId(12)]
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_EndpointAddressMessageFilter); }
 
-        [System.Runtime.InteropServices.DispId((int)13)]
+        [System.Runtime.InteropServices.DispId(13)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_EndpointAddressMessageFilter); }
     }
 }

@@ -36,14 +36,14 @@ namespace VallaRel.ServiceModel.Dispatcher
 
         internal System.ServiceModel.Dispatcher.IClientOperationSelector AsObject { get { return _IClientOperationSelector; } }
 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public bool AreParametersRequiredForSelection { get { return _IClientOperationSelector.AreParametersRequiredForSelection; } }
 
         /// <summary>
         /// Passes method and parameters through as given, depending on conversions to the WCF
         /// MethodBase and object[] types.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public string SelectOperation(VallaRel.Reflection.MethodBase method, ObjectArray parameters)
         {
             return _IClientOperationSelector.SelectOperation(method, parameters);
@@ -53,19 +53,19 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// Returns the wrapped selector's runtime type, not this wrapper's; use GetWrappedType for
         /// the wrapper.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public new Type GetType() { return _IClientOperationSelector.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public Type GetWrappedType() { return base.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public object Unwrap() { return _IClientOperationSelector; }
 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_IClientOperationSelector); }
 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IClientOperationSelector); }
     }
 }

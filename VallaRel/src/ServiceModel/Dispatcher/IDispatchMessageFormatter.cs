@@ -36,7 +36,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// The formatter fills the parameters array in place, so the host must pass an array
         /// already sized for the operation's inputs.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public void DeserializeRequest(VallaRel.ServiceModel.Channels.Message message, ObjectArray parameters)
         {
             _IDispatchMessageFormatter.DeserializeRequest(message, parameters);
@@ -46,7 +46,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// The result is unwrapped first, so a ClrObject or a plain value both reach the formatter
         /// as the underlying object.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public VallaRel.ServiceModel.Channels.Message SerializeReply(VallaRel.ServiceModel.Channels.MessageVersion messageVersion, ObjectArray parameters, object result)
         {
             return (VallaRel.ServiceModel.Channels.Message)_IDispatchMessageFormatter.SerializeReply(messageVersion, parameters, ClrUtils.UnwrapObject(result));
@@ -56,25 +56,25 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// Overload for a ClrObject result; it behaves like the object overload but gives COM a
         /// typed entry point.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public VallaRel.ServiceModel.Channels.Message SerializeReply(VallaRel.ServiceModel.Channels.MessageVersion messageVersion, ObjectArray parameters, ClrObject result)
         {
             return (VallaRel.ServiceModel.Channels.Message)_IDispatchMessageFormatter.SerializeReply(messageVersion, parameters, ClrUtils.UnwrapObject(result));
         }
 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public new Type GetType() { return _IDispatchMessageFormatter.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public Type GetWrappedType() { return base.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public object Unwrap() { return _IDispatchMessageFormatter; }
 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_IDispatchMessageFormatter); }
 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IDispatchMessageFormatter); }
     }
 }

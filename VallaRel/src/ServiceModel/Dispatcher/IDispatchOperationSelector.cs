@@ -31,7 +31,7 @@ namespace VallaRel.ServiceModel.Dispatcher
 
         internal System.ServiceModel.Dispatcher.IDispatchOperationSelector AsObject { get { return _IDispatchOperationSelector; } }
 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public string SelectOperation(ref VallaRel.ServiceModel.Channels.Message message)
         {
             // A by-ref argument must keep its exact type, so the message goes through a local of
@@ -47,19 +47,19 @@ namespace VallaRel.ServiceModel.Dispatcher
             return outObject;
         }
 
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public new Type GetType() { return _IDispatchOperationSelector.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public Type GetWrappedType() { return base.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public object Unwrap() { return _IDispatchOperationSelector; }
 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_IDispatchOperationSelector); }
 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IDispatchOperationSelector); }
     }
 }

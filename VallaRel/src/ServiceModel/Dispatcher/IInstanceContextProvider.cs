@@ -32,7 +32,7 @@ namespace VallaRel.ServiceModel.Dispatcher
 
         internal System.ServiceModel.Dispatcher.IInstanceContextProvider AsObject { get { return _IInstanceContextProvider; } }
 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public InstanceContext GetExistingInstanceContext(VallaRel.ServiceModel.Channels.Message message, IContextChannel channel)
         {
             // The channel is unwrapped to the WCF IContextChannel; a null result from the provider
@@ -40,7 +40,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             return (InstanceContext)_IInstanceContextProvider.GetExistingInstanceContext(message, ClrUtils.UnWrap<System.ServiceModel.IContextChannel>(channel));
         }
 
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public void InitializeInstanceContext(InstanceContext instanceContext, VallaRel.ServiceModel.Channels.Message message, IContextChannel channel)
         {
             // Called by WCF only for a newly created context, to set it up before the first
@@ -48,13 +48,13 @@ namespace VallaRel.ServiceModel.Dispatcher
             _IInstanceContextProvider.InitializeInstanceContext(instanceContext, message, ClrUtils.UnWrap<System.ServiceModel.IContextChannel>(channel));
         }
 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public bool IsIdle(InstanceContext instanceContext)
         {
             return _IInstanceContextProvider.IsIdle(instanceContext);
         }
 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public void NotifyIdle(InstanceContextIdleCallback callback, InstanceContext instanceContext)
         {
             // The host callback is adapted to the WCF delegate, and the context is converted to
@@ -62,19 +62,19 @@ namespace VallaRel.ServiceModel.Dispatcher
             _IInstanceContextProvider.NotifyIdle(new System.ServiceModel.Dispatcher.InstanceContextIdleCallback(delegate(System.ServiceModel.InstanceContext instanceContext_) { callback.Invoke((InstanceContext)instanceContext_); }), instanceContext);
         }
 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public new Type GetType() { return _IInstanceContextProvider.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public Type GetWrappedType() { return base.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public object Unwrap() { return _IInstanceContextProvider; }
 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_IInstanceContextProvider); }
 
-        [System.Runtime.InteropServices.DispId((int)8)]
+        [System.Runtime.InteropServices.DispId(8)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IInstanceContextProvider); }
     }
 }

@@ -32,13 +32,13 @@ namespace VallaRel.ServiceModel.Dispatcher
 
         internal System.ServiceModel.Dispatcher.IInstanceProvider AsObject { get { return _IInstanceProvider; } }
 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public object GetInstance(InstanceContext instanceContext)
         {
             return _IInstanceProvider.GetInstance(instanceContext);
         }
 
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public ClrObject GetInstance_(InstanceContext instanceContext)
         {
             // Wrapping the service instance as a ClrObject lets the host hold it and hand it back
@@ -46,19 +46,19 @@ namespace VallaRel.ServiceModel.Dispatcher
             return ClrUtils.AsClrObject(_IInstanceProvider.GetInstance(instanceContext));
         }
 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public object GetInstance(InstanceContext instanceContext, VallaRel.ServiceModel.Channels.Message message)
         {
             return _IInstanceProvider.GetInstance(instanceContext, message);
         }
 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public ClrObject GetInstance_(InstanceContext instanceContext, VallaRel.ServiceModel.Channels.Message message)
         {
             return ClrUtils.AsClrObject(_IInstanceProvider.GetInstance(instanceContext, message));
         }
 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public void ReleaseInstance(InstanceContext instanceContext, object instance)
         {
             // The instance is unwrapped so WCF gets the same object GetInstance returned,
@@ -66,25 +66,25 @@ namespace VallaRel.ServiceModel.Dispatcher
             _IInstanceProvider.ReleaseInstance(instanceContext, ClrUtils.UnwrapObject(instance));
         }
 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public void ReleaseInstance(InstanceContext instanceContext, ClrObject instance)
         {
             _IInstanceProvider.ReleaseInstance(instanceContext, ClrUtils.UnwrapObject(instance));
         }
 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public new Type GetType() { return _IInstanceProvider.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public Type GetWrappedType() { return base.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)8)]
+        [System.Runtime.InteropServices.DispId(8)]
         public object Unwrap() { return _IInstanceProvider; }
 
-        [System.Runtime.InteropServices.DispId((int)9)]
+        [System.Runtime.InteropServices.DispId(9)]
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_IInstanceProvider); }
 
-        [System.Runtime.InteropServices.DispId((int)10)]
+        [System.Runtime.InteropServices.DispId(10)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IInstanceProvider); }
     }
 }

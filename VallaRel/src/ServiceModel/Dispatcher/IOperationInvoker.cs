@@ -32,10 +32,10 @@ namespace VallaRel.ServiceModel.Dispatcher
 
         internal System.ServiceModel.Dispatcher.IOperationInvoker AsObject { get { return _IOperationInvoker; } }
 
-        [System.Runtime.InteropServices.DispId((int)0)]
+        [System.Runtime.InteropServices.DispId(0)]
         public bool IsSynchronous { get { return _IOperationInvoker.IsSynchronous; } }
 
-        [System.Runtime.InteropServices.DispId((int)1)]
+        [System.Runtime.InteropServices.DispId(1)]
         public ObjectArray AllocateInputs()
         {
             // The array from AllocateInputs is sized to the operation's inputs and must be passed
@@ -45,7 +45,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             return objectArray;
         }
 
-        [System.Runtime.InteropServices.DispId((int)2)]
+        [System.Runtime.InteropServices.DispId(2)]
         public object Invoke(object instance, ObjectArray inputs, out ObjectArray outputs)
         {
             // Out parameters must be assigned before the call; the defaults are overwritten once
@@ -63,7 +63,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             return outObject;
         }
 
-        [System.Runtime.InteropServices.DispId((int)3)]
+        [System.Runtime.InteropServices.DispId(3)]
         public ClrObject Invoke(ClrObject instance, ObjectArray inputs, out ObjectArray outputs)
         {
             object[] localOutputs;
@@ -76,7 +76,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             return outObject;
         }
 
-        [System.Runtime.InteropServices.DispId((int)4)]
+        [System.Runtime.InteropServices.DispId(4)]
         public IAsyncResult InvokeBegin(object instance, ObjectArray inputs, AsyncCallback callback, object state)
         {
             // The callback is adapted so the host sees a wrapped IAsyncResult; a null callback
@@ -84,13 +84,13 @@ namespace VallaRel.ServiceModel.Dispatcher
             return ClrUtils.Wrap<IAsyncResult>(_IOperationInvoker.InvokeBegin(ClrUtils.UnwrapObject(instance), inputs, new System.AsyncCallback(delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
-        [System.Runtime.InteropServices.DispId((int)5)]
+        [System.Runtime.InteropServices.DispId(5)]
         public IAsyncResult InvokeBegin(ClrObject instance, ObjectArray inputs, AsyncCallback callback, ClrObject state)
         {
             return ClrUtils.Wrap<IAsyncResult>(_IOperationInvoker.InvokeBegin(ClrUtils.UnwrapObject(instance), inputs, new System.AsyncCallback(delegate(System.IAsyncResult ar) { callback?.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), ClrUtils.UnwrapObject(state)));
         }
 
-        [System.Runtime.InteropServices.DispId((int)6)]
+        [System.Runtime.InteropServices.DispId(6)]
         public object InvokeEnd(object instance, out ObjectArray outputs, IAsyncResult result)
         {
             outputs = ClrUtils.GetDefault<ObjectArray>();
@@ -106,7 +106,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             return outObject;
         }
 
-        [System.Runtime.InteropServices.DispId((int)7)]
+        [System.Runtime.InteropServices.DispId(7)]
         public ClrObject InvokeEnd(ClrObject instance, out ObjectArray outputs, IAsyncResult result)
         {
             object[] localOutputs;
@@ -118,19 +118,19 @@ namespace VallaRel.ServiceModel.Dispatcher
             return outObject;
         }
 
-        [System.Runtime.InteropServices.DispId((int)8)]
+        [System.Runtime.InteropServices.DispId(8)]
         public new Type GetType() { return _IOperationInvoker.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)9)]
+        [System.Runtime.InteropServices.DispId(9)]
         public Type GetWrappedType() { return base.GetType(); }
 
-        [System.Runtime.InteropServices.DispId((int)10)]
+        [System.Runtime.InteropServices.DispId(10)]
         public object Unwrap() { return _IOperationInvoker; }
 
-        [System.Runtime.InteropServices.DispId((int)11)]
+        [System.Runtime.InteropServices.DispId(11)]
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_IOperationInvoker); }
 
-        [System.Runtime.InteropServices.DispId((int)12)]
+        [System.Runtime.InteropServices.DispId(12)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IOperationInvoker); }
     }
 }

@@ -16,21 +16,21 @@ namespace VallaRel.Windows.Controls
  /// host calls by number. Inserting, removing or reordering a method shifts every later number, so
  /// new entry points go at the end.
  /// </summary>
- [DispId((int)(218))] 
+ [DispId(218)] 
  public  void Add_PreviewMouseLeftButtonUp(IntPtr DelphiObject,Delegate ADelegate)
        {
             // The event name string is the key passed to both registration and unregistration, so
             // Add and Remove for one event must use the same spelling.
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonUp", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(219))] 
+ [DispId(219)] 
  public  void Remove_PreviewMouseLeftButtonUp(Delegate ADelegate)
        {
             // Unregistration gets no host object, only the event name, the control and the
             // delegate, so the delegate alone identifies what to detach.
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonUp", _Control, ADelegate);
        }
- [DispId((int)(220))] 
+ [DispId(220)] 
  public  void Add_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
        {
        // A null handler attaches nothing and does not throw.
@@ -47,7 +47,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(221))] 
+ [DispId(221)] 
  public  void Remove_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
        {
        // A null handler leaves the control's handlers untouched.
@@ -64,14 +64,14 @@ namespace VallaRel.Windows.Controls
  /// This overload ties a native function pointer to a host object, where the other overload takes a
  /// managed delegate. Both go through the same registry under the same event name.
  /// </summary>
- [DispId((int)(222))] 
+ [DispId(222)] 
  public  void Add_MouseLeftButtonUp(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             // The host object is registered together with the pointer, so the host must keep that
             // object alive while the pointer stays registered.
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonUp", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(223))] 
+ [DispId(223)] 
  public  void Remove_MouseLeftButtonUp(IntPtr FunctionPointer)
        {
             // Removal takes only the pointer, so the same pointer value has to be passed as was
@@ -82,12 +82,12 @@ namespace VallaRel.Windows.Controls
  /// This variant shares the event name with the function pointer variant, so callbacks added either
  /// way are kept under one key.
  /// </summary>
- [DispId((int)(224))] 
+ [DispId(224)] 
  public  void Add_MouseLeftButtonUp(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonUp", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(225))] 
+ [DispId(225)] 
  public  void Remove_MouseLeftButtonUp(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonUp", _Control, ADelegate);
@@ -96,7 +96,7 @@ namespace VallaRel.Windows.Controls
  /// Every event here gets the same six entry points, in the same order: add and remove a typed
  /// handler, add and remove a function pointer, then add and remove a delegate.
  /// </summary>
- [DispId((int)(226))] 
+ [DispId(226)] 
  public  void Add_PreviewMouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
        {
        if (Event !=null)
@@ -110,7 +110,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(227))] 
+ [DispId(227)] 
  public  void Remove_PreviewMouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
        {
        if (Event!=null)
@@ -122,27 +122,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(228))] 
+ [DispId(228)] 
  public  void Add_PreviewMouseRightButtonDown(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonDown", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(229))] 
+ [DispId(229)] 
  public  void Remove_PreviewMouseRightButtonDown(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonDown", _Control, FunctionPointer);
        }
- [DispId((int)(230))] 
+ [DispId(230)] 
  public  void Add_PreviewMouseRightButtonDown(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonDown", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(231))] 
+ [DispId(231)] 
  public  void Remove_PreviewMouseRightButtonDown(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonDown", _Control, ADelegate);
        }
- [DispId((int)(232))] 
+ [DispId(232)] 
  public  void Add_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
        {
        if (Event !=null)
@@ -154,7 +154,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(233))] 
+ [DispId(233)] 
  public  void Remove_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
        {
        if (Event!=null)
@@ -166,27 +166,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(234))] 
+ [DispId(234)] 
  public  void Add_MouseRightButtonDown(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonDown", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(235))] 
+ [DispId(235)] 
  public  void Remove_MouseRightButtonDown(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonDown", _Control, FunctionPointer);
        }
- [DispId((int)(236))] 
+ [DispId(236)] 
  public  void Add_MouseRightButtonDown(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonDown", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(237))] 
+ [DispId(237)] 
  public  void Remove_MouseRightButtonDown(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonDown", _Control, ADelegate);
        }
- [DispId((int)(238))] 
+ [DispId(238)] 
  public  void Add_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
        {
        if (Event !=null)
@@ -198,7 +198,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(239))] 
+ [DispId(239)] 
  public  void Remove_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
        {
        if (Event!=null)
@@ -210,27 +210,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(240))] 
+ [DispId(240)] 
  public  void Add_PreviewMouseRightButtonUp(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonUp", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(241))] 
+ [DispId(241)] 
  public  void Remove_PreviewMouseRightButtonUp(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonUp", _Control, FunctionPointer);
        }
- [DispId((int)(242))] 
+ [DispId(242)] 
  public  void Add_PreviewMouseRightButtonUp(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonUp", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(243))] 
+ [DispId(243)] 
  public  void Remove_PreviewMouseRightButtonUp(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonUp", _Control, ADelegate);
        }
- [DispId((int)(244))] 
+ [DispId(244)] 
  public  void Add_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
        {
        if (Event !=null)
@@ -242,7 +242,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(245))] 
+ [DispId(245)] 
  public  void Remove_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
        {
        if (Event!=null)
@@ -254,22 +254,22 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(246))] 
+ [DispId(246)] 
  public  void Add_MouseRightButtonUp(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonUp", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(247))] 
+ [DispId(247)] 
  public  void Remove_MouseRightButtonUp(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonUp", _Control, FunctionPointer);
        }
- [DispId((int)(248))] 
+ [DispId(248)] 
  public  void Add_MouseRightButtonUp(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonUp", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(249))] 
+ [DispId(249)] 
  public  void Remove_MouseRightButtonUp(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonUp", _Control, ADelegate);
@@ -278,7 +278,7 @@ namespace VallaRel.Windows.Controls
  /// Move, enter, leave and capture events all use the MouseEventHandler_Input pair of types. The
  /// button events use MouseButtonEventHandler and the wheel events use MouseWheelEventHandler.
  /// </summary>
- [DispId((int)(250))] 
+ [DispId(250)] 
  public  void Add_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
        {
        if (Event !=null)
@@ -292,7 +292,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(251))] 
+ [DispId(251)] 
  public  void Remove_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
        {
        if (Event!=null)
@@ -304,27 +304,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(252))] 
+ [DispId(252)] 
  public  void Add_PreviewMouseMove(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseMove", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(253))] 
+ [DispId(253)] 
  public  void Remove_PreviewMouseMove(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseMove", _Control, FunctionPointer);
        }
- [DispId((int)(254))] 
+ [DispId(254)] 
  public  void Add_PreviewMouseMove(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseMove", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(255))] 
+ [DispId(255)] 
  public  void Remove_PreviewMouseMove(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseMove", _Control, ADelegate);
        }
- [DispId((int)(256))] 
+ [DispId(256)] 
  public  void Add_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
        {
        if (Event !=null)
@@ -336,7 +336,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(257))] 
+ [DispId(257)] 
  public  void Remove_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
        {
        if (Event!=null)
@@ -348,27 +348,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(258))] 
+ [DispId(258)] 
  public  void Add_MouseMove(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(259))] 
+ [DispId(259)] 
  public  void Remove_MouseMove(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _Control, FunctionPointer);
        }
- [DispId((int)(260))] 
+ [DispId(260)] 
  public  void Add_MouseMove(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(261))] 
+ [DispId(261)] 
  public  void Remove_MouseMove(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _Control, ADelegate);
        }
- [DispId((int)(262))] 
+ [DispId(262)] 
  public  void Add_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event) // Add
        {
        if (Event !=null)
@@ -382,7 +382,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(263))] 
+ [DispId(263)] 
  public  void Remove_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
        {
        if (Event!=null)
@@ -394,27 +394,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(264))] 
+ [DispId(264)] 
  public  void Add_PreviewMouseWheel(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseWheel", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(265))] 
+ [DispId(265)] 
  public  void Remove_PreviewMouseWheel(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseWheel", _Control, FunctionPointer);
        }
- [DispId((int)(266))] 
+ [DispId(266)] 
  public  void Add_PreviewMouseWheel(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseWheel", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(267))] 
+ [DispId(267)] 
  public  void Remove_PreviewMouseWheel(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseWheel", _Control, ADelegate);
        }
- [DispId((int)(268))] 
+ [DispId(268)] 
  public  void Add_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event) // Add
        {
        if (Event !=null)
@@ -426,7 +426,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(269))] 
+ [DispId(269)] 
  public  void Remove_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
        {
        if (Event!=null)
@@ -438,27 +438,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(270))] 
+ [DispId(270)] 
  public  void Add_MouseWheel(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(271))] 
+ [DispId(271)] 
  public  void Remove_MouseWheel(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _Control, FunctionPointer);
        }
- [DispId((int)(272))] 
+ [DispId(272)] 
  public  void Add_MouseWheel(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(273))] 
+ [DispId(273)] 
  public  void Remove_MouseWheel(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _Control, ADelegate);
        }
- [DispId((int)(274))] 
+ [DispId(274)] 
  public  void Add_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
        {
        if (Event !=null)
@@ -472,7 +472,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(275))] 
+ [DispId(275)] 
  public  void Remove_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event)
        {
        if (Event!=null)
@@ -484,27 +484,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(276))] 
+ [DispId(276)] 
  public  void Add_MouseEnter(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(277))] 
+ [DispId(277)] 
  public  void Remove_MouseEnter(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _Control, FunctionPointer);
        }
- [DispId((int)(278))] 
+ [DispId(278)] 
  public  void Add_MouseEnter(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(279))] 
+ [DispId(279)] 
  public  void Remove_MouseEnter(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _Control, ADelegate);
        }
- [DispId((int)(280))] 
+ [DispId(280)] 
  public  void Add_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
        {
        if (Event !=null)
@@ -516,7 +516,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(281))] 
+ [DispId(281)] 
  public  void Remove_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event)
        {
        if (Event!=null)
@@ -528,27 +528,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(282))] 
+ [DispId(282)] 
  public  void Add_MouseLeave(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(283))] 
+ [DispId(283)] 
  public  void Remove_MouseLeave(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _Control, FunctionPointer);
        }
- [DispId((int)(284))] 
+ [DispId(284)] 
  public  void Add_MouseLeave(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(285))] 
+ [DispId(285)] 
  public  void Remove_MouseLeave(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _Control, ADelegate);
        }
- [DispId((int)(286))] 
+ [DispId(286)] 
  public  void Add_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
        {
        if (Event !=null)
@@ -562,7 +562,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(287))] 
+ [DispId(287)] 
  public  void Remove_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
        {
        if (Event!=null)
@@ -574,27 +574,27 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(288))] 
+ [DispId(288)] 
  public  void Add_GotMouseCapture(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("GotMouseCapture", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(289))] 
+ [DispId(289)] 
  public  void Remove_GotMouseCapture(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotMouseCapture", _Control, FunctionPointer);
        }
- [DispId((int)(290))] 
+ [DispId(290)] 
  public  void Add_GotMouseCapture(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("GotMouseCapture", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(291))] 
+ [DispId(291)] 
  public  void Remove_GotMouseCapture(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotMouseCapture", _Control, ADelegate);
        }
- [DispId((int)(292))] 
+ [DispId(292)] 
  public  void Add_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
        {
        if (Event !=null)
@@ -606,7 +606,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(293))] 
+ [DispId(293)] 
  public  void Remove_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
        {
        if (Event!=null)
@@ -618,22 +618,22 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(294))] 
+ [DispId(294)] 
  public  void Add_LostMouseCapture(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("LostMouseCapture", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(295))] 
+ [DispId(295)] 
  public  void Remove_LostMouseCapture(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostMouseCapture", _Control, FunctionPointer);
        }
- [DispId((int)(296))] 
+ [DispId(296)] 
  public  void Add_LostMouseCapture(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("LostMouseCapture", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(297))] 
+ [DispId(297)] 
  public  void Remove_LostMouseCapture(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostMouseCapture", _Control, ADelegate);
@@ -642,7 +642,7 @@ namespace VallaRel.Windows.Controls
  /// A QueryCursor handler may set the cursor on the event arguments. The cast passes that same
  /// argument object on, so the host works on the event it was given.
  /// </summary>
- [DispId((int)(298))] 
+ [DispId(298)] 
  public  void Add_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event) // Add
        {
        if (Event !=null)
@@ -656,7 +656,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(299))] 
+ [DispId(299)] 
  public  void Remove_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event)
        {
        if (Event!=null)
@@ -668,22 +668,22 @@ namespace VallaRel.Windows.Controls
              }));   
           }
        }
- [DispId((int)(300))] 
+ [DispId(300)] 
  public  void Add_QueryCursor(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("QueryCursor", _Control,DelphiObject, FunctionPointer);
        }
- [DispId((int)(301))] 
+ [DispId(301)] 
  public  void Remove_QueryCursor(IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryCursor", _Control, FunctionPointer);
        }
- [DispId((int)(302))] 
+ [DispId(302)] 
  public  void Add_QueryCursor(IntPtr DelphiObject,Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("QueryCursor", _Control,DelphiObject, ADelegate);
        }
- [DispId((int)(303))] 
+ [DispId(303)] 
  public  void Remove_QueryCursor(Delegate ADelegate)
        {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryCursor", _Control, ADelegate);
@@ -691,7 +691,7 @@ namespace VallaRel.Windows.Controls
  /// <summary>
  /// Stylus events have a handler type of their own, separate from the mouse handlers.
  /// </summary>
- [DispId((int)(304))] 
+ [DispId(304)] 
  public  void Add_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event) // Add
        {
        if (Event !=null)
@@ -703,7 +703,7 @@ namespace VallaRel.Windows.Controls
             }));   
           }
        }
- [DispId((int)(305))] 
+ [DispId(305)] 
  public  void Remove_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
        {
        if (Event!=null)
@@ -719,7 +719,7 @@ namespace VallaRel.Windows.Controls
  /// This file ends at dispatch number 306 with the function pointer add for PreviewStylusDown, so
  /// the next free number is 307.
  /// </summary>
- [DispId((int)(306))] 
+ [DispId(306)] 
  public  void Add_PreviewStylusDown(IntPtr DelphiObject,IntPtr FunctionPointer)
        {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewStylusDown", _Control,DelphiObject, FunctionPointer);

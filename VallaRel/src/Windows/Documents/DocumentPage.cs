@@ -52,7 +52,7 @@ namespace VallaRel.Windows.Documents
             return documentPage != null ? Common.ClrUtils.AsClrObject(documentPage._DocumentPage) : null;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x0)]
+        [System.Runtime.InteropServices.DispId(0x0)]
         public VallaRel.Windows.Media.Visual Visual
         {
             get
@@ -61,7 +61,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x1)]
+        [System.Runtime.InteropServices.DispId(0x1)]
         public VallaRel.Windows.Size Size
         {
             get
@@ -70,7 +70,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x2)]
+        [System.Runtime.InteropServices.DispId(0x2)]
         public Rect BleedBox
         {
             get
@@ -79,7 +79,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x3)]
+        [System.Runtime.InteropServices.DispId(0x3)]
         public Rect ContentBox
         {
             get
@@ -88,7 +88,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x4)]
+        [System.Runtime.InteropServices.DispId(0x4)]
         public void Add_PageDestroyed(EventHandler Event)
         {
             // A null handler is ignored rather than subscribed.
@@ -96,7 +96,7 @@ namespace VallaRel.Windows.Documents
                 _DocumentPage.PageDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PageDestroyed", _DocumentPage, Event, new System.EventHandler((sender, e) => { Event(sender, e); }));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x5)]
+        [System.Runtime.InteropServices.DispId(0x5)]
         public void Remove_PageDestroyed(EventHandler Event)
         {
             // ClrEventCallbacks hands back the delegate that Add_PageDestroyed subscribed for this
@@ -109,7 +109,7 @@ namespace VallaRel.Windows.Documents
         /// Routes PageDestroyed to a native callback; the pointer passed here is the key for
         /// removal at 0x7.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x6)]
+        [System.Runtime.InteropServices.DispId(0x6)]
         public void Add_PageDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PageDestroyed", _DocumentPage, DelphiObject, FunctionPointer);
@@ -119,7 +119,7 @@ namespace VallaRel.Windows.Documents
         /// Needs the same function pointer that was registered, since removal is keyed by event
         /// name, page and pointer.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x7)]
+        [System.Runtime.InteropServices.DispId(0x7)]
         public void Remove_PageDestroyed(IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PageDestroyed", _DocumentPage, FunctionPointer);
@@ -129,13 +129,13 @@ namespace VallaRel.Windows.Documents
         /// Delegate variant of the native bridge; pass the same delegate instance to
         /// Remove_PageDestroyed to detach it.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x8)]
+        [System.Runtime.InteropServices.DispId(0x8)]
         public void Add_PageDestroyed(IntPtr DelphiObject, Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PageDestroyed", _DocumentPage, DelphiObject, ADelegate);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x9)]
+        [System.Runtime.InteropServices.DispId(0x9)]
         public void Remove_PageDestroyed(Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PageDestroyed", _DocumentPage, ADelegate);
@@ -144,37 +144,37 @@ namespace VallaRel.Windows.Documents
         /// <summary>
         /// Disposes the inner page, so later member calls act on a disposed object.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0xA)]
+        [System.Runtime.InteropServices.DispId(0xA)]
         public void Dispose()
         {
             _DocumentPage.Dispose();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xB)]
+        [System.Runtime.InteropServices.DispId(0xB)]
         public override string ToString()
         {
             return _DocumentPage.ToString();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xC)]
+        [System.Runtime.InteropServices.DispId(0xC)]
         public override bool Equals(object obj)
         {
             return _DocumentPage.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xD)]
+        [System.Runtime.InteropServices.DispId(0xD)]
         public bool Equals(ClrObject obj)
         {
             return _DocumentPage.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xE)]
+        [System.Runtime.InteropServices.DispId(0xE)]
         public override int GetHashCode()
         {
             return _DocumentPage.GetHashCode();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xF)]
+        [System.Runtime.InteropServices.DispId(0xF)]
         public IDisposable AsIDisposable()
         {
             return Common.ClrUtils.Wrap<IDisposable>(_DocumentPage);
@@ -183,31 +183,31 @@ namespace VallaRel.Windows.Documents
         /// <summary>
         /// Reports the wrapped page's type, not the wrapper's.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x10)]
+        [System.Runtime.InteropServices.DispId(0x10)]
         public Type GetType()
         {
             return _DocumentPage.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x11)]
+        [System.Runtime.InteropServices.DispId(0x11)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x12)]
+        [System.Runtime.InteropServices.DispId(0x12)]
         public object Unwrap()
         {
             return _DocumentPage;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x13)]
+        [System.Runtime.InteropServices.DispId(0x13)]
         public IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_DocumentPage);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x14)]
+        [System.Runtime.InteropServices.DispId(0x14)]
         public ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_DocumentPage);
@@ -220,7 +220,7 @@ namespace VallaRel.Windows.Documents
     /// </summary>
     public class DocumentPageHelper
     {
-        [System.Runtime.InteropServices.DispId((int)0x0)]
+        [System.Runtime.InteropServices.DispId(0x0)]
         public DocumentPage Missing
         {
             get

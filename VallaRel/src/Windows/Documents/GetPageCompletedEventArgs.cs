@@ -65,7 +65,7 @@ namespace VallaRel.Windows.Documents
         /// <summary>
         /// The inner page is rewrapped on every read, giving a new wrapper each time.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x0)]
+        [System.Runtime.InteropServices.DispId(0x0)]
         public DocumentPage DocumentPage
         {
             get
@@ -74,7 +74,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x1)]
+        [System.Runtime.InteropServices.DispId(0x1)]
         public int PageNumber
         {
             get
@@ -86,7 +86,7 @@ namespace VallaRel.Windows.Documents
         /// <summary>
         /// Check Cancelled and Error before using DocumentPage or PageNumber.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x2)]
+        [System.Runtime.InteropServices.DispId(0x2)]
         public bool Cancelled
         {
             get
@@ -95,7 +95,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x3)]
+        [System.Runtime.InteropServices.DispId(0x3)]
         public Exception Error
         {
             get
@@ -104,7 +104,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x4)]
+        [System.Runtime.InteropServices.DispId(0x4)]
         public object UserState
         {
             get
@@ -116,7 +116,7 @@ namespace VallaRel.Windows.Documents
         /// <summary>
         /// ClrObject form of UserState, needed when the host cannot use a raw object reference.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x5)]
+        [System.Runtime.InteropServices.DispId(0x5)]
         public ClrObject UserState_
         {
             get
@@ -125,25 +125,25 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x6)]
+        [System.Runtime.InteropServices.DispId(0x6)]
         public override string ToString()
         {
             return _GetPageCompletedEventArgs.ToString();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x7)]
+        [System.Runtime.InteropServices.DispId(0x7)]
         public override bool Equals(object obj)
         {
             return _GetPageCompletedEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x8)]
+        [System.Runtime.InteropServices.DispId(0x8)]
         public bool Equals(ClrObject obj)
         {
             return _GetPageCompletedEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x9)]
+        [System.Runtime.InteropServices.DispId(0x9)]
         public override int GetHashCode()
         {
             return _GetPageCompletedEventArgs.GetHashCode();
@@ -152,37 +152,37 @@ namespace VallaRel.Windows.Documents
         /// <summary>
         /// Views the same inner args through the base-class wrapper; no copy is made.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0xA)]
+        [System.Runtime.InteropServices.DispId(0xA)]
         public VallaRel.ComponentModel.AsyncCompletedEventArgs AsAsyncCompletedEventArgs()
         {
             return Common.ClrUtils.Wrap<VallaRel.ComponentModel.AsyncCompletedEventArgs>(_GetPageCompletedEventArgs);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xB)]
+        [System.Runtime.InteropServices.DispId(0xB)]
         public Type GetType()
         {
             return _GetPageCompletedEventArgs.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xC)]
+        [System.Runtime.InteropServices.DispId(0xC)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xD)]
+        [System.Runtime.InteropServices.DispId(0xD)]
         public object Unwrap()
         {
             return _GetPageCompletedEventArgs;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xE)]
+        [System.Runtime.InteropServices.DispId(0xE)]
         public IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_GetPageCompletedEventArgs);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xF)]
+        [System.Runtime.InteropServices.DispId(0xF)]
         public ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_GetPageCompletedEventArgs);

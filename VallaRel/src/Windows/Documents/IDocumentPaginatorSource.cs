@@ -39,7 +39,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x0)]
+        [System.Runtime.InteropServices.DispId(0x0)]
         public DocumentPaginator DocumentPaginator
         {
             get
@@ -52,31 +52,31 @@ namespace VallaRel.Windows.Documents
         /// <summary>
         /// Returns the concrete type behind the interface, not the wrapper type.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x1)]
+        [System.Runtime.InteropServices.DispId(0x1)]
         public Type GetType()
         {
             return _IDocumentPaginatorSource.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x2)]
+        [System.Runtime.InteropServices.DispId(0x2)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x3)]
+        [System.Runtime.InteropServices.DispId(0x3)]
         public object Unwrap()
         {
             return _IDocumentPaginatorSource;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x4)]
+        [System.Runtime.InteropServices.DispId(0x4)]
         public IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_IDocumentPaginatorSource);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x5)]
+        [System.Runtime.InteropServices.DispId(0x5)]
         public ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_IDocumentPaginatorSource);

@@ -53,7 +53,7 @@ namespace VallaRel.Windows.Documents
             return pagesChangedEventArgs != null ? Common.ClrUtils.AsClrObject(pagesChangedEventArgs._PagesChangedEventArgs) : null;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x0)]
+        [System.Runtime.InteropServices.DispId(0x0)]
         public int Start
         {
             get
@@ -62,7 +62,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x1)]
+        [System.Runtime.InteropServices.DispId(0x1)]
         public int Count
         {
             get
@@ -71,7 +71,7 @@ namespace VallaRel.Windows.Documents
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x2)]
+        [System.Runtime.InteropServices.DispId(0x2)]
         public override string ToString()
         {
             return _PagesChangedEventArgs.ToString();
@@ -81,19 +81,19 @@ namespace VallaRel.Windows.Documents
         /// The argument is unwrapped, so both a wrapper and the raw args compare by the inner
         /// object's rules.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x3)]
+        [System.Runtime.InteropServices.DispId(0x3)]
         public override bool Equals(object obj)
         {
             return _PagesChangedEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x4)]
+        [System.Runtime.InteropServices.DispId(0x4)]
         public bool Equals(ClrObject obj)
         {
             return _PagesChangedEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x5)]
+        [System.Runtime.InteropServices.DispId(0x5)]
         public override int GetHashCode()
         {
             return _PagesChangedEventArgs.GetHashCode();
@@ -102,37 +102,37 @@ namespace VallaRel.Windows.Documents
         /// <summary>
         /// Re-wraps the same inner instance as the EventArgs base wrapper.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x6)]
+        [System.Runtime.InteropServices.DispId(0x6)]
         public EventArgs AsEventArgs()
         {
             return Common.ClrUtils.Wrap<EventArgs>(_PagesChangedEventArgs);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x7)]
+        [System.Runtime.InteropServices.DispId(0x7)]
         public Type GetType()
         {
             return _PagesChangedEventArgs.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x8)]
+        [System.Runtime.InteropServices.DispId(0x8)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x9)]
+        [System.Runtime.InteropServices.DispId(0x9)]
         public object Unwrap()
         {
             return _PagesChangedEventArgs;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xA)]
+        [System.Runtime.InteropServices.DispId(0xA)]
         public IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_PagesChangedEventArgs);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xB)]
+        [System.Runtime.InteropServices.DispId(0xB)]
         public ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_PagesChangedEventArgs);

@@ -59,7 +59,7 @@ namespace VallaRel.Windows.Markup
             return xmlnsDefinitionAttribute != null ? Common.ClrUtils.AsClrObject(xmlnsDefinitionAttribute._XmlnsDefinitionAttribute) : null;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x0)]
+        [System.Runtime.InteropServices.DispId(0x0)]
         public string XmlNamespace
         {
             get
@@ -68,7 +68,7 @@ namespace VallaRel.Windows.Markup
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x1)]
+        [System.Runtime.InteropServices.DispId(0x1)]
         public string ClrNamespace
         {
             get
@@ -77,7 +77,7 @@ namespace VallaRel.Windows.Markup
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x2)]
+        [System.Runtime.InteropServices.DispId(0x2)]
         public string AssemblyName
         {
             get
@@ -92,7 +92,7 @@ namespace VallaRel.Windows.Markup
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x3)]
+        [System.Runtime.InteropServices.DispId(0x3)]
         public object TypeId
         {
             get
@@ -105,7 +105,7 @@ namespace VallaRel.Windows.Markup
         /// Same value as TypeId but handed over as a ClrObject, since the host cannot use a raw
         /// object reference directly.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x4)]
+        [System.Runtime.InteropServices.DispId(0x4)]
         public ClrObject TypeId_
         {
             get
@@ -118,55 +118,55 @@ namespace VallaRel.Windows.Markup
         /// The argument is unwrapped first, so a wrapper and the raw attribute it holds compare by
         /// the inner attribute's rules.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x5)]
+        [System.Runtime.InteropServices.DispId(0x5)]
         public override bool Equals(object obj)
         {
             return _XmlnsDefinitionAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x6)]
+        [System.Runtime.InteropServices.DispId(0x6)]
         public bool Equals(ClrObject obj)
         {
             return _XmlnsDefinitionAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x7)]
+        [System.Runtime.InteropServices.DispId(0x7)]
         public override int GetHashCode()
         {
             return _XmlnsDefinitionAttribute.GetHashCode();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x8)]
+        [System.Runtime.InteropServices.DispId(0x8)]
         public bool Match(object obj)
         {
             return _XmlnsDefinitionAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x9)]
+        [System.Runtime.InteropServices.DispId(0x9)]
         public bool Match(ClrObject obj)
         {
             return _XmlnsDefinitionAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xA)]
+        [System.Runtime.InteropServices.DispId(0xA)]
         public bool IsDefaultAttribute()
         {
             return _XmlnsDefinitionAttribute.IsDefaultAttribute();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xB)]
+        [System.Runtime.InteropServices.DispId(0xB)]
         public override string ToString()
         {
             return _XmlnsDefinitionAttribute.ToString();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xC)]
+        [System.Runtime.InteropServices.DispId(0xC)]
         public Attribute AsAttribute()
         {
             return Common.ClrUtils.Wrap<Attribute>(_XmlnsDefinitionAttribute);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xD)]
+        [System.Runtime.InteropServices.DispId(0xD)]
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
             return Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_XmlnsDefinitionAttribute);
@@ -176,32 +176,32 @@ namespace VallaRel.Windows.Markup
         /// Hides object.GetType and reports the wrapped WPF type; GetWrappedType gives the
         /// wrapper's own type.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0xE)]
+        [System.Runtime.InteropServices.DispId(0xE)]
         public Type GetType()
         {
             return _XmlnsDefinitionAttribute.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xF)]
+        [System.Runtime.InteropServices.DispId(0xF)]
         public Type GetWrappedType()
         {
             // base.GetType is the wrapper class, not the inner attribute.
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x10)]
+        [System.Runtime.InteropServices.DispId(0x10)]
         public object Unwrap()
         {
             return _XmlnsDefinitionAttribute;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x11)]
+        [System.Runtime.InteropServices.DispId(0x11)]
         public IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_XmlnsDefinitionAttribute);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x12)]
+        [System.Runtime.InteropServices.DispId(0x12)]
         public ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_XmlnsDefinitionAttribute);

@@ -55,7 +55,7 @@ namespace VallaRel.Windows.Markup
             return xmlnsPrefixAttribute != null ? Common.ClrUtils.AsClrObject(xmlnsPrefixAttribute._XmlnsPrefixAttribute) : null;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x0)]
+        [System.Runtime.InteropServices.DispId(0x0)]
         public string XmlNamespace
         {
             get
@@ -64,7 +64,7 @@ namespace VallaRel.Windows.Markup
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x1)]
+        [System.Runtime.InteropServices.DispId(0x1)]
         public string Prefix
         {
             get
@@ -73,7 +73,7 @@ namespace VallaRel.Windows.Markup
             }
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x2)]
+        [System.Runtime.InteropServices.DispId(0x2)]
         public object TypeId
         {
             get
@@ -85,7 +85,7 @@ namespace VallaRel.Windows.Markup
         /// <summary>
         /// ClrObject form of TypeId for callers that need a wrapped handle instead of a raw object.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x3)]
+        [System.Runtime.InteropServices.DispId(0x3)]
         public ClrObject TypeId_
         {
             get
@@ -98,19 +98,19 @@ namespace VallaRel.Windows.Markup
         /// Unwraps the argument so comparing against either a wrapper or the bare attribute works
         /// the same way.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x4)]
+        [System.Runtime.InteropServices.DispId(0x4)]
         public override bool Equals(object obj)
         {
             return _XmlnsPrefixAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x5)]
+        [System.Runtime.InteropServices.DispId(0x5)]
         public bool Equals(ClrObject obj)
         {
             return _XmlnsPrefixAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x6)]
+        [System.Runtime.InteropServices.DispId(0x6)]
         public override int GetHashCode()
         {
             return _XmlnsPrefixAttribute.GetHashCode();
@@ -120,37 +120,37 @@ namespace VallaRel.Windows.Markup
         /// Match is delegated with the unwrapped argument, keeping the inner attribute's matching
         /// rules.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0x7)]
+        [System.Runtime.InteropServices.DispId(0x7)]
         public bool Match(object obj)
         {
             return _XmlnsPrefixAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x8)]
+        [System.Runtime.InteropServices.DispId(0x8)]
         public bool Match(ClrObject obj)
         {
             return _XmlnsPrefixAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x9)]
+        [System.Runtime.InteropServices.DispId(0x9)]
         public bool IsDefaultAttribute()
         {
             return _XmlnsPrefixAttribute.IsDefaultAttribute();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xA)]
+        [System.Runtime.InteropServices.DispId(0xA)]
         public override string ToString()
         {
             return _XmlnsPrefixAttribute.ToString();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xB)]
+        [System.Runtime.InteropServices.DispId(0xB)]
         public Attribute AsAttribute()
         {
             return Common.ClrUtils.Wrap<Attribute>(_XmlnsPrefixAttribute);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xC)]
+        [System.Runtime.InteropServices.DispId(0xC)]
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
             return Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_XmlnsPrefixAttribute);
@@ -160,31 +160,31 @@ namespace VallaRel.Windows.Markup
         /// Shadows object.GetType to report the wrapped type; use GetWrappedType for the wrapper
         /// class.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)0xD)]
+        [System.Runtime.InteropServices.DispId(0xD)]
         public Type GetType()
         {
             return _XmlnsPrefixAttribute.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xE)]
+        [System.Runtime.InteropServices.DispId(0xE)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)0xF)]
+        [System.Runtime.InteropServices.DispId(0xF)]
         public object Unwrap()
         {
             return _XmlnsPrefixAttribute;
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x10)]
+        [System.Runtime.InteropServices.DispId(0x10)]
         public IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_XmlnsPrefixAttribute);
         }
 
-        [System.Runtime.InteropServices.DispId((int)0x11)]
+        [System.Runtime.InteropServices.DispId(0x11)]
         public ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_XmlnsPrefixAttribute);

@@ -38,34 +38,34 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Both directions convert through the EntityKey wrapper's casts, so a null key should pass
         /// through as null as long as those casts keep null as null.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(0))]
+        [System.Runtime.InteropServices.DispId(0)]
         public EntityKey EntityKey { get { return (EntityKey)this._IEntityWithKey.EntityKey; } set { this._IEntityWithKey.EntityKey = (System.Data.EntityKey)value; } }
 
-        [System.Runtime.InteropServices.DispId((int)(1))]
+        [System.Runtime.InteropServices.DispId(1)]
         public VallaRel.Type GetType()
         {
             return this._IEntityWithKey.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(2))]
+        [System.Runtime.InteropServices.DispId(2)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(3))]
+        [System.Runtime.InteropServices.DispId(3)]
         public object Unwrap()
         {
             return this._IEntityWithKey;
         }
 
-        [System.Runtime.InteropServices.DispId((int)(4))]
+        [System.Runtime.InteropServices.DispId(4)]
         public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._IEntityWithKey);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(5))]
+        [System.Runtime.InteropServices.DispId(5)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(this._IEntityWithKey);

@@ -54,7 +54,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// </summary>
         internal ClrObject _instance { get { if (_Instance == null) { _Instance = AsClrObject(); } return _Instance; } }
 
-        [System.Runtime.InteropServices.DispId((int)(0))]
+        [System.Runtime.InteropServices.DispId(0)]
         public IRelatedEnd GetRelatedEnd(string relationshipName, string targetRoleName)
         {
             return ClrUtils.Wrap<IRelatedEnd>(_RelationshipManager.GetRelatedEnd(relationshipName, targetRoleName));
@@ -64,7 +64,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// TTargetEntity becomes the method's single type argument; the signature array uses the
         /// open EntityReference&lt;&gt; so the overload can be found before the generic is closed.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(1))]
+        [System.Runtime.InteropServices.DispId(1)]
         public void InitializeRelatedReference(Type TTargetEntity, string relationshipName, string targetRoleName, GenericEntityReference entityReference)
         {
             this._instance.InvokeGenericMethod<object>(
@@ -78,7 +78,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Same lookup pattern as InitializeRelatedReference, with the open
         /// EntityCollection&lt;&gt; as the third parameter type.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(2))]
+        [System.Runtime.InteropServices.DispId(2)]
         public void InitializeRelatedCollection(Type TTargetEntity, string relationshipName, string targetRoleName, GenericEntityCollection entityCollection)
         {
             this._instance.InvokeGenericMethod<object>(
@@ -92,7 +92,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// The two-string signature selects the overload that takes only the relationship name and
         /// the target role name.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(3))]
+        [System.Runtime.InteropServices.DispId(3)]
         public GenericEntityCollection GetRelatedCollection(Type TTargetEntity, string relationshipName, string targetRoleName)
         {
             return this._instance.InvokeGenericMethod<GenericEntityCollection>(
@@ -102,7 +102,7 @@ namespace VallaRel.Data.Objects.DataClasses
                 new object[] { relationshipName, targetRoleName });
         }
 
-        [System.Runtime.InteropServices.DispId((int)(4))]
+        [System.Runtime.InteropServices.DispId(4)]
         public GenericEntityReference GetRelatedReference(Type TTargetEntity, string relationshipName, string targetRoleName)
         {
             return this._instance.InvokeGenericMethod<GenericEntityReference>(
@@ -112,7 +112,7 @@ namespace VallaRel.Data.Objects.DataClasses
                 new object[] { relationshipName, targetRoleName });
         }
 
-        [System.Runtime.InteropServices.DispId((int)(5))]
+        [System.Runtime.InteropServices.DispId(5)]
         public VallaRel.Collections.Generic.GenericIEnumerable GetAllRelatedEnds()
         {
             return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(this._RelationshipManager.GetAllRelatedEnds());
@@ -122,67 +122,67 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Forwards the serialization callbacks after converting the StreamingContext wrapper to
         /// the framework struct.
         /// </summary>
-        [System.Runtime.InteropServices.DispId((int)(6))]
+        [System.Runtime.InteropServices.DispId(6)]
         public void OnSerializing(VallaRel.Runtime.Serialization.StreamingContext context)
         {
             this._RelationshipManager.OnSerializing((System.Runtime.Serialization.StreamingContext)context);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(7))]
+        [System.Runtime.InteropServices.DispId(7)]
         public void OnDeserialized(VallaRel.Runtime.Serialization.StreamingContext context)
         {
             this._RelationshipManager.OnDeserialized((System.Runtime.Serialization.StreamingContext)context);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(8))]
+        [System.Runtime.InteropServices.DispId(8)]
         public override string ToString()
         {
             return this._RelationshipManager.ToString();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(9))]
+        [System.Runtime.InteropServices.DispId(9)]
         public override bool Equals(object obj)
         {
             return this._RelationshipManager.Equals(ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(10))]
+        [System.Runtime.InteropServices.DispId(10)]
         public bool Equals(ClrObject obj)
         {
             return this._RelationshipManager.Equals(ClrUtils.UnwrapObject(obj));
         }
 
-        [System.Runtime.InteropServices.DispId((int)(11))]
+        [System.Runtime.InteropServices.DispId(11)]
         public override int GetHashCode()
         {
             return this._RelationshipManager.GetHashCode();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(12))]
+        [System.Runtime.InteropServices.DispId(12)]
         public VallaRel.Type GetType()
         {
             return this._RelationshipManager.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(13))]
+        [System.Runtime.InteropServices.DispId(13)]
         public Type GetWrappedType()
         {
             return base.GetType();
         }
 
-        [System.Runtime.InteropServices.DispId((int)(14))]
+        [System.Runtime.InteropServices.DispId(14)]
         public object Unwrap()
         {
             return this._RelationshipManager;
         }
 
-        [System.Runtime.InteropServices.DispId((int)(15))]
+        [System.Runtime.InteropServices.DispId(15)]
         public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._RelationshipManager);
         }
 
-        [System.Runtime.InteropServices.DispId((int)(16))]
+        [System.Runtime.InteropServices.DispId(16)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(this._RelationshipManager);

@@ -82,7 +82,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 			}
 			return (ClrObject)null;
 		}
-		[DispId((int)0)]
+		[DispId(0)]
 		public ParameterElementCollection Parameters
 		{
 			get
@@ -92,7 +92,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				return (ParameterElementCollection)_TypeElement.Parameters;
 			}
 		}
-		[DispId((int)1)]
+		[DispId(1)]
 		public String Type
 		{
 			get
@@ -104,7 +104,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				_TypeElement.Type = value;
 			}
 		}
-		[DispId((int)2)]
+		[DispId(2)]
 		public Int32 Index
 		{
 			get
@@ -116,7 +116,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				_TypeElement.Index = value;
 			}
 		}
-		[DispId((int)3)]
+		[DispId(3)]
 		public VallaRel.Configuration.ConfigurationLockCollection LockAttributes
 		{
 			get
@@ -124,7 +124,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				return (VallaRel.Configuration.ConfigurationLockCollection)_TypeElement.LockAttributes;
 			}
 		}
-		[DispId((int)4)]
+		[DispId(4)]
 		public VallaRel.Configuration.ConfigurationLockCollection LockAllAttributesExcept
 		{
 			get
@@ -132,7 +132,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				return (VallaRel.Configuration.ConfigurationLockCollection)_TypeElement.LockAllAttributesExcept;
 			}
 		}
-		[DispId((int)5)]
+		[DispId(5)]
 		public VallaRel.Configuration.ConfigurationLockCollection LockElements
 		{
 			get
@@ -140,7 +140,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				return (VallaRel.Configuration.ConfigurationLockCollection)_TypeElement.LockElements;
 			}
 		}
-		[DispId((int)6)]
+		[DispId(6)]
 		public VallaRel.Configuration.ConfigurationLockCollection LockAllElementsExcept
 		{
 			get
@@ -148,7 +148,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				return (VallaRel.Configuration.ConfigurationLockCollection)_TypeElement.LockAllElementsExcept;
 			}
 		}
-		[DispId((int)7)]
+		[DispId(7)]
 		public Boolean LockItem
 		{
 			get
@@ -160,7 +160,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				_TypeElement.LockItem = value;
 			}
 		}
-		[DispId((int)8)]
+		[DispId(8)]
 		public VallaRel.Configuration.ElementInformation ElementInformation
 		{
 			get
@@ -168,7 +168,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 				return (VallaRel.Configuration.ElementInformation)_TypeElement.ElementInformation;
 			}
 		}
-		[DispId((int)9)]
+		[DispId(9)]
 		public VallaRel.Configuration.Configuration CurrentConfiguration
 		{
 			get
@@ -180,59 +180,59 @@ namespace VallaRel.Runtime.Serialization.Configuration
 		/// Dispatch ids are numbered in declaration order; COM clients that bind by id break if
 		/// members are reordered or inserted.
 		/// </summary>
-		[DispId((int)10)]
+		[DispId(10)]
 		public Boolean IsReadOnly()
 		{
 			return _TypeElement.IsReadOnly();
 		}
-		[DispId((int)11)]
+		[DispId(11)]
 		public override Boolean Equals(Object compareTo)
 		{
 			// The argument is unwrapped first so a wrapper compares equal to its wrapped element,
 			// matching the hash code below.
 			return _TypeElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
-		[DispId((int)12)]
+		[DispId(12)]
 		public Boolean Equals(VallaRel.ClrObject compareTo)
 		{
 			return _TypeElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
-		[DispId((int)13)]
+		[DispId(13)]
 		public override int GetHashCode()
 		{
 			return _TypeElement.GetHashCode();
 		}
-		[DispId((int)14)]
+		[DispId(14)]
 		public override String ToString()
 		{
 			return _TypeElement.ToString();
 		}
-		[DispId((int)15)]
+		[DispId(15)]
 		public VallaRel.Configuration.ConfigurationElement AsConfigurationElement()
 		{
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Configuration.ConfigurationElement>(_TypeElement);
 		}
-		[DispId((int)16)]
+		[DispId(16)]
 		public new Type GetType()
 		{
 			return (Type)_TypeElement.GetType();
 		}
-		[DispId((int)17)]
+		[DispId(17)]
 		public Type GetWrappedType()
 		{
 			return (Type)base.GetType();
 		}
-		[DispId((int)18)]
+		[DispId(18)]
 		public object Unwrap()
 		{
 			return _TypeElement;
 		}
-		[DispId((int)19)]
+		[DispId(19)]
 		public IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_TypeElement);
 		}
-		[DispId((int)20)]
+		[DispId(20)]
 		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TypeElement);
