@@ -241,7 +241,7 @@ namespace VallaRel
             }
 
             //Check for DiscoveryErrors
-            ShowDicoveryErrors(client, null);
+            ShowDiscoveryErrors(client, null);
 
             return new DiscoveryClientDocumentCollection[] { client.Documents };
         }
@@ -354,7 +354,7 @@ namespace VallaRel
                 Invoke(section, new object[0]);
         }
 
-        private static void ShowDicoveryErrors(DiscoveryClientProtocol client, string topUrl)
+        private static void ShowDiscoveryErrors(DiscoveryClientProtocol client, string topUrl)
         {
             // Check for Discover Errors
             if (client.Errors.Count > 0)
