@@ -115,8 +115,8 @@ namespace TeldaVex.CodeDOM
                 // Indexed properties are numbered in list order: the first keeps plain Get_/Set_
                 // names, later ones get a suffix, e.g. the third indexer named Item becomes
                 // Get_Item_2 and Set_Item_2.
-                var bIndexCount = propertyInfo.GetIndexParameters().Length > 0;
-                if(bIndexCount)
+                var bIndexed = propertyInfo.GetIndexParameters().Length > 0;
+                if(bIndexed)
                     indexCnt++;
 
                 string propGetName, propSetName;
@@ -124,7 +124,7 @@ namespace TeldaVex.CodeDOM
                 if(indexCnt <= 1)
                 {
                     var oPropName = propertyInfo.Name;
-                    if(!bIndexCount)
+                    if(!bIndexed)
                     {
                         // A non-indexed property whose name was already emitted is skipped when
                         // its type matches, and renamed with "_1" when the type differs. Only one
@@ -152,7 +152,7 @@ namespace TeldaVex.CodeDOM
                 string dataType = CodeUnit.GetDataType(propertyInfo.PropertyType, true);
                 CodeParameters codeParameters = null;
 
-                if(bIndexCount)
+                if(bIndexed)
                 {
                     codeParameters = new CodeParameters(this);
                     codeParameters.AddRange(propertyInfo.GetIndexParameters());
@@ -167,21 +167,21 @@ namespace TeldaVex.CodeDOM
                         if(propertyInfo.CanRead)
                         {
                             sb.Append("\t\tfunction " + propGetName);
-                            if(bIndexCount)
+                            if(bIndexed)
                                 sb.Append(codeParameters.GetParamsCode(true));
                             sb.AppendLine(": " + dataType + ";");
                         }
                         if(propertyInfo.CanWrite)
                         {
                             sb.Append("\t\tprocedure " + propSetName + "(");
-                            if(bIndexCount)
+                            if(bIndexed)
                                 sb.Append(codeParameters.GetParamsCode(false) + "; ");
                             sb.AppendLine("Value: " + dataType + ");");
                         }
                         break;
                     case AccessModifier.Public:
                         sb.Append("\t\tproperty ");
-                        if(bIndexCount)
+                        if(bIndexed)
                         {
                             if(indexCnt <= 1)
                                 sb.Append(propName);
@@ -200,7 +200,7 @@ namespace TeldaVex.CodeDOM
                             sb.Append("write " + propSetName + ";");
                         // The trailing text always ends the line, so every property takes exactly
                         // one line.
-                        sb.AppendLine(bIndexCount && count == 1 ? " default;" : "");
+                        sb.AppendLine(bIndexed && count == 1 ? " default;" : "");
                         break;
                 }
             }
@@ -224,8 +224,8 @@ namespace TeldaVex.CodeDOM
             foreach(PropertyInfo propertyInfo in _list)
             {
                 ParameterInfo[] codeIndexParams = propertyInfo.GetIndexParameters();
-                bool bIndexCount = codeIndexParams.Length > 0;
-                if(bIndexCount)
+                bool bIndexed = codeIndexParams.Length > 0;
+                if(bIndexed)
                     indexCnt++;
 
                 // Index arguments are packed with TClrArrayHelper.ToObjectArray unless there is a
@@ -236,7 +236,7 @@ namespace TeldaVex.CodeDOM
                 if(indexCnt <= 1)
                 {
                     var oPropName = propertyInfo.Name;
-                    if(!bIndexCount)
+                    if(!bIndexed)
                     {
                         var fndName = lstGlobalProperties.Find(fnd => fnd.Name == oPropName);
                         if(fndName != null) {
@@ -272,7 +272,7 @@ namespace TeldaVex.CodeDOM
 
                 if(bTypeIsDispatch || bTypeIsEnum)
                     bTypeIsObject = false;
-                if(bIndexCount)
+                if(bIndexed)
                 {
                     codeParameters = new CodeParameters(this);
                     codeParameters.AddRange(codeIndexParams);
@@ -281,7 +281,7 @@ namespace TeldaVex.CodeDOM
                 if(propertyInfo.CanRead)
                 {
                     sb.Append("function " + CodeType.ClassName + "." + propGetName);
-                    if(bIndexCount)
+                    if(bIndexed)
                         sb.Append(codeParameters.GetParamsCode(true));
                     sb.AppendLine(": " + dataType + ";");
                     if(bTypeIsObject)
@@ -291,7 +291,7 @@ namespace TeldaVex.CodeDOM
                         sb.AppendLine("begin");
                         sb.AppendLine("\tResult := nil;");
                         sb.Append("\tobjVar := GetPropertyValue('" + propertyInfo.Name + "'");
-                        if(bIndexCount)
+                        if(bIndexed)
                         {
                             sb.Append(", ");
 
@@ -364,7 +364,7 @@ namespace TeldaVex.CodeDOM
                             sb.Append("(");
                         }
                         sb.Append("GetPropertyValue('" + propertyInfo.Name + "'");
-                        if(bIndexCount)
+                        if(bIndexed)
                         {
                             sb.Append(", ");
 
@@ -408,7 +408,7 @@ namespace TeldaVex.CodeDOM
                 if(propertyInfo.CanWrite)
                 {
                     sb.Append("procedure " + CodeType.ClassName + "." + propSetName + "(");
-                    if(bIndexCount)
+                    if(bIndexed)
                     {
                         sb.Append(codeParameters.GetParamsCode(false));
                         sb.Append("; ");
@@ -416,7 +416,7 @@ namespace TeldaVex.CodeDOM
                     sb.AppendLine("Value: " + dataType + ");");
                     sb.AppendLine("begin");
                     sb.Append("\tSetPropertyValue('" + propertyInfo.Name + "'");
-                    if(bIndexCount)
+                    if(bIndexed)
                     {
                         sb.Append(", ");
 
