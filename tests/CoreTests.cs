@@ -58,6 +58,23 @@ namespace Tests
         }
 
         [Fact]
+        public void NoTwoComTypesShareAGuid()
+        {
+            System.Type[] types;
+            try { types = typeof(ClrObject).Assembly.GetTypes(); }
+            catch (System.Reflection.ReflectionTypeLoadException e) { types = e.Types; }
+            var owners = new Dictionary<System.Guid, string>();
+            var shared = new List<string>();
+            foreach (System.Type type in types)
+                foreach (GuidAttribute attribute in type?.GetCustomAttributes(typeof(GuidAttribute), false) ?? new object[0])
+                    if (owners.TryGetValue(new System.Guid(attribute.Value), out string owner))
+                        shared.Add(owner + " and " + type.FullName);
+                    else
+                        owners.Add(new System.Guid(attribute.Value), type.FullName);
+            Assert.Empty(shared);
+        }
+
+        [Fact]
         public void DelegateWrappersEqualAnotherWrapperOfTheSameDelegate()
         {
             System.Action action = () => { };

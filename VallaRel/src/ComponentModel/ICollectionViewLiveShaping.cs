@@ -9,7 +9,7 @@ using VallaRel.Collections.ObjectModel;
 
 namespace VallaRel.ComponentModel
 {
-  [Guid(ClrConstants.ClrComponentModelInterface)]
+  [Guid("3580F665-AD28-4C66-8CD0-B8F7A8AF7AB9")]
   [ClassInterface(ClassInterfaceType.None)]
   [ComVisible(true)]
   [ProgId(ClrConstants.ClrComponentModel + ".ICollectionViewLiveShaping")]

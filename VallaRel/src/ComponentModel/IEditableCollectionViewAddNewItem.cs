@@ -7,7 +7,7 @@ using VallaRel.Common;
 
 namespace VallaRel.ComponentModel
 {
-  [Guid(ClrConstants.ClrComponentModelInterface)]
+  [Guid("EEDD5167-86A1-45B9-A6D1-60CC86CF2B60")]
   [ClassInterface(ClassInterfaceType.None)]
   [ComVisible(true)]
   [ProgId(ClrConstants.ClrComponentModel + ".IEditableCollectionViewAddNewItem")]

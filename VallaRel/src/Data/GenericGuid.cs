@@ -1,8 +1,7 @@
 namespace VallaRel.Data
 {
     /// <summary>
-    /// The COM class GUID that DataTableMapping, StoreItemCollection and SqlProviderServicesHelper
-    /// name through GenericGuid.GuidString.
+    /// The COM class GUID that DataTableMapping names through GenericGuid.GuidString.
     /// </summary>
     internal static class GenericGuid
     {

@@ -14,7 +14,7 @@ namespace VallaRel.Messaging
 
     #endregion
 
-    [Guid(VallaRel.Info.PUBLIC_CLSGUID)]
+    [Guid("78AFBD3E-0061-4431-A996-40BDE95C829C")]
     [JetBrains.Annotations.PublicAPI]
     public class AccessControlEntry
         : IClrObject

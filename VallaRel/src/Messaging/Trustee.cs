@@ -14,7 +14,7 @@ namespace VallaRel.Messaging
 
     #endregion
 
-    [Guid(VallaRel.Info.PUBLIC_CLSGUID)]
+    [Guid("20CB4718-F3FF-4871-B417-B1657F4BAB7C")]
     [JetBrains.Annotations.PublicAPI]
     public class Trustee
         : IClrObject

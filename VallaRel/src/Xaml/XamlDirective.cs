@@ -17,7 +17,7 @@ namespace VallaRel.Xaml
 	/// directives.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.AutoDual)]
-	[Guid("DBAC2A79-0E83-42C0-BA57-3FE52A710B33")]
+	[Guid("2A1F881A-A43B-491E-B1E1-73E50D640DCD")]
 	[ComVisible(true)]
 	public class XamlDirective : IClrObject
 	{

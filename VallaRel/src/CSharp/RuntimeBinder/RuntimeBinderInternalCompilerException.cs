@@ -14,13 +14,13 @@ namespace VallaRel.CSharp.RuntimeBinder
 #pragma warning disable 0809
 
     /// <summary>
-    /// Same wrapper shape as RuntimeBinderException, for the binder's internal compiler exception;
-    /// it carries the same Guid as that class.
+    /// Same wrapper shape as RuntimeBinderException, for the binder's internal compiler exception,
+    /// under a Guid of its own.
     /// </summary>
     [
         global::System.Runtime.InteropServices.ComVisible(true),
         global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None),
-        global::System.Runtime.InteropServices.Guid("A32A4FE6-1B94-43DC-BA12-F8A2884DE042")
+        global::System.Runtime.InteropServices.Guid("C1ED8302-4979-4B9A-8606-F80844112A8F")
     ]
     [global::System.Serializable]
     [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(IClrObject))]

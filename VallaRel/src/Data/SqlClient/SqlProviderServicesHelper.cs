@@ -19,7 +19,7 @@ namespace VallaRel.Data.SqlClient
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ProgId("SqlProviderServicesHelper")]
-    [Guid(GenericGuid.GuidString), ComVisible(true)]
+    [Guid("D908324B-61CE-458D-8C0C-83D4E7F5A79D"), ComVisible(true)]
     public class SqlProviderServicesHelper
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace VallaRel.Net.Configuration
     /// <summary>
     /// <para>Class: <see cref="System.Net.Configuration.WebRequestModuleElementCollection"/></para>
     /// </summary>
-    [Guid(VallaRel.Info.PUBLIC_CLSGUID)]
+    [Guid("FB158511-97BE-450A-8607-FC56BAAF4587")]
     [JetBrains.Annotations.PublicAPI]
     public class WebRequestModuleElementCollection
         : IClrObject

@@ -24,7 +24,7 @@ namespace VallaRel.Data.Metadata.Edm
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ProgId("StoreItemCollection")]
-    [Guid(GenericGuid.GuidString), ComVisible(true)]
+    [Guid("1EB0EEAA-28C1-4D7E-86EC-E25962327E89"), ComVisible(true)]
     public class StoreItemCollection : IClrObject
     {
         /// <summary>
