@@ -165,6 +165,23 @@ namespace Tests
             Assert.Same(node, (SWF.TreeNode)nodes.GetValue(0));
         }
 
+        [Fact]
+        public void ElementHostFocusGivesItsChildTheInputFocus()
+        {
+            var host = new ClrWin32ElementHost();
+            var child = new SWF.TextBox();
+            host.SetChildControl((object)child);
+            var form = new SWF.Form();
+            var other = new SWF.TextBox();
+            form.Controls.Add(other);
+            form.Controls.Add((SWF.Control)host.Unwrap());
+            form.Show();
+            other.Focus();
+            host.Focus();
+            Assert.True(child.Focused);
+            form.Close();
+        }
+
         /// <summary>Raises an event of the wrapped control as the framework does, through its protected On method.</summary>
         static void Raise(Button button, string method, System.EventArgs e)
         {

@@ -526,9 +526,9 @@ namespace VallaRel
 		public void Focus()
 		{
 			if (m_Child != null)
-				m_Child.Update();
+				m_Child.Focus();
 			else
-				m_HostContainerInternal.Update();
+				m_HostContainerInternal.Focus();
 		}
 
 		[DispId(30)]
