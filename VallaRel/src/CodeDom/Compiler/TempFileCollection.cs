@@ -200,8 +200,8 @@ namespace VallaRel.CodeDom.Compiler
         [DispId(9)]
         public void CopyTo(StringArray fileNames, int start)
         {
-            // The array is converted to a platform array before the call, so the names written
-            // land in that converted array; start plus Count must fit in it.
+            // The conversion hands over the wrapper's own backing array, so the names land in
+            // fileNames; start plus Count must fit in it.
             _TempFileCollection.CopyTo((string[])fileNames, start);
         }
         /// <summary>

@@ -289,8 +289,8 @@ namespace VallaRel.Collections.Concurrent
         [DispId(18)]
         public ClrObject GetOrAdd(ClrObject key, ClrObject value)
         {
-            // key and value are passed here without UnwrapObject, unlike TryAdd. Whatever arrives
-            // is forwarded as it is.
+            // key and value need no UnwrapObject here: the ObjectArray that InvokeMethod builds
+            // from them unwraps them.
             ClrObject result = _instance.InvokeMethod<ClrObject>("GetOrAdd", ClrUtils.CreateTypeArray(_t1, _t2), key, value);
             return result;
         }
