@@ -12,6 +12,14 @@ namespace Tests
     static class TestSetup
     {
         /// <summary>
+        /// Mono keeps an idle HTTP connection on a 100 s timer. When that timer falls due while xunit
+        /// unloads the test domain, the abort can land while Mono sorts its timers; the exception that
+        /// comes out makes xunit exit with 1, or hang. Without an idle limit Mono starts no such timer.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void KeepIdleConnectionsWithoutTimers() => System.Net.ServicePointManager.MaxServicePointIdleTime = System.Threading.Timeout.Infinite;
+
+        /// <summary>
         /// Points the application data folder (where the trial files live) at a new empty folder.
         /// </summary>
         public static string FreshAppData()
@@ -42,4 +50,11 @@ namespace Tests
             return timer;
         }
     }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>The attribute C# looks for by name; .NET Framework 4.8 doesn't have it.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
 }
